@@ -1,0 +1,17 @@
+namespace ZenriLix.Packet.CBPacket;
+using M2Base;
+using ProtoBuf;
+
+[ProtoContract(ImplicitFields=ImplicitFields.AllFields)]
+public class BCBattleRoomStateUpdateResPacket : PacketBase
+{
+    /// <summary>
+    /// Type code 9 carries only a result code.
+    /// </summary>
+    public BCBattleRoomStateUpdateResPacket() : base(9)
+    {
+    }
+    //@cs auto default the end of this line
+    public ContentsErrorCode ReturnCode;
+    //@cs end
+}

@@ -1,0 +1,18 @@
+namespace ZenriLix.Packet.CBPacket;
+using M2Base;
+using ProtoBuf;
+using System;
+
+[ProtoContract(ImplicitFields=ImplicitFields.AllFields)]
+public class BCLoadingDonePacket : PacketBase
+{
+    /// <summary>
+    /// Type code 18 carries the battle start time.
+    /// </summary>
+    public BCLoadingDonePacket() : base(18)
+    {
+    }
+    //@cs auto default the end of this line
+    public DateTime StartTime;
+    //@cs end
+}

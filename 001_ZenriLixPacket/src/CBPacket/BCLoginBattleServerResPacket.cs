@@ -1,0 +1,17 @@
+namespace ZenriLix.Packet.CBPacket;
+using M2Base;
+using ProtoBuf;
+
+[ProtoContract(ImplicitFields=ImplicitFields.AllFields)]
+public class BCLoginBattleServerResPacket : PacketBase
+{
+    /// <summary>
+    /// Type code 5 answers login request code 2.
+    /// </summary>
+    public BCLoginBattleServerResPacket() : base(5)
+    {
+    }
+    //@cs auto default the end of this line
+    public ContentsErrorCode ReturnCode;
+    //@cs end
+}

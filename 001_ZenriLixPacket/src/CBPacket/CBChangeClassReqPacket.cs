@@ -1,0 +1,18 @@
+namespace ZenriLix.Packet.CBPacket;
+using M2Base;
+using ProtoBuf;
+
+[ProtoContract(ImplicitFields=ImplicitFields.AllFields)]
+public class CBChangeClassReqPacket : PacketBase
+{
+    /// <summary>
+    /// Type code 29 is answered by broadcast code 30.
+    /// </summary>
+    public CBChangeClassReqPacket() : base(29)
+    {
+    }
+    //@cs auto default the end of this line
+    public byte AttackerKey;
+    public byte TargetKey;
+    //@cs end
+}

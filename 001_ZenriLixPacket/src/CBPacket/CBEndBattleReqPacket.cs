@@ -1,0 +1,17 @@
+namespace ZenriLix.Packet.CBPacket;
+using M2Base;
+using ProtoBuf;
+
+[ProtoContract(ImplicitFields=ImplicitFields.AllFields)]
+public class CBEndBattleReqPacket : PacketBase
+{
+    /// <summary>
+    /// Type code 10 is answered by code 37.
+    /// </summary>
+    public CBEndBattleReqPacket() : base(10)
+    {
+    }
+    //@cs auto default the end of this line
+    public long BattleRoomId;
+    //@cs end
+}

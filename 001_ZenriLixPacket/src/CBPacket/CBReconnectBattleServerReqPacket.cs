@@ -1,0 +1,20 @@
+using M2Base;
+using ProtoBuf;
+
+namespace ZenriLix.Packet.CBPacket;
+[ProtoContract(ImplicitFields=ImplicitFields.AllFields)]
+public class CBReconnectBattleServerReqPacket : PacketBase
+{
+    /// <summary>
+    /// Type code 3 is answered by code 4; it adds GroupName to the login fields.
+    /// </summary>
+    public CBReconnectBattleServerReqPacket() : base(3)
+    {
+    }
+    //@cs auto default the end of this line
+    public string AuthKey;
+    public long PcId;
+    public long BattleRoomId;
+    public string GroupName;
+    //@cs end
+}

@@ -1,0 +1,17 @@
+using M2SLib.Network;
+using Utility;
+
+using ProtoBuf;
+
+namespace ZenriLix.Packet.CTPacket {
+    /// <summary>
+    /// Same shape as the public-channel request but under a different protocol id.
+    /// </summary>
+    [ProtoContract( ImplicitFields = ImplicitFields.AllFields )]
+    public class CTChangePrivateChannelReqPacket : PacketBase {
+        public int Channel;
+
+        public CTChangePrivateChannelReqPacket() : base( (int)Protocol.CT_CHANGEPRIVATECHANNEL_REQ ) {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using M2SLib.Network;
+using Utility;
+
+using ProtoBuf;
+
+namespace ZenriLix.Packet.CTPacket {
+    /// <summary>
+    /// PrivateChannel is a bool here, while Channel carries the channel number.
+    /// </summary>
+    [ProtoContract( ImplicitFields = ImplicitFields.AllFields )]
+    public class CTSendMessageReqPacket : PacketBase {
+        public ChattingType Type;
+        public bool PrivateChannel;
+        public int Channel;
+        public string Message;
+        /// <summary>
+        /// A null BroadCastObject is simply omitted from the wire and arrives as null.
+        /// </summary>
+        public BroadCastObject BroadCastObject;
+
+        public CTSendMessageReqPacket() : base( (int)Protocol.CT_SENDMESSAGE_REQ ) {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using M2SLib.Network;
+using Utility;
+
+using ProtoBuf;
+
+namespace ZenriLix.Packet.CTPacket {
+    /// <summary>
+    /// ErrorCode is the only field; its default enum value is what arrives when it is unset.
+    /// </summary>
+    [ProtoContract( ImplicitFields = ImplicitFields.AllFields )]
+    public class TCSendMessageAnsPacket : PacketBase {
+        public ContentsErrorCode ErrorCode;
+
+        public TCSendMessageAnsPacket() : base( (int)Protocol.TC_SENDMESSAGE_ANS ) {
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using M2SLib.Network;
+using Utility;
+
+using ProtoBuf;
+
+namespace ZenriLix.Packet.CTPacket {
+    /// <summary>
+    /// Unlike the channel notify, this has no channel or faction fields.
+    /// </summary>
+    [ProtoContract( ImplicitFields = ImplicitFields.AllFields )]
+    public class TCSendMessageToUserNotifyPacket : PacketBase {
+        public ChattingType Type;
+        public string Sender;
+        public long SenderPcId;
+        public string Message;
+        public BroadCastObject BroadCastObject;
+
+        public TCSendMessageToUserNotifyPacket() : base( (int)Protocol.TC_SENDMESSAGETOUSER_NOTIFY ) {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+using ZenriLix;
+
+namespace ZenriLix.Packet.GMPacket {
+    /// <summary>
+    /// This has no fields, so the protocol id alone signals the reload and the body is empty.
+    /// </summary>
+    [ProtoContract( ImplicitFields = ImplicitFields.AllFields )]
+    public class MGTableReloadPacket : PacketBase {
+        public MGTableReloadPacket() : base( (int)Protocol.MG_TABLE_RELOAD ) {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// This is a pre-check before purchase; the answer carries only the id and an error code.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGCheckCashItemCountReqPacket : TraceablePacketBase
+    {
+        public int CashItemId;
+        public CGCheckCashItemCountReqPacket()
+            : base((int)Protocol.CG_CHECK_CASH_ITEM_COUNT_REQ)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Removes TargetPcId from the sender's friends.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGDeleteFriendReqPacket : TraceablePacketBase
+    {
+        public long TargetPcId;
+        public CGDeleteFriendReqPacket()
+            : base((int)Protocol.CG_DELETE_FRIEND_REQ)
+        {
+        }
+    }
+}

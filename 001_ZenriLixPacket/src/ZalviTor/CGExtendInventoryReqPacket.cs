@@ -1,0 +1,15 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Size is a short, so one request is limited to 32767.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGExtendInventoryReqPacket : TraceablePacketBase
+    {
+        public StorageType StorageType;
+        public short Size;
+        public CGExtendInventoryReqPacket() : base(ZalviTorType.CG_EXTEND_INVENTORY_REQ) { }
+    }
+}

@@ -1,0 +1,18 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// FriendId is echoed in GCGiveLandBlessAnsPacket.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGGiveLandBlessReqPacket : TraceablePacketBase
+    {
+        public long FriendId;
+        public CGGiveLandBlessReqPacket()
+            : base((int)Protocol.CG_GIVE_LAND_BLESS_REQ)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Requests guild details for the given GuildId.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGGuildGetInfoReqPacket : TraceablePacketBase
+    {
+        /// <summary>
+        /// The guild to look up.
+        /// </summary>
+        public long GuildId;
+        public CGGuildGetInfoReqPacket() : base(ZalviTorType.CG_GUILD_GET_INFO_REQ) { }
+    }
+}

@@ -1,0 +1,13 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Has no payload of its own; only the type code and base data are sent.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGGuildHelpReqPacket : TraceablePacketBase
+    {
+        public CGGuildHelpReqPacket() : base(ZalviTorType.CG_GUILD_HELP_REQ) { }
+    }
+}

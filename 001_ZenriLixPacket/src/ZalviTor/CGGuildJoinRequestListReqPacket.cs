@@ -1,0 +1,17 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// This has no fields; the answer lists pending applicants.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGGuildJoinRequestListReqPacket : TraceablePacketBase
+    {
+        public CGGuildJoinRequestListReqPacket()
+            : base((int)Protocol.CG_GUILD_JOIN_REQUEST_LIST_REQ)
+        {
+        }
+    }
+}

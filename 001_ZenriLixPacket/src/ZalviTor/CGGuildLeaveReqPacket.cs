@@ -1,0 +1,17 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// This has no fields and applies to the sender's own guild.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGGuildLeaveReqPacket : TraceablePacketBase
+    {
+        public CGGuildLeaveReqPacket()
+            : base((int)Protocol.CG_GUILD_LEAVE_REQ)
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Has no target field, unlike the single support request.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGGuildSupportAllReqPacket : TraceablePacketBase
+    {
+        public CGGuildSupportAllReqPacket() : base(ZalviTorType.CG_GUILD_SUPPORT_ALL_REQ) { }
+    }
+}

@@ -1,0 +1,17 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// This has no fields and asks for the sender's pending join target.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGGuildWantJoinReqPacket : TraceablePacketBase
+    {
+        public CGGuildWantJoinReqPacket()
+            : base((int)Protocol.CG_GUILD_WANT_JOIN_REQ)
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Type is an InvasionProgressType value, the same enum the share request uses.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGInvasionRefreshReqPacket : TraceablePacketBase
+    {
+        public InvasionProgressType Type;
+        public CGInvasionRefreshReqPacket() : base(ZalviTorType.CG_INVASION_REFRESH_REQ) { }
+    }
+}

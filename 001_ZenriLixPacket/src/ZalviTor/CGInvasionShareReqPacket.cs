@@ -1,0 +1,14 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// SpendResource reuses the InvasionProgressType enum.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGInvasionShareReqPacket : TraceablePacketBase
+    {
+        public InvasionProgressType SpendResource;
+        public CGInvasionShareReqPacket() : base(ZalviTorType.CG_INVASION_SHARE_REQ) { }
+    }
+}

@@ -1,0 +1,13 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Has no payload beyond the type code and base data.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGLandGetEnterCountReqPacket : TraceablePacketBase
+    {
+        public CGLandGetEnterCountReqPacket() : base(ZalviTorType.CG_LAND_GET_ENTER_COUNT_REQ) { }
+    }
+}

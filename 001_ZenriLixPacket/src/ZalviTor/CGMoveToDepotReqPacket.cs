@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Dest picks the target StorageType. ItemIdList arrives null when empty.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGMoveToDepotReqPacket : TraceablePacketBase
+    {
+        public List<long> ItemIdList;
+        public StorageType Dest;
+        public CGMoveToDepotReqPacket() : base(ZalviTorType.CG_MOVE_TO_DEPOT_REQ) { }
+    }
+}

@@ -1,0 +1,18 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// The answer carries a SimplePcData for this id.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGPcInfoReqPacket : TraceablePacketBase
+    {
+        public long PcId;
+        public CGPcInfoReqPacket()
+            : base((int)Protocol.CG_PC_INFO_REQ)
+        {
+        }
+    }
+}

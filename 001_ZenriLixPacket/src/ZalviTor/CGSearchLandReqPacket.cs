@@ -1,0 +1,14 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// SearchId is the only parameter of the search.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGSearchLandReqPacket : TraceablePacketBase
+    {
+        public int SearchId;
+        public CGSearchLandReqPacket() : base(ZalviTorType.CG_SEARCH_LAND_REQ) { }
+    }
+}

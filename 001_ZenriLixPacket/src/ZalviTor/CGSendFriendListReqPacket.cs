@@ -1,0 +1,17 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// This has no fields; the answer is GCSendFriendListDataAnsPacket.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGSendFriendListReqPacket : TraceablePacketBase
+    {
+        public CGSendFriendListReqPacket()
+            : base((int)Protocol.CG_SEND_FRIEND_LIST_REQ)
+        {
+        }
+    }
+}

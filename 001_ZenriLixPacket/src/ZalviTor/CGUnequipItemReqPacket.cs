@@ -1,0 +1,15 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// ClassEquipSlot is a byte slot number, with no item id.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class CGUnequipItemReqPacket : TraceablePacketBase
+    {
+        public long EquipOwner;
+        public byte ClassEquipSlot;
+        public CGUnequipItemReqPacket() : base(ZalviTorType.CG_UNEQUIP_ITEM_REQ) { }
+    }
+}

@@ -1,0 +1,18 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// This is null when it is not set by the sender.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCApprovalFriendDataAnsPacket : PacketBase
+    {
+        public FriendData FriendData;
+        public GCApprovalFriendDataAnsPacket()
+            : base((int)Protocol.GC_APPROVAL_FRIEND_DATA_ANS)
+        {
+        }
+    }
+}

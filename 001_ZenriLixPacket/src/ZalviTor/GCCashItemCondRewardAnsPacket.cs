@@ -1,0 +1,18 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// The resulting step arrives separately via GCUpdateCashItemCondRewardPacket.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCCashItemCondRewardAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public GCCashItemCondRewardAnsPacket()
+            : base((int)Protocol.GC_CASH_ITEM_COND_REWARD_ANS)
+        {
+        }
+    }
+}

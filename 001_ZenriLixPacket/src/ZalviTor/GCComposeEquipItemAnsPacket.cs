@@ -1,0 +1,15 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// ItemId is sent alongside ErrorCode.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCComposeEquipItemAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public long ItemId;
+        public GCComposeEquipItemAnsPacket() : base(ZalviTorType.GC_COMPOSE_EQUIP_ITEM_ANS) { }
+    }
+}

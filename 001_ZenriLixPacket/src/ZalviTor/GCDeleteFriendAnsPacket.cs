@@ -1,0 +1,19 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// TargetPcId tells the client which entry to remove.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCDeleteFriendAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public long TargetPcId;
+        public GCDeleteFriendAnsPacket()
+            : base((int)Protocol.GC_DELETE_FRIEND_ANS)
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Identifies the land by Index only.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCDeleteLandPacket : PacketBase
+    {
+        public int Index;
+        public GCDeleteLandPacket() : base(ZalviTorType.GC_DELETE_LAND) { }
+    }
+}

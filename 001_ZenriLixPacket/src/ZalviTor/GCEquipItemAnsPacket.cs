@@ -1,0 +1,14 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Reply to the equip request, with only an error code.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCEquipItemAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public GCEquipItemAnsPacket() : base(ZalviTorType.GC_EQUIP_ITEM_ANS) { }
+    }
+}

@@ -1,0 +1,18 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// The outcome is carried only in ErrorCode.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCGuildCheckNameDuplicationAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public GCGuildCheckNameDuplicationAnsPacket()
+            : base((int)Protocol.GC_GUILD_CHECK_NAME_DUPLICATION_ANS)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// GuildInfo is null when the sender leaves it unset.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCGuildJoinAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public GuildInfo GuildInfo;
+        public GCGuildJoinAnsPacket()
+            : base((int)Protocol.GC_GUILD_JOIN_ANS)
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Notification carrying only the new GuildPosition value.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCGuildNewPositionNotifyPacket : PacketBase
+    {
+        public GuildPosition NewPosition;
+        public GCGuildNewPositionNotifyPacket() : base(ZalviTorType.GC_GUILD_NEW_POSITION_NOTIFY) { }
+    }
+}

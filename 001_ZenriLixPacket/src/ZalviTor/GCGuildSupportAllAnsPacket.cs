@@ -1,0 +1,16 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Reply to support-all; SupportedCount is an int, unlike the short counts in the single reply.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCGuildSupportAllAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public string SupportedName;
+        public int SupportedCount;
+        public GCGuildSupportAllAnsPacket() : base(ZalviTorType.GC_GUILD_SUPPORT_ALL_ANS) { }
+    }
+}

@@ -1,0 +1,14 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Reply to the intro update, with only an error code.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCGuildUpdateIntroAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public GCGuildUpdateIntroAnsPacket() : base(ZalviTorType.GC_GUILD_UPDATE_INTRO_ANS) { }
+    }
+}

@@ -1,0 +1,19 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// WantJoinGuild is null when there is no pending request.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCGuildWantJoinAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public GuildInfo WantJoinGuild;
+        public GCGuildWantJoinAnsPacket()
+            : base((int)Protocol.GC_GUILD_WANT_JOIN_ANS)
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Reply to the share request, with only an error code.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCInvasionShareAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public GCInvasionShareAnsPacket() : base(ZalviTorType.GC_INVASION_SHARE_ANS) { }
+    }
+}

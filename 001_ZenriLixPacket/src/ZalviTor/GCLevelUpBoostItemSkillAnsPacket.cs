@@ -1,0 +1,15 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Echoes TargetItemId alongside the error code.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCLevelUpBoostItemSkillAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public long TargetItemId;
+        public GCLevelUpBoostItemSkillAnsPacket() : base(ZalviTorType.GC_LEVEL_UP_BOOST_ITEM_SKILL_ANS) { }
+    }
+}

@@ -1,0 +1,23 @@
+using M2SLib.Network;
+using Utility;
+using System.Collections.Generic;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// The list is initialized so that an empty one decodes as empty rather than null.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCNewFriendMarkAnsPacket : PacketBase
+    {
+        public NewFriendMark NewFriendMark;
+        /// <summary>
+        /// These are PC ids of the new friends.
+        /// </summary>
+        public System.Collections.Generic.List<long> NewFriendIdList = new System.Collections.Generic.List<long>();
+        public GCNewFriendMarkAnsPacket()
+            : base((int)Protocol.GC_NEW_FRIEND_MARK_ANS)
+        {
+        }
+    }
+}

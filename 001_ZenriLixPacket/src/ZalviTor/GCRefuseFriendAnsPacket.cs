@@ -1,0 +1,18 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// This carries status only; GCRefuseFriendDataAnsPacket carries the id.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCRefuseFriendAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public GCRefuseFriendAnsPacket()
+            : base((int)Protocol.GC_REFUSE_FRIEND_ANS)
+        {
+        }
+    }
+}

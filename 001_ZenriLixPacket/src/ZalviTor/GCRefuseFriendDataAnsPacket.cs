@@ -1,0 +1,18 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// This carries the refused PC id, separate from the status answer.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCRefuseFriendDataAnsPacket : PacketBase
+    {
+        public long TargetPcId;
+        public GCRefuseFriendDataAnsPacket()
+            : base((int)Protocol.GC_REFUSE_FRIEND_DATA_ANS)
+        {
+        }
+    }
+}

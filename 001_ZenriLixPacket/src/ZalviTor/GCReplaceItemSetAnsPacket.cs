@@ -1,0 +1,15 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Echoes TargetItemId alongside the error code.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCReplaceItemSetAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public long TargetItemId;
+        public GCReplaceItemSetAnsPacket() : base(ZalviTorType.GC_REPLACE_ITEM_SET_ANS) { }
+    }
+}

@@ -1,0 +1,18 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// This carries status only; the results come in GCSearchFriendDataAnsPacket.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCSearchFriendAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public GCSearchFriendAnsPacket()
+            : base((int)Protocol.GC_SEARCH_FRIEND_ANS)
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Reason is sent with both data objects.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCSyncEquipItemNotifyPacket : PacketBase
+    {
+        public ItemBaseData ItemBaseData;
+        public EquipItemBaseData EquipItemBaseData;
+        public PropertyUpdateReason Reason;
+        public GCSyncEquipItemNotifyPacket() : base(ZalviTorType.GC_SYNC_EQUIP_ITEM_NOTIFY) { }
+    }
+}

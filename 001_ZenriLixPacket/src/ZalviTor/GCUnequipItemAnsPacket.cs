@@ -1,0 +1,14 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// Reply to the unequip request, with only an error code.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCUnequipItemAnsPacket : PacketBase
+    {
+        public ContentsErrorCode ErrorCode;
+        public GCUnequipItemAnsPacket() : base(ZalviTorType.GC_UNEQUIP_ITEM_ANS) { }
+    }
+}

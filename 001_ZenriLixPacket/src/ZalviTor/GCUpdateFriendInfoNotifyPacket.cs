@@ -1,0 +1,18 @@
+using M2SLib.Network;
+using Utility;
+using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor
+{
+    /// <summary>
+    /// This is pushed unsolicited when a friend's data changes.
+    /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
+    public class GCUpdateFriendInfoNotifyPacket : PacketBase
+    {
+        public FriendData FriendInfo;
+        public GCUpdateFriendInfoNotifyPacket()
+            : base((int)Protocol.GC_UPDATE_FRIEND_INFO_NOTIFY)
+        {
+        }
+    }
+}

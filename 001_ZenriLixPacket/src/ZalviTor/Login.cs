@@ -1,0 +1,28 @@
+using ProtoBuf;
+
+namespace ZenriLix.Packet.ZalviTor
+{
+	/// <summary>
+	/// This derives from PacketBase, not TraceablePacketBase, unlike the other requests.
+	/// </summary>
+	[ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
+    public class CGRetrieveGameServerReqPacket : PacketBase
+	{
+		public string MachineId;
+		public int Key;
+		public CGRetrieveGameServerReqPacket() : base(1281) 
+		{
+		}
+	}
+	
+	[ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
+    public class GCRetrieveGameServerAnsPacket : PacketBase
+	{
+		public ContentsErrorCode ErrorCode;
+		public string GameServerIp;
+		public int GameServerPort;
+		public GCRetrieveGameServerAnsPacket() : base(1282) 
+		{
+		}
+	}
+}

@@ -1,0 +1,168 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+
+namespace BrileVan
+{
+    public sealed partial class ZalviTorSerializer : TypeModel
+    {
+        private static void Write(ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket obj, ProtoWriter dest)
+        {
+            Type type = obj.GetType();
+            // Only the exact packet type is accepted here; a derived type would carry members this
+            // writer never emits, so it is rejected instead of being silently truncated.
+            if (type != typeof(ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket), type);
+            }
+            ZenriLix.StorageType Dest = obj.Dest;
+            // StBag is the default and is left off the wire, so a reader that finds no field 1
+            // keeps Dest at StBag.
+            if (Dest != ZenriLix.StorageType.StBag)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+                ZenriLix.StorageType storageType = Dest;
+                // Storage kinds map to fixed wire numbers, StBag to 0 and StStorageBag to 1; any
+                // other enum value throws, so a new StorageType member needs a case here and in
+                // Read.
+                if (storageType != ZenriLix.StorageType.StBag)
+                {
+                    if (storageType != ZenriLix.StorageType.StStorageBag)
+                    {
+                        ProtoWriter.ThrowEnumException(dest, storageType);
+                    }
+                    ProtoWriter.WriteInt32(1, dest);
+                }
+                else
+                {
+                    ProtoWriter.WriteInt32(0, dest);
+                }
+            }
+            List<long> itemIdList = obj.ItemIdList;
+            if (itemIdList != null)
+            {
+                List<long> itemIdList2 = itemIdList;
+                using (var enumerator = itemIdList2.GetEnumerator())
+                {
+                    while (enumerator.MoveNext())
+                    {
+                        long current = enumerator.Current;
+                        // Each id is written as its own field 2 entry (unpacked), with no count; a
+                        // null list writes nothing, and so does an empty one.
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+                        ProtoWriter.WriteInt64(current, dest);
+                    }
+                }
+            }
+        }
+
+        private static ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket Read(ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket obj, ProtoReader source)
+        {
+            // Dest starts at 0 so a message without field 1 leaves obj.Dest untouched.
+            ZenriLix.StorageType Dest = 0;
+            int key;
+            while ((key = source.ReadFieldHeader()) > 0)
+            {
+                switch (key)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+
+                            ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket obj2 = new ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket();
+                            ProtoReader.NoteObject(obj2, source);
+                            obj = obj2;
+                        }
+                        {
+                            int num;
+                            num = source.ReadInt32();
+                            if (num == 0)
+                            {
+                                Dest = ZenriLix.StorageType.StBag;
+                            }
+                            else
+                            {
+                                // Only 0 and 1 are known storage kinds; any other number throws
+                                // rather than producing an undefined enum value.
+                                if (num != 1)
+                                {
+                                    source.ThrowEnumException(typeof(ZenriLix.StorageType), num);
+                                }
+                                Dest = ZenriLix.StorageType.StStorageBag;
+                            }
+                        }
+                        obj.Dest = Dest;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+             
+                            ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket obj3 = new ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket();
+                            ProtoReader.NoteObject(obj3, source);
+                            obj = obj3;
+                        }
+                        {
+                            List<long> itemIdList = obj.ItemIdList;
+                            List<long> list = itemIdList;
+                            if (itemIdList == null)
+                            {
+                                itemIdList = new List<long>();
+                            }
+                            // Both layouts are accepted: unpacked entries arrive one per field
+                            // header, while a packed list arrives as one length-delimited block
+                            // read until it is used up.
+                            if (source.WireType != WireType.String)
+                            {
+                                do
+                                {
+                                    itemIdList.Add(source.ReadInt64());
+                                }
+                                while (source.TryReadFieldHeader(source.FieldNumber));
+                            }
+                            else
+                            {
+                                SubItemToken value = ProtoReader.StartSubItem(source);
+                                while (ProtoReader.HasSubValue(WireType.Variant, source))
+                                {
+                                    itemIdList.Add(source.ReadInt64());
+                                }
+                                ProtoReader.EndSubItem(value, source);
+                            }
+                            // The list is set back only when a new one was created, so an existing
+                            // list is appended to in place.
+                            list = ((list != itemIdList) ? itemIdList : null);
+                            if (list != null)
+                            {
+                                obj.ItemIdList = list;
+                            }
+                            continue;
+                        }
+                    default:
+                        // Unknown fields are skipped so messages with extra fields still parse;
+                        // the object is still created so the result is never null.
+                        if (obj == null)
+                        {
+
+                            ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket obj4 = new ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket();
+                            ProtoReader.NoteObject(obj4, source);
+                            obj = obj4;
+                        }
+                        {
+                            source.SkipField();
+                            continue;
+                        }
+                }
+            }
+            // An empty message still yields a packet, with Dest at StBag and ItemIdList as the
+            // constructor leaves it.
+            if (obj == null)
+            {
+                ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket obj5 = new ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket();
+                ProtoReader.NoteObject(obj5, source);
+                obj = obj5;
+            }
+            return obj;
+        }
+    }
+}

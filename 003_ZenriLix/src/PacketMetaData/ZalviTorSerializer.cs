@@ -1,0 +1,375 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace PacketMetaData
+{
+
+    public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
+    {
+        /// <summary>
+        /// Fills in a GCFullItemListAnsPacket from the reader, or builds a new one when obj is
+        /// null, and returns it. The result is never null: each path that can reach the return
+        /// first creates the object if none was passed in. Field 1 is the only field this method
+        /// stores, as ErrorCode. Every other field number is read past and dropped.
+        /// </summary>
+        private static global::ZenriLix.Packet.ZalviTor.GCFullItemListAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCFullItemListAnsPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            // This stays at the enum's zero value until field 1 is read. It is only copied into
+            // the packet inside the field 1 branch, so its starting value never reaches obj on its
+            // own.
+            ZenriLix.ContentsErrorCode tmp2 = default(ZenriLix.ContentsErrorCode);
+            int fieldNumber;
+            // ReadFieldHeader returns 0 when the message or its length-limited section ends, which
+            // stops the loop. Fields are handled in the order they arrive, and the same number may
+            // appear more than once.
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            {
+                // Only field number 1 has a case. The field loop cannot see the wire type, so a
+                // field 1 sent with a different wire type still goes to ReadInt32, and the reader
+                // decides whether that is an error.
+                switch (fieldNumber)
+                {
+                    case 1:
+                        // The object is created and passed to NoteObject before the value is read,
+                        // so the reader has it recorded before any later field is handled. The
+                        // null check means a caller-supplied instance is filled in place rather
+                        // than replaced.
+                        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ZenriLix.Packet.ZalviTor.GCFullItemListAnsPacket(), reader);
+                        // Field 1 is read as a signed 32-bit varint. The case -1 below only
+                        // matches if the sender wrote -1 as a plain int32, not a zigzag-encoded
+                        // value. In that form a negative number takes the full ten varint bytes on
+                        // the wire.
+                        int num3 = reader.ReadInt32();
+                        // Only the numbers -1 through 290 map onto ContentsErrorCode; anything
+                        // else falls to the default branch. To accept a new code, add a case here
+                        // with the same number as the enum member. A direct cast without this
+                        // switch would let any int through.
+                        switch (num3)
+                        {
+                            case -1: tmp2 = (ZenriLix.ContentsErrorCode)(-1); break;
+                            case 0: tmp2 = (ZenriLix.ContentsErrorCode)0; break;
+                            case 1: tmp2 = (ZenriLix.ContentsErrorCode)1; break;
+                            case 2: tmp2 = (ZenriLix.ContentsErrorCode)2; break;
+                            case 3: tmp2 = (ZenriLix.ContentsErrorCode)3; break;
+                            case 4: tmp2 = (ZenriLix.ContentsErrorCode)4; break;
+                            case 5: tmp2 = (ZenriLix.ContentsErrorCode)5; break;
+                            case 6: tmp2 = (ZenriLix.ContentsErrorCode)6; break;
+                            case 7: tmp2 = (ZenriLix.ContentsErrorCode)7; break;
+                            case 8: tmp2 = (ZenriLix.ContentsErrorCode)8; break;
+                            case 9: tmp2 = (ZenriLix.ContentsErrorCode)9; break;
+                            case 10: tmp2 = (ZenriLix.ContentsErrorCode)10; break;
+                            case 11: tmp2 = (ZenriLix.ContentsErrorCode)11; break;
+                            case 12: tmp2 = (ZenriLix.ContentsErrorCode)12; break;
+                            case 13: tmp2 = (ZenriLix.ContentsErrorCode)13; break;
+                            case 14: tmp2 = (ZenriLix.ContentsErrorCode)14; break;
+                            case 15: tmp2 = (ZenriLix.ContentsErrorCode)15; break;
+                            case 16: tmp2 = (ZenriLix.ContentsErrorCode)16; break;
+                            case 17: tmp2 = (ZenriLix.ContentsErrorCode)17; break;
+                            case 18: tmp2 = (ZenriLix.ContentsErrorCode)18; break;
+                            case 19: tmp2 = (ZenriLix.ContentsErrorCode)19; break;
+                            case 20: tmp2 = (ZenriLix.ContentsErrorCode)20; break;
+                            case 21: tmp2 = (ZenriLix.ContentsErrorCode)21; break;
+                            case 22: tmp2 = (ZenriLix.ContentsErrorCode)22; break;
+                            case 23: tmp2 = (ZenriLix.ContentsErrorCode)23; break;
+                            case 24: tmp2 = (ZenriLix.ContentsErrorCode)24; break;
+                            case 25: tmp2 = (ZenriLix.ContentsErrorCode)25; break;
+                            case 26: tmp2 = (ZenriLix.ContentsErrorCode)26; break;
+                            case 27: tmp2 = (ZenriLix.ContentsErrorCode)27; break;
+                            case 28: tmp2 = (ZenriLix.ContentsErrorCode)28; break;
+                            case 29: tmp2 = (ZenriLix.ContentsErrorCode)29; break;
+                            case 30: tmp2 = (ZenriLix.ContentsErrorCode)30; break;
+                            case 31: tmp2 = (ZenriLix.ContentsErrorCode)31; break;
+                            case 32: tmp2 = (ZenriLix.ContentsErrorCode)32; break;
+                            case 33: tmp2 = (ZenriLix.ContentsErrorCode)33; break;
+                            case 34: tmp2 = (ZenriLix.ContentsErrorCode)34; break;
+                            case 35: tmp2 = (ZenriLix.ContentsErrorCode)35; break;
+                            case 36: tmp2 = (ZenriLix.ContentsErrorCode)36; break;
+                            case 37: tmp2 = (ZenriLix.ContentsErrorCode)37; break;
+                            case 38: tmp2 = (ZenriLix.ContentsErrorCode)38; break;
+                            case 39: tmp2 = (ZenriLix.ContentsErrorCode)39; break;
+                            case 40: tmp2 = (ZenriLix.ContentsErrorCode)40; break;
+                            case 41: tmp2 = (ZenriLix.ContentsErrorCode)41; break;
+                            case 42: tmp2 = (ZenriLix.ContentsErrorCode)42; break;
+                            case 43: tmp2 = (ZenriLix.ContentsErrorCode)43; break;
+                            case 44: tmp2 = (ZenriLix.ContentsErrorCode)44; break;
+                            case 45: tmp2 = (ZenriLix.ContentsErrorCode)45; break;
+                            case 46: tmp2 = (ZenriLix.ContentsErrorCode)46; break;
+                            case 47: tmp2 = (ZenriLix.ContentsErrorCode)47; break;
+                            case 48: tmp2 = (ZenriLix.ContentsErrorCode)48; break;
+                            case 49: tmp2 = (ZenriLix.ContentsErrorCode)49; break;
+                            case 50: tmp2 = (ZenriLix.ContentsErrorCode)50; break;
+                            case 51: tmp2 = (ZenriLix.ContentsErrorCode)51; break;
+                            case 52: tmp2 = (ZenriLix.ContentsErrorCode)52; break;
+                            case 53: tmp2 = (ZenriLix.ContentsErrorCode)53; break;
+                            case 54: tmp2 = (ZenriLix.ContentsErrorCode)54; break;
+                            case 55: tmp2 = (ZenriLix.ContentsErrorCode)55; break;
+                            case 56: tmp2 = (ZenriLix.ContentsErrorCode)56; break;
+                            case 57: tmp2 = (ZenriLix.ContentsErrorCode)57; break;
+                            case 58: tmp2 = (ZenriLix.ContentsErrorCode)58; break;
+                            case 59: tmp2 = (ZenriLix.ContentsErrorCode)59; break;
+                            case 60: tmp2 = (ZenriLix.ContentsErrorCode)60; break;
+                            case 61: tmp2 = (ZenriLix.ContentsErrorCode)61; break;
+                            case 62: tmp2 = (ZenriLix.ContentsErrorCode)62; break;
+                            case 63: tmp2 = (ZenriLix.ContentsErrorCode)63; break;
+                            case 64: tmp2 = (ZenriLix.ContentsErrorCode)64; break;
+                            case 65: tmp2 = (ZenriLix.ContentsErrorCode)65; break;
+                            case 66: tmp2 = (ZenriLix.ContentsErrorCode)66; break;
+                            case 67: tmp2 = (ZenriLix.ContentsErrorCode)67; break;
+                            case 68: tmp2 = (ZenriLix.ContentsErrorCode)68; break;
+                            case 69: tmp2 = (ZenriLix.ContentsErrorCode)69; break;
+                            case 70: tmp2 = (ZenriLix.ContentsErrorCode)70; break;
+                            case 71: tmp2 = (ZenriLix.ContentsErrorCode)71; break;
+                            case 72: tmp2 = (ZenriLix.ContentsErrorCode)72; break;
+                            case 73: tmp2 = (ZenriLix.ContentsErrorCode)73; break;
+                            case 74: tmp2 = (ZenriLix.ContentsErrorCode)74; break;
+                            case 75: tmp2 = (ZenriLix.ContentsErrorCode)75; break;
+                            case 76: tmp2 = (ZenriLix.ContentsErrorCode)76; break;
+                            case 77: tmp2 = (ZenriLix.ContentsErrorCode)77; break;
+                            case 78: tmp2 = (ZenriLix.ContentsErrorCode)78; break;
+                            case 79: tmp2 = (ZenriLix.ContentsErrorCode)79; break;
+                            case 80: tmp2 = (ZenriLix.ContentsErrorCode)80; break;
+                            case 81: tmp2 = (ZenriLix.ContentsErrorCode)81; break;
+                            case 82: tmp2 = (ZenriLix.ContentsErrorCode)82; break;
+                            case 83: tmp2 = (ZenriLix.ContentsErrorCode)83; break;
+                            case 84: tmp2 = (ZenriLix.ContentsErrorCode)84; break;
+                            case 85: tmp2 = (ZenriLix.ContentsErrorCode)85; break;
+                            case 86: tmp2 = (ZenriLix.ContentsErrorCode)86; break;
+                            case 87: tmp2 = (ZenriLix.ContentsErrorCode)87; break;
+                            case 88: tmp2 = (ZenriLix.ContentsErrorCode)88; break;
+                            case 89: tmp2 = (ZenriLix.ContentsErrorCode)89; break;
+                            case 90: tmp2 = (ZenriLix.ContentsErrorCode)90; break;
+                            case 91: tmp2 = (ZenriLix.ContentsErrorCode)91; break;
+                            case 92: tmp2 = (ZenriLix.ContentsErrorCode)92; break;
+                            case 93: tmp2 = (ZenriLix.ContentsErrorCode)93; break;
+                            case 94: tmp2 = (ZenriLix.ContentsErrorCode)94; break;
+                            case 95: tmp2 = (ZenriLix.ContentsErrorCode)95; break;
+                            case 96: tmp2 = (ZenriLix.ContentsErrorCode)96; break;
+                            case 97: tmp2 = (ZenriLix.ContentsErrorCode)97; break;
+                            case 98: tmp2 = (ZenriLix.ContentsErrorCode)98; break;
+                            case 99: tmp2 = (ZenriLix.ContentsErrorCode)99; break;
+                            case 100: tmp2 = (ZenriLix.ContentsErrorCode)100; break;
+                            case 101: tmp2 = (ZenriLix.ContentsErrorCode)101; break;
+                            case 102: tmp2 = (ZenriLix.ContentsErrorCode)102; break;
+                            case 103: tmp2 = (ZenriLix.ContentsErrorCode)103; break;
+                            case 104: tmp2 = (ZenriLix.ContentsErrorCode)104; break;
+                            case 105: tmp2 = (ZenriLix.ContentsErrorCode)105; break;
+                            case 106: tmp2 = (ZenriLix.ContentsErrorCode)106; break;
+                            case 107: tmp2 = (ZenriLix.ContentsErrorCode)107; break;
+                            case 108: tmp2 = (ZenriLix.ContentsErrorCode)108; break;
+                            case 109: tmp2 = (ZenriLix.ContentsErrorCode)109; break;
+                            case 110: tmp2 = (ZenriLix.ContentsErrorCode)110; break;
+                            case 111: tmp2 = (ZenriLix.ContentsErrorCode)111; break;
+                            case 112: tmp2 = (ZenriLix.ContentsErrorCode)112; break;
+                            case 113: tmp2 = (ZenriLix.ContentsErrorCode)113; break;
+                            case 114: tmp2 = (ZenriLix.ContentsErrorCode)114; break;
+                            case 115: tmp2 = (ZenriLix.ContentsErrorCode)115; break;
+                            case 116: tmp2 = (ZenriLix.ContentsErrorCode)116; break;
+                            case 117: tmp2 = (ZenriLix.ContentsErrorCode)117; break;
+                            case 118: tmp2 = (ZenriLix.ContentsErrorCode)118; break;
+                            case 119: tmp2 = (ZenriLix.ContentsErrorCode)119; break;
+                            case 120: tmp2 = (ZenriLix.ContentsErrorCode)120; break;
+                            case 121: tmp2 = (ZenriLix.ContentsErrorCode)121; break;
+                            case 122: tmp2 = (ZenriLix.ContentsErrorCode)122; break;
+                            case 123: tmp2 = (ZenriLix.ContentsErrorCode)123; break;
+                            case 124: tmp2 = (ZenriLix.ContentsErrorCode)124; break;
+                            case 125: tmp2 = (ZenriLix.ContentsErrorCode)125; break;
+                            case 126: tmp2 = (ZenriLix.ContentsErrorCode)126; break;
+                            case 127: tmp2 = (ZenriLix.ContentsErrorCode)127; break;
+                            case 128: tmp2 = (ZenriLix.ContentsErrorCode)128; break;
+                            case 129: tmp2 = (ZenriLix.ContentsErrorCode)129; break;
+                            case 130: tmp2 = (ZenriLix.ContentsErrorCode)130; break;
+                            case 131: tmp2 = (ZenriLix.ContentsErrorCode)131; break;
+                            case 132: tmp2 = (ZenriLix.ContentsErrorCode)132; break;
+                            case 133: tmp2 = (ZenriLix.ContentsErrorCode)133; break;
+                            case 134: tmp2 = (ZenriLix.ContentsErrorCode)134; break;
+                            case 135: tmp2 = (ZenriLix.ContentsErrorCode)135; break;
+                            case 136: tmp2 = (ZenriLix.ContentsErrorCode)136; break;
+                            case 137: tmp2 = (ZenriLix.ContentsErrorCode)137; break;
+                            case 138: tmp2 = (ZenriLix.ContentsErrorCode)138; break;
+                            case 139: tmp2 = (ZenriLix.ContentsErrorCode)139; break;
+                            case 140: tmp2 = (ZenriLix.ContentsErrorCode)140; break;
+                            case 141: tmp2 = (ZenriLix.ContentsErrorCode)141; break;
+                            case 142: tmp2 = (ZenriLix.ContentsErrorCode)142; break;
+                            case 143: tmp2 = (ZenriLix.ContentsErrorCode)143; break;
+                            case 144: tmp2 = (ZenriLix.ContentsErrorCode)144; break;
+                            case 145: tmp2 = (ZenriLix.ContentsErrorCode)145; break;
+                            case 146: tmp2 = (ZenriLix.ContentsErrorCode)146; break;
+                            case 147: tmp2 = (ZenriLix.ContentsErrorCode)147; break;
+                            case 148: tmp2 = (ZenriLix.ContentsErrorCode)148; break;
+                            case 149: tmp2 = (ZenriLix.ContentsErrorCode)149; break;
+                            case 150: tmp2 = (ZenriLix.ContentsErrorCode)150; break;
+                            case 151: tmp2 = (ZenriLix.ContentsErrorCode)151; break;
+                            case 152: tmp2 = (ZenriLix.ContentsErrorCode)152; break;
+                            case 153: tmp2 = (ZenriLix.ContentsErrorCode)153; break;
+                            case 154: tmp2 = (ZenriLix.ContentsErrorCode)154; break;
+                            case 155: tmp2 = (ZenriLix.ContentsErrorCode)155; break;
+                            case 156: tmp2 = (ZenriLix.ContentsErrorCode)156; break;
+                            case 157: tmp2 = (ZenriLix.ContentsErrorCode)157; break;
+                            case 158: tmp2 = (ZenriLix.ContentsErrorCode)158; break;
+                            case 159: tmp2 = (ZenriLix.ContentsErrorCode)159; break;
+                            case 160: tmp2 = (ZenriLix.ContentsErrorCode)160; break;
+                            case 161: tmp2 = (ZenriLix.ContentsErrorCode)161; break;
+                            case 162: tmp2 = (ZenriLix.ContentsErrorCode)162; break;
+                            case 163: tmp2 = (ZenriLix.ContentsErrorCode)163; break;
+                            case 164: tmp2 = (ZenriLix.ContentsErrorCode)164; break;
+                            case 165: tmp2 = (ZenriLix.ContentsErrorCode)165; break;
+                            case 166: tmp2 = (ZenriLix.ContentsErrorCode)166; break;
+                            case 167: tmp2 = (ZenriLix.ContentsErrorCode)167; break;
+                            case 168: tmp2 = (ZenriLix.ContentsErrorCode)168; break;
+                            case 169: tmp2 = (ZenriLix.ContentsErrorCode)169; break;
+                            case 170: tmp2 = (ZenriLix.ContentsErrorCode)170; break;
+                            case 171: tmp2 = (ZenriLix.ContentsErrorCode)171; break;
+                            case 172: tmp2 = (ZenriLix.ContentsErrorCode)172; break;
+                            case 173: tmp2 = (ZenriLix.ContentsErrorCode)173; break;
+                            case 174: tmp2 = (ZenriLix.ContentsErrorCode)174; break;
+                            case 175: tmp2 = (ZenriLix.ContentsErrorCode)175; break;
+                            case 176: tmp2 = (ZenriLix.ContentsErrorCode)176; break;
+                            case 177: tmp2 = (ZenriLix.ContentsErrorCode)177; break;
+                            case 178: tmp2 = (ZenriLix.ContentsErrorCode)178; break;
+                            case 179: tmp2 = (ZenriLix.ContentsErrorCode)179; break;
+                            case 180: tmp2 = (ZenriLix.ContentsErrorCode)180; break;
+                            case 181: tmp2 = (ZenriLix.ContentsErrorCode)181; break;
+                            case 182: tmp2 = (ZenriLix.ContentsErrorCode)182; break;
+                            case 183: tmp2 = (ZenriLix.ContentsErrorCode)183; break;
+                            case 184: tmp2 = (ZenriLix.ContentsErrorCode)184; break;
+                            case 185: tmp2 = (ZenriLix.ContentsErrorCode)185; break;
+                            case 186: tmp2 = (ZenriLix.ContentsErrorCode)186; break;
+                            case 187: tmp2 = (ZenriLix.ContentsErrorCode)187; break;
+                            case 188: tmp2 = (ZenriLix.ContentsErrorCode)188; break;
+                            case 189: tmp2 = (ZenriLix.ContentsErrorCode)189; break;
+                            case 190: tmp2 = (ZenriLix.ContentsErrorCode)190; break;
+                            case 191: tmp2 = (ZenriLix.ContentsErrorCode)191; break;
+                            case 192: tmp2 = (ZenriLix.ContentsErrorCode)192; break;
+                            case 193: tmp2 = (ZenriLix.ContentsErrorCode)193; break;
+                            case 194: tmp2 = (ZenriLix.ContentsErrorCode)194; break;
+                            case 195: tmp2 = (ZenriLix.ContentsErrorCode)195; break;
+                            case 196: tmp2 = (ZenriLix.ContentsErrorCode)196; break;
+                            case 197: tmp2 = (ZenriLix.ContentsErrorCode)197; break;
+                            case 198: tmp2 = (ZenriLix.ContentsErrorCode)198; break;
+                            case 199: tmp2 = (ZenriLix.ContentsErrorCode)199; break;
+                            case 200: tmp2 = (ZenriLix.ContentsErrorCode)200; break;
+                            case 201: tmp2 = (ZenriLix.ContentsErrorCode)201; break;
+                            case 202: tmp2 = (ZenriLix.ContentsErrorCode)202; break;
+                            case 203: tmp2 = (ZenriLix.ContentsErrorCode)203; break;
+                            case 204: tmp2 = (ZenriLix.ContentsErrorCode)204; break;
+                            case 205: tmp2 = (ZenriLix.ContentsErrorCode)205; break;
+                            case 206: tmp2 = (ZenriLix.ContentsErrorCode)206; break;
+                            case 207: tmp2 = (ZenriLix.ContentsErrorCode)207; break;
+                            case 208: tmp2 = (ZenriLix.ContentsErrorCode)208; break;
+                            case 209: tmp2 = (ZenriLix.ContentsErrorCode)209; break;
+                            case 210: tmp2 = (ZenriLix.ContentsErrorCode)210; break;
+                            case 211: tmp2 = (ZenriLix.ContentsErrorCode)211; break;
+                            case 212: tmp2 = (ZenriLix.ContentsErrorCode)212; break;
+                            case 213: tmp2 = (ZenriLix.ContentsErrorCode)213; break;
+                            case 214: tmp2 = (ZenriLix.ContentsErrorCode)214; break;
+                            case 215: tmp2 = (ZenriLix.ContentsErrorCode)215; break;
+                            case 216: tmp2 = (ZenriLix.ContentsErrorCode)216; break;
+                            case 217: tmp2 = (ZenriLix.ContentsErrorCode)217; break;
+                            case 218: tmp2 = (ZenriLix.ContentsErrorCode)218; break;
+                            case 219: tmp2 = (ZenriLix.ContentsErrorCode)219; break;
+                            case 220: tmp2 = (ZenriLix.ContentsErrorCode)220; break;
+                            case 221: tmp2 = (ZenriLix.ContentsErrorCode)221; break;
+                            case 222: tmp2 = (ZenriLix.ContentsErrorCode)222; break;
+                            case 223: tmp2 = (ZenriLix.ContentsErrorCode)223; break;
+                            case 224: tmp2 = (ZenriLix.ContentsErrorCode)224; break;
+                            case 225: tmp2 = (ZenriLix.ContentsErrorCode)225; break;
+                            case 226: tmp2 = (ZenriLix.ContentsErrorCode)226; break;
+                            case 227: tmp2 = (ZenriLix.ContentsErrorCode)227; break;
+                            case 228: tmp2 = (ZenriLix.ContentsErrorCode)228; break;
+                            case 229: tmp2 = (ZenriLix.ContentsErrorCode)229; break;
+                            case 230: tmp2 = (ZenriLix.ContentsErrorCode)230; break;
+                            case 231: tmp2 = (ZenriLix.ContentsErrorCode)231; break;
+                            case 232: tmp2 = (ZenriLix.ContentsErrorCode)232; break;
+                            case 233: tmp2 = (ZenriLix.ContentsErrorCode)233; break;
+                            case 234: tmp2 = (ZenriLix.ContentsErrorCode)234; break;
+                            case 235: tmp2 = (ZenriLix.ContentsErrorCode)235; break;
+                            case 236: tmp2 = (ZenriLix.ContentsErrorCode)236; break;
+                            case 237: tmp2 = (ZenriLix.ContentsErrorCode)237; break;
+                            case 238: tmp2 = (ZenriLix.ContentsErrorCode)238; break;
+                            case 239: tmp2 = (ZenriLix.ContentsErrorCode)239; break;
+                            case 240: tmp2 = (ZenriLix.ContentsErrorCode)240; break;
+                            case 241: tmp2 = (ZenriLix.ContentsErrorCode)241; break;
+                            case 242: tmp2 = (ZenriLix.ContentsErrorCode)242; break;
+                            case 243: tmp2 = (ZenriLix.ContentsErrorCode)243; break;
+                            case 244: tmp2 = (ZenriLix.ContentsErrorCode)244; break;
+                            case 245: tmp2 = (ZenriLix.ContentsErrorCode)245; break;
+                            case 246: tmp2 = (ZenriLix.ContentsErrorCode)246; break;
+                            case 247: tmp2 = (ZenriLix.ContentsErrorCode)247; break;
+                            case 248: tmp2 = (ZenriLix.ContentsErrorCode)248; break;
+                            case 249: tmp2 = (ZenriLix.ContentsErrorCode)249; break;
+                            case 250: tmp2 = (ZenriLix.ContentsErrorCode)250; break;
+                            case 251: tmp2 = (ZenriLix.ContentsErrorCode)251; break;
+                            case 252: tmp2 = (ZenriLix.ContentsErrorCode)252; break;
+                            case 253: tmp2 = (ZenriLix.ContentsErrorCode)253; break;
+                            case 254: tmp2 = (ZenriLix.ContentsErrorCode)254; break;
+                            case 255: tmp2 = (ZenriLix.ContentsErrorCode)255; break;
+                            case 256: tmp2 = (ZenriLix.ContentsErrorCode)256; break;
+                            case 257: tmp2 = (ZenriLix.ContentsErrorCode)257; break;
+                            case 258: tmp2 = (ZenriLix.ContentsErrorCode)258; break;
+                            case 259: tmp2 = (ZenriLix.ContentsErrorCode)259; break;
+                            case 260: tmp2 = (ZenriLix.ContentsErrorCode)260; break;
+                            case 261: tmp2 = (ZenriLix.ContentsErrorCode)261; break;
+                            case 262: tmp2 = (ZenriLix.ContentsErrorCode)262; break;
+                            case 263: tmp2 = (ZenriLix.ContentsErrorCode)263; break;
+                            case 264: tmp2 = (ZenriLix.ContentsErrorCode)264; break;
+                            case 265: tmp2 = (ZenriLix.ContentsErrorCode)265; break;
+                            case 266: tmp2 = (ZenriLix.ContentsErrorCode)266; break;
+                            case 267: tmp2 = (ZenriLix.ContentsErrorCode)267; break;
+                            case 268: tmp2 = (ZenriLix.ContentsErrorCode)268; break;
+                            case 269: tmp2 = (ZenriLix.ContentsErrorCode)269; break;
+                            case 270: tmp2 = (ZenriLix.ContentsErrorCode)270; break;
+                            case 271: tmp2 = (ZenriLix.ContentsErrorCode)271; break;
+                            case 272: tmp2 = (ZenriLix.ContentsErrorCode)272; break;
+                            case 273: tmp2 = (ZenriLix.ContentsErrorCode)273; break;
+                            case 274: tmp2 = (ZenriLix.ContentsErrorCode)274; break;
+                            case 275: tmp2 = (ZenriLix.ContentsErrorCode)275; break;
+                            case 276: tmp2 = (ZenriLix.ContentsErrorCode)276; break;
+                            case 277: tmp2 = (ZenriLix.ContentsErrorCode)277; break;
+                            case 278: tmp2 = (ZenriLix.ContentsErrorCode)278; break;
+                            case 279: tmp2 = (ZenriLix.ContentsErrorCode)279; break;
+                            case 280: tmp2 = (ZenriLix.ContentsErrorCode)280; break;
+                            case 281: tmp2 = (ZenriLix.ContentsErrorCode)281; break;
+                            case 282: tmp2 = (ZenriLix.ContentsErrorCode)282; break;
+                            case 283: tmp2 = (ZenriLix.ContentsErrorCode)283; break;
+                            case 284: tmp2 = (ZenriLix.ContentsErrorCode)284; break;
+                            case 285: tmp2 = (ZenriLix.ContentsErrorCode)285; break;
+                            case 286: tmp2 = (ZenriLix.ContentsErrorCode)286; break;
+                            case 287: tmp2 = (ZenriLix.ContentsErrorCode)287; break;
+                            case 288: tmp2 = (ZenriLix.ContentsErrorCode)288; break;
+                            case 289: tmp2 = (ZenriLix.ContentsErrorCode)289; break;
+                            case 290: tmp2 = (ZenriLix.ContentsErrorCode)290; break;
+                            // ThrowEnumException throws, so the break after it is never reached
+                            // and ErrorCode is not assigned. One out-of-range code fails the whole
+                            // read, with no fallback value. Example: a code of 291, or -2, stops
+                            // the read here.
+                            default: reader.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), num3); break;
+                        }
+                        // If field 1 appears several times, each one overwrites the last, so the
+                        // last valid code in the stream is the one kept. An earlier valid code is
+                        // not kept once a later one fails at the default branch, because that
+                        // exception ends the read.
+                        obj.ErrorCode = tmp2;
+                        // continue goes straight to the next header. Without it, control would
+                        // drop to SkipField below and try to skip a field whose value has already
+                        // been consumed, which would misread the rest of the stream.
+                        continue;
+                }
+                // Any field number other than 1 ends up here, including numbers this type does not
+                // know. The object is still created first, so a message holding only unknown
+                // fields yields an empty packet rather than null. SkipField uses the wire type
+                // from the header just read, so the unknown value is passed over whole.
+                if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ZenriLix.Packet.ZalviTor.GCFullItemListAnsPacket(), reader);
+                reader.SkipField();
+            }
+            // This covers empty input, or input whose fields were all skipped before the object
+            // existed. In that case the packet comes back with ErrorCode left as the constructor
+            // sets it, since tmp2 is never copied to it.
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ZenriLix.Packet.ZalviTor.GCFullItemListAnsPacket(), reader);
+            // When obj was passed in and field 1 never appeared, its existing ErrorCode is left as
+            // it was, not reset. A caller reusing one instance across reads may see an old code in
+            // that case.
+            return obj;
+        }
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

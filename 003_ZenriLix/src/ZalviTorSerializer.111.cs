@@ -1,0 +1,59 @@
+using ZenriLix;
+using ZenriLix.Packet.ZalviTor;
+using ProtoBuf;
+using ProtoBuf.Meta;
+public sealed partial class ZalviTorSerializer : TypeModel {
+		static void Write(global::ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket obj, ProtoWriter dest) {
+			// Only the exact type is written; a subtype would be rejected here rather than
+			// silently losing any extra fields.
+			if(obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket), obj.GetType());
+			var tmp0 = obj.EquipOwner;
+			// Zero is never written, so reading into an existing object leaves that field's
+			// previous value instead of resetting it to zero.
+			if(tmp0 != 0L) {
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+				ProtoWriter.WriteInt64(tmp0, dest);
+			} else {
+			}
+			var tmp1 = obj.EquipSlot;
+			if(tmp1 != 0) {
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+				ProtoWriter.WriteByte(tmp1, dest);
+			} else {
+			}
+			var tmp2 = obj.ItemId;
+			if(tmp2 != 0L) {
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+				ProtoWriter.WriteInt64(tmp2, dest);
+			} else {
+			}
+		}
+		static global::ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket Read(global::ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket obj, ProtoReader source) {
+			int field;
+			while((field = source.ReadFieldHeader()) > 0) {
+				switch(field)
+				{
+			case 1:
+					if(obj == null) {ProtoReader.NoteObject(obj = new global::ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket(), source);}
+					obj.EquipOwner = source.ReadInt64();
+				break;
+			case 2:
+					if(obj == null) {ProtoReader.NoteObject(obj = new global::ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket(), source);}
+					obj.EquipSlot = source.ReadByte();
+				break;
+			case 3:
+					if(obj == null) {ProtoReader.NoteObject(obj = new global::ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket(), source);}
+					obj.ItemId = source.ReadInt64();
+				break;
+		// Unknown field numbers are skipped, not rejected.
+		default:
+			if(obj == null) {ProtoReader.NoteObject(obj = new global::ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket(), source);}
+			source.SkipField();
+	break;
+	}
+		}
+			// Input with no fields still yields a new object with default values.
+			if(obj == null) {ProtoReader.NoteObject(obj = new global::ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket(), source);}
+			return obj;
+}
+}

@@ -1,0 +1,34 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using ZenriLix.Packet.ZalviTor;
+using ProtoBuf.Serializers;
+using ProtoBuf.Compiler;
+using System.Reflection.Emit;
+
+public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
+{
+    private static void Write(ZenriLix.Packet.ZalviTor.GCEquipItemAnsPacket a, ProtoBuf.ProtoWriter b)
+    {
+        // Subclasses are rejected because this writer only emits the base packet's fields.
+        if (((object)a).GetType() != (object)typeof(ZenriLix.Packet.ZalviTor.GCEquipItemAnsPacket))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCEquipItemAnsPacket), ((object)a).GetType());
+        ZenriLix.ContentsErrorCode d = a.ErrorCode;
+        // A default result code writes nothing, so the reader sees field 1 absent and falls back
+        // to the default.
+        if (d != default(ZenriLix.ContentsErrorCode))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            int value = (int)d;
+            // Only codes from -1 to 290 are written; anything outside that range throws instead of
+            // sending an unrecognised number.
+            if (value >= -1 && value <= 290)
+            {
+                ProtoBuf.ProtoWriter.WriteInt32(value, b);
+            }
+            else
+            {
+                ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)d);
+            }
+        }
+    }
+}

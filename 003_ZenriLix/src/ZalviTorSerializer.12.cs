@@ -1,0 +1,695 @@
+using ZenriLix;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ZalviTorSerializer : TypeModel
+{
+    /// <summary>
+    /// Builds a StageSkillCastAction from the reader. If a non-null instance is passed in, fields
+    /// present on the wire overwrite its properties and absent fields keep their current values.
+    /// The result is never null, even for an empty message.
+    /// </summary>
+    private static StageSkillCastAction Read(StageSkillCastAction value, ProtoReader source)
+    {
+        int field;
+        // ReadFieldHeader returns 0 at the end of the current message, which ends the loop. If a
+        // field number repeats, the later occurrence wins.
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
+            {
+                case 1:
+                    // The instance is created lazily, as soon as any field arrives. NoteObject
+                    // registers it with the reader so reference tracking sees the same object that
+                    // is returned.
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillCastAction(), source);
+                    value.BurstMode = source.ReadBoolean();
+                    break;
+                case 2:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillCastAction(), source);
+                    value.IgnoreCoolTime = source.ReadBoolean();
+                    break;
+                case 3:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillCastAction(), source);
+                    // Field numbers belong to this type only. SkillGrade is 3 here but 11 in
+                    // StageSkillAction and 5 in StageEffectAction, so numbers must not be copied
+                    // between types.
+                    value.SkillGrade = source.ReadInt16();
+                    break;
+                case 4:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillCastAction(), source);
+                    value.SkillLevel = source.ReadInt16();
+                    break;
+                case 5:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillCastAction(), source);
+                    value.SkillTableId = source.ReadInt32();
+                    break;
+                // Unknown field numbers are skipped rather than rejected. This lets a newer peer
+                // add fields without breaking this reader.
+                default:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillCastAction(), source);
+                    source.SkipField();
+                    break;
+            }
+        // A message with no fields at all still yields a fresh, registered instance, so callers
+        // never receive null.
+        if (value == null)
+            ProtoReader.NoteObject(value = new StageSkillCastAction(), source);
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a StageSkillAction as fields 1 to 14 in ascending order. A field is left out when its
+    /// value equals the type default (0, false or the zero enum member). A reader therefore cannot
+    /// tell an omitted field from one explicitly set to its default.
+    /// </summary>
+    private static void Write(StageSkillAction actions, ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A derived instance throws instead of silently losing
+        // the derived type's data.
+        if (actions.GetType() != typeof(StageSkillAction)) TypeModel.ThrowUnexpectedSubtype(typeof(StageSkillAction), actions.GetType());
+        
+        short field1 = actions.AtkRnd;
+        // Int16 values travel as plain varints, not zigzag. For example, 300 takes 2 bytes, but -1
+        // is sign-extended and takes 10 bytes.
+        if (field1 != default(short)) 
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            ProtoWriter.WriteInt16(field1, dest);
+        }
+
+        AttackResult field2 = actions.AttackResult;
+        if (field2 != default(AttackResult))
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            // Only the listed AttackResult members can be sent. Any other value, such as an
+            // unlisted cast integer, throws before a value is written. At that point the field
+            // header has already gone to the writer.
+            switch (field2)
+            {
+                case AttackResult.BLOCKING:
+                    ProtoWriter.WriteInt32((int)AttackResult.BLOCKING, dest);
+                    break;
+                case AttackResult.CHAIN:
+                    ProtoWriter.WriteInt32((int)AttackResult.CHAIN, dest);
+                    break;
+                case AttackResult.CRITICAL:
+                    ProtoWriter.WriteInt32((int)AttackResult.CRITICAL, dest);
+                    break;
+                case AttackResult.DODGING:
+                    ProtoWriter.WriteInt32((int)AttackResult.DODGING, dest);
+                    break;
+                case AttackResult.HIT:
+                    ProtoWriter.WriteInt32((int)AttackResult.HIT, dest);
+                    break;
+                case AttackResult.SUPER_CRITICAL:
+                    ProtoWriter.WriteInt32((int)AttackResult.SUPER_CRITICAL, dest);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(dest, field2);
+                    break;
+            }
+        }
+        // Booleans are written only when true. A false flag costs no bytes, and the reader keeps
+        // its existing value.
+        bool field3 = actions.BurstMode;
+        if (field3)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(field3, dest);
+        }
+
+        CombatType field4 = actions.CombatType;
+        if (field4 != default(CombatType))
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+            // The numeric value of each CombatType member is the wire contract. Renumbering a
+            // member changes what peers read, even though the names still match.
+            switch (field4)
+            {
+                case CombatType.COMBAT_INIT:
+                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_INIT, dest);
+                    break;
+                case CombatType.COMBAT_NORMAL:
+                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_NORMAL, dest);
+                    break;
+                case CombatType.COMBAT_ACTIVE_MAGIC:
+                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_ACTIVE_MAGIC, dest);
+                    break;
+                case CombatType.COMBAT_FOLLOW:
+                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_FOLLOW, dest);
+                    break;
+                case CombatType.COMBAT_FOLLOW2:
+                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_FOLLOW2, dest);
+                    break;
+                case CombatType.COMBAT_FOLLOW3:
+                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_FOLLOW3, dest);
+                    break;
+                case CombatType.COMBAT_LINGYU_FOLLOW:
+                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_LINGYU_FOLLOW, dest);
+                    break;
+                case CombatType.COMBAT_ATTACKED:
+                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_ATTACKED, dest);
+                    break;
+                case CombatType.COMBAT_DELAY:
+                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_DELAY, dest);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(dest, field4);
+                    break;
+            }
+        }
+        byte field5 = actions.ComboNum;
+        if (field5 != default(byte)) 
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+            // A byte is sent as a varint. Values 0 to 127 take 1 byte, and 128 to 255 take 2.
+            ProtoWriter.WriteByte(field5, dest);
+        }
+
+        short field6 = actions.DamagePercent;
+        if (field6 != default(short)) 
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+            ProtoWriter.WriteInt16(field6, dest);
+        }
+
+        byte field7 = actions.EffectIndex;
+        if (field7 != default(byte)) 
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+            ProtoWriter.WriteByte(field7, dest);
+        }
+
+        int field8 = actions.EffectValue;
+        if (field8 != default(int)) 
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+            // Negative EffectValue values take 10 bytes on the wire, for the same sign-extension
+            // reason as the Int16 fields.
+            ProtoWriter.WriteInt32(field8, dest);
+        }
+
+        short field9 = actions.HealByDmgRate;
+        if (field9 != default(short)) 
+        {
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+            ProtoWriter.WriteInt16(field9, dest);
+        }
+
+        bool field10 = actions.NoDef;
+        if (field10)
+        {
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(field10, dest);
+        }
+
+        short field11 = actions.SkillGrade;
+        if (field11 != default(short)) 
+        {
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+            ProtoWriter.WriteInt16(field11, dest);
+        }
+
+        short field12 = actions.SkillLevel;
+        if (field12 != default(short)) 
+        {
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+            ProtoWriter.WriteInt16(field12, dest);
+        }
+
+        int field13 = actions.SkillTableId;
+        if (field13 != default(int)) 
+        {
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(field13, dest);
+        }
+
+        bool field14 = actions.TargetKilled;
+        if (field14)
+        {
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(field14, dest);
+        }
+    }
+
+    /// <summary>
+    /// Mirror of the StageSkillAction writer, using the same field numbers 1 to 14. Merge semantics
+    /// into an existing instance match the cast reader.
+    /// </summary>
+    private static StageSkillAction Read(StageSkillAction value, ProtoReader source)
+    {
+        // Holds the decoded enum between reads. It is assigned to the property only after the
+        // value has been matched against a known member.
+        AttackResult attackResult = default(AttackResult);
+        CombatType combatType = default(CombatType);
+        int field;
+        int enumValue;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
+            {
+                case 1:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    value.AtkRnd = source.ReadInt16();
+                    break;
+                case 2:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    // The raw integer is checked against each known member instead of being cast
+                    // directly. A value that the local enum does not define therefore throws
+                    // rather than being stored.
+                    enumValue = source.ReadInt32();
+                    switch (enumValue)
+                    {
+                        case (int)AttackResult.BLOCKING:
+                            attackResult = AttackResult.BLOCKING;
+                            break;
+                        case (int)AttackResult.CHAIN:
+                            attackResult = AttackResult.CHAIN;
+                            break;
+                        case (int)AttackResult.CRITICAL:
+                            attackResult = AttackResult.CRITICAL;
+                            break;
+                        case (int)AttackResult.DODGING:
+                            attackResult = AttackResult.DODGING;
+                            break;
+                        case (int)AttackResult.HIT:
+                            attackResult = AttackResult.HIT;
+                            break;
+                        case (int)AttackResult.SUPER_CRITICAL:
+                            attackResult = AttackResult.SUPER_CRITICAL;
+                            break;
+                        default:
+                            // An unrecognised AttackResult throws, which aborts the whole message.
+                            // Unlike an unknown field, it is not skipped.
+                            source.ThrowEnumException(typeof(AttackResult), enumValue);
+                            break;
+                    }
+                    value.AttackResult = attackResult;
+                    break;
+                case 3:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    value.BurstMode = source.ReadBoolean();
+                    break;
+                case 4:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    // The same validation applies to CombatType. Both sides must list exactly the
+                    // same members, or the reader will reject values the writer sends.
+                    enumValue = source.ReadInt32();
+                    switch (enumValue)
+                    {
+                        case (int)CombatType.COMBAT_INIT:
+                            combatType = CombatType.COMBAT_INIT;
+                            break;
+                        case (int)CombatType.COMBAT_NORMAL:
+                            combatType = CombatType.COMBAT_NORMAL;
+                            break;
+                        case (int)CombatType.COMBAT_ACTIVE_MAGIC:
+                            combatType = CombatType.COMBAT_ACTIVE_MAGIC;
+                            break;
+                        case (int)CombatType.COMBAT_FOLLOW:
+                            combatType = CombatType.COMBAT_FOLLOW;
+                            break;
+                        case (int)CombatType.COMBAT_FOLLOW2:
+                            combatType = CombatType.COMBAT_FOLLOW2;
+                            break;
+                        case (int)CombatType.COMBAT_FOLLOW3:
+                            combatType = CombatType.COMBAT_FOLLOW3;
+                            break;
+                        case (int)CombatType.COMBAT_LINGYU_FOLLOW:
+                            combatType = CombatType.COMBAT_LINGYU_FOLLOW;
+                            break;
+                        case (int)CombatType.COMBAT_ATTACKED:
+                            combatType = CombatType.COMBAT_ATTACKED;
+                            break;
+                        case (int)CombatType.COMBAT_DELAY:
+                            combatType = CombatType.COMBAT_DELAY;
+                            break;
+                        default:
+                            // An unknown CombatType throws, for example when a peer has added a
+                            // member that this side lacks.
+                            source.ThrowEnumException(typeof(CombatType), enumValue);
+                            break;
+                    }
+                    value.CombatType = combatType;
+                    break;
+                case 5:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    // Reads the varint back into a byte. The writer never sends more than 255
+                    // here.
+                    value.ComboNum = source.ReadByte();
+                    break;
+                case 6:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    value.DamagePercent = source.ReadInt16();
+                    break;
+                case 7:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    value.EffectIndex = source.ReadByte();
+                    break;
+                case 8:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    value.EffectValue = source.ReadInt32();
+                    break;
+                case 9:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    value.HealByDmgRate = source.ReadInt16();
+                    break;
+                case 10:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    value.NoDef = source.ReadBoolean();
+                    break;
+                case 11:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    value.SkillGrade = source.ReadInt16();
+                    break;
+                case 12:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    value.SkillLevel = source.ReadInt16();
+                    break;
+                case 13:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    value.SkillTableId = source.ReadInt32();
+                    break;
+                case 14:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    value.TargetKilled = source.ReadBoolean();
+                    break;
+                // Unknown fields are skipped, as in the cast reader, so added fields stay
+                // compatible.
+                default:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageSkillAction(), source);
+                    source.SkipField();
+                    break;
+            }
+        // An empty message still produces a new registered instance.
+        if (value == null)
+            ProtoReader.NoteObject(value = new StageSkillAction(), source);
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a StageEffectAction as fields 1 to 8, leaving out default values. Numbering is
+    /// independent of StageSkillAction even where the property names are the same.
+    /// </summary>
+    private static void Write(StageEffectAction actions, ProtoWriter dest)
+    {
+        // Derived types are rejected so that no subtype data is dropped silently.
+        if (actions.GetType() != typeof(StageEffectAction)) TypeModel.ThrowUnexpectedSubtype(typeof(StageEffectAction), actions.GetType());
+        
+        short field1 = actions.DamagePercent;
+        if (field1 != default(short)) 
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            ProtoWriter.WriteInt16(field1, dest);
+        }
+
+        byte field2 = actions.EffectIndex;
+        if (field2 != default(byte)) 
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteByte(field2, dest);
+        }
+
+        int field3 = actions.EffectValue;
+        if (field3 != default(int)) 
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(field3, dest);
+        }
+
+        StageEffectEventType field4 = actions.EventType;
+        if (field4 != default(StageEffectEventType))
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+            // Only these three StageEffectEventType members are accepted. Any other value throws.
+            switch (field4)
+            {
+                case StageEffectEventType.COLLIDING:
+                    ProtoWriter.WriteInt32((int)StageEffectEventType.COLLIDING, dest);
+                    break;
+                case StageEffectEventType.DESTROY_ON_COLLIDE:
+                    ProtoWriter.WriteInt32((int)StageEffectEventType.DESTROY_ON_COLLIDE, dest);
+                    break;
+                case StageEffectEventType.EFFECT_STAGEEFFECTINFO:
+                    ProtoWriter.WriteInt32((int)StageEffectEventType.EFFECT_STAGEEFFECTINFO, dest);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(dest, field4);
+                    break;
+            }
+        }
+        short field5 = actions.SkillGrade;
+        if (field5 != default(short)) 
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+            ProtoWriter.WriteInt16(field5, dest);
+        }
+
+        short field6 = actions.SkillLevel;
+        if (field6 != default(short)) 
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+            ProtoWriter.WriteInt16(field6, dest);
+        }
+
+        int field7 = actions.SkillTableId;
+        if (field7 != default(int)) 
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(field7, dest);
+        }
+
+        bool field8 = actions.TargetKilled;
+        // TargetKilled is sent only when true.
+        if (field8)
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(field8, dest);
+        }
+    }
+
+    /// <summary>
+    /// Reads a StageEffectAction, merging into a passed-in instance when one is given. The result
+    /// is never null.
+    /// </summary>
+    private static StageEffectAction Read(StageEffectAction value, ProtoReader source)
+    {
+        StageEffectEventType eventType = default(StageEffectEventType);
+        int field;
+        int enumValue;
+        while ((field = source.ReadFieldHeader()) > 0)
+            switch (field)
+            {
+                case 1:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageEffectAction(), source);
+                    value.DamagePercent = source.ReadInt16();
+                    break;
+                case 2:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageEffectAction(), source);
+                    value.EffectIndex = source.ReadByte();
+                    break;
+                case 3:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageEffectAction(), source);
+                    value.EffectValue = source.ReadInt32();
+                    break;
+                case 4:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageEffectAction(), source);
+                    // An event type that is not one of the three known members throws instead of
+                    // being stored.
+                    enumValue = source.ReadInt32();
+                    switch (enumValue)
+                    {
+                        case (int)StageEffectEventType.COLLIDING:
+                            eventType = StageEffectEventType.COLLIDING;
+                            break;
+                        case (int)StageEffectEventType.DESTROY_ON_COLLIDE:
+                            eventType = StageEffectEventType.DESTROY_ON_COLLIDE;
+                            break;
+                        case (int)StageEffectEventType.EFFECT_STAGEEFFECTINFO:
+                            eventType = StageEffectEventType.EFFECT_STAGEEFFECTINFO;
+                            break;
+                        default:
+                            source.ThrowEnumException(typeof(StageEffectEventType), enumValue);
+                            break;
+                    }
+                    value.EventType = eventType;
+                    break;
+                case 5:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageEffectAction(), source);
+                    value.SkillGrade = source.ReadInt16();
+                    break;
+                case 6:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageEffectAction(), source);
+                    value.SkillLevel = source.ReadInt16();
+                    break;
+                case 7:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageEffectAction(), source);
+                    value.SkillTableId = source.ReadInt32();
+                    break;
+                case 8:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageEffectAction(), source);
+                    value.TargetKilled = source.ReadBoolean();
+                    break;
+                // Unknown field numbers are skipped.
+                default:
+                    if (value == null)
+                        ProtoReader.NoteObject(value = new StageEffectAction(), source);
+                    source.SkipField();
+                    break;
+            }
+        if (value == null)
+            ProtoReader.NoteObject(value = new StageEffectAction(), source);
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a StageGatheringAction as fields 1 to 8, omitting defaults.
+    /// </summary>
+    private static void Write(StageGatheringAction actions, ProtoWriter dest)
+    {
+        // Only the exact type is accepted; derived instances throw.
+        if (actions.GetType() != typeof(StageGatheringAction)) TypeModel.ThrowUnexpectedSubtype(typeof(StageGatheringAction), actions.GetType());
+        
+        int field1 = actions.ExtendActivatedDuration;
+        if (field1 != default(int)) 
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(field1, dest);
+        }
+
+        int field2 = actions.GatheringIndex;
+        if (field2 != default(int)) 
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(field2, dest);
+        }
+
+        // GatheringStart is written only when true. A false start is indistinguishable from an
+        // absent field.
+        bool field3 = actions.GatheringStart;
+        if (field3)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(field3, dest);
+        }
+
+        PlayerPropertyType field4 = actions.ResourceType;
+        if (field4 != default(PlayerPropertyType))
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+            // ResourceType accepts only the listed PlayerPropertyType members. Adding a member to
+            // the enum without adding a case here makes writing it throw.
+            switch (field4)
+            {
+                case PlayerPropertyType.Health:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Health, dest);
+                    break;
+                case PlayerPropertyType.Force:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Force, dest);
+                    break;
+                case PlayerPropertyType.Magic:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Magic, dest);
+                    break;
+                case PlayerPropertyType.Skill:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Skill, dest);
+                    break;
+                case PlayerPropertyType.Hunger:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Hunger, dest);
+                    break;
+                case PlayerPropertyType.Exp:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Exp, dest);
+                    break;
+                case PlayerPropertyType.Level:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Level, dest);
+                    break;
+                case PlayerPropertyType.Gold:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Gold, dest);
+                    break;
+                case PlayerPropertyType.Ingot:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Ingot, dest);
+                    break;
+                case PlayerPropertyType.CriminalValue:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.CriminalValue, dest);
+                    break;
+                case PlayerPropertyType.PkPoint:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.PkPoint, dest);
+                    break;
+                case PlayerPropertyType.PathPoint:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.PathPoint, dest);
+                    break;
+                case PlayerPropertyType.BangProt:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.BangProt, dest);
+                    break;
+                case PlayerPropertyType.Honer:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Honer, dest);
+                    break;
+                case PlayerPropertyType.ExpPools:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.ExpPools, dest);
+                    break;
+                case PlayerPropertyType.PvPValue:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.PvPValue, dest);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(dest, field4);
+                    break;
+            }
+        }
+        // ResourceValue is written only when it is non-zero. A zero amount is therefore never
+        // sent.
+        int field5 = actions.ResourceValue;
+        if (field5 != default(int)) 
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(field5, dest);
+        }
+
+        short field6 = actions.SkillGrade;
+        if (field6 != default(short)) 
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+            ProtoWriter.WriteInt16(field6, dest);
+        }
+
+        short field7 = actions.SkillLevel;
+        if (field7 != default(short)) 
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+            ProtoWriter.WriteInt16(field7, dest);
+        }
+
+        int field8 = actions.SkillTableId;
+        if (field8 != default(int)) 
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(field8, dest);
+        }
+    }
+}

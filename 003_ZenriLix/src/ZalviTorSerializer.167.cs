@@ -1,0 +1,31 @@
+using ZenriLix;
+using ProtoBuf.Meta;
+using ZenriLix.Packet.ZalviTor;
+
+public sealed partial class ZalviTorSerializer : TypeModel {
+	/// <summary>
+	/// Writes only field 1; a zero error code writes nothing, so the receiver reads the default.
+	/// </summary>
+	private static void Write(GCUpdateProfileImageUrlAnsPacket a, global::ProtoBuf.ProtoWriter b) {
+		// Subtypes are rejected because this writer knows only this exact type's fields.
+		if ((object)a.GetType() != (object)typeof(GCUpdateProfileImageUrlAnsPacket)) {
+			ThrowUnexpectedSubtype(typeof(GCUpdateProfileImageUrlAnsPacket), a.GetType());
+		}
+		global::ZenriLix.ContentsErrorCode contentsErrorCode = a.ErrorCode;
+		int errorCodeValue = (int)contentsErrorCode;
+		if (errorCodeValue != 0)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+			// Codes from -1 through 290 are written as their number; any other value throws
+			// instead of writing.
+			if (errorCodeValue >= -1 && errorCodeValue <= 290)
+			{
+				global::ProtoBuf.ProtoWriter.WriteInt32(errorCodeValue, b);
+			}
+			else
+			{
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(b, contentsErrorCode);
+			}
+		}
+	}
+}

@@ -1,0 +1,17 @@
+public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
+{
+static void Write(ZenriLix.Packet.ZalviTor.GCDevelopNpcAnsPacket obj, ProtoBuf.ProtoWriter dest)
+{
+   // Only the exact type is accepted; a subclass would carry fields this writer never emits, so it
+   // is refused rather than written partially.
+   if(obj.GetType()!= typeof(ZenriLix.Packet.ZalviTor.GCDevelopNpcAnsPacket)) ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCDevelopNpcAnsPacket), obj.GetType());
+var tmp1 = obj.ErrorCode;
+// None is the default and is omitted; a reader gets None when field 1 is absent.
+if(tmp1!= ZenriLix.ContentsErrorCode.None){ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint, dest);
+        var f = tmp1;
+        int value = (int)f;
+        // Codes outside -1..290 throw rather than sending a value the reader's enum may not
+        // define.
+        if(value >= -1 && value <= 290) ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+        else ProtoBuf.ProtoWriter.ThrowEnumException(dest, f);
+}}}

@@ -1,0 +1,49 @@
+using ProtoBuf;
+using ZenriLix;
+using ZenriLix.Packet.ZalviTor;
+
+public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
+{
+	private static GCVerifyBattleBeginAnsPAcket Read(GCVerifyBattleBeginAnsPAcket instance, ProtoBuf.ProtoReader source)
+	{
+		ContentsErrorCode result = default;
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (instance == null)
+				{
+					GCVerifyBattleBeginAnsPAcket new_ = new GCVerifyBattleBeginAnsPAcket();
+					ProtoBuf.ProtoReader.NoteObject(new_, source);
+					instance = new_;
+				}
+				source.SkipField();
+				continue;
+			}
+			if (instance == null)
+			{
+				GCVerifyBattleBeginAnsPAcket new_ = new GCVerifyBattleBeginAnsPAcket();
+				ProtoBuf.ProtoReader.NoteObject(new_, source);
+				instance = new_;
+			}
+			int num2 = source.ReadInt32();
+			if (num2 >= -1 && num2 <= 290)
+			{
+				result = (ContentsErrorCode)num2;
+			}
+			else
+			{
+				source.ThrowEnumException(typeof(ContentsErrorCode), num2);
+			}
+			instance.ErrorCode = result;
+		}
+		if (instance == null)
+		{
+			GCVerifyBattleBeginAnsPAcket new_ = new GCVerifyBattleBeginAnsPAcket();
+			ProtoBuf.ProtoReader.NoteObject(new_, source);
+			instance = new_;
+		}
+		return instance;
+	}
+}

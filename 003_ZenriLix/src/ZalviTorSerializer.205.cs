@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ZalviTorSerializer : TypeModel {
+	private static void Write(ZenriLix.Packet.ZalviTor.GCUpdateApPacket obj, ProtoWriter dest) {
+		// Only the exact type is accepted, since only these fields would be written for a subtype.
+		if (obj.GetType() != typeof (ZenriLix.Packet.ZalviTor.GCUpdateApPacket)) ThrowUnexpectedSubtype(typeof (ZenriLix.Packet.ZalviTor.GCUpdateApPacket), obj.GetType());
+		int num1 = obj.OverChargePoint;
+		// Zero is not written, so on read the property keeps whatever the new instance starts
+		// with.
+		if (num1 != 0) {
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(num1, dest);
+		}
+		DateTime time = obj.StandardTime;
+		// StandardTime is always written, even at its default value, as a length-delimited field.
+		ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+		BclHelpers.WriteDateTime(time, dest);
+	}
+	private static ZenriLix.Packet.ZalviTor.GCUpdateApPacket Read(ZenriLix.Packet.ZalviTor.GCUpdateApPacket obj, ProtoReader source) {
+		int num;
+		while((num = source.ReadFieldHeader()) > 0)
+		switch(num) {
+			case 1: {
+				int num1;
+				// The instance is created only when the first field arrives and is registered with
+				// the reader before its fields are set.
+				if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCUpdateApPacket(), source);
+				num1 = source.ReadInt32();
+				obj.OverChargePoint = num1;
+				continue;
+			}
+			case 2: {
+				DateTime time;
+				if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCUpdateApPacket(), source);
+				time = BclHelpers.ReadDateTime(source);
+				obj.StandardTime = time;
+				continue;
+			}
+			default: {
+				if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCUpdateApPacket(), source);
+				// Unknown fields are skipped, so packets carrying extra fields still read.
+				source.SkipField();
+				continue;
+			}
+		}
+		// Input with no fields still yields a new instance, never null.
+		if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCUpdateApPacket(), source);
+		return obj;
+	}
+	/// <summary>
+	/// Same wire layout as the Ap packet.
+	/// </summary>
+	private static void Write(ZenriLix.Packet.ZalviTor.GCUpdatePpPacket obj, ProtoWriter dest) {
+		if (obj.GetType() != typeof (ZenriLix.Packet.ZalviTor.GCUpdatePpPacket)) ThrowUnexpectedSubtype(typeof (ZenriLix.Packet.ZalviTor.GCUpdatePpPacket), obj.GetType());
+		int num1 = obj.OverChargePoint;
+		if (num1 != 0) {
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(num1, dest);
+		}
+		DateTime time = obj.StandardTime;
+		ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+		BclHelpers.WriteDateTime(time, dest);
+	}
+	private static ZenriLix.Packet.ZalviTor.GCUpdatePpPacket Read(ZenriLix.Packet.ZalviTor.GCUpdatePpPacket obj, ProtoReader source) {
+		int num;
+		while((num = source.ReadFieldHeader()) > 0)
+		switch(num) {
+			case 1: {
+				int num1;
+				if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCUpdatePpPacket(), source);
+				num1 = source.ReadInt32();
+				obj.OverChargePoint = num1;
+				continue;
+			}
+			case 2: {
+				DateTime time;
+				if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCUpdatePpPacket(), source);
+				time = BclHelpers.ReadDateTime(source);
+				obj.StandardTime = time;
+				continue;
+			}
+			default: {
+				if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCUpdatePpPacket(), source);
+				source.SkipField();
+				continue;
+			}
+		}
+		if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCUpdatePpPacket(), source);
+		return obj;
+	}
+	private static void Write(ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket obj, ProtoWriter dest) {
+		if (obj.GetType() != typeof (ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket)) ThrowUnexpectedSubtype(typeof (ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket), obj.GetType());
+		List<ZenriLix.PcCoolTimeData> list1 = obj.CoolTimeList;
+		// A null list writes no fields, so the reader leaves CoolTimeList as the new object holds
+		// it; an empty list reads back the same way.
+		if (list1 == null) return;
+		{
+			foreach (ZenriLix.PcCoolTimeData item1 in list1) {
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				SubItemToken token3 = ProtoWriter.StartSubItem(item1, dest);
+				Write(item1, dest);
+				ProtoWriter.EndSubItem(token3, dest);
+			}
+			return;
+		}
+	}
+	private static ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket Read(ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket obj, ProtoReader source) {
+		int num1;
+		while((num1 = source.ReadFieldHeader()) > 0)
+		switch(num1) {
+			case 1: {
+				if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket(), source);
+				List<ZenriLix.PcCoolTimeData> list1 = obj.CoolTimeList;
+				List<ZenriLix.PcCoolTimeData> local1 = list1;
+				if ((object) list1 == null) list1 = new List<ZenriLix.PcCoolTimeData>();
+				// Repeated entries come as consecutive field-1 headers, so the loop keeps reading
+				// while the next header has the same field number.
+				int i1 = source.FieldNumber;
+				do {
+					List<ZenriLix.PcCoolTimeData> list2 = list1;
+					SubItemToken token3 = ProtoReader.StartSubItem(source);
+					ZenriLix.PcCoolTimeData item1 = Read((ZenriLix.PcCoolTimeData) null, source);
+					ProtoReader.EndSubItem(token3, source);
+					list2.Add(item1);
+				} while(source.TryReadFieldHeader(i1));
+				// Calls the setter only when a new list was created; an existing list was filled
+				// in place.
+				local1 = (object) local1 == (object) list1 ? null : list1;
+				if ((object) local1 != null) obj.CoolTimeList = local1;
+				continue;
+			}
+			default: {
+				if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket(), source);
+				source.SkipField();
+				continue;
+			}
+		}
+		if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket(), source);
+		return obj;
+	}
+}

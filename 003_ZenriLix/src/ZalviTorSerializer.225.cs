@@ -1,0 +1,454 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using ZenriLix;
+
+public sealed partial class ZalviTorSerializer : TypeModel
+{
+	private static void Write(global::ZenriLix.Packet.ZalviTor.CGResetSkillPointReqPacket instance, ProtoWriter writer)
+	{
+		// Only the exact type is accepted; a derived instance is rejected so its extra members are
+		// never silently dropped from the wire.
+		if (instance.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGResetSkillPointReqPacket))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGResetSkillPointReqPacket), instance.GetType());
+		}
+		// A zero ClassId writes nothing at all, so a reader sees it as absent and keeps the
+		// default of zero.
+		int value = instance.ClassId;
+		if (value != default(int))
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteInt32(value, writer);
+		}
+		// Each id is written as its own field 2 header with a varint, never as a packed block; a
+		// null or empty list writes nothing.
+		List<int> list = instance.ResetSkillIdList;
+		if (list != null)
+		{
+			List<int> list2 = list;
+			using (List<int>.Enumerator enumerator = list2.GetEnumerator())
+			{
+				while (enumerator.MoveNext())
+				{
+					int item = enumerator.Current;
+					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteInt32(item, writer);
+				}
+			}
+		}
+	}
+
+	private static global::ZenriLix.Packet.ZalviTor.CGResetSkillPointReqPacket Read(global::ZenriLix.Packet.ZalviTor.CGResetSkillPointReqPacket instance, ProtoReader reader)
+	{
+		int method;
+		// Reads field headers until the end of the message, so fields may arrive in any order and
+		// a later duplicate overwrites an earlier scalar.
+		while ((method = reader.ReadFieldHeader()) > 0)
+		{
+			switch (method)
+			{
+			case 1:
+			{
+				// The instance is created lazily on the first field seen and registered with the
+				// reader before its members are set.
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.CGResetSkillPointReqPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				int value = reader.ReadInt32();
+				instance.ClassId = value;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.CGResetSkillPointReqPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				// Items are appended to any list the instance already holds, so reading into an
+				// existing object merges rather than replaces.
+				List<int> list = instance.ResetSkillIdList;
+				List<int> result = list;
+				if (list == null)
+				{
+					list = new List<int>();
+				}
+				// Both the unpacked form (one header per item) and the packed length-delimited
+				// form are accepted for field 2.
+				if (reader.WireType != WireType.String)
+				{
+					int num = reader.FieldNumber;
+					// Consumes consecutive field 2 entries in one pass; a later, non-adjacent
+					// field 2 is handled by another pass of the outer loop.
+					do
+					{
+						list.Add(reader.ReadInt32());
+					}
+					while (reader.TryReadFieldHeader(num));
+				}
+				else
+				{
+					SubItemToken method2 = ProtoReader.StartSubItem(reader);
+					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					{
+						list.Add(reader.ReadInt32());
+					}
+					ProtoReader.EndSubItem(method2, reader);
+				}
+				// The property is assigned only when a new list was created; an existing list was
+				// filled in place and needs no set.
+				result = ((result == list) ? null : list);
+				if (result != null)
+				{
+					instance.ResetSkillIdList = result;
+				}
+				break;
+			}
+			default:
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.CGResetSkillPointReqPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		// An empty message still yields a fresh instance with all defaults, never null.
+		if (instance == null)
+		{
+			instance = new global::ZenriLix.Packet.ZalviTor.CGResetSkillPointReqPacket();
+			ProtoReader.NoteObject(instance, reader);
+		}
+		return instance;
+	}
+
+	private static void Write(global::ZenriLix.Packet.ZalviTor.CGDevelopSkillLevelReqPacket instance, ProtoWriter writer)
+	{
+		if (instance.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGDevelopSkillLevelReqPacket))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGDevelopSkillLevelReqPacket), instance.GetType());
+		}
+		int value = instance.Id;
+		if (value != default(int))
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteInt32(value, writer);
+		}
+		// A false flag is omitted, matching how a missing field 2 reads back as false.
+		bool value2 = instance.IsNpc;
+		if (value2)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteBoolean(value2, writer);
+		}
+		// Each entry is written as a length-delimited sub-message under field 3; null entries are
+		// not guarded here.
+		List<SkillDevelopData> list = instance.SkillDevelopDataList;
+		if (list != null)
+		{
+			List<SkillDevelopData> list2 = list;
+			using (List<SkillDevelopData>.Enumerator enumerator = list2.GetEnumerator())
+			{
+				while (enumerator.MoveNext())
+				{
+					SkillDevelopData instance2 = enumerator.Current;
+					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(instance2, writer);
+					Write(instance2, writer);
+					ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+		}
+	}
+
+	private static global::ZenriLix.Packet.ZalviTor.CGDevelopSkillLevelReqPacket Read(global::ZenriLix.Packet.ZalviTor.CGDevelopSkillLevelReqPacket instance, ProtoReader reader)
+	{
+		int method;
+		while ((method = reader.ReadFieldHeader()) > 0)
+		{
+			switch (method)
+			{
+			case 1:
+			{
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.CGDevelopSkillLevelReqPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				int value = reader.ReadInt32();
+				instance.Id = value;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.CGDevelopSkillLevelReqPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				bool value2 = reader.ReadBoolean();
+				instance.IsNpc = value2;
+				break;
+			}
+			case 3:
+			{
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.CGDevelopSkillLevelReqPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				List<SkillDevelopData> list = instance.SkillDevelopDataList;
+				List<SkillDevelopData> result = list;
+				if (list == null)
+				{
+					list = new List<SkillDevelopData>();
+				}
+				// Unlike the int list, field 3 has no packed form, since sub-messages are always
+				// length-delimited.
+				int num = reader.FieldNumber;
+				do
+				{
+					List<SkillDevelopData> obj = list;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					// Each element is read into a new default value, so elements never share state
+					// with earlier ones.
+					SkillDevelopData item = Read(default(SkillDevelopData), reader);
+					ProtoReader.EndSubItem(token, reader);
+					obj.Add(item);
+				}
+				while (reader.TryReadFieldHeader(num));
+				result = ((result == list) ? null : list);
+				if (result != null)
+				{
+					instance.SkillDevelopDataList = result;
+				}
+				break;
+			}
+			default:
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.CGDevelopSkillLevelReqPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		if (instance == null)
+		{
+			instance = new global::ZenriLix.Packet.ZalviTor.CGDevelopSkillLevelReqPacket();
+			ProtoReader.NoteObject(instance, reader);
+		}
+		return instance;
+	}
+
+	private static void Write(global::ZenriLix.Packet.ZalviTor.CGUseSkillBookReqPacket instance, ProtoWriter writer)
+	{
+		if (instance.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGUseSkillBookReqPacket))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGUseSkillBookReqPacket), instance.GetType());
+		}
+		int value = instance.Id;
+		if (value != default(int))
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteInt32(value, writer);
+		}
+		bool value2 = instance.IsNpc;
+		if (value2)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteBoolean(value2, writer);
+		}
+		// A zero book item id is omitted and reads back as zero.
+		int value3 = instance.SkillBookItemId;
+		if (value3 != default(int))
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteInt32(value3, writer);
+		}
+	}
+
+	private static global::ZenriLix.Packet.ZalviTor.CGUseSkillBookReqPacket Read(global::ZenriLix.Packet.ZalviTor.CGUseSkillBookReqPacket instance, ProtoReader reader)
+	{
+		int method;
+		while ((method = reader.ReadFieldHeader()) > 0)
+		{
+			switch (method)
+			{
+			case 1:
+			{
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.CGUseSkillBookReqPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				int value = reader.ReadInt32();
+				instance.Id = value;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.CGUseSkillBookReqPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				bool value2 = reader.ReadBoolean();
+				instance.IsNpc = value2;
+				break;
+			}
+			case 3:
+			{
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.CGUseSkillBookReqPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				int value = reader.ReadInt32();
+				instance.SkillBookItemId = value;
+				break;
+			}
+			default:
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.CGUseSkillBookReqPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		if (instance == null)
+		{
+			instance = new global::ZenriLix.Packet.ZalviTor.CGUseSkillBookReqPacket();
+			ProtoReader.NoteObject(instance, reader);
+		}
+		return instance;
+	}
+
+	private static void Write(global::ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket instance, ProtoWriter writer)
+	{
+		if (instance.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket), instance.GetType());
+		}
+		int value = instance.Id;
+		if (value != default(int))
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteInt32(value, writer);
+		}
+		bool value2 = instance.IsNpc;
+		if (value2)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteBoolean(value2, writer);
+		}
+		// Each map entry is written as its own field 3 sub-message holding the key and value pair;
+		// dictionary order decides wire order.
+		Dictionary<int, BaseSkillData> skillDataMap = instance.SkillDataMap;
+		if (skillDataMap != null)
+		{
+			Dictionary<int, BaseSkillData> obj = skillDataMap;
+			using (Dictionary<int, BaseSkillData>.Enumerator enumerator = obj.GetEnumerator())
+			{
+				while (enumerator.MoveNext())
+				{
+					KeyValuePair<int, BaseSkillData> instance2 = enumerator.Current;
+					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+					// Passing null gives the writer no object to track for this entry, since a key
+					// and value pair is a value type.
+					SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+					Write(instance2, writer);
+					ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+		}
+	}
+
+	private static global::ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket instance, ProtoReader reader)
+	{
+		int method;
+		while ((method = reader.ReadFieldHeader()) > 0)
+		{
+			switch (method)
+			{
+			case 1:
+			{
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				int value = reader.ReadInt32();
+				instance.Id = value;
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				bool value2 = reader.ReadBoolean();
+				instance.IsNpc = value2;
+				break;
+			}
+			case 3:
+			{
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				Dictionary<int, BaseSkillData> skillDataMap = instance.SkillDataMap;
+				Dictionary<int, BaseSkillData> result = skillDataMap;
+				if (skillDataMap == null)
+				{
+					skillDataMap = new Dictionary<int, BaseSkillData>();
+				}
+				int num = reader.FieldNumber;
+				do
+				{
+					Dictionary<int, BaseSkillData> obj2 = skillDataMap;
+					// Each entry starts from an empty pair and is filled by the nested reader.
+					KeyValuePair<int, BaseSkillData> keySerializer = default(KeyValuePair<int, BaseSkillData>);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					KeyValuePair<int, BaseSkillData> keySerializer2 = Read(keySerializer, reader);
+					ProtoReader.EndSubItem(token, reader);
+					((ICollection<KeyValuePair<int, BaseSkillData>>)obj2).Add(keySerializer2);
+				}
+				while (reader.TryReadFieldHeader(num));
+				// As with the lists, only a newly created map is assigned back to the instance.
+				result = ((result == skillDataMap) ? null : skillDataMap);
+				if (result != null)
+				{
+					instance.SkillDataMap = result;
+				}
+				break;
+			}
+			default:
+				if (instance == null)
+				{
+					instance = new global::ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket();
+					ProtoReader.NoteObject(instance, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		if (instance == null)
+		{
+			instance = new global::ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket();
+			ProtoReader.NoteObject(instance, reader);
+		}
+		return instance;
+	}
+}

@@ -1,0 +1,1221 @@
+using ZenriLix.Packet;
+
+using ProtoBuf.Meta;
+
+public sealed partial class ZalviTorSerializer : TypeModel {
+	/// <summary>
+	/// Writes one GCDevelopSkillLevelAnsPacket as protobuf field 1 (ErrorCode). The argument must
+	/// be non-null, because a.GetType() is called on it before anything else.
+	/// </summary>
+	private static void Write(global::ZenriLix.Packet.ZalviTor.GCDevelopSkillLevelAnsPacket a, ProtoBuf.ProtoWriter b) {
+		// Only the exact type is accepted. A subclass instance is sent to ThrowUnexpectedSubtype
+		// instead of being written as if it were the base type, which would silently drop any
+		// fields the subclass adds.
+		if(object.ReferenceEquals(a.GetType(), typeof(global::ZenriLix.Packet.ZalviTor.GCDevelopSkillLevelAnsPacket))) {
+		} else {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCDevelopSkillLevelAnsPacket), a.GetType());
+		}
+		// The property is read once into a local, so the zero check, the switch and the exception
+		// in the default branch all see the same value.
+		global::ZenriLix.ContentsErrorCode a_ErrorCode = a.ErrorCode;
+		// A value whose underlying number is zero is not written at all, so the message comes out
+		// empty and a reader gets the field's default. The case for NONE below runs only if NONE's
+		// underlying value is not zero.
+		if(a_ErrorCode != ((global::ZenriLix.ContentsErrorCode)0)) {
+			// The field header is written before the switch checks the value. If the default
+			// branch throws, the header is already in the output with no value after it, so that
+			// output cannot be used as a complete message. The header for field 1 with wire type
+			// Variant is the single byte 0x08, computed as (1 << 3) | 0.
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			switch(a_ErrorCode) {
+				case global::ZenriLix.ContentsErrorCode.Fail: {
+					// Fail is sent as -1. As a protobuf int32 varint, a negative number is
+					// sign-extended to 64 bits, so this value takes 10 bytes on the wire, while
+					// every non-negative code here takes 1 or 2 bytes.
+					ProtoBuf.ProtoWriter.WriteInt32(-1, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NONE: {
+					// The number written is the one listed in each case, not necessarily the
+					// member's own underlying value. Changing a listed number changes what readers
+					// receive for that code.
+					ProtoBuf.ProtoWriter.WriteInt32(0, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidSocialStatus: {
+					ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.SaveFail: {
+					ProtoBuf.ProtoWriter.WriteInt32(2, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.SaveSuccess: {
+					ProtoBuf.ProtoWriter.WriteInt32(3, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoughGold: {
+					ProtoBuf.ProtoWriter.WriteInt32(4, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ExceedWeight: {
+					ProtoBuf.ProtoWriter.WriteInt32(5, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ItemInformationSaveError: {
+					ProtoBuf.ProtoWriter.WriteInt32(6, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.DonotChargeChaosInsureMoney: {
+					ProtoBuf.ProtoWriter.WriteInt32(7, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.JustOverlabSupercession: {
+					ProtoBuf.ProtoWriter.WriteInt32(8, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.CannotArriveArea: {
+					ProtoBuf.ProtoWriter.WriteInt32(9, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.CarrirerZero: {
+					ProtoBuf.ProtoWriter.WriteInt32(10, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotInsureField: {
+					ProtoBuf.ProtoWriter.WriteInt32(11, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ZeroSaveMoney: {
+					ProtoBuf.ProtoWriter.WriteInt32(12, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.OutOfInsureLimit: {
+					ProtoBuf.ProtoWriter.WriteInt32(13, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoughJewel: {
+					ProtoBuf.ProtoWriter.WriteInt32(14, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidCondition: {
+					ProtoBuf.ProtoWriter.WriteInt32(15, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.AleayBuyed: {
+					ProtoBuf.ProtoWriter.WriteInt32(16, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.SlotLocked: {
+					ProtoBuf.ProtoWriter.WriteInt32(17, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.QuestTitleTypeError: {
+					ProtoBuf.ProtoWriter.WriteInt32(18, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.QuestContentsError: {
+					ProtoBuf.ProtoWriter.WriteInt32(19, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.QuestTitleLenError: {
+					ProtoBuf.ProtoWriter.WriteInt32(20, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.QuestContentsLenError: {
+					ProtoBuf.ProtoWriter.WriteInt32(21, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.QuestTitleIncludeBadword: {
+					ProtoBuf.ProtoWriter.WriteInt32(22, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.QuestContentsIncludeBadword: {
+					ProtoBuf.ProtoWriter.WriteInt32(23, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotSearchData: {
+					ProtoBuf.ProtoWriter.WriteInt32(24, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.DonotPutItem: {
+					ProtoBuf.ProtoWriter.WriteInt32(25, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ExceedCanRegisteMaxCount: {
+					ProtoBuf.ProtoWriter.WriteInt32(26, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ExceedMaxSocialPointPerUser: {
+					ProtoBuf.ProtoWriter.WriteInt32(27, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.GuildsExistCount: {
+					ProtoBuf.ProtoWriter.WriteInt32(28, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotFoundItem: {
+					ProtoBuf.ProtoWriter.WriteInt32(29, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotAccountGuild: {
+					ProtoBuf.ProtoWriter.WriteInt32(30, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.TargetRestField: {
+					ProtoBuf.ProtoWriter.WriteInt32(31, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidPostItem: {
+					ProtoBuf.ProtoWriter.WriteInt32(32, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidCommandPostItemType: {
+					ProtoBuf.ProtoWriter.WriteInt32(33, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidStat: {
+					ProtoBuf.ProtoWriter.WriteInt32(34, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.TodayExpRewardEnd: {
+					ProtoBuf.ProtoWriter.WriteInt32(35, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.AbleToChange: {
+					ProtoBuf.ProtoWriter.WriteInt32(36, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.AbleToChangeJobPosition: {
+					ProtoBuf.ProtoWriter.WriteInt32(37, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidJobPosition: {
+					ProtoBuf.ProtoWriter.WriteInt32(38, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoughGameItem: {
+					ProtoBuf.ProtoWriter.WriteInt32(39, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidGameItem: {
+					ProtoBuf.ProtoWriter.WriteInt32(40, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ExceedUseCount: {
+					ProtoBuf.ProtoWriter.WriteInt32(41, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidItemGroup: {
+					ProtoBuf.ProtoWriter.WriteInt32(42, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.RefusedDays: {
+					ProtoBuf.ProtoWriter.WriteInt32(43, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidGuildMemberLevel: {
+					ProtoBuf.ProtoWriter.WriteInt32(44, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ConnectedUser: {
+					ProtoBuf.ProtoWriter.WriteInt32(45, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidState: {
+					ProtoBuf.ProtoWriter.WriteInt32(46, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidLevel: {
+					ProtoBuf.ProtoWriter.WriteInt32(47, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidGold: {
+					ProtoBuf.ProtoWriter.WriteInt32(48, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidCombatPower: {
+					ProtoBuf.ProtoWriter.WriteInt32(49, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidJob: {
+					ProtoBuf.ProtoWriter.WriteInt32(50, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.Compositeting: {
+					ProtoBuf.ProtoWriter.WriteInt32(51, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.AlreadyACCEPT_Item: {
+					ProtoBuf.ProtoWriter.WriteInt32(52, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidTaskID: {
+					ProtoBuf.ProtoWriter.WriteInt32(53, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoughLevel: {
+					ProtoBuf.ProtoWriter.WriteInt32(54, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoughSkillLevel: {
+					ProtoBuf.ProtoWriter.WriteInt32(55, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoughQuickSlot: {
+					ProtoBuf.ProtoWriter.WriteInt32(56, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoughScugradePoint: {
+					ProtoBuf.ProtoWriter.WriteInt32(57, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoughMP: {
+					ProtoBuf.ProtoWriter.WriteInt32(58, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidNeedQuest: {
+					ProtoBuf.ProtoWriter.WriteInt32(59, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoughSkillExp: {
+					ProtoBuf.ProtoWriter.WriteInt32(60, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidBookShape: {
+					ProtoBuf.ProtoWriter.WriteInt32(61, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.LogicError: {
+					ProtoBuf.ProtoWriter.WriteInt32(62, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidLevelQuest: {
+					ProtoBuf.ProtoWriter.WriteInt32(63, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.FulledPocketCount: {
+					ProtoBuf.ProtoWriter.WriteInt32(64, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidNeedItemQuest: {
+					ProtoBuf.ProtoWriter.WriteInt32(65, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidCannotSucess: {
+					ProtoBuf.ProtoWriter.WriteInt32(66, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidsuccessQuest: {
+					ProtoBuf.ProtoWriter.WriteInt32(67, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidfailQuest: {
+					ProtoBuf.ProtoWriter.WriteInt32(68, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidIsOccupation: {
+					ProtoBuf.ProtoWriter.WriteInt32(69, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.AlreadyCompositeting: {
+					ProtoBuf.ProtoWriter.WriteInt32(70, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidCombineType: {
+					ProtoBuf.ProtoWriter.WriteInt32(71, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidHairStyle: {
+					ProtoBuf.ProtoWriter.WriteInt32(72, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotMatchingSomethings: {
+					ProtoBuf.ProtoWriter.WriteInt32(73, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoughChaosInsureMoney: {
+					ProtoBuf.ProtoWriter.WriteInt32(74, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ExceedHairStyleCount: {
+					ProtoBuf.ProtoWriter.WriteInt32(75, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.CriminalState: {
+					ProtoBuf.ProtoWriter.WriteInt32(76, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoughBundleCount: {
+					ProtoBuf.ProtoWriter.WriteInt32(77, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ChangeStatUseOut: {
+					ProtoBuf.ProtoWriter.WriteInt32(78, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ResetStatUseOut: {
+					ProtoBuf.ProtoWriter.WriteInt32(79, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoughScugrade: {
+					ProtoBuf.ProtoWriter.WriteInt32(80, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidUser: {
+					ProtoBuf.ProtoWriter.WriteInt32(81, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoghCrafting: {
+					ProtoBuf.ProtoWriter.WriteInt32(82, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoghCraftingPieces: {
+					ProtoBuf.ProtoWriter.WriteInt32(83, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoghCraftingPiecesUseSkill: {
+					ProtoBuf.ProtoWriter.WriteInt32(84, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidhactingItem: {
+					ProtoBuf.ProtoWriter.WriteInt32(85, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.CantNoQuestOnlyPocket: {
+					ProtoBuf.ProtoWriter.WriteInt32(86, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotSoloHunt: {
+					ProtoBuf.ProtoWriter.WriteInt32(87, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEventHunt: {
+					ProtoBuf.ProtoWriter.WriteInt32(88, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.RateInvalidError: {
+					ProtoBuf.ProtoWriter.WriteInt32(89, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoughSocail: {
+					ProtoBuf.ProtoWriter.WriteInt32(90, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotUseFunction: {
+					ProtoBuf.ProtoWriter.WriteInt32(91, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoghItemCount: {
+					ProtoBuf.ProtoWriter.WriteInt32(92, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotFourthPromotion: {
+					ProtoBuf.ProtoWriter.WriteInt32(93, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ATTENDANCE_NOT_USE_TERM: {
+					ProtoBuf.ProtoWriter.WriteInt32(94, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ATTENDANCE_NOT_USE_MONTH: {
+					ProtoBuf.ProtoWriter.WriteInt32(95, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ATTENDANCE_NOT_USE_ATTENDANCE_COUNT: {
+					ProtoBuf.ProtoWriter.WriteInt32(96, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ATTENDANCE_NOT_USE_USER_LEVEL: {
+					ProtoBuf.ProtoWriter.WriteInt32(97, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ATTENDANCE_NOT_USE_REWARD: {
+					ProtoBuf.ProtoWriter.WriteInt32(98, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoghFreePocketCount: {
+					ProtoBuf.ProtoWriter.WriteInt32(99, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ApproveLimit: {
+					ProtoBuf.ProtoWriter.WriteInt32(100, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ApproveLimitSuccess: {
+					ProtoBuf.ProtoWriter.WriteInt32(101, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotApprove: {
+					ProtoBuf.ProtoWriter.WriteInt32(102, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.RejectColorNickName: {
+					ProtoBuf.ProtoWriter.WriteInt32(103, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidInsertedItemCount: {
+					ProtoBuf.ProtoWriter.WriteInt32(104, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.AlreadyInput: {
+					ProtoBuf.ProtoWriter.WriteInt32(105, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ForgeryItemCode: {
+					ProtoBuf.ProtoWriter.WriteInt32(106, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ProhibitedItem: {
+					ProtoBuf.ProtoWriter.WriteInt32(107, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.TransferNotResAvailable: {
+					ProtoBuf.ProtoWriter.WriteInt32(108, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotActiveContent: {
+					ProtoBuf.ProtoWriter.WriteInt32(109, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotBackupAllow: {
+					ProtoBuf.ProtoWriter.WriteInt32(110, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoghDismantlingPieces: {
+					ProtoBuf.ProtoWriter.WriteInt32(111, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.LicenseCountOver: {
+					ProtoBuf.ProtoWriter.WriteInt32(112, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotFoundPacket: {
+					ProtoBuf.ProtoWriter.WriteInt32(113, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.CannotUseSkillSelf: {
+					ProtoBuf.ProtoWriter.WriteInt32(114, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.CannotUsePhysicalAttackSkill: {
+					ProtoBuf.ProtoWriter.WriteInt32(115, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidPkGradePoint: {
+					ProtoBuf.ProtoWriter.WriteInt32(116, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidPkPoint: {
+					ProtoBuf.ProtoWriter.WriteInt32(117, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.UseSkill: {
+					ProtoBuf.ProtoWriter.WriteInt32(118, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotEnoghPK: {
+					ProtoBuf.ProtoWriter.WriteInt32(119, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.Allied: {
+					ProtoBuf.ProtoWriter.WriteInt32(120, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.PartyTarget: {
+					ProtoBuf.ProtoWriter.WriteInt32(121, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.CookingCoolTime: {
+					ProtoBuf.ProtoWriter.WriteInt32(122, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.CookingDailyComplete: {
+					ProtoBuf.ProtoWriter.WriteInt32(123, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.StartTimeInvalid: {
+					ProtoBuf.ProtoWriter.WriteInt32(124, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidDate: {
+					ProtoBuf.ProtoWriter.WriteInt32(125, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.CookingWeek: {
+					ProtoBuf.ProtoWriter.WriteInt32(126, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.CookingMonth: {
+					ProtoBuf.ProtoWriter.WriteInt32(127, b);
+					break;
+				}
+				// From here on the codes take two varint bytes, because 127 is the largest number
+				// that fits in one. For example, 128 is written as 0x80 0x01 and 290 as 0xA2 0x02.
+				case global::ZenriLix.ContentsErrorCode.SuspensionTime: {
+					ProtoBuf.ProtoWriter.WriteInt32(128, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.Daily: {
+					ProtoBuf.ProtoWriter.WriteInt32(129, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.Weekly: {
+					ProtoBuf.ProtoWriter.WriteInt32(130, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.Monthly: {
+					ProtoBuf.ProtoWriter.WriteInt32(131, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.MaxComplete: {
+					ProtoBuf.ProtoWriter.WriteInt32(132, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.Period: {
+					ProtoBuf.ProtoWriter.WriteInt32(133, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.DailyComplete: {
+					ProtoBuf.ProtoWriter.WriteInt32(134, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.DailyMax: {
+					ProtoBuf.ProtoWriter.WriteInt32(135, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.FoodMax: {
+					ProtoBuf.ProtoWriter.WriteInt32(136, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.Freeze: {
+					ProtoBuf.ProtoWriter.WriteInt32(137, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.StormCastle: {
+					ProtoBuf.ProtoWriter.WriteInt32(138, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.SpecificDate: {
+					ProtoBuf.ProtoWriter.WriteInt32(139, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.SpecificDateSecond: {
+					ProtoBuf.ProtoWriter.WriteInt32(140, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidCount: {
+					ProtoBuf.ProtoWriter.WriteInt32(141, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.FreezeBranch: {
+					ProtoBuf.ProtoWriter.WriteInt32(142, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ChampionHallComplete: {
+					ProtoBuf.ProtoWriter.WriteInt32(143, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.AnotherCompletePartyQuest: {
+					ProtoBuf.ProtoWriter.WriteInt32(144, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.ExistDailyCompleteParty: {
+					ProtoBuf.ProtoWriter.WriteInt32(145, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.UseCondition: {
+					ProtoBuf.ProtoWriter.WriteInt32(146, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.UseIncludeCondition: {
+					ProtoBuf.ProtoWriter.WriteInt32(147, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.UseExCondition: {
+					ProtoBuf.ProtoWriter.WriteInt32(148, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.CannotPotionUse: {
+					ProtoBuf.ProtoWriter.WriteInt32(149, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.EShopDontBuy: {
+					ProtoBuf.ProtoWriter.WriteInt32(150, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.FreeSlotIsExist: {
+					ProtoBuf.ProtoWriter.WriteInt32(151, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.BuyMaxCount: {
+					ProtoBuf.ProtoWriter.WriteInt32(152, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.EyeShopFree: {
+					ProtoBuf.ProtoWriter.WriteInt32(153, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotFoundEShopItem: {
+					ProtoBuf.ProtoWriter.WriteInt32(154, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidShopType: {
+					ProtoBuf.ProtoWriter.WriteInt32(155, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidLeavePartyLimitTime: {
+					ProtoBuf.ProtoWriter.WriteInt32(156, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotUseShoppingItem: {
+					ProtoBuf.ProtoWriter.WriteInt32(157, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.NotUseStatPoint: {
+					ProtoBuf.ProtoWriter.WriteInt32(158, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.UseConditionSlot: {
+					ProtoBuf.ProtoWriter.WriteInt32(159, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.InvalidSearchComplete: {
+					ProtoBuf.ProtoWriter.WriteInt32(160, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.CoolTimeIng: {
+					ProtoBuf.ProtoWriter.WriteInt32(161, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.Already_Sign_Party: {
+					ProtoBuf.ProtoWriter.WriteInt32(162, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.Not_Sign_Party: {
+					ProtoBuf.ProtoWriter.WriteInt32(163, b);
+					break;
+				}
+				case global::ZenriLix.ContentsErrorCode.Not_US_Id_Number: {
+					ProtoBuf.ProtoWriter.WriteInt32(164, b);
+					break;
+				}
+				// Values 165 to 290 have no member name in these labels. They are matched by
+				// casting the number and are written unchanged, so 200 is sent as 200. Every label
+				// in a C# switch must be distinct, so a named member that uses one of these
+				// numbers cannot also be added as its own case while the numeric label remains.
+				case (global::ZenriLix.ContentsErrorCode)165: {
+					ProtoBuf.ProtoWriter.WriteInt32(165, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)166: {
+					ProtoBuf.ProtoWriter.WriteInt32(166, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)167: {
+					ProtoBuf.ProtoWriter.WriteInt32(167, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)168: {
+					ProtoBuf.ProtoWriter.WriteInt32(168, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)169: {
+					ProtoBuf.ProtoWriter.WriteInt32(169, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)170: {
+					ProtoBuf.ProtoWriter.WriteInt32(170, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)171: {
+					ProtoBuf.ProtoWriter.WriteInt32(171, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)172: {
+					ProtoBuf.ProtoWriter.WriteInt32(172, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)173: {
+					ProtoBuf.ProtoWriter.WriteInt32(173, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)174: {
+					ProtoBuf.ProtoWriter.WriteInt32(174, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)175: {
+					ProtoBuf.ProtoWriter.WriteInt32(175, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)176: {
+					ProtoBuf.ProtoWriter.WriteInt32(176, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)177: {
+					ProtoBuf.ProtoWriter.WriteInt32(177, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)178: {
+					ProtoBuf.ProtoWriter.WriteInt32(178, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)179: {
+					ProtoBuf.ProtoWriter.WriteInt32(179, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)180: {
+					ProtoBuf.ProtoWriter.WriteInt32(180, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)181: {
+					ProtoBuf.ProtoWriter.WriteInt32(181, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)182: {
+					ProtoBuf.ProtoWriter.WriteInt32(182, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)183: {
+					ProtoBuf.ProtoWriter.WriteInt32(183, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)184: {
+					ProtoBuf.ProtoWriter.WriteInt32(184, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)185: {
+					ProtoBuf.ProtoWriter.WriteInt32(185, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)186: {
+					ProtoBuf.ProtoWriter.WriteInt32(186, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)187: {
+					ProtoBuf.ProtoWriter.WriteInt32(187, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)188: {
+					ProtoBuf.ProtoWriter.WriteInt32(188, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)189: {
+					ProtoBuf.ProtoWriter.WriteInt32(189, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)190: {
+					ProtoBuf.ProtoWriter.WriteInt32(190, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)191: {
+					ProtoBuf.ProtoWriter.WriteInt32(191, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)192: {
+					ProtoBuf.ProtoWriter.WriteInt32(192, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)193: {
+					ProtoBuf.ProtoWriter.WriteInt32(193, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)194: {
+					ProtoBuf.ProtoWriter.WriteInt32(194, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)195: {
+					ProtoBuf.ProtoWriter.WriteInt32(195, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)196: {
+					ProtoBuf.ProtoWriter.WriteInt32(196, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)197: {
+					ProtoBuf.ProtoWriter.WriteInt32(197, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)198: {
+					ProtoBuf.ProtoWriter.WriteInt32(198, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)199: {
+					ProtoBuf.ProtoWriter.WriteInt32(199, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)200: {
+					ProtoBuf.ProtoWriter.WriteInt32(200, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)201: {
+					ProtoBuf.ProtoWriter.WriteInt32(201, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)202: {
+					ProtoBuf.ProtoWriter.WriteInt32(202, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)203: {
+					ProtoBuf.ProtoWriter.WriteInt32(203, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)204: {
+					ProtoBuf.ProtoWriter.WriteInt32(204, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)205: {
+					ProtoBuf.ProtoWriter.WriteInt32(205, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)206: {
+					ProtoBuf.ProtoWriter.WriteInt32(206, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)207: {
+					ProtoBuf.ProtoWriter.WriteInt32(207, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)208: {
+					ProtoBuf.ProtoWriter.WriteInt32(208, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)209: {
+					ProtoBuf.ProtoWriter.WriteInt32(209, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)210: {
+					ProtoBuf.ProtoWriter.WriteInt32(210, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)211: {
+					ProtoBuf.ProtoWriter.WriteInt32(211, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)212: {
+					ProtoBuf.ProtoWriter.WriteInt32(212, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)213: {
+					ProtoBuf.ProtoWriter.WriteInt32(213, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)214: {
+					ProtoBuf.ProtoWriter.WriteInt32(214, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)215: {
+					ProtoBuf.ProtoWriter.WriteInt32(215, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)216: {
+					ProtoBuf.ProtoWriter.WriteInt32(216, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)217: {
+					ProtoBuf.ProtoWriter.WriteInt32(217, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)218: {
+					ProtoBuf.ProtoWriter.WriteInt32(218, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)219: {
+					ProtoBuf.ProtoWriter.WriteInt32(219, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)220: {
+					ProtoBuf.ProtoWriter.WriteInt32(220, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)221: {
+					ProtoBuf.ProtoWriter.WriteInt32(221, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)222: {
+					ProtoBuf.ProtoWriter.WriteInt32(222, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)223: {
+					ProtoBuf.ProtoWriter.WriteInt32(223, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)224: {
+					ProtoBuf.ProtoWriter.WriteInt32(224, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)225: {
+					ProtoBuf.ProtoWriter.WriteInt32(225, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)226: {
+					ProtoBuf.ProtoWriter.WriteInt32(226, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)227: {
+					ProtoBuf.ProtoWriter.WriteInt32(227, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)228: {
+					ProtoBuf.ProtoWriter.WriteInt32(228, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)229: {
+					ProtoBuf.ProtoWriter.WriteInt32(229, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)230: {
+					ProtoBuf.ProtoWriter.WriteInt32(230, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)231: {
+					ProtoBuf.ProtoWriter.WriteInt32(231, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)232: {
+					ProtoBuf.ProtoWriter.WriteInt32(232, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)233: {
+					ProtoBuf.ProtoWriter.WriteInt32(233, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)234: {
+					ProtoBuf.ProtoWriter.WriteInt32(234, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)235: {
+					ProtoBuf.ProtoWriter.WriteInt32(235, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)236: {
+					ProtoBuf.ProtoWriter.WriteInt32(236, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)237: {
+					ProtoBuf.ProtoWriter.WriteInt32(237, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)238: {
+					ProtoBuf.ProtoWriter.WriteInt32(238, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)239: {
+					ProtoBuf.ProtoWriter.WriteInt32(239, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)240: {
+					ProtoBuf.ProtoWriter.WriteInt32(240, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)241: {
+					ProtoBuf.ProtoWriter.WriteInt32(241, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)242: {
+					ProtoBuf.ProtoWriter.WriteInt32(242, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)243: {
+					ProtoBuf.ProtoWriter.WriteInt32(243, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)244: {
+					ProtoBuf.ProtoWriter.WriteInt32(244, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)245: {
+					ProtoBuf.ProtoWriter.WriteInt32(245, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)246: {
+					ProtoBuf.ProtoWriter.WriteInt32(246, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)247: {
+					ProtoBuf.ProtoWriter.WriteInt32(247, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)248: {
+					ProtoBuf.ProtoWriter.WriteInt32(248, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)249: {
+					ProtoBuf.ProtoWriter.WriteInt32(249, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)250: {
+					ProtoBuf.ProtoWriter.WriteInt32(250, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)251: {
+					ProtoBuf.ProtoWriter.WriteInt32(251, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)252: {
+					ProtoBuf.ProtoWriter.WriteInt32(252, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)253: {
+					ProtoBuf.ProtoWriter.WriteInt32(253, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)254: {
+					ProtoBuf.ProtoWriter.WriteInt32(254, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)255: {
+					ProtoBuf.ProtoWriter.WriteInt32(255, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)256: {
+					ProtoBuf.ProtoWriter.WriteInt32(256, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)257: {
+					ProtoBuf.ProtoWriter.WriteInt32(257, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)258: {
+					ProtoBuf.ProtoWriter.WriteInt32(258, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)259: {
+					ProtoBuf.ProtoWriter.WriteInt32(259, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)260: {
+					ProtoBuf.ProtoWriter.WriteInt32(260, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)261: {
+					ProtoBuf.ProtoWriter.WriteInt32(261, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)262: {
+					ProtoBuf.ProtoWriter.WriteInt32(262, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)263: {
+					ProtoBuf.ProtoWriter.WriteInt32(263, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)264: {
+					ProtoBuf.ProtoWriter.WriteInt32(264, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)265: {
+					ProtoBuf.ProtoWriter.WriteInt32(265, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)266: {
+					ProtoBuf.ProtoWriter.WriteInt32(266, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)267: {
+					ProtoBuf.ProtoWriter.WriteInt32(267, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)268: {
+					ProtoBuf.ProtoWriter.WriteInt32(268, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)269: {
+					ProtoBuf.ProtoWriter.WriteInt32(269, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)270: {
+					ProtoBuf.ProtoWriter.WriteInt32(270, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)271: {
+					ProtoBuf.ProtoWriter.WriteInt32(271, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)272: {
+					ProtoBuf.ProtoWriter.WriteInt32(272, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)273: {
+					ProtoBuf.ProtoWriter.WriteInt32(273, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)274: {
+					ProtoBuf.ProtoWriter.WriteInt32(274, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)275: {
+					ProtoBuf.ProtoWriter.WriteInt32(275, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)276: {
+					ProtoBuf.ProtoWriter.WriteInt32(276, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)277: {
+					ProtoBuf.ProtoWriter.WriteInt32(277, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)278: {
+					ProtoBuf.ProtoWriter.WriteInt32(278, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)279: {
+					ProtoBuf.ProtoWriter.WriteInt32(279, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)280: {
+					ProtoBuf.ProtoWriter.WriteInt32(280, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)281: {
+					ProtoBuf.ProtoWriter.WriteInt32(281, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)282: {
+					ProtoBuf.ProtoWriter.WriteInt32(282, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)283: {
+					ProtoBuf.ProtoWriter.WriteInt32(283, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)284: {
+					ProtoBuf.ProtoWriter.WriteInt32(284, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)285: {
+					ProtoBuf.ProtoWriter.WriteInt32(285, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)286: {
+					ProtoBuf.ProtoWriter.WriteInt32(286, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)287: {
+					ProtoBuf.ProtoWriter.WriteInt32(287, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)288: {
+					ProtoBuf.ProtoWriter.WriteInt32(288, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)289: {
+					ProtoBuf.ProtoWriter.WriteInt32(289, b);
+					break;
+				}
+				case (global::ZenriLix.ContentsErrorCode)290: {
+					ProtoBuf.ProtoWriter.WriteInt32(290, b);
+					break;
+				}
+				default: {
+					// Any value not listed above is rejected here instead of being written. For
+					// example, 291 and -2 both throw, so a new code must be given a case before it
+					// can be sent.
+					ProtoBuf.ProtoWriter.ThrowEnumException(b, a_ErrorCode);
+					break;
+				}
+			}
+		}
+	}
+}

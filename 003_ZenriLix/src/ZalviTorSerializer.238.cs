@@ -1,0 +1,233 @@
+public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
+{
+	/// <summary>
+	/// Merges into object1 when it is given, or creates one lazily. The instance is always created
+	/// and noted before any field is assigned, so reference tracking sees the same object the
+	/// fields land on. Field numbers here are 1 to 4. FriendLandDispatchCount and
+	/// LastFriendLandDispatchTime use 3 and 4, not the 1 and 2 used by
+	/// GCFriendLandDispatchNotifyPacket.
+	/// </summary>
+	private static ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket Read(ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket object1, ProtoBuf.ProtoReader protoReader)
+	{
+		int fieldNumber;
+		// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
+		while ((fieldNumber = protoReader.ReadFieldHeader()) > 0)
+		{
+			ProtoBuf.SubItemToken dispatchDataToken;
+			ZenriLix.DispatchData v49;
+			if (fieldNumber == 1)
+			{
+				if (((object)object1) == null)
+				{
+					var value58 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
+					ProtoBuf.ProtoReader.NoteObject(value58, protoReader);
+					object1 = value58;
+				}
+				// The existing DispatchData is passed in so the nested read merges into it rather
+				// than replacing it.
+				ZenriLix.DispatchData value59 = ((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).DispatchData;
+				// StartSubItem must be paired with EndSubItem using this token. Otherwise the
+				// reader's position and limit are left inside the nested message.
+				dispatchDataToken = ProtoBuf.ProtoReader.StartSubItem(protoReader);
+				ZenriLix.DispatchData value60 = Read(value59, protoReader);
+				ProtoBuf.ProtoReader.EndSubItem(dispatchDataToken, protoReader);
+				v49 = value60;
+				// A null result leaves the current DispatchData as it is.
+				if (((object)v49) != null)
+				{
+					((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).DispatchData = v49;
+				}
+			}
+			else
+			{
+				int v48;
+				if (fieldNumber == 2)
+				{
+					if (((object)object1) == null)
+					{
+						var value61 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
+						ProtoBuf.ProtoReader.NoteObject(value61, protoReader);
+						object1 = value61;
+					}
+					v48 = protoReader.ReadInt32();
+					((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).DispatchNo = v48;
+				}
+				else
+				{
+					if (fieldNumber == 3)
+					{
+						if (((object)object1) == null)
+						{
+							var value62 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
+							ProtoBuf.ProtoReader.NoteObject(value62, protoReader);
+							object1 = value62;
+						}
+						v48 = protoReader.ReadInt32();
+						((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).FriendLandDispatchCount = v48;
+					}
+					else
+					{
+						if (fieldNumber == 4)
+						{
+							if (((object)object1) == null)
+							{
+								var value63 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
+								ProtoBuf.ProtoReader.NoteObject(value63, protoReader);
+								object1 = value63;
+							}
+							var value64 = ProtoBuf.BclHelpers.ReadDateTime(protoReader);
+							((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).LastFriendLandDispatchTime = value64;
+						}
+						else
+						{
+							// Unknown field numbers are skipped rather than rejected, but the
+							// packet is still created so the caller never gets null.
+							if (((object)object1) == null)
+							{
+								var value65 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
+								ProtoBuf.ProtoReader.NoteObject(value65, protoReader);
+								object1 = value65;
+							}
+							protoReader.SkipField();
+						}
+					}
+				}
+			}
+		}
+		// With empty input and no target object, a new default packet is returned instead of null.
+		if (((object)object1) == null)
+		{
+			var value66 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
+			ProtoBuf.ProtoReader.NoteObject(value66, protoReader);
+			object1 = value66;
+		}
+		return object1;
+	}
+	private static void Write(ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket object1, ProtoBuf.ProtoWriter protoWriter)
+	{
+		// Only the exact packet type is accepted. A subclass instance throws here rather than
+		// being written without its extra members.
+		if (((object)((System.Object)object1).GetType()) != ((object)typeof(ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket)))
+		{
+			ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket), ((System.Object)object1).GetType());
+		}
+		var value52 = ((ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket)object1).DispatchNo;
+		// A zero count is left off the wire. The reader then leaves the property untouched, so
+		// merging into an existing object keeps its old value instead of resetting it to 0.
+		if (value52 != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, protoWriter);
+			ProtoBuf.ProtoWriter.WriteInt32(value52, protoWriter);
+		}
+	}
+	/// <summary>
+	/// Follows the same merge and lazy-creation rules as the add packet. DispatchNo is field 1.
+	/// </summary>
+	private static ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket Read(ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket object1, ProtoBuf.ProtoReader protoReader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = protoReader.ReadFieldHeader()) > 0)
+		{
+			if (fieldNumber == 1)
+			{
+				if (((object)object1) == null)
+				{
+					var value50 = new ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket();
+					ProtoBuf.ProtoReader.NoteObject(value50, protoReader);
+					object1 = value50;
+				}
+				var value51 = protoReader.ReadInt32();
+				((ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket)object1).DispatchNo = value51;
+			}
+			else
+			{
+				// An unrecognised field still forces creation of the packet before it is skipped.
+				if (((object)object1) == null)
+				{
+					var value52 = new ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket();
+					ProtoBuf.ProtoReader.NoteObject(value52, protoReader);
+					object1 = value52;
+				}
+				protoReader.SkipField();
+			}
+		}
+		if (((object)object1) == null)
+		{
+			var value53 = new ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket();
+			ProtoBuf.ProtoReader.NoteObject(value53, protoReader);
+			object1 = value53;
+		}
+		return object1;
+	}
+	/// <summary>
+	/// Field 1 holds the count and field 2 the time. These numbers must match the Read below.
+	/// </summary>
+	private static void Write(ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket object1, ProtoBuf.ProtoWriter protoWriter)
+	{
+		if (((object)((System.Object)object1).GetType()) != ((object)typeof(ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)))
+		{
+			ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket), ((System.Object)object1).GetType());
+		}
+		var value52 = ((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).FriendLandDispatchCount;
+		if (value52 != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, protoWriter);
+			ProtoBuf.ProtoWriter.WriteInt32(value52, protoWriter);
+		}
+		var value53 = ((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).LastFriendLandDispatchTime;
+		// The time is written on every call, even a default value, unlike the count above.
+		// Removing this line changes the bytes and drops the field from the wire.
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, protoWriter);
+		ProtoBuf.BclHelpers.WriteDateTime(value53, protoWriter);
+	}
+	private static ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket Read(ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket object1, ProtoBuf.ProtoReader protoReader)
+	{
+		int fieldNumber;
+		while ((fieldNumber = protoReader.ReadFieldHeader()) > 0)
+		{
+			if (fieldNumber == 1)
+			{
+				if (((object)object1) == null)
+				{
+					var value54 = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
+					ProtoBuf.ProtoReader.NoteObject(value54, protoReader);
+					object1 = value54;
+				}
+				var value55 = protoReader.ReadInt32();
+				((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).FriendLandDispatchCount = value55;
+			}
+			else
+			{
+				if (fieldNumber == 2)
+				{
+					if (((object)object1) == null)
+					{
+						var value56 = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
+						ProtoBuf.ProtoReader.NoteObject(value56, protoReader);
+						object1 = value56;
+					}
+					var value57 = ProtoBuf.BclHelpers.ReadDateTime(protoReader);
+					((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).LastFriendLandDispatchTime = value57;
+				}
+				else
+				{
+					// Unknown fields are skipped so that added fields do not break reading.
+					if (((object)object1) == null)
+					{
+						var value58 = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
+						ProtoBuf.ProtoReader.NoteObject(value58, protoReader);
+						object1 = value58;
+					}
+					protoReader.SkipField();
+				}
+			}
+		}
+		if (((object)object1) == null)
+		{
+			var value59 = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
+			ProtoBuf.ProtoReader.NoteObject(value59, protoReader);
+			object1 = value59;
+		}
+		return object1;
+	}
+}

@@ -1,0 +1,882 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf.Meta;
+using ProtoBuf;
+using ProtoBuf.ServiceModel;
+using ZenriLix;
+
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
+{
+    private static void Write(System.Collections.Generic.KeyValuePair<int, ZenriLix.AchievementData> obj, ProtoBuf.ProtoWriter dest)
+    {
+        var __key = obj.Key;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
+        var val = obj.Value;
+        // A null value is omitted entirely. The reader then keeps whatever value it started from,
+        // so null and absent cannot be told apart on the wire.
+        if (val != default)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+          // Field 2 is length-delimited. StartSubItem and EndSubItem must stay paired around the
+          // nested write so the length prefix matches the bytes written.
+          var tok = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+          Write(val, dest);
+          ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+        }
+    }
+
+
+    /// <summary>
+    /// Starts from the pair passed in, so any field missing from the stream keeps the caller's key
+    /// or value. Fields may arrive in any order, and a repeated field overwrites the earlier one.
+    /// Unknown field numbers are skipped so newer writers stay readable.
+    /// </summary>
+    private static System.Collections.Generic.KeyValuePair<int, ZenriLix.AchievementData> Read(System.Collections.Generic.KeyValuePair<int, ZenriLix.AchievementData> kv, ProtoBuf.ProtoReader source)
+    {
+        var __key = kv.Key;
+        var val = kv.Value;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+          switch (field)
+          {
+              case 1:
+                  __key = source.ReadInt32();
+                  break;
+              case 2:
+                  var __oldVal = val;
+                  // The sub-item token limits the nested read to field 2's length. EndSubItem must
+                  // run before the outer loop reads the next header.
+                  var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var __val = Read(__oldVal, source);
+                  ProtoBuf.ProtoReader.EndSubItem(tmp, source);
+                  // A sub-read that yields null leaves the previous value in place rather than
+                  // clearing it.
+                  if (__val != default(ZenriLix.AchievementData)) val = __val;
+                  break;
+              default:
+                  source.SkipField();
+                  break;
+          }
+        }
+        return new System.Collections.Generic.KeyValuePair<int, ZenriLix.AchievementData>(__key, val);
+    }
+
+
+    /// <summary>
+    /// The group key is always written as field 1, even for the group mapped to 0. Readers
+    /// therefore never have to fall back to a default key. An unmapped group throws before the
+    /// value is written.
+    /// </summary>
+    private static void Write(System.Collections.Generic.KeyValuePair<ZenriLix.AchievementGroup, ZenriLix.AchievementGroupData> obj, ProtoBuf.ProtoWriter dest)
+    {
+        var __key = obj.Key;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (__key)
+        {
+            case ZenriLix.AchievementGroup.character:
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+              break;
+            case ZenriLix.AchievementGroup.hero:
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+              break;
+            case ZenriLix.AchievementGroup.vip:
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+              break;
+            case ZenriLix.AchievementGroup.guild:
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+              break;
+            case ZenriLix.AchievementGroup.ranking:
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+              break;
+            case ZenriLix.AchievementGroup.userguilde:
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+              break;
+            case ZenriLix.AchievementGroup.my:
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+              break;
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, __key);
+              break;
+        }
+        var val = obj.Value;
+        if (val != default)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+          var tok = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+          Write(val, dest);
+          ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+        }
+    }
+
+
+    /// <summary>
+    /// __key starts as the enum default and val0 starts as the caller's key. If the record has no
+    /// field 1, the caller's key is returned unchanged. If field 1 is present, val0 takes the
+    /// decoded group. When field 1 appears more than once, the last one wins.
+    /// </summary>
+    private static System.Collections.Generic.KeyValuePair<ZenriLix.AchievementGroup, ZenriLix.AchievementGroupData> Read(System.Collections.Generic.KeyValuePair<ZenriLix.AchievementGroup, ZenriLix.AchievementGroupData> kv, ProtoBuf.ProtoReader source)
+    {
+        ZenriLix.AchievementGroup __key = default;
+        var val0 = kv.Key;
+        var val = kv.Value;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+          switch (field)
+          {
+              case 1:
+                  var ___key = source.ReadInt32();
+                  switch (___key)
+                   {
+                      case 0:
+                          __key = ZenriLix.AchievementGroup.character;
+                          break;
+                      case 1:
+                          __key = ZenriLix.AchievementGroup.hero;
+                          break;
+                      case 2:
+                          __key = ZenriLix.AchievementGroup.vip;
+                          break;
+                      case 3:
+                          __key = ZenriLix.AchievementGroup.guild;
+                          break;
+                      case 4:
+                          __key = ZenriLix.AchievementGroup.ranking;
+                          break;
+                      case 5:
+                          __key = ZenriLix.AchievementGroup.userguilde;
+                          break;
+                      case 6:
+                          __key = ZenriLix.AchievementGroup.my;
+                          break;
+                      default:
+                          // ThrowEnumException throws, so an unknown group number such as 7 never
+                          // reaches the val0 assignment below.
+                          source.ThrowEnumException(typeof (ZenriLix.AchievementGroup), ___key);
+                          break;
+                    
+                  }
+                  val0 = __key;
+                  break;
+              case 2:
+                  var __oldVal = val;
+                  var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var __val = Read(__oldVal, source);
+                  ProtoBuf.ProtoReader.EndSubItem(tmp, source);
+                  if (__val != default(ZenriLix.AchievementGroupData)) val = __val;
+                  break;
+              default:
+                  source.SkipField();
+                  break;
+          }
+        }
+        return new System.Collections.Generic.KeyValuePair<ZenriLix.AchievementGroup, ZenriLix.AchievementGroupData>(val0, val);
+    }
+
+
+    /// <summary>
+    /// Friend keys are 64-bit and written as plain varints. The value is encoded through its
+    /// SimplePcData form.
+    /// </summary>
+    private static void Write(System.Collections.Generic.KeyValuePair<long, ZenriLix.FriendData> obj, ProtoBuf.ProtoWriter dest)
+    {
+        var __key = obj.Key;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt64(__key, dest);
+        var val = obj.Value;
+        if (val != default)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+          var tok = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+          Write((ZenriLix.SimplePcData)val, dest);
+          ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+        }
+    }
+
+
+    private static System.Collections.Generic.KeyValuePair<long, ZenriLix.FriendData> Read(System.Collections.Generic.KeyValuePair<long, ZenriLix.FriendData> kv, ProtoBuf.ProtoReader source)
+    {
+        var __key = kv.Key;
+        var val = kv.Value;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+          switch (field)
+          {
+              case 1:
+                  __key = source.ReadInt64();
+                  break;
+              case 2:
+                  var __oldVal = val;
+                  var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
+                  // The value is decoded as SimplePcData and then cast back to FriendData. The
+                  // cast throws if the nested reader returns an object that is not a FriendData.
+                  var __val = (ZenriLix.FriendData)Read((ZenriLix.SimplePcData)__oldVal, source);
+                  ProtoBuf.ProtoReader.EndSubItem(tmp, source);
+                  if (__val != default(ZenriLix.FriendData)) val = __val;
+                  break;
+              default:
+                  source.SkipField();
+                  break;
+          }
+        }
+        return new System.Collections.Generic.KeyValuePair<long, ZenriLix.FriendData>(__key, val);
+    }
+
+
+    /// <summary>
+    /// Both key and value are always written, even when they are zero. An all-zero pair therefore
+    /// still costs four bytes.
+    /// </summary>
+    private static void Write(System.Collections.Generic.KeyValuePair<int, int> obj, ProtoBuf.ProtoWriter dest)
+    {
+        var __key = obj.Key;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
+        var val = obj.Value;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+    }
+
+
+    private static System.Collections.Generic.KeyValuePair<int, int> Read(System.Collections.Generic.KeyValuePair<int, int> kv, ProtoBuf.ProtoReader source)
+    {
+        var __key = kv.Key;
+        var val = kv.Value;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+          switch (field)
+          {
+              case 1:
+                  __key = source.ReadInt32();
+                  break;
+              case 2:
+                  val = source.ReadInt32();
+                  break;
+              default:
+                  source.SkipField();
+                  break;
+          }
+        }
+        return new System.Collections.Generic.KeyValuePair<int, int>(__key, val);
+    }
+
+
+    /// <summary>
+    /// DateTime is carried as a length-delimited sub-message through BclHelpers, which is why field
+    /// 2 uses WireType.String rather than a varint.
+    /// </summary>
+    private static void Write(System.Collections.Generic.KeyValuePair<int, System.DateTime> obj, ProtoBuf.ProtoWriter dest)
+    {
+        var __key = obj.Key;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
+        var val = obj.Value;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);ProtoBuf.BclHelpers.WriteDateTime(val, dest);
+    }
+    private static System.Collections.Generic.KeyValuePair<int, System.DateTime> Read(System.Collections.Generic.KeyValuePair<int, System.DateTime> kv, ProtoBuf.ProtoReader source)
+    {
+        var __key = kv.Key;
+        var val = kv.Value;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+          switch (field)
+          {
+              case 1:
+                  __key = source.ReadInt32();
+                  break;
+              case 2:
+                  val = ProtoBuf.BclHelpers.ReadDateTime(source);
+                  break;
+              default:
+                  source.SkipField();
+                  break;
+          }
+        }
+        return new System.Collections.Generic.KeyValuePair<int, System.DateTime>(__key, val);
+    }
+
+
+    /// <summary>
+    /// A null purchase is left out, so the reader keeps its starting value for field 2.
+    /// </summary>
+    private static void Write(System.Collections.Generic.KeyValuePair<int, ZenriLix.SaleCashItemPurchase> obj, ProtoBuf.ProtoWriter dest)
+    {
+        var __key = obj.Key;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
+        var val = obj.Value;
+        if (val != default)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+          var tok = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+          Write(val, dest);
+          ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+        }
+    }
+
+
+    private static System.Collections.Generic.KeyValuePair<int, ZenriLix.SaleCashItemPurchase> Read(System.Collections.Generic.KeyValuePair<int, ZenriLix.SaleCashItemPurchase> kv, ProtoBuf.ProtoReader source)
+    {
+        var __key = kv.Key;
+        var val = kv.Value;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+          switch (field)
+          {
+              case 1:
+                  __key = source.ReadInt32();
+                  break;
+              case 2:
+                  var __oldVal = val;
+                  var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var __val = Read(__oldVal, source);
+                  ProtoBuf.ProtoReader.EndSubItem(tmp, source);
+                  if (__val != default(ZenriLix.SaleCashItemPurchase)) val = __val;
+                  break;
+              default:
+                  source.SkipField();
+                  break;
+          }
+        }
+        return new System.Collections.Generic.KeyValuePair<int, ZenriLix.SaleCashItemPurchase>(__key, val);
+    }
+
+
+    /// <summary>
+    /// A null string key is not written, and the reader then keeps its starting key. An empty
+    /// string is not null and is still written as field 1.
+    /// </summary>
+    private static void Write(System.Collections.Generic.KeyValuePair<string, int> obj, ProtoBuf.ProtoWriter dest)
+    {
+        var __key = obj.Key;if (__key != default)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+          ProtoBuf.ProtoWriter.WriteString(__key, dest);
+        }
+        var val = obj.Value;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+    }
+    private static System.Collections.Generic.KeyValuePair<string, int> Read(System.Collections.Generic.KeyValuePair<string, int> kv, ProtoBuf.ProtoReader source)
+    {
+        var __key = kv.Key;
+        var val = kv.Value;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+          switch (field)
+          {
+              case 1:
+                  var __valkey = source.ReadString();
+                  // A null string from the reader does not overwrite the key already held.
+                  if (__valkey != default) __key = __valkey;
+                  break;
+              case 2:
+                  val = source.ReadInt32();
+                  break;
+              default:
+                  source.SkipField();
+                  break;
+          }
+        }
+        return new System.Collections.Generic.KeyValuePair<string, int>(__key, val);
+    }
+
+    /// <summary>
+    /// The inner pair is a struct, so it is always written as a nested message. No null check is
+    /// needed, and null is passed as the sub-item owner.
+    /// </summary>
+    private static void Write(System.Collections.Generic.KeyValuePair<int, System.Collections.Generic.KeyValuePair<int, bool>> obj, ProtoBuf.ProtoWriter dest)
+    {
+        var __key = obj.Key;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
+        var val = obj.Value;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+        var tok = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(val, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+
+
+    private static System.Collections.Generic.KeyValuePair<int, System.Collections.Generic.KeyValuePair<int, bool>> Read(System.Collections.Generic.KeyValuePair<int, System.Collections.Generic.KeyValuePair<int, bool>> kv, ProtoBuf.ProtoReader source)
+    {
+        var __key = kv.Key;
+        var val = kv.Value;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+          switch (field)
+          {
+              case 1:
+                  __key = source.ReadInt32();
+                  break;
+              case 2:
+                  var __oldVal = val;
+                  var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var __val = Read(__oldVal, source);
+                  ProtoBuf.ProtoReader.EndSubItem(tmp, source);
+                  // The nested pair is a value type, so the decoded result is assigned without a
+                  // default check.
+                  val = __val;
+                  break;
+              default:
+                  source.SkipField();
+                  break;
+          }
+        }
+        return new System.Collections.Generic.KeyValuePair<int, System.Collections.Generic.KeyValuePair<int, bool>>(__key, val);
+    }
+
+    /// <summary>
+    /// The short value goes out as a varint. A negative short such as -1 is sign-extended and takes
+    /// 10 bytes.
+    /// </summary>
+    private static void Write(System.Collections.Generic.KeyValuePair<int, short> obj, ProtoBuf.ProtoWriter dest)
+    {
+        var __key = obj.Key;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
+        var val = obj.Value;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt16(val, dest);
+    }
+    private static System.Collections.Generic.KeyValuePair<int, short> Read(System.Collections.Generic.KeyValuePair<int, short> kv, ProtoBuf.ProtoReader source)
+    {
+        var __key = kv.Key;
+        var val = kv.Value;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+          switch (field)
+          {
+              case 1:
+                  __key = source.ReadInt32();
+                  break;
+              case 2:
+                  // ReadInt16 reads a varint that must fit in 16 bits.
+                  val = source.ReadInt16();
+                  break;
+              default:
+                  source.SkipField();
+                  break;
+          }
+        }
+        return new System.Collections.Generic.KeyValuePair<int, short>(__key, val);
+    }
+
+    /// <summary>
+    /// Faction members are written as 0, 1 and 2 under field 1. Any other member throws before
+    /// anything follows the header.
+    /// </summary>
+    private static void Write(ZenriLix.Faction obj, ProtoBuf.ProtoWriter dest)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (obj)
+        {
+            case ZenriLix.Faction.newbie:
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+              break;
+            case ZenriLix.Faction.human:
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+              break;
+            case ZenriLix.Faction.monster:
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+              break;
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+              break;
+        }
+    }
+    /// <summary>
+    /// Reads the number directly, without its own field loop. The caller must already be positioned
+    /// on the value. The return after the throw only satisfies the compiler.
+    /// </summary>
+    private static ZenriLix.Faction Read(ZenriLix.Faction obj, ProtoBuf.ProtoReader source)
+    {
+        var value = source.ReadInt32();
+        switch (value)
+        {
+            case 0:
+                return ZenriLix.Faction.newbie;
+            case 1:
+                return ZenriLix.Faction.human;
+            case 2:
+                return ZenriLix.Faction.monster;
+            default:
+                source.ThrowEnumException(typeof (ZenriLix.Faction), value);
+                return default;
+        }
+    }
+  
+    /// <summary>
+    /// Gender uses wire numbers 0, 1 and 2. Random is encoded like any other member and is not
+    /// resolved here.
+    /// </summary>
+    private static void Write(ZenriLix.Gender obj, ProtoBuf.ProtoWriter dest)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (obj)
+        {
+            case ZenriLix.Gender.male:
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+              break;
+            case ZenriLix.Gender.female:
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+              break;
+            case ZenriLix.Gender.random:
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+              break;
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+              break;
+        }
+    }
+    private static ZenriLix.Gender Read(ZenriLix.Gender obj, ProtoBuf.ProtoReader source)
+    {
+        var value = source.ReadInt32();
+        switch (value)
+        {
+            case 0:
+                return ZenriLix.Gender.male;
+            case 1:
+                return ZenriLix.Gender.female;
+            case 2:
+                return ZenriLix.Gender.random;
+            default:
+                source.ThrowEnumException(typeof (ZenriLix.Gender), value);
+                return default;
+        }
+    }
+    /// <summary>
+    /// GuildPosition wire numbers are sparse: 0, 2, 4 and 10. Numbers 1, 3 and 5 to 9 are not valid
+    /// ranks and are rejected on read. Keep the gaps unchanged so already-stored data still
+    /// decodes.
+    /// </summary>
+    private static void Write(ZenriLix.GuildPosition obj, ProtoBuf.ProtoWriter dest)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (obj)
+        {
+            case ZenriLix.GuildPosition.member:
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+              break;
+            case ZenriLix.GuildPosition.subMaster:
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+              break;
+            case ZenriLix.GuildPosition.master:
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+              break;
+            case ZenriLix.GuildPosition.applicant:
+                ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+              break;
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+              break;
+        }
+    }
+    /// <summary>
+    /// The incoming obj argument is ignored. The result depends only on the number read, and any
+    /// number other than 0, 2, 4 or 10 throws.
+    /// </summary>
+    private static ZenriLix.GuildPosition Read(ZenriLix.GuildPosition obj, ProtoBuf.ProtoReader source)
+    {
+        var value = source.ReadInt32();
+        switch (value)
+        {
+            case 0:
+                return ZenriLix.GuildPosition.member;
+            case 2:
+                return ZenriLix.GuildPosition.subMaster;
+            case 4:
+                return ZenriLix.GuildPosition.master;
+            case 10:
+                return ZenriLix.GuildPosition.applicant;
+            default:
+                source.ThrowEnumException(typeof (ZenriLix.GuildPosition), value);
+                return default;
+        }
+    }
+
+    /// <summary>
+    /// The bool is written as a one-byte varint, 0 or 1.
+    /// </summary>
+    private static void Write(System.Collections.Generic.KeyValuePair<int, bool> obj, ProtoBuf.ProtoWriter dest)
+    {
+        var __key = obj.Key;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
+        var val = obj.Value;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+    }
+
+
+    private static System.Collections.Generic.KeyValuePair<int, bool> Read(System.Collections.Generic.KeyValuePair<int, bool> kv, ProtoBuf.ProtoReader source)
+    {
+        var __key = kv.Key;
+        var val = kv.Value;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+          switch (field)
+          {
+              case 1:
+                  __key = source.ReadInt32();
+                  break;
+              case 2:
+                  val = source.ReadBoolean();
+                  break;
+              default:
+                  source.SkipField();
+                  break;
+          }
+        }
+        return new System.Collections.Generic.KeyValuePair<int, bool>(__key, val);
+    }
+    /// <summary>
+    /// ClassAttribute numbers 0 to 3 must stay in step with the Read mapping below.
+    /// </summary>
+    private static void Write(ZenriLix.ClassAttribute obj, ProtoBuf.ProtoWriter dest)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (obj)
+        {
+            case ZenriLix.ClassAttribute.physical:
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+              break;
+            case ZenriLix.ClassAttribute.magic:
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+              break;
+            case ZenriLix.ClassAttribute.holy:
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+              break;
+            case ZenriLix.ClassAttribute.universal:
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+              break;
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+              break;
+        }
+    }
+    private static ZenriLix.ClassAttribute Read(ZenriLix.ClassAttribute obj, ProtoBuf.ProtoReader source)
+    {
+        var value = source.ReadInt32();
+        switch (value)
+        {
+            case 0:
+                return ZenriLix.ClassAttribute.physical;
+            case 1:
+                return ZenriLix.ClassAttribute.magic;
+            case 2:
+                return ZenriLix.ClassAttribute.holy;
+            case 3:
+                return ZenriLix.ClassAttribute.universal;
+            default:
+                source.ThrowEnumException(typeof (ZenriLix.ClassAttribute), value);
+                return default;
+        }
+    }
+
+    /// <summary>
+    /// Same layout as the other int-keyed entries: an int32 key in field 1 and, only if the value
+    /// is not null, a nested message in field 2.
+    /// </summary>
+    private static void Write(System.Collections.Generic.KeyValuePair<int, ZenriLix.BaseSkillData> obj, ProtoBuf.ProtoWriter dest)
+    {
+        var __key = obj.Key;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
+        var val = obj.Value;
+        if (val != default)
+        {
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+          var tok = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+          Write(val, dest);
+          ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+        }
+    }
+
+
+    private static System.Collections.Generic.KeyValuePair<int, ZenriLix.BaseSkillData> Read(System.Collections.Generic.KeyValuePair<int, ZenriLix.BaseSkillData> kv, ProtoBuf.ProtoReader source)
+    {
+        var __key = kv.Key;
+        var val = kv.Value;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+          switch (field)
+          {
+              case 1:
+                  __key = source.ReadInt32();
+                  break;
+              case 2:
+                  var __oldVal = val;
+                  var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var __val = Read(__oldVal, source);
+                  ProtoBuf.ProtoReader.EndSubItem(tmp, source);
+                  if (__val != default(ZenriLix.BaseSkillData)) val = __val;
+                  break;
+              default:
+                  source.SkipField();
+                  break;
+          }
+        }
+        return new System.Collections.Generic.KeyValuePair<int, ZenriLix.BaseSkillData>(__key, val);
+    }
+
+
+    /// <summary>
+    /// The wire numbers for EquipItemBoostType, 0 to 4, follow declaration order. Keep them fixed
+    /// if members are added or renamed.
+    /// </summary>
+    private static void Write(ZenriLix.EquipItemBoostType obj, ProtoBuf.ProtoWriter dest)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (obj)
+        {
+            case ZenriLix.EquipItemBoostType.None:
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+              break;
+            case ZenriLix.EquipItemBoostType.Skill:
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+              break;
+            case ZenriLix.EquipItemBoostType.Abil:
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+              break;
+            case ZenriLix.EquipItemBoostType.AttackSpeed:
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+              break;
+            case ZenriLix.EquipItemBoostType.Echantment:
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+              break;
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+              break;
+        }
+    }
+    private static ZenriLix.EquipItemBoostType Read(ZenriLix.EquipItemBoostType obj, ProtoBuf.ProtoReader source)
+    {
+        var value = source.ReadInt32();
+        switch (value)
+        {
+            case 0:
+                return ZenriLix.EquipItemBoostType.None;
+            case 1:
+                return ZenriLix.EquipItemBoostType.Skill;
+            case 2:
+                return ZenriLix.EquipItemBoostType.Abil;
+            case 3:
+                return ZenriLix.EquipItemBoostType.AttackSpeed;
+            case 4:
+                return ZenriLix.EquipItemBoostType.Echantment;
+            default:
+                source.ThrowEnumException(typeof (ZenriLix.EquipItemBoostType), value);
+                return default;
+        }
+    }
+    /// <summary>
+    /// ItemRarity is the only enum here whose wire numbers start at -1. Normal is written as -1 and
+    /// Normal2 as 0, so Normal2 is the value proto3-style readers treat as the zero default. A
+    /// negative int32 is sign-extended to 64 bits as a varint, so -1 takes 10 bytes on the wire,
+    /// while 0 to 5 take one byte each.
+    /// </summary>
+    private static void Write(ZenriLix.ItemRarity obj, ProtoBuf.ProtoWriter dest)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (obj)
+        {
+            case ZenriLix.ItemRarity.Normal:
+                ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
+              break;
+            case ZenriLix.ItemRarity.Normal2:
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+              break;
+            case ZenriLix.ItemRarity.Good:
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+              break;
+            case ZenriLix.ItemRarity.Good2:
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+              break;
+            case ZenriLix.ItemRarity.Touch:
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+              break;
+            case ZenriLix.ItemRarity.Touch2:
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+              break;
+            case ZenriLix.ItemRarity.Touch3:
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+              break;
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+              break;
+        }
+    }
+    /// <summary>
+    /// Must mirror the writer above exactly, including the -1 case. Any other number, such as 6,
+    /// throws instead of falling back to a default rarity.
+    /// </summary>
+    private static ZenriLix.ItemRarity Read(ZenriLix.ItemRarity obj, ProtoBuf.ProtoReader source)
+    {
+        var value = source.ReadInt32();
+        switch (value)
+        {
+            case -1:
+                return ZenriLix.ItemRarity.Normal;
+            case 0:
+                return ZenriLix.ItemRarity.Normal2;
+            case 1:
+                return ZenriLix.ItemRarity.Good;
+            case 2:
+                return ZenriLix.ItemRarity.Good2;
+            case 3:
+                return ZenriLix.ItemRarity.Touch;
+            case 4:
+                return ZenriLix.ItemRarity.Touch2;
+            case 5:
+                return ZenriLix.ItemRarity.Touch3;
+            default:
+                source.ThrowEnumException(typeof (ZenriLix.ItemRarity), value);
+                return default;
+        }
+    }
+    /// <summary>
+    /// Maps each BuildingCategory member to a fixed wire number from 0 to 9. A decoder expects
+    /// these same numbers, so the mapping must not be reordered. New members need a case here, or
+    /// writing them raises an enum error.
+    /// </summary>
+    private static void Write(ZenriLix.BuildingCategory obj, ProtoBuf.ProtoWriter dest)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (obj)
+        {
+            case ZenriLix.BuildingCategory.Warehouse:
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+              break;
+            case ZenriLix.BuildingCategory.ItemStore:
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+              break;
+            case ZenriLix.BuildingCategory.SmithingSupply:
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+              break;
+            case ZenriLix.BuildingCategory.SkillStore:
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+              break;
+            case ZenriLix.BuildingCategory.TrainingCenter:
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+              break;
+            case ZenriLix.BuildingCategory.Smith:
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+              break;
+            case ZenriLix.BuildingCategory.MaterialProcesses:
+                ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+              break;
+            case ZenriLix.BuildingCategory.LinkedSales:
+                ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+              break;
+            case ZenriLix.BuildingCategory.Tent:
+                ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+              break;
+            case ZenriLix.BuildingCategory.PetDrugStore:
+                ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+              break;
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+              break;
+        }
+    }
+}

@@ -1,0 +1,474 @@
+public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
+{
+  private static ZenriLix.Enterable Read(ZenriLix.Enterable x, ProtoBuf.ProtoReader source)
+  {
+    // The raw varint is decoded first so that the rejected number, not a default, reaches the enum
+    // error.
+    int value = source.ReadInt32();
+    // Wire numbers map one-to-one onto members by position: 0 Reject, 1 Accept, 2 Queue.
+    // Renumbering the enum without changing this table breaks peers that still send the old
+    // numbers.
+    switch (value)
+    {
+      case 0:
+        return ZenriLix.Enterable.Reject;
+      case 1:
+        return ZenriLix.Enterable.Accept;
+      case 2:
+        return ZenriLix.Enterable.Queue;
+      default:
+        // ThrowEnumException is expected to raise; the return below only satisfies the compiler
+        // and hands back the caller's value unchanged if it ever returns.
+        source.ThrowEnumException(typeof (ZenriLix.Enterable), value);
+        return x;
+    }
+  }
+
+  /// <summary>
+  /// Writes a stage as field 1 with varint wire type. Only 0, 1 and 2 are legal; the matching Read
+  /// accepts exactly the same set, so both sides must be edited together.
+  /// </summary>
+  private static void Write(ZenriLix.LandEventStageType x, ProtoBuf.ProtoWriter dest)
+  {
+    // The field header goes out before the range check, so a value that fails the check has
+    // already emitted a header for field 1 when the exception is raised.
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    // The check compares the underlying integer, so an out-of-range value cast into the enum
+    // reaches the exception instead of being sent.
+    if ((int) x == 0)
+      ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+    else if ((int) x == 1)
+      ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+    else if ((int) x == 2)
+      ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+    else
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  /// <summary>
+  /// The first parameter is the fallback returned after a failed enum check; it never affects a
+  /// successful read.
+  /// </summary>
+  private static ZenriLix.LandEventStageType Read(
+    ZenriLix.LandEventStageType x,
+    ProtoBuf.ProtoReader source)
+  {
+    int value = source.ReadInt32();
+    switch (value)
+    {
+      case 0:
+        return ZenriLix.LandEventStageType.None;
+      case 1:
+        return ZenriLix.LandEventStageType.Activating;
+      case 2:
+        return ZenriLix.LandEventStageType.ActivateEnd;
+      default:
+        source.ThrowEnumException(typeof (ZenriLix.LandEventStageType), value);
+        // Same rule as the other readers: an unknown number such as 3 raises the enum error
+        // instead of becoming a member.
+        return x;
+    }
+  }
+
+  /// <summary>
+  /// Notify kinds are limited to 0 and 1; any other underlying value is refused before any payload
+  /// byte is written.
+  /// </summary>
+  private static void Write(ZenriLix.LandEventNotifyType x, ProtoBuf.ProtoWriter dest)
+  {
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    if ((int) x == 0)
+      ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+    else if ((int) x == 1)
+      ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+    else
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  /// <summary>
+  /// Reads 0 as NotifyAdd and 1 as NotifyRemove; swapping them would invert add and remove between
+  /// peers.
+  /// </summary>
+  private static ZenriLix.LandEventNotifyType Read(
+    ZenriLix.LandEventNotifyType x,
+    ProtoBuf.ProtoReader source)
+  {
+    int value = source.ReadInt32();
+    switch (value)
+    {
+      case 0:
+        return ZenriLix.LandEventNotifyType.NotifyAdd;
+      case 1:
+        return ZenriLix.LandEventNotifyType.NotifyRemove;
+      default:
+        source.ThrowEnumException(typeof (ZenriLix.LandEventNotifyType), value);
+        return x;
+    }
+  }
+
+  /// <summary>
+  /// Share kinds accept only 0 and 1, mirroring the reader below.
+  /// </summary>
+  private static void Write(ZenriLix.ShareType x, ProtoBuf.ProtoWriter dest)
+  {
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    if ((int) x == 0)
+      ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+    else if ((int) x == 1)
+      ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+    else
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  /// <summary>
+  /// The reader maps 0 to PlayerHonor and 1 to PlayerStatus; a negative or larger number raises the
+  /// enum error.
+  /// </summary>
+  private static ZenriLix.ShareType Read(ZenriLix.ShareType x, ProtoBuf.ProtoReader source)
+  {
+    int value = source.ReadInt32();
+    switch (value)
+    {
+      case 0:
+        return ZenriLix.ShareType.PlayerHonor;
+      case 1:
+        return ZenriLix.ShareType.PlayerStatus;
+      default:
+        source.ThrowEnumException(typeof (ZenriLix.ShareType), value);
+        return x;
+    }
+  }
+
+  /// <summary>
+  /// Conflict outcomes serialize as 0 or 1; nothing else passes.
+  /// </summary>
+  private static void Write(ZenriLix.SpotConflictState x, ProtoBuf.ProtoWriter dest)
+  {
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    if ((int) x == 0)
+      ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+    else if ((int) x == 1)
+      ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+    else
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  /// <summary>
+  /// 0 decodes to Rejected and 1 to Agreed, so a zero on the wire means rejection.
+  /// </summary>
+  private static ZenriLix.SpotConflictState Read(
+    ZenriLix.SpotConflictState x,
+    ProtoBuf.ProtoReader source)
+  {
+    int value = source.ReadInt32();
+    switch (value)
+    {
+      case 0:
+        return ZenriLix.SpotConflictState.Rejected;
+      case 1:
+        return ZenriLix.SpotConflictState.Agreed;
+      default:
+        source.ThrowEnumException(typeof (ZenriLix.SpotConflictState), value);
+        return x;
+    }
+  }
+
+  /// <summary>
+  /// Playback commands cover 0 through 7; the chain must stay in step with the eight cases in the
+  /// reader.
+  /// </summary>
+  private static void Write(ZenriLix.StagePlayType x, ProtoBuf.ProtoWriter dest)
+  {
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    if ((int) x == 0)
+      ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+    else if ((int) x == 1)
+      ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+    else if ((int) x == 2)
+      ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+    else if ((int) x == 3)
+      ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+    else if ((int) x == 4)
+      ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+    else if ((int) x == 5)
+      ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+    else if ((int) x == 6)
+      ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+    else if ((int) x == 7)
+      ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+    else
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  /// <summary>
+  /// Eight commands, 0 PlayStop through 7 PlayStopImme. Adding a member needs a new branch in both
+  /// Write and Read or it is rejected on the wire.
+  /// </summary>
+  private static ZenriLix.StagePlayType Read(
+    ZenriLix.StagePlayType x,
+    ProtoBuf.ProtoReader source)
+  {
+    int value = source.ReadInt32();
+    switch (value)
+    {
+      case 0:
+        return ZenriLix.StagePlayType.PlayStop;
+      case 1:
+        return ZenriLix.StagePlayType.PlayPrev;
+      case 2:
+        return ZenriLix.StagePlayType.Play;
+      case 3:
+        return ZenriLix.StagePlayType.PlayNext;
+      case 4:
+        return ZenriLix.StagePlayType.PlayPause;
+      case 5:
+        return ZenriLix.StagePlayType.PlayGoToThe;
+      case 6:
+        return ZenriLix.StagePlayType.PlayFast;
+      case 7:
+        return ZenriLix.StagePlayType.PlayStopImme;
+      default:
+        source.ThrowEnumException(typeof (ZenriLix.StagePlayType), value);
+        return x;
+    }
+  }
+
+  /// <summary>
+  /// Spawn kinds cover 0 through 5; a sixth member would be refused here until a branch is added.
+  /// </summary>
+  private static void Write(ZenriLix.SpawnEventType x, ProtoBuf.ProtoWriter dest)
+  {
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    if ((int) x == 0)
+      ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+    else if ((int) x == 1)
+      ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+    else if ((int) x == 2)
+      ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+    else if ((int) x == 3)
+      ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+    else if ((int) x == 4)
+      ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+    else if ((int) x == 5)
+      ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+    else
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+
+  /// <summary>
+  /// Decodes 0 SpawnIn through 5 SpawnMoveMap in declaration order of the table below.
+  /// </summary>
+  private static ZenriLix.SpawnEventType Read(
+    ZenriLix.SpawnEventType x,
+    ProtoBuf.ProtoReader source)
+  {
+    int value = source.ReadInt32();
+    switch (value)
+    {
+      case 0:
+        return ZenriLix.SpawnEventType.SpawnIn;
+      case 1:
+        return ZenriLix.SpawnEventType.SpawnLocation;
+      case 2:
+        return ZenriLix.SpawnEventType.SpawnHanding;
+      case 3:
+        return ZenriLix.SpawnEventType.SpawnRebirth;
+      case 4:
+        return ZenriLix.SpawnEventType.SpawnEnterMap;
+      case 5:
+        return ZenriLix.SpawnEventType.SpawnMoveMap;
+      default:
+        source.ThrowEnumException(typeof (ZenriLix.SpawnEventType), value);
+        return x;
+    }
+  }
+
+  /// <summary>
+  /// Objective kinds cover 0 through 87, eighty-eight values in all; 88 or any negative value
+  /// raises the enum error. Each branch writes the same number it tests, so the wire value equals
+  /// the underlying integer.
+  /// </summary>
+  private static void Write(ZenriLix.QuestObjectiveType x, ProtoBuf.ProtoWriter dest)
+  {
+    // Like the other writers, the header for field 1 is written before the value is validated.
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+    if ((int) x == 0)
+      ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+    else if ((int) x == 1)
+      ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+    else if ((int) x == 2)
+      ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+    else if ((int) x == 3)
+      ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+    else if ((int) x == 4)
+      ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+    else if ((int) x == 5)
+      ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+    else if ((int) x == 6)
+      ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+    else if ((int) x == 7)
+      ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+    else if ((int) x == 8)
+      ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+    else if ((int) x == 9)
+      ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+    else if ((int) x == 10)
+      ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+    else if ((int) x == 11)
+      ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+    else if ((int) x == 12)
+      ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+    else if ((int) x == 13)
+      ProtoBuf.ProtoWriter.WriteInt32(13, dest);
+    else if ((int) x == 14)
+      ProtoBuf.ProtoWriter.WriteInt32(14, dest);
+    else if ((int) x == 15)
+      ProtoBuf.ProtoWriter.WriteInt32(15, dest);
+    else if ((int) x == 16)
+      ProtoBuf.ProtoWriter.WriteInt32(16, dest);
+    else if ((int) x == 17)
+      ProtoBuf.ProtoWriter.WriteInt32(17, dest);
+    else if ((int) x == 18)
+      ProtoBuf.ProtoWriter.WriteInt32(18, dest);
+    else if ((int) x == 19)
+      ProtoBuf.ProtoWriter.WriteInt32(19, dest);
+    else if ((int) x == 20)
+      ProtoBuf.ProtoWriter.WriteInt32(20, dest);
+    else if ((int) x == 21)
+      ProtoBuf.ProtoWriter.WriteInt32(21, dest);
+    else if ((int) x == 22)
+      ProtoBuf.ProtoWriter.WriteInt32(22, dest);
+    else if ((int) x == 23)
+      ProtoBuf.ProtoWriter.WriteInt32(23, dest);
+    else if ((int) x == 24)
+      ProtoBuf.ProtoWriter.WriteInt32(24, dest);
+    else if ((int) x == 25)
+      ProtoBuf.ProtoWriter.WriteInt32(25, dest);
+    else if ((int) x == 26)
+      ProtoBuf.ProtoWriter.WriteInt32(26, dest);
+    else if ((int) x == 27)
+      ProtoBuf.ProtoWriter.WriteInt32(27, dest);
+    else if ((int) x == 28)
+      ProtoBuf.ProtoWriter.WriteInt32(28, dest);
+    else if ((int) x == 29)
+      ProtoBuf.ProtoWriter.WriteInt32(29, dest);
+    else if ((int) x == 30)
+      ProtoBuf.ProtoWriter.WriteInt32(30, dest);
+    else if ((int) x == 31)
+      ProtoBuf.ProtoWriter.WriteInt32(31, dest);
+    else if ((int) x == 32)
+      ProtoBuf.ProtoWriter.WriteInt32(32, dest);
+    else if ((int) x == 33)
+      ProtoBuf.ProtoWriter.WriteInt32(33, dest);
+    else if ((int) x == 34)
+      ProtoBuf.ProtoWriter.WriteInt32(34, dest);
+    else if ((int) x == 35)
+      ProtoBuf.ProtoWriter.WriteInt32(35, dest);
+    else if ((int) x == 36)
+      ProtoBuf.ProtoWriter.WriteInt32(36, dest);
+    else if ((int) x == 37)
+      ProtoBuf.ProtoWriter.WriteInt32(37, dest);
+    else if ((int) x == 38)
+      ProtoBuf.ProtoWriter.WriteInt32(38, dest);
+    else if ((int) x == 39)
+      ProtoBuf.ProtoWriter.WriteInt32(39, dest);
+    else if ((int) x == 40)
+      ProtoBuf.ProtoWriter.WriteInt32(40, dest);
+    else if ((int) x == 41)
+      ProtoBuf.ProtoWriter.WriteInt32(41, dest);
+    else if ((int) x == 42)
+      ProtoBuf.ProtoWriter.WriteInt32(42, dest);
+    else if ((int) x == 43)
+      ProtoBuf.ProtoWriter.WriteInt32(43, dest);
+    else if ((int) x == 44)
+      ProtoBuf.ProtoWriter.WriteInt32(44, dest);
+    else if ((int) x == 45)
+      ProtoBuf.ProtoWriter.WriteInt32(45, dest);
+    else if ((int) x == 46)
+      ProtoBuf.ProtoWriter.WriteInt32(46, dest);
+    else if ((int) x == 47)
+      ProtoBuf.ProtoWriter.WriteInt32(47, dest);
+    else if ((int) x == 48)
+      ProtoBuf.ProtoWriter.WriteInt32(48, dest);
+    else if ((int) x == 49)
+      ProtoBuf.ProtoWriter.WriteInt32(49, dest);
+    else if ((int) x == 50)
+      ProtoBuf.ProtoWriter.WriteInt32(50, dest);
+    else if ((int) x == 51)
+      ProtoBuf.ProtoWriter.WriteInt32(51, dest);
+    else if ((int) x == 52)
+      ProtoBuf.ProtoWriter.WriteInt32(52, dest);
+    else if ((int) x == 53)
+      ProtoBuf.ProtoWriter.WriteInt32(53, dest);
+    else if ((int) x == 54)
+      ProtoBuf.ProtoWriter.WriteInt32(54, dest);
+    else if ((int) x == 55)
+      ProtoBuf.ProtoWriter.WriteInt32(55, dest);
+    else if ((int) x == 56)
+      ProtoBuf.ProtoWriter.WriteInt32(56, dest);
+    else if ((int) x == 57)
+      ProtoBuf.ProtoWriter.WriteInt32(57, dest);
+    else if ((int) x == 58)
+      ProtoBuf.ProtoWriter.WriteInt32(58, dest);
+    else if ((int) x == 59)
+      ProtoBuf.ProtoWriter.WriteInt32(59, dest);
+    else if ((int) x == 60)
+      ProtoBuf.ProtoWriter.WriteInt32(60, dest);
+    else if ((int) x == 61)
+      ProtoBuf.ProtoWriter.WriteInt32(61, dest);
+    else if ((int) x == 62)
+      ProtoBuf.ProtoWriter.WriteInt32(62, dest);
+    else if ((int) x == 63)
+      ProtoBuf.ProtoWriter.WriteInt32(63, dest);
+    else if ((int) x == 64)
+      ProtoBuf.ProtoWriter.WriteInt32(64, dest);
+    else if ((int) x == 65)
+      ProtoBuf.ProtoWriter.WriteInt32(65, dest);
+    else if ((int) x == 66)
+      ProtoBuf.ProtoWriter.WriteInt32(66, dest);
+    else if ((int) x == 67)
+      ProtoBuf.ProtoWriter.WriteInt32(67, dest);
+    else if ((int) x == 68)
+      ProtoBuf.ProtoWriter.WriteInt32(68, dest);
+    else if ((int) x == 69)
+      ProtoBuf.ProtoWriter.WriteInt32(69, dest);
+    else if ((int) x == 70)
+      ProtoBuf.ProtoWriter.WriteInt32(70, dest);
+    else if ((int) x == 71)
+      ProtoBuf.ProtoWriter.WriteInt32(71, dest);
+    else if ((int) x == 72)
+      ProtoBuf.ProtoWriter.WriteInt32(72, dest);
+    else if ((int) x == 73)
+      ProtoBuf.ProtoWriter.WriteInt32(73, dest);
+    else if ((int) x == 74)
+      ProtoBuf.ProtoWriter.WriteInt32(74, dest);
+    else if ((int) x == 75)
+      ProtoBuf.ProtoWriter.WriteInt32(75, dest);
+    else if ((int) x == 76)
+      ProtoBuf.ProtoWriter.WriteInt32(76, dest);
+    else if ((int) x == 77)
+      ProtoBuf.ProtoWriter.WriteInt32(77, dest);
+    else if ((int) x == 78)
+      ProtoBuf.ProtoWriter.WriteInt32(78, dest);
+    else if ((int) x == 79)
+      ProtoBuf.ProtoWriter.WriteInt32(79, dest);
+    else if ((int) x == 80)
+      ProtoBuf.ProtoWriter.WriteInt32(80, dest);
+    else if ((int) x == 81)
+      ProtoBuf.ProtoWriter.WriteInt32(81, dest);
+    else if ((int) x == 82)
+      ProtoBuf.ProtoWriter.WriteInt32(82, dest);
+    else if ((int) x == 83)
+      ProtoBuf.ProtoWriter.WriteInt32(83, dest);
+    else if ((int) x == 84)
+      ProtoBuf.ProtoWriter.WriteInt32(84, dest);
+    else if ((int) x == 85)
+      ProtoBuf.ProtoWriter.WriteInt32(85, dest);
+    else if ((int) x == 86)
+      ProtoBuf.ProtoWriter.WriteInt32(86, dest);
+    else if ((int) x == 87)
+      ProtoBuf.ProtoWriter.WriteInt32(87, dest);
+    else
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) x);
+  }
+}

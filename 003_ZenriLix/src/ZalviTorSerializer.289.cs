@@ -1,0 +1,652 @@
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Linq;
+using global::System.Text;
+using global::ProtoBuf;
+using global::ProtoBuf.Meta;
+
+public sealed partial class ZalviTorSerializer : TypeModel
+{
+
+    /// <summary>
+    /// Maps the wire number to a quest objective, from 0 through 87 in declaration order. Any other
+    /// number makes the reader throw, so no default value ever escapes for bad input. The table
+    /// must stay in step with whatever writes these numbers. Inserting an entry in the middle would
+    /// shift every later number and change the meaning of stored or in-flight data.
+    /// </summary>
+    private static global::ZenriLix.QuestObjectiveType Read(global::ZenriLix.QuestObjectiveType value, ProtoReader r)
+    {
+        global::ZenriLix.QuestObjectiveType result = default(global::ZenriLix.QuestObjectiveType);
+        int num = r.ReadInt32();
+        switch (num)
+        {
+            case 0: result = global::ZenriLix.QuestObjectiveType.killMonsterCountWithName; break;
+            case 1: result = global::ZenriLix.QuestObjectiveType.killMonsterCountWithCharName; break;
+            case 2: result = global::ZenriLix.QuestObjectiveType.killSummonedCountWithCharName; break;
+            case 3: result = global::ZenriLix.QuestObjectiveType.killHumanStickCountWithCharName; break;
+            case 4: result = global::ZenriLix.QuestObjectiveType.levelMonsterCountWithName; break;
+            case 5: result = global::ZenriLix.QuestObjectiveType.killPlayerCountWithPKPoint; break;
+            case 6: result = global::ZenriLix.QuestObjectiveType.killPlayerCountWithPKLevel; break;
+            case 7: result = global::ZenriLix.QuestObjectiveType.levelPlayerCountWithPKPoint; break;
+            case 8: result = global::ZenriLix.QuestObjectiveType.levelPlayerCountWithPKLevel; break;
+            case 9: result = global::ZenriLix.QuestObjectiveType.castSkillCount; break;
+            case 10: result = global::ZenriLix.QuestObjectiveType.getItemCount; break;
+            case 11: result = global::ZenriLix.QuestObjectiveType.getItemCountWithoutSuperPosItem; break;
+            case 12: result = global::ZenriLix.QuestObjectiveType.getItemCountWithStdMode; break;
+            case 13: result = global::ZenriLix.QuestObjectiveType.getGoldCount; break;
+            case 14: result = global::ZenriLix.QuestObjectiveType.howUseItemInBody; break;
+            case 15: result = global::ZenriLix.QuestObjectiveType.survivalTime; break;
+            case 16: result = global::ZenriLix.QuestObjectiveType.getSkillLevel; break;
+            case 17: result = global::ZenriLix.QuestObjectiveType.killOtherCampMonsterCount; break;
+            case 18: result = global::ZenriLix.QuestObjectiveType.entryBattleCount; break;
+            case 19: result = global::ZenriLix.QuestObjectiveType.mapMoveCount; break;
+            case 20: result = global::ZenriLix.QuestObjectiveType.getItemSetCount; break;
+            case 21: result = global::ZenriLix.QuestObjectiveType.makeGuild; break;
+            case 22: result = global::ZenriLix.QuestObjectiveType.increaseDurability; break;
+            case 23: result = global::ZenriLix.QuestObjectiveType.makeItem; break;
+            case 24: result = global::ZenriLix.QuestObjectiveType.upgradeItem; break;
+            case 25: result = global::ZenriLix.QuestObjectiveType.useItemTemper; break;
+            case 26: result = global::ZenriLix.QuestObjectiveType.killBossLevelMonsterCountWithCharName; break;
+            case 27: result = global::ZenriLix.QuestObjectiveType.mixItem; break;
+            case 28: result = global::ZenriLix.QuestObjectiveType.getLevel; break;
+            case 29: result = global::ZenriLix.QuestObjectiveType.getPoint; break;
+            case 30: result = global::ZenriLix.QuestObjectiveType.getPKPoint; break;
+            case 31: result = global::ZenriLix.QuestObjectiveType.getItemGrade; break;
+            case 32: result = global::ZenriLix.QuestObjectiveType.getMachineItemGrade; break;
+            case 33: result = global::ZenriLix.QuestObjectiveType.getItemName; break;
+            case 34: result = global::ZenriLix.QuestObjectiveType.useCount; break;
+            case 35: result = global::ZenriLix.QuestObjectiveType.getMapCode; break;
+            case 36: result = global::ZenriLix.QuestObjectiveType.refineWeapon; break;
+            case 37: result = global::ZenriLix.QuestObjectiveType.getMonsterCount; break;
+            case 38: result = global::ZenriLix.QuestObjectiveType.changeJob; break;
+            case 39: result = global::ZenriLix.QuestObjectiveType.getAuthKind; break;
+            case 40: result = global::ZenriLix.QuestObjectiveType.getHasUseItemName; break;
+            case 41: result = global::ZenriLix.QuestObjectiveType.getDateTime; break;
+            case 42: result = global::ZenriLix.QuestObjectiveType.getLoginCount; break;
+            case 43: result = global::ZenriLix.QuestObjectiveType.getServerID; break;
+            case 44: result = global::ZenriLix.QuestObjectiveType.getUserGuid; break;
+            case 45: result = global::ZenriLix.QuestObjectiveType.randomCreateMonsterCount; break;
+            case 46: result = global::ZenriLix.QuestObjectiveType.changeBodyWeapon; break;
+            case 47: result = global::ZenriLix.QuestObjectiveType.discardItem; break;
+            case 48: result = global::ZenriLix.QuestObjectiveType.buyShopItem; break;
+            case 49: result = global::ZenriLix.QuestObjectiveType.getHPPercent; break;
+            case 50: result = global::ZenriLix.QuestObjectiveType.getMPPercent; break;
+            case 51: result = global::ZenriLix.QuestObjectiveType.DC; break;
+            case 52: result = global::ZenriLix.QuestObjectiveType.DCMax; break;
+            case 53: result = global::ZenriLix.QuestObjectiveType.MC; break;
+            case 54: result = global::ZenriLix.QuestObjectiveType.MCMax; break;
+            case 55: result = global::ZenriLix.QuestObjectiveType.SC; break;
+            case 56: result = global::ZenriLix.QuestObjectiveType.SCMax; break;
+            case 57: result = global::ZenriLix.QuestObjectiveType.HP; break;
+            case 58: result = global::ZenriLix.QuestObjectiveType.MP; break;
+            case 59: result = global::ZenriLix.QuestObjectiveType.maxHP; break;
+            case 60: result = global::ZenriLix.QuestObjectiveType.maxMP; break;
+            case 61: result = global::ZenriLix.QuestObjectiveType.AC; break;
+            case 62: result = global::ZenriLix.QuestObjectiveType.ACMax; break;
+            case 63: result = global::ZenriLix.QuestObjectiveType.castPoison; break;
+            case 64: result = global::ZenriLix.QuestObjectiveType.castFreezing; break;
+            case 65: result = global::ZenriLix.QuestObjectiveType.castStone; break;
+            case 66: result = global::ZenriLix.QuestObjectiveType.castDontMove; break;
+            case 67: result = global::ZenriLix.QuestObjectiveType.castDelay; break;
+            case 68: result = global::ZenriLix.QuestObjectiveType.castRedThunder; break;
+            case 69: result = global::ZenriLix.QuestObjectiveType.castHolyStone; break;
+            case 70: result = global::ZenriLix.QuestObjectiveType.getItemOrTogetherMakeItem; break;
+            case 71: result = global::ZenriLix.QuestObjectiveType.castCrazyPoison; break;
+            case 72: result = global::ZenriLix.QuestObjectiveType.castCrazyPoisonParalysis; break;
+            case 73: result = global::ZenriLix.QuestObjectiveType.castPowerPincers; break;
+            case 74: result = global::ZenriLix.QuestObjectiveType.castStigma; break;
+            case 75: result = global::ZenriLix.QuestObjectiveType.castFirePower; break;
+            case 76: result = global::ZenriLix.QuestObjectiveType.castFire; break;
+            case 77: result = global::ZenriLix.QuestObjectiveType.castFireWind; break;
+            case 78: result = global::ZenriLix.QuestObjectiveType.castFireStorm; break;
+            case 79: result = global::ZenriLix.QuestObjectiveType.castMonRedThunder; break;
+            case 80: result = global::ZenriLix.QuestObjectiveType.castGroupShoulderHit; break;
+            case 81: result = global::ZenriLix.QuestObjectiveType.castGroupElecBlizzard; break;
+            case 82: result = global::ZenriLix.QuestObjectiveType.castGroupMagWindStorm; break;
+            case 83: result = global::ZenriLix.QuestObjectiveType.castGroupMeteorShower; break;
+            case 84: result = global::ZenriLix.QuestObjectiveType.castGroupMeteorStrike; break;
+            case 85: result = global::ZenriLix.QuestObjectiveType.castGroupIceStorm; break;
+            case 86: result = global::ZenriLix.QuestObjectiveType.castGroupFireBurn; break;
+            case 87: result = global::ZenriLix.QuestObjectiveType.castFlameField; break;
+            // The wire number is not a known objective, so reading stops with an enum error
+            // instead of returning a made-up value.
+            default:
+                r.ThrowEnumException(typeof(global::ZenriLix.QuestObjectiveType), num);
+                break;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Each enum writer emits field 1 as a varint holding a fixed wire number taken from the case
+    /// list. The enum's own numeric value is never used. Renumbering the enum in code therefore
+    /// leaves the wire form unchanged, but editing a case changes the protocol. Each Write table
+    /// must mirror its Read table exactly.
+    /// </summary>
+    private static void Write(global::ZenriLix.AchievementGroup value, ProtoWriter w)
+    {
+        // The header comes before the switch, so on an unknown value the header is already written
+        // when the exception is raised. The partly written message should not be used.
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        switch (value)
+        {
+            case global::ZenriLix.AchievementGroup.ageTitle: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.AchievementGroup.titlePoint: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.AchievementGroup.exp: ProtoWriter.WriteInt32(2, w); break;
+            case global::ZenriLix.AchievementGroup.level: ProtoWriter.WriteInt32(3, w); break;
+            case global::ZenriLix.AchievementGroup.pkPoint: ProtoWriter.WriteInt32(4, w); break;
+            case global::ZenriLix.AchievementGroup.store: ProtoWriter.WriteInt32(5, w); break;
+            case global::ZenriLix.AchievementGroup.useItem: ProtoWriter.WriteInt32(6, w); break;
+            // An enum value outside the listed members, for example one cast from an arbitrary
+            // int, is refused instead of being sent as a raw number.
+            default:
+                ProtoWriter.ThrowEnumException(w, value);
+                break;
+        }
+    }
+    /// <summary>
+    /// This is the inverse of the AchievementGroup writer: 0 is ageTitle through 6 is useItem. A
+    /// number outside 0..6 throws.
+    /// </summary>
+    private static global::ZenriLix.AchievementGroup Read(global::ZenriLix.AchievementGroup value, ProtoReader r)
+    {
+        global::ZenriLix.AchievementGroup result = default(global::ZenriLix.AchievementGroup);
+        int num = r.ReadInt32();
+        switch (num)
+        {
+            case 0: result = global::ZenriLix.AchievementGroup.ageTitle; break;
+            case 1: result = global::ZenriLix.AchievementGroup.titlePoint; break;
+            case 2: result = global::ZenriLix.AchievementGroup.exp; break;
+            case 3: result = global::ZenriLix.AchievementGroup.level; break;
+            case 4: result = global::ZenriLix.AchievementGroup.pkPoint; break;
+            case 5: result = global::ZenriLix.AchievementGroup.store; break;
+            case 6: result = global::ZenriLix.AchievementGroup.useItem; break;
+            default:
+                r.ThrowEnumException(typeof(global::ZenriLix.AchievementGroup), num);
+                break;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// The CheckValidSpaceType wire numbers are 0 csNone, 1 csMove and 2 csMine.
+    /// </summary>
+    private static void Write(global::ZenriLix.CheckValidSpaceType value, ProtoWriter w)
+    {
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        switch (value)
+        {
+            case global::ZenriLix.CheckValidSpaceType.csNone: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.CheckValidSpaceType.csMove: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.CheckValidSpaceType.csMine: ProtoWriter.WriteInt32(2, w); break;
+            default:
+                ProtoWriter.ThrowEnumException(w, value);
+                break;
+        }
+    }
+    /// <summary>
+    /// This accepts only 0, 1 or 2. Anything else throws instead of falling back to csNone.
+    /// </summary>
+    private static global::ZenriLix.CheckValidSpaceType Read(global::ZenriLix.CheckValidSpaceType value, ProtoReader r)
+    {
+        global::ZenriLix.CheckValidSpaceType result = default(global::ZenriLix.CheckValidSpaceType);
+        int num = r.ReadInt32();
+        switch (num)
+        {
+            case 0: result = global::ZenriLix.CheckValidSpaceType.csNone; break;
+            case 1: result = global::ZenriLix.CheckValidSpaceType.csMove; break;
+            case 2: result = global::ZenriLix.CheckValidSpaceType.csMine; break;
+            default:
+                r.ThrowEnumException(typeof(global::ZenriLix.CheckValidSpaceType), num);
+                break;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Writes a string pair as field 1 (key) and field 2 (value). A null key or value is left out
+    /// entirely, so on reading it takes whatever orig held and does not come back as an explicit
+    /// null.
+    /// </summary>
+    private static void Write(KeyValuePair<string, string> data, ProtoWriter writer)
+    {
+        string key = data.Key;
+        if (key != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(key, writer);
+        }
+        string value = data.Value;
+        if (value != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(value, writer);
+        }
+    }
+
+    /// <summary>
+    /// Reads a key/value pair, starting from the key and value already in orig. A field that is
+    /// missing from the stream keeps orig's value, so an empty message gives back orig unchanged.
+    /// If a field appears twice, the last one read wins.
+    /// </summary>
+    private static KeyValuePair<string, string> Read(KeyValuePair<string, string> orig, ProtoReader reader)
+    {
+        string key = orig.Key;
+        string value = orig.Value;
+        int fieldNumber2;
+        // The loop runs until ReadFieldHeader returns 0, which marks the end of the current
+        // message.
+        while ((fieldNumber2 = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber2)
+            {
+                case 1:
+                    string key2 = reader.ReadString();
+                    // A null result leaves the earlier key in place, so a null string can never
+                    // overwrite a key already set.
+                    if (key2 != null)
+                    {
+                        key = key2;
+                    }
+                    break;
+                case 2:
+                    string value2 = reader.ReadString();
+                    // As with the key, a null read keeps the earlier value rather than clearing
+                    // it.
+                    if (value2 != null)
+                    {
+                        value = value2;
+                    }
+                    break;
+                // Any field number other than 1 or 2 is skipped, not rejected, so a sender may add
+                // fields without breaking this reader.
+                default:
+                {
+                    reader.SkipField();
+                    break;
+                }
+            }
+        }
+        return new KeyValuePair<string, string>(key, value);
+    }
+
+    /// <summary>
+    /// AnnoucementMessageKind has two wire values: chat is 0 and obs is 1.
+    /// </summary>
+    private static void Write(global::ZenriLix.AnnoucementMessageKind value, ProtoWriter w)
+    {
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        switch (value)
+        {
+            case global::ZenriLix.AnnoucementMessageKind.chat: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.AnnoucementMessageKind.obs: ProtoWriter.WriteInt32(1, w); break;
+            default:
+                ProtoWriter.ThrowEnumException(w, value);
+                break;
+        }
+    }
+    private static global::ZenriLix.AnnoucementMessageKind Read(global::ZenriLix.AnnoucementMessageKind value, ProtoReader r)
+    {
+        global::ZenriLix.AnnoucementMessageKind result = default(global::ZenriLix.AnnoucementMessageKind);
+        int num = r.ReadInt32();
+        switch (num)
+        {
+            case 0: result = global::ZenriLix.AnnoucementMessageKind.chat; break;
+            case 1: result = global::ZenriLix.AnnoucementMessageKind.obs; break;
+            default:
+                r.ThrowEnumException(typeof(global::ZenriLix.AnnoucementMessageKind), num);
+                break;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// BroadCastObjectType has two wire values: human is 0 and monster is 1.
+    /// </summary>
+    private static void Write(global::ZenriLix.BroadCastObjectType value, ProtoWriter w)
+    {
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        switch (value)
+        {
+            case global::ZenriLix.BroadCastObjectType.human: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.BroadCastObjectType.monster: ProtoWriter.WriteInt32(1, w); break;
+            default:
+                ProtoWriter.ThrowEnumException(w, value);
+                break;
+        }
+    }
+    private static global::ZenriLix.BroadCastObjectType Read(global::ZenriLix.BroadCastObjectType value, ProtoReader r)
+    {
+        global::ZenriLix.BroadCastObjectType result = default(global::ZenriLix.BroadCastObjectType);
+        int num = r.ReadInt32();
+        switch (num)
+        {
+            case 0: result = global::ZenriLix.BroadCastObjectType.human; break;
+            case 1: result = global::ZenriLix.BroadCastObjectType.monster; break;
+            default:
+                r.ThrowEnumException(typeof(global::ZenriLix.BroadCastObjectType), num);
+                break;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// DayOfWeek is written with an explicit table, Sunday 0 through Saturday 6. This matches the
+    /// numbering of System.DayOfWeek, but the wire form comes from this table, not from a cast.
+    /// </summary>
+    private static void Write(global::System.DayOfWeek value, ProtoWriter w)
+    {
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        switch (value)
+        {
+            case global::System.DayOfWeek.Sunday: ProtoWriter.WriteInt32(0, w); break;
+            case global::System.DayOfWeek.Monday: ProtoWriter.WriteInt32(1, w); break;
+            case global::System.DayOfWeek.Tuesday: ProtoWriter.WriteInt32(2, w); break;
+            case global::System.DayOfWeek.Wednesday: ProtoWriter.WriteInt32(3, w); break;
+            case global::System.DayOfWeek.Thursday: ProtoWriter.WriteInt32(4, w); break;
+            case global::System.DayOfWeek.Friday: ProtoWriter.WriteInt32(5, w); break;
+            case global::System.DayOfWeek.Saturday: ProtoWriter.WriteInt32(6, w); break;
+            default:
+                ProtoWriter.ThrowEnumException(w, value);
+                break;
+        }
+    }
+    /// <summary>
+    /// This accepts 0..6 with Sunday as 0. For example, 3 reads back as Wednesday, and 7 throws.
+    /// </summary>
+    private static global::System.DayOfWeek Read(global::System.DayOfWeek value, ProtoReader r)
+    {
+        global::System.DayOfWeek result = default(global::System.DayOfWeek);
+        int num = r.ReadInt32();
+        switch (num)
+        {
+            case 0: result = global::System.DayOfWeek.Sunday; break;
+            case 1: result = global::System.DayOfWeek.Monday; break;
+            case 2: result = global::System.DayOfWeek.Tuesday; break;
+            case 3: result = global::System.DayOfWeek.Wednesday; break;
+            case 4: result = global::System.DayOfWeek.Thursday; break;
+            case 5: result = global::System.DayOfWeek.Friday; break;
+            case 6: result = global::System.DayOfWeek.Saturday; break;
+            default:
+                r.ThrowEnumException(typeof(global::System.DayOfWeek), num);
+                break;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// The SaleCashPurchaseCountType wire numbers are Enable 0, Day 1, Week 2 and Month 3.
+    /// </summary>
+    private static void Write(global::ZenriLix.SaleCashPurchaseCountType value, ProtoWriter w)
+    {
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        switch (value)
+        {
+            case global::ZenriLix.SaleCashPurchaseCountType.Enable: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.SaleCashPurchaseCountType.Day: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.SaleCashPurchaseCountType.Week: ProtoWriter.WriteInt32(2, w); break;
+            case global::ZenriLix.SaleCashPurchaseCountType.Month: ProtoWriter.WriteInt32(3, w); break;
+            default:
+                ProtoWriter.ThrowEnumException(w, value);
+                break;
+        }
+    }
+    /// <summary>
+    /// This accepts 0..3. Any other number throws and never silently becomes Enable.
+    /// </summary>
+    private static global::ZenriLix.SaleCashPurchaseCountType Read(global::ZenriLix.SaleCashPurchaseCountType value, ProtoReader r)
+    {
+        global::ZenriLix.SaleCashPurchaseCountType result = default(global::ZenriLix.SaleCashPurchaseCountType);
+        int num = r.ReadInt32();
+        switch (num)
+        {
+            case 0: result = global::ZenriLix.SaleCashPurchaseCountType.Enable; break;
+            case 1: result = global::ZenriLix.SaleCashPurchaseCountType.Day; break;
+            case 2: result = global::ZenriLix.SaleCashPurchaseCountType.Week; break;
+            case 3: result = global::ZenriLix.SaleCashPurchaseCountType.Month; break;
+            default:
+                r.ThrowEnumException(typeof(global::ZenriLix.SaleCashPurchaseCountType), num);
+                break;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Writes a long/byte pair. Unlike the string pair, both fields are always written, even when
+    /// they are zero, so a round trip never falls back on orig.
+    /// </summary>
+    private static void Write(KeyValuePair<long, byte> data, ProtoWriter writer)
+    {
+        long key = data.Key;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(key, writer);
+        byte value = data.Value;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteByte(value, writer);
+    }
+
+    /// <summary>
+    /// Reads a long/byte pair, starting from orig's key and value. A field missing from the stream
+    /// keeps orig's value. Unknown field numbers are skipped.
+    /// </summary>
+    private static KeyValuePair<long, byte> Read(KeyValuePair<long, byte> orig, ProtoReader reader)
+    {
+        long key = orig.Key;
+        byte value = orig.Value;
+        int fieldNumber2;
+        // The loop runs until ReadFieldHeader returns 0 at the end of the message. Each field is
+        // handled in the order it arrives.
+        while ((fieldNumber2 = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber2)
+            {
+                case 1:
+                {
+                    key = reader.ReadInt64();
+                    break;
+                }
+                case 2:
+                {
+                    // Only a value that fits in a byte is valid here. Field 2 is written with
+                    // WriteByte, so values from 0 to 255 round-trip.
+                    value = reader.ReadByte();
+                    break;
+                }
+                default:
+                {
+                    reader.SkipField();
+                    break;
+                }
+            }
+        }
+        return new KeyValuePair<long, byte>(key, value);
+    }
+
+    /// <summary>
+    /// The InvasionTab wire numbers run from basicInfo 0 to rewardInfo 3, in tab order.
+    /// </summary>
+    private static void Write(global::ZenriLix.InvasionTab value, ProtoWriter w)
+    {
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        switch (value)
+        {
+            case global::ZenriLix.InvasionTab.basicInfo: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.InvasionTab.invasionProgress: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.InvasionTab.appearInfo: ProtoWriter.WriteInt32(2, w); break;
+            case global::ZenriLix.InvasionTab.rewardInfo: ProtoWriter.WriteInt32(3, w); break;
+            default:
+                ProtoWriter.ThrowEnumException(w, value);
+                break;
+        }
+    }
+    /// <summary>
+    /// This accepts only 0..3. Other numbers throw.
+    /// </summary>
+    private static global::ZenriLix.InvasionTab Read(global::ZenriLix.InvasionTab value, ProtoReader r)
+    {
+        global::ZenriLix.InvasionTab result = default(global::ZenriLix.InvasionTab);
+        int num = r.ReadInt32();
+        switch (num)
+        {
+            case 0: result = global::ZenriLix.InvasionTab.basicInfo; break;
+            case 1: result = global::ZenriLix.InvasionTab.invasionProgress; break;
+            case 2: result = global::ZenriLix.InvasionTab.appearInfo; break;
+            case 3: result = global::ZenriLix.InvasionTab.rewardInfo; break;
+            default:
+                r.ThrowEnumException(typeof(global::ZenriLix.InvasionTab), num);
+                break;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// InvasionProgressType has two wire values: stand is 0 and defence is 1.
+    /// </summary>
+    private static void Write(global::ZenriLix.InvasionProgressType value, ProtoWriter w)
+    {
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        switch (value)
+        {
+            case global::ZenriLix.InvasionProgressType.stand: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.InvasionProgressType.defence: ProtoWriter.WriteInt32(1, w); break;
+            default:
+                ProtoWriter.ThrowEnumException(w, value);
+                break;
+        }
+    }
+    private static global::ZenriLix.InvasionProgressType Read(global::ZenriLix.InvasionProgressType value, ProtoReader r)
+    {
+        global::ZenriLix.InvasionProgressType result = default(global::ZenriLix.InvasionProgressType);
+        int num = r.ReadInt32();
+        switch (num)
+        {
+            case 0: result = global::ZenriLix.InvasionProgressType.stand; break;
+            case 1: result = global::ZenriLix.InvasionProgressType.defence; break;
+            default:
+                r.ThrowEnumException(typeof(global::ZenriLix.InvasionProgressType), num);
+                break;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// StorageType is written as 0 for active and 1 for backup.
+    /// </summary>
+    private static void Write(global::ZenriLix.StorageType value, ProtoWriter w)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
+        switch (value)
+        {
+            case global::ZenriLix.StorageType.active: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.StorageType.backup: ProtoWriter.WriteInt32(1, w); break;
+            default:
+                ProtoWriter.ThrowEnumException(w, value);
+                break;
+        }
+    }
+    /// <summary>
+    /// This accepts only 0 or 1. Anything else throws.
+    /// </summary>
+    private static global::ZenriLix.StorageType Read(global::ZenriLix.StorageType value, ProtoReader r)
+    {
+        global::ZenriLix.StorageType result = default(global::ZenriLix.StorageType);
+        int num = r.ReadInt32();
+        switch (num)
+        {
+            case 0: result = global::ZenriLix.StorageType.active; break;
+            case 1: result = global::ZenriLix.StorageType.backup; break;
+            default:
+                r.ThrowEnumException(typeof(global::ZenriLix.StorageType), num);
+                break;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// LanguageType is the one enum here whose wire numbers start at -1. The value all is 3, and
+    /// thai comes after it as 4.
+    /// </summary>
+    private static void Write(global::ZenriLix.LanguageType value, ProtoWriter w)
+    {
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        switch (value)
+        {
+            // none goes out as -1 and comes back through case -1 in Read. A negative Int32 is
+            // sign-extended to a 64-bit varint, so this one value takes ten bytes on the wire
+            // while the others take one.
+            case global::ZenriLix.LanguageType.none: ProtoWriter.WriteInt32(-1, w); break;
+            case global::ZenriLix.LanguageType.eng: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.LanguageType.ko: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.LanguageType.tw: ProtoWriter.WriteInt32(2, w); break;
+            case global::ZenriLix.LanguageType.all: ProtoWriter.WriteInt32(3, w); break;
+            case global::ZenriLix.LanguageType.thai: ProtoWriter.WriteInt32(4, w); break;
+            default:
+                ProtoWriter.ThrowEnumException(w, value);
+                break;
+        }
+    }
+    /// <summary>
+    /// This is the inverse of the LanguageType writer. It accepts -1..4, and the method's default
+    /// result plays no part in the mapping.
+    /// </summary>
+    private static global::ZenriLix.LanguageType Read(global::ZenriLix.LanguageType value, ProtoReader r)
+    {
+        global::ZenriLix.LanguageType result = default(global::ZenriLix.LanguageType);
+        int num = r.ReadInt32();
+        switch (num)
+        {
+            // This accepts -1, which is what Write emits for none. Any other negative number is
+            // rejected like any unknown value.
+            case -1: result = global::ZenriLix.LanguageType.none; break;
+            case 0: result = global::ZenriLix.LanguageType.eng; break;
+            case 1: result = global::ZenriLix.LanguageType.ko; break;
+            case 2: result = global::ZenriLix.LanguageType.tw; break;
+            case 3: result = global::ZenriLix.LanguageType.all; break;
+            case 4: result = global::ZenriLix.LanguageType.thai; break;
+            default:
+                r.ThrowEnumException(typeof(global::ZenriLix.LanguageType), num);
+                break;
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// The PlatformType wire numbers are none 0, commom 1, watermelon 2, kakao 3 and line 4.
+    /// </summary>
+    private static void Write(global::ZenriLix.PlatformType value, ProtoWriter w)
+    {
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        switch (value)
+        {
+            case global::ZenriLix.PlatformType.none: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.PlatformType.commom: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.PlatformType.watermelon: ProtoWriter.WriteInt32(2, w); break;
+            case global::ZenriLix.PlatformType.kakao: ProtoWriter.WriteInt32(3, w); break;
+            case global::ZenriLix.PlatformType.line: ProtoWriter.WriteInt32(4, w); break;
+            default:
+                ProtoWriter.ThrowEnumException(w, value);
+                break;
+        }
+    }
+    /// <summary>
+    /// This accepts 0..4. Unknown numbers throw, so a newer platform value is rejected rather than
+    /// read as none.
+    /// </summary>
+    private static global::ZenriLix.PlatformType Read(global::ZenriLix.PlatformType value, ProtoReader r)
+    {
+        global::ZenriLix.PlatformType result = default(global::ZenriLix.PlatformType);
+        int num = r.ReadInt32();
+        switch (num)
+        {
+            case 0: result = global::ZenriLix.PlatformType.none; break;
+            case 1: result = global::ZenriLix.PlatformType.commom; break;
+            case 2: result = global::ZenriLix.PlatformType.watermelon; break;
+            case 3: result = global::ZenriLix.PlatformType.kakao; break;
+            case 4: result = global::ZenriLix.PlatformType.line; break;
+            default:
+                r.ThrowEnumException(typeof(global::ZenriLix.PlatformType), num);
+                break;
+        }
+        return result;
+    }
+}

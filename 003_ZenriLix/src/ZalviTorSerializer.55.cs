@@ -1,0 +1,60 @@
+using ProtoBuf.Meta; 
+using System; 
+
+public sealed partial class ZalviTorSerializer : TypeModel {       	
+
+ 
+	private static void Write(ZenriLix.Packet.ZalviTor.GCGuildSearchAnsPacket a, ProtoBuf.ProtoWriter b)	
+	{	
+		if (a.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCGuildSearchAnsPacket))	
+		{	
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCGuildSearchAnsPacket), a.GetType());	
+		}	
+		ZenriLix.ContentsErrorCode type = a.ErrorCode;	
+		// The default error code is omitted, so a reader sees it only by the field being absent.
+		if (default(ZenriLix.ContentsErrorCode) != type)	
+		{	
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			int errorCode = (int)type;
+			// Only codes from -1 through 290 are written; anything outside that range throws
+			// instead of sending a value the reader's enum cannot map.
+			if (errorCode >= -1 && errorCode <= 290)
+			{
+				ProtoBuf.ProtoWriter.WriteInt32(errorCode, b);
+			}
+			else
+			{
+				ProtoBuf.ProtoWriter.ThrowEnumException(b, type);
+			}
+		}	
+		System.Collections.Generic.List<ZenriLix.GuildInfo> guildList = a.GuildList;	
+		if(guildList != null)	
+		{	
+			System.Collections.Generic.List<ZenriLix.GuildInfo>.Enumerator enumerator = guildList.GetEnumerator();	
+			try	
+			{	
+				while (enumerator.MoveNext())	
+				{	
+					ZenriLix.GuildInfo current = enumerator.Current;	
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);	
+					// Each guild is length-prefixed as a nested record; the token must be passed
+					// back to EndSubItem to close that record.
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, b);	
+					Write(current, b);	
+					ProtoBuf.ProtoWriter.EndSubItem(token, b);	
+				}	
+			}	
+			finally	
+			{	
+				enumerator.Dispose();
+			}	
+		}	
+		bool lastPage = a.LastPage;	
+		// False is never written, so an absent field 3 means not the last page.
+		if (lastPage)	
+		{	
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+			ProtoBuf.ProtoWriter.WriteBoolean(lastPage, b);	
+		}	
+    }	
+}    

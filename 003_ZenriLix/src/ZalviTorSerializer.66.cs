@@ -1,0 +1,55 @@
+public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Returns the reply passed in, or a new one when obj is null; the result is never null, even
+    /// for an empty message.
+    /// </summary>
+    private static ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket Read(ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket obj, global::ProtoBuf.ProtoReader reader)
+    {
+        ZenriLix.ContentsErrorCode val = default(ZenriLix.ContentsErrorCode);
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            // Field 1 is the result code; any other field number is skipped without being read.
+            if (num != 1)
+            {
+                if (obj == null)
+                {
+                    ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket gCGuildLeaveAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket();
+                    // NoteObject registers the new instance with the reader before any field is
+                    // read into it.
+                    ProtoBuf.ProtoReader.NoteObject(gCGuildLeaveAnsPacket, reader);
+                    obj = gCGuildLeaveAnsPacket;
+                }
+                reader.SkipField();
+                continue;
+            }
+            if (obj == null)
+            {
+                ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket gCGuildLeaveAnsPacket2 = new ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket();
+                ProtoBuf.ProtoReader.NoteObject(gCGuildLeaveAnsPacket2, reader);
+                obj = gCGuildLeaveAnsPacket2;
+            }
+            int num2 = reader.ReadInt32();
+            // Codes outside -1..290 throw instead of being stored, so ErrorCode only ever holds a
+            // value in that range.
+            if (num2 >= -1 && num2 <= 290)
+            {
+                val = (ZenriLix.ContentsErrorCode)num2;
+            }
+            else
+            {
+                reader.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), num2);
+            }
+            obj.ErrorCode = val;
+        }
+        // A message with no fields still yields an object, leaving ErrorCode at its default.
+        if (obj == null)
+        {
+            ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket gCGuildLeaveAnsPacket3 = new ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket();
+            ProtoBuf.ProtoReader.NoteObject(gCGuildLeaveAnsPacket3, reader);
+            obj = gCGuildLeaveAnsPacket3;
+        }
+        return obj;
+    }
+}

@@ -1,0 +1,817 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ZalviTorSerializer : TypeModel
+	{
+		/// <summary>
+		/// Writes a friend-removal cooldown record. Field numbers 1 and 2 are the wire contract
+		/// with Read below, so renumbering either side alone breaks old data.
+		/// </summary>
+		private static void Write(ZenriLix.DeleteFriendData data, ProtoWriter dest)
+		{
+			// Only the exact type is accepted. A derived instance throws instead of being written,
+			// because its extra members would be lost.
+			if (data.GetType() != typeof(ZenriLix.DeleteFriendData))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.DeleteFriendData), data.GetType());
+			}
+			// The cooldown time is written even when it holds its default value. Every record
+			// therefore carries field 1.
+			DateTime endCoolTime = data.EndCoolTime;
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+			BclHelpers.WriteDateTime(endCoolTime, dest);
+			long pcId = data.PcId;
+			// A zero id is left out. The reader then leaves PcId at whatever the constructor gave
+			// it, so zero only round-trips if that default is zero.
+			if (pcId != 0L)
+			{
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteInt64(pcId, dest);
+			}
+		}
+
+		/// <summary>
+		/// Reads fields in any order until ReadFieldHeader returns 0 at the end of the message or
+		/// sub-item. When the caller passes an existing instance, fields are merged into it.
+		/// Otherwise one is created on the first field.
+		/// </summary>
+		private static ZenriLix.DeleteFriendData Read(ZenriLix.DeleteFriendData data, ProtoReader source)
+		{
+			int num;
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (num != 2)
+					{
+						if (data == null)
+						{
+							// The object is registered with the reader before any field is
+							// assigned, so reference tracking sees the same instance that is
+							// returned.
+							ZenriLix.DeleteFriendData deleteFriendData = new ZenriLix.DeleteFriendData();
+							ProtoReader.NoteObject(deleteFriendData, source);
+							data = deleteFriendData;
+						}
+						// Unknown field numbers are skipped. This lets data from a writer with
+						// more fields still be read.
+						source.SkipField();
+					}
+					else
+					{
+						if (data == null)
+						{
+							ZenriLix.DeleteFriendData deleteFriendData2 = new ZenriLix.DeleteFriendData();
+							ProtoReader.NoteObject(deleteFriendData2, source);
+							data = deleteFriendData2;
+						}
+						long pcId = source.ReadInt64();
+						data.PcId = pcId;
+					}
+				}
+				else
+				{
+					if (data == null)
+					{
+						ZenriLix.DeleteFriendData deleteFriendData3 = new ZenriLix.DeleteFriendData();
+						ProtoReader.NoteObject(deleteFriendData3, source);
+						data = deleteFriendData3;
+					}
+					DateTime endCoolTime = BclHelpers.ReadDateTime(source);
+					data.EndCoolTime = endCoolTime;
+				}
+			}
+			// An empty message still yields a new, registered object, so this method never returns
+			// null.
+			if (data == null)
+			{
+				ZenriLix.DeleteFriendData deleteFriendData4 = new ZenriLix.DeleteFriendData();
+				ProtoReader.NoteObject(deleteFriendData4, source);
+				data = deleteFriendData4;
+			}
+			return data;
+		}
+
+		/// <summary>
+		/// Writes a mail record. Fields 1 to 18 must stay in step with the tag cases in Read.
+		/// Fields holding null, zero, false or the first enum member are omitted. The three
+		/// DateTime fields (2, 7, 12) are always written.
+		/// </summary>
+		private static void Write(ZenriLix.MailData data, ProtoWriter dest)
+		{
+			if (data.GetType() != typeof(ZenriLix.MailData))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.MailData), data.GetType());
+			}
+			string content = data.Content;
+			// A null string is left out rather than written. An empty string is still written, as
+			// a zero-length field.
+			if (content != null)
+			{
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+				ProtoWriter.WriteString(content, dest);
+			}
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+			BclHelpers.WriteDateTime(data.ExpireTime, dest);
+			short itemAmount = data.ItemAmount;
+			if (itemAmount != 0)
+			{
+				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteInt16(itemAmount, dest);
+			}
+			int itemTableId = data.ItemTableId;
+			if (itemTableId != 0)
+			{
+				ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteInt32(itemTableId, dest);
+			}
+			long mailId = data.MailId;
+			if (mailId != 0L)
+			{
+				ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteInt64(mailId, dest);
+			}
+			bool mailRead = data.MailRead;
+			if (mailRead)
+			{
+				ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteBoolean(mailRead, dest);
+			}
+			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
+			BclHelpers.WriteDateTime(data.OpenableTime, dest);
+			ZenriLix.MailPurpose purpose = data.Purpose;
+			// Message is the omitted default, so a mail with that purpose carries no field 8. The
+			// reader then keeps the constructor's Purpose value.
+			if (purpose != ZenriLix.MailPurpose.Message)
+			{
+				ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+				
+				// Each member maps to a fixed wire number from 0 to 15. Renumbering the enum in
+				// code must not change these numbers. A value outside the listed members throws
+				// rather than writing an unknown number.
+				switch (purpose)
+				{
+				case ZenriLix.MailPurpose.Message:
+					ProtoWriter.WriteInt32(0, dest);
+					break;
+				case ZenriLix.MailPurpose.AdminMail:
+					ProtoWriter.WriteInt32(1, dest);
+					break;
+				case ZenriLix.MailPurpose.PersonalShop:
+					ProtoWriter.WriteInt32(2, dest);
+					break;
+				case ZenriLix.MailPurpose.Auction:
+					ProtoWriter.WriteInt32(3, dest);
+					break;
+				case ZenriLix.MailPurpose.Elementalism:
+					ProtoWriter.WriteInt32(4, dest);
+					break;
+				case ZenriLix.MailPurpose.Challenge:
+					ProtoWriter.WriteInt32(5, dest);
+					break;
+				case ZenriLix.MailPurpose.WorldTournament:
+					ProtoWriter.WriteInt32(6, dest);
+					break;
+				case ZenriLix.MailPurpose.SoulCoinCharge:
+					ProtoWriter.WriteInt32(7, dest);
+					break;
+				case ZenriLix.MailPurpose.Master:
+					ProtoWriter.WriteInt32(8, dest);
+					break;
+				case ZenriLix.MailPurpose.SelfMessage:
+					ProtoWriter.WriteInt32(9, dest);
+					break;
+				case ZenriLix.MailPurpose.TamedMonsterBackToStables:
+					ProtoWriter.WriteInt32(10, dest);
+					break;
+				case ZenriLix.MailPurpose.Waypoint:
+					ProtoWriter.WriteInt32(11, dest);
+					break;
+				case ZenriLix.MailPurpose.EventNotice:
+					ProtoWriter.WriteInt32(12, dest);
+					break;
+				case ZenriLix.MailPurpose.Naru:
+					ProtoWriter.WriteInt32(13, dest);
+					break;
+				case ZenriLix.MailPurpose.GiftForSystem:
+					ProtoWriter.WriteInt32(14, dest);
+					break;
+				case ZenriLix.MailPurpose.Max:
+					ProtoWriter.WriteInt32(15, dest);
+					break;
+				default:
+					ProtoWriter.ThrowEnumException(dest, purpose);
+					break;
+				}
+			}
+			long receiverPcId = data.ReceiverPcId;
+			if (receiverPcId != 0L)
+			{
+				ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteInt64(receiverPcId, dest);
+			}
+			long receiverUserId = data.ReceiverUserId;
+			if (receiverUserId != 0L)
+			{
+				ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteInt64(receiverUserId, dest);
+			}
+			ZenriLix.RewardObject rewardObj = data.RewardObj;
+			// The reward is nested as a length-delimited sub-item. The token from StartSubItem
+			// must be closed by EndSubItem so the length prefix is filled in.
+			if (rewardObj != null)
+			{
+				ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(rewardObj, dest);
+				ZalviTorSerializer.Write(rewardObj, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+			ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
+			BclHelpers.WriteDateTime(data.SendTime, dest);
+			ZenriLix.Faction senderFaction = data.SenderFaction;
+			// None is omitted. Order and Chaos are written as 1 and 2, and any other value throws.
+			if (senderFaction != ZenriLix.Faction.None)
+			{
+				ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+
+				switch (senderFaction)
+				{
+				case ZenriLix.Faction.None:
+					ProtoWriter.WriteInt32(0, dest);
+					break;
+				case ZenriLix.Faction.Order:
+					ProtoWriter.WriteInt32(1, dest);
+					break;
+				case ZenriLix.Faction.Chaos:
+					ProtoWriter.WriteInt32(2, dest);
+					break;
+				default:
+					ProtoWriter.ThrowEnumException(dest, senderFaction);
+					break;
+				}
+			}
+			ZenriLix.Gender senderGender = data.SenderGender;
+			// Male is omitted. Female and Max are written as 1 and 2.
+			if (senderGender != ZenriLix.Gender.Male)
+			{
+				ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+
+				switch (senderGender)
+				{
+				case ZenriLix.Gender.Male:
+					ProtoWriter.WriteInt32(0, dest);
+					break;
+				case ZenriLix.Gender.Female:
+					ProtoWriter.WriteInt32(1, dest);
+					break;
+				case ZenriLix.Gender.Max:
+					ProtoWriter.WriteInt32(2, dest);
+					break;
+				default:
+					ProtoWriter.ThrowEnumException(dest, senderGender);
+					break;
+				}
+			}
+			string senderName = data.SenderName;
+			if (senderName != null)
+			{
+				ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
+				ProtoWriter.WriteString(senderName, dest);
+			}
+			long senderPcId = data.SenderPcId;
+			if (senderPcId != 0L)
+			{
+				ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteInt64(senderPcId, dest);
+			}
+			string senderProfileImageUrl = data.SenderProfileImageUrl;
+			if (senderProfileImageUrl != null)
+			{
+				ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, dest);
+				ProtoWriter.WriteString(senderProfileImageUrl, dest);
+			}
+			bool userCommon = data.UserCommon;
+			if (userCommon)
+			{
+				ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteBoolean(userCommon, dest);
+			}
+		}
+
+		/// <summary>
+		/// Reads a mail record field by field. Any field missing from the input keeps the value of
+		/// the instance passed in, or the constructor default for a new one.
+		/// </summary>
+		private static ZenriLix.MailData Read(ZenriLix.MailData data, ProtoReader source)
+		{
+			for (int tag; (tag = source.ReadFieldHeader()) > 0;)
+			{
+				switch (tag)
+				{
+				case 1:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row, source);
+						data = row;
+					}
+					string text = source.ReadString();
+					// A null result leaves the existing Content untouched instead of clearing it.
+					if (text != null)
+					{
+						data.Content = text;
+						continue;
+					}
+					continue;
+				}
+				case 2:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row2 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row2, source);
+						data = row2;
+					}
+					DateTime expireTime = BclHelpers.ReadDateTime(source);
+					data.ExpireTime = expireTime;
+					continue;
+				}
+				case 3:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row3 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row3, source);
+						data = row3;
+					}
+					short itemAmount = source.ReadInt16();
+					data.ItemAmount = itemAmount;
+					continue;
+				}
+				case 4:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row4 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row4, source);
+						data = row4;
+					}
+					int itemTableId = source.ReadInt32();
+					data.ItemTableId = itemTableId;
+					continue;
+				}
+				case 5:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row5 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row5, source);
+						data = row5;
+					}
+					long mailId = source.ReadInt64();
+					data.MailId = mailId;
+					continue;
+				}
+				case 6:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row6 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row6, source);
+						data = row6;
+					}
+					bool mailRead = source.ReadBoolean();
+					data.MailRead = mailRead;
+					continue;
+				}
+				case 7:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row7 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row7, source);
+						data = row7;
+					}
+					DateTime openableTime = BclHelpers.ReadDateTime(source);
+					data.OpenableTime = openableTime;
+					continue;
+				}
+				case 8:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row8 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row8, source);
+						data = row8;
+					}
+					// Numbers 0 to 15 map back to members in the same order the writer uses. Any
+					// other number throws, so an unknown purpose from a newer writer fails the
+					// whole read.
+					int num = source.ReadInt32();
+					ZenriLix.MailPurpose purpose = ZenriLix.MailPurpose.Message;
+					switch (num)
+					{
+					case 0:
+						purpose = ZenriLix.MailPurpose.Message;
+						break;
+					case 1:
+						purpose = ZenriLix.MailPurpose.AdminMail;
+						break;
+					case 2:
+						purpose = ZenriLix.MailPurpose.PersonalShop;
+						break;
+					case 3:
+						purpose = ZenriLix.MailPurpose.Auction;
+						break;
+					case 4:
+						purpose = ZenriLix.MailPurpose.Elementalism;
+						break;
+					case 5:
+						purpose = ZenriLix.MailPurpose.Challenge;
+						break;
+					case 6:
+						purpose = ZenriLix.MailPurpose.WorldTournament;
+						break;
+					case 7:
+						purpose = ZenriLix.MailPurpose.SoulCoinCharge;
+						break;
+					case 8:
+						purpose = ZenriLix.MailPurpose.Master;
+						break;
+					case 9:
+						purpose = ZenriLix.MailPurpose.SelfMessage;
+						break;
+					case 10:
+						purpose = ZenriLix.MailPurpose.TamedMonsterBackToStables;
+						break;
+					case 11:
+						purpose = ZenriLix.MailPurpose.Waypoint;
+						break;
+					case 12:
+						purpose = ZenriLix.MailPurpose.EventNotice;
+						break;
+					case 13:
+						purpose = ZenriLix.MailPurpose.Naru;
+						break;
+					case 14:
+						purpose = ZenriLix.MailPurpose.GiftForSystem;
+						break;
+					case 15:
+						purpose = ZenriLix.MailPurpose.Max;
+						break;
+					default:
+						source.ThrowEnumException(typeof(ZenriLix.MailPurpose), num);
+						break;
+					}
+					data.Purpose = purpose;
+					continue;
+				}
+				case 9:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row9 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row9, source);
+						data = row9;
+					}
+					long receiverPcId = source.ReadInt64();
+					data.ReceiverPcId = receiverPcId;
+					continue;
+				}
+				case 10:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row10 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row10, source);
+						data = row10;
+					}
+					long receiverUserId = source.ReadInt64();
+					data.ReceiverUserId = receiverUserId;
+					continue;
+				}
+				case 11:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row11 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row11, source);
+						data = row11;
+					}
+					// The current reward is passed in so that nested fields merge into it. It is
+					// replaced only when the nested read returns an object.
+					ZenriLix.RewardObject rewardObj = data.RewardObj;
+					// The sub-item must be opened and closed around the nested read, so the reader
+					// stops at the nested length and resumes with the outer fields.
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					ZenriLix.RewardObject rewardObject = ZalviTorSerializer.Read(rewardObj, source);
+					ProtoReader.EndSubItem(token, source);
+					ZenriLix.RewardObject rewardObject2 = rewardObject;
+					if (rewardObject2 != null)
+					{
+						data.RewardObj = rewardObject2;
+						continue;
+					}
+					continue;
+				}
+				case 12:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row12 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row12, source);
+						data = row12;
+					}
+					DateTime sendTime = BclHelpers.ReadDateTime(source);
+					data.SendTime = sendTime;
+					continue;
+				}
+				case 13:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row13 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row13, source);
+						data = row13;
+					}
+					int num2 = source.ReadInt32();
+					ZenriLix.Faction senderFaction = ZenriLix.Faction.None;
+					switch (num2)
+					{
+					case 0:
+						senderFaction = ZenriLix.Faction.None;
+						break;
+					case 1:
+						senderFaction = ZenriLix.Faction.Order;
+						break;
+					case 2:
+						senderFaction = ZenriLix.Faction.Chaos;
+						break;
+					default:
+						// An unknown faction number throws here rather than falling back to None.
+						source.ThrowEnumException(typeof(ZenriLix.Faction), num2);
+						break;
+					}
+					data.SenderFaction = senderFaction;
+					continue;
+				}
+				case 14:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row14 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row14, source);
+						data = row14;
+					}
+					int num3 = source.ReadInt32();
+					ZenriLix.Gender senderGender = ZenriLix.Gender.Male;
+					switch (num3)
+					{
+					case 0:
+						senderGender = ZenriLix.Gender.Male;
+						break;
+					case 1:
+						senderGender = ZenriLix.Gender.Female;
+						break;
+					case 2:
+						senderGender = ZenriLix.Gender.Max;
+						break;
+					default:
+						source.ThrowEnumException(typeof(ZenriLix.Gender), num3);
+						break;
+					}
+					data.SenderGender = senderGender;
+					continue;
+				}
+				case 15:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row15 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row15, source);
+						data = row15;
+					}
+					string text2 = source.ReadString();
+					if (text2 != null)
+					{
+						data.SenderName = text2;
+						continue;
+					}
+					continue;
+				}
+				case 16:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row16 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row16, source);
+						data = row16;
+					}
+					long senderPcId = source.ReadInt64();
+					data.SenderPcId = senderPcId;
+					continue;
+				}
+				case 17:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row17 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row17, source);
+						data = row17;
+					}
+					string text3 = source.ReadString();
+					if (text3 != null)
+					{
+						data.SenderProfileImageUrl = text3;
+						continue;
+					}
+					continue;
+				}
+				case 18:
+				{
+					if (data == null)
+					{
+						ZenriLix.MailData row18 = new ZenriLix.MailData();
+						ProtoReader.NoteObject(row18, source);
+						data = row18;
+					}
+					bool userCommon = source.ReadBoolean();
+					data.UserCommon = userCommon;
+					continue;
+				}
+				}
+				// Reached only for a tag outside 1 to 18. The field is skipped, and the object is
+				// still created so that the result is not null.
+				if (data == null)
+				{
+					ZenriLix.MailData row19 = new ZenriLix.MailData();
+					ProtoReader.NoteObject(row19, source);
+					data = row19;
+				}
+				source.SkipField();
+			}
+			// Guarantees a non-null result when the input has no fields.
+			if (data == null)
+			{
+				ZenriLix.MailData row20 = new ZenriLix.MailData();
+				ProtoReader.NoteObject(row20, source);
+				data = row20;
+			}
+			return data;
+		}
+
+		/// <summary>
+		/// Writes the mail-box summary. Both times are always written. The four counters are
+		/// written only when non-zero, so a zero count reads back as the constructor default.
+		/// </summary>
+		private static void Write(ZenriLix.MailInfo data, ProtoWriter dest)
+		{
+
+			if (data.GetType() != typeof(ZenriLix.MailInfo))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.MailInfo), data.GetType());
+			}
+			DateTime earlyOpenableTime = data.EarlyOpenableTime;
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			BclHelpers.WriteDateTime(earlyOpenableTime, dest);
+			DateTime lastSendMailTime = data.LastSendMailTime;
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			BclHelpers.WriteDateTime(lastSendMailTime, dest);
+			int newMailCount = data.NewMailCount;
+			if (newMailCount != 0)
+			{
+				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(newMailCount, dest);
+			}
+			int todaySendMailCount = data.TodaySendMailCount;
+			if (todaySendMailCount != 0)
+			{
+				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(todaySendMailCount, dest);
+			}
+			int totalMailCount = data.TotalMailCount;
+			if (totalMailCount != 0)
+			{
+				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(totalMailCount, dest);
+			}
+			int waitMailCount = data.WaitMailCount;
+			if (waitMailCount != 0)
+			{
+				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(waitMailCount, dest);
+			}
+		}
+
+		/// <summary>
+		/// Reads the summary, merging into the given instance. Tags 1 to 6 match the writer, and
+		/// any other tag is skipped.
+		/// </summary>
+		private static ZenriLix.MailInfo Read(ZenriLix.MailInfo data, ProtoReader source)
+		{
+			for (int num; (num = source.ReadFieldHeader()) > 0;)
+			{
+				if (num != 1)
+				{
+					if (num != 2)
+					{
+						if (num != 3)
+						{
+							if (num != 4)
+							{
+								if (num != 5)
+								{
+									if (num != 6)
+									{
+										if (data == null)
+										{
+											ZenriLix.MailInfo mailInfo = new ZenriLix.MailInfo();
+											ProtoReader.NoteObject(mailInfo, source);
+											data = mailInfo;
+										}
+										source.SkipField();
+									}
+									else
+									{
+										if (data == null)
+										{
+											ZenriLix.MailInfo mailInfo2 = new ZenriLix.MailInfo();
+											ProtoReader.NoteObject(mailInfo2, source);
+											data = mailInfo2;
+										}
+										int waitMailCount = source.ReadInt32();
+										data.WaitMailCount = waitMailCount;
+									}
+								}
+								else
+								{
+									if (data == null)
+									{
+										ZenriLix.MailInfo mailInfo3 = new ZenriLix.MailInfo();
+										ProtoReader.NoteObject(mailInfo3, source);
+										data = mailInfo3;
+									}
+									int totalMailCount = source.ReadInt32();
+									data.TotalMailCount = totalMailCount;
+								}
+							}
+							else
+							{
+								if (data == null)
+								{
+									ZenriLix.MailInfo mailInfo4 = new ZenriLix.MailInfo();
+									ProtoReader.NoteObject(mailInfo4, source);
+									data = mailInfo4;
+								}
+								int todaySendMailCount = source.ReadInt32();
+								data.TodaySendMailCount = todaySendMailCount;
+							}
+						}
+						else
+						{
+							if (data == null)
+							{
+								ZenriLix.MailInfo mailInfo5 = new ZenriLix.MailInfo();
+								ProtoReader.NoteObject(mailInfo5, source);
+								data = mailInfo5;
+							}
+							int newMailCount = source.ReadInt32();
+							data.NewMailCount = newMailCount;
+						}
+					}
+					else
+					{
+						if (data == null)
+						{
+							ZenriLix.MailInfo mailInfo6 = new ZenriLix.MailInfo();
+							ProtoReader.NoteObject(mailInfo6, source);
+							data = mailInfo6;
+						}
+						DateTime lastSendMailTime = BclHelpers.ReadDateTime(source);
+						data.LastSendMailTime = lastSendMailTime;
+					}
+				}
+				else
+				{
+					if (data == null)
+					{
+						ZenriLix.MailInfo mailInfo7 = new ZenriLix.MailInfo();
+						ProtoReader.NoteObject(mailInfo7, source);
+						data = mailInfo7;
+					}
+					DateTime earlyOpenableTime = BclHelpers.ReadDateTime(source);
+					data.EarlyOpenableTime = earlyOpenableTime;
+				}
+			}
+			// An empty input still produces a registered, empty summary.
+			if (data == null)
+			{
+				ZenriLix.MailInfo mailInfo8 = new ZenriLix.MailInfo();
+				ProtoReader.NoteObject(mailInfo8, source);
+				data = mailInfo8;
+			}
+			return data;
+		}
+	}

@@ -1,0 +1,139 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ZalviTorSerializer : TypeModel
+{
+	/// <summary>
+	/// Merges protobuf fields into obj, creating it on first use; an existing obj is updated in
+	/// place, and an empty stream still yields a new packet.
+	/// </summary>
+	private static ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket Read(ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket obj, ProtoBuf.ProtoReader source)
+	{
+		ZenriLix.ContentsErrorCode errorCode = default(ZenriLix.ContentsErrorCode);
+		while (source.ReadFieldHeader() > 0)
+		{
+			int num;
+			if (source.FieldNumber != 1)
+			{
+				if (source.FieldNumber != 2)
+				{
+					if (source.FieldNumber != 3)
+					{
+						if (source.FieldNumber != 4)
+						{
+							if (obj == null)
+							{
+								ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket gCGuildGetInfoAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
+								// Registers the new packet with the reader before any nested read
+								// so references to it resolve during the rest of the message.
+								ProtoReader.NoteObject(gCGuildGetInfoAnsPacket, source);
+								obj = gCGuildGetInfoAnsPacket;
+							}
+							source.SkipField();
+						}
+						else
+						{
+							if (obj == null)
+							{
+								ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket gCGuildGetInfoAnsPacket2 = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
+								ProtoBuf.ProtoReader.NoteObject(gCGuildGetInfoAnsPacket2, source);
+								obj = gCGuildGetInfoAnsPacket2;
+							}
+							System.Collections.Generic.List<ZenriLix.GuildMemberInfo> memberList = obj.MemberList;
+							System.Collections.Generic.List<ZenriLix.GuildMemberInfo> list = memberList;
+							if (memberList == null)
+							{
+								memberList = new System.Collections.Generic.List<ZenriLix.GuildMemberInfo>();
+							}
+							num = source.FieldNumber;
+							// Repeated field 4: each entry is a length-prefixed sub-message, and
+							// consecutive entries with the same field number are consumed in one
+							// pass.
+							do
+							{
+								System.Collections.Generic.List<ZenriLix.GuildMemberInfo> list2 = memberList;
+								SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+								// Member entries are read through the SimplePcData reader and
+								// cast, so each entry must decode as a GuildMemberInfo.
+								ZenriLix.GuildMemberInfo value = (ZenriLix.GuildMemberInfo)Read((ZenriLix.SimplePcData)null, source);
+								ProtoBuf.ProtoReader.EndSubItem(token, source);
+								list2.Add(value);
+							}
+							while (source.TryReadFieldHeader(num));
+							// Writes back only a newly created list; when the packet already had
+							// one, items were appended to it directly.
+							list = ((list == memberList) ? null : memberList);
+							if (list != null)
+							{
+								obj.MemberList = list;
+							}
+						}
+					}
+					else
+					{
+						if (obj == null)
+						{
+							ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket gCGuildGetInfoAnsPacket4 = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
+							ProtoBuf.ProtoReader.NoteObject(gCGuildGetInfoAnsPacket4, source);
+							obj = gCGuildGetInfoAnsPacket4;
+						}
+						ZenriLix.GuildInfo info = obj.Info;
+						SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+						// Passes the existing Info so repeated field 3 occurrences merge into one
+						// object rather than replacing it.
+						ZenriLix.GuildInfo guildInfo = Read(info, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						ZenriLix.GuildInfo guildInfo2 = guildInfo;
+						if (guildInfo2 != null)
+						{
+							obj.Info = guildInfo2;
+						}
+					}
+				}
+				else
+				{
+					if (obj == null)
+					{
+						ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket gCGuildGetInfoAnsPacket3 = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
+						ProtoBuf.ProtoReader.NoteObject(gCGuildGetInfoAnsPacket3, source);
+						obj = gCGuildGetInfoAnsPacket3;
+					}
+					string guildIntro = source.ReadString();
+					// A null string leaves any earlier GuildIntro unchanged.
+					if (guildIntro != null)
+					{
+						obj.GuildIntro = guildIntro;
+					}
+				}
+			}
+			else
+			{
+				if (obj == null)
+				{
+					ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket gCGuildGetInfoAnsPacket5 = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
+					ProtoBuf.ProtoReader.NoteObject(gCGuildGetInfoAnsPacket5, source);
+					obj = gCGuildGetInfoAnsPacket5;
+				}
+				num = source.ReadInt32();
+				// Accepts only -1 through 290; any other value throws instead of storing an
+				// undefined enum.
+				if (num >= -1 && num <= 290)
+				{
+					errorCode = (ZenriLix.ContentsErrorCode)num;
+				}
+				else
+				{
+					source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), num);
+				}
+				obj.ErrorCode = errorCode;
+			}
+		}
+		if (obj == null)
+		{
+			ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket gCGuildGetInfoAnsPacket6 = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
+			ProtoReader.NoteObject(gCGuildGetInfoAnsPacket6, source);
+			obj = gCGuildGetInfoAnsPacket6;
+		}
+		return obj;
+	}
+}

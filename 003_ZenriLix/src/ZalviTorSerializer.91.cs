@@ -1,0 +1,86 @@
+using ProtoBuf.Meta;
+using ProtoBuf;
+using ZenriLix.Packet.ZalviTor;
+using ZenriLix;
+
+
+public sealed partial class ZalviTorSerializer : TypeModel
+{
+        private static void Write(CGInvasionShareReqPacket packet, ProtoWriter writer)
+        {
+            // Subtypes are rejected because only this type's single field would be written.
+            if (packet.GetType() != typeof(CGInvasionShareReqPacket))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(CGInvasionShareReqPacket), packet.GetType());
+            }
+            InvasionProgressType invasionProgressType = packet.SpendResource;
+            // Troops is skipped because it is the wire default (0). An absent field 1 then leaves
+            // SpendResource as the constructor set it, so Troops costs no bytes.
+            if (invasionProgressType != InvasionProgressType.Troops)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                switch (invasionProgressType)
+                {
+                    case InvasionProgressType.Troops:
+                        ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case InvasionProgressType.Food:
+                        ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    default:
+                        // Values other than Troops and Food throw instead of sending an unmapped
+                        // number.
+                        ProtoWriter.ThrowEnumException(writer, invasionProgressType);
+                        break;
+                }
+            }
+        }
+        private static CGInvasionShareReqPacket Read(CGInvasionShareReqPacket packet, ProtoReader reader)
+        {
+            InvasionProgressType invasionProgressType = default(InvasionProgressType);
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            {
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (packet == null)
+                        {
+                            ProtoReader.NoteObject(packet = new CGInvasionShareReqPacket(), reader);
+                        }
+                        int enumValue = reader.ReadInt32();
+                        switch (enumValue)
+                        {
+                            case 0:
+                                invasionProgressType = InvasionProgressType.Troops;
+                                break;
+                            case 1:
+                                invasionProgressType = InvasionProgressType.Food;
+                                break;
+                            default:
+                                // Unknown wire values throw instead of becoming an undefined enum
+                                // value.
+                                reader.ThrowEnumException(typeof(InvasionProgressType), enumValue);
+                                break;
+                        }
+                        packet.SpendResource = invasionProgressType;
+                        break;
+                    default:
+                        if (packet == null)
+                        {
+                            ProtoReader.NoteObject(packet = new CGInvasionShareReqPacket(), reader);
+                        }
+                        // Unknown field numbers are skipped, so extra fields from another sender
+                        // don't break reading.
+                        reader.SkipField();
+                        break;
+                }
+            }
+            // An empty message still yields a packet instance, never null.
+            if (packet == null)
+            {
+                ProtoReader.NoteObject(packet = new CGInvasionShareReqPacket(), reader);
+            }
+            return packet;
+        }
+}

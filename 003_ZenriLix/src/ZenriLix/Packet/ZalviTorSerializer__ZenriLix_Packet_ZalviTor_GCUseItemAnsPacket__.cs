@@ -1,0 +1,25 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace ZenriLix.Packet
+{
+
+    public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
+    {
+        private static void Write(global::ZenriLix.Packet.ZalviTor.GCUseItemAnsPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            // Derived types are rejected rather than serialized with this layout.
+            if(obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCUseItemAnsPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCUseItemAnsPacket), obj.GetType());
+            global::ZenriLix.ContentsErrorCode val1 = obj.ErrorCode;
+            // A zero error code writes nothing, so the reader sees its default.
+            if(val1 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            int raw1 = (int)val1;
+            // Only codes from -1 through 290 are written; any other value throws through
+            // ThrowEnumException, leaving the field header from line 15 already written.
+            if(raw1 >= -1 && raw1 <= 290) global::ProtoBuf.ProtoWriter.WriteInt32(raw1, writer);
+            else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val1); }
+
+        }
+
+    }
+
+}
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,0 +1,134 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using ZenriLix;
+using ZenriLix.Packet.ZalviTor;
+using ZenriLix.Packet.GMPacket;
+using ZenriLix.Config;
+using ZenriLix.FastStack;
+using static ZenriLix.Config.StdItem;
+
+
+#pragma warning disable CS1591, CS0612, CS3021
+namespace ZenriLix
+{ 
+    public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
+    {
+        /// <summary>
+        /// Fills the given instance, or creates one on first use, from the fields read until the
+        /// end of the message; an empty message still yields a new default reply.
+        /// </summary>
+        private static ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket Read(ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket instance, ProtoBuf.ProtoReader source)
+        {
+            // Declared outside the loop, so a repeated field 3 overwrites the value and the last
+            // one read wins.
+            ZenriLix.ContentsErrorCode ErrorCode = default(ZenriLix.ContentsErrorCode);
+            int num;
+            // ReadFieldHeader returns zero at the end of the message or group, which ends the
+            // loop.
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                short num2;
+                switch (num)
+                {
+                case 1:
+                // The object is created lazily in every branch, so a caller that passes null gets
+                // an instance even when only unknown fields arrive.
+                if (instance == null)
+                {
+                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                    // Registers the new object with the reader before any of its fields are set,
+                    // which keeps object references made while reading consistent.
+                    ProtoBuf.ProtoReader.NoteObject(_, source);
+                    instance = _;
+                }
+                num2 = source.ReadInt16();
+                instance.ColorTableIdA = num2;
+                continue;
+                case 2:
+                if (instance == null)
+                {
+                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(_, source);
+                    instance = _;
+                }
+                num2 = source.ReadInt16();
+                instance.ColorTableIdB = num2;
+                continue;
+                case 3:
+                if (instance == null)
+                {
+                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(_, source);
+                    instance = _;
+                }
+                var subValue = source.ReadInt32();
+                // Only result codes from -1 to 290 are accepted; any other value throws instead of
+                // storing an undefined enum value.
+                if (subValue >= -1 && subValue <= 290)
+                {
+                    ErrorCode = (ZenriLix.ContentsErrorCode)subValue;
+                }
+                else
+                {
+                    source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), subValue);
+                }
+
+                instance.ErrorCode = ErrorCode;
+                continue;
+                case 4:
+                if (instance == null)
+                {
+                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(_, source);
+                    instance = _;
+                }
+                num2 = source.ReadInt16();
+                instance.IndexA = num2;
+                continue;
+                case 5:
+                if (instance == null)
+                {
+                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(_, source);
+                    instance = _;
+                }
+                num2 = source.ReadInt16();
+                instance.IndexB = num2;
+                continue;
+                case 6:
+                if (instance == null)
+                {
+                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(_, source);
+                    instance = _;
+                }
+                // Reuses num for the site index; this is harmless because the loop condition reads
+                // a fresh field header before num is checked again.
+                num = source.ReadInt32();
+                instance.SiteIndex = num;
+                continue;
+                default:
+                    if (instance == null)
+                    {
+                        ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(_, source);
+                        instance = _;
+                    }
+                // Unknown field numbers are skipped, so replies that carry extra fields still read
+                // without error.
+                source.SkipField();
+                break;
+                }
+            }
+            if (instance == null)
+            {
+                        ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(_, source);
+                        instance = _;
+            }
+            return instance;
+        }
+    }
+}
+
+#pragma warning restore CS1591, CS0612, CS3021

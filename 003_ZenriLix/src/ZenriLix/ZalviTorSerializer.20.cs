@@ -1,0 +1,33 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+namespace ZenriLix
+{
+	public sealed partial class ZalviTorSerializer : TypeModel
+	{
+		private const int LowestErrorCodeValue = -1;
+		private const int HighestErrorCodeValue = 290;
+
+		private static void Write(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket a, ProtoWriter b)
+		{
+			if (a.GetType() != typeof(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket), a.GetType());
+			// Success is never written, so a reader that finds no field 1 keeps the default, which
+			// must equal Success for the reply to round-trip.
+			if (a.ErrorCode != ContentsErrorCode.Success)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+				int errorCodeValue = (int)a.ErrorCode;
+				// Values from -1 through 290 inclusive are accepted; anything else throws after
+				// the field header has already been written.
+				if (errorCodeValue >= LowestErrorCodeValue && errorCodeValue <= HighestErrorCodeValue)
+				{
+					ProtoWriter.WriteInt32(errorCodeValue, b);
+				}
+				else
+				{
+					ProtoWriter.ThrowEnumException(b, a.ErrorCode);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,486 @@
+public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel {
+
+    /// <summary>
+    /// Reads a login request from field 1 AuthKey, field 2 BattleRoomId and field 3 PcId; fields
+    /// may arrive in any order, and a repeated field keeps the last value read.
+    /// </summary>
+    private static global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket Read(global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        string s;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1:
+                // The object is only created once a field is actually seen, and NoteObject
+                // registers it with the reader so any reference tracking points at this instance.
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                s = source.ReadString();
+                if(s != null) value.AuthKey = s;
+                break;
+            case 2:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.BattleRoomId = source.ReadInt64();
+                break;
+            case 3:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.PcId = source.ReadInt64();
+                break;
+            // Unknown field numbers are skipped instead of rejected, so a peer with newer fields
+            // can still be read.
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        // An empty message with no fields still yields a fresh object, never null.
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes a reconnect request as fields 1 to 4. Unlike the login request, it also carries
+    /// GroupName as field 3, so PcId moves to field 4.
+    /// </summary>
+    private static void Write(global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        // A subclass would be written with only this type's fields and would read back as the base
+        // type, so any runtime type other than the exact packet type is rejected.
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket), value.GetType());
+        string s;
+        long i;
+        s = value.AuthKey;
+        // A null AuthKey is left out of the output, and Read then leaves the property untouched,
+        // so null round-trips as whatever the default constructor sets.
+        if(s != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(s, dest);
+        }
+
+        i = value.BattleRoomId;
+        // A BattleRoomId of 0 is left out of the output, so a room id of 0 cannot be told apart
+        // from an id that was never set.
+        if (i != default(long))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(i, dest);
+        }
+
+        s = value.GroupName;
+        if(s != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(s, dest);
+        }
+
+        i = value.PcId;
+        if (i != default(long))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(i, dest);
+        }
+
+    }
+    /// <summary>
+    /// Field numbers here must stay matched to Write: 1 AuthKey, 2 BattleRoomId, 3 GroupName, 4
+    /// PcId.
+    /// </summary>
+    private static global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket Read(global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        string s;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                s = source.ReadString();
+                if(s != null) value.AuthKey = s;
+                break;
+            case 2:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.BattleRoomId = source.ReadInt64();
+                break;
+            case 3:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                s = source.ReadString();
+                // A null string from the reader does not overwrite a value already on the object.
+                if(s != null) value.GroupName = s;
+                break;
+            case 4:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.PcId = source.ReadInt64();
+                break;
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket), value.GetType());
+        global::M2Base.ContentsErrorCode i;
+        i = value.ErrorCode;
+        // A zero ErrorCode is left out of the output; Read leaves the property at its default,
+        // which is the same zero value.
+        if (i != default(global::M2Base.ContentsErrorCode))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            // The enum goes out as its int value, so renumbering ContentsErrorCode members would
+            // change how earlier peers read it.
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) i, dest);
+        }
+
+    }
+    private static global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket Read(global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.ErrorCode = (global::M2Base.ContentsErrorCode)source.ReadInt32();
+                break;
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket), value.GetType());
+        global::M2Base.ContentsErrorCode i;
+        i = value.ReturnCode;
+        if (i != default(global::M2Base.ContentsErrorCode))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) i, dest);
+        }
+
+    }
+    private static global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket Read(global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.ReturnCode = (global::M2Base.ContentsErrorCode)source.ReadInt32();
+                break;
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket), value.GetType());
+        long i;
+        i = value.BattleRoomId;
+        if (i != default(long))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(i, dest);
+        }
+
+    }
+    private static global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket Read(global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.BattleRoomId = source.ReadInt64();
+                break;
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes the room entry response as three fields: 1 the repeated object list, 2 the repeated
+    /// player list keyed by short, and 3 ReturnCode.
+    /// </summary>
+    private static void Write(global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket), value.GetType());
+        global::System.Collections.Generic.List<global::M2Base.BattleObjectInfo> m;
+        m = value.BattleObjectInfoList;
+        // Elements are written in list order, and Read appends them in the same order, so order
+        // survives a round trip.
+        if(m != null) { foreach (var subValue in m)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+            // Each list element goes out as its own length-delimited field 1 entry, so the list is
+            // written as a repeated field; a null list writes nothing and reads back as an absent
+            // list.
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, dest);
+            global::CBPacketSerializer.Write(subValue, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        } }
+
+        global::System.Collections.Generic.List<global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>> l;
+        l = value.PcDataList;
+        if(l != null) { foreach (var subValue in l)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            // Each key/value pair is a struct with no reference identity, so the sub-item is
+            // started with null rather than the element itself.
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+            global::CBPacketSerializer.Write(subValue, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        } }
+
+        global::M2Base.ContentsErrorCode i;
+        i = value.ReturnCode;
+        if (i != default(global::M2Base.ContentsErrorCode))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) i, dest);
+        }
+
+    }
+    /// <summary>
+    /// A ReturnCode that appears before or after the lists is read the same way, because each field
+    /// number is handled on its own.
+    /// </summary>
+    private static global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket Read(global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1: {
+                if (value == null) { value = new global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                var oldVal = value.BattleObjectInfoList;
+                var newVal = oldVal;
+                if(oldVal == null)
+                {
+                    oldVal = new global::System.Collections.Generic.List<global::M2Base.BattleObjectInfo>();
+                }
+
+                var tmp = source.FieldNumber;
+                // The loop keeps reading while the next header carries the same field number, so a
+                // run of consecutive field 1 entries becomes one batch of additions to the list.
+                do {
+                    global::System.Collections.Generic.List<global::M2Base.BattleObjectInfo> tmp1 = oldVal;
+                    global::ProtoBuf.SubItemToken tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    // Passing null makes the element reader build a fresh BattleObjectInfo for
+                    // every entry instead of reusing one instance.
+                    global::M2Base.BattleObjectInfo tmp3 = global::CBPacketSerializer.Read((global::M2Base.BattleObjectInfo)null, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(tmp2, source);
+                    tmp1.Add(tmp3);
+                } while (source.TryReadFieldHeader(tmp));
+                // Only a list this loop created is assigned back; a list already on the object was
+                // appended to in place, so repeated field 1 entries accumulate rather than replace
+                // earlier ones.
+                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                if(newVal != null)
+                {
+                    value.BattleObjectInfoList = newVal;
+                }
+                break; }
+            case 2: {
+                if (value == null) { value = new global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                var oldVal = value.PcDataList;
+                var newVal = oldVal;
+                if(oldVal == null)
+                {
+                    oldVal = new global::System.Collections.Generic.List<global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>>();
+                }
+
+                var tmp = source.FieldNumber;
+                do {
+                    global::System.Collections.Generic.List<global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>> tmp1 = oldVal;
+                    // KeyValuePair is immutable, so each entry starts from the default pair and
+                    // the reader returns a new pair holding the decoded key and value.
+                    var tmp2 = default(global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>);
+                    var tmp3 = tmp2;
+                    global::ProtoBuf.SubItemToken tmp4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo> tmp5 = global::CBPacketSerializer.Read(tmp3, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(tmp4, source);
+                    tmp1.Add(tmp5);
+                } while (source.TryReadFieldHeader(tmp));
+                // As with field 1, entries read here are appended to an existing PcDataList, and
+                // only a newly created list is stored on the object.
+                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                if(newVal != null)
+                {
+                    value.PcDataList = newVal;
+                }
+                break; }
+            case 3:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.ReturnCode = (global::M2Base.ContentsErrorCode)source.ReadInt32();
+                break;
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket), value.GetType());
+        long i;
+        i = value.BattleRoomId;
+        if (i != default(long))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(i, dest);
+        }
+
+        global::M2Base.BattlePlayerState j;
+        j = value.State;
+        if (j != default(global::M2Base.BattlePlayerState))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            // The state is widened to int on write, but the reader only accepts values that fit in
+            // a byte.
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) j, dest);
+        }
+
+    }
+    private static global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket Read(global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.BattleRoomId = source.ReadInt64();
+                break;
+            case 2:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                // The wire value is read as a 32-bit integer but narrowed with a checked byte
+                // cast, so a value outside 0 to 255 throws an OverflowException instead of
+                // wrapping into a different state.
+                value.State = (global::M2Base.BattlePlayerState)checked((byte)source.ReadInt32());
+                break;
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket), value.GetType());
+        global::M2Base.ContentsErrorCode i;
+        i = value.ReturnCode;
+        if (i != default(global::M2Base.ContentsErrorCode))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) i, dest);
+        }
+
+    }
+    private static global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket Read(global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.ReturnCode = (global::M2Base.ContentsErrorCode)source.ReadInt32();
+                break;
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket), value.GetType());
+        long i;
+        i = value.BattleRoomId;
+        if (i != default(long))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(i, dest);
+        }
+
+    }
+    private static global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket Read(global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.BattleRoomId = source.ReadInt64();
+                break;
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    /// <summary>
+    /// Writes the end-of-battle notice as four fields: 1 the repeated result list, 2 ErrorCode, 3
+    /// LastDeadPcRoomObjId and 4 WinTeam. Any field holding its default value is left out of the
+    /// output.
+    /// </summary>
+    private static void Write(global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket), value.GetType());
+        global::System.Collections.Generic.List<global::M2Base.EndBattleResultData> i;
+        i = value.EndBattleResultDataList;
+        if(i != null) { foreach (var subValue in i)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, dest);
+            global::CBPacketSerializer.Write(subValue, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        } }
+
+        global::M2Base.ContentsErrorCode l;
+        l = value.ErrorCode;
+        if (l != default(global::M2Base.ContentsErrorCode))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) l, dest);
+        }
+
+        byte m;
+        m = value.LastDeadPcRoomObjId;
+        // Zero is left out of the output, so a LastDeadPcRoomObjId of 0 reads back the same as an
+        // absent one.
+        if (m != default(byte))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+            // Sent as a varint, so a value of 128 or more takes two bytes on the wire.
+            global::ProtoBuf.ProtoWriter.WriteByte(m, dest);
+        }
+
+        global::M2Base.PvpBattleTeamType n;
+        n = value.WinTeam;
+        // A WinTeam equal to the enum default is left out, so that team value is carried by the
+        // field being absent.
+        if (n != default(global::M2Base.PvpBattleTeamType))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) n, dest);
+        }
+
+    }
+}

@@ -1,0 +1,18 @@
+namespace M2Base
+{
+    /// <summary>
+    /// 상점의 정보를 갱신하기 위해 어떤 정보를 갱신해야 하는지에 대한 비트마스크를 사용한다.
+    /// </summary>
+    [System.Flags()]
+    public enum ShopReloadType : byte
+    {
+        None = 0,
+        CashShop = 1 << 0,
+        CoinShop = 1 << 1,
+        /// <summary>
+        /// PackageShop is 3, the bit union of CashShop (1) and CoinShop (2).
+        /// </summary>
+        PackageShop = 3,
+        All = 6
+    }
+}
