@@ -1,5 +1,4 @@
 using System;
-using M2Base.Interface;
 
 namespace M2Base
 {

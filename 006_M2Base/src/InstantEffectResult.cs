@@ -1,4 +1,3 @@
-using M2Base.Interface;
 
 namespace M2Base
 {

@@ -7,7 +7,6 @@ using ProtoBuf;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Text.RegularExpressions;
-using System.Runtime.Remoting.Contexts;
 using System.Security.Principal;
 
 namespace M2Base {
@@ -324,27 +323,6 @@ namespace M2Base {
         public StageGatheringAction() {
             Type = StageActionType.GATHERING;
         }
-	}
-
-	public enum StageObjectKind {
-		NONE,
-		PC,
-		NPC,
-		GOLEM,
-		MONSTER,
-		FRIEND,
-		ENEMY_PC,
-		ENEMY_NPC,
-		ENEMY_MONSTER,
-		ENV_OBJECT,
-		SPOT_ENV_OBJECT,
-		RAID_BOSS,
-		DEAD_BODY,
-		TUTORIAL_MONSTER,
-		BREAK_IN_FRIEND,
-		BREAK_IN_ENEMY_PC,
-		BREAK_IN_ENEMY_MONSTER,
-		PET,
 	}
 
 	[ProtoContract(ImplicitFields = ImplicitFields.AllFields)]

@@ -1,8 +1,4 @@
 using ProtoBuf;
-using M2Base.Data;
-using M2Base.Interface;
-using M2Base.Stat;
-using M2Base.Utility;
 
 namespace M2Base
 {

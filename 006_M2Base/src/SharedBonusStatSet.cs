@@ -7,10 +7,10 @@ namespace M2Base
     /// </summary>
     public class SharedBonusStatSet : ICloneable
     {
-        public SharedBonusStat[] AttributeStats = new SharedBonusStat[(int)ElementType.MAX];
-        public SharedBonusStat[] RoleStats = new SharedBonusStat[(int)ClassType.MAX];
-        public SharedBonusStat[] ClassStats = new SharedBonusStat[(int)PcClassType.MAX];
-        public SharedBonusStat[] RaceStats = new SharedBonusStat[(int)RaceType.MAX];
+        public SharedBonusStat[] AttributeStats = new SharedBonusStat[(int)ClassAttribute.MAX];
+        public SharedBonusStat[] RoleStats = new SharedBonusStat[(int)ClassRole.ALL];
+        public SharedBonusStat[] ClassStats = new SharedBonusStat[(int)Class.MAX];
+        public SharedBonusStat[] RaceStats = new SharedBonusStat[(int)Race.MAX];
 
         /// <summary>
         /// Shallow copy: the clone shares the same arrays, so AddBonusStat on one also changes the

@@ -231,7 +231,7 @@ namespace M2Base
 			, LinearRandom random = null, List<IEffectResult> outputResult = null)
 		{
 			CalculateProcess calculateProcessType
-				= ignoreConditionalPassive ? CalculateProcess.PASSIVE : CalculateProcess.NORMAL;
+				= ignoreConditionalPassive ? CalculateProcess.CONDITIONAL_PASSIVE : CalculateProcess.NORMAL;
 
 			if (battleFieldType != BattleFieldType.REALTIME_PVP) {
 				attacker.TakeAffectSkillSnapShot(calculateProcessType);

@@ -238,11 +238,11 @@ namespace M2Base
                 if (item == null)
                     continue;
 
-                if (item.EquipSlot == (int)EquipSlot.WEAPON)
+                if (item.EquipSlot == (int)ClassEquipSlot.MAIN)
                 {
                     mainWeapon = item;
                 }
-                else if (item.EquipSlot == (int)EquipSlot.SUB_WEAPON)
+                else if (item.EquipSlot == (int)ClassEquipSlot.SUB)
                 {
                     subWeapon = item;
                 }

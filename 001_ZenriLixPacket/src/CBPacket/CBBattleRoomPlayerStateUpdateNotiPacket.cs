@@ -3,7 +3,7 @@ using ProtoBuf;
 
 namespace ZenriLix.Packet.CBPacket;
 [ProtoContract(ImplicitFields=ImplicitFields.AllFields)]
-public class CBBattleRoomPlayerStateUpdateNotiPacket : PacketBase // 중앙 -> 배틀
+public class CBBattleRoomPlayerStateUpdateNotiPacket : M2Base.PacketBase // 중앙 -> 배틀
 {
     /// <summary>
     /// Type code 8; the trailing note marks the direction as central to battle.

@@ -3,7 +3,7 @@ using ProtoBuf;
 
 namespace ZenriLix.Packet.CBPacket;
 [ProtoContract(ImplicitFields=ImplicitFields.AllFields)]
-public class CBReconnectBattleServerReqPacket : PacketBase
+public class CBReconnectBattleServerReqPacket : M2Base.PacketBase
 {
     /// <summary>
     /// Type code 3 is answered by code 4; it adds GroupName to the login fields.

@@ -4,7 +4,7 @@ using ProtoBuf;
 namespace ZenriLix.Packet.CLPacket
 {
     [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
-    public class CLGoGoGoPacket : PacketBase
+    public class CLGoGoGoPacket : M2Base.PacketBase
     {
         /// <summary>
         /// Any new field here shifts the alphabetical tag order that ImplicitFields.AllFields uses.

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -14,7 +12,7 @@ namespace ZenriLix.Packet.CTPacket {
         public string Message;
         public short AcquirementIndex;
 
-        public CTBroadcastAcquirementReqPacket() : base( (int)Protocol.CT_BROADCASTACQUIREMENT_REQ ) {
+        public CTBroadcastAcquirementReqPacket() : base( (int)CTPacketId.CT_BroadcastAcquirementReqPacketId ) {
         }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.CTPacket {
     public class CTChangePrivateChannelReqPacket : PacketBase {
         public int Channel;
 
-        public CTChangePrivateChannelReqPacket() : base( (int)Protocol.CT_CHANGEPRIVATECHANNEL_REQ ) {
+        public CTChangePrivateChannelReqPacket() : base( (int)CTPacketId.CT_ChangePrivateChannelReqPacketId ) {
         }
     }
 }

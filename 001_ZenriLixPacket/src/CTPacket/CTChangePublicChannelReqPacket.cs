@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.CTPacket {
     public class CTChangePublicChannelReqPacket : PacketBase {
         public int Channel;
 
-        public CTChangePublicChannelReqPacket() : base( (int)Protocol.CT_CHANGEPUBLICCHANNEL_REQ ) {
+        public CTChangePublicChannelReqPacket() : base( (int)CTPacketId.CT_ChangePublicChannelReqPacketId ) {
         }
     }
 }

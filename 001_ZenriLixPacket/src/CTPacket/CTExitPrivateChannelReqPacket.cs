@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -9,7 +7,7 @@ namespace ZenriLix.Packet.CTPacket {
     /// </summary>
     [ProtoContract( ImplicitFields = ImplicitFields.AllFields )]
     public class CTExitPrivateChannelReqPacket : PacketBase {
-        public CTExitPrivateChannelReqPacket() : base( (int)Protocol.CT_EXITPRIVATECHANNEL_REQ ) {
+        public CTExitPrivateChannelReqPacket() : base( (int)CTPacketId.CT_ExitPrivateChannelReqPacketId ) {
         }
     }
 }

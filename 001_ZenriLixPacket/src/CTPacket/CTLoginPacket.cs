@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 using ZenriLix;
 
@@ -20,7 +18,7 @@ namespace ZenriLix.Packet.CTPacket {
         /// </summary>
         public int PrivateChannel;
 
-        public CTLoginPacket() : base( (int)Protocol.CT_LOGIN_REQ ) {
+        public CTLoginPacket() : base( (int)CTPacketId.CT_LoginPacketId ) {
         }
     }
 }

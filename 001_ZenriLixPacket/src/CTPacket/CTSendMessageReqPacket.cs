@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -18,7 +16,7 @@ namespace ZenriLix.Packet.CTPacket {
         /// </summary>
         public BroadCastObject BroadCastObject;
 
-        public CTSendMessageReqPacket() : base( (int)Protocol.CT_SENDMESSAGE_REQ ) {
+        public CTSendMessageReqPacket() : base( (int)CTPacketId.CT_SendMessageReqPacketId ) {
         }
     }
 }

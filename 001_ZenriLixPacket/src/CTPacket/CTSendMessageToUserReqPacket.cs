@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -17,7 +15,7 @@ namespace ZenriLix.Packet.CTPacket {
         public string Message;
         public BroadCastObject BroadCastObject;
 
-        public CTSendMessageToUserReqPacket() : base( (int)Protocol.CT_SENDMESSAGETOUSER_REQ ) {
+        public CTSendMessageToUserReqPacket() : base( (int)CTPacketId.CT_SendMessageToUserReqPacketId ) {
         }
     }
 }

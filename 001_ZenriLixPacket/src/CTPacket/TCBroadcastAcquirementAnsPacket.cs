@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.CTPacket {
     public class TCBroadcastAcquirementAnsPacket : PacketBase {
         public ContentsErrorCode ErrorCode;
 
-        public TCBroadcastAcquirementAnsPacket() : base( (int)Protocol.TC_BROADCASTACQUIREMENT_ANS ) {
+        public TCBroadcastAcquirementAnsPacket() : base( (int)CTPacketId.TC_BroadcastAcquirementAnsPacketId ) {
         }
     }
 }

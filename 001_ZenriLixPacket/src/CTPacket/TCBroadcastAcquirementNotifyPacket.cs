@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -20,7 +18,7 @@ namespace ZenriLix.Packet.CTPacket {
         /// </summary>
         public short AcquirementIndex;
 
-        public TCBroadcastAcquirementNotifyPacket() : base( (int)Protocol.TC_BROADCASTACQUIREMENT_NOTIFY ) {
+        public TCBroadcastAcquirementNotifyPacket() : base( (int)CTPacketId.TC_BroadcastAcquirementNotifyPacketId ) {
         }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -15,7 +13,7 @@ namespace ZenriLix.Packet.CTPacket {
         /// </summary>
         public int Channel;
 
-        public TCChangePrivateChannelAnsPacket() : base( (int)Protocol.TC_CHANGEPRIVATECHANNEL_ANS ) {
+        public TCChangePrivateChannelAnsPacket() : base( (int)CTPacketId.TC_ChangePrivateChannelAnsPacketId ) {
         }
     }
 }

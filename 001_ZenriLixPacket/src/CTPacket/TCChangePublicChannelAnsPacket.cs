@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -12,7 +10,7 @@ namespace ZenriLix.Packet.CTPacket {
         public ContentsErrorCode ErrorCode;
         public int Channel;
 
-        public TCChangePublicChannelAnsPacket() : base( (int)Protocol.TC_CHANGEPUBLICCHANNEL_ANS ) {
+        public TCChangePublicChannelAnsPacket() : base( (int)CTPacketId.TC_ChangePublicChannelAnsPacketId ) {
         }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.CTPacket {
     public class TCChatErrorNotifyPacket : PacketBase {
         public ContentsErrorCode ErrorCode;
 
-        public TCChatErrorNotifyPacket() : base( (int)Protocol.TC_CHATERROR_NOTIFY ) {
+        public TCChatErrorNotifyPacket() : base( (int)CTPacketId.TC_ChatErrorNotifyPacketId ) {
         }
     }
 }

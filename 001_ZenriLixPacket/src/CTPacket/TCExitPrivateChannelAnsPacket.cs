@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.CTPacket {
     public class TCExitPrivateChannelAnsPacket : PacketBase {
         public ContentsErrorCode ErrorCode;
 
-        public TCExitPrivateChannelAnsPacket() : base( (int)Protocol.TC_EXITPRIVATECHANNEL_ANS ) {
+        public TCExitPrivateChannelAnsPacket() : base( (int)CTPacketId.TC_ExitPrivateChannelAnsPacketId ) {
         }
     }
 }

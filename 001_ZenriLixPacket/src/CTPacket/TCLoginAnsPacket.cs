@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -14,7 +12,7 @@ namespace ZenriLix.Packet.CTPacket {
         public int PublicChannel;
         public int PrivateChannel;
 
-        public TCLoginAnsPacket() : base( (int)Protocol.TC_LOGIN_ANS ) {
+        public TCLoginAnsPacket() : base( (int)CTPacketId.TC_LoginAnsPacketId ) {
         }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.CTPacket {
     public class TCSendMessageAnsPacket : PacketBase {
         public ContentsErrorCode ErrorCode;
 
-        public TCSendMessageAnsPacket() : base( (int)Protocol.TC_SENDMESSAGE_ANS ) {
+        public TCSendMessageAnsPacket() : base( (int)CTPacketId.TC_SendMessageAnsPacketId ) {
         }
     }
 }

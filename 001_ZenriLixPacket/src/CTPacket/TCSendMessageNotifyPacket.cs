@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -22,7 +20,7 @@ namespace ZenriLix.Packet.CTPacket {
         public string Message;
         public BroadCastObject BroadCastObject;
 
-        public TCSendMessageNotifyPacket() : base( (int)Protocol.TC_SENDMESSAGE_NOTIFY ) {
+        public TCSendMessageNotifyPacket() : base( (int)CTPacketId.TC_SendMessageNotifyPacketId ) {
         }
     }
 }

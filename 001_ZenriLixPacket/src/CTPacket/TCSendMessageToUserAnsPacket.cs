@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.CTPacket {
     public class TCSendMessageToUserAnsPacket : PacketBase {
         public ContentsErrorCode ErrorCode;
 
-        public TCSendMessageToUserAnsPacket() : base( (int)Protocol.TC_SENDMESSAGETOUSER_ANS ) {
+        public TCSendMessageToUserAnsPacket() : base( (int)CTPacketId.TC_SendMessageToUserAnsPacketId ) {
         }
     }
 }

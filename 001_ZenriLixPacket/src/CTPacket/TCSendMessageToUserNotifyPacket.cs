@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 
 using ProtoBuf;
 
@@ -15,7 +13,7 @@ namespace ZenriLix.Packet.CTPacket {
         public string Message;
         public BroadCastObject BroadCastObject;
 
-        public TCSendMessageToUserNotifyPacket() : base( (int)Protocol.TC_SENDMESSAGETOUSER_NOTIFY ) {
+        public TCSendMessageToUserNotifyPacket() : base( (int)CTPacketId.TC_SendMessageToUserNotifyPacketId ) {
         }
     }
 }

@@ -5,8 +5,7 @@ using ProtoBuf;
 namespace ZenriLix.Packet.GMPacket
 {
     /// <summary>
-    /// Its id comes from GMPacketType. It lives beside MG packets, whose ids come from a separate
-    /// MGPacketType enum.
+    /// Its id comes from GMPacketId, the enum that also numbers the MG packets beside it.
     /// </summary>
     [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class GMRegisterPacket : PacketBase
@@ -15,7 +14,7 @@ namespace ZenriLix.Packet.GMPacket
         public int Port;
         public int InstanceId;
 
-        public GMRegisterPacket() : base((int) Enums.GMPacketType.Register)
+        public GMRegisterPacket() : base((int) GMPacketId.GM_RegisterPacketId)
         {
         }
     }
@@ -26,7 +25,7 @@ namespace ZenriLix.Packet.GMPacket
         public long UserId;
         public ReturnToMainReason Reason;
 
-        public MGKickUserNotifyPacket() : base((int)Enums.MGPacketType.KickUserNotify)
+        public MGKickUserNotifyPacket() : base((int)GMPacketId.MG_KickUserNotifyPacketId)
         {
         }
     }

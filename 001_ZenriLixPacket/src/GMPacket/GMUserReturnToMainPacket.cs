@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 using ZenriLix;
 
@@ -17,7 +15,7 @@ namespace ZenriLix.Packet.GMPacket {
         public int InstanceId;
         public long UserId;
         public ReturnToMainReason Reason;
-        public GMUserReturnToMainPacket() : base( (int)Protocol.GM_USER_RETURN_TO_MAIN ) {
+        public GMUserReturnToMainPacket() : base( (int)GMPacketId.GM_UserReturnToMainPacketId ) {
         }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 using ZenriLix;
 
@@ -15,7 +13,7 @@ namespace ZenriLix.Packet.GMPacket {
         /// </summary>
         public AnnouncementMessageData Data;
 
-        public MGAnnouncementMessageNotifyPacket() : base( (int)Protocol.MG_ANNOUNCEMENTMESSAGE_NOTIFY ) {
+        public MGAnnouncementMessageNotifyPacket() : base( (int)GMPacketId.MG_AnnouncementMessageNotifyPacketId ) {
         }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 using ZenriLix;
 
@@ -16,7 +14,7 @@ namespace ZenriLix.Packet.GMPacket {
         /// </summary>
         public NpcClassData NpcClassData;
 
-        public MGCreateNpcNotifyPacket() : base( (int)Protocol.MG_CREATE_NPC_NOTIFY ) {
+        public MGCreateNpcNotifyPacket() : base( (int)GMPacketId.MG_CreateNpcNotifyPacketId ) {
         }
     }
 }

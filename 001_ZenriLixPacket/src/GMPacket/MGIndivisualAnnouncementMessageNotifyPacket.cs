@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 using ZenriLix;
 
@@ -16,7 +14,7 @@ namespace ZenriLix.Packet.GMPacket {
         /// </summary>
         public AnnouncementMessageData Data;
 
-        public MGIndivisualAnnouncementMessageNotifyPacket() : base( (int)Protocol.MG_INDIVISUAL_ANNOUNCEMENTMESSAGE_NOTIFY ) {
+        public MGIndivisualAnnouncementMessageNotifyPacket() : base( (int)GMPacketId.MG_IndivisualAnnouncementMessageNotifyPacketId ) {
         }
     }
 }

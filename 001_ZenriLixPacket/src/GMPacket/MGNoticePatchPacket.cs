@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 using ZenriLix;
 
@@ -9,7 +7,7 @@ namespace ZenriLix.Packet.GMPacket {
     /// </summary>
     [ProtoContract( ImplicitFields = ImplicitFields.AllFields )]
     public class MGNoticePatchPacket : PacketBase {
-        public MGNoticePatchPacket() : base( (int)Protocol.MG_NOTICE_PATCH ) {
+        public MGNoticePatchPacket() : base( (int)GMPacketId.MG_NoticePatchPacketId ) {
         }
     }
 }

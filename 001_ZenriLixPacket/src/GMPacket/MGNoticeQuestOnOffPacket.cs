@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 using ZenriLix;
 
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.GMPacket {
     public class MGNoticeQuestOnOffPacket : PacketBase {
         public int NoticeQuestGroupId;
         public bool On;
-        public MGNoticeQuestOnOffPacket() : base( (int)Protocol.MG_NOTICE_QUEST_ONOFF ) {
+        public MGNoticeQuestOnOffPacket() : base( (int)GMPacketId.MG_NoticeQuestOnOffPacketId ) {
         }
     }
 }

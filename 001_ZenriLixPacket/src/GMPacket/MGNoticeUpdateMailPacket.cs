@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 using ZenriLix;
 
@@ -9,7 +7,7 @@ namespace ZenriLix.Packet.GMPacket {
     /// </summary>
     [ProtoContract( ImplicitFields = ImplicitFields.AllFields )]
     public class MGNoticeUpdateMailPacket : PacketBase {
-        public MGNoticeUpdateMailPacket() : base( (int)Protocol.MG_NOTICE_UPDATE_MAIL ) {
+        public MGNoticeUpdateMailPacket() : base( (int)GMPacketId.MG_NoticeUpdateMailPacketId ) {
         }
     }
 }

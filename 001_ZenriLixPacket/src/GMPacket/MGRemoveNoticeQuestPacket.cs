@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 using ZenriLix;
 
@@ -10,7 +8,7 @@ namespace ZenriLix.Packet.GMPacket {
     [ProtoContract( ImplicitFields = ImplicitFields.AllFields )]
     public class MGRemoveNoticeQuestPacket : PacketBase {
         public int NoticeQuestGroupId;
-        public MGRemoveNoticeQuestPacket() : base( (int)Protocol.MG_REMOVE_NOTICE_QUEST ) {
+        public MGRemoveNoticeQuestPacket() : base( (int)GMPacketId.MG_RemoveNoticeQuestPacketId ) {
         }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 using ZenriLix;
 
@@ -10,7 +8,7 @@ namespace ZenriLix.Packet.GMPacket {
     /// </summary>
     [ProtoContract( ImplicitFields = ImplicitFields.AllFields )]
     public class MGResetAccountPurchaseCountPacket : PacketBase {
-        public MGResetAccountPurchaseCountPacket() : base( (int)Protocol.MG_RESET_ACCOUNT_PURCHASE_COUNT ) {
+        public MGResetAccountPurchaseCountPacket() : base( (int)GMPacketId.MG_ResetAccountPurchaseCountPacketId ) {
         }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 using ZenriLix;
 
@@ -9,7 +7,7 @@ namespace ZenriLix.Packet.GMPacket {
     /// </summary>
     [ProtoContract( ImplicitFields = ImplicitFields.AllFields )]
     public class MGTableReloadPacket : PacketBase {
-        public MGTableReloadPacket() : base( (int)Protocol.MG_TABLE_RELOAD ) {
+        public MGTableReloadPacket() : base( (int)GMPacketId.MG_TableReloadPacketId ) {
         }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 using ZenriLix;
 
@@ -15,7 +13,7 @@ namespace ZenriLix.Packet.GMPacket {
         /// False is the protobuf default, so an "off" toggle is sent with no field bytes at all.
         /// </summary>
         public bool On;
-        public MGUpdateEventStatePacket() : base( (int)Protocol.MG_UPDATE_EVENT_STATE ) {
+        public MGUpdateEventStatePacket() : base( (int)GMPacketId.MG_UpdateEventStatePacketId ) {
         }
     }
 }

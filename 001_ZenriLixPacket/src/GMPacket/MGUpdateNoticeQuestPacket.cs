@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 using ZenriLix;
 
@@ -10,7 +8,7 @@ namespace ZenriLix.Packet.GMPacket {
     [ProtoContract( ImplicitFields = ImplicitFields.AllFields )]
     public class MGUpdateNoticeQuestPacket : PacketBase {
         public int NoticeQuestGroupId;
-        public MGUpdateNoticeQuestPacket() : base( (int)Protocol.MG_UPDATE_NOTICE_QUEST ) {
+        public MGUpdateNoticeQuestPacket() : base( (int)GMPacketId.MG_UpdateNoticeQuestPacketId ) {
         }
     }
 }

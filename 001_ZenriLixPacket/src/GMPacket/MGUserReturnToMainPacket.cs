@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 using ZenriLix;
 
@@ -16,7 +14,7 @@ namespace ZenriLix.Packet.GMPacket {
         /// receivers read.
         /// </summary>
         public ReturnToMainReason Reason;
-        public MGUserReturnToMainPacket() : base( (int)Protocol.MG_USER_RETURN_TO_MAIN ) {
+        public MGUserReturnToMainPacket() : base( (int)GMPacketId.MG_UserReturnToMainPacketId ) {
         }
     }
 }

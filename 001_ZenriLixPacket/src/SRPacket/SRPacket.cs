@@ -6,7 +6,7 @@ using ProtoBuf;
 namespace ZenriLix.Packet.SRPacket
 {
     /// <summary>
-    /// Every SR packet fixes its PacketId from Enums.SRPacketType in its parameterless constructor;
+    /// Every SR packet fixes its PacketId from SRPacketId in its parameterless constructor;
     /// the same constructor is what deserialization uses.
     /// </summary>
     [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
@@ -17,7 +17,7 @@ namespace ZenriLix.Packet.SRPacket
         public M2ServerType ServerType;
         public int UserCount;
 
-        public SRRegisterPacket() : base((int)Enums.SRPacketType.Register)
+        public SRRegisterPacket() : base((int)SRPacketId.SR_RegisterPacketId)
         {
         }
     }
@@ -33,7 +33,7 @@ namespace ZenriLix.Packet.SRPacket
         /// </summary>
         public PacketBase Packet;
 
-        public SRRelayPacket() : base((int)Enums.SRPacketType.Relay) { }
+        public SRRelayPacket() : base((int)SRPacketId.SR_RelayPacketId) { }
     }
 
     [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
@@ -41,7 +41,7 @@ namespace ZenriLix.Packet.SRPacket
     {
         public int UserCount;
 
-        public SRUpdateUserCountPacket() : base((int) Enums.SRPacketType.UpdateUserCount)
+        public SRUpdateUserCountPacket() : base((int) SRPacketId.SR_UpdateUserCountPacketId)
         {
         }
     }
@@ -55,7 +55,7 @@ namespace ZenriLix.Packet.SRPacket
         /// </summary>
         public PacketBase BroadcastPacket;
         public bool ExceptMe;
-        public SRBroadcastGameServerPacket() : base((int) Enums.SRPacketType.BroadcastGameServer)
+        public SRBroadcastGameServerPacket() : base((int) SRPacketId.SR_BroadcastGameServerPacketId)
         {
         }
     }
@@ -63,7 +63,7 @@ namespace ZenriLix.Packet.SRPacket
     [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class SRSendMasterServerPacket : PacketBase
     {
-        public SRSendMasterServerPacket() : base((int)Enums.SRPacketType.SendMasterServer)
+        public SRSendMasterServerPacket() : base((int)SRPacketId.SR_SendMasterServerPacketId)
         {
 
         }
@@ -77,7 +77,7 @@ namespace ZenriLix.Packet.SRPacket
         public int Value1;
         public int Value2;
 
-        public SRLoadBeforeSeasonRankPacket() : base((int)Enums.SRPacketType.LoadBeforeSeasonRank)
+        public SRLoadBeforeSeasonRankPacket() : base((int)SRPacketId.SR_LoadBeforeSeasonRankPacketId)
         {
 
         }
@@ -90,7 +90,7 @@ namespace ZenriLix.Packet.SRPacket
         public DateTime EndTime;
         public int OpenVersion;
 
-        public SRUpdateInvasionTimeEventPacket() : base((int)Enums.SRPacketType.UpdateInvasionTimeEvent)
+        public SRUpdateInvasionTimeEventPacket() : base((int)SRPacketId.SR_UpdateInvasionTimeEventPacketId)
         {
 
         }
@@ -101,7 +101,7 @@ namespace ZenriLix.Packet.SRPacket
     {
         public long UserId;
 
-        public SRDeleteUserPacket() : base((int)Enums.SRPacketType.DeleteUser)
+        public SRDeleteUserPacket() : base((int)SRPacketId.SR_DeleteUserPacketId)
         {
         }
     }
@@ -111,7 +111,7 @@ namespace ZenriLix.Packet.SRPacket
     {
         public ReturnToMainReason Reason;
 
-        public SRReturnToMainPacket() : base((int)Enums.SRPacketType.ReturnToMain)
+        public SRReturnToMainPacket() : base((int)SRPacketId.SR_ReturnToMainPacketId)
         {
         }
     }
@@ -124,7 +124,7 @@ namespace ZenriLix.Packet.SRPacket
         public bool Alive;
         public int UserCount;
 
-        public SRGameServerStateChangeNotify() : base((int)Enums.SRPacketType.GameServerStateChangeNotify)
+        public SRGameServerStateChangeNotify() : base((int)SRPacketId.SR_GameServerStateChangeNotifyId)
         {
         }
     }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -12,7 +10,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public string Command;
         public CGAdminCommandNoTraceableReqPacket()
-            : base((int)Protocol.CG_ADMIN_COMMAND_NO_TRACEABLE_REQ)
+            : base((int)ZalviTorId.CG_AdminCommandNoTraceableReqPacketId)
         {
         }
     }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -15,7 +13,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public string Command;
         public CGAdminCommandReqPacket()
-            : base((int)Protocol.CG_ADMIN_COMMAND_REQ)
+            : base((int)ZalviTorId.CG_AdminCommandReqPacketId)
         {
         }
     }

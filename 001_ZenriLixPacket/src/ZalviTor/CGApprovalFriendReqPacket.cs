@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public long TargetPcId;
         public CGApprovalFriendReqPacket()
-            : base((int)Protocol.CG_APPROVAL_FRIEND_REQ)
+            : base((int)ZalviTorId.CG_ApprovalFriendReqPacketId)
         {
         }
     }

@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public long TargetItemId;
         public long ConsumeItemId;
-        public CGBoostItemSkillReqPacket() : base(ZalviTorType.CG_BOOST_ITEM_SKILL_REQ) { }
+        public CGBoostItemSkillReqPacket() : base((int)ZalviTorId.CG_BoostItemSkillReqPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -12,7 +10,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int CashItemId;
         public int CashEventId;
         public CGBuyCashItemReqPacket()
-            : base((int)Protocol.CG_BUY_CASH_ITEM_REQ)
+            : base((int)ZalviTorId.CG_BuyCashItemReqPacketId)
         {
         }
     }

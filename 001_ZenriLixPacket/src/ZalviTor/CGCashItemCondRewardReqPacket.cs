@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -12,7 +10,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int CondRewardId;
         public int Step;
         public CGCashItemCondRewardReqPacket()
-            : base((int)Protocol.CG_CASH_ITEM_COND_REWARD_REQ)
+            : base((int)ZalviTorId.CG_CashItemCondRewardReqPacketId)
         {
         }
     }

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGCastEtherealBoxReqPacket : TraceablePacketBase
     {
         public long[] ConsumedItemIdList;
-        public CGCastEtherealBoxReqPacket() : base(ZalviTorType.CG_CAST_ETHEREAL_BOX_REQ) { }
+        public CGCastEtherealBoxReqPacket() : base((int)ZalviTorId.CG_CastEtherealBoxReqPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public int CashItemId;
         public CGCheckCashItemCountReqPacket()
-            : base((int)Protocol.CG_CHECK_CASH_ITEM_COUNT_REQ)
+            : base((int)ZalviTorId.CG_CheckCashItemCountReqPacketId)
         {
         }
     }

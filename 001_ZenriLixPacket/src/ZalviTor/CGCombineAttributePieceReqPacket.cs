@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public int ItemTableId;
         public bool IsAll;
-        public CGCombineAttributePieceReqPacket() : base(ZalviTorType.CG_COMBINE_ATTRIBUTE_PIECE_REQ) { }
+        public CGCombineAttributePieceReqPacket() : base((int)ZalviTorId.CG_CombineAttributePieceReqPacketId) { }
     }
 }

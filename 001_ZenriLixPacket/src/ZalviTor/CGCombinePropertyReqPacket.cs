@@ -14,6 +14,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public Dictionary<int, int> UseItems;
         public int CombineTableId;
-        public CGCombinePropertyReqPacket() : base(ZalviTorType.CG_COMBINE_PROPERTY_REQ) { }
+        public CGCombinePropertyReqPacket() : base((int)ZalviTorId.CG_CombinePropertyReqPacketId) { }
     }
 }

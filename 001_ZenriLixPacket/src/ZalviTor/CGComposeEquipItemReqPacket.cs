@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGComposeEquipItemReqPacket : TraceablePacketBase
     {
         public List<long> ItemIdList = new List<long>();
-        public CGComposeEquipItemReqPacket() : base(ZalviTorType.CG_COMPOSE_EQUIP_ITEM_REQ) { }
+        public CGComposeEquipItemReqPacket() : base((int)ZalviTorId.CG_ComposeEquipItemReqPacketId) { }
     }
 }

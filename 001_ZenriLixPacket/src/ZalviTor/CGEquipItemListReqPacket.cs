@@ -15,6 +15,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public List<KeyValuePair<long, byte>> UnEquipList;
         public List<KeyValuePair<long, byte>> EquipList;
-        public CGEquipItemListReqPacket() : base(ZalviTorType.CG_EQUIP_ITEM_LIST_REQ) { }
+        public CGEquipItemListReqPacket() : base((int)ZalviTorId.CG_EquipItemListReqPacketId) { }
     }
 }

@@ -11,6 +11,6 @@ namespace ZenriLix.Packet.ZalviTor
         public long EquipOwner;
         public byte EquipSlot;
         public long ItemId;
-        public CGEquipItemReqPacket() : base(ZalviTorType.CG_EQUIP_ITEM_REQ) { }
+        public CGEquipItemReqPacket() : base((int)ZalviTorId.CG_EquipItemReqPacketId) { }
     }
 }

@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public StorageType StorageType;
         public short Size;
-        public CGExtendInventoryReqPacket() : base(ZalviTorType.CG_EXTEND_INVENTORY_REQ) { }
+        public CGExtendInventoryReqPacket() : base((int)ZalviTorId.CG_ExtendInventoryReqPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -10,7 +8,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGFriendRecommendListReqPacket : TraceablePacketBase
     {
         public CGFriendRecommendListReqPacket()
-            : base((int)Protocol.CG_FRIEND_RECOMMEND_LIST_REQ)
+            : base((int)ZalviTorId.CG_FriendRecommendListReqPacketId)
         {
         }
     }

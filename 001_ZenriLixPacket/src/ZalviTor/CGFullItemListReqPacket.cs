@@ -8,6 +8,6 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
     public class CGFullItemListReqPacket : TraceablePacketBase
     {
-        public CGFullItemListReqPacket() : base(ZalviTorType.CG_FULL_ITEM_LIST_REQ) { }
+        public CGFullItemListReqPacket() : base((int)ZalviTorId.CG_FullItemListReqPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public long FriendId;
         public CGGiveLandBlessReqPacket()
-            : base((int)Protocol.CG_GIVE_LAND_BLESS_REQ)
+            : base((int)ZalviTorId.CG_GiveLandBlessReqPacketId)
         {
         }
     }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -20,7 +18,7 @@ namespace ZenriLix.Packet.ZalviTor
         public bool Silence;
 
         public CGGoogleBillingReqPacket()
-            : base((int)Protocol.CG_GOOGLE_BILLING_REQ)
+            : base((int)ZalviTorId.CG_GoogleBillingReqPacketId)
         {
         }
     }

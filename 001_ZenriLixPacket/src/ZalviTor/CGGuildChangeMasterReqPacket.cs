@@ -13,6 +13,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// Identifies the member who should become the new guild master.
         /// </summary>
         public long NewMasterPcId;
-        public CGGuildChangeMasterReqPacket() : base(ZalviTorType.CG_GUILD_CHANGE_MASTER_REQ) { }
+        public CGGuildChangeMasterReqPacket() : base((int)ZalviTorId.CG_GuildChangeMasterReqPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -14,7 +12,7 @@ namespace ZenriLix.Packet.ZalviTor
         public GuildEmblem Symbol;
         public string Introduce;
         public CGGuildCreateReqPacket()
-            : base((int)Protocol.CG_GUILD_CREATE_REQ)
+            : base((int)ZalviTorId.CG_GuildCreateReqPacketId)
         {
         }
     }

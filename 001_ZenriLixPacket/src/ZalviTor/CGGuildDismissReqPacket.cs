@@ -8,6 +8,6 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
     public class CGGuildDismissReqPacket : TraceablePacketBase
     {
-        public CGGuildDismissReqPacket() : base(ZalviTorType.CG_GUILD_DISMISS_REQ) { }
+        public CGGuildDismissReqPacket() : base((int)ZalviTorId.CG_GuildDismissReqPacketId) { }
     }
 }

@@ -12,6 +12,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// The guild to look up.
         /// </summary>
         public long GuildId;
-        public CGGuildGetInfoReqPacket() : base(ZalviTorType.CG_GUILD_GET_INFO_REQ) { }
+        public CGGuildGetInfoReqPacket() : base((int)ZalviTorId.CG_GuildGetInfoReqPacketId) { }
     }
 }

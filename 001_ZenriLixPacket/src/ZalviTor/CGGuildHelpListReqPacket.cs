@@ -8,6 +8,6 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
     public class CGGuildHelpListReqPacket : TraceablePacketBase
     {
-        public CGGuildHelpListReqPacket() : base(ZalviTorType.CG_GUILD_HELP_LIST_REQ) { }
+        public CGGuildHelpListReqPacket() : base((int)ZalviTorId.CG_GuildHelpListReqPacketId) { }
     }
 }

@@ -8,6 +8,6 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
     public class CGGuildHelpReqPacket : TraceablePacketBase
     {
-        public CGGuildHelpReqPacket() : base(ZalviTorType.CG_GUILD_HELP_REQ) { }
+        public CGGuildHelpReqPacket() : base((int)ZalviTorId.CG_GuildHelpReqPacketId) { }
     }
 }

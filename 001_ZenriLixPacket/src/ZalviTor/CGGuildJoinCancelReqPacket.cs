@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -10,7 +8,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGGuildJoinCancelReqPacket : TraceablePacketBase
     {
         public CGGuildJoinCancelReqPacket()
-            : base((int)Protocol.CG_GUILD_JOIN_CANCEL_REQ)
+            : base((int)ZalviTorId.CG_GuildJoinCancelReqPacketId)
         {
         }
     }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -12,7 +10,7 @@ namespace ZenriLix.Packet.ZalviTor
         public long RequestPcId;
         public bool Accept;
         public CGGuildJoinDecisionReqPacket()
-            : base((int)Protocol.CG_GUILD_JOIN_DECISION_REQ)
+            : base((int)ZalviTorId.CG_GuildJoinDecisionReqPacketId)
         {
         }
     }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -10,7 +8,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGGuildJoinRequestListReqPacket : TraceablePacketBase
     {
         public CGGuildJoinRequestListReqPacket()
-            : base((int)Protocol.CG_GUILD_JOIN_REQUEST_LIST_REQ)
+            : base((int)ZalviTorId.CG_GuildJoinRequestListReqPacketId)
         {
         }
     }

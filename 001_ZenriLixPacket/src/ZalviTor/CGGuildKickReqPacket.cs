@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public long KickPcId;
         public CGGuildKickReqPacket()
-            : base((int)Protocol.CG_GUILD_KICK_REQ)
+            : base((int)ZalviTorId.CG_GuildKickReqPacketId)
         {
         }
     }

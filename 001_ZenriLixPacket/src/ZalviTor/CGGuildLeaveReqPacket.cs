@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -10,7 +8,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGGuildLeaveReqPacket : TraceablePacketBase
     {
         public CGGuildLeaveReqPacket()
-            : base((int)Protocol.CG_GUILD_LEAVE_REQ)
+            : base((int)ZalviTorId.CG_GuildLeaveReqPacketId)
         {
         }
     }

@@ -8,6 +8,6 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
     public class CGGuildNewMarkReqPacket : TraceablePacketBase
     {
-        public CGGuildNewMarkReqPacket() : base(ZalviTorType.CG_GUILD_NEW_MARK_REQ) { }
+        public CGGuildNewMarkReqPacket() : base((int)ZalviTorId.CG_GuildNewMarkReqPacketId) { }
     }
 }

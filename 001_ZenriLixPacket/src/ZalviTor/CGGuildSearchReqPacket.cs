@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -12,7 +10,7 @@ namespace ZenriLix.Packet.ZalviTor
         public string Query;
         public short Index;
         public CGGuildSearchReqPacket()
-            : base((int)Protocol.CG_GUILD_SEARCH_REQ)
+            : base((int)ZalviTorId.CG_GuildSearchReqPacketId)
         {
         }
     }

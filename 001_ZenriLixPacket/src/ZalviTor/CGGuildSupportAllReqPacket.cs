@@ -8,6 +8,6 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
     public class CGGuildSupportAllReqPacket : TraceablePacketBase
     {
-        public CGGuildSupportAllReqPacket() : base(ZalviTorType.CG_GUILD_SUPPORT_ALL_REQ) { }
+        public CGGuildSupportAllReqPacket() : base((int)ZalviTorId.CG_GuildSupportAllReqPacketId) { }
     }
 }

@@ -12,6 +12,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// The member receiving the support.
         /// </summary>
         public long SupportPcId;
-        public CGGuildSupportReqPacket() : base(ZalviTorType.CG_GUILD_SUPPORT_REQ) { }
+        public CGGuildSupportReqPacket() : base((int)ZalviTorId.CG_GuildSupportReqPacketId) { }
     }
 }

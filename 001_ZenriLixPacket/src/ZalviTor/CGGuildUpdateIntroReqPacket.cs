@@ -12,6 +12,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// Protobuf omits a null string, so the receiver sees null rather than an empty string.
         /// </summary>
         public string Introduce;
-        public CGGuildUpdateIntroReqPacket() : base(ZalviTorType.CG_GUILD_UPDATE_INTRO_REQ) { }
+        public CGGuildUpdateIntroReqPacket() : base((int)ZalviTorId.CG_GuildUpdateIntroReqPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -10,7 +8,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGGuildWantJoinReqPacket : TraceablePacketBase
     {
         public CGGuildWantJoinReqPacket()
-            : base((int)Protocol.CG_GUILD_WANT_JOIN_REQ)
+            : base((int)ZalviTorId.CG_GuildWantJoinReqPacketId)
         {
         }
     }

@@ -8,6 +8,6 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
     public class CGInvasionActivationStateReqPacket : PacketBase
     {
-        public CGInvasionActivationStateReqPacket() : base(ZalviTorType.CG_INVASION_ACTIVATION_STATE_REQ) { }
+        public CGInvasionActivationStateReqPacket() : base((int)ZalviTorId.CG_InvasionActivationStateReqPacketId) { }
     }
 }

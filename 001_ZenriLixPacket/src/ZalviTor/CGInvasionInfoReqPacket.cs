@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGInvasionInfoReqPacket : TraceablePacketBase
     {
         public int InvasionId;
-        public CGInvasionInfoReqPacket() : base(ZalviTorType.CG_INVASION_INFO_REQ) { }
+        public CGInvasionInfoReqPacket() : base((int)ZalviTorId.CG_InvasionInfoReqPacketId) { }
     }
 }

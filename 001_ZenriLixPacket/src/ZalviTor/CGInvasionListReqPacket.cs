@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGInvasionListReqPacket : TraceablePacketBase
     {
         public InvasionTab Tab;
-        public CGInvasionListReqPacket() : base(ZalviTorType.CG_INVASION_LIST_REQ) { }
+        public CGInvasionListReqPacket() : base((int)ZalviTorId.CG_InvasionListReqPacketId) { }
     }
 }

@@ -13,6 +13,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// Arrives null when sent empty.
         /// </summary>
         public List<long> PcIdList;
-        public CGInvasionRankListReqPacket() : base(ZalviTorType.CG_INVASION_RANK_LIST_REQ) { }
+        public CGInvasionRankListReqPacket() : base((int)ZalviTorId.CG_InvasionRankListReqPacketId) { }
     }
 }

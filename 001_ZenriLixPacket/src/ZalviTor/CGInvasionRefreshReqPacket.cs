@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGInvasionRefreshReqPacket : TraceablePacketBase
     {
         public InvasionProgressType Type;
-        public CGInvasionRefreshReqPacket() : base(ZalviTorType.CG_INVASION_REFRESH_REQ) { }
+        public CGInvasionRefreshReqPacket() : base((int)ZalviTorId.CG_InvasionRefreshReqPacketId) { }
     }
 }

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGInvasionShareReqPacket : TraceablePacketBase
     {
         public InvasionProgressType SpendResource;
-        public CGInvasionShareReqPacket() : base(ZalviTorType.CG_INVASION_SHARE_REQ) { }
+        public CGInvasionShareReqPacket() : base((int)ZalviTorId.CG_InvasionShareReqPacketId) { }
     }
 }

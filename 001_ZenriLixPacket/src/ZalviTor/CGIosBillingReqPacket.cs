@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -18,7 +16,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public bool Silence;
         public CGIosBillingReqPacket()
-            : base((int)Protocol.CG_IOS_BILLING_REQ)
+            : base((int)ZalviTorId.CG_IosBillingReqPacketId)
         {
         }
     }

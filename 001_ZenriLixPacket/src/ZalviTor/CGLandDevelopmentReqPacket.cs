@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGLandDevelopmentReqPacket : TraceablePacketBase
     {
         public int LandIndex;
-        public CGLandDevelopmentReqPacket() : base(ZalviTorType.CG_LAND_DEVELOPMENT_REQ) { }
+        public CGLandDevelopmentReqPacket() : base((int)ZalviTorId.CG_LandDevelopmentReqPacketId) { }
     }
 }

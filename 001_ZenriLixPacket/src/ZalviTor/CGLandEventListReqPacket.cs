@@ -14,6 +14,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// A null or empty list is sent as nothing at all.
         /// </summary>
         public List<LandSimpleInfo> LandInfo;
-        public CGLandEventListReqPacket() : base(ZalviTorType.CG_LAND_EVENT_LIST_REQ) { }
+        public CGLandEventListReqPacket() : base((int)ZalviTorId.CG_LandEventListReqPacketId) { }
     }
 }

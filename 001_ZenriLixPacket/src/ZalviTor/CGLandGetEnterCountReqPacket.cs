@@ -8,6 +8,6 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoContract(ImplicitFields = ImplicitFields.AllFields)]
     public class CGLandGetEnterCountReqPacket : TraceablePacketBase
     {
-        public CGLandGetEnterCountReqPacket() : base(ZalviTorType.CG_LAND_GET_ENTER_COUNT_REQ) { }
+        public CGLandGetEnterCountReqPacket() : base((int)ZalviTorId.CG_LandGetEnterCountReqPacketId) { }
     }
 }

@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public long TargetItemId;
         public int ConsumeItemTableId;
-        public CGLevelUpBoostItemSkillReqPacket() : base(ZalviTorType.CG_LEVEL_UP_BOOST_ITEM_SKILL_REQ) { }
+        public CGLevelUpBoostItemSkillReqPacket() : base((int)ZalviTorId.CG_LevelUpBoostItemSkillReqPacketId) { }
     }
 }

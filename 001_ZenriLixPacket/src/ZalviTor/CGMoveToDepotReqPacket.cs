@@ -11,6 +11,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public List<long> ItemIdList;
         public StorageType Dest;
-        public CGMoveToDepotReqPacket() : base(ZalviTorType.CG_MOVE_TO_DEPOT_REQ) { }
+        public CGMoveToDepotReqPacket() : base((int)ZalviTorId.CG_MoveToDepotReqPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -10,7 +8,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGNewFriendMarkReqPacket : TraceablePacketBase
     {
         public CGNewFriendMarkReqPacket()
-            : base((int)Protocol.CG_NEW_FRIEND_MARK_REQ)
+            : base((int)ZalviTorId.CG_NewFriendMarkReqPacketId)
         {
         }
     }

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGRefillLandEnterCountReqPacket : TraceablePacketBase
     {
         public int LandIndex;
-        public CGRefillLandEnterCountReqPacket() : base(ZalviTorType.CG_REFILL_LAND_ENTER_COUNT_REQ) { }
+        public CGRefillLandEnterCountReqPacket() : base((int)ZalviTorId.CG_RefillLandEnterCountReqPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public long TargetPcId;
         public CGRefuseFriendReqPacket()
-            : base((int)Protocol.CG_REFUSE_FRIEND_REQ)
+            : base((int)ZalviTorId.CG_RefuseFriendReqPacketId)
         {
         }
     }

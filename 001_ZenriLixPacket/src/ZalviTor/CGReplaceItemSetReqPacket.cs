@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public long TargetItemId;
         public int ReplaceItemSetId;
-        public CGReplaceItemSetReqPacket() : base(ZalviTorType.CG_REPLACE_ITEM_SET_REQ) { }
+        public CGReplaceItemSetReqPacket() : base((int)ZalviTorId.CG_ReplaceItemSetReqPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -12,7 +10,7 @@ namespace ZenriLix.Packet.ZalviTor
         public string Name;
         public short Index;
         public CGSearchFriendReqPacket()
-            : base((int)Protocol.CG_SEARCH_FRIEND_REQ)
+            : base((int)ZalviTorId.CG_SearchFriendReqPacketId)
         {
         }
     }

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGSearchLandReqPacket : TraceablePacketBase
     {
         public int SearchId;
-        public CGSearchLandReqPacket() : base(ZalviTorType.CG_SEARCH_LAND_REQ) { }
+        public CGSearchLandReqPacket() : base((int)ZalviTorId.CG_SearchLandReqPacketId) { }
     }
 }

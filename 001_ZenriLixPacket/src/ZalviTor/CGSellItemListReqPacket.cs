@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGSellItemListReqPacket : TraceablePacketBase
     {
         public List<long> ItemIdList = new List<long>();
-        public CGSellItemListReqPacket() : base(ZalviTorType.CG_SELL_ITEM_LIST_REQ) { }
+        public CGSellItemListReqPacket() : base((int)ZalviTorId.CG_SellItemListReqPacketId) { }
     }
 }

@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public long ItemId;
         public short Amount;
-        public CGSellItemReqPacket() : base(ZalviTorType.CG_SELL_ITEM_REQ) { }
+        public CGSellItemReqPacket() : base((int)ZalviTorId.CG_SellItemReqPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -10,7 +8,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGSendFriendListReqPacket : TraceablePacketBase
     {
         public CGSendFriendListReqPacket()
-            : base((int)Protocol.CG_SEND_FRIEND_LIST_REQ)
+            : base((int)ZalviTorId.CG_SendFriendListReqPacketId)
         {
         }
     }

@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public int Index;
         public bool Instant;
-        public CGTakeLandProductReqPacket() : base(ZalviTorType.CG_TAKE_LAND_PRODUCT_REQ) { }
+        public CGTakeLandProductReqPacket() : base((int)ZalviTorId.CG_TakeLandProductReqPacketId) { }
     }
 }

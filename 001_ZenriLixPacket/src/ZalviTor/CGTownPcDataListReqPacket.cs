@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public bool IncludeFriendList;
         public CGTownPcDataListReqPacket()
-            : base((int)Protocol.CG_TOWN_PC_DATA_LIST_REQ)
+            : base((int)ZalviTorId.CG_TownPcDataListReqPacketId)
         {
         }
     }

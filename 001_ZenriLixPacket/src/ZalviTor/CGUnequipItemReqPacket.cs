@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public long EquipOwner;
         public byte ClassEquipSlot;
-        public CGUnequipItemReqPacket() : base(ZalviTorType.CG_UNEQUIP_ITEM_REQ) { }
+        public CGUnequipItemReqPacket() : base((int)ZalviTorId.CG_UnequipItemReqPacketId) { }
     }
 }

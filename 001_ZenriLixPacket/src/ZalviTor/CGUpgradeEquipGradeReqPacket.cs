@@ -15,6 +15,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// added to it.
         /// </summary>
         public List<long> ConsumedItemId = new List<long>();
-        public CGUpgradeEquipGradeReqPacket() : base(ZalviTorType.CG_UPGRADE_EQUIP_GRADE_REQ) { }
+        public CGUpgradeEquipGradeReqPacket() : base((int)ZalviTorId.CG_UpgradeEquipGradeReqPacketId) { }
     }
 }

@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public long ItemId;
         public short TryCount;
-        public CGUpgradeEquipLevelReqPacket() : base(ZalviTorType.CG_UPGRADE_EQUIP_LEVEL_REQ) { }
+        public CGUpgradeEquipLevelReqPacket() : base((int)ZalviTorId.CG_UpgradeEquipLevelReqPacketId) { }
     }
 }

@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public long ItemId;
         public int Value1;
-        public CGUseItemReqPacket() : base(ZalviTorType.CG_USE_ITEM_REQ) { }
+        public CGUseItemReqPacket() : base((int)ZalviTorId.CG_UseItemReqPacketId) { }
     }
 }

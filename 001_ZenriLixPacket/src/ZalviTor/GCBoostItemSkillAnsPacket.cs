@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public long TargetItemId;
-        public GCBoostItemSkillAnsPacket() : base(ZalviTorType.GC_BOOST_ITEM_SKILL_ANS) { }
+        public GCBoostItemSkillAnsPacket() : base((int)ZalviTorId.GC_BoostItemSkillAnsPacketId) { }
     }
 }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 
 using M2Base;
-using M2Base.CSV;
 
 namespace ZenriLix.Packet.ZalviTor
 {

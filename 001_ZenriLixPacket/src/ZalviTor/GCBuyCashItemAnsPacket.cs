@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -21,7 +19,7 @@ namespace ZenriLix.Packet.ZalviTor
         public System.DateTime ResetFreeTime;
         public System.DateTime ExpirePurchaseTime;
         public GCBuyCashItemAnsPacket()
-            : base((int)Protocol.GC_BUY_CASH_ITEM_ANS)
+            : base((int)ZalviTorId.GC_BuyCashItemAnsPacketId)
         {
         }
     }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public GCCashItemCondRewardAnsPacket()
-            : base((int)Protocol.GC_CASH_ITEM_COND_REWARD_ANS)
+            : base((int)ZalviTorId.GC_CashItemCondRewardAnsPacketId)
         {
         }
     }

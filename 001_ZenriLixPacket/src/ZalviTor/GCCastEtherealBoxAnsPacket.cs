@@ -12,6 +12,6 @@ namespace ZenriLix.Packet.ZalviTor
         public long ResultItemId;
         public int ItemTableId;
         public int Amount;
-        public GCCastEtherealBoxAnsPacket() : base(ZalviTorType.GC_CAST_ETHEREAL_BOX_ANS) { }
+        public GCCastEtherealBoxAnsPacket() : base((int)ZalviTorId.GC_CastEtherealBoxAnsPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -12,7 +10,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int CashItemId;
         public ContentsErrorCode ErrorCode;
         public GCCheckCashItemCountAnsPacket()
-            : base((int)Protocol.GC_CHECK_CASH_ITEM_COUNT_ANS)
+            : base((int)ZalviTorId.GC_CheckCashItemCountAnsPacketId)
         {
         }
     }

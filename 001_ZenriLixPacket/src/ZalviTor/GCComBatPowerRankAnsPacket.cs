@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 
 using M2Base;
-using M2Base.CSV;
 
 namespace ZenriLix.Packet.ZalviTor
 {

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCCombineAttributePieceAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCCombineAttributePieceAnsPacket() : base(ZalviTorType.GC_COMBINE_ATTRIBUTE_PIECE_ANS) { }
+        public GCCombineAttributePieceAnsPacket() : base((int)ZalviTorId.GC_CombineAttributePieceAnsPacketId) { }
     }
 }

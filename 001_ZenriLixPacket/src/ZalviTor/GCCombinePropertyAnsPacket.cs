@@ -11,6 +11,6 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public int ItemTableId;
         public int Amount;
-        public GCCombinePropertyAnsPacket() : base(ZalviTorType.GC_COMBINE_PROPERTY_ANS) { }
+        public GCCombinePropertyAnsPacket() : base((int)ZalviTorId.GC_CombinePropertyAnsPacketId) { }
     }
 }

@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public long ItemId;
-        public GCComposeEquipItemAnsPacket() : base(ZalviTorType.GC_COMPOSE_EQUIP_ITEM_ANS) { }
+        public GCComposeEquipItemAnsPacket() : base((int)ZalviTorId.GC_ComposeEquipItemAnsPacketId) { }
     }
 }

@@ -11,6 +11,6 @@ namespace ZenriLix.Packet.ZalviTor
         public LandData NewLandData;
         public PropertyUpdateReason Reason;
         public ContentsErrorCode ErrorCode;
-        public GCCreateLandPacket() : base(ZalviTorType.GC_CREATE_LAND) { }
+        public GCCreateLandPacket() : base((int)ZalviTorId.GC_CreateLandPacketId) { }
     }
 }

@@ -12,6 +12,6 @@ namespace ZenriLix.Packet.ZalviTor
         public long RewardId;
         public int RewardTableId;
         public int RewardAmount;
-        public GCCubeResultNotifyPacket() : base(ZalviTorType.GC_CUBE_RESULT_NOTIFY) { }
+        public GCCubeResultNotifyPacket() : base((int)ZalviTorId.GC_CubeResultNotifyPacketId) { }
     }
 }

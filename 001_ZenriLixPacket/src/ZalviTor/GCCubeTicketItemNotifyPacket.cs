@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCCubeTicketItemNotifyPacket : PacketBase
     {
         public List<ItemBaseData> TicketItemList;
-        public GCCubeTicketItemNotifyPacket() : base(ZalviTorType.GC_CUBE_TICKET_ITEM_NOTIFY) { }
+        public GCCubeTicketItemNotifyPacket() : base((int)ZalviTorId.GC_CubeTicketItemNotifyPacketId) { }
     }
 }

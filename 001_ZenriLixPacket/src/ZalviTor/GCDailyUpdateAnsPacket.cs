@@ -1,7 +1,6 @@
 using ProtoBuf;
 
 using M2Base;
-using M2Base.CSV;
 
 namespace ZenriLix.Packet.ZalviTor
 {

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -12,7 +10,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public long TargetPcId;
         public GCDeleteFriendAnsPacket()
-            : base((int)Protocol.GC_DELETE_FRIEND_ANS)
+            : base((int)ZalviTorId.GC_DeleteFriendAnsPacketId)
         {
         }
     }

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCDeleteItemNotifyPacket : PacketBase
     {
         public long ItemId;
-        public GCDeleteItemNotifyPacket() : base(ZalviTorType.GC_DELETE_ITEM_NOTIFY) { }
+        public GCDeleteItemNotifyPacket() : base((int)ZalviTorId.GC_DeleteItemNotifyPacketId) { }
     }
 }

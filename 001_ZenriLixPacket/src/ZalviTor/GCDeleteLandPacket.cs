@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCDeleteLandPacket : PacketBase
     {
         public int Index;
-        public GCDeleteLandPacket() : base(ZalviTorType.GC_DELETE_LAND) { }
+        public GCDeleteLandPacket() : base((int)ZalviTorId.GC_DeleteLandPacketId) { }
     }
 }

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCEquipItemAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCEquipItemAnsPacket() : base(ZalviTorType.GC_EQUIP_ITEM_ANS) { }
+        public GCEquipItemAnsPacket() : base((int)ZalviTorId.GC_EquipItemAnsPacketId) { }
     }
 }

@@ -18,6 +18,6 @@ namespace ZenriLix.Packet.ZalviTor
 
         public int EquipErrorIndex;
         public int UnEquipErrorIndex;
-        public GCEquipItemListAnsPacket() : base(ZalviTorType.GC_EQUIP_ITEM_LIST_ANS) { }
+        public GCEquipItemListAnsPacket() : base((int)ZalviTorId.GC_EquipItemListAnsPacketId) { }
     }
 }

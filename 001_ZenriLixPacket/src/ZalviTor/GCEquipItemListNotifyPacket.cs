@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCEquipItemListNotifyPacket : PacketBase
     {
         public List<EquipItemBaseData> EquipItemList;
-        public GCEquipItemListNotifyPacket() : base(ZalviTorType.GC_EQUIP_ITEM_LIST_NOTIFY) { }
+        public GCEquipItemListNotifyPacket() : base((int)ZalviTorId.GC_EquipItemListNotifyPacketId) { }
     }
 }

@@ -11,6 +11,6 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public short InventoryExtendSize;
         public short DepotExtendSize;
-        public GCExtendInventoryAnsPacket() : base(ZalviTorType.GC_EXTEND_INVENTORY_ANS) { }
+        public GCExtendInventoryAnsPacket() : base((int)ZalviTorId.GC_ExtendInventoryAnsPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using System.Collections.Generic;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
@@ -13,7 +11,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public System.Collections.Generic.List<SimplePcData> RecommendList;
         public GCFriendRecommendListAnsPacket()
-            : base((int)Protocol.GC_FRIEND_RECOMMEND_LIST_ANS)
+            : base((int)ZalviTorId.GC_FriendRecommendListAnsPacketId)
         {
         }
     }

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCFullItemListAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCFullItemListAnsPacket() : base(ZalviTorType.GC_FULL_ITEM_LIST_ANS) { }
+        public GCFullItemListAnsPacket() : base((int)ZalviTorId.GC_FullItemListAnsPacketId) { }
     }
 }

@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCFullItemListNotifyPacket : PacketBase
     {
         public List<ItemBaseData> ItemList;
-        public GCFullItemListNotifyPacket() : base(ZalviTorType.GC_FULL_ITEM_LIST_NOTIFY) { }
+        public GCFullItemListNotifyPacket() : base((int)ZalviTorId.GC_FullItemListNotifyPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -13,7 +11,7 @@ namespace ZenriLix.Packet.ZalviTor
         public long FriendId;
         public System.DateTime LastUpdateFriendShipPointTime;
         public GCGiveLandBlessAnsPacket()
-            : base((int)Protocol.GC_GIVE_LAND_BLESS_ANS)
+            : base((int)ZalviTorId.GC_GiveLandBlessAnsPacketId)
         {
         }
     }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -21,7 +19,7 @@ namespace ZenriLix.Packet.ZalviTor
         public string OrderId;
         public System.DateTime ExpirePurchaseTime;
         public GCGoogleBillingAnsPacket()
-            : base((int)Protocol.GC_GOOGLE_BILLING_ANS)
+            : base((int)ZalviTorId.GC_GoogleBillingAnsPacketId)
         {
         }
     }

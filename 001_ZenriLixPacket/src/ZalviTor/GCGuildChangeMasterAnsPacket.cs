@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCGuildChangeMasterAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCGuildChangeMasterAnsPacket() : base(ZalviTorType.GC_GUILD_CHANGE_MASTER_ANS) { }
+        public GCGuildChangeMasterAnsPacket() : base((int)ZalviTorId.GC_GuildChangeMasterAnsPacketId) { }
     }
 }

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCGuildDismissAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCGuildDismissAnsPacket() : base(ZalviTorType.GC_GUILD_DISMISS_ANS) { }
+        public GCGuildDismissAnsPacket() : base((int)ZalviTorId.GC_GuildDismissAnsPacketId) { }
     }
 }

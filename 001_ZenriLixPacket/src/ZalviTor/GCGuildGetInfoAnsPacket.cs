@@ -16,6 +16,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// protobuf-net sends nothing for an empty list, so this arrives null rather than empty.
         /// </summary>
         public List<GuildMemberInfo> MemberList;
-        public GCGuildGetInfoAnsPacket() : base(ZalviTorType.GC_GUILD_GET_INFO_ANS) { }
+        public GCGuildGetInfoAnsPacket() : base((int)ZalviTorId.GC_GuildGetInfoAnsPacketId) { }
     }
 }

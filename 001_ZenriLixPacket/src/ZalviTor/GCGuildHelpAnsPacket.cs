@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCGuildHelpAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCGuildHelpAnsPacket() : base(ZalviTorType.GC_GUILD_HELP_ANS) { }
+        public GCGuildHelpAnsPacket() : base((int)ZalviTorId.GC_GuildHelpAnsPacketId) { }
     }
 }

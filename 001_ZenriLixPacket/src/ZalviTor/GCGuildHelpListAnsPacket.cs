@@ -15,6 +15,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// Has no initializer, so a list sent empty is null on the receiving side.
         /// </summary>
         public List<GuildHelpRequestInfo> HelpReqList;
-        public GCGuildHelpListAnsPacket() : base(ZalviTorType.GC_GUILD_HELP_LIST_ANS) { }
+        public GCGuildHelpListAnsPacket() : base((int)ZalviTorId.GC_GuildHelpListAnsPacketId) { }
     }
 }

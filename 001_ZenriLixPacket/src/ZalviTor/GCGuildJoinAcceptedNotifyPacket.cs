@@ -13,6 +13,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public long GuildId;
         public string GuildName;
-        public GCGuildJoinAcceptedNotifyPacket() : base(ZalviTorType.GC_GUILD_JOIN_ACCEPTED_NOTIFY) { }
+        public GCGuildJoinAcceptedNotifyPacket() : base((int)ZalviTorId.GC_GuildJoinAcceptedNotifyPacketId) { }
     }
 }

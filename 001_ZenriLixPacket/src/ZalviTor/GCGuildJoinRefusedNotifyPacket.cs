@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCGuildJoinRefusedNotifyPacket : PacketBase
     {
         public long GuildId;
-        public GCGuildJoinRefusedNotifyPacket() : base(ZalviTorType.GC_GUILD_JOIN_REFUSED_NOTIFY) { }
+        public GCGuildJoinRefusedNotifyPacket() : base((int)ZalviTorId.GC_GuildJoinRefusedNotifyPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using System.Collections.Generic;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
@@ -13,7 +11,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public System.Collections.Generic.List<SimplePcData> RequestList;
         public GCGuildJoinRequestListAnsPacket()
-            : base((int)Protocol.GC_GUILD_JOIN_REQUEST_LIST_ANS)
+            : base((int)ZalviTorId.GC_GuildJoinRequestListAnsPacketId)
         {
         }
     }

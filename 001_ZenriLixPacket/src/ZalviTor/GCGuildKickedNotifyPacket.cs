@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCGuildKickedNotifyPacket : PacketBase
     {
         public long GuildId;
-        public GCGuildKickedNotifyPacket() : base(ZalviTorType.GC_GUILD_KICKED_NOTIFY) { }
+        public GCGuildKickedNotifyPacket() : base((int)ZalviTorId.GC_GuildKickedNotifyPacketId) { }
     }
 }

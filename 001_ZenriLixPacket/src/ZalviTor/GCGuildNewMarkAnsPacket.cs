@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCGuildNewMarkAnsPacket : PacketBase
     {
         public NewGuildMark NewGuildMark;
-        public GCGuildNewMarkAnsPacket() : base(ZalviTorType.GC_GUILD_NEW_MARK_ANS) { }
+        public GCGuildNewMarkAnsPacket() : base((int)ZalviTorId.GC_GuildNewMarkAnsPacketId) { }
     }
 }

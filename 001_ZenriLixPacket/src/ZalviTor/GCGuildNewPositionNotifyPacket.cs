@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCGuildNewPositionNotifyPacket : PacketBase
     {
         public GuildPosition NewPosition;
-        public GCGuildNewPositionNotifyPacket() : base(ZalviTorType.GC_GUILD_NEW_POSITION_NOTIFY) { }
+        public GCGuildNewPositionNotifyPacket() : base((int)ZalviTorId.GC_GuildNewPositionNotifyPacketId) { }
     }
 }

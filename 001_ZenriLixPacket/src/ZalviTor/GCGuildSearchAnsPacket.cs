@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using System.Collections.Generic;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
@@ -14,7 +12,7 @@ namespace ZenriLix.Packet.ZalviTor
         public System.Collections.Generic.List<GuildInfo> GuildList;
         public bool LastPage;
         public GCGuildSearchAnsPacket()
-            : base((int)Protocol.GC_GUILD_SEARCH_ANS)
+            : base((int)ZalviTorId.GC_GuildSearchAnsPacketId)
         {
         }
     }

@@ -11,6 +11,6 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public string SupportedName;
         public int SupportedCount;
-        public GCGuildSupportAllAnsPacket() : base(ZalviTorType.GC_GUILD_SUPPORT_ALL_ANS) { }
+        public GCGuildSupportAllAnsPacket() : base((int)ZalviTorId.GC_GuildSupportAllAnsPacketId) { }
     }
 }

@@ -15,6 +15,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public short CurrentHelpCount;
         public short MaxHelpCount;
-        public GCGuildSupportAnsPacket() : base(ZalviTorType.GC_GUILD_SUPPORT_ANS) { }
+        public GCGuildSupportAnsPacket() : base((int)ZalviTorId.GC_GuildSupportAnsPacketId) { }
     }
 }

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCGuildUpdateIntroAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCGuildUpdateIntroAnsPacket() : base(ZalviTorType.GC_GUILD_UPDATE_INTRO_ANS) { }
+        public GCGuildUpdateIntroAnsPacket() : base((int)ZalviTorId.GC_GuildUpdateIntroAnsPacketId) { }
     }
 }

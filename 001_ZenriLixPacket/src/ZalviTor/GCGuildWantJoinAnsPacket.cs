@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -12,7 +10,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public GuildInfo WantJoinGuild;
         public GCGuildWantJoinAnsPacket()
-            : base((int)Protocol.GC_GUILD_WANT_JOIN_ANS)
+            : base((int)ZalviTorId.GC_GuildWantJoinAnsPacketId)
         {
         }
     }

@@ -12,6 +12,6 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public DateTime FinishTime;
         public bool ExistHelpReq;
-        public GCInvasionActivationStateAnsPacket() : base(ZalviTorType.GC_INVASION_ACTIVATION_STATE_ANS) { }
+        public GCInvasionActivationStateAnsPacket() : base((int)ZalviTorId.GC_InvasionActivationStateAnsPacketId) { }
     }
 }

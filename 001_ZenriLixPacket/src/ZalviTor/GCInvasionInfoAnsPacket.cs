@@ -11,6 +11,6 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public bool Clear;
         public int ClearCount;
-        public GCInvasionInfoAnsPacket() : base(ZalviTorType.GC_INVASION_INFO_ANS) { }
+        public GCInvasionInfoAnsPacket() : base((int)ZalviTorId.GC_InvasionInfoAnsPacketId) { }
     }
 }

@@ -23,6 +23,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// DateTime travels in protobuf-net's own format, not as a protobuf timestamp.
         /// </summary>
         public DateTime FreeRefreshTime;
-        public GCInvasionListAnsPacket() : base(ZalviTorType.GC_INVASION_LIST_ANS) { }
+        public GCInvasionListAnsPacket() : base((int)ZalviTorId.GC_InvasionListAnsPacketId) { }
     }
 }

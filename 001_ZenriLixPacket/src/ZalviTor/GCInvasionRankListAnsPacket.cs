@@ -16,6 +16,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// Has no initializer, so an empty map arrives null.
         /// </summary>
         public Dictionary<long, int> RankMap;
-        public GCInvasionRankListAnsPacket() : base(ZalviTorType.GC_INVASION_RANK_LIST_ANS) { }
+        public GCInvasionRankListAnsPacket() : base((int)ZalviTorId.GC_InvasionRankListAnsPacketId) { }
     }
 }

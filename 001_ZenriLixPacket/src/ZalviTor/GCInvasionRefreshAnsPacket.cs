@@ -16,6 +16,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// Arrives null rather than empty when no spots are sent.
         /// </summary>
         public List<InvasionDataSpot> SpotList;
-        public GCInvasionRefreshAnsPacket() : base(ZalviTorType.GC_INVASION_REFRESH_ANS) { }
+        public GCInvasionRefreshAnsPacket() : base((int)ZalviTorId.GC_InvasionRefreshAnsPacketId) { }
     }
 }

@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCInvasionRevengeNotifyPacket : PacketBase
     {
         public List<int> LevelDownLandIndexList;
-        public GCInvasionRevengeNotifyPacket() : base(ZalviTorType.GC_INVASION_REVENGE_NOTIFY) { }
+        public GCInvasionRevengeNotifyPacket() : base((int)ZalviTorId.GC_InvasionRevengeNotifyPacketId) { }
     }
 }

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCInvasionShareAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCInvasionShareAnsPacket() : base(ZalviTorType.GC_INVASION_SHARE_ANS) { }
+        public GCInvasionShareAnsPacket() : base((int)ZalviTorId.GC_InvasionShareAnsPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -19,7 +17,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public System.DateTime ExpirePurchaseTime;
         public GCIosBillingAnsPacket()
-            : base((int)Protocol.GC_IOS_BILLING_ANS)
+            : base((int)ZalviTorId.GC_IosBillingAnsPacketId)
         {
         }
     }

@@ -13,6 +13,6 @@ namespace ZenriLix.Packet.ZalviTor
         public bool LevelUp;
         public int Food;
         public int Resource;
-        public GCLandDevelopmentAnsPacket() : base(ZalviTorType.GC_LAND_DEVELOPMENT_ANS) { }
+        public GCLandDevelopmentAnsPacket() : base((int)ZalviTorId.GC_LandDevelopmentAnsPacketId) { }
     }
 }

@@ -11,6 +11,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public List<InvasionDataHelp> EventList;
-        public GCLandEventListAnsPacket() : base(ZalviTorType.GC_LAND_EVENT_LIST_ANS) { }
+        public GCLandEventListAnsPacket() : base((int)ZalviTorId.GC_LandEventListAnsPacketId) { }
     }
 }

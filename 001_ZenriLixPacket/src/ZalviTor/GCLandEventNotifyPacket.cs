@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCLandEventNotifyPacket : PacketBase
     {
         public List<InvasionDataHelp> Notifies;
-        public GCLandEventNotifyPacket() : base(ZalviTorType.GC_LAND_EVENT_NOTIFY) { }
+        public GCLandEventNotifyPacket() : base((int)ZalviTorId.GC_LandEventNotifyPacketId) { }
     }
 }

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCLandUpdatePacket : PacketBase
     {
         public LandData LandData;
-        public GCLandUpdatePacket() : base(ZalviTorType.GC_LAND_UPDATE) { }
+        public GCLandUpdatePacket() : base((int)ZalviTorId.GC_LandUpdatePacketId) { }
     }
 }

@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public long TargetItemId;
-        public GCLevelUpBoostItemSkillAnsPacket() : base(ZalviTorType.GC_LEVEL_UP_BOOST_ITEM_SKILL_ANS) { }
+        public GCLevelUpBoostItemSkillAnsPacket() : base((int)ZalviTorId.GC_LevelUpBoostItemSkillAnsPacketId) { }
     }
 }

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCMoveToDepotAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCMoveToDepotAnsPacket() : base(ZalviTorType.GC_MOVE_TO_DEPOT_ANS) { }
+        public GCMoveToDepotAnsPacket() : base((int)ZalviTorId.GC_MoveToDepotAnsPacketId) { }
     }
 }

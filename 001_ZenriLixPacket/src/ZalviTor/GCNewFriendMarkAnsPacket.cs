@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using System.Collections.Generic;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
@@ -16,7 +14,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public System.Collections.Generic.List<long> NewFriendIdList = new System.Collections.Generic.List<long>();
         public GCNewFriendMarkAnsPacket()
-            : base((int)Protocol.GC_NEW_FRIEND_MARK_ANS)
+            : base((int)ZalviTorId.GC_NewFriendMarkAnsPacketId)
         {
         }
     }

@@ -17,6 +17,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// Sent with Value1 and Value2.
         /// </summary>
         public DateTime ValueTime;
-        public GCNotifyHelpAnsPacket() : base(ZalviTorType.GC_NOTIFY_HELP_ANS) { }
+        public GCNotifyHelpAnsPacket() : base((int)ZalviTorId.GC_NotifyHelpAnsPacketId) { }
     }
 }

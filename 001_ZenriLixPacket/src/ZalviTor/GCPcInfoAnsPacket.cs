@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -12,7 +10,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public SimplePcData PcInfo;
         public GCPcInfoAnsPacket()
-            : base((int)Protocol.GC_PC_INFO_ANS)
+            : base((int)ZalviTorId.GC_PcInfoAnsPacketId)
         {
         }
     }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -12,7 +10,7 @@ namespace ZenriLix.Packet.ZalviTor
         public System.DateTime Time;
         public string Message;
         public GCPrintMessageNotifyPacket()
-            : base((int)Protocol.GC_PRINT_MESSAGE_NOTIFY)
+            : base((int)ZalviTorId.GC_PrintMessageNotifyPacketId)
         {
         }
     }

@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public LandEnterCountInfo LandEnterCountInfo;
-        public GCRefillLandEnterCountAnsPacket() : base(ZalviTorType.GC_REFILL_LAND_ENTER_COUNT_ANS) { }
+        public GCRefillLandEnterCountAnsPacket() : base((int)ZalviTorId.GC_RefillLandEnterCountAnsPacketId) { }
     }
 }

@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public long TargetItemId;
-        public GCReplaceItemSetAnsPacket() : base(ZalviTorType.GC_REPLACE_ITEM_SET_ANS) { }
+        public GCReplaceItemSetAnsPacket() : base((int)ZalviTorId.GC_ReplaceItemSetAnsPacketId) { }
     }
 }

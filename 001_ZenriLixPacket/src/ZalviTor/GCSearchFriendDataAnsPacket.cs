@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using System.Collections.Generic;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
@@ -15,7 +13,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public System.Collections.Generic.List<FriendData> SearchUserList = new System.Collections.Generic.List<FriendData>();
         public GCSearchFriendDataAnsPacket()
-            : base((int)Protocol.GC_SEARCH_FRIEND_DATA_ANS)
+            : base((int)ZalviTorId.GC_SearchFriendDataAnsPacketId)
         {
         }
     }

@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public int Index;
-        public GCSearchLandAnsPacket() : base(ZalviTorType.GC_SEARCH_LAND_ANS) { }
+        public GCSearchLandAnsPacket() : base((int)ZalviTorId.GC_SearchLandAnsPacketId) { }
     }
 }

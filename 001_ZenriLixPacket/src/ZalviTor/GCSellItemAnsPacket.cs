@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCSellItemAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCSellItemAnsPacket() : base(ZalviTorType.GC_SELL_ITEM_ANS) { }
+        public GCSellItemAnsPacket() : base((int)ZalviTorId.GC_SellItemAnsPacketId) { }
     }
 }

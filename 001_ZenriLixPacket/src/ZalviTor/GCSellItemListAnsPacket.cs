@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCSellItemListAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCSellItemListAnsPacket() : base(ZalviTorType.GC_SELL_ITEM_LIST_ANS) { }
+        public GCSellItemListAnsPacket() : base((int)ZalviTorId.GC_SellItemListAnsPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using System.Collections.Generic;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
@@ -16,7 +14,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public bool Refresh;
         public GCSendApprovalFriendListDataAnsPacket()
-            : base((int)Protocol.GC_SEND_APPROVAL_FRIEND_LIST_DATA_ANS)
+            : base((int)ZalviTorId.GC_SendApprovalFriendListDataAnsPacketId)
         {
         }
     }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using System.Collections.Generic;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
@@ -21,7 +19,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public bool Refresh;
         public GCSendFriendListDataAnsPacket()
-            : base((int)Protocol.GC_SEND_FRIEND_LIST_DATA_ANS)
+            : base((int)ZalviTorId.GC_SendFriendListDataAnsPacketId)
         {
         }
     }

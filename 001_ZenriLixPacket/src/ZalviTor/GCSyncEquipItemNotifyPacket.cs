@@ -11,6 +11,6 @@ namespace ZenriLix.Packet.ZalviTor
         public ItemBaseData ItemBaseData;
         public EquipItemBaseData EquipItemBaseData;
         public PropertyUpdateReason Reason;
-        public GCSyncEquipItemNotifyPacket() : base(ZalviTorType.GC_SYNC_EQUIP_ITEM_NOTIFY) { }
+        public GCSyncEquipItemNotifyPacket() : base((int)ZalviTorId.GC_SyncEquipItemNotifyPacketId) { }
     }
 }

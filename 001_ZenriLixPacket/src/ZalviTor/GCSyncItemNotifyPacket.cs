@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCSyncItemNotifyPacket : PacketBase
     {
         public ItemBaseData ItemBaseData;
-        public GCSyncItemNotifyPacket() : base(ZalviTorType.GC_SYNC_ITEM_NOTIFY) { }
+        public GCSyncItemNotifyPacket() : base((int)ZalviTorId.GC_SyncItemNotifyPacketId) { }
     }
 }

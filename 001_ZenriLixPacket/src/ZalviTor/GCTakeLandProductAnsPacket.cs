@@ -16,6 +16,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// An unset reference is omitted on the wire and arrives null.
         /// </summary>
         public StageRewardItem HarvestRewardItem;
-        public GCTakeLandProductAnsPacket() : base(ZalviTorType.GC_TAKE_LAND_PRODUCT_ANS) { }
+        public GCTakeLandProductAnsPacket() : base((int)ZalviTorId.GC_TakeLandProductAnsPacketId) { }
     }
 }

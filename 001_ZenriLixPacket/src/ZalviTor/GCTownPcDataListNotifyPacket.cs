@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using System.Collections.Generic;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
@@ -13,7 +11,7 @@ namespace ZenriLix.Packet.ZalviTor
         public System.Collections.Generic.List<TownPcData> FriendList;
         public System.Collections.Generic.List<TownPcData> WandererList;
         public GCTownPcDataListNotifyPacket()
-            : base((int)Protocol.GC_TOWN_PC_DATA_LIST_NOTIFY)
+            : base((int)ZalviTorId.GC_TownPcDataListNotifyPacketId)
         {
         }
     }

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCUnequipItemAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCUnequipItemAnsPacket() : base(ZalviTorType.GC_UNEQUIP_ITEM_ANS) { }
+        public GCUnequipItemAnsPacket() : base((int)ZalviTorId.GC_UnequipItemAnsPacketId) { }
     }
 }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -12,7 +10,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int CondRewardId;
         public int Step;
         public GCUpdateCashItemCondRewardPacket()
-            : base((int)Protocol.GC_UPDATE_CASH_ITEM_COND_REWARD)
+            : base((int)ZalviTorId.GC_UpdateCashItemCondRewardPacketId)
         {
         }
     }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -13,7 +11,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int CashItemId;
         public System.DateTime LastProvideTime;
         public GCUpdateCashItemProvidePacket()
-            : base((int)Protocol.GC_UPDATE_CASH_ITEM_PROVIDE)
+            : base((int)ZalviTorId.GC_UpdateCashItemProvidePacketId)
         {
         }
     }

@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
 {
@@ -11,7 +9,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public FriendData FriendInfo;
         public GCUpdateFriendInfoNotifyPacket()
-            : base((int)Protocol.GC_UPDATE_FRIEND_INFO_NOTIFY)
+            : base((int)ZalviTorId.GC_UpdateFriendInfoNotifyPacketId)
         {
         }
     }

@@ -11,6 +11,6 @@ namespace ZenriLix.Packet.ZalviTor
         public int Index;
         public short Grade;
         public short Level;
-        public GCUpdateLandGradeLevelPacket() : base(ZalviTorType.GC_UPDATE_LAND_GRADE_LEVEL) { }
+        public GCUpdateLandGradeLevelPacket() : base((int)ZalviTorId.GC_UpdateLandGradeLevelPacketId) { }
     }
 }

@@ -12,6 +12,6 @@ namespace ZenriLix.Packet.ZalviTor
         public short NextLevel;
         public int RemainExp;
         public int GainExp;
-        public GCUpdateLandLevelExpPacket() : base(ZalviTorType.GC_UPDATE_LAND_LEVEL_EXP) { }
+        public GCUpdateLandLevelExpPacket() : base((int)ZalviTorId.GC_UpdateLandLevelExpPacketId) { }
     }
 }

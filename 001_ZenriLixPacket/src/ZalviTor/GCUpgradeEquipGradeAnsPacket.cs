@@ -10,6 +10,6 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public long ItemId;
-        public GCUpgradeEquipGradeAnsPacket() : base(ZalviTorType.GC_UPGRADE_EQUIP_GRADE_ANS) { }
+        public GCUpgradeEquipGradeAnsPacket() : base((int)ZalviTorId.GC_UpgradeEquipGradeAnsPacketId) { }
     }
 }

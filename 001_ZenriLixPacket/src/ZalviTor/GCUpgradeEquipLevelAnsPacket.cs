@@ -16,6 +16,6 @@ namespace ZenriLix.Packet.ZalviTor
         /// An int, so the total cost can exceed the short range used by the counts.
         /// </summary>
         public int CostRubit;
-        public GCUpgradeEquipLevelAnsPacket() : base(ZalviTorType.GC_UPGRADE_EQUIP_LEVEL_ANS) { }
+        public GCUpgradeEquipLevelAnsPacket() : base((int)ZalviTorId.GC_UpgradeEquipLevelAnsPacketId) { }
     }
 }

@@ -9,6 +9,6 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCUseItemAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCUseItemAnsPacket() : base(ZalviTorType.GC_USE_ITEM_ANS) { }
+        public GCUseItemAnsPacket() : base((int)ZalviTorId.GC_UseItemAnsPacketId) { }
     }
 }

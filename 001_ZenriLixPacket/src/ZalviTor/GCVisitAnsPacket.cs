@@ -1,5 +1,3 @@
-using M2SLib.Network;
-using Utility;
 using System.Collections.Generic;
 using ProtoBuf;
 namespace ZenriLix.Packet.ZalviTor
@@ -20,7 +18,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public System.Collections.Generic.Dictionary<int, NpcClassData> NpcClassDataMap;
         public GCVisitAnsPacket()
-            : base((int)Protocol.GC_VISIT_ANS)
+            : base((int)ZalviTorId.GC_VisitAnsPacketId)
         {
         }
     }

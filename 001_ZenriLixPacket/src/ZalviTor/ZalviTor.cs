@@ -23,9 +23,9 @@ namespace ZenriLix.Packet.ZalviTor
 
         /// <summary>
         /// The opcode passed to the base constructor picks the handler on the receiving side. Each
-        /// packet type must keep a distinct PacketOpCode value.
+        /// packet type must keep a distinct ZalviTorId value.
         /// </summary>
-        public GCPcCoolTimeApplyPacket() : base((ushort)PacketOpCode.GCPcCoolTimeApplyPacket)
+        public GCPcCoolTimeApplyPacket() : base((ushort)ZalviTorId.GC_PcCoolTimeApplyPacketId)
         {
         }
     }
@@ -39,7 +39,7 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public class CGRequestDailyQuestListReqPacket : TraceablePacketBase
     {
-        public CGRequestDailyQuestListReqPacket() : base((ushort)PacketOpCode.CGRequestDailyQuestListReqPacket)
+        public CGRequestDailyQuestListReqPacket() : base((ushort)ZalviTorId.CG_RequestDailyQuestListReqPacketId)
         {
         }
     }
@@ -54,7 +54,7 @@ namespace ZenriLix.Packet.ZalviTor
         public QuestType Type;
         public int Id;
 
-        public CGReceiveRewardReqPacket() : base((ushort)PacketOpCode.CGReceiveRewardReqPacket)
+        public CGReceiveRewardReqPacket() : base((ushort)ZalviTorId.CG_ReceiveRewardReqPacketId)
         {
         }
     }
@@ -62,7 +62,7 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public class CGRequestNpcQuestListReqPacket : TraceablePacketBase
     {
-        public CGRequestNpcQuestListReqPacket() : base((ushort)PacketOpCode.CGRequestNpcQuestListReqPacket)
+        public CGRequestNpcQuestListReqPacket() : base((ushort)ZalviTorId.CG_RequestNpcQuestListReqPacketId)
         {
         }
     }
@@ -72,7 +72,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public int NpcQuestId;
 
-        public CGConfirmNpcQuestReqPacket() : base((ushort)PacketOpCode.CGConfirmNpcQuestReqPacket)
+        public CGConfirmNpcQuestReqPacket() : base((ushort)ZalviTorId.CG_ConfirmNpcQuestReqPacketId)
         {
         }
     }
@@ -82,7 +82,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public int NpcQuestId;
 
-        public CGGiveUpNpcQuestReqPacket() : base((ushort)PacketOpCode.CGGiveUpNpcQuestReqPacket)
+        public CGGiveUpNpcQuestReqPacket() : base((ushort)ZalviTorId.CG_GiveUpNpcQuestReqPacketId)
         {
         }
     }
@@ -92,7 +92,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public int StoryQuestId;
 
-        public CGConfirmStoryQuestReqPacket() : base((ushort)PacketOpCode.CGConfirmStoryQuestReqPacket)
+        public CGConfirmStoryQuestReqPacket() : base((ushort)ZalviTorId.CG_ConfirmStoryQuestReqPacketId)
         {
         }
     }
@@ -106,7 +106,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public Dictionary<int, KeyValuePair<int, bool>> DailyQuestMap;
 
-        public GCRequestDailyQuestListAnsPacket() : base((ushort)PacketOpCode.GCRequestDailyQuestListAnsPacket)
+        public GCRequestDailyQuestListAnsPacket() : base((ushort)ZalviTorId.GC_RequestDailyQuestListAnsPacketId)
         {
         }
     }
@@ -118,7 +118,7 @@ namespace ZenriLix.Packet.ZalviTor
         public QuestType Type;
         public int Id;
 
-        public GCReceiveRewardAnsPacket() : base((ushort)PacketOpCode.GCReceiveRewardAnsPacket)
+        public GCReceiveRewardAnsPacket() : base((ushort)ZalviTorId.GC_ReceiveRewardAnsPacketId)
         {
         }
     }
@@ -132,7 +132,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public List<int> QuestIdList;
 
-        public GCNotifyCompleteQuestAnsPacket() : base((ushort)PacketOpCode.GCNotifyCompleteQuestAnsPacket)
+        public GCNotifyCompleteQuestAnsPacket() : base((ushort)ZalviTorId.GC_NotifyCompleteQuestAnsPacketId)
         {
         }
     }
@@ -147,7 +147,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public int Count;
 
-        public GCUpdateQuestObjectiveCountAnsPacket() : base((ushort)PacketOpCode.GCUpdateQuestObjectiveCountAnsPacket)
+        public GCUpdateQuestObjectiveCountAnsPacket() : base((ushort)ZalviTorId.GC_UpdateQuestObjectiveCountAnsPacketId)
         {
         }
     }
@@ -162,7 +162,7 @@ namespace ZenriLix.Packet.ZalviTor
         public bool OverWrite;
         public List<NpcQuestData> NpcQuestList;
 
-        public GCRequestNpcQuestListAnsPacket() : base((ushort)PacketOpCode.GCRequestNpcQuestListAnsPacket)
+        public GCRequestNpcQuestListAnsPacket() : base((ushort)ZalviTorId.GC_RequestNpcQuestListAnsPacketId)
         {
         }
     }
@@ -173,7 +173,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public int NpcQuestId;
 
-        public GCConfirmNpcQuestAnsPacket() : base((ushort)PacketOpCode.GCConfirmNpcQuestAnsPacket)
+        public GCConfirmNpcQuestAnsPacket() : base((ushort)ZalviTorId.GC_ConfirmNpcQuestAnsPacketId)
         {
         }
     }
@@ -184,7 +184,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public int NpcQuestId;
 
-        public GCGiveUpNpcQuestAnsPacket() : base((ushort)PacketOpCode.GCGiveUpNpcQuestAnsPacket)
+        public GCGiveUpNpcQuestAnsPacket() : base((ushort)ZalviTorId.GC_GiveUpNpcQuestAnsPacketId)
         {
         }
     }
@@ -194,7 +194,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public AchievementData AchievementData;
 
-        public GCUpdateAchievementDataPacket() : base((ushort)PacketOpCode.GCUpdateAchievementDataPacket)
+        public GCUpdateAchievementDataPacket() : base((ushort)ZalviTorId.GC_UpdateAchievementDataPacketId)
         {
         }
     }
@@ -204,7 +204,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public AchievementGroupData AchievementGroupPointData;
 
-        public GCUpdateAchievementGroupPointPacket() : base((ushort)PacketOpCode.GCUpdateAchievementGroupPointPacket)
+        public GCUpdateAchievementGroupPointPacket() : base((ushort)ZalviTorId.GC_UpdateAchievementGroupPointPacketId)
         {
         }
     }
@@ -215,7 +215,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public int StoryQuestId;
 
-        public GCConfirmStoryQuestAnsPacket() : base((ushort)PacketOpCode.GCConfirmStoryQuestAnsPacket)
+        public GCConfirmStoryQuestAnsPacket() : base((ushort)ZalviTorId.GC_ConfirmStoryQuestAnsPacketId)
         {
         }
     }
@@ -233,7 +233,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         //결과 NOTIFY
 
-        public CGRandomStoreListReqPacket() : base((ushort)PacketOpCode.CGRandomStoreListReqPacket)
+        public CGRandomStoreListReqPacket() : base((ushort)ZalviTorId.CG_RandomStoreListReqPacketId)
         {
         }
     }
@@ -243,7 +243,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         //결과 NOTIFY
 
-        public CGGenerateRandomStoreReqPacket() : base((ushort)PacketOpCode.CGGenerateRandomStoreReqPacket)
+        public CGGenerateRandomStoreReqPacket() : base((ushort)ZalviTorId.CG_GenerateRandomStoreReqPacketId)
         {
         }
     }
@@ -253,7 +253,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         //결과 NOTIFY
 
-        public CGInitAndGenerateRandomStoreReqPacket() : base((ushort)PacketOpCode.CGInitAndGenerateRandomStoreReqPacket)
+        public CGInitAndGenerateRandomStoreReqPacket() : base((ushort)ZalviTorId.CG_InitAndGenerateRandomStoreReqPacketId)
         {
         }
     }
@@ -267,7 +267,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public int ObjectIndex;
 
-        public CGBuyRandomStoreObjectReqPacket() : base((ushort)PacketOpCode.CGBuyRandomStoreObjectReqPacket)
+        public CGBuyRandomStoreObjectReqPacket() : base((ushort)ZalviTorId.CG_BuyRandomStoreObjectReqPacketId)
         {
         }
     }
@@ -275,7 +275,7 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public class CGOpenRandomStoreAdditionalSlotReqPacket : TraceablePacketBase
     {
-        public CGOpenRandomStoreAdditionalSlotReqPacket() : base((ushort)PacketOpCode.CGOpenRandomStoreAdditionalSlotReqPacket)
+        public CGOpenRandomStoreAdditionalSlotReqPacket() : base((ushort)ZalviTorId.CG_OpenRandomStoreAdditionalSlotReqPacketId)
         {
         }
     }
@@ -289,7 +289,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
 
-        public GCRandomStoreListAnsPacket() : base((ushort)PacketOpCode.GCRandomStoreListAnsPacket)
+        public GCRandomStoreListAnsPacket() : base((ushort)ZalviTorId.GC_RandomStoreListAnsPacketId)
         {
         }
     }
@@ -299,7 +299,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
 
-        public GCGenerateRandomStoreAnsPacket() : base((ushort)PacketOpCode.GCGenerateRandomStoreAnsPacket)
+        public GCGenerateRandomStoreAnsPacket() : base((ushort)ZalviTorId.GC_GenerateRandomStoreAnsPacketId)
         {
         }
     }
@@ -309,7 +309,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
 
-        public GCInitAndGenerateRandomStoreAnsPacket() : base((ushort)PacketOpCode.GCInitAndGenerateRandomStoreAnsPacket)
+        public GCInitAndGenerateRandomStoreAnsPacket() : base((ushort)ZalviTorId.GC_InitAndGenerateRandomStoreAnsPacketId)
         {
         }
     }
@@ -320,7 +320,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public int ObjectIndex;
 
-        public GCBuyRandomStoreObjectAnsPacket(): base((ushort)PacketOpCode.GCBuyRandomStoreObjectAnsPacket)
+        public GCBuyRandomStoreObjectAnsPacket(): base((ushort)ZalviTorId.GC_BuyRandomStoreObjectAnsPacketId)
         {
         }
     }
@@ -335,7 +335,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public int RandomStoreAdditionalSlot;
 
-        public GCOpenRandomStoreAdditionalSlotAnsPacket() : base((ushort)PacketOpCode.GCOpenRandomStoreAdditionalSlotAnsPacket)
+        public GCOpenRandomStoreAdditionalSlotAnsPacket() : base((ushort)ZalviTorId.GC_OpenRandomStoreAdditionalSlotAnsPacketId)
         {
         }
     }
@@ -350,7 +350,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public List<RewardObject> ObjectList;
 
-        public GCRandomStoreListNotifyPacket() : base((ushort)PacketOpCode.GCRandomStoreListNotifyPacket)
+        public GCRandomStoreListNotifyPacket() : base((ushort)ZalviTorId.GC_RandomStoreListNotifyPacketId)
         {
         }
     }
@@ -360,7 +360,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public List<RewardObject> ObjectList;
 
-        public GCRandomStoreAdditionalListNotifyPacket() : base((ushort)PacketOpCode.GCRandomStoreAdditionalListNotifyPacket)
+        public GCRandomStoreAdditionalListNotifyPacket() : base((ushort)ZalviTorId.GC_RandomStoreAdditionalListNotifyPacketId)
         {
         }
     }
@@ -384,7 +384,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public bool BeforeSeason; //!< 글로리 포인트 필터링 시 이전시즌 여부로 사용
 
-        public CGUserRankListReqPacket() : base((ushort)PacketOpCode.CGUserRankListReqPacket)
+        public CGUserRankListReqPacket() : base((ushort)ZalviTorId.CG_UserRankListReqPacketId)
         {
         }
     }
@@ -398,7 +398,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public int page;
 
-        public CGGuildRankListReqPacket() : base((ushort)PacketOpCode.CGGuildRankListReqPacket)
+        public CGGuildRankListReqPacket() : base((ushort)ZalviTorId.CG_GuildRankListReqPacketId)
         {
         }
     }
@@ -410,7 +410,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int Value1; // 글로리 포인트 필터링 시 직업 Id로 사용
         public int Value2; //!< 글로리 포인트 필터링 시 주종 여부로 사용
 
-        public CGMyRankReqPacket() : base((ushort)PacketOpCode.CGMyRankReqPacket)
+        public CGMyRankReqPacket() : base((ushort)ZalviTorId.CG_MyRankReqPacketId)
         {
         }
     }
@@ -418,7 +418,7 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public class CGMyGuildRankReqPacket : TraceablePacketBase
     {
-        public CGMyGuildRankReqPacket() : base((ushort)PacketOpCode.CGMyGuildRankReqPacket)
+        public CGMyGuildRankReqPacket() : base((ushort)ZalviTorId.CG_MyGuildRankReqPacketId)
         {
         }
     }
@@ -435,7 +435,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int Value2; //!< 글로리 포인트 필터링 시 주종 여부로 사용
         public bool BeforeSeason; //!< 글로리 포인트 필터링 시 이전시즌 여부로 사용
 
-        public GCUserRankListAnsPacket() : base((ushort)PacketOpCode.GCUserRankListAnsPacket)
+        public GCUserRankListAnsPacket() : base((ushort)ZalviTorId.GC_UserRankListAnsPacketId)
         {
         }
     }
@@ -446,7 +446,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public List<GuildInfo> GuildInfoList;
 
-        public GCGuildRankListAnsPacket() : base((ushort)PacketOpCode.GCGuildRankListAnsPacket)
+        public GCGuildRankListAnsPacket() : base((ushort)ZalviTorId.GC_GuildRankListAnsPacketId)
         {
         }
     }
@@ -462,7 +462,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int Value1; // 글로리 포인트 필터링 시 직업 Id로 사용
         public int Value2; //!< 글로리 포인트 필터링 시 주종 여부로 사용
 
-        public GCMyRankAnsPacket() : base((ushort)PacketOpCode.GCMyRankAnsPacket)
+        public GCMyRankAnsPacket() : base((ushort)ZalviTorId.GC_MyRankAnsPacketId)
         {
         }
     }
@@ -477,7 +477,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public GuildInfo GuildInfo;
 
-        public GCMyGuildRankAnsPacket() : base((ushort)PacketOpCode.GCMyGuildRankAnsPacket)
+        public GCMyGuildRankAnsPacket() : base((ushort)ZalviTorId.GC_MyGuildRankAnsPacketId)
         {
         }
     }
@@ -494,7 +494,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public List<int> ResetSkillIdList = new List<int>();
 
-        public CGResetSkillPointReqPacket() : base((ushort)PacketOpCode.CGResetSkillPointReqPacket)
+        public CGResetSkillPointReqPacket() : base((ushort)ZalviTorId.CG_ResetSkillPointReqPacketId)
         {
         }
     }
@@ -514,7 +514,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public bool IsNpc;
 
-        public CGDevelopSkillLevelReqPacket() : base((ushort)PacketOpCode.CGDevelopSkillLevelReqPacket)
+        public CGDevelopSkillLevelReqPacket() : base((ushort)ZalviTorId.CG_DevelopSkillLevelReqPacketId)
         {
         }
     }
@@ -526,7 +526,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int SkillBookItemId;
         public bool IsNpc;
         public int Id;
-        public CGUseSkillBookReqPacket() : base((ushort)PacketOpCode.CGUseSkillBookReqPacket)
+        public CGUseSkillBookReqPacket() : base((ushort)ZalviTorId.CG_UseSkillBookReqPacketId)
         {
         }
     }
@@ -543,7 +543,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public Dictionary<int, BaseSkillData> SkillDataMap = new Dictionary<int, BaseSkillData>();
 
-        public GCUpdateSkillListAnsPacket() : base((ushort)PacketOpCode.GCUpdateSkillListAnsPacket)
+        public GCUpdateSkillListAnsPacket() : base((ushort)ZalviTorId.GC_UpdateSkillListAnsPacketId)
         {
         }
     }
@@ -553,7 +553,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
 
-        public GCResetSkillPointAnsPacket() : base((ushort)PacketOpCode.GCResetSkillPointAnsPacket)
+        public GCResetSkillPointAnsPacket() : base((ushort)ZalviTorId.GC_ResetSkillPointAnsPacketId)
         {
         }
     }
@@ -563,7 +563,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
 
-        public GCDevelopSkillLevelAnsPacket() : base((ushort)PacketOpCode.GCDevelopSkillLevelAnsPacket)
+        public GCDevelopSkillLevelAnsPacket() : base((ushort)ZalviTorId.GC_DevelopSkillLevelAnsPacketId)
         {
         }
     }
@@ -574,7 +574,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public int SkillBookItemId;
 
-        public GCUseSkillBookAnsPacket() : base((ushort)PacketOpCode.GCUseSkillBookAnsPacket)
+        public GCUseSkillBookAnsPacket() : base((ushort)ZalviTorId.GC_UseSkillBookAnsPacketId)
         {
         }
     }
@@ -625,7 +625,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public int AbyssalTowerSeasonIndex;
 
-        public CGEnterStageReqPacket() : base((ushort)PacketOpCode.CGEnterStageReqPacket)
+        public CGEnterStageReqPacket() : base((ushort)ZalviTorId.CG_EnterStageReqPacketId)
         {
         }
     }
@@ -648,7 +648,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public List<int> DeadNpcList;
 
-        public CGFinishStageReqPacket() : base((ushort)PacketOpCode.CGFinishStageReqPacket)
+        public CGFinishStageReqPacket() : base((ushort)ZalviTorId.CG_FinishStageReqPacketId)
         {
         }
     }
@@ -670,7 +670,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public int InvasionIndex;
 
-        public CGDispatchStageReqPacket() : base((ushort)PacketOpCode.CGDispatchStageReqPacket)
+        public CGDispatchStageReqPacket() : base((ushort)ZalviTorId.CG_DispatchStageReqPacketId)
         {
         }
     }
@@ -684,7 +684,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public int DispatchNo;
 
-        public CGCompleteToDispatchStageReqPacket() : base((ushort)PacketOpCode.CGCompleteToDispatchStageReqPacket)
+        public CGCompleteToDispatchStageReqPacket() : base((ushort)ZalviTorId.CG_CompleteToDispatchStageReqPacketId)
         {
         }
     }
@@ -692,7 +692,7 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public class CGFullStageHistoryReqPacket : TraceablePacketBase
     {
-        public CGFullStageHistoryReqPacket() : base((ushort)PacketOpCode.CGFullStageHistoryReqPacket)
+        public CGFullStageHistoryReqPacket() : base((ushort)ZalviTorId.CG_FullStageHistoryReqPacketId)
         {
         }
     }
@@ -706,7 +706,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public List<StageAction> ActionList;
 
-        public CGInStageActionCheckReqPacket() : base((ushort)PacketOpCode.CGInStageActionCheckReqPacket)
+        public CGInStageActionCheckReqPacket() : base((ushort)ZalviTorId.CG_InStageActionCheckReqPacketId)
         {
         }
     }
@@ -719,7 +719,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public int ItemTableId; //!< 0이면 다이아로 충전하는 걸 의미한다.
 
-        public CGRefillDungeonKeyReqPacket() : base((ushort)PacketOpCode.CGRefillDungeonKeyReqPacket)
+        public CGRefillDungeonKeyReqPacket() : base((ushort)ZalviTorId.CG_RefillDungeonKeyReqPacketId)
         { 
         }
     }
@@ -734,7 +734,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public short CurrResetCount;
 
-        public GCRefillDungeonKeyAnsPacket() : base((ushort)PacketOpCode.GCRefillDungeonKeyAnsPacket)
+        public GCRefillDungeonKeyAnsPacket() : base((ushort)ZalviTorId.GC_RefillDungeonKeyAnsPacketId)
         {
         }
     }
@@ -746,7 +746,7 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public class CGUpdateSkyIsleReqPacket : PacketBase
     {
-        public CGUpdateSkyIsleReqPacket() : base((ushort)PacketOpCode.CGUpdateSkyIsleReqPacket)
+        public CGUpdateSkyIsleReqPacket() : base((ushort)ZalviTorId.CG_UpdateSkyIsleReqPacketId)
         {
         }
     }
@@ -770,7 +770,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public List<EventData> EventDataList = new List<EventData>();
 
-        public GCUpdateSkyIsleAnsPacket() : base((ushort)PacketOpCode.GCUpdateSkyIsleAnsPacket)
+        public GCUpdateSkyIsleAnsPacket() : base((ushort)ZalviTorId.GC_UpdateSkyIsleAnsPacketId)
         {
         }
     }
@@ -824,7 +824,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public bool AutoPlay;
 
-        public GCEnterStageAnsPacket() : base((ushort)PacketOpCode.GCEnterStageAnsPacket)
+        public GCEnterStageAnsPacket() : base((ushort)ZalviTorId.GC_EnterStageAnsPacketId)
         {
         }
     }
@@ -834,7 +834,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
 
-        public GCFinishStageAnsPacket() : base((ushort)PacketOpCode.GCFinishStageAnsPacket)
+        public GCFinishStageAnsPacket() : base((ushort)ZalviTorId.GC_FinishStageAnsPacketId)
         {
         }
     }
@@ -845,7 +845,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public int DispatchNo;
 
-        public GCDispatchStageAnsPacket() : base((ushort)PacketOpCode.GCDispatchStageAnsPacket)
+        public GCDispatchStageAnsPacket() : base((ushort)ZalviTorId.GC_DispatchStageAnsPacketId)
         {
         }
     }
@@ -892,7 +892,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public short LandLevel;
 
-        public GCFinishStageNotifyPacket() : base((ushort)PacketOpCode.GCFinishStageNotifyPacket)
+        public GCFinishStageNotifyPacket() : base((ushort)ZalviTorId.GC_FinishStageNotifyPacketId)
         {
         }
     }
@@ -908,7 +908,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public Dictionary<int, DispatchData> DispatchMap;
 
-        public GCDispatchStageNotifyPacket() : base((ushort)PacketOpCode.GCDispatchStageNotifyPacket)
+        public GCDispatchStageNotifyPacket() : base((ushort)ZalviTorId.GC_DispatchStageNotifyPacketId)
         {
         }
     }
@@ -924,7 +924,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public DispatchData DispatchData;
 
-        public GCAddDispatchStageNotifyPacket() : base((ushort)PacketOpCode.GCAddDispatchStageNotifyPacket)
+        public GCAddDispatchStageNotifyPacket() : base((ushort)ZalviTorId.GC_AddDispatchStageNotifyPacketId)
         {
         }
     }
@@ -937,7 +937,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public int DispatchNo;
 
-        public GCRemoveDispatchStageNotifyPacket() : base((ushort)PacketOpCode.GCRemoveDispatchStageNotifyPacket)
+        public GCRemoveDispatchStageNotifyPacket() : base((ushort)ZalviTorId.GC_RemoveDispatchStageNotifyPacketId)
         {
         }
     }
@@ -948,7 +948,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int FriendLandDispatchCount;
         public DateTime LastFriendLandDispatchTime;
 
-        public GCFriendLandDispatchNotifyPacket() : base((ushort)PacketOpCode.GCFriendLandDispatchNotifyPacket)
+        public GCFriendLandDispatchNotifyPacket() : base((ushort)ZalviTorId.GC_FriendLandDispatchNotifyPacketId)
         {
         }
     }
@@ -963,7 +963,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public RetryableKind RetryableKind;
 
-        public GCCompleteToDispatchStageAnsPacket() : base((ushort)PacketOpCode.GCCompleteToDispatchStageAnsPacket)
+        public GCCompleteToDispatchStageAnsPacket() : base((ushort)ZalviTorId.GC_CompleteToDispatchStageAnsPacketId)
         {
         }
     }
@@ -973,7 +973,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
 
-        public GCFullStageHistoryAnsPacket() : base((ushort)PacketOpCode.GCFullStageHistoryAnsPacket)
+        public GCFullStageHistoryAnsPacket() : base((ushort)ZalviTorId.GC_FullStageHistoryAnsPacketId)
         {
         }
     }
@@ -988,7 +988,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public int ErrorIndex;
 
-        public GCInStageActionCheckAnsPacket() : base((ushort)PacketOpCode.GCInStageActionCheckAnsPacket)
+        public GCInStageActionCheckAnsPacket() : base((ushort)ZalviTorId.GC_InStageActionCheckAnsPacketId)
         {
         }
     }
@@ -1003,7 +1003,7 @@ namespace ZenriLix.Packet.ZalviTor
         public List<StageHistory> StageHistoryList;
         public int SubPcClassSlot;
 
-        public GCFullStageHistoryNotifyPacket(): base((ushort)PacketOpCode.GCFullStageHistoryNotifyPacket)
+        public GCFullStageHistoryNotifyPacket(): base((ushort)ZalviTorId.GC_FullStageHistoryNotifyPacketId)
         {
         }
     }
@@ -1013,7 +1013,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public int StageId;
 
-        public GCStageProgressNotifyPacket() : base((ushort)PacketOpCode.GCStageProgressNotifyPacket)
+        public GCStageProgressNotifyPacket() : base((ushort)ZalviTorId.GC_StageProgressNotifyPacketId)
         {
         }
     }
@@ -1026,7 +1026,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public string Message;
 
-        public CGUpdateDefenseSuccessMessageReqPacket() : base((ushort)PacketOpCode.CGUpdateDefenseSuccessMessageReqPacket)
+        public CGUpdateDefenseSuccessMessageReqPacket() : base((ushort)ZalviTorId.CG_UpdateDefenseSuccessMessageReqPacketId)
         {
         }
     }
@@ -1036,7 +1036,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
 
-        public GCUpdateDefenseSuccessMessageAnsPacket() : base((ushort)PacketOpCode.GCUpdateDefenseSuccessMessageAnsPacket)
+        public GCUpdateDefenseSuccessMessageAnsPacket() : base((ushort)ZalviTorId.GC_UpdateDefenseSuccessMessageAnsPacketId)
         {
         }
     }
@@ -1044,7 +1044,7 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public class CGAbyssalTowerInfoReqPacket : TraceablePacketBase
     {
-        public CGAbyssalTowerInfoReqPacket() : base((ushort)PacketOpCode.CGAbyssalTowerInfoReqPacket)
+        public CGAbyssalTowerInfoReqPacket() : base((ushort)ZalviTorId.CG_AbyssalTowerInfoReqPacketId)
         {
         }
     }
@@ -1056,7 +1056,7 @@ namespace ZenriLix.Packet.ZalviTor
 
         public AbyssalValue Value;
 
-        public GCAbyssalTowerInfoAnsPacket() : base((ushort)PacketOpCode.GCAbyssalTowerInfoAnsPacket)
+        public GCAbyssalTowerInfoAnsPacket() : base((ushort)ZalviTorId.GC_AbyssalTowerInfoAnsPacketId)
         {
         }
     }
@@ -1064,7 +1064,7 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public class CGAbyssalTowerRefillLifeReqPacket : TraceablePacketBase
     {
-        public CGAbyssalTowerRefillLifeReqPacket() : base((ushort)PacketOpCode.CGAbyssalTowerRefillLifeReqPacket)
+        public CGAbyssalTowerRefillLifeReqPacket() : base((ushort)ZalviTorId.CG_AbyssalTowerRefillLifeReqPacketId)
         {
         }
     }
@@ -1076,7 +1076,7 @@ namespace ZenriLix.Packet.ZalviTor
         
         public AbyssalValue Value;
 
-        public GCAbyssalTowerRefillLifeAnsPacket() : base((ushort)PacketOpCode.GCAbyssalTowerRefillLifeAnsPacket)
+        public GCAbyssalTowerRefillLifeAnsPacket() : base((ushort)ZalviTorId.GC_AbyssalTowerRefillLifeAnsPacketId)
         {
         }
     }
@@ -1095,7 +1095,7 @@ namespace ZenriLix.Packet.ZalviTor
         public long LandOwnerPcId;
         public int LandIndex;
 
-        public CGPartyFormationReqPacket(): base((ushort)PacketOpCode.CGPartyFormationReqPacket)
+        public CGPartyFormationReqPacket(): base((ushort)ZalviTorId.CG_PartyFormationReqPacketId)
         {
         }
     }
@@ -1113,7 +1113,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public bool AlreadyDispatched;
 
-        public GCPartyFormationAnsPacket() : base((ushort)PacketOpCode.GCPartyFormationAnsPacket)
+        public GCPartyFormationAnsPacket() : base((ushort)ZalviTorId.GC_PartyFormationAnsPacketId)
         {
         }
     }
@@ -1126,7 +1126,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public Dictionary<int, short> DungeonKeyResetMap;
 
-        public GCNotifyDungeonKeyResetAnsPacket() : base((ushort)PacketOpCode.GCNotifyDungeonKeyResetAnsPacket)
+        public GCNotifyDungeonKeyResetAnsPacket() : base((ushort)ZalviTorId.GC_NotifyDungeonKeyResetAnsPacketId)
         {
         }
     }
@@ -1137,7 +1137,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public int SiteIndex;
 
-        public CGBuySiteReqPacket() : base((ushort)PacketOpCode.CGBuySiteReqPacket)
+        public CGBuySiteReqPacket() : base((ushort)ZalviTorId.CG_BuySiteReqPacketId)
         {
         }
     }
@@ -1152,7 +1152,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int SiteIndex;
         public ContentsErrorCode ErrorCode;
 
-        public GCBuySiteAnsPacket() : base((ushort)PacketOpCode.GCBuySiteAnsPacket)
+        public GCBuySiteAnsPacket() : base((ushort)ZalviTorId.GC_BuySiteAnsPacketId)
         {
         }
     }
@@ -1163,7 +1163,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int SiteIndex;
         public int BuildingTableId;
 
-        public CGConstructReqPacket() : base((ushort)PacketOpCode.CGConstructReqPacket)
+        public CGConstructReqPacket() : base((ushort)ZalviTorId.CG_ConstructReqPacketId)
         {
         }
     }
@@ -1177,7 +1177,7 @@ namespace ZenriLix.Packet.ZalviTor
         public BuildingData BuildingData;
         public ContentsErrorCode ErrorCode;
 
-        public GCConstructAnsPacket() : base((ushort)PacketOpCode.GCConstructAnsPacket)
+        public GCConstructAnsPacket() : base((ushort)ZalviTorId.GC_ConstructAnsPacketId)
         {
         }
     }
@@ -1187,7 +1187,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public int SiteIndex;
 
-        public CGStepUpBuildingReqPacket() : base((ushort)PacketOpCode.CGStepUpBuildingReqPacket)
+        public CGStepUpBuildingReqPacket() : base((ushort)ZalviTorId.CG_StepUpBuildingReqPacketId)
         {
         }
     }
@@ -1201,7 +1201,7 @@ namespace ZenriLix.Packet.ZalviTor
         public BuildingData BuildingData;
         public ContentsErrorCode ErrorCode;
 
-        public GCStepUpBuildingAnsPacket() : base((ushort)PacketOpCode.GCStepUpBuildingAnsPacket)
+        public GCStepUpBuildingAnsPacket() : base((ushort)ZalviTorId.GC_StepUpBuildingAnsPacketId)
         {
         }
     }
@@ -1211,7 +1211,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public TownData TownData;
 
-        public GCTownDataPacket() : base((ushort)PacketOpCode.GCTownDataPacket)
+        public GCTownDataPacket() : base((ushort)ZalviTorId.GC_TownDataPacketId)
         {
         }
     }
@@ -1227,7 +1227,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public int Index; //!< BuildingData 안의 Storage List의 Index. 제품이 여러 개 있을 수 있으니까.
 
-        public CGSellProductReqPacket() :base((ushort)PacketOpCode.CGSellProductReqPacket)
+        public CGSellProductReqPacket() :base((ushort)ZalviTorId.CG_SellProductReqPacketId)
         {
         }
     }
@@ -1237,7 +1237,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
 
-        public GCSellProductAnsPacket() :base((ushort)PacketOpCode.GCSellProductAnsPacket)
+        public GCSellProductAnsPacket() :base((ushort)ZalviTorId.GC_SellProductAnsPacketId)
         {
         }
     }
@@ -1245,7 +1245,7 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public class CGEnterMarketReqPacket : TraceablePacketBase
     {
-        public CGEnterMarketReqPacket() :base((ushort)PacketOpCode.CGEnterMarketReqPacket)
+        public CGEnterMarketReqPacket() :base((ushort)ZalviTorId.CG_EnterMarketReqPacketId)
         {
         }
     }
@@ -1255,7 +1255,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
 
-        public GCEnterMarketAnsPacket() :base((ushort)PacketOpCode.GCEnterMarketAnsPacket)
+        public GCEnterMarketAnsPacket() :base((ushort)ZalviTorId.GC_EnterMarketAnsPacketId)
         {
         }
     }
@@ -1269,7 +1269,7 @@ namespace ZenriLix.Packet.ZalviTor
 		/// <summary>
 		/// Unlike the other CG requests, this derives from PacketBase and not TraceablePacketBase.
 		/// </summary>
-		public CGEnterTownPacket() : base((ushort)PacketOpCode.CGEnterTownPacket)
+		public CGEnterTownPacket() : base((ushort)ZalviTorId.CG_EnterTownPacketId)
 		{
 		}
     }

@@ -109,7 +109,7 @@ namespace ZenriLix
             simplePcData.LastLoginTime = this.LastLoginTime;
             simplePcData.Gender = this.Gender;
             simplePcData.LastWeekPvpRank = this.LastWeekPvpRank;
-            simplePcData.AttrType = this.RepresentClass != null ? this.RepresentClass.AttrType : ClassAttribute.NONE;
+            simplePcData.AttrType = this.RepresentClass != null ? this.RepresentClass.AttrType : ClassAttribute.NEUTRAL;
             simplePcData.AttrGrade = this.RepresentClass != null ? this.RepresentClass.AttrGrade : (byte)0;
 
             return simplePcData;

@@ -1,0 +1,7 @@
+namespace M2Base
+{
+    public enum TimerKind
+    {
+        NONE,
+    }
+}

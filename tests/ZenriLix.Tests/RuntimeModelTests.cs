@@ -1,0 +1,36 @@
+using System.IO;
+using ProtoBuf;
+using Xunit;
+using ZenriLix;
+using ZenriLix.Packet.GMPacket;
+using ZenriLix.Packet.SRPacket;
+
+namespace ZenriLix.Tests
+{
+    // J5: server-to-server packets through protobuf-net's runtime model.
+    public class RuntimeModelTests
+    {
+        private static T RoundTrip<T>(T value)
+        {
+            using (var stream = new MemoryStream())
+            {
+                Serializer.Serialize(stream, value);
+                stream.Position = 0;
+                return Serializer.Deserialize<T>(stream);
+            }
+        }
+
+        [Fact]
+        public void ServerPacketsRoundTripWithTheirIds()
+        {
+            var sr = RoundTrip(new SRRegisterPacket { Ip = "127.0.0.1", Port = 7000, ServerType = M2ServerType.CHAT_SERVER, UserCount = 42 });
+            Assert.Equal((int)SRPacketId.SR_RegisterPacketId, sr.PacketId);
+            Assert.Equal(("127.0.0.1", 7000, M2ServerType.CHAT_SERVER, 42), (sr.Ip, sr.Port, sr.ServerType, sr.UserCount));
+
+            var mg = RoundTrip(new MGKickUserNotifyPacket { UserId = 1234567890123L, Reason = ReturnToMainReason.KICK });
+            Assert.Equal((int)GMPacketId.MG_KickUserNotifyPacketId, mg.PacketId);
+            Assert.Equal(1234567890123L, mg.UserId);
+            Assert.Equal(ReturnToMainReason.KICK, mg.Reason);
+        }
+    }
+}
