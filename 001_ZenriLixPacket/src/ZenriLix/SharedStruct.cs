@@ -476,15 +476,13 @@ namespace ZenriLix
         public byte SymbolBlue;
 
         /// <summary>
-        /// Both the form and symbol bytes are shifted to the same bit positions and ORed together,
-        /// so the result mixes the two colors into the low 32 bits. For example, FormId 1 and
-        /// SymbolId 2 give 3. The int result is widened to long, and FormBlue or SymbolBlue at 128
-        /// or more sets bit 31, which sign-extends into a negative value.
+        /// The form bytes fill bits 0-31 and the symbol bytes bits 32-63, the layout that
+        /// M2Base.GuildEmblem(long) reads back. For example, FormId 1 and SymbolId 2 give 0x2_0000_0001.
         /// </summary>
         public long GetInt64()
         {
-            return (FormId | FormRed << 8 | FormGreen << 16 | FormBlue << 24) |
-                SymbolId | SymbolRed << 8 | SymbolGreen << 16 | SymbolBlue << 24;
+            return (uint)(FormId | FormRed << 8 | FormGreen << 16 | FormBlue << 24) |
+                (long)(uint)(SymbolId | SymbolRed << 8 | SymbolGreen << 16 | SymbolBlue << 24) << 32;
         }
     }
 	[ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]

@@ -88,10 +88,10 @@ namespace ZenriLix
             // The class starts with ASCII letters, digits and the CJK range 一-龥; the later steps
             // append to it, and it is closed at the end.
             string regularExpression = "^[a-zA-Z0-9一-龥";
-            if (option.CheckValidSpaceType == CheckValidSpaceType.DO_NOT_ALLOW)
+            if (option.CheckValidSpaceType == CheckValidSpaceType.ALLOW)
             {
-                // DO_NOT_ALLOW still appends a space to the allowed set; only ALLOW_ONLY_MIDDLE
-                // adds the leading and trailing space check.
+                // ALLOW adds a space anywhere; ALLOW_ONLY_MIDDLE also refuses a leading or trailing
+                // space; DO_NOT_ALLOW adds none.
                 regularExpression += " ";
             }
             else if (option.CheckValidSpaceType == CheckValidSpaceType.ALLOW_ONLY_MIDDLE)
