@@ -1,4 +1,8 @@
+namespace ZenriLix.Packet;
+
 public sealed partial class CTPacketSerializer : ProtoBuf.Meta.TypeModel {
+    private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
+
     /// <summary>
     /// Runs once, before any member of the model is used. Each type maps to the key of the routine
     /// that writes and reads it. If any line here throws, for example by adding the same type

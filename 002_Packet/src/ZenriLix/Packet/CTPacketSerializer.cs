@@ -414,13 +414,13 @@ namespace ZenriLix.Packet
                 // adding a member means adding a case here and in the reader too.
                 switch (num)
                 {
-                    case global::ZenriLix.Faction.None:
+                    case global::ZenriLix.Faction.NEUTRAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case global::ZenriLix.Faction.Normal:
+                    case global::ZenriLix.Faction.CELESTIAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case global::ZenriLix.Faction.Hero:
+                    case global::ZenriLix.Faction.DEMONIC:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -503,13 +503,13 @@ namespace ZenriLix.Packet
                         switch (num2)
                         {
                             case 0:
-                                faction = global::ZenriLix.Faction.None;
+                                faction = global::ZenriLix.Faction.NEUTRAL;
                                 break;
                             case 1:
-                                faction = global::ZenriLix.Faction.Normal;
+                                faction = global::ZenriLix.Faction.CELESTIAL;
                                 break;
                             case 2:
-                                faction = global::ZenriLix.Faction.Hero;
+                                faction = global::ZenriLix.Faction.DEMONIC;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::ZenriLix.Faction), num2);
@@ -662,13 +662,13 @@ namespace ZenriLix.Packet
                 // numbering. Any other value throws.
                 switch (type)
                 {
-                    case global::ZenriLix.ChattingType.Room:
+                    case global::ZenriLix.ChattingType.NORMAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case global::ZenriLix.ChattingType.Private:
+                    case global::ZenriLix.ChattingType.SYSTEM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case global::ZenriLix.ChattingType.All:
+                    case global::ZenriLix.ChattingType.BROADCAST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -676,6 +676,1999 @@ namespace ZenriLix.Packet
                         break;
                 }
             }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.CTSendMessageReqPacket Read(global::ZenriLix.Packet.CTPacket.CTSendMessageReqPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.ChattingType type = default(global::ZenriLix.ChattingType);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.CTSendMessageReqPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var broadCastObject = obj.BroadCastObject;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var broadCastObjectResult = Read(broadCastObject, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (broadCastObjectResult != null)
+                        {
+                            obj.BroadCastObject = broadCastObjectResult;
+                        }
+
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.CTSendMessageReqPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var channelValue = reader.ReadInt32();
+                        obj.Channel = channelValue;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.CTSendMessageReqPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var messageValue = reader.ReadString();
+                        if (messageValue != null)
+                        {
+                            obj.Message = messageValue;
+                        }
+
+                        continue;
+                    case 4:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.CTSendMessageReqPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var privateChannelValue = reader.ReadBoolean();
+                        obj.PrivateChannel = privateChannelValue;
+                        continue;
+                    case 5:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.CTSendMessageReqPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var typeValue = reader.ReadInt32();
+                        switch (typeValue)
+                        {
+                            case 0:
+                                type = global::ZenriLix.ChattingType.NORMAL;
+                                break;
+                            case 1:
+                                type = global::ZenriLix.ChattingType.SYSTEM;
+                                break;
+                            case 2:
+                                type = global::ZenriLix.ChattingType.BROADCAST;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.ChattingType), typeValue);
+                                break;
+                        }
+
+                        obj.Type = type;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.CTSendMessageReqPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.CTSendMessageReqPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.CTChangePublicChannelReqPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.CTChangePublicChannelReqPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.CTChangePublicChannelReqPacket), obj.GetType());
+            }
+
+            var channel = obj.Channel;
+            if (channel != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(channel, writer);
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.CTChangePublicChannelReqPacket Read(global::ZenriLix.Packet.CTPacket.CTChangePublicChannelReqPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.CTChangePublicChannelReqPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var channelValue = reader.ReadInt32();
+                        obj.Channel = channelValue;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.CTChangePublicChannelReqPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.CTChangePublicChannelReqPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.CTChangePrivateChannelReqPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.CTChangePrivateChannelReqPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.CTChangePrivateChannelReqPacket), obj.GetType());
+            }
+
+            var channel = obj.Channel;
+            if (channel != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(channel, writer);
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.CTChangePrivateChannelReqPacket Read(global::ZenriLix.Packet.CTPacket.CTChangePrivateChannelReqPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.CTChangePrivateChannelReqPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var channelValue = reader.ReadInt32();
+                        obj.Channel = channelValue;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.CTChangePrivateChannelReqPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.CTChangePrivateChannelReqPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.CTExitPrivateChannelReqPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.CTExitPrivateChannelReqPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.CTExitPrivateChannelReqPacket), obj.GetType());
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.CTExitPrivateChannelReqPacket Read(global::ZenriLix.Packet.CTPacket.CTExitPrivateChannelReqPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.CTExitPrivateChannelReqPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.CTExitPrivateChannelReqPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.CTSendMessageToUserReqPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.CTSendMessageToUserReqPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.CTSendMessageToUserReqPacket), obj.GetType());
+            }
+
+            var broadCastObject = obj.BroadCastObject;
+            if (broadCastObject != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(broadCastObject, writer);
+                Write(broadCastObject, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+
+            var message = obj.Message;
+            if (message != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(message, writer);
+            }
+
+            var pcList = obj.PcList;
+            if (pcList != null)
+            {
+                // Each entry goes out under its own header, so a null or empty array writes nothing.
+                for (var i = 0; i < pcList.Length; i++)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(pcList[i], writer);
+                }
+            }
+
+            var type = obj.Type;
+            if (type != default(global::ZenriLix.ChattingType))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+                switch (type)
+                {
+                    case global::ZenriLix.ChattingType.NORMAL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.ChattingType.SYSTEM:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.ChattingType.BROADCAST:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                        break;
+                }
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.CTSendMessageToUserReqPacket Read(global::ZenriLix.Packet.CTPacket.CTSendMessageToUserReqPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.ChattingType type = default(global::ZenriLix.ChattingType);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.CTSendMessageToUserReqPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var broadCastObject = obj.BroadCastObject;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var broadCastObjectResult = Read(broadCastObject, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (broadCastObjectResult != null)
+                        {
+                            obj.BroadCastObject = broadCastObjectResult;
+                        }
+
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.CTSendMessageToUserReqPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var messageValue = reader.ReadString();
+                        if (messageValue != null)
+                        {
+                            obj.Message = messageValue;
+                        }
+
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.CTSendMessageToUserReqPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var pcList = obj.PcList;
+                        var pcListItems = new global::System.Collections.Generic.List<string>();
+                        // Repeated entries follow one another, each under the same field number.
+                        var pcListField = reader.FieldNumber;
+                        do
+                        {
+                            pcListItems.Add(reader.ReadString());
+                        } while (reader.TryReadFieldHeader(pcListField));
+                        // Entries read are appended to an array already held.
+                        var pcListLength = pcList == null ? 0 : pcList.Length;
+                        var pcListResult = new string[pcListLength + pcListItems.Count];
+                        if (pcListLength != 0)
+                        {
+                            pcList.CopyTo(pcListResult, 0);
+                        }
+
+                        pcListItems.CopyTo(pcListResult, pcListLength);
+                        obj.PcList = pcListResult;
+                        continue;
+                    case 4:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.CTSendMessageToUserReqPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var typeValue = reader.ReadInt32();
+                        switch (typeValue)
+                        {
+                            case 0:
+                                type = global::ZenriLix.ChattingType.NORMAL;
+                                break;
+                            case 1:
+                                type = global::ZenriLix.ChattingType.SYSTEM;
+                                break;
+                            case 2:
+                                type = global::ZenriLix.ChattingType.BROADCAST;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.ChattingType), typeValue);
+                                break;
+                        }
+
+                        obj.Type = type;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.CTSendMessageToUserReqPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.CTSendMessageToUserReqPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.CTBroadcastAcquirementReqPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.CTBroadcastAcquirementReqPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.CTBroadcastAcquirementReqPacket), obj.GetType());
+            }
+
+            var acquirementIndex = obj.AcquirementIndex;
+            if (acquirementIndex != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(acquirementIndex, writer);
+            }
+
+            var message = obj.Message;
+            if (message != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(message, writer);
+            }
+
+            var publicChannelId = obj.PublicChannelId;
+            if (publicChannelId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(publicChannelId, writer);
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.CTBroadcastAcquirementReqPacket Read(global::ZenriLix.Packet.CTPacket.CTBroadcastAcquirementReqPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.CTBroadcastAcquirementReqPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var acquirementIndexValue = reader.ReadInt16();
+                        obj.AcquirementIndex = acquirementIndexValue;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.CTBroadcastAcquirementReqPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var messageValue = reader.ReadString();
+                        if (messageValue != null)
+                        {
+                            obj.Message = messageValue;
+                        }
+
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.CTBroadcastAcquirementReqPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var publicChannelIdValue = reader.ReadInt32();
+                        obj.PublicChannelId = publicChannelIdValue;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.CTBroadcastAcquirementReqPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.CTBroadcastAcquirementReqPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.TCLoginAnsPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.TCLoginAnsPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.TCLoginAnsPacket), obj.GetType());
+            }
+
+            var errorCode = obj.ErrorCode;
+            if (errorCode != default(global::ZenriLix.ContentsErrorCode))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                var errorCodeValue = (int)errorCode;
+                // Every code from -1 to 290 is a member of ContentsErrorCode; any other value throws.
+                if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteInt32(errorCodeValue, writer);
+                }
+                else
+                {
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                }
+            }
+
+            var privateChannel = obj.PrivateChannel;
+            if (privateChannel != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(privateChannel, writer);
+            }
+
+            var publicChannel = obj.PublicChannel;
+            if (publicChannel != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(publicChannel, writer);
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.TCLoginAnsPacket Read(global::ZenriLix.Packet.CTPacket.TCLoginAnsPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.ContentsErrorCode errorCode = default(global::ZenriLix.ContentsErrorCode);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCLoginAnsPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var errorCodeValue = reader.ReadInt32();
+                        if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                        {
+                            errorCode = (global::ZenriLix.ContentsErrorCode)errorCodeValue;
+                        }
+                        else
+                        {
+                            reader.ThrowEnumException(typeof(global::ZenriLix.ContentsErrorCode), errorCodeValue);
+                        }
+
+                        obj.ErrorCode = errorCode;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCLoginAnsPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var privateChannelValue = reader.ReadInt32();
+                        obj.PrivateChannel = privateChannelValue;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCLoginAnsPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var publicChannelValue = reader.ReadInt32();
+                        obj.PublicChannel = publicChannelValue;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.TCLoginAnsPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.TCLoginAnsPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.TCSendMessageAnsPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.TCSendMessageAnsPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.TCSendMessageAnsPacket), obj.GetType());
+            }
+
+            var errorCode = obj.ErrorCode;
+            if (errorCode != default(global::ZenriLix.ContentsErrorCode))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                var errorCodeValue = (int)errorCode;
+                // Every code from -1 to 290 is a member of ContentsErrorCode; any other value throws.
+                if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteInt32(errorCodeValue, writer);
+                }
+                else
+                {
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                }
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.TCSendMessageAnsPacket Read(global::ZenriLix.Packet.CTPacket.TCSendMessageAnsPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.ContentsErrorCode errorCode = default(global::ZenriLix.ContentsErrorCode);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageAnsPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var errorCodeValue = reader.ReadInt32();
+                        if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                        {
+                            errorCode = (global::ZenriLix.ContentsErrorCode)errorCodeValue;
+                        }
+                        else
+                        {
+                            reader.ThrowEnumException(typeof(global::ZenriLix.ContentsErrorCode), errorCodeValue);
+                        }
+
+                        obj.ErrorCode = errorCode;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageAnsPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageAnsPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.TCChangePublicChannelAnsPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.TCChangePublicChannelAnsPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.TCChangePublicChannelAnsPacket), obj.GetType());
+            }
+
+            var channel = obj.Channel;
+            if (channel != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(channel, writer);
+            }
+
+            var errorCode = obj.ErrorCode;
+            if (errorCode != default(global::ZenriLix.ContentsErrorCode))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                var errorCodeValue = (int)errorCode;
+                // Every code from -1 to 290 is a member of ContentsErrorCode; any other value throws.
+                if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteInt32(errorCodeValue, writer);
+                }
+                else
+                {
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                }
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.TCChangePublicChannelAnsPacket Read(global::ZenriLix.Packet.CTPacket.TCChangePublicChannelAnsPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.ContentsErrorCode errorCode = default(global::ZenriLix.ContentsErrorCode);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCChangePublicChannelAnsPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var channelValue = reader.ReadInt32();
+                        obj.Channel = channelValue;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCChangePublicChannelAnsPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var errorCodeValue = reader.ReadInt32();
+                        if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                        {
+                            errorCode = (global::ZenriLix.ContentsErrorCode)errorCodeValue;
+                        }
+                        else
+                        {
+                            reader.ThrowEnumException(typeof(global::ZenriLix.ContentsErrorCode), errorCodeValue);
+                        }
+
+                        obj.ErrorCode = errorCode;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.TCChangePublicChannelAnsPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.TCChangePublicChannelAnsPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.TCChangePrivateChannelAnsPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.TCChangePrivateChannelAnsPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.TCChangePrivateChannelAnsPacket), obj.GetType());
+            }
+
+            var channel = obj.Channel;
+            if (channel != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(channel, writer);
+            }
+
+            var errorCode = obj.ErrorCode;
+            if (errorCode != default(global::ZenriLix.ContentsErrorCode))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                var errorCodeValue = (int)errorCode;
+                // Every code from -1 to 290 is a member of ContentsErrorCode; any other value throws.
+                if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteInt32(errorCodeValue, writer);
+                }
+                else
+                {
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                }
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.TCChangePrivateChannelAnsPacket Read(global::ZenriLix.Packet.CTPacket.TCChangePrivateChannelAnsPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.ContentsErrorCode errorCode = default(global::ZenriLix.ContentsErrorCode);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCChangePrivateChannelAnsPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var channelValue = reader.ReadInt32();
+                        obj.Channel = channelValue;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCChangePrivateChannelAnsPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var errorCodeValue = reader.ReadInt32();
+                        if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                        {
+                            errorCode = (global::ZenriLix.ContentsErrorCode)errorCodeValue;
+                        }
+                        else
+                        {
+                            reader.ThrowEnumException(typeof(global::ZenriLix.ContentsErrorCode), errorCodeValue);
+                        }
+
+                        obj.ErrorCode = errorCode;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.TCChangePrivateChannelAnsPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.TCChangePrivateChannelAnsPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.TCExitPrivateChannelAnsPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.TCExitPrivateChannelAnsPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.TCExitPrivateChannelAnsPacket), obj.GetType());
+            }
+
+            var errorCode = obj.ErrorCode;
+            if (errorCode != default(global::ZenriLix.ContentsErrorCode))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                var errorCodeValue = (int)errorCode;
+                // Every code from -1 to 290 is a member of ContentsErrorCode; any other value throws.
+                if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteInt32(errorCodeValue, writer);
+                }
+                else
+                {
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                }
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.TCExitPrivateChannelAnsPacket Read(global::ZenriLix.Packet.CTPacket.TCExitPrivateChannelAnsPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.ContentsErrorCode errorCode = default(global::ZenriLix.ContentsErrorCode);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCExitPrivateChannelAnsPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var errorCodeValue = reader.ReadInt32();
+                        if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                        {
+                            errorCode = (global::ZenriLix.ContentsErrorCode)errorCodeValue;
+                        }
+                        else
+                        {
+                            reader.ThrowEnumException(typeof(global::ZenriLix.ContentsErrorCode), errorCodeValue);
+                        }
+
+                        obj.ErrorCode = errorCode;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.TCExitPrivateChannelAnsPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.TCExitPrivateChannelAnsPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.TCSendMessageToUserAnsPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.TCSendMessageToUserAnsPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.TCSendMessageToUserAnsPacket), obj.GetType());
+            }
+
+            var errorCode = obj.ErrorCode;
+            if (errorCode != default(global::ZenriLix.ContentsErrorCode))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                var errorCodeValue = (int)errorCode;
+                // Every code from -1 to 290 is a member of ContentsErrorCode; any other value throws.
+                if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteInt32(errorCodeValue, writer);
+                }
+                else
+                {
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                }
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.TCSendMessageToUserAnsPacket Read(global::ZenriLix.Packet.CTPacket.TCSendMessageToUserAnsPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.ContentsErrorCode errorCode = default(global::ZenriLix.ContentsErrorCode);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageToUserAnsPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var errorCodeValue = reader.ReadInt32();
+                        if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                        {
+                            errorCode = (global::ZenriLix.ContentsErrorCode)errorCodeValue;
+                        }
+                        else
+                        {
+                            reader.ThrowEnumException(typeof(global::ZenriLix.ContentsErrorCode), errorCodeValue);
+                        }
+
+                        obj.ErrorCode = errorCode;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageToUserAnsPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageToUserAnsPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.TCChatErrorNotifyPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.TCChatErrorNotifyPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.TCChatErrorNotifyPacket), obj.GetType());
+            }
+
+            var errorCode = obj.ErrorCode;
+            if (errorCode != default(global::ZenriLix.ContentsErrorCode))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                var errorCodeValue = (int)errorCode;
+                // Every code from -1 to 290 is a member of ContentsErrorCode; any other value throws.
+                if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteInt32(errorCodeValue, writer);
+                }
+                else
+                {
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                }
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.TCChatErrorNotifyPacket Read(global::ZenriLix.Packet.CTPacket.TCChatErrorNotifyPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.ContentsErrorCode errorCode = default(global::ZenriLix.ContentsErrorCode);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCChatErrorNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var errorCodeValue = reader.ReadInt32();
+                        if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                        {
+                            errorCode = (global::ZenriLix.ContentsErrorCode)errorCodeValue;
+                        }
+                        else
+                        {
+                            reader.ThrowEnumException(typeof(global::ZenriLix.ContentsErrorCode), errorCodeValue);
+                        }
+
+                        obj.ErrorCode = errorCode;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.TCChatErrorNotifyPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.TCChatErrorNotifyPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket), obj.GetType());
+            }
+
+            var broadCastObject = obj.BroadCastObject;
+            if (broadCastObject != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(broadCastObject, writer);
+                Write(broadCastObject, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+
+            var channelId = obj.ChannelId;
+            if (channelId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(channelId, writer);
+            }
+
+            var faction = obj.Faction;
+            if (faction != default(global::ZenriLix.Faction))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                switch (faction)
+                {
+                    case global::ZenriLix.Faction.NEUTRAL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.Faction.CELESTIAL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.Faction.DEMONIC:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)faction);
+                        break;
+                }
+            }
+
+            var message = obj.Message;
+            if (message != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(message, writer);
+            }
+
+            var privateChannel = obj.PrivateChannel;
+            if (privateChannel)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(privateChannel, writer);
+            }
+
+            var sender = obj.Sender;
+            if (sender != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(sender, writer);
+            }
+
+            var senderPcId = obj.SenderPcId;
+            if (senderPcId != default(long))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(senderPcId, writer);
+            }
+
+            var type = obj.Type;
+            if (type != default(global::ZenriLix.ChattingType))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+                switch (type)
+                {
+                    case global::ZenriLix.ChattingType.NORMAL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.ChattingType.SYSTEM:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.ChattingType.BROADCAST:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                        break;
+                }
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket Read(global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.Faction faction = default(global::ZenriLix.Faction);
+            global::ZenriLix.ChattingType type = default(global::ZenriLix.ChattingType);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var broadCastObject = obj.BroadCastObject;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var broadCastObjectResult = Read(broadCastObject, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (broadCastObjectResult != null)
+                        {
+                            obj.BroadCastObject = broadCastObjectResult;
+                        }
+
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var channelIdValue = reader.ReadInt32();
+                        obj.ChannelId = channelIdValue;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var factionValue = reader.ReadInt32();
+                        switch (factionValue)
+                        {
+                            case 0:
+                                faction = global::ZenriLix.Faction.NEUTRAL;
+                                break;
+                            case 1:
+                                faction = global::ZenriLix.Faction.CELESTIAL;
+                                break;
+                            case 2:
+                                faction = global::ZenriLix.Faction.DEMONIC;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.Faction), factionValue);
+                                break;
+                        }
+
+                        obj.Faction = faction;
+                        continue;
+                    case 4:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var messageValue = reader.ReadString();
+                        if (messageValue != null)
+                        {
+                            obj.Message = messageValue;
+                        }
+
+                        continue;
+                    case 5:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var privateChannelValue = reader.ReadBoolean();
+                        obj.PrivateChannel = privateChannelValue;
+                        continue;
+                    case 6:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var senderValue = reader.ReadString();
+                        if (senderValue != null)
+                        {
+                            obj.Sender = senderValue;
+                        }
+
+                        continue;
+                    case 7:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var senderPcIdValue = reader.ReadInt64();
+                        obj.SenderPcId = senderPcIdValue;
+                        continue;
+                    case 8:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var typeValue = reader.ReadInt32();
+                        switch (typeValue)
+                        {
+                            case 0:
+                                type = global::ZenriLix.ChattingType.NORMAL;
+                                break;
+                            case 1:
+                                type = global::ZenriLix.ChattingType.SYSTEM;
+                                break;
+                            case 2:
+                                type = global::ZenriLix.ChattingType.BROADCAST;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.ChattingType), typeValue);
+                                break;
+                        }
+
+                        obj.Type = type;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementAnsPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementAnsPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementAnsPacket), obj.GetType());
+            }
+
+            var errorCode = obj.ErrorCode;
+            if (errorCode != default(global::ZenriLix.ContentsErrorCode))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                var errorCodeValue = (int)errorCode;
+                // Every code from -1 to 290 is a member of ContentsErrorCode; any other value throws.
+                if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteInt32(errorCodeValue, writer);
+                }
+                else
+                {
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                }
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementAnsPacket Read(global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementAnsPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.ContentsErrorCode errorCode = default(global::ZenriLix.ContentsErrorCode);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementAnsPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var errorCodeValue = reader.ReadInt32();
+                        if (errorCodeValue >= -1 && errorCodeValue <= 290)
+                        {
+                            errorCode = (global::ZenriLix.ContentsErrorCode)errorCodeValue;
+                        }
+                        else
+                        {
+                            reader.ThrowEnumException(typeof(global::ZenriLix.ContentsErrorCode), errorCodeValue);
+                        }
+
+                        obj.ErrorCode = errorCode;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementAnsPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementAnsPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket), obj.GetType());
+            }
+
+            var acquirementIndex = obj.AcquirementIndex;
+            if (acquirementIndex != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(acquirementIndex, writer);
+            }
+
+            var faction = obj.Faction;
+            if (faction != default(global::ZenriLix.Faction))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                switch (faction)
+                {
+                    case global::ZenriLix.Faction.NEUTRAL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.Faction.CELESTIAL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.Faction.DEMONIC:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)faction);
+                        break;
+                }
+            }
+
+            var message = obj.Message;
+            if (message != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(message, writer);
+            }
+
+            var ownPcId = obj.OwnPcId;
+            if (ownPcId != default(long))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(ownPcId, writer);
+            }
+
+            var publicChannelId = obj.PublicChannelId;
+            if (publicChannelId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(publicChannelId, writer);
+            }
+
+            var sender = obj.Sender;
+            if (sender != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(sender, writer);
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket Read(global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.Faction faction = default(global::ZenriLix.Faction);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var acquirementIndexValue = reader.ReadInt16();
+                        obj.AcquirementIndex = acquirementIndexValue;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var factionValue = reader.ReadInt32();
+                        switch (factionValue)
+                        {
+                            case 0:
+                                faction = global::ZenriLix.Faction.NEUTRAL;
+                                break;
+                            case 1:
+                                faction = global::ZenriLix.Faction.CELESTIAL;
+                                break;
+                            case 2:
+                                faction = global::ZenriLix.Faction.DEMONIC;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.Faction), factionValue);
+                                break;
+                        }
+
+                        obj.Faction = faction;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var messageValue = reader.ReadString();
+                        if (messageValue != null)
+                        {
+                            obj.Message = messageValue;
+                        }
+
+                        continue;
+                    case 4:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var ownPcIdValue = reader.ReadInt64();
+                        obj.OwnPcId = ownPcIdValue;
+                        continue;
+                    case 5:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var publicChannelIdValue = reader.ReadInt32();
+                        obj.PublicChannelId = publicChannelIdValue;
+                        continue;
+                    case 6:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var senderValue = reader.ReadString();
+                        if (senderValue != null)
+                        {
+                            obj.Sender = senderValue;
+                        }
+
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket), obj.GetType());
+            }
+
+            var broadCastObject = obj.BroadCastObject;
+            if (broadCastObject != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(broadCastObject, writer);
+                Write(broadCastObject, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+
+            var message = obj.Message;
+            if (message != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(message, writer);
+            }
+
+            var sender = obj.Sender;
+            if (sender != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(sender, writer);
+            }
+
+            var senderPcId = obj.SenderPcId;
+            if (senderPcId != default(long))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(senderPcId, writer);
+            }
+
+            var type = obj.Type;
+            if (type != default(global::ZenriLix.ChattingType))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+                switch (type)
+                {
+                    case global::ZenriLix.ChattingType.NORMAL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.ChattingType.SYSTEM:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.ChattingType.BROADCAST:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                        break;
+                }
+            }
+        }
+
+        private static global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket Read(global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.ChattingType type = default(global::ZenriLix.ChattingType);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var broadCastObject = obj.BroadCastObject;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var broadCastObjectResult = Read(broadCastObject, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (broadCastObjectResult != null)
+                        {
+                            obj.BroadCastObject = broadCastObjectResult;
+                        }
+
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var messageValue = reader.ReadString();
+                        if (messageValue != null)
+                        {
+                            obj.Message = messageValue;
+                        }
+
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var senderValue = reader.ReadString();
+                        if (senderValue != null)
+                        {
+                            obj.Sender = senderValue;
+                        }
+
+                        continue;
+                    case 4:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var senderPcIdValue = reader.ReadInt64();
+                        obj.SenderPcId = senderPcIdValue;
+                        continue;
+                    case 5:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var typeValue = reader.ReadInt32();
+                        switch (typeValue)
+                        {
+                            case 0:
+                                type = global::ZenriLix.ChattingType.NORMAL;
+                                break;
+                            case 1:
+                                type = global::ZenriLix.ChattingType.SYSTEM;
+                                break;
+                            case 2:
+                                type = global::ZenriLix.ChattingType.BROADCAST;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.ChattingType), typeValue);
+                                break;
+                        }
+
+                        obj.Type = type;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        /// <summary>
+        /// Writes the broadcast object carried by the chat packets. Its only field is Type; the exact
+        /// runtime type is checked as in the packet writers.
+        /// </summary>
+        private static void Write(global::ZenriLix.BroadCastObject obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.BroadCastObject))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.BroadCastObject), obj.GetType());
+            }
+
+            var type = obj.Type;
+            if (type != default(global::ZenriLix.BroadCastObjectType))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                switch (type)
+                {
+                    case global::ZenriLix.BroadCastObjectType.REWARD_OBJECT:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.BroadCastObjectType.LAND_EVENT:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                        break;
+                }
+            }
+        }
+
+        private static global::ZenriLix.BroadCastObject Read(global::ZenriLix.BroadCastObject obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.BroadCastObjectType type = default(global::ZenriLix.BroadCastObjectType);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.BroadCastObject();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var typeValue = reader.ReadInt32();
+                        switch (typeValue)
+                        {
+                            case 0:
+                                type = global::ZenriLix.BroadCastObjectType.REWARD_OBJECT;
+                                break;
+                            case 1:
+                                type = global::ZenriLix.BroadCastObjectType.LAND_EVENT;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.BroadCastObjectType), typeValue);
+                                break;
+                        }
+
+                        obj.Type = type;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.BroadCastObject();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.BroadCastObject();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        /// <summary>
+        /// Writes a packet as the one sub-message that names its concrete kind, under the field numbers
+        /// that Read(PacketBase) reads. PacketBase has no fields of its own here, so an object of exactly
+        /// PacketBase writes nothing, and a kind with no number throws.
+        /// </summary>
+        private static void Write(global::ZenriLix.Packet.PacketBase obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj is global::ZenriLix.Packet.TraceablePacketBase traceablePacket)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(522, global::ProtoBuf.WireType.String, writer);
+                var traceablePacketToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(traceablePacket, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(traceablePacketToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.CTLoginPacket loginPacket)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(523, global::ProtoBuf.WireType.String, writer);
+                var loginPacketToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(loginPacket, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(loginPacketToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.CTSendMessageReqPacket sendMessageReq)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(524, global::ProtoBuf.WireType.String, writer);
+                var sendMessageReqToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(sendMessageReq, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(sendMessageReqToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.CTChangePublicChannelReqPacket changePublicChannelReq)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(525, global::ProtoBuf.WireType.String, writer);
+                var changePublicChannelReqToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(changePublicChannelReq, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(changePublicChannelReqToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.TCLoginAnsPacket loginAns)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(526, global::ProtoBuf.WireType.String, writer);
+                var loginAnsToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(loginAns, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(loginAnsToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.CTSendMessageToUserReqPacket sendMessageToUserReq)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(527, global::ProtoBuf.WireType.String, writer);
+                var sendMessageToUserReqToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(sendMessageToUserReq, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(sendMessageToUserReqToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.TCChangePublicChannelAnsPacket changePublicChannelAns)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(528, global::ProtoBuf.WireType.String, writer);
+                var changePublicChannelAnsToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(changePublicChannelAns, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(changePublicChannelAnsToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.TCChatErrorNotifyPacket chatErrorNotify)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(529, global::ProtoBuf.WireType.String, writer);
+                var chatErrorNotifyToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(chatErrorNotify, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(chatErrorNotifyToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.TCSendMessageAnsPacket sendMessageAns)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(531, global::ProtoBuf.WireType.String, writer);
+                var sendMessageAnsToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(sendMessageAns, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(sendMessageAnsToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket sendMessageNotify)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(532, global::ProtoBuf.WireType.String, writer);
+                var sendMessageNotifyToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(sendMessageNotify, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(sendMessageNotifyToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.TCSendMessageToUserAnsPacket sendMessageToUserAns)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(534, global::ProtoBuf.WireType.String, writer);
+                var sendMessageToUserAnsToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(sendMessageToUserAns, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(sendMessageToUserAnsToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket sendMessageToUserNotify)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(535, global::ProtoBuf.WireType.String, writer);
+                var sendMessageToUserNotifyToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(sendMessageToUserNotify, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(sendMessageToUserNotifyToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.CTBroadcastAcquirementReqPacket broadcastAcquirementReq)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(548, global::ProtoBuf.WireType.String, writer);
+                var broadcastAcquirementReqToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(broadcastAcquirementReq, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(broadcastAcquirementReqToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementAnsPacket broadcastAcquirementAns)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(549, global::ProtoBuf.WireType.String, writer);
+                var broadcastAcquirementAnsToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(broadcastAcquirementAns, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(broadcastAcquirementAnsToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket broadcastAcquirementNotify)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(550, global::ProtoBuf.WireType.String, writer);
+                var broadcastAcquirementNotifyToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(broadcastAcquirementNotify, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(broadcastAcquirementNotifyToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.CTChangePrivateChannelReqPacket changePrivateChannelReq)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(555, global::ProtoBuf.WireType.String, writer);
+                var changePrivateChannelReqToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(changePrivateChannelReq, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(changePrivateChannelReqToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.TCChangePrivateChannelAnsPacket changePrivateChannelAns)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(556, global::ProtoBuf.WireType.String, writer);
+                var changePrivateChannelAnsToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(changePrivateChannelAns, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(changePrivateChannelAnsToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.CTExitPrivateChannelReqPacket exitPrivateChannelReq)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(557, global::ProtoBuf.WireType.String, writer);
+                var exitPrivateChannelReqToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(exitPrivateChannelReq, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(exitPrivateChannelReqToken, writer);
+            }
+            else if (obj is global::ZenriLix.Packet.CTPacket.TCExitPrivateChannelAnsPacket exitPrivateChannelAns)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(558, global::ProtoBuf.WireType.String, writer);
+                var exitPrivateChannelAnsToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(exitPrivateChannelAns, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(exitPrivateChannelAnsToken, writer);
+            }
+            else if (obj.GetType() != typeof(global::ZenriLix.Packet.PacketBase))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.PacketBase), obj.GetType());
+            }
+        }
+
+        /// <summary>
+        /// Writes a value by its key from knownTypes. Every chat packet shares the PacketBase key, 111;
+        /// 99 is the broadcast object. Enums are written inline by the routines that carry them, and a
+        /// key with no case writes nothing.
+        /// </summary>
+        protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+        {
+            switch (key)
+            {
+                case 99: Write((global::ZenriLix.BroadCastObject)value, dest); break;
+                case 111: Write((global::ZenriLix.Packet.PacketBase)value, dest); break;
+                default: return;
+            }
+        }
+
+        /// <summary>
+        /// Reads a value by its key, the inverse of Serialize. A key with no case gives null.
+        /// </summary>
+        protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+        {
+            switch (key)
+            {
+                case 99:
+                    return Read((global::ZenriLix.BroadCastObject)value, source);
+                case 111:
+                    return Read((global::ZenriLix.Packet.PacketBase)value, source);
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// A type that is not registered in knownTypes yields -1, meaning not handled by this model.
+        /// </summary>
+        protected override int GetKeyImpl(global::System.Type key)
+        {
+            return knownTypes.TryGetValue(key, out int value) ? value : -1;
         }
     }
 }
