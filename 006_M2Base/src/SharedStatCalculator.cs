@@ -507,8 +507,7 @@ namespace M2Base
                     if (countCond.Key != SkillTargetCondition.NONE)
                     {
                         int minCond = passive.GetCountMinMember(0);
-                        // Both bounds are read from GetCountMinMember.
-                        int maxCond = passive.GetCountMinMember(0);
+                        int maxCond = passive.GetCountMax(0);
                         if (countStatSet.GetApplyValue(countCond, minCond, maxCond) > 0)
                         {
                             retPartyBuff.Add(passive);
@@ -606,7 +605,7 @@ namespace M2Base
                         if (countStatSet != null)
                         {
                             int minCond = passive.GetCountMinMember(index);
-                            int maxCond = passive.GetCountMinMember(index);
+                            int maxCond = passive.GetCountMax(index);
                             // When a count set is given, the amount is multiplied by its apply
                             // value, so a value of 0 removes the effect entirely.
                             amount *= countStatSet.GetApplyValue(countCond, minCond, maxCond);
