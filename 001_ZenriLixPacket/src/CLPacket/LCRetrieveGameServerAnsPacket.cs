@@ -10,7 +10,7 @@ namespace ZenriLix.Packet.CLPacket
         /// Tags follow field names alphabetically, from ErrorCode as tag 1 to WaitingCount as tag
         /// 5, so a rename can reorder them.
         /// </summary>
-        public ContentsErrorCode ErrorCode;
+        public M2Base.ContentsErrorCode ErrorCode;
         public string GameServerDomain;
         public string GameServerIp;
         public int GameServerPort;
