@@ -11,44 +11,44 @@ using ProtoBuf.Meta;
 /// </summary>
 public sealed partial class CLPacketSerializer : TypeModel {
     /// <summary>
-    /// The packet root (key 222). Each subtype goes first as one length-delimited field holding its
+    /// The packet root (key 222). A subtype goes first, as one length-delimited field holding its
     /// own fields; PacketBase itself has no contract and writes nothing. No file gives the subtype
-    /// field numbers: they are numbered from 512 in the order knownTypes lists the types under key
-    /// 222 (TraceablePacketBase 512, EnterStageReqBase 513, FinishStageAnsBase 514,
-    /// FinishStageReqBase 515, PartyPlayAnsBase 516, CLRetrieveGameServerReqPacket 517,
-    /// LCRetrieveGameServerAnsPacket 518, CLGoGoGoPacket 519), as ZalviTorSerializer numbers its
-    /// subtypes from 512. A subtype of an intermediate base (EnterStageReqBase and
-    /// FinishStageReqBase under TraceablePacketBase) keeps its number one level down, inside the
-    /// base's message, as in ZalviTorSerializer.
+    /// field numbers, so they follow the base's own fields (none here) in the order knownTypes
+    /// lists the types under key 222: TraceablePacketBase 1, EnterStageReqBase 2,
+    /// FinishStageAnsBase 3, FinishStageReqBase 4, PartyPlayAnsBase 5,
+    /// CLRetrieveGameServerReqPacket 6, LCRetrieveGameServerAnsPacket 7, CLGoGoGoPacket 8 (the
+    /// battle model numbers its root the same way). A subtype of an intermediate base
+    /// (EnterStageReqBase and FinishStageReqBase under TraceablePacketBase) keeps its number one
+    /// level down, inside the base's message, as in ZalviTorSerializer.
     /// </summary>
     private static void Write(M2Base.PacketBase value, ProtoWriter writer) {
         if (value is M2Base.TraceablePacketBase traceablePacketBase) {
-            ProtoWriter.WriteFieldHeader(512, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(traceablePacketBase, writer);
             ProtoWriter.EndSubItem(token, writer);
         } else if (value is M2Base.FinishStageAnsBase finishStageAnsBase) {
-            ProtoWriter.WriteFieldHeader(514, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(finishStageAnsBase, writer);
             ProtoWriter.EndSubItem(token, writer);
         } else if (value is M2Base.PartyPlayAnsBase partyPlayAnsBase) {
-            ProtoWriter.WriteFieldHeader(516, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(partyPlayAnsBase, writer);
             ProtoWriter.EndSubItem(token, writer);
         } else if (value is ZenriLix.Packet.CLPacket.CLRetrieveGameServerReqPacket cLRetrieveGameServerReqPacket) {
-            ProtoWriter.WriteFieldHeader(517, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(cLRetrieveGameServerReqPacket, writer);
             ProtoWriter.EndSubItem(token, writer);
         } else if (value is ZenriLix.Packet.CLPacket.LCRetrieveGameServerAnsPacket lCRetrieveGameServerAnsPacket) {
-            ProtoWriter.WriteFieldHeader(518, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(lCRetrieveGameServerAnsPacket, writer);
             ProtoWriter.EndSubItem(token, writer);
         } else if (value is ZenriLix.Packet.CLPacket.CLGoGoGoPacket cLGoGoGoPacket) {
-            ProtoWriter.WriteFieldHeader(519, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(cLGoGoGoPacket, writer);
             ProtoWriter.EndSubItem(token, writer);
@@ -66,28 +66,28 @@ public sealed partial class CLPacketSerializer : TypeModel {
                 }
 
                 return value;
-            } else if (fieldNumber == 512) {
+            } else if (fieldNumber == 1) {
                 if (value != null && !(value is M2Base.TraceablePacketBase)) {
                     TypeModel.ThrowCannotCreateInstance(typeof(M2Base.TraceablePacketBase));
                 }
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 value = Read((M2Base.TraceablePacketBase)value, reader);
                 ProtoReader.EndSubItem(token, reader);
-            } else if (fieldNumber == 514) {
+            } else if (fieldNumber == 3) {
                 if (value != null && !(value is M2Base.FinishStageAnsBase)) {
                     TypeModel.ThrowCannotCreateInstance(typeof(M2Base.FinishStageAnsBase));
                 }
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 value = Read((M2Base.FinishStageAnsBase)value, reader);
                 ProtoReader.EndSubItem(token, reader);
-            } else if (fieldNumber == 516) {
+            } else if (fieldNumber == 5) {
                 if (value != null && !(value is M2Base.PartyPlayAnsBase)) {
                     TypeModel.ThrowCannotCreateInstance(typeof(M2Base.PartyPlayAnsBase));
                 }
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 value = Read((M2Base.PartyPlayAnsBase)value, reader);
                 ProtoReader.EndSubItem(token, reader);
-            } else if (fieldNumber == 517) {
+            } else if (fieldNumber == 6) {
                 if (value != null && !(value is ZenriLix.Packet.CLPacket.CLRetrieveGameServerReqPacket)) {
                     ZenriLix.Packet.CLPacket.CLRetrieveGameServerReqPacket target = new ZenriLix.Packet.CLPacket.CLRetrieveGameServerReqPacket();
                     ProtoReader.NoteObject(target, reader);
@@ -96,7 +96,7 @@ public sealed partial class CLPacketSerializer : TypeModel {
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 value = Read((ZenriLix.Packet.CLPacket.CLRetrieveGameServerReqPacket)value, reader);
                 ProtoReader.EndSubItem(token, reader);
-            } else if (fieldNumber == 518) {
+            } else if (fieldNumber == 7) {
                 if (value != null && !(value is ZenriLix.Packet.CLPacket.LCRetrieveGameServerAnsPacket)) {
                     ZenriLix.Packet.CLPacket.LCRetrieveGameServerAnsPacket target = new ZenriLix.Packet.CLPacket.LCRetrieveGameServerAnsPacket();
                     ProtoReader.NoteObject(target, reader);
@@ -105,7 +105,7 @@ public sealed partial class CLPacketSerializer : TypeModel {
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 value = Read((ZenriLix.Packet.CLPacket.LCRetrieveGameServerAnsPacket)value, reader);
                 ProtoReader.EndSubItem(token, reader);
-            } else if (fieldNumber == 519) {
+            } else if (fieldNumber == 8) {
                 if (value != null && !(value is ZenriLix.Packet.CLPacket.CLGoGoGoPacket)) {
                     ZenriLix.Packet.CLPacket.CLGoGoGoPacket target = new ZenriLix.Packet.CLPacket.CLGoGoGoPacket();
                     ProtoReader.NoteObject(target, reader);
@@ -126,12 +126,12 @@ public sealed partial class CLPacketSerializer : TypeModel {
 
     private static void Write(M2Base.TraceablePacketBase value, ProtoWriter writer) {
         if (value is M2Base.EnterStageReqBase enterStageReqBase) {
-            ProtoWriter.WriteFieldHeader(513, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(enterStageReqBase, writer);
             ProtoWriter.EndSubItem(token, writer);
         } else if (value is M2Base.FinishStageReqBase finishStageReqBase) {
-            ProtoWriter.WriteFieldHeader(515, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(finishStageReqBase, writer);
             ProtoWriter.EndSubItem(token, writer);
@@ -155,14 +155,14 @@ public sealed partial class CLPacketSerializer : TypeModel {
                 }
 
                 return value;
-            } else if (fieldNumber == 513) {
+            } else if (fieldNumber == 2) {
                 if (value != null && !(value is M2Base.EnterStageReqBase)) {
                     TypeModel.ThrowCannotCreateInstance(typeof(M2Base.EnterStageReqBase));
                 }
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 value = Read((M2Base.EnterStageReqBase)value, reader);
                 ProtoReader.EndSubItem(token, reader);
-            } else if (fieldNumber == 515) {
+            } else if (fieldNumber == 4) {
                 if (value != null && !(value is M2Base.FinishStageReqBase)) {
                     TypeModel.ThrowCannotCreateInstance(typeof(M2Base.FinishStageReqBase));
                 }
@@ -1442,12 +1442,12 @@ public sealed partial class CLPacketSerializer : TypeModel {
     }
 
     /// <summary>
-    /// QuestData, the one subtype under key 123, goes first as field 512 (numbered as the packet
-    /// root).
+    /// QuestData, the one subtype under key 123, goes first as field 8, after the base's seven
+    /// fields (numbered as the packet root's).
     /// </summary>
     private static void Write(M2Base.SimpleQuestData value, ProtoWriter writer) {
         if (value is M2Base.QuestData questData) {
-            ProtoWriter.WriteFieldHeader(512, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(questData, writer);
             ProtoWriter.EndSubItem(token, writer);
@@ -1508,7 +1508,7 @@ public sealed partial class CLPacketSerializer : TypeModel {
                 }
 
                 return value;
-            } else if (fieldNumber == 512) {
+            } else if (fieldNumber == 8) {
                 if (value != null && !(value is M2Base.QuestData)) {
                     M2Base.QuestData target = new M2Base.QuestData();
                     ProtoReader.NoteObject(target, reader);
@@ -1716,18 +1716,17 @@ public sealed partial class CLPacketSerializer : TypeModel {
     }
 
     /// <summary>
-    /// Subtype fields are numbered like the packet root's: from 512 in knownTypes order under key
-    /// 79 (PcClassData 512, NpcClassData 513, the numbers ZalviTorSerializer gives them too), then
-    /// the base fields.
+    /// Subtype fields are numbered as the packet root's, after the base's six fields in knownTypes
+    /// order under key 79: PcClassData 7, NpcClassData 8; then the base fields.
     /// </summary>
     private static void Write(M2Base.BaseClassData value, ProtoWriter writer) {
         if (value is M2Base.PcClassData pcClassData) {
-            ProtoWriter.WriteFieldHeader(512, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(pcClassData, writer);
             ProtoWriter.EndSubItem(token, writer);
         } else if (value is M2Base.NpcClassData npcClassData) {
-            ProtoWriter.WriteFieldHeader(513, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(npcClassData, writer);
             ProtoWriter.EndSubItem(token, writer);
@@ -1786,7 +1785,7 @@ public sealed partial class CLPacketSerializer : TypeModel {
                 }
 
                 return value;
-            } else if (fieldNumber == 512) {
+            } else if (fieldNumber == 7) {
                 if (value != null && !(value is M2Base.PcClassData)) {
                     M2Base.PcClassData target = new M2Base.PcClassData();
                     ProtoReader.NoteObject(target, reader);
@@ -1795,7 +1794,7 @@ public sealed partial class CLPacketSerializer : TypeModel {
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 value = Read((M2Base.PcClassData)value, reader);
                 ProtoReader.EndSubItem(token, reader);
-            } else if (fieldNumber == 513) {
+            } else if (fieldNumber == 8) {
                 if (value != null && !(value is M2Base.NpcClassData)) {
                     M2Base.NpcClassData target = new M2Base.NpcClassData();
                     ProtoReader.NoteObject(target, reader);
@@ -2563,17 +2562,17 @@ public sealed partial class CLPacketSerializer : TypeModel {
     }
 
     /// <summary>
-    /// Subtypes from 512 in knownTypes order under key 106: BattleRoomObjectKey 512, StageObjectKey
-    /// 513.
+    /// ObjectKey has no fields, so its subtypes under key 106 take 1 and 2 in knownTypes order:
+    /// BattleRoomObjectKey 1, StageObjectKey 2.
     /// </summary>
     private static void Write(M2Base.ObjectKey value, ProtoWriter writer) {
         if (value is M2Base.BattleRoomObjectKey battleRoomObjectKey) {
-            ProtoWriter.WriteFieldHeader(512, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(battleRoomObjectKey, writer);
             ProtoWriter.EndSubItem(token, writer);
         } else if (value is M2Base.StageObjectKey stageObjectKey) {
-            ProtoWriter.WriteFieldHeader(513, WireType.String, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(null, writer);
             Write(stageObjectKey, writer);
             ProtoWriter.EndSubItem(token, writer);
@@ -2592,7 +2591,7 @@ public sealed partial class CLPacketSerializer : TypeModel {
                 }
 
                 return value;
-            } else if (fieldNumber == 512) {
+            } else if (fieldNumber == 1) {
                 if (value != null && !(value is M2Base.BattleRoomObjectKey)) {
                     M2Base.BattleRoomObjectKey target = new M2Base.BattleRoomObjectKey();
                     ProtoReader.NoteObject(target, reader);
@@ -2601,7 +2600,7 @@ public sealed partial class CLPacketSerializer : TypeModel {
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 value = Read((M2Base.BattleRoomObjectKey)value, reader);
                 ProtoReader.EndSubItem(token, reader);
-            } else if (fieldNumber == 513) {
+            } else if (fieldNumber == 2) {
                 if (value != null && !(value is M2Base.StageObjectKey)) {
                     M2Base.StageObjectKey target = new M2Base.StageObjectKey();
                     ProtoReader.NoteObject(target, reader);
