@@ -1,5 +1,31 @@
 public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel {
 
+    private static void Write(global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket), value.GetType());
+
+        string authKey = value.AuthKey;
+        if (authKey != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(authKey, dest);
+        }
+
+        long battleRoomId = value.BattleRoomId;
+        if (battleRoomId != default(long))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(battleRoomId, dest);
+        }
+
+        long pcId = value.PcId;
+        if (pcId != default(long))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(pcId, dest);
+        }
+    }
+
     /// <summary>
     /// Reads a login request from field 1 AuthKey, field 2 BattleRoomId and field 3 PcId; fields
     /// may arrive in any order, and a repeated field keeps the last value read.
@@ -482,5 +508,390 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32((int) n, dest);
         }
 
+    }
+
+    private static global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket Read(global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                var oldVal = value.EndBattleResultDataList;
+                var newVal = oldVal;
+                if(oldVal == null)
+                {
+                    oldVal = new global::System.Collections.Generic.List<global::M2Base.EndBattleResultData>();
+                }
+
+                var tmp = source.FieldNumber;
+                do {
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::M2Base.EndBattleResultData item = Read((global::M2Base.EndBattleResultData)null, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    oldVal.Add(item);
+                } while (source.TryReadFieldHeader(tmp));
+                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                if(newVal != null)
+                {
+                    value.EndBattleResultDataList = newVal;
+                }
+                break; }
+            case 2: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.ErrorCode = (global::M2Base.ContentsErrorCode)source.ReadInt32();
+                break; }
+            case 3: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.LastDeadPcRoomObjId = source.ReadByte();
+                break; }
+            case 4: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.WinTeam = (global::M2Base.PvpBattleTeamType)source.ReadInt32();
+                break; }
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.CBActionBroadcastReqPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.CBActionBroadcastReqPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.CBActionBroadcastReqPacket), value.GetType());
+
+        byte casterIndex = value.CasterIndex;
+        if (casterIndex != default(byte))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteByte(casterIndex, dest);
+        }
+
+        global::M2Base.BattleMovementData data = value.Data;
+        if ((object)data != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(data, dest);
+            Write(data, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+    }
+
+    private static global::ZenriLix.Packet.CBPacket.CBActionBroadcastReqPacket Read(global::ZenriLix.Packet.CBPacket.CBActionBroadcastReqPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBActionBroadcastReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.CasterIndex = source.ReadByte();
+                break; }
+            case 2: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBActionBroadcastReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                global::M2Base.BattleMovementData subValue = Read(value.Data, source);
+                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                if ((object)subValue != null) value.Data = subValue;
+                break; }
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBActionBroadcastReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBActionBroadcastReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.BCActionBroadcastResPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCActionBroadcastResPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCActionBroadcastResPacket), value.GetType());
+
+        byte casterIndex = value.CasterIndex;
+        if (casterIndex != default(byte))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteByte(casterIndex, dest);
+        }
+
+        global::M2Base.BattleMovementData data = value.Data;
+        if ((object)data != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(data, dest);
+            Write(data, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+    }
+
+    private static global::ZenriLix.Packet.CBPacket.BCActionBroadcastResPacket Read(global::ZenriLix.Packet.CBPacket.BCActionBroadcastResPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCActionBroadcastResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.CasterIndex = source.ReadByte();
+                break; }
+            case 2: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCActionBroadcastResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                global::M2Base.BattleMovementData subValue = Read(value.Data, source);
+                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                if ((object)subValue != null) value.Data = subValue;
+                break; }
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCActionBroadcastResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCActionBroadcastResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.CBActionSendToPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.CBActionSendToPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.CBActionSendToPacket), value.GetType());
+
+        byte sendToSlot = value.SendToSlot;
+        if (sendToSlot != default(byte))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteByte(sendToSlot, dest);
+        }
+    }
+
+    private static global::ZenriLix.Packet.CBPacket.CBActionSendToPacket Read(global::ZenriLix.Packet.CBPacket.CBActionSendToPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBActionSendToPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.SendToSlot = source.ReadByte();
+                break; }
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBActionSendToPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBActionSendToPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.BCActionSendFromPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCActionSendFromPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCActionSendFromPacket), value.GetType());
+
+        byte sendFromSlot = value.SendFromSlot;
+        if (sendFromSlot != default(byte))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteByte(sendFromSlot, dest);
+        }
+    }
+
+    private static global::ZenriLix.Packet.CBPacket.BCActionSendFromPacket Read(global::ZenriLix.Packet.CBPacket.BCActionSendFromPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCActionSendFromPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.SendFromSlot = source.ReadByte();
+                break; }
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCActionSendFromPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCActionSendFromPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.BCStateChangeBroadcastResPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCStateChangeBroadcastResPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCStateChangeBroadcastResPacket), value.GetType());
+
+        short slotIndex = value.SlotIndex;
+        if (slotIndex != default(short))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt16(slotIndex, dest);
+        }
+
+        global::M2Base.BattlePlayerState state = value.State;
+        if (state != default(global::M2Base.BattlePlayerState))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) state, dest);
+        }
+    }
+
+    private static global::ZenriLix.Packet.CBPacket.BCStateChangeBroadcastResPacket Read(global::ZenriLix.Packet.CBPacket.BCStateChangeBroadcastResPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCStateChangeBroadcastResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.SlotIndex = source.ReadInt16();
+                break; }
+            case 2: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCStateChangeBroadcastResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.State = (global::M2Base.BattlePlayerState)checked((byte)source.ReadInt32());
+                break; }
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCStateChangeBroadcastResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCStateChangeBroadcastResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.BCExpireMatchTimePacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCExpireMatchTimePacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCExpireMatchTimePacket), value.GetType());
+    }
+
+    private static global::ZenriLix.Packet.CBPacket.BCExpireMatchTimePacket Read(global::ZenriLix.Packet.CBPacket.BCExpireMatchTimePacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCExpireMatchTimePacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCExpireMatchTimePacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.BCLoadingDonePacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCLoadingDonePacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCLoadingDonePacket), value.GetType());
+
+        global::System.DateTime startTime = value.StartTime;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.BclHelpers.WriteDateTime(startTime, dest);
+    }
+
+    private static global::ZenriLix.Packet.CBPacket.BCLoadingDonePacket Read(global::ZenriLix.Packet.CBPacket.BCLoadingDonePacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCLoadingDonePacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.StartTime = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                break; }
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCLoadingDonePacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCLoadingDonePacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.BCSendReconnectDataPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCSendReconnectDataPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCSendReconnectDataPacket), value.GetType());
+
+        global::System.Collections.Generic.List<global::M2Base.RemainBattleObjectInfoData> remainBattleObjectInfoDataList = value.RemainBattleObjectInfoDataList;
+        if(remainBattleObjectInfoDataList != null) { foreach (var subValue in remainBattleObjectInfoDataList)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, dest);
+            Write(subValue, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        } }
+
+        global::System.DateTime startTime = value.StartTime;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.BclHelpers.WriteDateTime(startTime, dest);
+    }
+
+    private static global::ZenriLix.Packet.CBPacket.BCSendReconnectDataPacket Read(global::ZenriLix.Packet.CBPacket.BCSendReconnectDataPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCSendReconnectDataPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                var oldVal = value.RemainBattleObjectInfoDataList;
+                var newVal = oldVal;
+                if(oldVal == null)
+                {
+                    oldVal = new global::System.Collections.Generic.List<global::M2Base.RemainBattleObjectInfoData>();
+                }
+
+                var tmp = source.FieldNumber;
+                do {
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::M2Base.RemainBattleObjectInfoData item = Read((global::M2Base.RemainBattleObjectInfoData)null, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    oldVal.Add(item);
+                } while (source.TryReadFieldHeader(tmp));
+                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                if(newVal != null)
+                {
+                    value.RemainBattleObjectInfoDataList = newVal;
+                }
+                break; }
+            case 2: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCSendReconnectDataPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                value.StartTime = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                break; }
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCSendReconnectDataPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCSendReconnectDataPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
+    }
+
+    private static void Write(global::ZenriLix.Packet.CBPacket.BCBattleObjectInfoDataPacket value, global::ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCBattleObjectInfoDataPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCBattleObjectInfoDataPacket), value.GetType());
+
+        global::System.Collections.Generic.List<global::M2Base.BattleObjectInfo> battleObjectInfoList = value.BattleObjectInfoList;
+        if(battleObjectInfoList != null) { foreach (var subValue in battleObjectInfoList)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, dest);
+            Write(subValue, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        } }
+    }
+
+    private static global::ZenriLix.Packet.CBPacket.BCBattleObjectInfoDataPacket Read(global::ZenriLix.Packet.CBPacket.BCBattleObjectInfoDataPacket value, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
+            case 1: {
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCBattleObjectInfoDataPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                var oldVal = value.BattleObjectInfoList;
+                var newVal = oldVal;
+                if(oldVal == null)
+                {
+                    oldVal = new global::System.Collections.Generic.List<global::M2Base.BattleObjectInfo>();
+                }
+
+                var tmp = source.FieldNumber;
+                do {
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::M2Base.BattleObjectInfo item = Read((global::M2Base.BattleObjectInfo)null, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    oldVal.Add(item);
+                } while (source.TryReadFieldHeader(tmp));
+                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                if(newVal != null)
+                {
+                    value.BattleObjectInfoList = newVal;
+                }
+                break; }
+            default:
+                if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCBattleObjectInfoDataPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                source.SkipField();
+                break;
+        }}
+        if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCBattleObjectInfoDataPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
     }
 }

@@ -7,6 +7,59 @@ using ProtoBuf.Meta;
 public sealed partial class CBPacketSerializer : TypeModel
 {
     /// <summary>
+    /// Writes the combo attack request; it is CBSkillAttackReqPacket without IsSkillCasting and
+    /// SkillId, so its tags run 1 to 6.
+    /// </summary>
+    private static void Write(CBComboAttackReqPacket packet, ProtoWriter writer)
+    {
+        if (packet.GetType() != typeof(CBComboAttackReqPacket))
+        {
+            ThrowUnexpectedSubtype(typeof(CBComboAttackReqPacket), packet.GetType());
+        }
+        List<AttackTargetInfo> targets = packet.AttackTargetInfoList;
+        if (targets != null)
+        {
+            foreach (AttackTargetInfo target in targets)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(target, writer);
+                Write(target, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        byte attackerKey = packet.AttackerKey;
+        if (attackerKey != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteByte(attackerKey, writer);
+        }
+        int attackerSeed = packet.AttackerSeed;
+        if (attackerSeed != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(attackerSeed, writer);
+        }
+        int damagePercent = packet.DamagePercent;
+        if (damagePercent != 0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(damagePercent, writer);
+        }
+        byte syncFlag = packet.SyncFlag;
+        if (syncFlag != 0)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteByte(syncFlag, writer);
+        }
+        int syncId = packet.SyncId;
+        if (syncId != 0)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(syncId, writer);
+        }
+    }
+
+    /// <summary>
     /// Reader that can merge. When packet is null, the instance is created only when the first
     /// field header arrives. It is also created after the loop, so an empty input still returns a
     /// packet and never null.

@@ -19,7 +19,7 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
                 // Field numbers and wire types form the contract with the other side of the
                 // connection. Renumbering a field, or changing Varint to another type, breaks
                 // reading of existing senders.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteByte(val, dest);
             }
         }
@@ -42,7 +42,7 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             if ((val != default(int))) {
                 // Int32 goes out as a plain varint, not zigzag. A negative seed such as -1 costs
                 // 10 bytes on the wire while 1 costs one byte. Zero is omitted entirely.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -59,7 +59,7 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
         {
             int val = obj.SkillId;
             if ((val != default(int))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -177,14 +177,14 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
         {
             byte val = obj.AttackerKey;
             if ((val != default(byte))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteByte(val, dest);
             }
         }
         {
             byte val = obj.TargetKey;
             if ((val != default(byte))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteByte(val, dest);
             }
         }
@@ -245,7 +245,7 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
         {
             byte val = obj.AttackerKey;
             if ((val != default(byte))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteByte(val, dest);
             }
         }
@@ -254,14 +254,14 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             // varint form, and 0 is not sent at all.
             int val = obj.TargetCurrHp;
             if ((val != default(int))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
             byte val = obj.TargetKey;
             if ((val != default(byte))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteByte(val, dest);
             }
         }
@@ -529,7 +529,7 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             // as the default.
             byte val = obj.MonsterRoomObjId;
             if ((val != default(byte))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteByte(val, dest);
             }
         }
@@ -538,14 +538,14 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             // the receiving side.
             int val = obj.MosterSeed;
             if ((val != default(int))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         {
             int val = obj.SkillId;
             if ((val != default(int))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -815,6 +815,114 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
         }
         if ((obj == null)) {
             ZenriLix.Packet.CBPacket.BCDisconnectUserPacket tmp1 = new ZenriLix.Packet.CBPacket.BCDisconnectUserPacket();
+            ProtoBuf.ProtoReader.NoteObject(tmp1, source);
+            obj = tmp1;
+        }
+        return obj;
+    }
+    
+    private static void Write(ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket obj, ProtoBuf.ProtoWriter dest) {
+        if ((object.ReferenceEquals(obj.GetType(), typeof(ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket)) == false)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket), obj.GetType());
+        }
+        {
+            M2Base.ContentsErrorCode val = obj.ErrorCode;
+            if ((val != default(M2Base.ContentsErrorCode))) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(((int)(val)), dest);
+            }
+        }
+    }
+    
+    private static ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket Read(ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket obj, ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        for (
+        ; ((fieldNumber = source.ReadFieldHeader()) > 0); 
+        ) {
+            switch (fieldNumber) {
+                case 1:
+                {
+                    if ((obj == null)) {
+                        ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket tmp = new ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                        obj = tmp;
+                    }
+                    M2Base.ContentsErrorCode val = ((M2Base.ContentsErrorCode)(source.ReadInt32()));
+                    obj.ErrorCode = val;
+                    continue;
+                }
+                default:
+                {
+                    if ((obj == null)) {
+                        ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket tmp1 = new ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(tmp1, source);
+                        obj = tmp1;
+                    }
+                    source.SkipField();
+                    continue;
+                }
+            }
+        }
+        if ((obj == null)) {
+            ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket tmp2 = new ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket();
+            ProtoBuf.ProtoReader.NoteObject(tmp2, source);
+            obj = tmp2;
+        }
+        return obj;
+    }
+    
+    /// <summary>
+    /// The latency probe has no members, like BCDisconnectUserPacket; the answer below is the same.
+    /// </summary>
+    private static void Write(ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket obj, ProtoBuf.ProtoWriter dest) {
+        if ((object.ReferenceEquals(obj.GetType(), typeof(ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket)) == false)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket), obj.GetType());
+        }
+    }
+    
+    private static ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket Read(ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket obj, ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        for (
+        ; ((fieldNumber = source.ReadFieldHeader()) > 0); 
+        ) {
+            if ((obj == null)) {
+                ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket tmp = new ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket();
+                ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                obj = tmp;
+            }
+            source.SkipField();
+        }
+        if ((obj == null)) {
+            ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket tmp1 = new ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket();
+            ProtoBuf.ProtoReader.NoteObject(tmp1, source);
+            obj = tmp1;
+        }
+        return obj;
+    }
+    
+    /// <summary>
+    /// Empty answer to the latency probe.
+    /// </summary>
+    private static void Write(ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket obj, ProtoBuf.ProtoWriter dest) {
+        if ((object.ReferenceEquals(obj.GetType(), typeof(ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket)) == false)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket), obj.GetType());
+        }
+    }
+    
+    private static ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket Read(ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket obj, ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        for (
+        ; ((fieldNumber = source.ReadFieldHeader()) > 0); 
+        ) {
+            if ((obj == null)) {
+                ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket tmp = new ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket();
+                ProtoBuf.ProtoReader.NoteObject(tmp, source);
+                obj = tmp;
+            }
+            source.SkipField();
+        }
+        if ((obj == null)) {
+            ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket tmp1 = new ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket();
             ProtoBuf.ProtoReader.NoteObject(tmp1, source);
             obj = tmp1;
         }
