@@ -1,4 +1,5 @@
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : TypeModel {
     /// <summary>
     /// Merges fields into obj when one is given, or into a new instance otherwise. Reading stops

@@ -6,6 +6,7 @@ using ZenriLix;
 using ProtoBuf;
 using ProtoBuf.Serializers;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

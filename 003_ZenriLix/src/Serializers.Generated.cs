@@ -1,5 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
     /// <summary>
@@ -32,7 +33,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // carries field number 1 and wire type Varint, which together encode as the single
             // byte 0x08. Readers match on this pair, so the field number and the wire type must
             // change together with the reader's definition, never alone.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Error is taken out as a constant case ahead of the chain. Every other member,
             // Success included, falls to the default branch and is matched there by equality.
             switch(val) {

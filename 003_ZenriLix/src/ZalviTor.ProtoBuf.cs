@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::ZenriLix.Packet.ZalviTor.CGVisitorInteractionPacket instance, global::ProtoBuf.ProtoWriter dest) {
 			if (instance.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGVisitorInteractionPacket)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGVisitorInteractionPacket), instance.GetType());

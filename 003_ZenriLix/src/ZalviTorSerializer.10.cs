@@ -1,4 +1,5 @@
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 public sealed partial class ZalviTorSerializer : TypeModel
@@ -152,19 +153,19 @@ public sealed partial class ZalviTorSerializer : TypeModel
         var LandGrade_1 = obj.LandGrade;
         if (LandGrade_1 != default(short))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt16(LandGrade_1, writer);
         }
         var LandLevel_1 = obj.LandLevel;
         if (LandLevel_1 != default(short))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt16(LandLevel_1, writer);
         }
         var LandTableId_1 = obj.LandTableId;
         if (LandTableId_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(LandTableId_1, writer);
         }
     }
@@ -249,7 +250,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         var ItemTableId_1 = obj.ItemTableId;
         if (ItemTableId_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(ItemTableId_1, writer);
         }
     }
@@ -323,25 +324,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
         var IsConfirm_1 = obj.IsConfirm;
         if (IsConfirm_1)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(IsConfirm_1, writer);
         }
         var ObjectiveCount_1 = obj.ObjectiveCount;
         if (ObjectiveCount_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(ObjectiveCount_1, writer);
         }
         var QuestId_1 = obj.QuestId;
         if (QuestId_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(QuestId_1, writer);
         }
         var StageId_1 = obj.StageId;
         if (StageId_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(StageId_1, writer);
         }
     }
@@ -428,7 +429,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         var PointIndex_1 = obj.PointIndex;
         if (PointIndex_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(PointIndex_1, writer);
         }
         var SpawnInstance_1 = obj.SpawnInstance;
@@ -557,7 +558,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // takes ten bytes.
         if (ObjectId_1 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(ObjectId_1, writer);
         }
         var SpawnEventKind_1 = obj.SpawnEventKind;
@@ -566,7 +567,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // other value throws instead of being written.
         if (SpawnEventKind_1 != default(global::ZenriLix.SpawnEventKind))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             switch (SpawnEventKind_1)
             {
                 case global::ZenriLix.SpawnEventKind.Create: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
@@ -585,7 +586,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // StageGoal is written only when true, so false is carried by leaving field 4 out.
         if (StageGoal_1)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(StageGoal_1, writer);
         }
     }
@@ -802,7 +803,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         var GatheringItemTableId_1 = obj.GatheringItemTableId;
         if (GatheringItemTableId_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(GatheringItemTableId_1, writer);
         }
         var ResourceType_1 = obj.ResourceType;
@@ -810,7 +811,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // outside 0 to 15 is ever put on the wire.
         if (ResourceType_1 != default(global::ZenriLix.PlayerPropertyType))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (ResourceType_1)
             {
                 case global::ZenriLix.PlayerPropertyType.HP: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
@@ -838,7 +839,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // varint.
         if (ResourceValue_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(ResourceValue_1, writer);
         }
     }

@@ -1,4 +1,5 @@
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 public sealed partial class ZalviTorSerializer : TypeModel

@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 #pragma warning disable CS1591, CS0612
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 {
@@ -10,7 +11,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         // to the default.
         if (errorCode != default(global::ZenriLix.ContentsErrorCode))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             int number = (int)errorCode;
             // Only codes -1 through 290 are written; any other value, including one cast from an
             // undefined integer, throws instead of reaching the client.

@@ -1,4 +1,5 @@
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 public sealed partial class ZalviTorSerializer : TypeModel
@@ -20,7 +21,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         {
             // The header goes out before the switch picks a value. For field 1 with the varint
             // wire type, the key is (1 << 3) | 0 = 8, one byte.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Each member maps to an explicit wire number instead of its C# underlying value. This
             // keeps the bytes on the wire the same if the enum is reordered or renumbered. A new
             // member with no case here falls to the default branch and throws.
@@ -943,7 +944,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         {
             // Field 2 with the varint wire type has the key (2 << 3) | 0 = 16, one byte. It is
             // written after field 1 so tags go out in ascending order.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // A plain (not zigzag) varint is used. For example, 300 encodes as 0xAC 0x02, while
             // any negative id takes the full ten bytes.
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);

@@ -1,4 +1,5 @@
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : TypeModel
 {
     static ZenriLix.Packet.ZalviTor.GCSellItemListAnsPacket Read(ZenriLix.Packet.ZalviTor.GCSellItemListAnsPacket obj, global::ProtoBuf.ProtoReader source)

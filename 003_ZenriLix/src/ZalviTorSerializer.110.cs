@@ -1,8 +1,9 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
-public sealed class ZalviTorSerializer : TypeModel
+public sealed partial class ZalviTorSerializer : TypeModel
 {
     private static void Write(ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket value, ProtoWriter dest)
     {

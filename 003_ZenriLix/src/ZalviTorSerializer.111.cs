@@ -2,6 +2,7 @@ using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : TypeModel {
 		static void Write(global::ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket obj, ProtoWriter dest) {
 			// Only the exact type is written; a subtype would be rejected here rather than

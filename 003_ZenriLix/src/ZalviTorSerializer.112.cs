@@ -4,6 +4,7 @@ using ZenriLix.Packet.ZalviTor;
 using ProtoBuf.Serializers;
 using ProtoBuf.Compiler;
 using System.Reflection.Emit;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {
@@ -17,7 +18,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         // to the default.
         if (d != default(ZenriLix.ContentsErrorCode))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             int value = (int)d;
             // Only codes from -1 to 290 are written; anything outside that range throws instead of
             // sending an unrecognised number.

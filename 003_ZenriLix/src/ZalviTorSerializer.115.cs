@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
     /// <summary>

@@ -1,6 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
 	static void Write(global::ZenriLix.Packet.ZalviTor.CGUnequipItemReqPacket data, ProtoWriter writer)

@@ -3,6 +3,7 @@ using ZenriLix.Packet.ZalviTor;
 using wt = ProtoBuf.WireType;
 using pw = ProtoBuf.ProtoWriter;
 using pr = ProtoBuf.ProtoReader;
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : TypeModel
 {
     static void Write(ZenriLix.Packet.ZalviTor.CGUseItemReqPacket value, ProtoBuf.ProtoWriter writer)

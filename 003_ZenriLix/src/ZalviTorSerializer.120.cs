@@ -1,5 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
     #region Write ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket
@@ -14,7 +15,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // a missing field as zero, so 0 and absent are indistinguishable on the wire.
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -22,7 +23,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             long val = obj.RewardId;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // WriteInt64 sends a negative id as a ten-byte varint, while small positive ids
                 // take one or two bytes. For example, an id of 300 is encoded in 2 bytes.
                 ProtoWriter.WriteInt64(val, dest);
@@ -32,7 +33,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             int val = obj.RewardTableId;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -43,7 +44,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // throws instead of sending an undefined value.
             if (val != default(ZenriLix.RewardType))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 // Wire numbers come from this explicit table, not from the enum's underlying
                 // values. Reordering or renumbering ZenriLix.RewardType therefore leaves the wire
                 // format unchanged, but changing a number here breaks compatibility with existing
@@ -162,7 +163,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // were missing.
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -170,7 +171,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             long val = obj.TargetItemId;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }

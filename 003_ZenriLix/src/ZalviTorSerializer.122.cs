@@ -3,6 +3,7 @@ using System.Runtime;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

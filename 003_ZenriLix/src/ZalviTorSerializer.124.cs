@@ -1,6 +1,7 @@
 using System;
 using ZenriLix;
 using ZenriLix.Packet;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer :
     global::ProtoBuf.Meta.TypeModel

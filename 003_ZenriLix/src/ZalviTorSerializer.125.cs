@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 using ZenriLix;
 using ZenriLix.Packet;
 using ZenriLix.Packet.ZalviTor;
-using ZenriLix.Packet.CommonPacket;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

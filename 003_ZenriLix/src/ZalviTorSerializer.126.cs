@@ -1,6 +1,7 @@
 using ZenriLix;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -16,7 +17,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // Default code is omitted, so a reader sees an absent field 1 as the default.
             if (val != default(ZenriLix.ContentsErrorCode))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 int raw = (int)val;
                 // The header is already written when an out-of-range code throws, leaving the
                 // output incomplete.

@@ -1,6 +1,7 @@
 using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {

@@ -2,6 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix.Packet.ZalviTor;
 using ZenriLix.Packet;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -15,7 +16,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // False is never written, so a reader leaves IsAll as the object was constructed.
         if (isAll)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(isAll, writer);
         }
 
@@ -23,7 +24,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // Zero is omitted; a negative id still goes out as a ten-byte varint.
         if (itemTableId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(itemTableId, writer);
         }
     }

@@ -1,8 +1,9 @@
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 /// <summary>
 /// Serializer model with hand-written read routines for the packet types.
 /// </summary>
-public sealed class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one GCCombineAttributePieceAnsPacket. It fills the passed object if one is given, or

@@ -4,6 +4,7 @@ using ProtoBuf.Meta;
 using ProtoBuf.Compiler;
 using ZenriLix;
 using ZalviTor = ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

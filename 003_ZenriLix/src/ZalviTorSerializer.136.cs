@@ -3,6 +3,7 @@ using ProtoBuf.Meta;
 using ZenriLix;
 using ZenriLix.Packet;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 #pragma warning disable CS1591
 

@@ -3,6 +3,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
 	private static void Write(global::ZenriLix.Packet.ZalviTor.GCDeleteLandPacket instance, ProtoWriter dest) {

@@ -2,6 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : TypeModel {
 	private static void Write(global::ZenriLix.Packet.ZalviTor.CGLandDevelopmentReqPacket value,ProtoWriter writer){
 		global::System.Type type=value.GetType();

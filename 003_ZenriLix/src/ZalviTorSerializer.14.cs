@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -86,21 +87,21 @@ public sealed partial class ZalviTorSerializer : TypeModel
             SubItemToken subItemToken = ProtoWriter.StartSubItem(obj.PcCacheData, writer);
             // The three cache slots share the PcCacheData writer, so a change to that format
             // affects fields 6, 7 and 8 together.
-            global::ZalviTorSerializer.Write(obj.PcCacheData, writer);
+            ZalviTorSerializer.Write(obj.PcCacheData, writer);
             ProtoWriter.EndSubItem(subItemToken, writer);
         }
         if (obj.PcCacheDataSub1 != null)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
             SubItemToken subItemToken = ProtoWriter.StartSubItem(obj.PcCacheDataSub1, writer);
-            global::ZalviTorSerializer.Write(obj.PcCacheDataSub1, writer);
+            ZalviTorSerializer.Write(obj.PcCacheDataSub1, writer);
             ProtoWriter.EndSubItem(subItemToken, writer);
         }
         if (obj.PcCacheDataSub2 != null)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
             SubItemToken subItemToken = ProtoWriter.StartSubItem(obj.PcCacheDataSub2, writer);
-            global::ZalviTorSerializer.Write(obj.PcCacheDataSub2, writer);
+            ZalviTorSerializer.Write(obj.PcCacheDataSub2, writer);
             ProtoWriter.EndSubItem(subItemToken, writer);
         }
         // Zero is treated as absent, so a PcId of 0 cannot be told apart from a missing one after
@@ -124,7 +125,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         {
             ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
             SubItemToken subItemToken = ProtoWriter.StartSubItem(obj.RandomStat, writer);
-            global::ZalviTorSerializer.Write(obj.RandomStat, writer);
+            ZalviTorSerializer.Write(obj.RandomStat, writer);
             ProtoWriter.EndSubItem(subItemToken, writer);
         }
     }
@@ -248,7 +249,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // Passing the current value makes a second occurrence of field 6 merge into
                     // the same PcCacheData rather than replace it, which is protobuf's merge rule
                     // for embedded messages.
-                    global::ZenriLix.PcCacheData pcCacheData1 = global::ZalviTorSerializer.Read(obj.PcCacheData, reader);
+                    global::ZenriLix.PcCacheData pcCacheData1 = ZalviTorSerializer.Read(obj.PcCacheData, reader);
                     ProtoReader.EndSubItem(subItemToken1, reader);
                     global::ZenriLix.PcCacheData pcCacheData2 = pcCacheData1;
                     if (pcCacheData2 != null)
@@ -264,7 +265,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
-                    global::ZenriLix.PcCacheData pcCacheData3 = global::ZalviTorSerializer.Read(obj.PcCacheDataSub1, reader);
+                    global::ZenriLix.PcCacheData pcCacheData3 = ZalviTorSerializer.Read(obj.PcCacheDataSub1, reader);
                     ProtoReader.EndSubItem(subItemToken2, reader);
                     global::ZenriLix.PcCacheData pcCacheData4 = pcCacheData3;
                     if (pcCacheData4 != null)
@@ -280,7 +281,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     SubItemToken subItemToken3 = ProtoReader.StartSubItem(reader);
-                    global::ZenriLix.PcCacheData pcCacheData5 = global::ZalviTorSerializer.Read(obj.PcCacheDataSub2, reader);
+                    global::ZenriLix.PcCacheData pcCacheData5 = ZalviTorSerializer.Read(obj.PcCacheDataSub2, reader);
                     ProtoReader.EndSubItem(subItemToken3, reader);
                     global::ZenriLix.PcCacheData pcCacheData6 = pcCacheData5;
                     if (pcCacheData6 != null)
@@ -326,7 +327,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     SubItemToken subItemToken4 = ProtoReader.StartSubItem(reader);
-                    global::ZenriLix.RandomStat randomStat1 = global::ZalviTorSerializer.Read(obj.RandomStat, reader);
+                    global::ZenriLix.RandomStat randomStat1 = ZalviTorSerializer.Read(obj.RandomStat, reader);
                     ProtoReader.EndSubItem(subItemToken4, reader);
                     global::ZenriLix.RandomStat randomStat2 = randomStat1;
                     if (randomStat2 != null)
@@ -377,7 +378,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     global::ZenriLix.NpcCacheData current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                     SubItemToken subItemToken = ProtoWriter.StartSubItem(current, writer);
-                    global::ZalviTorSerializer.Write(current, writer);
+                    ZalviTorSerializer.Write(current, writer);
                     ProtoWriter.EndSubItem(subItemToken, writer);
                 }
             }
@@ -421,7 +422,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                         // Each list element is read into a fresh object, never merged into an
                         // existing one, so every wire entry becomes its own list item.
-                        global::ZenriLix.NpcCacheData npcCacheData = global::ZalviTorSerializer.Read((global::ZenriLix.NpcCacheData) null, reader);
+                        global::ZenriLix.NpcCacheData npcCacheData = ZalviTorSerializer.Read((global::ZenriLix.NpcCacheData) null, reader);
                         ProtoReader.EndSubItem(subItemToken, reader);
                         npcList.Add(npcCacheData);
                     }
@@ -495,7 +496,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             SubItemToken subItemToken = ProtoWriter.StartSubItem(obj.StagePcData, writer);
-            global::ZalviTorSerializer.Write(obj.StagePcData, writer);
+            ZalviTorSerializer.Write(obj.StagePcData, writer);
             ProtoWriter.EndSubItem(subItemToken, writer);
         }
     }
@@ -534,7 +535,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     SubItemToken subItemToken1 = ProtoReader.StartSubItem(reader);
                     // The nested StagePcData read merges into any existing instance, so its fields
                     // follow the merge rules of that reader.
-                    global::ZenriLix.StagePcData stagePcData1 = global::ZalviTorSerializer.Read(obj.StagePcData, reader);
+                    global::ZenriLix.StagePcData stagePcData1 = ZalviTorSerializer.Read(obj.StagePcData, reader);
                     ProtoReader.EndSubItem(subItemToken1, reader);
                     global::ZenriLix.StagePcData stagePcData2 = stagePcData1;
                     if (stagePcData2 != null)
@@ -583,7 +584,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             SubItemToken subItemToken = ProtoWriter.StartSubItem(obj.NpcCacheData, writer);
-            global::ZalviTorSerializer.Write(obj.NpcCacheData, writer);
+            ZalviTorSerializer.Write(obj.NpcCacheData, writer);
             ProtoWriter.EndSubItem(subItemToken, writer);
         }
         if (obj.SpawnDurationSec != 0)
@@ -625,7 +626,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     SubItemToken subItemToken1 = ProtoReader.StartSubItem(reader);
-                    global::ZenriLix.NpcCacheData npcCacheData1 = global::ZalviTorSerializer.Read(obj.NpcCacheData, reader);
+                    global::ZenriLix.NpcCacheData npcCacheData1 = ZalviTorSerializer.Read(obj.NpcCacheData, reader);
                     ProtoReader.EndSubItem(subItemToken1, reader);
                     global::ZenriLix.NpcCacheData npcCacheData2 = npcCacheData1;
                     if (npcCacheData2 != null)
@@ -782,7 +783,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             SubItemToken subItemToken = ProtoWriter.StartSubItem(obj.Target, writer);
-            global::ZalviTorSerializer.Write(obj.Target, writer);
+            ZalviTorSerializer.Write(obj.Target, writer);
             ProtoWriter.EndSubItem(subItemToken, writer);
         }
         // A rank of 0 is omitted and reads back as 0, so 0 cannot mean a real rank distinct from
@@ -852,7 +853,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         ProtoReader.NoteObject(obj, reader);
                     }
                     SubItemToken subItemToken1 = ProtoReader.StartSubItem(reader);
-                    global::ZenriLix.SimplePcData simplePcData1 = global::ZalviTorSerializer.Read(obj.Target, reader);
+                    global::ZenriLix.SimplePcData simplePcData1 = ZalviTorSerializer.Read(obj.Target, reader);
                     ProtoReader.EndSubItem(subItemToken1, reader);
                     global::ZenriLix.SimplePcData simplePcData2 = simplePcData1;
                     if (simplePcData2 != null)

@@ -1,9 +1,9 @@
 using System;
-using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

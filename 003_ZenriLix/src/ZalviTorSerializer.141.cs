@@ -1,6 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
     /// <summary>
@@ -23,7 +24,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             if (val != (ZenriLix.ContentsErrorCode)0) {
                 // The header must come before the value. Field 1 with the varint wire type is
                 // written as the single tag byte (1 << 3) | 0 = 8.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // The switch works on the underlying int, so case labels can hold raw numbers as
                 // well as enum members. Every listed case writes its own number back unchanged.
                 // Because of that, the switch only checks whether a value is known and never

@@ -1,5 +1,6 @@
 using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
  /// <summary>

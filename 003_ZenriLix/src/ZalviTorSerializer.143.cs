@@ -1,6 +1,7 @@
 using System.Diagnostics.Contracts;
 using ProtoBuf.Meta;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

@@ -1,5 +1,6 @@
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
 	private static void Write(global::ZenriLix.Packet.ZalviTor.CGLandGradeUpReqPacket obj, global::ProtoBuf.ProtoWriter dest) {

@@ -6,6 +6,7 @@ using ProtoBuf.Meta;
 using global::System;
 using global::System.Collections.Generic;
 using global::System.Runtime.CompilerServices;
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : TypeModel
 {
     /// <summary>

@@ -2,6 +2,7 @@ using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// Protobuf-net ZalviTor序列化类。

@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::ZenriLix.Packet.ZalviTor.GCUpdateLandEnterCountNotifyPacket obj, ProtoBuf.ProtoWriter writer) {
     // Only the exact type is accepted, because a subtype's extra members would not be written;
@@ -43,7 +44,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
     if(obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGFriendLandListReqPacket)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGFriendLandListReqPacket), obj.GetType());}
         long actual;
 	// A zero id is omitted and reads back as the default 0.
-	if((actual = obj.FriendPcId) != 0L) {ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+	if((actual = obj.FriendPcId) != 0L) {ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
        ProtoBuf.ProtoWriter.WriteInt64(actual, writer);}else {}
     }
     

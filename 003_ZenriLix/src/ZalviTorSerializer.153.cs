@@ -1,6 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -27,7 +28,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // The field header is written before the value is known to map. If the default case
             // throws, the writer is left in the middle of a field, and the partly written message
             // cannot be sent.
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // This switch fixes the numbers the client decodes. They are listed by name, so
             // reordering or inserting enum members does not change them. Changing a number here,
             // or reusing one for another name, changes what the client reads.
@@ -1515,7 +1516,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // this, 0 cannot be told apart from "not set".
         if (FriendPcId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // Written as a plain varint. Positive ids take one to nine bytes, and any negative id
             // takes ten.
             ProtoWriter.WriteInt64(FriendPcId, writer);

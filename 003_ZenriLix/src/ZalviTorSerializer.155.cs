@@ -4,6 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using System.CodeDom.Compiler;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -18,7 +19,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// The zero value is omitted, so a reader sees a missing field 1 as the default code.
 		if (errorCode != default(ContentsErrorCode))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ContentsErrorCode contentsErrorCode = errorCode;
 			int errorCodeValue = (int)contentsErrorCode;
 			// Only codes from -1 through 290 are encoded; anything else, such as a cast integer
@@ -42,7 +43,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		int gameServerPort = obj.GameServerPort;
 		if (gameServerPort != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(gameServerPort, writer);
 		}
 	}

@@ -1,6 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(ZenriLix.Packet.ZalviTor.GCReconnectAnsPacket obj, ProtoWriter writer) {

@@ -3,6 +3,7 @@ using ZenriLix.Packet.ZalviTor;
 
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -23,7 +24,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // Field numbers 1 and 2 form the wire contract with the reader and must not be
             // renumbered. With the Varint wire type, this header is the single byte (1 << 3) | 0 =
             // 0x08.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(obj.DeletedPcId, writer);
         }
         // Field 2 is left out entirely when the code is Unknown, because Unknown maps to wire
@@ -34,7 +35,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // The header must be written before the value, and it is written only once for
             // whichever case matches. For example, Retry produces the header byte (2 << 3) | 0 =
             // 0x10, followed by the value byte 0x02.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (obj.ErrorCode) {
                 case ContentsErrorCode.Success:
                     // Success is the only code written as a negative number. As a plain Int32

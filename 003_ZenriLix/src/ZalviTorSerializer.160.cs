@@ -2,11 +2,12 @@ using System;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 /// <summary>
 /// Serializer type for the packet model. The only member shown writes one reply packet; it goes
 /// field by field with no reflection.
 /// </summary>
-public sealed class ZalviTorSerializer : TypeModel {
+public sealed partial class ZalviTorSerializer : TypeModel {
   /// <summary>
   /// Writes a GCCheckNameAnsPacket body to dest. Its only field is ErrorCode, stored as protobuf
   /// field 1. When ErrorCode holds the enum's default value the call writes nothing at all.

@@ -4,6 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using System.Runtime.CompilerServices;
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : TypeModel
 {
 	/// <summary>

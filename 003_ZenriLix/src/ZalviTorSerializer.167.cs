@@ -1,6 +1,7 @@
 using ZenriLix;
 using ProtoBuf.Meta;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
 	/// <summary>

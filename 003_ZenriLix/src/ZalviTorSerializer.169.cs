@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(ZenriLix.Packet.ZalviTor.CGUpdateServerTimeReqPacket obj, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted, because this writer emits just this type's fields.

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ZenriLix;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

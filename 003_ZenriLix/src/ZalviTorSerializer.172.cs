@@ -3,6 +3,7 @@ using ProtoBuf.Meta;
 using System;
 using ProtoBuf.Serializers;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 
 

@@ -1,22 +1,17 @@
 using System;
-using SolsaTec.Common;
 using System.Net.Sockets;
-using ZenriLix.BaseObject;
-using ZenriLix.Event;
-using ZenriLix.Event.Events;
 using ZenriLix.Packet.ZalviTor;
-using ZenriLix.Packet.GCPacket.QueryObj;
-using ZenriLix.Packet.GCPacket.Srv2DB;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Reflection.Emit;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// This serializer reads GCSendMailAnsPacket from protobuf wire data using protobuf-net's
 /// ProtoReader. Every field number and enum mapping below has to match what the sender writes, or
 /// replies will be misread or rejected.
 /// </summary>
-public sealed class ZalviTorSerializer : TypeModel
+public sealed partial class ZalviTorSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads one GCSendMailAnsPacket from the reader. If instance is null, an object is created the

@@ -3,6 +3,7 @@ using ProtoBuf.Meta;
 using ZenriLix.Packet;
 using ZenriLix;
 using ProtoBuf.Serializers;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
     // Write

@@ -1,5 +1,6 @@
 using System;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -31,7 +32,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // object already holds, so zero round-trips only when the object starts out at zero.
         if (tmpNpcId != default)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpNpcId, writer);
         }
         if (obj.ScrollItemDataList != null)
@@ -171,7 +172,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // NpcId 0 on a new object.
         if (tmpNpcId != default)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpNpcId, writer);
         }
     }
@@ -221,7 +222,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         var tmpNpcId = obj.NpcId;
         if (tmpNpcId != default)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmpNpcId, writer);
         }
     }

@@ -2,6 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// Summary description for ZenriLix.Packet.ZalviTor序列化类

@@ -2,6 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix.Packet;
+namespace ZenriLix.Packet.ZalviTor;
 
 //本段代码由uniCGSerializer 工具自动生成，5.10.2018 8:48:33,请不要修改，可以重新生成覆盖。
 public sealed partial class ZalviTorSerializer : TypeModel

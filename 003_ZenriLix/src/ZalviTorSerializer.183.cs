@@ -9,13 +9,14 @@ using System;
 using ZenriLix;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 
 /// <summary>
 /// This serializer holds the hand-written read logic for ZalviTor types, in place of
 /// reflection-based model building.
 /// </summary>
-public sealed class ZalviTorSerializer : TypeModel
+public sealed partial class ZalviTorSerializer : TypeModel
 {
     /// <summary>
     /// Fills a GCDevelopNpcAnsPacket from the protobuf stream. When obj is null a new packet is

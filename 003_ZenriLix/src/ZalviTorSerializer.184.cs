@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::ZenriLix.Packet.ZalviTor.GCNpcListAnsPacket obj, global::ProtoBuf.ProtoWriter dest) {
         // Only the exact packet type is accepted. A subclass would have fields this writer does

@@ -1,6 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
+namespace ZenriLix.Packet.ZalviTor;
 #pragma warning disable CS1591
 #pragma warning disable CS0612
 #pragma warning disable CS3021

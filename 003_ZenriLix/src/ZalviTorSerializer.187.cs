@@ -2,6 +2,7 @@
     using System.Collections.Generic;
     using ProtoBuf;
     using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
     public sealed partial class ZalviTorSerializer : TypeModel {
         static void Write(global::ZenriLix.Packet.ZalviTor.GCDeleteNpcAnsPacket value, ProtoWriter dest) {

@@ -4,6 +4,7 @@ using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
+namespace ZenriLix.Packet.ZalviTor;
 /// <summary>
 /// Serializer implementation
 /// </summary>

@@ -1,5 +1,6 @@
 using System;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 {
@@ -13,7 +14,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         // Zero is the default and is omitted, so a reader sees a missing field 1 as code 0.
         if(val_errorCode != (global::ZenriLix.ContentsErrorCode)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ZenriLix.ContentsErrorCode tmp = val_errorCode;
             int tmpValue = (int)tmp;
             // Only codes from -1 to 290 are written; anything outside that range makes
@@ -37,13 +38,13 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         // Zero sub-class numbers are not written, matching proto3-style default omission.
         if(val_representsubclass1 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val_representsubclass1, dest);
         }
         int val_representsubclass2 = obj.RepresentSubClass2;
         if(val_representsubclass2 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val_representsubclass2, dest);
         }
     }

@@ -1,5 +1,6 @@
 using ProtoBuf;
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 
 

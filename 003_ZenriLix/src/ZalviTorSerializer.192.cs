@@ -1,12 +1,13 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// Protobuf serializer for GCDevelopPcClassAnsPacket. The reply carries a single field: the
 /// ContentsErrorCode under tag 1. Any value the switch below does not list is rejected, not
 /// written.
 /// </summary>
-public sealed class ZalviTorSerializer : TypeModel
+public sealed partial class ZalviTorSerializer : TypeModel
 {
     /// <summary>
     /// Writes the body of one packet into b. It writes the field header and value only, never a

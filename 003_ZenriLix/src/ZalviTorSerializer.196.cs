@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {
     private static ZenriLix.Packet.ZalviTor.GCChangeCurrentClassAnsPacket Read(ZenriLix.Packet.ZalviTor.GCChangeCurrentClassAnsPacket obj, ProtoBuf.ProtoReader reader)

@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {
 	private static void Write(ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket obj, ProtoBuf.ProtoWriter writer)

@@ -3,6 +3,7 @@ using ZenriLix.Packet;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 
 
@@ -10,7 +11,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net type model; each Read fills an existing instance or creates one, so
 /// callers may pass null.
 /// </summary>
-public sealed class ZalviTorSerializer : TypeModel {
+public sealed partial class ZalviTorSerializer : TypeModel {
 
 #pragma warning disable 1591,536
     private static global::ZenriLix.Packet.ZalviTor.GCLoadMailInfoAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCLoadMailInfoAnsPacket obj, ProtoReader reader)

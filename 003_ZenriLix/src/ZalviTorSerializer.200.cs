@@ -4,6 +4,7 @@ using ProtoBuf.Meta;
 using ZenriLix.Packet.ZalviTor;
 using ZenriLix;
 using System.Xml.Serialization;
+namespace ZenriLix.Packet.ZalviTor;
 #endregion
 
 #pragma warning disable 1591

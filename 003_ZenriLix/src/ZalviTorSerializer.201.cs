@@ -2,6 +2,7 @@
 
 using pb = global::ProtoBuf;
 using scg = global::System.Collections.Generic;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : pb::Meta.TypeModel
 {
@@ -14,7 +15,7 @@ public sealed partial class ZalviTorSerializer : pb::Meta.TypeModel
     // request starts with.
     if (value.ClassId != 0)
     {
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
       pb::ProtoWriter.WriteInt32(value.ClassId, dest);
     }
   }

@@ -2,6 +2,7 @@ using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// Hand-written protobuf-net serializer for the reply to a player-property update. Fields go out in
@@ -9,7 +10,7 @@ using ProtoBuf.Meta;
 /// out, so a reader sees it as absent and falls back to its own default. A message with every field
 /// at its default serializes to zero bytes.
 /// </summary>
-public sealed class ZalviTorSerializer : TypeModel
+public sealed partial class ZalviTorSerializer : TypeModel
 {
   /// <summary>
   /// The caller supplies the writer. This method writes only the fields of one message and never

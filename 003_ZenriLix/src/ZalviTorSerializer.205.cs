@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
 	private static void Write(ZenriLix.Packet.ZalviTor.GCUpdateApPacket obj, ProtoWriter dest) {
@@ -11,7 +12,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		// Zero is not written, so on read the property keeps whatever the new instance starts
 		// with.
 		if (num1 != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num1, dest);
 		}
 		DateTime time = obj.StandardTime;
@@ -57,7 +58,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		if (obj.GetType() != typeof (ZenriLix.Packet.ZalviTor.GCUpdatePpPacket)) ThrowUnexpectedSubtype(typeof (ZenriLix.Packet.ZalviTor.GCUpdatePpPacket), obj.GetType());
 		int num1 = obj.OverChargePoint;
 		if (num1 != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num1, dest);
 		}
 		DateTime time = obj.StandardTime;

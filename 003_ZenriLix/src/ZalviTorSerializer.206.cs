@@ -3,6 +3,7 @@ using ProtoBuf.Meta;
 using System;
 using ZenriLix.Packet.ZalviTor;
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -52,7 +53,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		{
 			// The tag byte for field 2 as a varint is (2 << 3) | 0 = 0x10. It is written before
 			// the switch, so the default branch below throws after the header is already out.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			// Each member is mapped to an explicit wire number instead of being cast. The numbers
 			// the client receives therefore do not depend on how the enum is declared or ordered.
 			// A new enum member needs its own case here, or it falls to the default branch and

@@ -2,6 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using Packet = ZenriLix.Packet;
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 
 public sealed partial class ZalviTorSerializer : TypeModel

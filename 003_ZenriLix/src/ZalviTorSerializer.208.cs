@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using ZenriLix;
 using ZalviTor = ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {

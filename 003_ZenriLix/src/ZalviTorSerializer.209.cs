@@ -1,4 +1,5 @@
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 {

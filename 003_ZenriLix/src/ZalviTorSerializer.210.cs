@@ -1,6 +1,7 @@
 using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
 	private static void Write(ZenriLix.Packet.ZalviTor.GCNotifyCompleteQuestAnsPacket packet, ProtoWriter writer) {
@@ -12,7 +13,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		// A null list writes nothing, so it reads back as an empty or unchanged list, not null.
 		if (list != null) {
 			foreach (var value in list) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
@@ -40,7 +41,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 					}
 					else {
 						var token = ProtoReader.StartSubItem(reader);
-						while(ProtoReader.HasSubValue(WireType.Varint, reader)) {
+						while(ProtoReader.HasSubValue(WireType.Variant, reader)) {
 							list.Add(reader.ReadInt32());
 						}
 						ProtoReader.EndSubItem(token, reader);
@@ -69,12 +70,12 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		// identically as 0.
 		int tmpCount = packet.Count;
 		if (tmpCount != default(int)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tmpCount, writer);
 		}
 		int tmpQuestId = packet.QuestId;
 		if (tmpQuestId != default(int)) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tmpQuestId, writer);
 		}
 	}
@@ -118,7 +119,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		// OverWrite is written only when true; a false value leaves no bytes on the wire.
 		bool tmpOverWrite = packet.OverWrite;
 		if (tmpOverWrite) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(tmpOverWrite, writer);
 		}
 	}

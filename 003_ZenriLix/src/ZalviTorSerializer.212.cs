@@ -2,6 +2,7 @@ using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// 服务器封包的序列化

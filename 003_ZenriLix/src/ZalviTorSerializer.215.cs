@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
     private static ZenriLix.Packet.ZalviTor.GCConfirmStoryQuestAnsPacket Read(ZenriLix.Packet.ZalviTor.GCConfirmStoryQuestAnsPacket packet, ProtoBuf.ProtoReader reader) {
         int field;

@@ -3,6 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
 
@@ -134,7 +135,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     {
         	            // The tag byte is (1 << 3) | 0 = 0x08, so index 5 goes out as 08 05. A
         	            // negative index takes ten varint bytes.
-        	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
                     }
         }

@@ -2,13 +2,14 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// Type model whose writers emit each packet field by hand through ProtoWriter. The field number
 /// and every enum wire value are fixed in this code, so changing any of them changes the bytes the
 /// client receives.
 /// </summary>
-public sealed class ZalviTorSerializer : TypeModel
+public sealed partial class ZalviTorSerializer : TypeModel
 {
     /// <summary>
     /// Writes one GCGenerateRandomStoreAnsPacket body. The body holds at most one field: number 1,
@@ -34,7 +35,7 @@ public sealed class ZalviTorSerializer : TypeModel
             // This is the header for field 1 with wire type Varint, a single byte: (1 << 3) | 0 =
             // 0x08. It goes out before the switch. If the default branch throws, the header is
             // already in the writer, and that writer's output must then be discarded, not sent.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             // Each enum member is mapped by name to a fixed wire number instead of being cast.
             // Reordering or renumbering ContentsErrorCode therefore leaves the wire unchanged, and
             // the numbers here are the contract with the client. They run from -1 through 290 in

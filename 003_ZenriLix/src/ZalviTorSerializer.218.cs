@@ -1,6 +1,7 @@
 using ZenriLix.Packet;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
 /// <summary>
@@ -28,7 +29,7 @@ if (((global::ZenriLix.ContentsErrorCode)(packet.ErrorCode)) != default(global::
     // The field header is written before the switch picks a wire value. If the default branch
     // throws, the header is already in dest with no value after it, so the whole output of this
     // call must be discarded.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     // Each case maps one C# enum member to a fixed wire number. The wire numbers, not the C#
     // underlying values, are what the other side decodes. Reordering or renumbering members in the
     // C# enum is harmless only while each case keeps its wire number. Changing a wire number here
@@ -944,7 +945,7 @@ if ((packet.ObjectIndex) != (int)(default(int)))
 {
    // Field 2 uses varint wire type, matching the int32 encoding that follows. The field number 2
    // is part of the protocol and must match the reader's.
-   ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+   ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
    // A negative ObjectIndex is sign-extended to 10 bytes, the same as the -1 error code. Positive
    // indexes take 1 to 5 bytes depending on size; for example, 300 encodes as 0xAC 0x02.
    ProtoBuf.ProtoWriter.WriteInt32((int)packet.ObjectIndex, dest);

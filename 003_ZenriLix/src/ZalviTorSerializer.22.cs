@@ -1,5 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -31,7 +32,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // it. Each case writes one value and then breaks. The default case throws instead, so
             // a header can be left without a value only if that exception is caught and the writer
             // is used again.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // The wire numbers form one unbroken run from -1 to 290, one per case, with no gaps or
             // repeats. Any peer that decodes this field has to use the same table. Changing a
             // number here breaks compatibility with peers that already use the old one.

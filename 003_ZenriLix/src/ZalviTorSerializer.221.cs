@@ -1,4 +1,5 @@
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
     /// <summary>
@@ -31,7 +32,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 // enum value therefore throws after the header has already been written to dest.
                 // Once that exception is raised, the contents of dest should not be treated as a
                 // complete message.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // Each enum member is mapped by name to a fixed wire number. The C# underlying
                 // value of the member is never used. Reordering or renumbering members inside the
                 // enum declaration leaves the bytes unchanged. The wire numbers in these cases are

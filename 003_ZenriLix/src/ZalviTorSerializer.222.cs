@@ -4,6 +4,7 @@ using System.Security;
 using System.Diagnostics.CodeAnalysis;
 using ProtoBuf.Meta;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

@@ -2,6 +2,7 @@ using ZenriLix;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

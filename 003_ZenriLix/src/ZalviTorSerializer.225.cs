@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -19,7 +20,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		int value = instance.ClassId;
 		if (value != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value, writer);
 		}
 		// Each id is written as its own field 2 header with a varint, never as a packed block; a
@@ -33,7 +34,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					int item = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(item, writer);
 				}
 			}
@@ -93,7 +94,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				else
 				{
 					SubItemToken method2 = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						list.Add(reader.ReadInt32());
 					}
@@ -136,14 +137,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		int value = instance.Id;
 		if (value != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value, writer);
 		}
 		// A false flag is omitted, matching how a missing field 2 reads back as false.
 		bool value2 = instance.IsNpc;
 		if (value2)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(value2, writer);
 		}
 		// Each entry is written as a length-delimited sub-message under field 3; null entries are
@@ -256,20 +257,20 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		int value = instance.Id;
 		if (value != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value, writer);
 		}
 		bool value2 = instance.IsNpc;
 		if (value2)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(value2, writer);
 		}
 		// A zero book item id is omitted and reads back as zero.
 		int value3 = instance.SkillBookItemId;
 		if (value3 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value3, writer);
 		}
 	}
@@ -341,13 +342,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		int value = instance.Id;
 		if (value != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value, writer);
 		}
 		bool value2 = instance.IsNpc;
 		if (value2)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(value2, writer);
 		}
 		// Each map entry is written as its own field 3 sub-message holding the key and value pair;

@@ -4,6 +4,7 @@ using System;
 using ZenriLix;
 using ProtoBuf;
 using ZenriLix.Packet;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

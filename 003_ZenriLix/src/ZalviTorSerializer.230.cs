@@ -3,13 +3,14 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 using ZenriLix.Packet;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// Hand-written protobuf-net type model that encodes one reply packet field by field instead of
 /// letting the library reflect over the type, so the field numbers, wire types and enum values
 /// below are the wire contract and must match whatever the receiving side expects.
 /// </summary>
-public sealed class ZalviTorSerializer : TypeModel
+public sealed partial class ZalviTorSerializer : TypeModel
 {
     #region Writers
 	/// <summary>
@@ -30,7 +31,7 @@ public sealed class ZalviTorSerializer : TypeModel
 				{
 					// Field 1 uses varint encoding. A negative Int16 is widened and written as a
 					// ten-byte varint, so, for example, -1 costs ten bytes while 5 costs one.
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt16(obj.CurrResetCount, dest);
 				}
 			// The comparison is against the enum's default, which is the member whose underlying
@@ -42,7 +43,7 @@ public sealed class ZalviTorSerializer : TypeModel
 					// The header is written before the value is validated. If the default branch
 					// throws, the writer has already emitted a dangling field header, so the
 					// output buffer must be discarded on any exception from this method.
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					// The wire number for each code is spelled out explicitly here and does not
 					// come from the enum's underlying value. Renumbering or reordering the C# enum
 					// therefore leaves the protocol unchanged, but adding a new member does
@@ -374,7 +375,7 @@ public sealed class ZalviTorSerializer : TypeModel
 				{
 					// Field 3 is a plain Int32 varint rather than zigzag, so a negative table id
 					// would take ten bytes. The reader must decode it as int32 to match.
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(obj.ItemTableId, dest);
 				}
 		}

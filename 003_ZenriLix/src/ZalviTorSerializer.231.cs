@@ -4,6 +4,7 @@ using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

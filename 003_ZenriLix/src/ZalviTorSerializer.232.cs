@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::ZenriLix.Packet.ZalviTor.GCEnterStageAnsPacket value, global::ProtoBuf.ProtoWriter writer) {
         // Only the exact packet type is accepted. A subclass would have its extra members dropped
@@ -8,7 +9,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         // False is omitted, and a reader that finds no field 1 yields false. This makes an absent
         // field and false indistinguishable, which the reply relies on to stay small.
         if (__field_autoPlay) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(__field_autoPlay, writer);
         }
         // The property is read once into a local so that all elements come from the same list
@@ -81,7 +82,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         // reader then sees the field as absent and falls back to its own default. All other values
         // go through the explicit table below.
         if (__field_errorCode != default(global::ZenriLix.ContentsErrorCode)) { // field#7
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             // Wire numbers come from this table, not from the enum's numeric values. Renumbering
             // or reordering enum members leaves the wire unchanged unless these arms are edited to
             // match. A member added to the enum without an arm here reaches the default branch and
@@ -401,7 +402,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         // Zero is omitted and read back as zero. A negative level is written as a ten-byte varint
         // because it is sign-extended.
         if (__field_landLevel != default(int)) { // field#9
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__field_landLevel, writer);
         }
         global::ZenriLix.SpawnEventType __field_spawnEventType = value.SpawnEventType;
@@ -409,7 +410,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         // listed below can be written; anything else throws after the field header has been
         // emitted.
         if (__field_spawnEventType != default(global::ZenriLix.SpawnEventType)) { // field#10
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             switch (__field_spawnEventType) {
                 case global::ZenriLix.SpawnEventType.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 case global::ZenriLix.SpawnEventType.Create: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
@@ -479,7 +480,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         // A stage id of zero is never sent, so the reader cannot tell zero from absent. A negative
         // id is written as ten bytes.
         if (__field_stageId != default(int)) { // field#17
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(__field_stageId, writer);
         }
     }

@@ -4,6 +4,7 @@ using ZenriLix;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ZalviTor = ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

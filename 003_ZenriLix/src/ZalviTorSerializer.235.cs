@@ -1,4 +1,5 @@
-public sealed class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
+namespace ZenriLix.Packet.ZalviTor;
+public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {
     private static void Write(ZenriLix.Packet.ZalviTor.GCDispatchStageAnsPacket obj, ProtoBuf.ProtoWriter dest)
     {

@@ -1,11 +1,12 @@
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// A TypeModel whose Read method decodes GCDispatchStageAnsPacket field by field.
 /// </summary>
-public sealed class ZalviTorSerializer : TypeModel
+public sealed partial class ZalviTorSerializer : TypeModel
 {
     /// <summary>
     /// Reads one reply message into obj and returns it. obj may come in null; it is then created

@@ -5,6 +5,7 @@ using ProtoBuf.Meta;
 
 using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 
 public sealed partial class ZalviTorSerializer : TypeModel

@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
@@ -116,7 +117,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		// merging into an existing object keeps its old value instead of resetting it to 0.
 		if (value52 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, protoWriter);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, protoWriter);
 			ProtoBuf.ProtoWriter.WriteInt32(value52, protoWriter);
 		}
 	}
@@ -171,7 +172,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		var value52 = ((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).FriendLandDispatchCount;
 		if (value52 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, protoWriter);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, protoWriter);
 			ProtoBuf.ProtoWriter.WriteInt32(value52, protoWriter);
 		}
 		var value53 = ((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).LastFriendLandDispatchTime;

@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Reads one reply message from the stream into instance, creating it when null, and returns

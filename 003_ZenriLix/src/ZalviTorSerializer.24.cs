@@ -2,6 +2,7 @@
 
 using ZenriLix;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// 프로토 버퍼에서 사용하는 패킷 테이블을 서버쪽에 미리 만드는 역활,

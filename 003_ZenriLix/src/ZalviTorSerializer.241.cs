@@ -1,11 +1,12 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// Serializer for the client/game packet types; this type-specific Read holds the wire-to-enum
 /// mapping for the stage-history reply.
 /// </summary>
-public sealed class ZalviTorSerializer : TypeModel
+public sealed partial class ZalviTorSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads one GCFullStageHistoryAnsPacket from the current message. When obj is non-null its

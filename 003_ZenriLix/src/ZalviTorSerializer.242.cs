@@ -1,13 +1,14 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// Serializer model for protobuf-net that writes packet types through hand-written methods instead
 /// of runtime reflection, so every field number and enum mapping here must match what the reader on
 /// the other side expects.
 /// </summary>
-public sealed class ZalviTorSerializer : TypeModel
+public sealed partial class ZalviTorSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes one GCInStageActionCheckAnsPacket as field 1 (the error code) and field 2 (the error

@@ -4,6 +4,7 @@ using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using System;
 using System.Collections.Generic;
+namespace ZenriLix.Packet.ZalviTor;
 
     public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {

@@ -9,6 +9,7 @@ using ProtoBuf.Serializers;
 using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 using ErrorCode = ZenriLix.ContentsErrorCode;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

@@ -2,6 +2,7 @@ using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf.Meta;
 using System.Runtime.CompilerServices;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {
     private static void Write(ZenriLix.Packet.ZalviTor.CGPartyFormationReqPacket instance, ProtoBuf.ProtoWriter dest)
@@ -10,19 +11,19 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         var meg6035710141 = (instance).LandIndex;
         if (meg6035710141 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(meg6035710141, dest);
         }
         var meg6350711636 = (instance).LandOwnerPcId;
         if (meg6350711636 != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(meg6350711636, dest);
         }
         var meg5004913956 = (instance).Mode;
         if (meg5004913956 != (ZenriLix.DispatchMode)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ZenriLix.DispatchMode meg8786016928 = meg5004913956;
             if (meg8786016928 == (ZenriLix.DispatchMode)0)
             {
@@ -53,7 +54,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         var meg4274112183 = (instance).StageId;
         if (meg4274112183 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(meg4274112183, dest);
         }
         var meg16338816561 = (instance).WandererPcIdList;
@@ -66,7 +67,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 {
                     long item = enumerator.Current;
                     {
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt64(item, dest);
                     }
                 }
@@ -203,7 +204,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     else
                     {
                         ProtoBuf.SubItemToken meg17094532183 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        for (; (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)); )
+                        for (; (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)); )
                         {
                             long meg22189533804 = source.ReadInt64();
                             meg13263427641.Add(meg22189533804);

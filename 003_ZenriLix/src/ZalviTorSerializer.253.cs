@@ -3,6 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

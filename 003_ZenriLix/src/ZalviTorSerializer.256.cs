@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Fills the given packet, or a new one if null, from a protobuf stream; field 1 is the result

@@ -2,6 +2,7 @@ using System;
 using ProtoBuf.Meta;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

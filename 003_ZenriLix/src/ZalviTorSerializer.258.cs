@@ -3,6 +3,7 @@ using ZenriLix;
 using ZenriLix.Packet;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

@@ -3,6 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
 	private static void Write(CGStepUpBuildingReqPacket instance, ProtoWriter dest) {
@@ -16,7 +17,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		if (num1 == default(System.Int32)) {
 		}
 		else {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num1, dest);
 		}
 	}

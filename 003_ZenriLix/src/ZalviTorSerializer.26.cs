@@ -4,6 +4,7 @@ using ProtoBuf.Meta;
 
 using ZenriLix.Packet;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {

@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 {

@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
     private const int MaxPlayerPropertyType = 15;

@@ -3,6 +3,7 @@ using ProtoBuf.Meta;
 using ZenriLix;
 using ZenriLix.Packet;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : TypeModel
 {
      private static void Write(CGEnterMarketReqPacket obj, ProtoWriter writer)

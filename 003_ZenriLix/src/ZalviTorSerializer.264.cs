@@ -1,8 +1,9 @@
+namespace ZenriLix.Packet.ZalviTor;
 /// <summary>
 /// Serializer model for the client/server packets; this part holds the field-by-field reader for
 /// GCEnterMarketAnsPacket.
 /// </summary>
-public sealed class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
 /// <summary>
 /// Reads one GCEnterMarketAnsPacket from the reader and returns it. If packet is non-null, fields
 /// read here are merged into that instance and all other members are left as they were. If packet

@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
@@ -39,7 +40,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		// is never reached from here. A reader recovers Normal from the absent field 1.
 		if (buildingCategory != ZenriLix.BuildingCategory.Normal)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (buildingCategory)
 			{
 				case ZenriLix.BuildingCategory.Normal:
@@ -106,13 +107,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		int value = packet.Value1;
 		if (value != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 		}
 		int value2 = packet.Value2;
 		if (value2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(value2, writer);
 		}
 	}

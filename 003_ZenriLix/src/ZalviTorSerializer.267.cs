@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Merges fields from the reader into packet, or into a new packet when null; always returns

@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : TypeModel
 {
 	private static void Write(CGResetMarketTradeCountReqPacket obj, ProtoWriter writer)

@@ -1,4 +1,5 @@
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 //This file contains the auto generated serializer for this assembly.
 public sealed partial class ZalviTorSerializer : TypeModel

@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 {    
     private static void Write(global::ZenriLix.Packet.ZalviTor.CGCashItemCondRewardReqPacket obj, global::ProtoBuf.ProtoWriter dest)
@@ -17,7 +18,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             if(schema_tmp != default(int))
             {
             // Field numbers 1 and 2 must match the cases in Read.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(schema_tmp, dest);
             }
             else
@@ -29,7 +30,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             int schema_tmp = obj.Step;
             if(schema_tmp != default(int))
             {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(schema_tmp, dest);
             }
             else

@@ -1,9 +1,10 @@
+namespace ZenriLix.Packet.ZalviTor;
 /// <summary>
 /// Serializer model for the CG packet types, built on protobuf-net's TypeModel. Each Write overload
 /// emits one packet's fields in ascending field-number order. A peer can only decode the output if
 /// it uses the same field numbers and the same enum numbering.
 /// </summary>
-public sealed class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes a GCBuyTownDecorationAnsPacket as field 1 (result code) and then field 2 (decoration
@@ -28,7 +29,7 @@ public sealed class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             // The field header is written before the value is looked up. If the default branch
             // throws, the header has already gone into dest and the exception leaves Write, so the
             // caller has no complete message.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Wire numbers are fixed per member, from -1 through 290, not taken from the enum's
             // underlying values. Reordering or renumbering the enum therefore leaves the wire
             // format unchanged, but changing a number here breaks every peer that decodes it. A
@@ -937,7 +938,7 @@ public sealed class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         int i = obj.TownDecorationTableId;
         if (i != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // A negative id is sign-extended and takes ten bytes, the same as -1 above. A positive
             // id takes one to five bytes; for example, 300 is written as 0xAC 0x02.
             ProtoBuf.ProtoWriter.WriteInt32(i, dest);

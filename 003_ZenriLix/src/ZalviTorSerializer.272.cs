@@ -1,5 +1,6 @@
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf.Serializers;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {

@@ -2,6 +2,7 @@ using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 

@@ -1,5 +1,6 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

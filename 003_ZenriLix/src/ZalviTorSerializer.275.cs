@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using ZenriLix.Packet;
 using ZenriLix.Packet.ZalviTor;
-using ZenriLix.Packet.GCPacket;
 using ZenriLix.Packet.GMPacket;
-using ZenriLix.Packet.GWPacket;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
 /// <summary>
 /// Builds or fills a move-building reply from the reader; obj may be null, and any path, including

@@ -1,5 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -18,7 +19,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ZenriLix.ContentsErrorCode errorCode = obj.ErrorCode;
         if (errorCode != ZenriLix.ContentsErrorCode.SCE_SUCCESSFUL)
         {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ZenriLix.ContentsErrorCode contentsErrorCode = errorCode;
             int errorValue = (int)contentsErrorCode;
             // The range check runs after the field header is written, so an out-of-range code
@@ -35,7 +36,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int tutorialId = obj.TutorialId;
         if (tutorialId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(tutorialId, dest);
         }
     }

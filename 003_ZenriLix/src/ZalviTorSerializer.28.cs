@@ -1,5 +1,6 @@
 using System;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
   /// <summary>
@@ -11,12 +12,12 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
     if (((object) value).GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket), ((object) value).GetType());
     global::System.Int32 cashItemId = value.CashItemId;
     if (cashItemId != ((global::System.Int32) 0)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(cashItemId, writer);
     }
     global::ZenriLix.ContentsErrorCode errorCode = value.ErrorCode;
     if (errorCode != ((global::ZenriLix.ContentsErrorCode) 0)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::System.Int32 errorValue = (global::System.Int32) errorCode;
       // Codes from -1 to 290 are written. Any other value throws, so no out-of-range code reaches
       // the wire.

@@ -1,6 +1,7 @@
 using ProtoBuf.Meta;
 using ZenriLix;
 using ZenriLix.Packet;
+namespace ZenriLix.Packet.ZalviTor;
 
 
 public sealed partial class ZalviTorSerializer : TypeModel

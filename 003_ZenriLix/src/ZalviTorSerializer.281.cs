@@ -2,6 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -9,7 +10,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 	{
 		// Subclasses are rejected because only this exact type's fields would be written.
 		if(object.ReferenceEquals(obj.GetType(), typeof(GCFinishTutorialAnsPacket))) {} else TypeModel.ThrowUnexpectedSubtype(typeof(GCFinishTutorialAnsPacket), obj.GetType());
-		if(obj.ErrorCode != default(ZenriLix.ContentsErrorCode)) {ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		if(obj.ErrorCode != default(ZenriLix.ContentsErrorCode)) {ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Only codes in -1..290 are accepted; anything else throws after the field header is
         // already written, so the output is unusable once this fails.
         if((int)obj.ErrorCode < -1 || (int)obj.ErrorCode > 290) ProtoWriter.ThrowEnumException(writer, obj.ErrorCode);
@@ -20,9 +21,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
         var t = ProtoWriter.StartSubItem(obj.Reward, writer);
 		Write(obj.Reward, writer);
 		ProtoWriter.EndSubItem(t, writer);}
-		if(obj.RewardId != default(long)) {ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		if(obj.RewardId != default(long)) {ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(obj.RewardId, writer);}
-		if(obj.TutorialId != default(int)) {ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		if(obj.TutorialId != default(int)) {ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(obj.TutorialId, writer);}
 	}
 }

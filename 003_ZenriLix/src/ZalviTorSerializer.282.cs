@@ -4,6 +4,7 @@ using ProtoBuf.Meta;
 using ProtoBuf;
 using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 //<gen>
 public sealed partial class ZalviTorSerializer : TypeModel

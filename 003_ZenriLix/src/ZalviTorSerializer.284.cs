@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ZenriLix;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -34,7 +35,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     current0 = enumerator0.Current;
                     // Each id gets its own field header. For example, a list of 3 ids produces 3
                     // separate field-1 entries rather than one packed block.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt64(current0, writer);
                 }
             }
@@ -132,7 +133,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 {
                     long current4;
                     current4 = enumerator4.Current;
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                     ProtoWriter.WriteInt64(current4, writer);
                 }
             }
@@ -233,7 +234,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
                         // Packed block: varints are read until the sub-item's length is exhausted.
                         // An empty block adds nothing, but the list is still created and assigned.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             DeadStageObjectList.Add(reader.ReadInt64());
                         }
@@ -438,7 +439,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
                         token3 = ProtoReader.StartSubItem(reader);
 
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             SummonNpcIdList.Add(reader.ReadInt64());
                         }

@@ -4,6 +4,7 @@ using ProtoBuf.Meta;
 using ProtoBuf;
 using ProtoBuf.ServiceModel;
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel

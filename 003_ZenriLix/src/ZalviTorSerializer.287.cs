@@ -3,6 +3,7 @@ using global::System.Collections.Generic;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 using global::ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -66,7 +67,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
   private static void Write(KeyValuePair<BuildingCategory, BuildingData> value, ProtoWriter dest)
   {
     var tmpKey = value.Key;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     // The key is matched by name, not cast to int, so the wire number is fixed by this table
     // rather than by the enum's underlying value; reordering the enum members does not change what
     // goes on the wire.
@@ -209,7 +210,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
   private static void Write(KeyValuePair<int, BuildingData> value, ProtoWriter dest)
   {
     var tmpKey = value.Key;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(tmpKey, dest);
     var tmpValue = value.Value;
     // As with the category-keyed entry, a null BuildingData drops field 2 instead of writing an
@@ -260,7 +261,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
   private static void Write(KeyValuePair<int, LandData> value, ProtoWriter dest)
   {
     var tmpKey = value.Key;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(tmpKey, dest);
     var tmpValue = value.Value;
     if (tmpValue != null)
@@ -307,7 +308,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
   /// </summary>
   private static void Write(PcCoolTimeType value, ProtoWriter dest)
   {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     PcCoolTimeType @enum = (PcCoolTimeType)(value);
     switch(@enum)
     {
@@ -394,7 +395,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
   /// </summary>
   private static void Write(MailPurpose value, ProtoWriter dest)
   {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     MailPurpose @enum = (MailPurpose)(value);
     switch(@enum)
     {
@@ -522,7 +523,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
   /// </summary>
   private static void Write(PropertyUpdateReason value, ProtoWriter dest)
   {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     PropertyUpdateReason @enum = (PropertyUpdateReason)(value);
     switch(@enum)
     {

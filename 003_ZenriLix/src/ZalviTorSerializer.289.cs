@@ -4,6 +4,7 @@ using global::System.Linq;
 using global::System.Text;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

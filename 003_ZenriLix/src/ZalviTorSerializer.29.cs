@@ -1,6 +1,7 @@
 using System;
 using ZenriLix.Packet;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
@@ -11,7 +12,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			short index = value.Index;
 			if(index != default(short))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt16(index, writer);
 			}
 			string name = value.Name;
@@ -59,7 +60,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			long targetPcId = value.TargetPcId;
 			if(targetPcId != default(long))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(targetPcId, writer);
 			}
 		}
@@ -91,7 +92,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			long targetPcId = value.TargetPcId;
 			if(targetPcId != default(long))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(targetPcId, writer);
 			}
 		}
@@ -123,7 +124,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			long targetPcId = value.TargetPcId;
 			if(targetPcId != default(long))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(targetPcId, writer);
 			}
 		}
@@ -155,7 +156,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			long targetPcId = value.TargetPcId;
 			if(targetPcId != default(long))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(targetPcId, writer);
 			}
 		}
@@ -247,7 +248,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			long targetPcId = value.TargetPcId;
 			if(targetPcId != default(long))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(targetPcId, writer);
 			}
 		}
@@ -279,7 +280,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			long pcId = value.PcId;
 			if(pcId != default(long))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(pcId, writer);
 			}
 		}
@@ -311,7 +312,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			long friendId = value.FriendId;
 			if(friendId != default(long))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(friendId, writer);
 			}
 		}

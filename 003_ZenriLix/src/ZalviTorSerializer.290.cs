@@ -4,6 +4,7 @@
 using scg = global::System.Collections.Generic;
 
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
 
@@ -13,7 +14,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// throws instead of writing a number that Read would reject.
   /// </summary>
   private static void Write(global::ZenriLix.VendorType value, global::ProtoBuf.ProtoWriter writer) {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     if (value == global::ZenriLix.VendorType.None) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
     else if (value == global::ZenriLix.VendorType.WeGame) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
     else if (value == global::ZenriLix.VendorType.PingAn6Dian) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
@@ -43,7 +44,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// Only Normal (0) and Deleting (1) can be sent; any other value throws.
   /// </summary>
   private static void Write(global::ZenriLix.UserDeleteType value, global::ProtoBuf.ProtoWriter writer) {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     if (value == global::ZenriLix.UserDeleteType.Normal) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
     else if (value == global::ZenriLix.UserDeleteType.Deleting) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
     else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -66,7 +67,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// and in Read, or sending it will throw.
   /// </summary>
   private static void Write(global::ZenriLix.QuestType value, global::ProtoBuf.ProtoWriter writer) {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     if (value == global::ZenriLix.QuestType.NonRepeateAfterPropertyClear) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
     else if (value == global::ZenriLix.QuestType.NonRepeateAfterPropertyNoClear) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
     else if (value == global::ZenriLix.QuestType.Others) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
@@ -93,7 +94,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// throws when it is written.
   /// </summary>
   private static void Write(global::ZenriLix.UserRankType value, global::ProtoBuf.ProtoWriter writer) {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     if (value == global::ZenriLix.UserRankType.World) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
     else if (value == global::ZenriLix.UserRankType.Legion) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
     else if (value == global::ZenriLix.UserRankType.RedName) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
@@ -123,7 +124,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// Only two wire values exist: Time is 0 and Point is 1.
   /// </summary>
   private static void Write(global::ZenriLix.StageBuffType value, global::ProtoBuf.ProtoWriter writer) {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     if (value == global::ZenriLix.StageBuffType.Time) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
     else if (value == global::ZenriLix.StageBuffType.Point) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
     else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -142,7 +143,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// Five finish reasons map to 0 to 4; a new reason needs matching branches here and in Read.
   /// </summary>
   private static void Write(global::ZenriLix.StageFinishReason value, global::ProtoBuf.ProtoWriter writer) {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     if (value == global::ZenriLix.StageFinishReason.StageTimeUp) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
     else if (value == global::ZenriLix.StageFinishReason.StageInFailedPlay) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
     else if (value == global::ZenriLix.StageFinishReason.StageInSucceedPlay) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
@@ -170,7 +171,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// Only GuideVisit (0) is defined, so every other value throws on write.
   /// </summary>
   private static void Write(global::ZenriLix.VisitorInteractionType value, global::ProtoBuf.ProtoWriter writer) {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     if (value == global::ZenriLix.VisitorInteractionType.GuideVisit) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
     else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
   }
@@ -192,7 +193,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(scg::KeyValuePair<long, global::ZenriLix.StateSnapshot> pair, global::ProtoBuf.ProtoWriter writer) {
     var key = pair.Key;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(key, writer);
     var item = pair.Value;
     // A null value writes only the key, so Read returns the key with the value it was given.
@@ -244,7 +245,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(scg::KeyValuePair<long, scg::List<global::ZenriLix.VerifyGathering>> pair, global::ProtoBuf.ProtoWriter writer) {
     var key = pair.Key;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(key, writer);
     var list = pair.Value;
     if (list == null) return;
@@ -306,7 +307,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(scg::KeyValuePair<long, global::ZenriLix.VerifyMaxDamage> pair, global::ProtoBuf.ProtoWriter writer) {
     var key = pair.Key;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(key, writer);
     var item = pair.Value;
     if (item == null) return;
@@ -350,7 +351,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(scg::KeyValuePair<long, scg::List<global::ZenriLix.VerifySkill>> pair, global::ProtoBuf.ProtoWriter writer) {
     var key = pair.Key;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(key, writer);
     var list = pair.Value;
     if (list == null) return;
@@ -402,7 +403,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// Wire numbers 0 to 4 follow branch order; other values throw.
   /// </summary>
   private static void Write(global::ZenriLix.DispatchMode value, global::ProtoBuf.ProtoWriter writer) {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     if (value == global::ZenriLix.DispatchMode.Default) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
     else if (value == global::ZenriLix.DispatchMode.KeepZero) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
     else if (value == global::ZenriLix.DispatchMode.CloseZero) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);

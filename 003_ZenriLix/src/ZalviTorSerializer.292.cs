@@ -1,5 +1,6 @@
 using ProtoBuf.Meta;
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer: ProtoBuf.Meta.TypeModel {
             /// <summary>

@@ -1,5 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -11,7 +12,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// type but not the unboxing of a value type. Nothing is caught here, so any failure inside a
     /// reader reaches the caller. Any key without a case gives null.
     /// </summary>
-    protected internal object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // The case labels mix hexadecimal and decimal, with decimal used at the multiples of ten
         // (30, 40, 50 ... 540), but they form one unbroken run: 0x1d is 29, then 30, then 0x1f is
@@ -25,83 +26,83 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // data, friend and guild entries, rewards, spawn instances, stage actions and
             // broadcast objects.
             case 0:
-                return base.Read((ZenriLix.PcClassData) value, source);
+                return Read((ZenriLix.PcClassData) value, source);
             case 1:
-                return base.Read((ZenriLix.NpcClassData) value, source);
+                return Read((ZenriLix.NpcClassData) value, source);
             case 2:
-                return base.Read((ZenriLix.FriendData) value, source);
+                return Read((ZenriLix.FriendData) value, source);
             case 3:
-                return base.Read((ZenriLix.GuildMemberInfo) value, source);
+                return Read((ZenriLix.GuildMemberInfo) value, source);
             case 4:
-                return base.Read((ZenriLix.GuildHelpRequestInfo) value, source);
+                return Read((ZenriLix.GuildHelpRequestInfo) value, source);
             case 5:
-                return base.Read((ZenriLix.RewardItem) value, source);
+                return Read((ZenriLix.RewardItem) value, source);
             case 6:
-                return base.Read((ZenriLix.RewardEquipment) value, source);
+                return Read((ZenriLix.RewardEquipment) value, source);
             case 7:
-                return base.Read((ZenriLix.RewardNpc) value, source);
+                return Read((ZenriLix.RewardNpc) value, source);
             case 8:
-                return base.Read((ZenriLix.RewardLand) value, source);
+                return Read((ZenriLix.RewardLand) value, source);
             case 9:
-                return base.Read((ZenriLix.RewardEquipmentDetail) value, source);
+                return Read((ZenriLix.RewardEquipmentDetail) value, source);
             case 10:
-                return base.Read((ZenriLix.SpawnMonsterInstance) value, source);
+                return Read((ZenriLix.SpawnMonsterInstance) value, source);
             case 11:
-                return base.Read((ZenriLix.SpawnGatheringInstance) value, source);
+                return Read((ZenriLix.SpawnGatheringInstance) value, source);
             case 12:
-                return base.Read((ZenriLix.SpawnEnemyInstance) value, source);
+                return Read((ZenriLix.SpawnEnemyInstance) value, source);
             case 13:
-                return base.Read((ZenriLix.SpawnEnvObjectInstance) value, source);
+                return Read((ZenriLix.SpawnEnvObjectInstance) value, source);
             case 14:
-                return base.Read((ZenriLix.StageSkillCastAction) value, source);
+                return Read((ZenriLix.StageSkillCastAction) value, source);
             case 15:
-                return base.Read((ZenriLix.StageSkillAction) value, source);
+                return Read((ZenriLix.StageSkillAction) value, source);
             case 16:
-                return base.Read((ZenriLix.StageEffectAction) value, source);
+                return Read((ZenriLix.StageEffectAction) value, source);
             case 17:
-                return base.Read((ZenriLix.StageGatheringAction) value, source);
+                return Read((ZenriLix.StageGatheringAction) value, source);
             case 18:
-                return base.Read((ZenriLix.StageSpawnNpcAction) value, source);
+                return Read((ZenriLix.StageSpawnNpcAction) value, source);
             case 19:
-                return base.Read((ZenriLix.StageChangePcClassAction) value, source);
+                return Read((ZenriLix.StageChangePcClassAction) value, source);
             case 20:
-                return base.Read((ZenriLix.StageChangeBurstAction) value, source);
+                return Read((ZenriLix.StageChangeBurstAction) value, source);
             case 21:
-                return base.Read((ZenriLix.StageHpRegenAction) value, source);
+                return Read((ZenriLix.StageHpRegenAction) value, source);
             case 22:
-                return base.Read((ZenriLix.BroadCastRewardObject) value, source);
+                return Read((ZenriLix.BroadCastRewardObject) value, source);
             case 23:
-                return base.Read((ZenriLix.BroadCastLandEvent) value, source);
+                return Read((ZenriLix.BroadCastLandEvent) value, source);
             // Key 24 reads the traceable packet base type under its own number, separately from
             // the message types that follow it.
             case 24:
-                return base.Read((ZenriLix.Packet.TraceablePacketBase) value, source);
+                return Read((ZenriLix.Packet.TraceablePacketBase) value, source);
             // 0x19 is 25 and follows 24 directly, so the switch from decimal to hex labels leaves
             // no gap. Keys 25 to 40 (0x28) cover admin commands, the print message notice,
             // billing, and cash item purchase and reward messages. In this block CG-prefixed and
             // GC-prefixed types mostly alternate, but 0x1d and 30 are two CG billing requests in a
             // row, followed by their two GC answers at 0x1f and 0x20.
             case 0x19:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGAdminCommandReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGAdminCommandReqPacket) value, source);
             case 0x1a:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCAdminCommandAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCAdminCommandAnsPacket) value, source);
             case 0x1b:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGAdminCommandNoTraceableReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGAdminCommandNoTraceableReqPacket) value, source);
             case 0x1c:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCPrintMessageNotifyPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCPrintMessageNotifyPacket) value, source);
             case 0x1d:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGIosBillingReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGIosBillingReqPacket) value, source);
             // Decimal 30 sits between 0x1d (29) and 0x1f (31); it is not out of place.
             case 30:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGGoogleBillingReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGGoogleBillingReqPacket) value, source);
             case 0x1f:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCIosBillingAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCIosBillingAnsPacket) value, source);
             case 0x20:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCGoogleBillingAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCGoogleBillingAnsPacket) value, source);
             case 0x21:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGBuyCashItemReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGBuyCashItemReqPacket) value, source);
             case 0x22:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket) value, source);
             case 0x23:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGCashItemCondRewardReqPacket) value, source);
@@ -130,16 +131,16 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // twelve requests come first, at 0x29 to 0x34, and the answers follow from 0x35. As a
             // result, a request and its answer are not at neighbouring keys in this block.
             case 0x29:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGSearchFriendReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGSearchFriendReqPacket) value, source);
             case 0x2a:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGRequestFriendReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGRequestFriendReqPacket) value, source);
             case 0x2b:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGApprovalFriendReqPacket) value, source);
             case 0x2c:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGRefuseFriendReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGRefuseFriendReqPacket) value, source);
             case 0x2d:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGDeleteFriendReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGDeleteFriendReqPacket) value, source);
             case 0x2e:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGSendFriendListReqPacket) value, source);
@@ -151,9 +152,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGNewFriendMarkReqPacket) value, source);
             case 0x31:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGVisitReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGVisitReqPacket) value, source);
             case 50:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGPcInfoReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGPcInfoReqPacket) value, source);
             case 0x33:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGGiveLandBlessReqPacket) value, source);
@@ -199,9 +200,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket) value, source);
             case 0x40:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCVisitAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCVisitAnsPacket) value, source);
             case 0x41:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket) value, source);
             case 0x42:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCUpdateFriendInfoNotifyPacket) value,
@@ -255,7 +256,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGGuildJoinReqPacket) value, source);
             case 0x4f:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCGuildJoinAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCGuildJoinAnsPacket) value, source);
             case 80:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGGuildWantJoinReqPacket) value, source);
@@ -318,9 +319,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket) value, source);
             case 0x62:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGGuildHelpReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGGuildHelpReqPacket) value, source);
             case 0x63:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCGuildHelpAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCGuildHelpAnsPacket) value, source);
             case 100:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGGuildHelpListReqPacket) value, source);
@@ -520,9 +521,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket) value, source);
             case 0x9a:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGUseItemReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGUseItemReqPacket) value, source);
             case 0x9b:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCUseItemAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCUseItemAnsPacket) value, source);
             case 0x9c:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket) value, source);
@@ -591,9 +592,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCSearchLandAnsPacket) value, source);
             case 0xaf:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCCreateLandPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCCreateLandPacket) value, source);
             case 0xb0:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCDeleteLandPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCDeleteLandPacket) value, source);
             case 0xb1:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCUpdateLandLevelExpPacket) value, source);
@@ -616,7 +617,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCLandDevelopmentAnsPacket) value, source);
             case 0xb7:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCLandUpdatePacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCLandUpdatePacket) value, source);
             case 0xb8:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket) value, source);
@@ -696,9 +697,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     base.Read((ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket) value,
                         source);
             case 0xcc:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGLoginPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGLoginPacket) value, source);
             case 0xcd:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGReconnectPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGReconnectPacket) value, source);
             case 0xce:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGCreatePcReqPacket) value, source);
@@ -706,21 +707,21 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGDeleteUserReqPacket) value, source);
             case 0xd0:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGCheckNameReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGCheckNameReqPacket) value, source);
             case 0xd1:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCLoginAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCLoginAnsPacket) value, source);
             case 210:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCReconnectAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCReconnectAnsPacket) value, source);
             case 0xd3:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket) value, source);
             case 0xd4:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCRequestAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCRequestAnsPacket) value, source);
             case 0xd5:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCDeletePcAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCDeletePcAnsPacket) value, source);
             case 0xd6:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCCheckNameAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCCheckNameAnsPacket) value, source);
             case 0xd7:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCReturnToMainPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCReturnToMainPacket) value, source);
             case 0xd8:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCSendSimplePopupMessagePacket) value,
@@ -732,7 +733,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             case 0xda:
                 // 0xda is a CG message with no answer key. From 0xdb onward the block goes back to
                 // request/answer pairs, except for the GC-only notices at 0xe1 and 0xe4.
-                return base.Read((ZenriLix.Packet.ZalviTor.CGTerminateAppPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGTerminateAppPacket) value, source);
             case 0xdb:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGChangeVendorReqPacket) value, source);
@@ -778,12 +779,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGLoadNewMailReqPacket) value, source);
             case 0xe7:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGReadMailReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGReadMailReqPacket) value, source);
             case 0xe8:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGDeleteMailReqPacket) value, source);
             case 0xe9:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGSendMailReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGSendMailReqPacket) value, source);
             case 0xea:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGLoadMailInfoReqPacket) value, source);
@@ -839,7 +840,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCRetireNpcAnsPacket) value, source);
             case 0xfb:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCNpcListAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCNpcListAnsPacket) value, source);
             case 0xfc:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCNpcLevelUpAnsPacket) value, source);
@@ -944,9 +945,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     base.Read((ZenriLix.Packet.ZalviTor.GCUpdatePlayerPropertyAnsPacket) value,
                         source);
             case 0x116:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCUpdateApPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCUpdateApPacket) value, source);
             case 0x117:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCUpdatePpPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCUpdatePpPacket) value, source);
             case 280:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket) value, source);
@@ -1078,12 +1079,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // Keys 310 (0x136) to 317 (0x13d) are ranking messages. Four requests are followed by
             // their four answers in the same order.
             case 310:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGUserRankListReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGUserRankListReqPacket) value, source);
             case 0x137:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGGuildRankListReqPacket) value, source);
             case 0x138:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGMyRankReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGMyRankReqPacket) value, source);
             case 0x139:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGMyGuildRankReqPacket) value, source);
@@ -1094,7 +1095,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCGuildRankListAnsPacket) value, source);
             case 0x13c:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCMyRankAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCMyRankAnsPacket) value, source);
             case 0x13d:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.GCMyGuildRankAnsPacket) value, source);
@@ -1256,36 +1257,36 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGBuySiteReqPacket) value, source);
             case 0x166:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCBuySiteAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCBuySiteAnsPacket) value, source);
             case 0x167:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGConstructReqPacket) value, source);
             case 360:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCConstructAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCConstructAnsPacket) value, source);
             case 0x169:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGStepUpBuildingReqPacket) value, source);
             case 0x16a:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCStepUpBuildingAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCStepUpBuildingAnsPacket) value, source);
             case 0x16b:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCTownDataPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCTownDataPacket) value, source);
             case 0x16c:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGSellProductReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGSellProductReqPacket) value, source);
             case 0x16d:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCSellProductAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCSellProductAnsPacket) value, source);
             case 0x16e:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGEnterMarketReqPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGEnterMarketReqPacket) value, source);
             case 0x16f:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCEnterMarketAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCEnterMarketAnsPacket) value, source);
             // 0x170 is a CG message with no answer key. Because of it, the make-product pair that
             // follows starts at an odd key, 0x171.
             case 0x170:
-                return base.Read((ZenriLix.Packet.ZalviTor.CGEnterTownPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.CGEnterTownPacket) value, source);
             case 0x171:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGMakeProductReqPacket) value, source);
             case 370:
-                return base.Read((ZenriLix.Packet.ZalviTor.GCMakeProductAnsPacket) value, source);
+                return Read((ZenriLix.Packet.ZalviTor.GCMakeProductAnsPacket) value, source);
             case 0x173:
                 return
                     base.Read((ZenriLix.Packet.ZalviTor.CGVisitorInteractionPacket) value, source);
@@ -1390,316 +1391,316 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // Keys 398 (0x18e) to 465 (0x1d1) again read plain data records rather than messages,
             // continuing the record types from keys 0 to 23.
             case 398:
-                return base.Read((ZenriLix.UserCommonData) value, source);
+                return Read((ZenriLix.UserCommonData) value, source);
             case 0x18f:
-                return base.Read((ZenriLix.PcData) value, source);
+                return Read((ZenriLix.PcData) value, source);
             case 400:
-                return base.Read((ZenriLix.BaseClassData) value, source);
+                return Read((ZenriLix.BaseClassData) value, source);
             case 0x191:
-                return base.Read((ZenriLix.RandomStat) value, source);
+                return Read((ZenriLix.RandomStat) value, source);
             case 0x192:
-                return base.Read((ZenriLix.ClassEquipSlotItem) value, source);
+                return Read((ZenriLix.ClassEquipSlotItem) value, source);
             case 0x193:
-                return base.Read((ZenriLix.ItemBaseData) value, source);
+                return Read((ZenriLix.ItemBaseData) value, source);
             case 0x194:
-                return base.Read((ZenriLix.EquipItemBaseData) value, source);
+                return Read((ZenriLix.EquipItemBaseData) value, source);
             case 0x195:
-                return base.Read((ZenriLix.BookItemData) value, source);
+                return Read((ZenriLix.BookItemData) value, source);
             case 0x196:
-                return base.Read((ZenriLix.BaseSkillData) value, source);
+                return Read((ZenriLix.BaseSkillData) value, source);
             case 0x197:
-                return base.Read((ZenriLix.SkillDevelopData) value, source);
+                return Read((ZenriLix.SkillDevelopData) value, source);
             case 0x198:
-                return base.Read((ZenriLix.StageHistory) value, source);
+                return Read((ZenriLix.StageHistory) value, source);
             case 0x199:
-                return base.Read((ZenriLix.SiteData) value, source);
+                return Read((ZenriLix.SiteData) value, source);
             case 410:
-                return base.Read((ZenriLix.BuildingData) value, source);
+                return Read((ZenriLix.BuildingData) value, source);
             case 0x19b:
-                return base.Read((ZenriLix.LandData) value, source);
+                return Read((ZenriLix.LandData) value, source);
             case 0x19c:
-                return base.Read((ZenriLix.TownData) value, source);
+                return Read((ZenriLix.TownData) value, source);
             case 0x19d:
-                return base.Read((ZenriLix.PcCoolTimeData) value, source);
+                return Read((ZenriLix.PcCoolTimeData) value, source);
             case 0x19e:
-                return base.Read((ZenriLix.SimplePcData) value, source);
+                return Read((ZenriLix.SimplePcData) value, source);
             case 0x19f:
-                return base.Read((ZenriLix.DeleteFriendData) value, source);
+                return Read((ZenriLix.DeleteFriendData) value, source);
             case 0x1a0:
-                return base.Read((ZenriLix.MailData) value, source);
+                return Read((ZenriLix.MailData) value, source);
             case 0x1a1:
-                return base.Read((ZenriLix.MailInfo) value, source);
+                return Read((ZenriLix.MailInfo) value, source);
             case 0x1a2:
-                return base.Read((ZenriLix.RewardObject) value, source);
+                return Read((ZenriLix.RewardObject) value, source);
             case 0x1a3:
-                return base.Read((ZenriLix.NpcQuestData) value, source);
+                return Read((ZenriLix.NpcQuestData) value, source);
             case 420:
-                return base.Read((ZenriLix.SpawnPoint) value, source);
+                return Read((ZenriLix.SpawnPoint) value, source);
             case 0x1a5:
-                return base.Read((ZenriLix.SpawnInstance) value, source);
+                return Read((ZenriLix.SpawnInstance) value, source);
             case 0x1a6:
-                return base.Read((ZenriLix.GatheringItem) value, source);
+                return Read((ZenriLix.GatheringItem) value, source);
             case 0x1a7:
-                return base.Read((ZenriLix.LoginBonusData) value, source);
+                return Read((ZenriLix.LoginBonusData) value, source);
             case 0x1a8:
-                return base.Read((ZenriLix.StageAction) value, source);
+                return Read((ZenriLix.StageAction) value, source);
             case 0x1a9:
-                return base.Read((ZenriLix.Item) value, source);
+                return Read((ZenriLix.Item) value, source);
             case 0x1aa:
-                return base.Read((ZenriLix.PcCacheData) value, source);
+                return Read((ZenriLix.PcCacheData) value, source);
             case 0x1ab:
-                return base.Read((ZenriLix.NpcCacheData) value, source);
+                return Read((ZenriLix.NpcCacheData) value, source);
             case 0x1ac:
-                return base.Read((ZenriLix.TownPcData) value, source);
+                return Read((ZenriLix.TownPcData) value, source);
             case 0x1ad:
-                return base.Read((ZenriLix.StagePcData) value, source);
+                return Read((ZenriLix.StagePcData) value, source);
             case 430:
-                return base.Read((ZenriLix.StageNpcData) value, source);
+                return Read((ZenriLix.StageNpcData) value, source);
             case 0x1af:
-                return base.Read((ZenriLix.BreakInPcData) value, source);
+                return Read((ZenriLix.BreakInPcData) value, source);
             case 0x1b0:
-                return base.Read((ZenriLix.BreakInNpcData) value, source);
+                return Read((ZenriLix.BreakInNpcData) value, source);
             case 0x1b1:
-                return base.Read((ZenriLix.StageRewardItem) value, source);
+                return Read((ZenriLix.StageRewardItem) value, source);
             case 0x1b2:
-                return base.Read((ZenriLix.InvasionDataSpot) value, source);
+                return Read((ZenriLix.InvasionDataSpot) value, source);
             case 0x1b3:
-                return base.Read((ZenriLix.InvasionDataRevenge) value, source);
+                return Read((ZenriLix.InvasionDataRevenge) value, source);
             case 0x1b4:
-                return base.Read((ZenriLix.InvasionDataHelp) value, source);
+                return Read((ZenriLix.InvasionDataHelp) value, source);
             case 0x1b5:
-                return base.Read((ZenriLix.InvasionDataTasty) value, source);
+                return Read((ZenriLix.InvasionDataTasty) value, source);
             case 0x1b6:
-                return base.Read((ZenriLix.NotifyEventData) value, source);
+                return Read((ZenriLix.NotifyEventData) value, source);
             case 0x1b7:
-                return base.Read((ZenriLix.EventData) value, source);
+                return Read((ZenriLix.EventData) value, source);
             case 440:
-                return base.Read((ZenriLix.GuildEmblem) value, source);
+                return Read((ZenriLix.GuildEmblem) value, source);
             case 0x1b9:
-                return base.Read((ZenriLix.GuildInfo) value, source);
+                return Read((ZenriLix.GuildInfo) value, source);
             case 0x1ba:
-                return base.Read((ZenriLix.SpotConflictData) value, source);
+                return Read((ZenriLix.SpotConflictData) value, source);
             case 0x1bb:
-                return base.Read((ZenriLix.DispatchUnit) value, source);
+                return Read((ZenriLix.DispatchUnit) value, source);
             case 0x1bc:
-                return base.Read((ZenriLix.DispatchData) value, source);
+                return Read((ZenriLix.DispatchData) value, source);
             case 0x1bd:
-                return base.Read((ZenriLix.RankUser) value, source);
+                return Read((ZenriLix.RankUser) value, source);
             case 0x1be:
-                return base.Read((ZenriLix.ContributeFriendShipPoint) value, source);
+                return Read((ZenriLix.ContributeFriendShipPoint) value, source);
             case 0x1bf:
-                return base.Read((ZenriLix.AchievementData) value, source);
+                return Read((ZenriLix.AchievementData) value, source);
             case 0x1c0:
-                return base.Read((ZenriLix.AchievementGroupData) value, source);
+                return Read((ZenriLix.AchievementGroupData) value, source);
             case 0x1c1:
-                return base.Read((ZenriLix.CheckCharacterOption) value, source);
+                return Read((ZenriLix.CheckCharacterOption) value, source);
             case 450:
-                return base.Read((ZenriLix.StoryQuestData) value, source);
+                return Read((ZenriLix.StoryQuestData) value, source);
             case 0x1c3:
-                return base.Read((ZenriLix.LandEnterCountInfo) value, source);
+                return Read((ZenriLix.LandEnterCountInfo) value, source);
             case 0x1c4:
-                return base.Read((ZenriLix.LandSimpleInfo) value, source);
+                return Read((ZenriLix.LandSimpleInfo) value, source);
             case 0x1c5:
-                return base.Read((ZenriLix.AnnouncementMessageData) value, source);
+                return Read((ZenriLix.AnnouncementMessageData) value, source);
             case 0x1c6:
-                return base.Read((ZenriLix.BroadCastObject) value, source);
+                return Read((ZenriLix.BroadCastObject) value, source);
             case 0x1c7:
-                return base.Read((ZenriLix.AbyssalValue) value, source);
+                return Read((ZenriLix.AbyssalValue) value, source);
             case 0x1c8:
-                return base.Read((ZenriLix.StateSnapshot) value, source);
+                return Read((ZenriLix.StateSnapshot) value, source);
             case 0x1c9:
-                return base.Read((ZenriLix.VerifySkill) value, source);
+                return Read((ZenriLix.VerifySkill) value, source);
             case 0x1ca:
-                return base.Read((ZenriLix.VerifySummonNpc) value, source);
+                return Read((ZenriLix.VerifySummonNpc) value, source);
             case 0x1cb:
-                return base.Read((ZenriLix.VerifyMaxDamage) value, source);
+                return Read((ZenriLix.VerifyMaxDamage) value, source);
             case 460:
-                return base.Read((ZenriLix.VerifyGathering) value, source);
+                return Read((ZenriLix.VerifyGathering) value, source);
             case 0x1cd:
-                return base.Read((ZenriLix.AbyssalTowerSeasonWeekData) value, source);
+                return Read((ZenriLix.AbyssalTowerSeasonWeekData) value, source);
             case 0x1ce:
-                return base.Read((ZenriLix.SaleCashItemPurchase) value, source);
+                return Read((ZenriLix.SaleCashItemPurchase) value, source);
             case 0x1cf:
-                return base.Read((ZenriLix.CombatPowerInfo) value, source);
+                return Read((ZenriLix.CombatPowerInfo) value, source);
             // 0x1d0 and 0x1d1 follow the same cast-then-read rule as the records before them, and
             // their numbers are bound in the same way.
             case 0x1d0:
-                return base.Read((ZenriLix.UnicodeSkipArray) value, source);
+                return Read((ZenriLix.UnicodeSkipArray) value, source);
             case 0x1d1:
-                return base.Read((ZenriLix.BoyerMoore) value, source);
+                return Read((ZenriLix.BoyerMoore) value, source);
             // Key 466 (0x1d2) reads the packet base type under its own number, like the traceable
             // base at key 24.
             case 0x1d2:
-                return base.Read((ZenriLix.Packet.PacketBase) value, source);
+                return Read((ZenriLix.Packet.PacketBase) value, source);
             // From 467 (0x1d3) to the end, each key goes to the member whose number is that key in
             // decimal: 0x1d3 is 467 and calls _467, and 0x224 is 548 and calls _548. Here value is
             // passed on as an object without a cast, so no type check happens in this method for
             // these keys.
             case 0x1d3:
-                return this._467(value, source);
+                return _467(value, source);
             case 0x1d4:
-                return this._468(value, source);
+                return _468(value, source);
             case 0x1d5:
-                return this._469(value, source);
+                return _469(value, source);
             case 470:
-                return this._470(value, source);
+                return _470(value, source);
             case 0x1d7:
-                return this._471(value, source);
+                return _471(value, source);
             case 0x1d8:
-                return this._472(value, source);
+                return _472(value, source);
             case 0x1d9:
-                return this._473(value, source);
+                return _473(value, source);
             case 0x1da:
-                return this._474(value, source);
+                return _474(value, source);
             case 0x1db:
-                return this._475(value, source);
+                return _475(value, source);
             case 0x1dc:
-                return this._476(value, source);
+                return _476(value, source);
             case 0x1dd:
-                return this._477(value, source);
+                return _477(value, source);
             case 0x1de:
-                return this._478(value, source);
+                return _478(value, source);
             case 0x1df:
-                return this._479(value, source);
+                return _479(value, source);
             case 480:
-                return this._480(value, source);
+                return _480(value, source);
             case 0x1e1:
-                return this._481(value, source);
+                return _481(value, source);
             case 0x1e2:
-                return this._482(value, source);
+                return _482(value, source);
             case 0x1e3:
-                return this._483(value, source);
+                return _483(value, source);
             case 0x1e4:
-                return this._484(value, source);
+                return _484(value, source);
             case 0x1e5:
-                return this._485(value, source);
+                return _485(value, source);
             case 0x1e6:
-                return this._486(value, source);
+                return _486(value, source);
             case 0x1e7:
-                return this._487(value, source);
+                return _487(value, source);
             case 0x1e8:
-                return this._488(value, source);
+                return _488(value, source);
             case 0x1e9:
-                return this._489(value, source);
+                return _489(value, source);
             case 490:
-                return this._490(value, source);
+                return _490(value, source);
             case 0x1eb:
-                return this._491(value, source);
+                return _491(value, source);
             case 0x1ec:
-                return this._492(value, source);
+                return _492(value, source);
             case 0x1ed:
-                return this._493(value, source);
+                return _493(value, source);
             case 0x1ee:
-                return this._494(value, source);
+                return _494(value, source);
             case 0x1ef:
-                return this._495(value, source);
+                return _495(value, source);
             case 0x1f0:
-                return this._496(value, source);
+                return _496(value, source);
             case 0x1f1:
-                return this._497(value, source);
+                return _497(value, source);
             case 0x1f2:
-                return this._498(value, source);
+                return _498(value, source);
             case 0x1f3:
-                return this._499(value, source);
+                return _499(value, source);
             case 500:
-                return this._500(value, source);
+                return _500(value, source);
             case 0x1f5:
-                return this._501(value, source);
+                return _501(value, source);
             case 0x1f6:
-                return this._502(value, source);
+                return _502(value, source);
             case 0x1f7:
-                return this._503(value, source);
+                return _503(value, source);
             case 0x1f8:
-                return this._504(value, source);
+                return _504(value, source);
             case 0x1f9:
-                return this._505(value, source);
+                return _505(value, source);
             case 0x1fa:
-                return this._506(value, source);
+                return _506(value, source);
             case 0x1fb:
-                return this._507(value, source);
+                return _507(value, source);
             case 0x1fc:
-                return this._508(value, source);
+                return _508(value, source);
             case 0x1fd:
-                return this._509(value, source);
+                return _509(value, source);
             case 510:
-                return this._510(value, source);
+                return _510(value, source);
             case 0x1ff:
-                return this._511(value, source);
+                return _511(value, source);
             case 0x200:
-                return this._512(value, source);
+                return _512(value, source);
             case 0x201:
-                return this._513(value, source);
+                return _513(value, source);
             case 0x202:
-                return this._514(value, source);
+                return _514(value, source);
             case 0x203:
-                return this._515(value, source);
+                return _515(value, source);
             case 0x204:
-                return this._516(value, source);
+                return _516(value, source);
             case 0x205:
-                return this._517(value, source);
+                return _517(value, source);
             case 0x206:
-                return this._518(value, source);
+                return _518(value, source);
             case 0x207:
-                return this._519(value, source);
+                return _519(value, source);
             case 520:
-                return this._520(value, source);
+                return _520(value, source);
             case 0x209:
-                return this._521(value, source);
+                return _521(value, source);
             case 0x20a:
-                return this._522(value, source);
+                return _522(value, source);
             case 0x20b:
-                return this._523(value, source);
+                return _523(value, source);
             case 0x20c:
-                return this._524(value, source);
+                return _524(value, source);
             case 0x20d:
-                return this._525(value, source);
+                return _525(value, source);
             case 0x20e:
-                return this._526(value, source);
+                return _526(value, source);
             case 0x20f:
-                return this._527(value, source);
+                return _527(value, source);
             case 0x210:
-                return this._528(value, source);
+                return _528(value, source);
             case 0x211:
-                return this._529(value, source);
+                return _529(value, source);
             case 530:
-                return this._530(value, source);
+                return _530(value, source);
             case 0x213:
-                return this._531(value, source);
+                return _531(value, source);
             case 0x214:
-                return this._532(value, source);
+                return _532(value, source);
             case 0x215:
-                return this._533(value, source);
+                return _533(value, source);
             case 0x216:
-                return this._534(value, source);
+                return _534(value, source);
             case 0x217:
-                return this._535(value, source);
+                return _535(value, source);
             case 0x218:
-                return this._536(value, source);
+                return _536(value, source);
             case 0x219:
-                return this._537(value, source);
+                return _537(value, source);
             case 0x21a:
-                return this._538(value, source);
+                return _538(value, source);
             case 0x21b:
-                return this._539(value, source);
+                return _539(value, source);
             case 540:
-                return this._540(value, source);
+                return _540(value, source);
             case 0x21d:
-                return this._541(value, source);
+                return _541(value, source);
             case 0x21e:
-                return this._542(value, source);
+                return _542(value, source);
             case 0x21f:
-                return this._543(value, source);
+                return _543(value, source);
             case 0x220:
-                return this._544(value, source);
+                return _544(value, source);
             case 0x221:
-                return this._545(value, source);
+                return _545(value, source);
             case 0x222:
-                return this._546(value, source);
+                return _546(value, source);
             case 0x223:
-                return this._547(value, source);
+                return _547(value, source);
             // 0x224, which is 548, is the highest key. The next type added would take 549 (0x225).
             case 0x224:
-                return this._548(value, source);
+                return _548(value, source);
         }
         // This path is reached for any key outside 0 to 548, negative keys included. Source is not
         // read on this path.

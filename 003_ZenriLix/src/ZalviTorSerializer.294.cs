@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using ZenriLix;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>

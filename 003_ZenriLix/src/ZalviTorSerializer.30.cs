@@ -1,11 +1,12 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// Serializer for the protocol's packet types. Each Write method emits the protobuf fields of
 /// exactly one packet class.
 /// </summary>
-public sealed class ZalviTorSerializer : TypeModel {
+public sealed partial class ZalviTorSerializer : TypeModel {
 	/// <summary>
 	/// Writes a friend-search reply. Its only field is the error code, as field 1 with a varint
 	/// wire type. A reply whose code equals the enum's default value is written with no fields at
@@ -28,7 +29,7 @@ public sealed class ZalviTorSerializer : TypeModel {
 		if (value != default(ZenriLix.ContentsErrorCode)) {
 			// The header is written before the switch picks a number. When the default branch
 			// throws, field 1's header is already in the writer without a value after it.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Each enum member maps to a fixed wire number. These numbers, not the C# enum's
 			// underlying values, are what the other side decodes. Changing, reusing or reordering
 			// a number changes what older readers decode, so new members need new numbers.

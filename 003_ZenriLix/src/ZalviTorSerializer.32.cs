@@ -6,6 +6,7 @@ using sc = System.ComponentModel;
 using scg = System.Collections.Generic;
 
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
 		

@@ -2,6 +2,7 @@ using global::System;
 using global::System.Collections.Generic;
 using global::System.Reflection;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>

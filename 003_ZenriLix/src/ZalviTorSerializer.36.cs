@@ -3,7 +3,8 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix.Packet.ZalviTor;
 using ZenriLix;
-public sealed class ZalviTorSerializer : TypeModel
+namespace ZenriLix.Packet.ZalviTor;
+public sealed partial class ZalviTorSerializer : TypeModel
 {
 
     private static void Write(ZenriLix.Packet.ZalviTor.GCRefuseFriendAnsPacket obj, ProtoWriter dest)

@@ -1,7 +1,8 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
-public sealed class ZalviTorSerializer : TypeModel
+public sealed partial class ZalviTorSerializer : TypeModel
 {
 	private static ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket Read(ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket obj, ProtoReader reader)
 	{

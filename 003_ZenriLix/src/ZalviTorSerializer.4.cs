@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf.Meta;
 using ProtoBuf;
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel 
 {
@@ -21,25 +22,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
       byte baseGrade = obj.BaseGrade;
       if (baseGrade != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteByte(baseGrade, writer);
       }
       short boostGrade = obj.BoostGrade;
       if (boostGrade != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt16(boostGrade, writer);
       }
       short boostLevel = obj.BoostLevel;
       if (boostLevel != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt16(boostLevel, writer);
       }
       int boostSkillTableId = obj.BoostSkillTableId;
       if (boostSkillTableId != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(boostSkillTableId, writer);
       }
       // None is the default and is omitted. The switch maps each member to a fixed wire number, so
@@ -48,7 +49,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
       EquipItemBoostType equipItemBoostType = obj.BoostType;
       if (equipItemBoostType != EquipItemBoostType.None)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         switch (equipItemBoostType)
         {
           case EquipItemBoostType.None:
@@ -74,67 +75,67 @@ public sealed partial class ZalviTorSerializer : TypeModel
       int equipItemId = obj.EquipItemId;
       if (equipItemId != 0)
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(equipItemId, writer);
       }
       long equipOwner = obj.EquipOwner;
       if (equipOwner != 0L)
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt64(equipOwner, writer);
       }
       byte equipSlot = obj.EquipSlot;
       if (equipSlot != 0)
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteByte(equipSlot, writer);
       }
       byte grade = obj.Grade;
       if (grade != 0)
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteByte(grade, writer);
       }
       int itemBoostId = obj.ItemBoostId;
       if (itemBoostId != 0)
       {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(itemBoostId, writer);
       }
       int itemSetTableId = obj.ItemSetTableId;
       if (itemSetTableId != 0)
       {
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(itemSetTableId, writer);
       }
       short level = obj.Level;
       if (level != 0)
       {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt16(level, writer);
       }
       int mainStatTableId = obj.MainStatTableId;
       if (mainStatTableId != 0)
       {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt32(mainStatTableId, writer);
       }
       short procSkillGrade = obj.ProcSkillGrade;
       if (procSkillGrade != 0)
       {
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt16(procSkillGrade, writer);
       }
       short procSkillLevel = obj.ProcSkillLevel;
       if (procSkillLevel != 0)
       {
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteInt16(procSkillLevel, writer);
       }
       int procSkillTableId = obj.ProcSkillTableId;
       if (procSkillTableId != 0)
       {
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         ProtoWriter.WriteInt32(procSkillTableId, writer);
       }
       ItemRarity itemRarity = obj.Rarity;
@@ -142,7 +143,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
       // as -1, so it survives a round trip as distinct from Common.
       if (itemRarity != ItemRarity.Common)
       {
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         switch (itemRarity)
         {
           case ItemRarity.None:
@@ -174,7 +175,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
       short subStatSuccessCount = obj.SubStatSuccessCount;
       if (subStatSuccessCount != 0)
       {
-        ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
         ProtoWriter.WriteInt16(subStatSuccessCount, writer);
       }
       // A null array writes nothing; an empty array also writes nothing. Each element gets its own
@@ -185,7 +186,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
       {
         foreach (int fieldValue in subStatTableIds)
         {
-          ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
           ProtoWriter.WriteInt32(fieldValue, writer);
         }
       }
@@ -195,7 +196,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         return;
       foreach (short fieldValue in subStatValues)
       {
-        ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
         ProtoWriter.WriteInt16(fieldValue, writer);
       }
     }
@@ -478,7 +479,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             else
             {
               SubItemToken token = ProtoReader.StartSubItem(reader);
-              while (ProtoReader.HasSubValue(WireType.Varint, reader))
+              while (ProtoReader.HasSubValue(WireType.Variant, reader))
                 tableIdValues.Add(reader.ReadInt32());
               ProtoReader.EndSubItem(token, reader);
             }
@@ -522,7 +523,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             else
             {
               SubItemToken token = ProtoReader.StartSubItem(reader);
-              while (ProtoReader.HasSubValue(WireType.Varint, reader))
+              while (ProtoReader.HasSubValue(WireType.Variant, reader))
                 statValues.Add(reader.ReadInt16());
               ProtoReader.EndSubItem(token, reader);
             }
@@ -569,13 +570,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
       short amount = obj.Amount;
       if (amount != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt16(amount, writer);
       }
       int itemTableId = obj.ItemTableId;
       if (itemTableId == 0)
         return;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(itemTableId, writer);
     }
     /// <summary>
@@ -640,25 +641,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
       short skillGrade = obj.SkillGrade;
       if (skillGrade != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt16(skillGrade, writer);
       }
       int skillId = obj.SkillId;
       if (skillId != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(skillId, writer);
       }
       short skillLevel = obj.SkillLevel;
       if (skillLevel != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt16(skillLevel, writer);
       }
       short spentSkillPoint = obj.SpentSkillPoint;
       if (spentSkillPoint == 0)
         return;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt16(spentSkillPoint, writer);
     }
     /// <summary>
@@ -741,13 +742,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
       int levelUpCount = obj.LevelUpCount;
       if (levelUpCount != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(levelUpCount, writer);
       }
       int skillId = obj.SkillId;
       if (skillId == 0)
         return;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(skillId, writer);
     }
     private static SkillDevelopData Read(SkillDevelopData obj, ProtoReader reader)
@@ -807,19 +808,19 @@ public sealed partial class ZalviTorSerializer : TypeModel
       int clearLevel = obj.HighestStageClearLevel;
       if (clearLevel != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(clearLevel, writer);
       }
       int clearCount = obj.StageClearCount;
       if (clearCount != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(clearCount, writer);
       }
       int stageId = obj.StageId;
       if (stageId == 0)
         return;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(stageId, writer);
     }
     /// <summary>
@@ -900,7 +901,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
       int index = obj.Index;
       if (index != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(index, writer);
       }
       // Only true is written, since false is the default. The early return on false is valid only
@@ -908,7 +909,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
       bool opened = obj.Opened;
       if (!opened)
         return;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(opened, writer);
     }
 }

@@ -3,6 +3,7 @@ using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
     private static void Write(GCUpdateFriendInfoNotifyPacket packet, ProtoWriter writer) {

@@ -1,8 +1,8 @@
 using ProtoBuf.Meta;
-using ZenriLix.Packet.CGUI_Packet;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using ProtoBuf.Serializers;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
     /// <summary>

@@ -5,6 +5,7 @@ using ProtoBuf.Meta;
 
 using ZenriLix.Packet.ZalviTor;
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer: TypeModel {
   /// <summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
     /// <summary>

@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 #pragma warning disable CS1591, CS0612, CS3021
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {

@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
 using System;
 using ZenriLix.Packet.ZalviTor;
-using ZenriLix.Packet.ProtoType;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

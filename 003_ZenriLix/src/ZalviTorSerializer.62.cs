@@ -2,6 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Deserializes a GCGuildJoinRequestListAnsPacket from a protobuf stream, filling the given

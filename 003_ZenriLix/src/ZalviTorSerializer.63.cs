@@ -1,5 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {
@@ -15,13 +16,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		// default and the round trip still holds.
 		if (val1)
 		{
-			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(val1, writer);
 		}
 		long val2 = obj.RequestPcId;
 		if (val2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val2, writer);
 		}
 	}

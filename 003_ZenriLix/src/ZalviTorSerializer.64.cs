@@ -1,5 +1,6 @@
 using ZenriLix;
 using Packet = ZenriLix.Packet;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
 	/// <summary>

@@ -1,5 +1,6 @@
 using ProtoBuf.Meta;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer:TypeModel
 {
   private static void Write(CGGuildKickReqPacket packet,ProtoBuf.ProtoWriter writer)
@@ -10,7 +11,7 @@ public sealed partial class ZalviTorSerializer:TypeModel
     // Zero is never written, so a reader that finds no field 1 leaves KickPcId at its default.
     if(kickPcId!=0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
       ProtoBuf.ProtoWriter.WriteInt64(kickPcId,writer);
     }
   }

@@ -1,11 +1,12 @@
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// Serialiser model for the client/game packet types, derived from protobuf-net's TypeModel so each
 /// packet type gets its own hand-written Write routine instead of reflection-driven serialisation.
 /// </summary>
-public sealed class ZalviTorSerializer : TypeModel
+public sealed partial class ZalviTorSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes one GCGuildChangeMasterAnsPacket, whose only field here is ErrorCode, as protobuf

@@ -1,6 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 	{
@@ -26,7 +27,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// it, so zero only round-trips if that default is zero.
 			if (pcId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt64(pcId, dest);
 			}
 		}
@@ -117,25 +118,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			short itemAmount = data.ItemAmount;
 			if (itemAmount != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt16(itemAmount, dest);
 			}
 			int itemTableId = data.ItemTableId;
 			if (itemTableId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt32(itemTableId, dest);
 			}
 			long mailId = data.MailId;
 			if (mailId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt64(mailId, dest);
 			}
 			bool mailRead = data.MailRead;
 			if (mailRead)
 			{
-				ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(mailRead, dest);
 			}
 			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
@@ -145,7 +146,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// reader then keeps the constructor's Purpose value.
 			if (purpose != ZenriLix.MailPurpose.Message)
 			{
-				ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 				
 				// Each member maps to a fixed wire number from 0 to 15. Renumbering the enum in
 				// code must not change these numbers. A value outside the listed members throws
@@ -208,13 +209,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			long receiverPcId = data.ReceiverPcId;
 			if (receiverPcId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt64(receiverPcId, dest);
 			}
 			long receiverUserId = data.ReceiverUserId;
 			if (receiverUserId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt64(receiverUserId, dest);
 			}
 			ZenriLix.RewardObject rewardObj = data.RewardObj;
@@ -233,7 +234,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// None is omitted. Order and Chaos are written as 1 and 2, and any other value throws.
 			if (senderFaction != ZenriLix.Faction.None)
 			{
-				ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 
 				switch (senderFaction)
 				{
@@ -255,7 +256,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// Male is omitted. Female and Max are written as 1 and 2.
 			if (senderGender != ZenriLix.Gender.Male)
 			{
-				ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
 
 				switch (senderGender)
 				{
@@ -282,7 +283,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			long senderPcId = data.SenderPcId;
 			if (senderPcId != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt64(senderPcId, dest);
 			}
 			string senderProfileImageUrl = data.SenderProfileImageUrl;
@@ -294,7 +295,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			bool userCommon = data.UserCommon;
 			if (userCommon)
 			{
-				ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(userCommon, dest);
 			}
 		}
@@ -682,25 +683,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			int newMailCount = data.NewMailCount;
 			if (newMailCount != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(newMailCount, dest);
 			}
 			int todaySendMailCount = data.TodaySendMailCount;
 			if (todaySendMailCount != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(todaySendMailCount, dest);
 			}
 			int totalMailCount = data.TotalMailCount;
 			if (totalMailCount != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(totalMailCount, dest);
 			}
 			int waitMailCount = data.WaitMailCount;
 			if (waitMailCount != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(waitMailCount, dest);
 			}
 		}

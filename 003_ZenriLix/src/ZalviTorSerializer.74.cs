@@ -3,6 +3,7 @@ using ProtoBuf.Meta;
 
 using ZenriLix.Packet.ZalviTor;
 using ZenriLix.Packet;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
   private static void Write(CGGuildGetInfoReqPacket packet, ProtoWriter dest) {
@@ -14,7 +15,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
     long guildId = packet.GuildId;
     // A zero id writes nothing, so a request with a zero id serializes to an empty message.
     if (guildId != 0L) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(guildId, dest);
     }
   }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket packet, ProtoBuf.ProtoWriter writer) {

@@ -1,6 +1,7 @@
 using ZenriLix;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
     public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {

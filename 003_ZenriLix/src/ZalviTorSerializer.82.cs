@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
-using ZenriLix.Const;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

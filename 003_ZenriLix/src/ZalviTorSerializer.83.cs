@@ -2,6 +2,7 @@ using System;
 using ProtoBuf.Meta;
 using ZenriLix.Packet;
 using ProtoBuf;
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : TypeModel
 {
     private static void Write(ZenriLix.Packet.ZalviTor.CGGuildUpdateIntroReqPacket obj, ProtoBuf.ProtoWriter writer)

@@ -2,6 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix.Packet.ZalviTor;
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
     /// <summary>
@@ -34,7 +35,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // Output produced by a call that ends in an exception must be thrown away rather than
             // sent, because a reader would find a field 1 header with its value missing. For field
             // 1 with the varint wire type, the header is the single byte 0x08, from (1 << 3) | 0.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Each case maps one enum member to a fixed integer, and all values are written with
             // WriteInt32 under the varint wire type. The size of the value follows from protobuf
             // varint rules. Values 1 to 127 take one byte. Values 128 to 290 take two bytes. For

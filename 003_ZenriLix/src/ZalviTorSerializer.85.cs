@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {
     private static ZenriLix.Packet.ZalviTor.GCGuildUpdateIntroAnsPacket Read(ZenriLix.Packet.ZalviTor.GCGuildUpdateIntroAnsPacket value, ProtoBuf.ProtoReader source)

@@ -4,6 +4,7 @@ using System;
 using System.Runtime.CompilerServices;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

@@ -1,6 +1,7 @@
 //Generated, do not edit!
 using System;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : TypeModel {
 	private static void Write(global::ZenriLix.Packet.ZalviTor.@GCInvasionListAnsPacket obj, global::ProtoBuf.ProtoWriter dest) {
 	if ((object)((object)obj).GetType() != (object)typeof(global::ZenriLix.Packet.ZalviTor.@GCInvasionListAnsPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.@GCInvasionListAnsPacket), ((object)obj).GetType());

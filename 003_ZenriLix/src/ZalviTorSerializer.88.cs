@@ -2,6 +2,7 @@ using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
 using System.Collections.Generic;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

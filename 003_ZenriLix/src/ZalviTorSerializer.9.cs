@@ -2,6 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -102,12 +103,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // Fields equal to their default are omitted. A reader leaves the property at 0, so a zero
         // value comes back as zero either way.
         if (__item_amount != default(System.Int32)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__item_amount, dest);
         }
         var __item_table_id = value.ItemTableId;
         if (__item_table_id != default(System.Int32)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__item_table_id, dest);
         }
 
@@ -153,19 +154,19 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
         var ___item_boost_id = value.ItemBoostId;
         if (___item_boost_id != default(System.Int32)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(___item_boost_id, dest);
         }
         var ___item_grade = value.ItemGrade;
         if (___item_grade != default(System.Byte)) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteByte(___item_grade, dest);
         }
         var ___item_rarity = value.ItemRarity;
         // Unknown is the enum default and is never written. Each defined member is mapped
         // explicitly to its wire number; for example, Bottom goes out as -1.
         if (___item_rarity != default(ItemRarity)) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             switch(___item_rarity) {
                 // A negative Int32 varint takes ten bytes on the wire, so Bottom costs more to
                 // send than the other rarities.
@@ -183,22 +184,22 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
         var ___item_set_table_id = value.ItemSetTableId;
         if (___item_set_table_id != default(System.Int32)) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(___item_set_table_id, dest);
         }
         var ___item_skill_rate = value.ItemSkillRate;
         if (___item_skill_rate != default(System.Int32)) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(___item_skill_rate, dest);
         }
         var ___item_table_id = value.ItemTableId;
         if (___item_table_id != default(System.Int32)) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(___item_table_id, dest);
         }
         var ___proc_skill_rate = value.ProcSkillRate;
         if (___proc_skill_rate != default(System.Int32)) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(___proc_skill_rate, dest);
         }
 
@@ -269,14 +270,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // write fields in order
         var __attr_grade = value.AttrGrade;
         if (__attr_grade != default(System.Byte)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteByte(__attr_grade, dest);
         }
         var __attr_type = value.AttrType;
         // None is the default, so it is skipped by this guard. The None case in the switch below
         // is therefore never reached.
         if (__attr_type != default(ClassAttribute)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch(__attr_type) {
                 case ClassAttribute.None: ProtoWriter.WriteInt32((Int32)(0), dest); break;
                 case ClassAttribute.TheWarrior: ProtoWriter.WriteInt32((Int32)(1), dest); break;
@@ -289,34 +290,34 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
         var __character_table_id = value.CharacterTableId;
         if (__character_table_id != default(System.Int32)) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__character_table_id, dest);
         }
         var __default_armor_id = value.DefaultArmorId;
         if (__default_armor_id != default(System.Int32)) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__default_armor_id, dest);
         }
         var __Grade = value.Grade;
         if (__Grade != default(System.Byte)) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteByte(__Grade, dest);
         }
         var __Level = value.Level;
         // Level is a short written with WriteInt16. Negative levels are still emitted, because
         // only 0 is omitted.
         if (__Level != default(System.Int16)) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt16(__Level, dest);
         }
         var __name_string_id = value.NameStringId;
         if (__name_string_id != default(System.Int32)) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__name_string_id, dest);
         }
         var __npc_class_id = value.NpcClassId;
         if (__npc_class_id != default(System.Int32)) {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(__npc_class_id, dest);
         }
 

@@ -2,12 +2,13 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix.Packet.ZalviTor;
 using ZenriLix;
+namespace ZenriLix.Packet.ZalviTor;
 
 /// <summary>
 /// Sealed TypeModel whose Read overloads decode specific packet types directly, without looking up
 /// their layout at run time.
 /// </summary>
-public sealed class ZalviTorSerializer : TypeModel {
+public sealed partial class ZalviTorSerializer : TypeModel {
     /// <summary>
     /// Fills in a GCInvasionShareAnsPacket from the reader, either merging into the instance passed
     /// as x or creating one if x is null. The result is never null: every path that can reach the

@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Fills a GCLandEventListAnsPacket from the reader, creating one on first use; an empty

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
-using ZenriLix.Packet.Package;
 using ProtoBuf;
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
@@ -40,7 +40,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// The header goes out before the value is chosen. If the switch reaches the default
 			// branch and throws, field 1's header is already in `dest` without a value, and the
 			// stream can no longer be decoded.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Each enum member maps to a fixed wire number that the client decodes. The wire
 			// numbers run without gaps from -1 through 290 in the order of the cases below. A new
 			// `ContentsErrorCode` member needs its own case with a new, unused wire number, or it

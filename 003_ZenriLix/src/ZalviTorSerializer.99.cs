@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
-using ZenriLix.Packet.Message;
 using ZenriLix.Packet.ZalviTor;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

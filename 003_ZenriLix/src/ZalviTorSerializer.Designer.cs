@@ -4,6 +4,7 @@
     using System;
     using System.Collections.Generic;
     using System.CodeDom.Compiler;
+namespace ZenriLix.Packet.ZalviTor;
 
     public sealed partial class ZalviTorSerializer : TypeModel {
         private static void Write(ZenriLix.Packet.ZalviTor.GCLoginAnsPacket obj, ProtoWriter dest) {

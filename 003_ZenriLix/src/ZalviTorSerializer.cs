@@ -3,6 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
     private static readonly Dictionary<Type, int> knownTypes;

@@ -5,6 +5,7 @@ using global::System;
 using global::System.Collections.Generic;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 #pragma warning disable CS1591 // no XML for generated members
 

@@ -2,6 +2,7 @@ using ZenriLix;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using Packet = ZenriLix.Packet;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {

@@ -5,6 +5,7 @@ using ProtoBuf.Meta;
 using ProtoBuf;
 using ZenriLix;
 using ZenriLix.Packet;
+namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {

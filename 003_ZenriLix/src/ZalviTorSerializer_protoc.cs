@@ -1,3 +1,4 @@
+namespace ZenriLix.Packet.ZalviTor;
 #pragma warning disable 1591, 0612, 3021
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
 

@@ -5,7 +5,7 @@ using pb = global::ProtoBuf;
 using scg = global::System.Collections.Generic;
 using ZenriLix;
 
-namespace BrileVan {
+namespace ZenriLix.Packet.ZalviTor {
 
 	public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
 		/// <summary>

@@ -1,6 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace BrileVan {
+namespace ZenriLix.Packet.ZalviTor {
 public sealed partial class ZalviTorSerializer : TypeModel {
     /// <summary>
     /// Reads one answer message field by field; obj may be passed in to merge into, otherwise it is

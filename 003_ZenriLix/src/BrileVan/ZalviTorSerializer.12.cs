@@ -1,6 +1,6 @@
 #pragma warning disable CS1591
 
-namespace BrileVan {
+namespace ZenriLix.Packet.ZalviTor {
     using global::ProtoBuf;
     using global::ProtoBuf.Meta;
     using System;

@@ -1,4 +1,4 @@
-namespace BrileVan
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {

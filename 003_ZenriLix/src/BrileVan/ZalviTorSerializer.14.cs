@@ -1,11 +1,8 @@
-namespace BrileVan
+namespace ZenriLix.Packet.ZalviTor
 {
     using ZenriLix;
     using ZenriLix.Packet;
     using ZenriLix.Packet.ZalviTor;
-    using ZenriLix.Packet.DGPacket;
-    using ZenriLix.Packet.GCPacket;
-    using ZenriLix.Packet.GDPacket;
     using ProtoBuf;
     using ProtoBuf.Meta;
 

@@ -1,6 +1,6 @@
 #region Designer generated code
 #pragma warning disable CS0612, CS3021, IDE1006
-namespace BrileVan
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
     {

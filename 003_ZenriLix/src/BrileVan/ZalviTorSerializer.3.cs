@@ -1,6 +1,6 @@
 using ZenriLix.Packet.ZalviTor;
 
-namespace BrileVan
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {

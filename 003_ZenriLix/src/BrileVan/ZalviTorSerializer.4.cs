@@ -1,7 +1,7 @@
 using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 
-namespace BrileVan
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {

@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 
-namespace BrileVan
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : TypeModel
     {

@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 using ProtoBuf;
 
 
-namespace BrileVan
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : TypeModel
     {

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace BrileVan
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : TypeModel
     {
@@ -16,7 +16,7 @@ namespace BrileVan
                 // Zero is omitted, and a reader leaves it at zero, so it still round-trips.
                 if (val != default(short))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt16(val, writer);
                 }
             }

@@ -1,4 +1,4 @@
-namespace BrileVan
+namespace ZenriLix.Packet.ZalviTor
 {
     using ProtoBuf;
     using global::System;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ZenriLix.Packet.ZalviTor;
 using ZenriLix;
-namespace BrileVan
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     { 

@@ -1,5 +1,5 @@
 using ProtoBuf;
-namespace ProtoBuf
+namespace ZenriLix.Packet.ZalviTor
 {
     using MetaModel = ProtoBuf.Meta.TypeModel;
     using MetaType = ProtoBuf.Meta.MetaType;

@@ -6,7 +6,7 @@ using ZenriLix;
 using ZenriLix.Packet;
 using ZenriLix.Packet.ZalviTor;
 
-namespace Serializer
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : TypeModel
     {

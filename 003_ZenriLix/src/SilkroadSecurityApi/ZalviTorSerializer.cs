@@ -3,7 +3,7 @@ using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf.Meta;
 
-namespace SilkroadSecurityApi
+namespace ZenriLix.Packet.ZalviTor
 {
 	public sealed partial class ZalviTorSerializer : TypeModel
 	{

@@ -1,4 +1,4 @@
-namespace SystemModule
+namespace ZenriLix.Packet.ZalviTor
 {
    using ZenriLix;
    using ProtoBuf;

@@ -1,18 +1,15 @@
 using ZenriLix;
-using ZenriLix.Data;
-using ZenriLix.Filter;
-using ZenriLix.NetworkServer.Services;
 using ZenriLix.Packet.ZalviTor;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace TestProtoBuffer
+namespace ZenriLix.Packet.ZalviTor
 {
     /// <summary>
     /// Hand-written protobuf-net model. Each Read method decodes one packet type straight from a
     /// ProtoReader, with no reflection.
     /// </summary>
-    public sealed class ZalviTorSerializer : TypeModel
+    public sealed partial class ZalviTorSerializer : TypeModel
     {
         /// <summary>
         /// Decodes a GCRandomStoreListAnsPacket. A non-null value is merged into, and fields not

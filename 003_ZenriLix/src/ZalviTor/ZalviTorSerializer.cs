@@ -1,4 +1,4 @@
-namespace ZalviTor
+namespace ZenriLix.Packet.ZalviTor
 {
   public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ZenriLix.Packet.ZalviTor.CGGuildHelpReqPacket obj, ProtoBuf.ProtoWriter writer) {

@@ -3,13 +3,10 @@ using ProtoBuf.Meta;
 using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 using ZenriLix.Packet.GMPacket;
-using ZenriLix.Config;
-using ZenriLix.FastStack;
-using static ZenriLix.Config.StdItem;
 
 
 #pragma warning disable CS1591, CS0612, CS3021
-namespace ZenriLix
+namespace ZenriLix.Packet.ZalviTor
 { 
     public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace ZenriLix { 
+namespace ZenriLix.Packet.ZalviTor { 
 public sealed partial class ZalviTorSerializer : TypeModel {
     /// <summary>
     /// Writes the packet as protobuf fields 1 to 5 in ascending order, omitting any field left at

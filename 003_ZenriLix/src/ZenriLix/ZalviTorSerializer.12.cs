@@ -1,7 +1,7 @@
 using System.Net.Sockets;
 using ProtoBuf;
 
-namespace ZenriLix
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {

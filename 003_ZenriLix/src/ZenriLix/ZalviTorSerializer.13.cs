@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ZenriLix
+namespace ZenriLix.Packet.ZalviTor
 {
     using Packet.ZalviTor;
 

@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ZenriLix.Packet.ZalviTor;
 
-namespace ZenriLix {
+namespace ZenriLix.Packet.ZalviTor {
     public sealed partial class ZalviTorSerializer : TypeModel {
         private static void Write(GCPromotionNpcAnsPacket packet, ProtoWriter writer) {
             // Only the exact type is accepted; subclasses throw.

@@ -1,4 +1,4 @@
-namespace ZenriLix
+namespace ZenriLix.Packet.ZalviTor
 {
     using Packet;
     using ProtoBuf;

@@ -5,7 +5,7 @@
 #pragma warning disable IDE0063
 #pragma warning disable IDE0300
 #pragma warning disable IDE0305
-namespace ZenriLix {
+namespace ZenriLix.Packet.ZalviTor {
   public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Serializes one GCChangeCurrentClassAnsPacket as protobuf field 1 (ClassId) and field 2
@@ -25,7 +25,7 @@ namespace ZenriLix {
             {
                 // Field 1 uses wire type Varint. A reader has to treat it as int32, so a positive
                 // id such as 300 becomes the two bytes AC 02 after the header.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // WriteInt32 sign-extends negative values, so a negative ClassId still encodes,
                 // but as a ten-byte varint.
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -38,7 +38,7 @@ namespace ZenriLix {
             {
                 // The header is written before the switch runs. If the default branch throws, dest
                 // already holds the tag for field 2 with no value after it.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // Wire numbers come only from this table, not from the enum's underlying values.
                 // Reordering or renumbering members of ContentsErrorCode leaves the bytes
                 // unchanged, but adding a member without a case here makes it throw. Each wire

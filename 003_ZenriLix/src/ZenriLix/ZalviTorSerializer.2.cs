@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf.Meta;
 
-namespace ZenriLix {
+namespace ZenriLix.Packet.ZalviTor {
     public sealed partial class ZalviTorSerializer : TypeModel {
         private static void Write(ZenriLix.InvasionDataRevenge obj, ProtoBuf.ProtoWriter dest) {
             // Only the exact type is accepted; a derived instance would carry fields this writer

@@ -1,4 +1,4 @@
-namespace ZenriLix {
+namespace ZenriLix.Packet.ZalviTor {
     public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Writes the building colour reply to dest as protobuf fields 1 to 6. Every field whose

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ZenriLix
+namespace ZenriLix.Packet.ZalviTor
 {
 	public sealed partial class ZalviTorSerializer : TypeModel
 	{
@@ -362,7 +362,7 @@ namespace ZenriLix
 			// The header is written unconditionally, so even code 0 goes out as the two bytes 0x08
 			// 0x00 rather than being omitted as a default. The header must precede the value
 			// because the code travels as field 1 of a one-field message.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			if (value == RewardType.RT_BeforeFight)
 			{
 				ProtoWriter.WriteInt32(0, writer);
@@ -442,7 +442,7 @@ namespace ZenriLix
 		/// </summary>
 		private static void Write(SpawnEventKind value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			if (value == SpawnEventKind.seShowMonster)
 			{
 				ProtoWriter.WriteInt32(0, writer);
@@ -541,7 +541,7 @@ namespace ZenriLix
 		/// </summary>
 		private static void Write(PlayerPropertyType value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			if (value == PlayerPropertyType.ptDress)
 			{
 				ProtoWriter.WriteInt32(0, writer);
@@ -708,7 +708,7 @@ namespace ZenriLix
 		/// </summary>
 		private static void Write(StageActionType value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			if (value == StageActionType.sPlayeSwing)
 			{
 				ProtoWriter.WriteInt32(0, writer);
@@ -821,7 +821,7 @@ namespace ZenriLix
 		/// </summary>
 		private static void Write(AttackResult value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			if (value == AttackResult.CAtk_NONE)
 			{
 				ProtoWriter.WriteInt32(0, writer);
@@ -896,7 +896,7 @@ namespace ZenriLix
 		/// </summary>
 		private static void Write(CombatType value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// This value is compared as a raw number before any named member, so -1 passes through
 			// to the wire instead of being rejected. Protobuf writes a negative int32 varint
 			// sign-extended to ten bytes (nine 0xFF then 0x01), which makes -1 the longest code
@@ -1006,7 +1006,7 @@ namespace ZenriLix
 		/// </summary>
 		private static void Write(StageEffectEventType value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			if (value == StageEffectEventType.eetDamageNumber)
 			{
 				ProtoWriter.WriteInt32(0, writer);
@@ -1056,7 +1056,7 @@ namespace ZenriLix
 		/// </summary>
 		private static void Write(CombatResult value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			if (value == CombatResult.crFail)
 			{
 				ProtoWriter.WriteInt32(0, writer);
@@ -1115,7 +1115,7 @@ namespace ZenriLix
 		/// </summary>
 		private static void Write(Enterable value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			if (value == Enterable.CCanEnter)
 			{
 				ProtoWriter.WriteInt32(0, writer);

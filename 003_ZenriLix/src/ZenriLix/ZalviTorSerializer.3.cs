@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 using ZenriLix.Packet.ZalviTor;
-namespace  ZenriLix
+namespace  ZenriLix.Packet.ZalviTor
 {
 	public sealed partial class ZalviTorSerializer :  TypeModel
 	{

@@ -4,7 +4,7 @@ using ZenriLix.Packet.ZalviTor;
 using ProtoBuf.Meta;
 using ProtoBuf;
 
-namespace ZenriLix
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {

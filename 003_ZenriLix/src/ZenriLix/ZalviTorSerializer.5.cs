@@ -4,7 +4,7 @@ using ZenriLix.Packet.ZalviTor;
 using ZenriLix;
 
 
-namespace ZenriLix
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {

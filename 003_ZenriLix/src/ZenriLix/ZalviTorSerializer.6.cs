@@ -1,7 +1,7 @@
 #pragma warning disable CS1591
 
 #pragma warning disable CS0612, CS0618, CS1570, CS1587
-namespace ZenriLix 
+namespace ZenriLix.Packet.ZalviTor 
 {
 
     public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {

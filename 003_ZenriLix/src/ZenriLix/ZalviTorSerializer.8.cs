@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ZenriLix{
+namespace ZenriLix.Packet.ZalviTor{
     public sealed partial class ZalviTorSerializer : TypeModel {
 
         #region Read ZenriLix.Packet.ZalviTor.GCLandDevelopmentAnsPacket

@@ -1,4 +1,4 @@
-namespace ZenriLix
+namespace ZenriLix.Packet.ZalviTor
 {
   public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   {

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ZenriLix
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : TypeModel
     {

@@ -1,5 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta {
+namespace ZenriLix.Packet.ZalviTor {
     public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {
         private static void Write(global::ZenriLix.Packet.ZalviTor.CGLandDisassembleReqPacket obj, ProtoBuf.ProtoWriter writer)

@@ -1,5 +1,7 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
 using System.Collections.Generic;
-namespace ProtoBuf.Meta {
+namespace ZenriLix.Packet.ZalviTor {
 using ZenriLix;
 using ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : TypeModel {

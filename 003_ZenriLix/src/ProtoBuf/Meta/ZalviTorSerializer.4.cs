@@ -1,4 +1,5 @@
-namespace ProtoBuf.Meta {
+using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor {
 	using System;
 	using ProtoBuf;
 	using ZenriLix.Packet.ZalviTor;
@@ -26,7 +27,7 @@ namespace ProtoBuf.Meta {
 				// 0x08 followed by the varint of that member's numeric value. If the switch falls
 				// to its default and throws, this header has already gone into dest, so whoever
 				// owns the writer has to discard that output rather than send it.
-				ProtoWriter.WriteFieldHeader((Int32) 1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader((Int32) 1, WireType.Variant, dest);
 				// The switch labels are the raw numeric value of the input, and each arm writes
 				// the numeric value of a named member. If the enum is renumbered, the labels here
 				// stay fixed while the written values follow the enum, so the table and the enum

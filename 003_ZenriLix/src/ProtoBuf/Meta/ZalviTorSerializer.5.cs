@@ -1,7 +1,9 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
 #pragma warning disable CS1591
 #pragma warning disable CS0612
 
-namespace ProtoBuf.Meta
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : TypeModel
     {

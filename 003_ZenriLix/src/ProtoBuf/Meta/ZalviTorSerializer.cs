@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ProtoBuf.Meta
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : TypeModel
     {

@@ -1,4 +1,4 @@
-namespace ZenriLix.Packet
+namespace ZenriLix.Packet.ZalviTor
 {
     using ProtoBuf;
     using ProtoBuf.Meta;

@@ -2,7 +2,7 @@ using System;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 
-namespace ZenriLix.Packet
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : TypeModel
     {

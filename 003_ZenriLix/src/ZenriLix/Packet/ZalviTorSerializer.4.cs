@@ -1,4 +1,4 @@
-namespace ZenriLix.Packet
+namespace ZenriLix.Packet.ZalviTor
 {
 
 
@@ -16,7 +16,7 @@ namespace ZenriLix.Packet
         // A zero error code is the default and is left off the wire entirely.
         if(errorCode == default(ZenriLix.ContentsErrorCode)) return;
 
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         int value = (int)errorCode;
         // The field header is already written, so an out-of-range code must throw rather than
         // leave a header without a value.

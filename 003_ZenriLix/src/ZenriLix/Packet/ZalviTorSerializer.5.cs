@@ -1,5 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006, IDE0079, CS1573
-namespace ZenriLix.Packet
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -13,7 +13,7 @@ namespace ZenriLix.Packet
             // default; values must match the Read mapping on both sides.
             if (val != default(global::ZenriLix.ClassAttribute))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
                 // Each class is written as a fixed wire number rather than its enum value, so
                 // reordering or renumbering the enum does not change the format.
                 switch (val)
@@ -27,7 +27,7 @@ namespace ZenriLix.Packet
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(ctx, val); break;
                 }
             }
-            { var tmp = obj.NpcId; if (tmp != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, ctx); global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, ctx); } }
+            { var tmp = obj.NpcId; if (tmp != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx); global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, ctx); } }
         }
         static global::ZenriLix.Packet.ZalviTor.CGGradeupNpcClassAttributeReqPacket Read(global::ZenriLix.Packet.ZalviTor.CGGradeupNpcClassAttributeReqPacket obj, global::ProtoBuf.ProtoReader ctx)
         {

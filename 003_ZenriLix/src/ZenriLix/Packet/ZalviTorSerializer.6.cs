@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ZenriLix;
 
-namespace ZenriLix.Packet
+namespace ZenriLix.Packet.ZalviTor
 {
-    using G2L;
-    using CLP;
 
     public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
     {

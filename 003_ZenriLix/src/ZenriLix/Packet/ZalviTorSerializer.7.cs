@@ -1,6 +1,6 @@
 using ProtoBuf;
 
-namespace ZenriLix.Packet
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {

@@ -1,14 +1,14 @@
 using System;
 using ProtoBuf;
 
-namespace ZenriLix.Packet
+namespace ZenriLix.Packet.ZalviTor
 {
 	/// <summary>
 	/// A hand-written protobuf-net TypeModel. It writes packet types through direct ProtoWriter
 	/// calls rather than reflection, so the field numbers and wire types here must be kept in step
 	/// with the reading side by hand.
 	/// </summary>
-	public sealed class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
+	public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 	{
 		#pragma warning disable 1591
 

@@ -1,5 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ZenriLix.Packet
+namespace ZenriLix.Packet.ZalviTor
 {
 
     public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel

@@ -5,7 +5,7 @@ using ZenriLix.Packet;
 #pragma warning disable 1591, 0162, 1998
 
 namespace ZenriLix.Packet.ZalviTor {
-    public sealed class ZalviTorSerializer : TypeModel {
+    public sealed partial class ZalviTorSerializer : TypeModel {
         private static global::ZenriLix.Packet.ZalviTor.GCGuildHelpAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCGuildHelpAnsPacket obj, ProtoReader reader) {
             global::ZenriLix.ContentsErrorCode errorCode = default(global::ZenriLix.ContentsErrorCode);
             int fieldNumber;

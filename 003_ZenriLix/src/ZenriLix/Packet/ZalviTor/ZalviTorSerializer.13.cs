@@ -16,7 +16,7 @@ namespace ZenriLix.Packet.ZalviTor
                 for (int i = 0; i < lst.Count; i++)
                 {
                     // Unpacked form, one header per id: three ids give three field 1 entries.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt64(lst[i], writer);
                 }
             }
@@ -35,7 +35,7 @@ namespace ZenriLix.Packet.ZalviTor
                     if (reader.WireType == global::ProtoBuf.WireType.String)
                     {
                         var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) { __lstvalue.Add(reader.ReadInt64()); }
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) { __lstvalue.Add(reader.ReadInt64()); }
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                     }
                     else { var tmp = field; do { __lstvalue.Add(reader.ReadInt64()); } while (reader.TryReadFieldHeader(tmp)); }

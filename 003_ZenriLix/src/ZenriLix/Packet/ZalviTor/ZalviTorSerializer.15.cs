@@ -2,7 +2,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using ZenriLix;
-using SystemModule;
 using ProtoBuf.Compiler;
 using System.Reflection.Emit;
 namespace ZenriLix.Packet.ZalviTor
@@ -34,7 +33,7 @@ namespace ZenriLix.Packet.ZalviTor
                 // The header is written before the value is known to be valid. If the code is not
                 // one of the listed names, the header is already in the stream when the error
                 // below is raised, so the writer's output is then incomplete.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 // The chain below compares by enum name and writes an explicit number for each
                 // name, so what goes on the wire never depends on the enum's underlying values.
                 ContentsErrorCode value2 = value;

@@ -10,7 +10,7 @@ namespace ZenriLix.Packet.ZalviTor
     /// Hand-written protobuf-net type model that serializes packets field by field with
     /// ProtoWriter, instead of relying on reflection at runtime.
     /// </summary>
-    public sealed class ZalviTorSerializer : TypeModel
+    public sealed partial class ZalviTorSerializer : TypeModel
     {
         /// <summary>
         /// Writes a sell-item reply as at most one varint field, number 1, holding the result code.

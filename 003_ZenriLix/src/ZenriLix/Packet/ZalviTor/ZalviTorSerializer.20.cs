@@ -8,7 +8,6 @@ namespace ZenriLix.Packet.ZalviTor
     using ZenriLix;
     using ZenriLix.Packet;
     using ZenriLix.Packet.ZalviTor;
-    using ZenriLix.Packet.SGPacket;
 
     public sealed partial class ZalviTorSerializer : TypeModel
     {

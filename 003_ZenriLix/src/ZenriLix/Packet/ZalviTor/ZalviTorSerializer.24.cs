@@ -1,5 +1,3 @@
-using ZalviTor = ZenriLix.Packet.ZalviTor.ZalviTor;
-using GCPacket = ZenriLix.Packet.GCPacket.GCPacket;
 
 #pragma warning disable 1591, 0612
 namespace ZenriLix.Packet.ZalviTor
@@ -22,7 +20,7 @@ namespace ZenriLix.Packet.ZalviTor
                 var field1 = obj.InInvasionHelpTab;
                 if (field1 != false)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(field1, dest);
                 }
                 var field2 = obj.InvasionId;
@@ -30,19 +28,19 @@ namespace ZenriLix.Packet.ZalviTor
                 {
                     // A negative id is sign-extended to a ten-byte varint. For example, -1 takes
                     // ten bytes after the header, while 300 takes two.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field2, dest);
                 }
                 var field3 = obj.LandIndex;
                 if (field3 != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(field3, dest);
                 }
                 var field4 = obj.TargetPcId;
                 if (field4 != default(long))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt64(field4, dest);
                 }
                 break;

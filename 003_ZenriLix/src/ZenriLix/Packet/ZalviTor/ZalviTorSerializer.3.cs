@@ -15,7 +15,7 @@ private static void Write(global::ZenriLix.Packet.ZalviTor.CGBuyCashItemReqPacke
         // object has it.
         if(cashEventId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(cashEventId, dest);
         }
         else
@@ -26,7 +26,7 @@ private static void Write(global::ZenriLix.Packet.ZalviTor.CGBuyCashItemReqPacke
         int cashItemId = obj.CashItemId;
         if(cashItemId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(cashItemId, dest);
         }
         else

@@ -1,4 +1,3 @@
-using Network.Packets;
 using ProtoBuf;
 using ProtoBuf.Meta;
 namespace ZenriLix.Packet.ZalviTor

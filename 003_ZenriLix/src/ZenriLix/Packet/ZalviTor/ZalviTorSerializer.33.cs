@@ -50,7 +50,7 @@ namespace ZenriLix.Packet.ZalviTor
 				// The header is written before the switch, so an unknown value throws after the
 				// tag is already in the stream; the caller must discard the output on that
 				// exception.
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				// Each enum member is mapped to an explicit wire number rather than its underlying
 				// value, so the numbers here stay the contract even if the enum's declaration
 				// order or values change. New members need a case here or writing them throws.

@@ -32,7 +32,7 @@ namespace ZenriLix.Packet.ZalviTor
             propVal1 = obj.CashItemId;
             if (propVal1 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(propVal1, writer);
             }
 
@@ -48,7 +48,7 @@ namespace ZenriLix.Packet.ZalviTor
                 // The header is written before the value is matched. If the match throws, the
                 // header has already gone into the writer, so the output is not usable after an
                 // exception.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         var typedVal2 = propVal2;
         // Reserved is the only code mapped to a negative number. As an int32 varint, -1 takes ten
         // bytes on the wire.
@@ -1243,7 +1243,7 @@ namespace ZenriLix.Packet.ZalviTor
             propVal4 = obj.PurchaseCount;
             if (propVal4 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(propVal4, writer);
             }
 
@@ -1253,7 +1253,7 @@ namespace ZenriLix.Packet.ZalviTor
             propVal5 = obj.PurchaseGroupCount;
             if (propVal5 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(propVal5, writer);
             }
 
