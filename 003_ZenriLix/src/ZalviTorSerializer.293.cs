@@ -105,27 +105,27 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return Read((ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket) value, source);
             case 0x23:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGCashItemCondRewardReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGCashItemCondRewardReqPacket) value, source);
             case 0x24:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCCashItemCondRewardAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCCashItemCondRewardAnsPacket) value, source);
             // 0x25 and 0x26 are GC-only updates with no request key in front of them. The pairing
             // resumes at 0x27 and 40.
             case 0x25:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateCashItemCondRewardPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateCashItemCondRewardPacket) value,
                         source);
             case 0x26:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateCashItemProvidePacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateCashItemProvidePacket) value,
                         source);
             case 0x27:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGCheckCashItemCountReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGCheckCashItemCountReqPacket) value,
                         source);
             case 40:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket) value,
                         source);
             // Keys 41 (0x29) to 71 (0x47) hold friend, visit and player-info messages. Here all
             // twelve requests come first, at 0x29 to 0x34, and the answers follow from 0x35. As a
@@ -136,565 +136,565 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return Read((ZenriLix.Packet.ZalviTor.CGRequestFriendReqPacket) value, source);
             case 0x2b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGApprovalFriendReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGApprovalFriendReqPacket) value, source);
             case 0x2c:
                 return Read((ZenriLix.Packet.ZalviTor.CGRefuseFriendReqPacket) value, source);
             case 0x2d:
                 return Read((ZenriLix.Packet.ZalviTor.CGDeleteFriendReqPacket) value, source);
             case 0x2e:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGSendFriendListReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGSendFriendListReqPacket) value, source);
             case 0x2f:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGSendApprovalFriendListReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGSendApprovalFriendListReqPacket) value,
                         source);
             case 0x30:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGNewFriendMarkReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGNewFriendMarkReqPacket) value, source);
             case 0x31:
                 return Read((ZenriLix.Packet.ZalviTor.CGVisitReqPacket) value, source);
             case 50:
                 return Read((ZenriLix.Packet.ZalviTor.CGPcInfoReqPacket) value, source);
             case 0x33:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGiveLandBlessReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGiveLandBlessReqPacket) value, source);
             case 0x34:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGFriendRecommendListReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGFriendRecommendListReqPacket) value, source);
             // 0x35 to 0x42 are the GC answers and notices for the requests at 0x29 to 0x32. Where
             // an answer has a separate data form, it takes the next key, as with 0x35 and 0x36.
             case 0x35:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSearchFriendAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCSearchFriendAnsPacket) value, source);
             case 0x36:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSearchFriendDataAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCSearchFriendDataAnsPacket) value, source);
             case 0x37:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCRequestFriendAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCRequestFriendAnsPacket) value, source);
             case 0x38:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCApprovalFriendAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCApprovalFriendAnsPacket) value, source);
             case 0x39:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCApprovalFriendDataAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCApprovalFriendDataAnsPacket) value,
                         source);
             case 0x3a:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCRefuseFriendAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCRefuseFriendAnsPacket) value, source);
             case 0x3b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCRefuseFriendDataAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCRefuseFriendDataAnsPacket) value, source);
             case 60:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket) value, source);
             case 0x3d:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket) value,
                         source);
             case 0x3e:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket)
+                    Read((ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket)
                         value, source);
             case 0x3f:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket) value, source);
             case 0x40:
                 return Read((ZenriLix.Packet.ZalviTor.GCVisitAnsPacket) value, source);
             case 0x41:
                 return Read((ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket) value, source);
             case 0x42:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateFriendInfoNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateFriendInfoNotifyPacket) value,
                         source);
             // 0x43 to 0x45 are the town player list request, answer and notice. They sit between
             // the friend answers and the two answers that still remain.
             case 0x43:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGTownPcDataListReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGTownPcDataListReqPacket) value, source);
             case 0x44:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCTownPcDataListAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCTownPcDataListAnsPacket) value, source);
             case 0x45:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCTownPcDataListNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCTownPcDataListNotifyPacket) value,
                         source);
             // The answers to the requests at 0x33 and 0x34 come only here, at 70 and 0x47, after
             // the town list keys. They are not next to the other friend answers.
             case 70:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGiveLandBlessAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGiveLandBlessAnsPacket) value, source);
             case 0x47:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCFriendRecommendListAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCFriendRecommendListAnsPacket) value,
                         source);
             // Keys 72 (0x48) to 113 (0x71) are guild messages. From 0x48 to 0x6b a CG request at
             // an even key is followed by its GC answer at the next odd key.
             case 0x48:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.CGGuildCheckNameDuplicationReqPacket) value,
                         source);
             case 0x49:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.GCGuildCheckNameDuplicationAnsPacket) value,
                         source);
             case 0x4a:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildCreateReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildCreateReqPacket) value, source);
             case 0x4b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildCreateAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildCreateAnsPacket) value, source);
             case 0x4c:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildSearchReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildSearchReqPacket) value, source);
             case 0x4d:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildSearchAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildSearchAnsPacket) value, source);
             case 0x4e:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildJoinReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildJoinReqPacket) value, source);
             case 0x4f:
                 return Read((ZenriLix.Packet.ZalviTor.GCGuildJoinAnsPacket) value, source);
             case 80:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildWantJoinReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildWantJoinReqPacket) value, source);
             case 0x51:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildWantJoinAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildWantJoinAnsPacket) value, source);
             case 0x52:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildJoinCancelReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildJoinCancelReqPacket) value, source);
             case 0x53:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildJoinCancelAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildJoinCancelAnsPacket) value, source);
             case 0x54:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildJoinRequestListReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildJoinRequestListReqPacket) value,
                         source);
             case 0x55:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket) value,
                         source);
             case 0x56:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildJoinDecisionReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildJoinDecisionReqPacket) value,
                         source);
             case 0x57:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildJoinDecisionAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildJoinDecisionAnsPacket) value,
                         source);
             case 0x58:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildLeaveReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildLeaveReqPacket) value, source);
             case 0x59:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket) value, source);
             case 90:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildKickReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildKickReqPacket) value, source);
             case 0x5b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket) value, source);
             case 0x5c:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildChangeMasterReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildChangeMasterReqPacket) value,
                         source);
             case 0x5d:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildChangeMasterAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildChangeMasterAnsPacket) value,
                         source);
             case 0x5e:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildDismissReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildDismissReqPacket) value, source);
             case 0x5f:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildDismissAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildDismissAnsPacket) value, source);
             case 0x60:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildGetInfoReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildGetInfoReqPacket) value, source);
             case 0x61:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket) value, source);
             case 0x62:
                 return Read((ZenriLix.Packet.ZalviTor.CGGuildHelpReqPacket) value, source);
             case 0x63:
                 return Read((ZenriLix.Packet.ZalviTor.GCGuildHelpAnsPacket) value, source);
             case 100:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildHelpListReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildHelpListReqPacket) value, source);
             case 0x65:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildHelpListAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildHelpListAnsPacket) value, source);
             case 0x66:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket) value, source);
             case 0x67:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildSupportAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildSupportAnsPacket) value, source);
             case 0x68:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildSupportAllReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildSupportAllReqPacket) value,
                         source);
             case 0x69:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildSupportAllAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildSupportAllAnsPacket) value,
                         source);
             case 0x6a:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildUpdateIntroReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildUpdateIntroReqPacket) value,
                         source);
             case 0x6b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildUpdateIntroAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildUpdateIntroAnsPacket) value,
                         source);
             // 0x6c to 0x6f are GC-only guild notices with no request key, which breaks the
             // even/odd pairing. The pairing resumes at 0x70 and 0x71.
             case 0x6c:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildJoinAcceptedNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildJoinAcceptedNotifyPacket) value,
                         source);
             case 0x6d:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildJoinRefusedNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildJoinRefusedNotifyPacket) value,
                         source);
             case 110:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildKickedNotifyPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildKickedNotifyPacket) value, source);
             case 0x6f:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildNewPositionNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildNewPositionNotifyPacket) value,
                         source);
             case 0x70:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildNewMarkReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildNewMarkReqPacket) value, source);
             case 0x71:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildNewMarkAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildNewMarkAnsPacket) value, source);
             // Keys 114 (0x72) to 129 (0x81) hold invasion and land event messages. These are
             // request/answer pairs, with GC-only notices at 0x74 and 0x7b.
             case 0x72:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGInvasionListReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGInvasionListReqPacket) value, source);
             case 0x73:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCInvasionListAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCInvasionListAnsPacket) value, source);
             case 0x74:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCInvasionRevengeNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCInvasionRevengeNotifyPacket) value,
                         source);
             case 0x75:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGInvasionRefreshReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGInvasionRefreshReqPacket) value,
                         source);
             case 0x76:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCInvasionRefreshAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCInvasionRefreshAnsPacket) value,
                         source);
             case 0x77:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGInvasionShareReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGInvasionShareReqPacket) value, source);
             case 120:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCInvasionShareAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCInvasionShareAnsPacket) value, source);
             case 0x79:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGLandEventListReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGLandEventListReqPacket) value, source);
             case 0x7a:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCLandEventListAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCLandEventListAnsPacket) value, source);
             case 0x7b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCLandEventNotifyPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCLandEventNotifyPacket) value, source);
             case 0x7c:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGInvasionActivationStateReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGInvasionActivationStateReqPacket) value,
                         source);
             case 0x7d:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket) value,
                         source);
             case 0x7e:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGInvasionRankListReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGInvasionRankListReqPacket) value,
                         source);
             case 0x7f:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCInvasionRankListAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCInvasionRankListAnsPacket) value,
                         source);
             case 0x80:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGInvasionInfoReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGInvasionInfoReqPacket) value, source);
             case 0x81:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCInvasionInfoAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCInvasionInfoAnsPacket) value, source);
             // Keys 130 (0x82) to 172 (0xac) are item messages. The six requests at 130 to 0x87
             // come first. Their answers, together with item sync and list notices, run from 0x88
             // to 0x93.
             case 130:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGFullItemListReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGFullItemListReqPacket) value, source);
             case 0x83:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGUpgradeEquipLevelReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGUpgradeEquipLevelReqPacket) value,
                         source);
             case 0x84:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGUpgradeEquipGradeReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGUpgradeEquipGradeReqPacket) value,
                         source);
             case 0x85:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGSellItemListReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGSellItemListReqPacket) value, source);
             case 0x86:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGSellItemReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGSellItemReqPacket) value, source);
             case 0x87:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGComposeEquipItemReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGComposeEquipItemReqPacket) value,
                         source);
             case 0x88:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCFullItemListAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCFullItemListAnsPacket) value, source);
             case 0x89:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSyncItemNotifyPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCSyncItemNotifyPacket) value, source);
             case 0x8a:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSyncEquipItemNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCSyncEquipItemNotifyPacket) value,
                         source);
             case 0x8b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCDeleteItemNotifyPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCDeleteItemNotifyPacket) value, source);
             case 140:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCFullItemListNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCFullItemListNotifyPacket) value,
                         source);
             case 0x8d:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCEquipItemListNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCEquipItemListNotifyPacket) value,
                         source);
             case 0x8e:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCCubeTicketItemNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCCubeTicketItemNotifyPacket) value,
                         source);
             // 0x8f to 0x93 answer the requests at 0x83 to 0x87 in the same order. This holds
             // except for 0x82, whose answer is at 0x88.
             case 0x8f:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpgradeEquipLevelAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCUpgradeEquipLevelAnsPacket) value,
                         source);
             case 0x90:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpgradeEquipGradeAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCUpgradeEquipGradeAnsPacket) value,
                         source);
             case 0x91:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSellItemListAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCSellItemListAnsPacket) value, source);
             case 0x92:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSellItemAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCSellItemAnsPacket) value, source);
             case 0x93:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket) value,
                         source);
             // From 0x94 to 0xac the item messages go back to a request at one key and its answer
             // at the next. 0x9c is the exception: a GC-only notice between the use-item answer and
             // the boost-skill request.
             case 0x94:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket) value, source);
             case 0x95:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCEquipItemAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCEquipItemAnsPacket) value, source);
             case 150:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGEquipItemListReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGEquipItemListReqPacket) value, source);
             case 0x97:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCEquipItemListAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCEquipItemListAnsPacket) value, source);
             case 0x98:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGUnequipItemReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGUnequipItemReqPacket) value, source);
             case 0x99:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket) value, source);
             case 0x9a:
                 return Read((ZenriLix.Packet.ZalviTor.CGUseItemReqPacket) value, source);
             case 0x9b:
                 return Read((ZenriLix.Packet.ZalviTor.GCUseItemAnsPacket) value, source);
             case 0x9c:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket) value, source);
             case 0x9d:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGBoostItemSkillReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGBoostItemSkillReqPacket) value, source);
             case 0x9e:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCBoostItemSkillAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCBoostItemSkillAnsPacket) value, source);
             case 0x9f:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGLevelUpBoostItemSkillReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGLevelUpBoostItemSkillReqPacket) value,
                         source);
             case 0xa0:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCLevelUpBoostItemSkillAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCLevelUpBoostItemSkillAnsPacket) value,
                         source);
             case 0xa1:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGExtendInventoryReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGExtendInventoryReqPacket) value, source);
             case 0xa2:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCExtendInventoryAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCExtendInventoryAnsPacket) value, source);
             case 0xa3:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket) value, source);
             case 0xa4:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCMoveToDepotAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCMoveToDepotAnsPacket) value, source);
             case 0xa5:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGReplaceItemSetReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGReplaceItemSetReqPacket) value, source);
             case 0xa6:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCReplaceItemSetAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCReplaceItemSetAnsPacket) value, source);
             case 0xa7:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGCastEtherealBoxReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGCastEtherealBoxReqPacket) value,
                         source);
             case 0xa8:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket) value,
                         source);
             case 0xa9:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGCombineAttributePieceReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGCombineAttributePieceReqPacket) value,
                         source);
             case 170:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket) value,
                         source);
             case 0xab:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGCombinePropertyReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGCombinePropertyReqPacket) value,
                         source);
             case 0xac:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCCombinePropertyAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCCombinePropertyAnsPacket) value,
                         source);
             // Keys 173 (0xad) to 201 (0xc9) are land messages. These are mostly request/answer
             // pairs, with GC-only land notices at 0xaf to 0xb2, 0xb7, 0xb8 and 0xc7.
             case 0xad:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGSearchLandReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGSearchLandReqPacket) value, source);
             case 0xae:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSearchLandAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCSearchLandAnsPacket) value, source);
             case 0xaf:
                 return Read((ZenriLix.Packet.ZalviTor.GCCreateLandPacket) value, source);
             case 0xb0:
                 return Read((ZenriLix.Packet.ZalviTor.GCDeleteLandPacket) value, source);
             case 0xb1:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateLandLevelExpPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateLandLevelExpPacket) value, source);
             case 0xb2:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateLandGradeLevelPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateLandGradeLevelPacket) value,
                         source);
             case 0xb3:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGTakeLandProductReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGTakeLandProductReqPacket) value,
                         source);
             case 180:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCTakeLandProductAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCTakeLandProductAnsPacket) value, source);
             case 0xb5:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGLandDevelopmentReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGLandDevelopmentReqPacket) value,
                         source);
             case 0xb6:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCLandDevelopmentAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCLandDevelopmentAnsPacket) value, source);
             case 0xb7:
                 return Read((ZenriLix.Packet.ZalviTor.GCLandUpdatePacket) value, source);
             case 0xb8:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket) value, source);
             case 0xb9:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGRefillLandEnterCountReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGRefillLandEnterCountReqPacket) value,
                         source);
             case 0xba:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket) value,
                         source);
             case 0xbb:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGLandGetEnterCountReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGLandGetEnterCountReqPacket) value,
                         source);
             case 0xbc:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCLandGetEnterCountAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCLandGetEnterCountAnsPacket) value,
                         source);
             case 0xbd:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGLandGradeUpReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGLandGradeUpReqPacket) value, source);
             // The types read at 190 and 0xc0 are named with "Pacekt". These are the type names as
             // they exist, and the reader is bound to those exact types.
             case 190:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCLandGradeUpAnsPacekt) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCLandGradeUpAnsPacekt) value, source);
             case 0xbf:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGLandDisassembleReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGLandDisassembleReqPacket) value,
                         source);
             case 0xc0:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt) value,
                         source);
             case 0xc1:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGActivateLandBoostReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGActivateLandBoostReqPacket) value,
                         source);
             case 0xc2:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCActivateLandBoostAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCActivateLandBoostAnsPacket) value,
                         source);
             case 0xc3:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGLandGetInstantCostReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGLandGetInstantCostReqPacket) value,
                         source);
             case 0xc4:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCLandGetInstantCostAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCLandGetInstantCostAnsPacket) value,
                         source);
             case 0xc5:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGLandDetailInfoReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGLandDetailInfoReqPacket) value, source);
             case 0xc6:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket) value, source);
             case 0xc7:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateLandEnterCountNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateLandEnterCountNotifyPacket) value,
                         source);
             case 200:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGFriendLandListReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGFriendLandListReqPacket) value, source);
             case 0xc9:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCFriendLandListAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCFriendLandListAnsPacket) value, source);
             // Keys 202 (0xca) to 228 (0xe4) cover server lookup, login, reconnect, character and
             // account requests, and their answers. The five requests at 0xcc to 0xd0 come first,
             // and the GC answers and messages run from 0xd1 to 0xd9.
             case 0xca:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGRetrieveGameServerReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGRetrieveGameServerReqPacket) value,
                         source);
             case 0xcb:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket) value,
                         source);
             case 0xcc:
                 return Read((ZenriLix.Packet.ZalviTor.CGLoginPacket) value, source);
@@ -702,10 +702,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return Read((ZenriLix.Packet.ZalviTor.CGReconnectPacket) value, source);
             case 0xce:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGCreatePcReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGCreatePcReqPacket) value, source);
             case 0xcf:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGDeleteUserReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGDeleteUserReqPacket) value, source);
             case 0xd0:
                 return Read((ZenriLix.Packet.ZalviTor.CGCheckNameReqPacket) value, source);
             case 0xd1:
@@ -724,11 +724,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return Read((ZenriLix.Packet.ZalviTor.GCReturnToMainPacket) value, source);
             case 0xd8:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSendSimplePopupMessagePacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCSendSimplePopupMessagePacket) value,
                         source);
             case 0xd9:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCAnnouncementMessagePacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCAnnouncementMessagePacket) value,
                         source);
             case 0xda:
                 // 0xda is a CG message with no answer key. From 0xdb onward the block goes back to
@@ -736,213 +736,213 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return Read((ZenriLix.Packet.ZalviTor.CGTerminateAppPacket) value, source);
             case 0xdb:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGChangeVendorReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGChangeVendorReqPacket) value, source);
             case 220:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCChangeVendorAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCChangeVendorAnsPacket) value, source);
             case 0xdd:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGUpdateProfileImageUrlReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGUpdateProfileImageUrlReqPacket) value,
                         source);
             case 0xde:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateProfileImageUrlAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateProfileImageUrlAnsPacket) value,
                         source);
             case 0xdf:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGUpdateServerTimeReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGUpdateServerTimeReqPacket) value,
                         source);
             case 0xe0:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateServerTimeAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateServerTimeAnsPacket) value, source);
             case 0xe1:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCNotifyPatchPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCNotifyPatchPacket) value, source);
             case 0xe2:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGUpdatePushOnOffReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGUpdatePushOnOffReqPacket) value,
                         source);
             case 0xe3:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdatePushOnOffAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdatePushOnOffAnsPacket) value, source);
             case 0xe4:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket) value,
                         source);
             // Keys 229 (0xe5) to 240 (0xf0) are mail messages. The six requests at 0xe5 to 0xea
             // come first, then five answers in the same order at 0xeb to 0xef, then the notice at
             // 240.
             case 0xe5:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGLoadMailReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGLoadMailReqPacket) value, source);
             case 230:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGLoadNewMailReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGLoadNewMailReqPacket) value, source);
             case 0xe7:
                 return Read((ZenriLix.Packet.ZalviTor.CGReadMailReqPacket) value, source);
             case 0xe8:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGDeleteMailReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGDeleteMailReqPacket) value, source);
             case 0xe9:
                 return Read((ZenriLix.Packet.ZalviTor.CGSendMailReqPacket) value, source);
             case 0xea:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGLoadMailInfoReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGLoadMailInfoReqPacket) value, source);
             case 0xeb:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket) value, source);
             case 0xec:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCReadMailAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCReadMailAnsPacket) value, source);
             case 0xed:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCDeleteMailAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCDeleteMailAnsPacket) value, source);
             case 0xee:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSendMailAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCSendMailAnsPacket) value, source);
             case 0xef:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCLoadMailInfoAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCLoadMailInfoAnsPacket) value, source);
             case 240:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCMailInfoNotifyPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCMailInfoNotifyPacket) value, source);
             // Keys 241 (0xf1) to 257 (0x101) are NPC messages. The search pair is at 0xf1 and
             // 0xf2. The develop, promote and retire requests at 0xf3 to 0xf5 are followed by a run
             // of GC answers at 0xf6 to 0xfd, and the set-land pair is at 0xfe and 0xff.
             case 0xf1:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGSearchNpcReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGSearchNpcReqPacket) value, source);
             case 0xf2:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSearchNpcAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCSearchNpcAnsPacket) value, source);
             case 0xf3:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGDevelopNpcReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGDevelopNpcReqPacket) value, source);
             case 0xf4:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGPromotionNpcReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGPromotionNpcReqPacket) value, source);
             case 0xf5:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGRetireNpcReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGRetireNpcReqPacket) value, source);
             case 0xf6:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCCreateNpcAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCCreateNpcAnsPacket) value, source);
             case 0xf7:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateNpcAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateNpcAnsPacket) value, source);
             case 0xf8:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCDevelopNpcAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCDevelopNpcAnsPacket) value, source);
             case 0xf9:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCPromotionNpcAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCPromotionNpcAnsPacket) value, source);
             case 250:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCRetireNpcAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCRetireNpcAnsPacket) value, source);
             case 0xfb:
                 return Read((ZenriLix.Packet.ZalviTor.GCNpcListAnsPacket) value, source);
             case 0xfc:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCNpcLevelUpAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCNpcLevelUpAnsPacket) value, source);
             case 0xfd:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillListAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillListAnsPacket) value,
                         source);
             case 0xfe:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGSetLandNpcReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGSetLandNpcReqPacket) value, source);
             case 0xff:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSetLandNpcAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCSetLandNpcAnsPacket) value, source);
             case 0x100:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCDeleteNpcAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCDeleteNpcAnsPacket) value, source);
             case 0x101:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillPointAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillPointAnsPacket) value,
                         source);
             // Keys 258 (0x102) to 281 (0x119) are player class messages. The four requests at
             // 0x102 to 0x105 come first, then their answers and related GC notices at 0x106 to
             // 0x10b. Pairs resume at 0x10c.
             case 0x102:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGAcquirePcClassReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGAcquirePcClassReqPacket) value, source);
             case 0x103:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGPromotionPcClassReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGPromotionPcClassReqPacket) value,
                         source);
             case 260:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGChangeRepresentClassReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGChangeRepresentClassReqPacket) value,
                         source);
             case 0x105:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGDevelopPcClassReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGDevelopPcClassReqPacket) value, source);
             case 0x106:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCAcquirePcClassAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCAcquirePcClassAnsPacket) value, source);
             case 0x107:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCPromotionPcClassAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCPromotionPcClassAnsPacket) value,
                         source);
             case 0x108:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCChangeRepresentClassAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCChangeRepresentClassAnsPacket) value,
                         source);
             case 0x109:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCDevelopPcClassAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCDevelopPcClassAnsPacket) value, source);
             case 0x10a:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCLevelUpPcClassAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCLevelUpPcClassAnsPacket) value, source);
             case 0x10b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCDeletePcClassAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCDeletePcClassAnsPacket) value, source);
             case 0x10c:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGChangeCurrentClassReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGChangeCurrentClassReqPacket) value,
                         source);
             case 0x10d:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCChangeCurrentClassAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCChangeCurrentClassAnsPacket) value,
                         source);
             case 270:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket) value,
                         source);
             // 0x10f to 0x114 alternate request and answer for the grade-up and reset attribute
             // messages. 0x115 to 0x119 are GC-only updates with no request key.
             case 0x10f:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.CGGradeupPcClassAttributeReqPacket) value,
                         source);
             case 0x110:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.GCGradeupPcClassAttributeAnsPacket) value,
                         source);
             case 0x111:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.CGGradeupNpcClassAttributeReqPacket) value,
                         source);
             case 0x112:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.GCGradeupNpcClassAttributeAnsPacket) value,
                         source);
             case 0x113:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGResetPcClassAttributeReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGResetPcClassAttributeReqPacket) value,
                         source);
             case 0x114:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCResetPcClassAttributeAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCResetPcClassAttributeAnsPacket) value,
                         source);
             case 0x115:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdatePlayerPropertyAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdatePlayerPropertyAnsPacket) value,
                         source);
             case 0x116:
                 return Read((ZenriLix.Packet.ZalviTor.GCUpdateApPacket) value, source);
@@ -950,130 +950,130 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return Read((ZenriLix.Packet.ZalviTor.GCUpdatePpPacket) value, source);
             case 280:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket) value, source);
             case 0x119:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCPcCoolTimeApplyPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCPcCoolTimeApplyPacket) value, source);
             // Keys 282 (0x11a) to 297 (0x129) are quest and achievement messages. All six requests
             // come first, at 0x11a to 0x11f, then the GC answers and notices at 0x120 to 0x129.
             case 0x11a:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGRequestDailyQuestListReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGRequestDailyQuestListReqPacket) value,
                         source);
             case 0x11b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGReceiveRewardReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGReceiveRewardReqPacket) value, source);
             case 0x11c:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGRequestNpcQuestListReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGRequestNpcQuestListReqPacket) value,
                         source);
             case 0x11d:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGConfirmNpcQuestReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGConfirmNpcQuestReqPacket) value, source);
             case 0x11e:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGiveUpNpcQuestReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGiveUpNpcQuestReqPacket) value, source);
             case 0x11f:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGConfirmStoryQuestReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGConfirmStoryQuestReqPacket) value,
                         source);
             case 0x120:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCRequestDailyQuestListAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCRequestDailyQuestListAnsPacket) value,
                         source);
             case 0x121:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket) value, source);
             case 290:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCNotifyCompleteQuestAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCNotifyCompleteQuestAnsPacket) value,
                         source);
             case 0x123:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.GCUpdateQuestObjectiveCountAnsPacket) value,
                         source);
             case 0x124:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCRequestNpcQuestListAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCRequestNpcQuestListAnsPacket) value,
                         source);
             case 0x125:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCConfirmNpcQuestAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCConfirmNpcQuestAnsPacket) value,
                         source);
             case 0x126:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGiveUpNpcQuestAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGiveUpNpcQuestAnsPacket) value, source);
             case 0x127:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateAchievementDataPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateAchievementDataPacket) value,
                         source);
             case 0x128:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.GCUpdateAchievementGroupPointPacket) value,
                         source);
             // The answer to the story quest request at 0x11f is the last key of this block, 0x129,
             // after the two achievement updates.
             case 0x129:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCConfirmStoryQuestAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCConfirmStoryQuestAnsPacket) value,
                         source);
             // Keys 298 (0x12a) to 309 (0x135) are random store messages. Five requests come first,
             // then their five answers in the same order, then two GC-only list notices.
             case 0x12a:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGRandomStoreListReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGRandomStoreListReqPacket) value,
                         source);
             case 0x12b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGenerateRandomStoreReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGGenerateRandomStoreReqPacket) value,
                         source);
             case 300:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.CGInitAndGenerateRandomStoreReqPacket) value,
                         source);
             case 0x12d:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.CGBuyRandomStoreObjectReqPacket) value,
                         source);
             case 0x12e:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.CGOpenRandomStoreAdditionalSlotReqPacket) value,
                         source);
             case 0x12f:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCRandomStoreListAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCRandomStoreListAnsPacket) value,
                         source);
             case 0x130:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGenerateRandomStoreAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCGenerateRandomStoreAnsPacket) value,
                         source);
             case 0x131:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.GCInitAndGenerateRandomStoreAnsPacket) value,
                         source);
             case 0x132:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCBuyRandomStoreObjectAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCBuyRandomStoreObjectAnsPacket) value,
                         source);
             case 0x133:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.GCOpenRandomStoreAdditionalSlotAnsPacket) value,
                         source);
             case 0x134:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.GCRandomStoreListNotifyPacket) value,
                         source);
             case 0x135:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.GCRandomStoreAdditionalListNotifyPacket) value,
                         source);
             // Keys 310 (0x136) to 317 (0x13d) are ranking messages. Four requests are followed by
@@ -1082,190 +1082,190 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return Read((ZenriLix.Packet.ZalviTor.CGUserRankListReqPacket) value, source);
             case 0x137:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGGuildRankListReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGGuildRankListReqPacket) value, source);
             case 0x138:
                 return Read((ZenriLix.Packet.ZalviTor.CGMyRankReqPacket) value, source);
             case 0x139:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGMyGuildRankReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGMyGuildRankReqPacket) value, source);
             case 0x13a:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUserRankListAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCUserRankListAnsPacket) value, source);
             case 0x13b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCGuildRankListAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCGuildRankListAnsPacket) value, source);
             case 0x13c:
                 return Read((ZenriLix.Packet.ZalviTor.GCMyRankAnsPacket) value, source);
             case 0x13d:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCMyGuildRankAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCMyGuildRankAnsPacket) value, source);
             // Keys 318 (0x13e) to 324 (0x144) are skill messages. Three requests come first, then
             // the skill list update, then the three answers in request order.
             case 0x13e:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGResetSkillPointReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGResetSkillPointReqPacket) value, source);
             case 0x13f:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGDevelopSkillLevelReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGDevelopSkillLevelReqPacket) value,
                         source);
             case 0x140:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGUseSkillBookReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGUseSkillBookReqPacket) value, source);
             case 0x141:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket) value, source);
             case 0x142:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCResetSkillPointAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCResetSkillPointAnsPacket) value, source);
             case 0x143:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCDevelopSkillLevelAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCDevelopSkillLevelAnsPacket) value,
                         source);
             case 0x144:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUseSkillBookAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCUseSkillBookAnsPacket) value, source);
             // Keys 325 (0x145) to 356 (0x164) are stage, dispatch, abyssal tower and party
             // messages. Seven requests come first at 0x145 to 0x14b, and answers and notices are
             // interleaved after them.
             case 0x145:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGEnterStageReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGEnterStageReqPacket) value, source);
             case 0x146:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGFinishStageReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGFinishStageReqPacket) value, source);
             case 0x147:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGDispatchStageReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGDispatchStageReqPacket) value, source);
             case 0x148:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGCompleteToDispatchStageReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGCompleteToDispatchStageReqPacket) value,
                         source);
             case 0x149:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGFullStageHistoryReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGFullStageHistoryReqPacket) value,
                         source);
             case 0x14a:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGInStageActionCheckReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGInStageActionCheckReqPacket) value,
                         source);
             case 0x14b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGRefillDungeonKeyReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGRefillDungeonKeyReqPacket) value,
                         source);
             case 0x14c:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket) value,
                         source);
             case 0x14d:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGUpdateSkyIsleReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGUpdateSkyIsleReqPacket) value, source);
             case 0x14e:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateSkyIsleAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateSkyIsleAnsPacket) value, source);
             // 0x14f to 0x15b are GC answers and notices for the stage requests at 0x145 to 0x14a.
             // These follow after the dungeon key and sky isle pairs at 0x14b to 0x14e.
             case 0x14f:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCEnterStageAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCEnterStageAnsPacket) value, source);
             case 0x150:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCFinishStageAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCFinishStageAnsPacket) value, source);
             case 0x151:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCDispatchStageAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCDispatchStageAnsPacket) value, source);
             case 0x152:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCFinishStageNotifyPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCFinishStageNotifyPacket) value, source);
             case 0x153:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCDispatchStageNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCDispatchStageNotifyPacket) value,
                         source);
             case 340:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket) value,
                         source);
             case 0x155:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket) value,
                         source);
             case 0x156:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket) value,
                         source);
             case 0x157:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.GCCompleteToDispatchStageAnsPacket) value,
                         source);
             case 0x158:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCFullStageHistoryAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCFullStageHistoryAnsPacket) value,
                         source);
             case 0x159:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCInStageActionCheckAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCInStageActionCheckAnsPacket) value,
                         source);
             case 0x15a:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket) value,
                         source);
             case 0x15b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket) value,
                         source);
             // From 0x15c the stage block goes back to request/answer pairs. The exception is
             // 0x164, a GC-only notice.
             case 0x15c:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.CGUpdateDefenseSuccessMessageReqPacket) value,
                         source);
             case 0x15d:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket) value,
                         source);
             case 0x15e:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGAbyssalTowerInfoReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGAbyssalTowerInfoReqPacket) value,
                         source);
             case 0x15f:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCAbyssalTowerInfoAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCAbyssalTowerInfoAnsPacket) value, source);
             case 0x160:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGAbyssalTowerRefillLifeReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGAbyssalTowerRefillLifeReqPacket) value,
                         source);
             case 0x161:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.GCAbyssalTowerRefillLifeAnsPacket) value, source);
             case 0x162:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGPartyFormationReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGPartyFormationReqPacket) value, source);
             case 0x163:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCPartyFormationAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCPartyFormationAnsPacket) value, source);
             case 0x164:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCNotifyDungeonKeyResetAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCNotifyDungeonKeyResetAnsPacket) value,
                         source);
             // Keys 357 (0x165) to 389 (0x185) are town, site, building, market, login bonus and
             // decoration messages. These are mostly request/answer pairs, with GC-only notices at
             // 0x16b, 0x177, 0x17a and 0x183.
             case 0x165:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGBuySiteReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGBuySiteReqPacket) value, source);
             case 0x166:
                 return Read((ZenriLix.Packet.ZalviTor.GCBuySiteAnsPacket) value, source);
             case 0x167:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGConstructReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGConstructReqPacket) value, source);
             case 360:
                 return Read((ZenriLix.Packet.ZalviTor.GCConstructAnsPacket) value, source);
             case 0x169:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGStepUpBuildingReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGStepUpBuildingReqPacket) value, source);
             case 0x16a:
                 return Read((ZenriLix.Packet.ZalviTor.GCStepUpBuildingAnsPacket) value, source);
             case 0x16b:
@@ -1284,109 +1284,109 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 return Read((ZenriLix.Packet.ZalviTor.CGEnterTownPacket) value, source);
             case 0x171:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGMakeProductReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGMakeProductReqPacket) value, source);
             case 370:
                 return Read((ZenriLix.Packet.ZalviTor.GCMakeProductAnsPacket) value, source);
             case 0x173:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGVisitorInteractionPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGVisitorInteractionPacket) value, source);
             case 0x174:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCVisitorInteractionPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCVisitorInteractionPacket) value, source);
             case 0x175:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGResetMarketTradeCountReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGResetMarketTradeCountReqPacket) value,
                         source);
             case 0x176:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCResetMarketTradeCountAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCResetMarketTradeCountAnsPacket) value,
                         source);
             case 0x177:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCMarketInfoNotifyPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCMarketInfoNotifyPacket) value, source);
             case 0x178:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGUpdateLoginBonusReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGUpdateLoginBonusReqPacket) value,
                         source);
             case 0x179:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCUpdateLoginBonusAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCUpdateLoginBonusAnsPacket) value,
                         source);
             case 0x17a:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCVisitorGiftNotifyPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCVisitorGiftNotifyPacket) value,
                         source);
             case 0x17b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGBuyTownDecorationReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGBuyTownDecorationReqPacket) value,
                         source);
             case 0x17c:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCBuyTownDecorationAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCBuyTownDecorationAnsPacket) value,
                         source);
             case 0x17d:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGSelectTownDecorationReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGSelectTownDecorationReqPacket) value,
                         source);
             case 0x17e:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCSelectTownDecorationAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCSelectTownDecorationAnsPacket) value,
                         source);
             case 0x17f:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.CGChangeBuildingColorReqPacket) value,
                         source);
             case 0x180:
                 return
-                    base.Read(
+                    Read(
                         (ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket) value,
                         source);
             case 0x181:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGMoveBuildingReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGMoveBuildingReqPacket) value, source);
             case 0x182:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCMoveBuildingAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCMoveBuildingAnsPacket) value, source);
             case 0x183:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCTownLevelUpNotifyPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCTownLevelUpNotifyPacket) value, source);
             case 0x184:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGTownLevelInfoReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGTownLevelInfoReqPacket) value, source);
             case 0x185:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCTownLevelInfoAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCTownLevelInfoAnsPacket) value, source);
             // Keys 390 (0x186) to 393 (0x189) are tutorial start and finish pairs.
             case 0x186:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGStartTutorialReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGStartTutorialReqPacket) value, source);
             case 0x187:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCStartTutorialAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCStartTutorialAnsPacket) value, source);
             case 0x188:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGFinishTutorialReqPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.CGFinishTutorialReqPacket) value, source);
             case 0x189:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCFinishTutorialAnsPacket) value, source);
+                    Read((ZenriLix.Packet.ZalviTor.GCFinishTutorialAnsPacket) value, source);
             // Keys 394 (0x18a) to 397 (0x18d) are battle verification pairs. The type at 0x18b is
             // spelled "PAcket", which is its actual name.
             case 0x18a:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGVerifyBattleBeginReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGVerifyBattleBeginReqPacket) value,
                         source);
             case 0x18b:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCVerifyBattleBeginAnsPAcket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCVerifyBattleBeginAnsPAcket) value,
                         source);
             case 0x18c:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.CGVerifyBattleFinishReqPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.CGVerifyBattleFinishReqPacket) value,
                         source);
             case 0x18d:
                 return
-                    base.Read((ZenriLix.Packet.ZalviTor.GCVerifyBattleFinishAnsPacket) value,
+                    Read((ZenriLix.Packet.ZalviTor.GCVerifyBattleFinishAnsPacket) value,
                         source);
             // Keys 398 (0x18e) to 465 (0x1d1) again read plain data records rather than messages,
             // continuing the record types from keys 0 to 23.

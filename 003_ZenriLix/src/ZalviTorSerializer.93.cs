@@ -87,7 +87,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					List<LandSimpleInfo> targetList = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					LandSimpleInfo item = Read(null, reader);
+					LandSimpleInfo item = Read((LandSimpleInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					targetList.Add(item);
 				}

@@ -3,7 +3,6 @@ namespace ZenriLix.Packet.ZalviTor
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;
-	#if CLIENT && PACKET
 	public sealed partial class ZalviTorSerializer : TypeModel
     {
 		private static void Write(ZenriLix.Packet.ZalviTor.CGGuildChangeMasterReqPacket packet, ProtoWriter writer)
@@ -59,5 +58,4 @@ namespace ZenriLix.Packet.ZalviTor
             return packet;
         }
     }
-	#endif
 }

@@ -118,10 +118,7 @@ namespace ZenriLix.Packet.ZalviTor
                         // and fails the whole read. A server that adds a code needs a matching
                         // case added here before clients can parse it.
                         switch (errorCodeValue) {
-                            // -1 is accepted and stored by a cast, because this mapping gives it
-                            // no named member. Any code using ErrorCode must allow for a value
-                            // outside the named set.
-                            case -1: _ErrorCode = unchecked((ZenriLix.ContentsErrorCode)-1); break;
+                            case -1: _ErrorCode = ZenriLix.ContentsErrorCode.UNKNOWN; break;
                             case 0: _ErrorCode = ZenriLix.ContentsErrorCode.eCEC_None; break;
                             case 1: _ErrorCode = ZenriLix.ContentsErrorCode.eCEC_IdAlreadyExist; break;
                             case 2: _ErrorCode = ZenriLix.ContentsErrorCode.eCEC_InvalidInputChar; break;
