@@ -1,31 +1,32 @@
 using System;
 using System.IO;
-using ProtoBuf;
 using ZenriLix;
-using ZenriLix.Packet.GMPacket;
-using ZenriLix.Packet.SRPacket;
+using ZenriLix.Packet;
+using ZenriLix.Packet.ZalviTor;
 
-// Builds two server-to-server packets, writes them with protobuf-net, reads them back and prints
-// their ids and fields.
+// Builds two game-server packets, writes them with the precompiled ZalviTorSerializer, reads them
+// back through their root PacketBase and prints their ids and fields.
 internal static class Program
 {
-    private static T RoundTrip<T>(T packet)
+    private static readonly ZalviTorSerializer Model = new ZalviTorSerializer();
+
+    private static PacketBase RoundTrip(PacketBase packet)
     {
         using (var stream = new MemoryStream())
         {
-            Serializer.Serialize(stream, packet);
-            Console.WriteLine($"{typeof(T).Name}: {stream.Length} bytes");
+            Model.Serialize(stream, packet);
+            Console.WriteLine($"{packet.GetType().Name}: {stream.Length} bytes");
             stream.Position = 0;
-            return Serializer.Deserialize<T>(stream);
+            return (PacketBase)Model.Deserialize(stream, null, typeof(PacketBase));
         }
     }
 
     private static void Main()
     {
-        var register = RoundTrip(new SRRegisterPacket { Ip = "127.0.0.1", Port = 7000, ServerType = M2ServerType.GAME_SERVER, UserCount = 12 });
-        Console.WriteLine($"  id {(SRPacketId)register.PacketId}: {register.Ip}:{register.Port} {register.ServerType} users={register.UserCount}");
+        var enter = (CGEnterStageReqPacket)RoundTrip(new CGEnterStageReqPacket { FootPrint = 300, PlayType = StagePlayType.INVASION_SPOT, StageId = 1001, MainPcClassId = 4, AutoPlay = true });
+        Console.WriteLine($"  id {(ZalviTorId)enter.PacketId}: footprint {enter.FootPrint} {enter.PlayType} stage {enter.StageId} class {enter.MainPcClassId} auto={enter.AutoPlay}");
 
-        var kick = RoundTrip(new MGKickUserNotifyPacket { UserId = 9001, Reason = ReturnToMainReason.KICK });
-        Console.WriteLine($"  id {(GMPacketId)kick.PacketId}: user {kick.UserId} reason {kick.Reason}");
+        var land = (GCSearchLandAnsPacket)RoundTrip(new GCSearchLandAnsPacket { ErrorCode = ContentsErrorCode.SUCCESS, Index = 7 });
+        Console.WriteLine($"  id {(ZalviTorId)land.PacketId}: {land.ErrorCode} land {land.Index}");
     }
 }
