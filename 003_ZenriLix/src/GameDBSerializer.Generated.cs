@@ -69,880 +69,880 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						// -1 is read as a negative varint. It decodes through ReadInt32 like any
 						// other value, so it needs no special handling.
 						case -1:
-						    _ErrorCode = ContentsErrorCode.FAIL;
+						    _ErrorCode = ContentsErrorCode.UNKNOWN;
 						    break;
 						case 0:
-						    _ErrorCode = ContentsErrorCode.OK;
+						    _ErrorCode = ContentsErrorCode.SUCCESS;
 						    break;
 						case 1:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NO_ERROR;
+						    _ErrorCode = ContentsErrorCode.INVALID_GAME_SERVER_STATE;
 						    break;
 						case 2:
-						    _ErrorCode = ContentsErrorCode.GEMERR_REC_ERROR;
+						    _ErrorCode = ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
 						    break;
 						case 3:
-						    _ErrorCode = ContentsErrorCode.GEMERR_USER_EXIST;
+						    _ErrorCode = ContentsErrorCode.COMMON_INVALID_VALUE;
 						    break;
 						case 4:
-						    _ErrorCode = ContentsErrorCode.GEMERR_USER_NOTEXIST;
+						    _ErrorCode = ContentsErrorCode.COMMON_INVALID_COMMAND;
 						    break;
 						case 5:
-						    _ErrorCode = ContentsErrorCode.GEMERR_ALREADY_LOGON;
+						    _ErrorCode = ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
 						    break;
 						case 6:
-						    _ErrorCode = ContentsErrorCode.GEMERR_PASSWD_FAIL;
+						    _ErrorCode = ContentsErrorCode.COMMON_ALREADY_EXISTS;
 						    break;
 						case 7:
-						    _ErrorCode = ContentsErrorCode.GEMERR_OVER_MAX;
+						    _ErrorCode = ContentsErrorCode.COMMON_MAX_VALUE_OVER;
 						    break;
 						case 8:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NOT_READY;
+						    _ErrorCode = ContentsErrorCode.COMMON_INVALID_TABLE_ID;
 						    break;
 						case 9:
-						    _ErrorCode = ContentsErrorCode.GEMERR_CERTIFICATION_FAIL;
+						    _ErrorCode = ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
 						    break;
 						case 10:
-						    _ErrorCode = ContentsErrorCode.GEMERR_FULLACCOUNT_FAIL;
+						    _ErrorCode = ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
 						    break;
 						case 11:
-						    _ErrorCode = ContentsErrorCode.GEMERR_BANACCOUNT_FAIL;
+						    _ErrorCode = ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
 						    break;
 						case 12:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NOTFREEUSER_FAIL;
+						    _ErrorCode = ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
 						    break;
 						case 13:
-						    _ErrorCode = ContentsErrorCode.GEMERR_CASH_LEAK;
+						    _ErrorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
 						    break;
 						case 14:
-						    _ErrorCode = ContentsErrorCode.GEMERR_FORBIDDEN;
+						    _ErrorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
 						    break;
 						case 15:
-						    _ErrorCode = ContentsErrorCode.GEMERR_DAXA;
+						    _ErrorCode = ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
 						    break;
 						case 16:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NODAXA;
+						    _ErrorCode = ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
 						    break;
 						case 17:
-						    _ErrorCode = ContentsErrorCode.GEMERR_USER_NOTSERVICE;
+						    _ErrorCode = ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
 						    break;
 						case 18:
-						    _ErrorCode = ContentsErrorCode.GEMERR_SESSIONKEY_FAIL;
+						    _ErrorCode = ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
 						    break;
 						case 19:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NEWAUTHEN_FAIL;
+						    _ErrorCode = ContentsErrorCode.ALREADY_DELETE_FRIEND;
 						    break;
 						case 20:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NEWAUTHEN_DRIVE_ERROR;
+						    _ErrorCode = ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
 						    break;
 						case 21:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NEWAUTHEN_BANWORD;
+						    _ErrorCode = ContentsErrorCode.ALREADY_DISPATCHED_NPC;
 						    break;
 						case 22:
-						    _ErrorCode = ContentsErrorCode.GMERR_CONFIRM_FAIL;
+						    _ErrorCode = ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
 						    break;
 						case 23:
-						    _ErrorCode = ContentsErrorCode.GEMERR_SERVER_BUSY;
+						    _ErrorCode = ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
 						    break;
 						case 24:
-						    _ErrorCode = ContentsErrorCode.GEMERR_SERVER_HANG;
+						    _ErrorCode = ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
 						    break;
 						case 25:
-						    _ErrorCode = ContentsErrorCode.GEMERR_CERTIFICATION_HASH;
+						    _ErrorCode = ContentsErrorCode.ALREADY_ENTERED_BATTLE;
 						    break;
 						case 26:
-						    _ErrorCode = ContentsErrorCode.GEMERR_CERTIFICATION_WRONGPACKET;
+						    _ErrorCode = ContentsErrorCode.ALREADY_FRIEND;
 						    break;
 						case 27:
-						    _ErrorCode = ContentsErrorCode.GEMERR_CERTIFICATION_KEYFILE;
+						    _ErrorCode = ContentsErrorCode.ALREADY_HAVE_GUILD;
 						    break;
 						case 28:
-						    _ErrorCode = ContentsErrorCode.GEMERR_CERTIFICATION_OPENFILE;
+						    _ErrorCode = ContentsErrorCode.ALREADY_MAX_GRADE;
 						    break;
 						case 29:
-						    _ErrorCode = ContentsErrorCode.GEMERR_CERTIFICATION_DATAERR;
+						    _ErrorCode = ContentsErrorCode.ALREADY_MAX_LEVEL;
 						    break;
 						case 30:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NEWAUTHEN_NOTFOUND_NAME;
+						    _ErrorCode = ContentsErrorCode.ALREADY_OPENED_SITE;
 						    break;
 						case 31:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NEWAUTHEN_INVALID_ID;
+						    _ErrorCode = ContentsErrorCode.ALREADY_PROCESSED;
 						    break;
 						case 32:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NEWAUTHEN_INVALID_PASSWD;
+						    _ErrorCode = ContentsErrorCode.ALREADY_READ_MAIL;
 						    break;
 						case 33:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NEWAUTHEN_INVALID_USERINFO;
+						    _ErrorCode = ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
 						    break;
 						case 34:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NEWAUTHEN_ALREADY_EXIST_USER;
+						    _ErrorCode = ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
 						    break;
 						case 35:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NEWAUTHEN_ALREADY_EXIST_USERID_BACKUP;
+						    _ErrorCode = ContentsErrorCode.ALREADY_SUPPORTED;
 						    break;
 						case 36:
-						    _ErrorCode = ContentsErrorCode.GEMERR_KEYFILE_FAIL;
+						    _ErrorCode = ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
 						    break;
 						case 37:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NPKI_FAIL;
+						    _ErrorCode = ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
 						    break;
 						case 38:
-						    _ErrorCode = ContentsErrorCode.GEMERR_CERTIFICATION_ALREADY_USED;
+						    _ErrorCode = ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
 						    break;
 						case 39:
-						    _ErrorCode = ContentsErrorCode.GEMERR_CASH_UNLIMITED_EXPIRE_USER;
+						    _ErrorCode = ContentsErrorCode.BUILDING_NOT_EXISTS;
 						    break;
 						case 40:
-						    _ErrorCode = ContentsErrorCode.GEMERR_CASH_EXPIRE_USER;
+						    _ErrorCode = ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
 						    break;
 						case 41:
-						    _ErrorCode = ContentsErrorCode.GEMERR_AIRCONNECT_ERROR;
+						    _ErrorCode = ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
 						    break;
 						case 42:
-						    _ErrorCode = ContentsErrorCode.GEMERR_CERTIFICATION_FAIL_GENDER;
+						    _ErrorCode = ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
 						    break;
 						case 43:
-						    _ErrorCode = ContentsErrorCode.GEMERR_CERTIFICATION_UNDER_16;
+						    _ErrorCode = ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
 						    break;
 						case 44:
-						    _ErrorCode = ContentsErrorCode.GEMERR_CERTIFICATION_OVER_16;
+						    _ErrorCode = ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
 						    break;
 						case 45:
-						    _ErrorCode = ContentsErrorCode.GEMERR_SECURITY_QUESTION_FAIL;
+						    _ErrorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
 						    break;
 						case 46:
-						    _ErrorCode = ContentsErrorCode.GEMERR_SECURITY_QUESTION_OVER;
+						    _ErrorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
 						    break;
 						case 47:
-						    _ErrorCode = ContentsErrorCode.GEMERR_CHECK_IDNUM;
+						    _ErrorCode = ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
 						    break;
 						case 48:
-						    _ErrorCode = ContentsErrorCode.GEMERR_NOMORE_MILEAGE;
+						    _ErrorCode = ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
 						    break;
 						case 49:
-						    _ErrorCode = ContentsErrorCode.GEMERR_SECURITY_QUESTION_ANSWER_SIZE_ERROR;
+						    _ErrorCode = ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
 						    break;
 						case 50:
-						    _ErrorCode = ContentsErrorCode.GEMERR_SECURITY_QUESTION_NONE;
+						    _ErrorCode = ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
 						    break;
 						case 51:
-						    _ErrorCode = ContentsErrorCode.GEMERR_ESDS_CANT_CONNECT;
+						    _ErrorCode = ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
 						    break;
 						case 52:
-						    _ErrorCode = ContentsErrorCode.GEMERR_ESDS_INTERNAL_FAIL;
+						    _ErrorCode = ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
 						    break;
 						case 53:
-						    _ErrorCode = ContentsErrorCode.GEMERR_ESDS_DB_FAIL;
+						    _ErrorCode = ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
 						    break;
 						case 54:
-						    _ErrorCode = ContentsErrorCode.GEMERR_AUTHORIZED_WEBIP;
+						    _ErrorCode = ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
 						    break;
 						case 55:
-						    _ErrorCode = ContentsErrorCode.LS14_ERR_SUCCESS;
+						    _ErrorCode = ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
 						    break;
 						case 56:
-						    _ErrorCode = ContentsErrorCode.LS14_ERR_DAXA;
+						    _ErrorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
 						    break;
 						case 57:
-						    _ErrorCode = ContentsErrorCode.LS14_ERR_BLOCKED;
+						    _ErrorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
 						    break;
 						case 58:
-						    _ErrorCode = ContentsErrorCode.LS14_ERR_IPLUBAN;
+						    _ErrorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
 						    break;
 						case 59:
-						    _ErrorCode = ContentsErrorCode.LS14_ERR_AGE;
+						    _ErrorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
 						    break;
 						case 60:
-						    _ErrorCode = ContentsErrorCode.LS14_ERR_NOCBT;
+						    _ErrorCode = ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
 						    break;
 						case 61:
-						    _ErrorCode = ContentsErrorCode.LS14_ERR_DUP_LOGIN;
+						    _ErrorCode = ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
 						    break;
 						case 62:
-						    _ErrorCode = ContentsErrorCode.LS14_ERR_IPBLOCK;
+						    _ErrorCode = ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
 						    break;
 						case 63:
-						    _ErrorCode = ContentsErrorCode.LS14_ERR_WEBBLOCK;
+						    _ErrorCode = ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
 						    break;
 						case 64:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_NONE;
+						    _ErrorCode = ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
 						    break;
 						case 65:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_VERIFIED;
+						    _ErrorCode = ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
 						    break;
 						case 66:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_EXPIRE;
+						    _ErrorCode = ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
 						    break;
 						case 67:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_NOTEXIST;
+						    _ErrorCode = ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
 						    break;
 						case 68:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_COMMAND;
+						    _ErrorCode = ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
 						    break;
 						case 69:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_INPUT;
+						    _ErrorCode = ContentsErrorCode.CANT_USE_SCRIPT;
 						    break;
 						case 70:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_OTHER;
+						    _ErrorCode = ContentsErrorCode.CHATTING_CHANNEL_FULL;
 						    break;
 						case 71:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_WEBAUTH_PAKCET;
+						    _ErrorCode = ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
 						    break;
 						case 72:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_RECVWAIT_TIMEOVER;
+						    _ErrorCode = ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
 						    break;
 						case 73:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_RECVERROR;
+						    _ErrorCode = ContentsErrorCode.CREATED_CSV_FILE;
 						    break;
 						case 74:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_SERVERWORK;
+						    _ErrorCode = ContentsErrorCode.DELETED_CHARACTER;
 						    break;
 						case 75:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_DONTMATCHIP;
+						    _ErrorCode = ContentsErrorCode.DEPOT_FULL;
 						    break;
 						case 76:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_OVERRECVSIZE;
+						    _ErrorCode = ContentsErrorCode.DIFFERENT_FACTION;
 						    break;
 						case 77:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_MALLOCERROR;
+						    _ErrorCode = ContentsErrorCode.DO_CREATE_PC;
 						    break;
 						case 78:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_NOTREADYGAME;
+						    _ErrorCode = ContentsErrorCode.DO_NOT_CLEAR_STAGE;
 						    break;
 						case 79:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_IPBLOCK;
+						    _ErrorCode = ContentsErrorCode.DONT_HAVE_GUILD;
 						    break;
 						case 80:
-						    _ErrorCode = ContentsErrorCode.LOGIN_NEWKEY_ERR_WEBBLOCK;
+						    _ErrorCode = ContentsErrorCode.DONT_HAVE_LAND;
 						    break;
 						case 81:
-						    _ErrorCode = ContentsErrorCode.LOGIN_AUTHWEB_ERR_SUCCESS;
+						    _ErrorCode = ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
 						    break;
 						case 82:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_ID_PASS_LENGTH;
+						    _ErrorCode = ContentsErrorCode.DUPLICATE_GUILD_NAME;
 						    break;
 						case 83:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_INVALID_ID;
+						    _ErrorCode = ContentsErrorCode.END_EVENT_TIME;
 						    break;
 						case 84:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_INVALID_PASSWD;
+						    _ErrorCode = ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
 						    break;
 						case 85:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_INVALID_USERINFO;
+						    _ErrorCode = ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
 						    break;
 						case 86:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_ALREADY_ACCESSED;
+						    _ErrorCode = ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
 						    break;
 						case 87:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_AUTH_FAILED;
+						    _ErrorCode = ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
 						    break;
 						case 88:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_PUBLIC_IPBLOCK;
+						    _ErrorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
 						    break;
 						case 89:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_READY_PLAYTEST;
+						    _ErrorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
 						    break;
 						case 90:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_PLAYTEST_PERIOD_OVER;
+						    _ErrorCode = ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
 						    break;
 						case 91:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_NO_EXIST_ID;
+						    _ErrorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
 						    break;
 						case 92:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_INVALID_PASSWD_NEW;
+						    _ErrorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
 						    break;
 						case 93:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_ALREADYCONNECT;
+						    _ErrorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
 						    break;
 						case 94:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_BLOCKUSER;
+						    _ErrorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
 						    break;
 						case 95:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_BLOCKEDIP;
+						    _ErrorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
 						    break;
 						case 96:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_BLOCKEDUSERID;
+						    _ErrorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
 						    break;
 						case 97:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_NOT_EQUAL_ENGINE_VER;
+						    _ErrorCode = ContentsErrorCode.FAIL_VERIFY_CASHITEM;
 						    break;
 						case 98:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_NOT_EQUAL_PROTOCOL_VER;
+						    _ErrorCode = ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
 						    break;
 						case 99:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_INSPECTION;
+						    _ErrorCode = ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
 						    break;
 						case 100:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_BLOCKEDPCROOMIP;
+						    _ErrorCode = ContentsErrorCode.FOOD_FULL;
 						    break;
 						case 101:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_BLOCKEDAFGHANISTAN;
+						    _ErrorCode = ContentsErrorCode.FOOD_RESOURCES_FULL;
 						    break;
 						case 102:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_PUBLIC_BANWORD_ID;
+						    _ErrorCode = ContentsErrorCode.FRIEND_LIST_FULL;
 						    break;
 						case 103:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_PUBLIC_BANWORD_PASSWORD;
+						    _ErrorCode = ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
 						    break;
 						case 104:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_ILLEGAL_VER;
+						    _ErrorCode = ContentsErrorCode.GUILD_MEMBER_IS_FULL;
 						    break;
 						case 105:
-						    _ErrorCode = ContentsErrorCode.LOGIN_ERR_NOT_ACCESS;
+						    _ErrorCode = ContentsErrorCode.HAVE_TO_HARVEST;
 						    break;
 						case 106:
-						    _ErrorCode = ContentsErrorCode.SELECT_ERR_CREATE_FAILED;
+						    _ErrorCode = ContentsErrorCode.INCLUDE_DEAD_NPC;
 						    break;
 						case 107:
-						    _ErrorCode = ContentsErrorCode.SELECT_ERR_CREATE_LIMIT;
+						    _ErrorCode = ContentsErrorCode.INVALID_BUILDING_LEVEL;
 						    break;
 						case 108:
-						    _ErrorCode = ContentsErrorCode.SELECT_ERR_DEL_FAILD;
+						    _ErrorCode = ContentsErrorCode.INVALID_CASHDATA;
 						    break;
 						case 109:
-						    _ErrorCode = ContentsErrorCode.SELECT_ERR_LENGTH_SHORT;
+						    _ErrorCode = ContentsErrorCode.INVALID_CASHITEM_DATA;
 						    break;
 						case 110:
-						    _ErrorCode = ContentsErrorCode.SELECT_ERR_LENGTH_LONG;
+						    _ErrorCode = ContentsErrorCode.INVALID_CASHITEM_ID;
 						    break;
 						case 111:
-						    _ErrorCode = ContentsErrorCode.SELECT_ERR_EXIST_CHARNAME;
+						    _ErrorCode = ContentsErrorCode.INVALID_CHANNEL;
 						    break;
 						case 112:
-						    _ErrorCode = ContentsErrorCode.SELECT_ERR_USE_BAND_WORD;
+						    _ErrorCode = ContentsErrorCode.INVALID_CLEAR_LEVEL;
 						    break;
 						case 113:
-						    _ErrorCode = ContentsErrorCode.SELECT_ERR_NEWBIE_GIFT_ITEM;
+						    _ErrorCode = ContentsErrorCode.INVALID_COST_TYPE;
 						    break;
 						case 114:
-						    _ErrorCode = ContentsErrorCode.SELECT_ERR_ALREADY;
+						    _ErrorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
 						    break;
 						case 115:
-						    _ErrorCode = ContentsErrorCode.SELECT_ERR_VERIFY_FAIL;
+						    _ErrorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
 						    break;
 						case 116:
-						    _ErrorCode = ContentsErrorCode.SELECT_ERR_INVALID_EQUIP;
+						    _ErrorCode = ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
 						    break;
 						case 117:
-						    _ErrorCode = ContentsErrorCode.SELECT_ERR_INVALID_ARGUMENT;
+						    _ErrorCode = ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
 						    break;
 						case 118:
-						    _ErrorCode = ContentsErrorCode.SELECT_ERR_NO_USERNAME;
+						    _ErrorCode = ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
 						    break;
 						case 119:
-						    _ErrorCode = ContentsErrorCode.PLAY_CHAR_NOT_FREE_SERVER;
+						    _ErrorCode = ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
 						    break;
 						case 120:
-						    _ErrorCode = ContentsErrorCode.PLAY_CHAR_CONTINUE_END;
+						    _ErrorCode = ContentsErrorCode.INVALID_EQUIP_SLOT;
 						    break;
 						case 121:
-						    _ErrorCode = ContentsErrorCode.PLAY_CHAR_CONTINUE_END_NEW;
+						    _ErrorCode = ContentsErrorCode.INVALID_EVENT_ID;
 						    break;
 						case 122:
-						    _ErrorCode = ContentsErrorCode.PLAY_CHAT_STATUS_NOT_PLAY;
+						    _ErrorCode = ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
 						    break;
 						case 123:
-						    _ErrorCode = ContentsErrorCode.PLAY_CHAT_STATUS_NOR_GAMEPLAYING;
+						    _ErrorCode = ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
 						    break;
 						case 124:
-						    _ErrorCode = ContentsErrorCode.PLAY_CHAT_STATUS_NOR_NORMAL;
+						    _ErrorCode = ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
 						    break;
 						case 125:
-						    _ErrorCode = ContentsErrorCode.PLAY_CHAT_STATUS_NOR_TIRED;
+						    _ErrorCode = ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
 						    break;
 						case 126:
-						    _ErrorCode = ContentsErrorCode.PLAY_CHAT_STATUS_NIGHT_GAMEPLAYING;
+						    _ErrorCode = ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
 						    break;
 						case 127:
-						    _ErrorCode = ContentsErrorCode.PLAY_CHAT_STATUS_NIGHT_NORMAL;
+						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
 						    break;
 						case 128:
-						    _ErrorCode = ContentsErrorCode.PLAY_CHAT_STATUS_NIGHT_TIRED;
+						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
 						    break;
 						case 129:
-						    _ErrorCode = ContentsErrorCode.PLAY_CHAT_STATUS_NOT_PLAY_AND_GAMEPLAYING;
+						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
 						    break;
 						case 130:
-						    _ErrorCode = ContentsErrorCode.PLAY_CHAT_STATUS_FREE_GAMEPLAYING;
+						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
 						    break;
 						case 131:
-						    _ErrorCode = ContentsErrorCode.QUERY_CHAR_CREATE_ONLY_ONE;
+						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
 						    break;
 						case 132:
-						    _ErrorCode = ContentsErrorCode.QUERY_CHAR_NO_SAME_USER_AND_NO_MATCH_PASSWD;
+						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
 						    break;
 						case 133:
-						    _ErrorCode = ContentsErrorCode.QUERY_CHAR_CONNECT_CURRENT_CONNECT_USER;
+						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
 						    break;
 						case 134:
-						    _ErrorCode = ContentsErrorCode.QUERY_CHAR_NEED_TO_CONNECT_WORLD;
+						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
 						    break;
 						case 135:
-						    _ErrorCode = ContentsErrorCode.QUERY_CHAR_CHANGE_WORLDNAME_REPORT;
+						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
 						    break;
 						case 136:
-						    _ErrorCode = ContentsErrorCode.QUERY_CHAR_COULD_NO_USING_WORDNAME;
+						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
 						    break;
 						case 137:
-						    _ErrorCode = ContentsErrorCode.QUERY_CHAR_NO_USING_CHARACTERNAME;
+						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
 						    break;
 						case 138:
-						    _ErrorCode = ContentsErrorCode.QUERY_CHAR_DELETE_FAILD_IN_SELECTING;
+						    _ErrorCode = ContentsErrorCode.INVALID_ITEM_AMOUNT;
 						    break;
 						case 139:
-						    _ErrorCode = ContentsErrorCode.QUERY_CHAR_NO_SAME_CHARACTERNAME;
+						    _ErrorCode = ContentsErrorCode.INVALID_ITEM_STAT_DATA;
 						    break;
 						case 140:
-						    _ErrorCode = ContentsErrorCode.QUERY_CHAR_NO_SAME_CHARACTERNAME_AND_REFERSH_ERROR;
+						    _ErrorCode = ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
 						    break;
 						case 141:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_CSVERIFY_FAIL;
+						    _ErrorCode = ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
 						    break;
 						case 142:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_NEED_MOREMONEY;
+						    _ErrorCode = ContentsErrorCode.INVALID_ITEM_LEVEL;
 						    break;
 						case 143:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_NOTEXIST_ITEM_IN_DBSERVER;
+						    _ErrorCode = ContentsErrorCode.INVALID_ITEM_ID;
 						    break;
 						case 144:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_ALREADY_COUPON_USED;
+						    _ErrorCode = ContentsErrorCode.INVALID_INVASION_ATTACKER;
 						    break;
 						case 145:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_NEW_ITEM;
+						    _ErrorCode = ContentsErrorCode.INVALID_INVASION_LAND_STATE;
 						    break;
 						case 146:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_GIVEBACK_MILEAGE;
+						    _ErrorCode = ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
 						    break;
 						case 147:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_NO_ENOUGH_MONEYLIMIT;
+						    _ErrorCode = ContentsErrorCode.INVALID_LAND_INDEX;
 						    break;
 						case 148:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_NO_ENOUGH_LIMIT;
+						    _ErrorCode = ContentsErrorCode.INVALID_MAIL_ID;
 						    break;
 						case 149:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_NEW_ITEM_PCROOM;
+						    _ErrorCode = ContentsErrorCode.INVALID_MAIL_LENGTH;
 						    break;
 						case 150:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_NEW_ITEM_RESERVATION;
+						    _ErrorCode = ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
 						    break;
 						case 151:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_NEW_ITEM_PCROOM_RESERVATION;
+						    _ErrorCode = ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
 						    break;
 						case 152:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_INVALID_ITEM;
+						    _ErrorCode = ContentsErrorCode.INVALID_PC_CLASS;
 						    break;
 						case 153:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_INVALID_PRICE;
+						    _ErrorCode = ContentsErrorCode.INVALID_PC_NAME_LENGTH;
 						    break;
 						case 154:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_OVERFLOW_BAG;
+						    _ErrorCode = ContentsErrorCode.INVALID_PC_NAME_FORMAT;
 						    break;
 						case 155:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_PACKET;
+						    _ErrorCode = ContentsErrorCode.INVALID_PCID;
 						    break;
 						case 156:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_TO_BALANCE;
+						    _ErrorCode = ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
 						    break;
 						case 157:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_COULD_NOT_FIND_MILEAGE_ARTICLESECTION;
+						    _ErrorCode = ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
 						    break;
 						case 158:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_PLZWAIT;
+						    _ErrorCode = ContentsErrorCode.INVALID_SPAWN_DATA;
 						    break;
 						case 159:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_STORAGE_PASSWORD_NOT_VERIFIED;
+						    _ErrorCode = ContentsErrorCode.INVALID_SPOT_ID;
 						    break;
 						case 160:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_REQUEST_FAILED;
+						    _ErrorCode = ContentsErrorCode.INVALID_STAGE_ID;
 						    break;
 						case 161:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_INVALID_AuthFlag;
+						    _ErrorCode = ContentsErrorCode.INVALID_STAGE_REWARD;
 						    break;
 						case 162:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_ALREADY_ORDERED;
+						    _ErrorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
 						    break;
 						case 163:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_NOT_ENOUGH_BALANCE;
+						    _ErrorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
 						    break;
 						case 164:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_NOT_REGISTERED_PIN;
+						    _ErrorCode = ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
 						    break;
 						case 165:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_INVALID_OrderID;
+						    _ErrorCode = ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
 						    break;
 						case 166:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_INVALID_ParameterFormat;
+						    _ErrorCode = ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
 						    break;
 						case 167:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_ITEM_RESTOCKING;
+						    _ErrorCode = ContentsErrorCode.INVALID_TUTORIAL_ID;
 						    break;
 						case 168:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_BLOCKED_USER;
+						    _ErrorCode = ContentsErrorCode.INVALID_VISITOR;
 						    break;
 						case 169:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_EXPIRED_CASH;
+						    _ErrorCode = ContentsErrorCode.INVALID_GIFT_COOL_TIME;
 						    break;
 						case 170:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_INVALID_ACCOUNT;
+						    _ErrorCode = ContentsErrorCode.INVALID_EXTEND_SIZE;
 						    break;
 						case 171:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_NO_ENOUGH_CASH;
+						    _ErrorCode = ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
 						    break;
 						case 172:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_TIMEOUT;
+						    _ErrorCode = ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
 						    break;
 						case 173:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_INVALID_PARAMETER;
+						    _ErrorCode = ContentsErrorCode.INVALID_TOWN_LEVEL;
 						    break;
 						case 174:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_INVALID_DESIGN_NO;
+						    _ErrorCode = ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
 						    break;
 						case 175:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_INVALID_PROMOTION_NO;
+						    _ErrorCode = ContentsErrorCode.INVENTORY_FULL;
 						    break;
 						case 176:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_INVALID_PROMOTION_DURATION_TIME;
+						    _ErrorCode = ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
 						    break;
 						case 177:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_INVALID_PROMOTION_APPOINTED_ITEM;
+						    _ErrorCode = ContentsErrorCode.LAND_FULL;
 						    break;
 						case 178:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_INVALID_PROMOTION_PAYMENT_OPTION;
+						    _ErrorCode = ContentsErrorCode.LAND_NOT_EXISTS;
 						    break;
 						case 179:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_INVALID_PROMOTION_USABLE_QUANTITY;
+						    _ErrorCode = ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
 						    break;
 						case 180:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_PROMOTION_MAX_ASSIGN_QUANTITY_OVER;
+						    _ErrorCode = ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
 						    break;
 						case 181:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_PROMOTION_MAX_REMAIN_QUANTITY_OVER;
+						    _ErrorCode = ContentsErrorCode.MANAGEMENT_WORKING;
 						    break;
 						case 182:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_NOT_AVAILABLE_PROMOTION_ITEM;
+						    _ErrorCode = ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
 						    break;
 						case 183:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_INVALID_ARTICLE;
+						    _ErrorCode = ContentsErrorCode.MAX_FRIENDSHIP_POINT;
 						    break;
 						case 184:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_ALREADY_BEEN_ASSIGNED_ARTICLE;
+						    _ErrorCode = ContentsErrorCode.MAX_GOLEM_COUNT;
 						    break;
 						case 185:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_CANCEL_ALREADY_OCCURRED;
+						    _ErrorCode = ContentsErrorCode.NETWORK_STATE_UNSTABLE;
 						    break;
 						case 186:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_ALREADY_BEEN_PRESENTED;
+						    _ErrorCode = ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
 						    break;
 						case 187:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_NOT_PERMITTED_PRESENT;
+						    _ErrorCode = ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
 						    break;
 						case 188:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_INVALID_SUB_AGENCY_CODE;
+						    _ErrorCode = ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
 						    break;
 						case 189:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_BILLING_ERR_SYSTEM;
+						    _ErrorCode = ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
 						    break;
 						case 190:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_INVALID_COUNT;
+						    _ErrorCode = ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
 						    break;
 						case 191:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_INVALID_PAY_METHOD;
+						    _ErrorCode = ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
 						    break;
 						case 192:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_INVALID_CATEGORY_EVENT;
+						    _ErrorCode = ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
 						    break;
 						case 193:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_CHECK_CASH_FAIL;
+						    _ErrorCode = ContentsErrorCode.NO_LAND_SUPPORTABLE;
 						    break;
 						case 194:
-						    _ErrorCode = ContentsErrorCode.BUYITEM_ERR_OVERFLOW_CASH_BAG;
+						    _ErrorCode = ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
 						    break;
 						case 195:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_EXPIRED;
+						    _ErrorCode = ContentsErrorCode.NONE_LAND_DATATABLE;
 						    break;
 						case 196:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_EXIST_USABLEITEM;
+						    _ErrorCode = ContentsErrorCode.NOT_ACQUIRED_CLASS;
 						    break;
 						case 197:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_OVERFLOW_ABILITY;
+						    _ErrorCode = ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
 						    break;
 						case 198:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_CLOSED;
+						    _ErrorCode = ContentsErrorCode.NOT_COMPLETE_QUEST;
 						    break;
 						case 199:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_SENDER;
+						    _ErrorCode = ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
 						    break;
 						case 200:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_DELETE;
+						    _ErrorCode = ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
 						    break;
 						case 201:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_INVALID_ITEM;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
 						    break;
 						case 202:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_INVALID_UNIQUE;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_AP;
 						    break;
 						case 203:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_ALREADY_USE_GOODLUCK;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_BOOK;
 						    break;
 						case 204:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_ALREADY_READ;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_ESSENCE;
 						    break;
 						case 205:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NOT_SET_TICO;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
 						    break;
 						case 206:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_ALREADY_GET;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_FOOD;
 						    break;
 						case 207:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_EVENT_END;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
 						    break;
 						case 208:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_RECOMMENDER_SELFLOGIN;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
 						    break;
 						case 209:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_ALREADY_RECOMMENDERLOGIN;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_ITEM;
 						    break;
 						case 210:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_OVER_EXPRED_DAY;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
 						    break;
 						case 211:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NO_ENOUGH_MONEYLIMIT;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
 						    break;
 						case 212:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NO_ENOUGH_LIMIT;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_PP;
 						    break;
 						case 213:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NO_ENOUGH_POWERUPSTONE;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
 						    break;
 						case 214:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NO_ENOUGH_DURABILITY;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_RESOURCES;
 						    break;
 						case 215:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_OVER_DURABILITY_MAX_RECOVERY;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT;
 						    break;
 						case 216:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NEED_ADULT;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
 						    break;
 						case 217:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_INVALID_JP_BILLING_ITEM;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
 						    break;
 						case 218:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_AUTHMASTER_LIMIT;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
 						    break;
 						case 219:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_PACKET;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
 						    break;
 						case 220:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NOT_USE_ITEM_STATE;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
 						    break;
 						case 221:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_ETINERALBONUS;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
 						    break;
 						case 222:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NEED_VERIFY;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
 						    break;
 						case 223:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_INVALID_CHARSTATUS;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
 						    break;
 						case 224:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_INVALID_GOODLUCK;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
 						    break;
 						case 225:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_INVALID_GETITEM;
+						    _ErrorCode = ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
 						    break;
 						case 226:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NEED_ABILITY;
+						    _ErrorCode = ContentsErrorCode.NOT_EQUAL_APPID;
 						    break;
 						case 227:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_ALREADY_USED_COUPON;
+						    _ErrorCode = ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
 						    break;
 						case 228:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_OUTOFCOUNT;
+						    _ErrorCode = ContentsErrorCode.NOT_EQUIPITEM;
 						    break;
 						case 229:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_INVALID_ARTICLECODE;
+						    _ErrorCode = ContentsErrorCode.NOT_EXIST_ARMORY;
 						    break;
 						case 230:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_SMS_TEXT_SIZE_OVER;
+						    _ErrorCode = ContentsErrorCode.NOT_EXIST_NEW_MAIL;
 						    break;
 						case 231:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_SMS_INCORRECT_RECEIVER_INFO;
+						    _ErrorCode = ContentsErrorCode.NOT_EXIST_QUEST;
 						    break;
 						case 232:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_GIFTITEM_COULD_NOT_SEND_BECAUSE_NON_GIFT_ITEM;
+						    _ErrorCode = ContentsErrorCode.NOT_HAVE_EVENT_ID;
 						    break;
 						case 233:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_GIFTITEM_COULD_NOT_GET_BECAUSE_NON_SMS_LOG_INFO;
+						    _ErrorCode = ContentsErrorCode.NOT_IN_STAGE;
 						    break;
 						case 234:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_ETC;
+						    _ErrorCode = ContentsErrorCode.NOT_INVASION_OPEN_TIME;
 						    break;
 						case 235:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_INVALID_ITEM_ATTRIBUTE;
+						    _ErrorCode = ContentsErrorCode.NOT_OPENED_SITE;
 						    break;
 						case 236:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_TODAY_SMS_SEND_LIMIT;
+						    _ErrorCode = ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
 						    break;
 						case 237:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_OVERLAP_KEY;
+						    _ErrorCode = ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
 						    break;
 						case 238:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_JP_LGAIN_NEED_CHARACTER;
+						    _ErrorCode = ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
 						    break;
 						case 239:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_JP_LGAIN_COULD_NOT_CONNECT;
+						    _ErrorCode = ContentsErrorCode.NPC_FULL;
 						    break;
 						case 240:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_JP_LGAIN_KEY_INCORRECT;
+						    _ErrorCode = ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
 						    break;
 						case 241:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_JP_LGAIN_INCORRECT_BILL;
+						    _ErrorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
 						    break;
 						case 242:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_JP_LGAIN_EXPIRATION_NUMBER;
+						    _ErrorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
 						    break;
 						case 243:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_JP_LGAIN_ETC;
+						    _ErrorCode = ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
 						    break;
 						case 244:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_COST_TYPE;
+						    _ErrorCode = ContentsErrorCode.OVER_MAX_RESET_COUNT;
 						    break;
 						case 245:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_ONLY_MALE;
+						    _ErrorCode = ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
 						    break;
 						case 246:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_ONLY_FEMALE;
+						    _ErrorCode = ContentsErrorCode.PC_ALREADY_EXISTS;
 						    break;
 						case 247:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_OVERFLOW_WAREHOUSE;
+						    _ErrorCode = ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
 						    break;
 						case 248:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NOT_USABLE_STATUS;
+						    _ErrorCode = ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
 						    break;
 						case 249:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NOT_USABLE_SERVER;
+						    _ErrorCode = ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
 						    break;
 						case 250:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_IS_NOT_DONNED;
+						    _ErrorCode = ContentsErrorCode.RESOURCES_FULL;
 						    break;
 						case 251:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_USABLE_ONLY_PLATINUM;
+						    _ErrorCode = ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
 						    break;
 						case 252:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_ALREADY_VERIFYING;
+						    _ErrorCode = ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
 						    break;
 						case 253:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_INVALID_CHAR;
+						    _ErrorCode = ContentsErrorCode.RESTRICTION_USER;
 						    break;
 						case 254:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_INVALID_ITEM_OPTION;
+						    _ErrorCode = ContentsErrorCode.SAME_CHATTING_CHANNEL;
 						    break;
 						case 255:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_OVERLAP_SET_ITEM_EFFECT;
+						    _ErrorCode = ContentsErrorCode.SAME_PC;
 						    break;
 						case 256:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NEW_ITEM_NOT_USABLE_STATUS;
+						    _ErrorCode = ContentsErrorCode.SAME_USER;
 						    break;
 						case 257:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NEW_ITEM_OVERLAP_SET_ITEM_EFFECT;
+						    _ErrorCode = ContentsErrorCode.SERVER_FULL;
 						    break;
 						case 258:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NEW_ITEM_MAX_DURATION;
+						    _ErrorCode = ContentsErrorCode.SHAREABLE_TIME_OVER;
 						    break;
 						case 259:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NEW_ITEM_MAX_QUANTITY;
+						    _ErrorCode = ContentsErrorCode.SITE_FULL;
 						    break;
 						case 260:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_NOT_USABLE_NOW;
+						    _ErrorCode = ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
 						    break;
 						case 261:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_INVALID_ITEM_LEVEL;
+						    _ErrorCode = ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
 						    break;
 						case 262:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_STORAGE_PASSWD_WAITTIME_ERROR;
+						    _ErrorCode = ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
 						    break;
 						case 263:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_VERIFY_ERROR;
+						    _ErrorCode = ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
 						    break;
 						case 264:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_ALREADY_USED_USERID;
+						    _ErrorCode = ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
 						    break;
 						case 265:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_ALREADY_USED;
+						    _ErrorCode = ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
 						    break;
 						case 266:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_EXPIRED;
+						    _ErrorCode = ContentsErrorCode.TOO_MANY_SEND_MAIL;
 						    break;
 						case 267:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_USELIMIT_OVER;
+						    _ErrorCode = ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
 						    break;
 						case 268:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_RECHARGE_SOON;
+						    _ErrorCode = ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
 						    break;
 						case 269:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_DAXA;
+						    _ErrorCode = ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
 						    break;
 						case 270:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_CLOSED;
+						    _ErrorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
 						    break;
 						case 271:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_OVERFLOW_BAG;
+						    _ErrorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
 						    break;
 						case 272:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_PACKET;
+						    _ErrorCode = ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
 						    break;
 						case 273:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_UNKNOWN;
+						    _ErrorCode = ContentsErrorCode.SYSTEM_FAULT;
 						    break;
 						case 274:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_TODAY_CHARGE_LIMIT;
+						    _ErrorCode = ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
 						    break;
 						case 275:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_USER;
+						    _ErrorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
 						    break;
 						case 276:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_USER_TODAY_CHARGE_LIMIT;
+						    _ErrorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
 						    break;
 						case 277:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_EVENT;
+						    _ErrorCode = ContentsErrorCode.UNUSUAL_PLAY;
 						    break;
 						case 278:
-						    _ErrorCode = ContentsErrorCode.COUPON_ERR_EVENT_User;
+						    _ErrorCode = ContentsErrorCode.VERIFY_DAMAGE_OVER;
 						    break;
 						case 279:
-						    _ErrorCode = ContentsErrorCode.GIFTITEM_ERR_SNEDED_ON_ONLINE;
+						    _ErrorCode = ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
 						    break;
 						case 280:
-						    _ErrorCode = ContentsErrorCode.GIFTITEM_ERR_NO_ENOUGH_OVERFLOW_ITEMS;
+						    _ErrorCode = ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
 						    break;
 						case 281:
-						    _ErrorCode = ContentsErrorCode.GIFTITEMPUTONBOX_ERR_NOT_ENOUGH_GAMEMONEY;
+						    _ErrorCode = ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
 						    break;
 						case 282:
-						    _ErrorCode = ContentsErrorCode.GIFTITEMPUTONBOX_ERR_DISABLED;
+						    _ErrorCode = ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
 						    break;
 						case 283:
-						    _ErrorCode = ContentsErrorCode.GIFTITEMPUTONBOX_ERR_INCORRECT_RECEIVER_INFO;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
 						    break;
 						case 284:
-						    _ErrorCode = ContentsErrorCode.GIFTITEMPUTONBOX_ERR_ETC;
+						    _ErrorCode = ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
 						    break;
 						case 285:
-						    _ErrorCode = ContentsErrorCode.GIFTITEM_ERR_ETC;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
 						    break;
 						case 286:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_COST_MEDAL;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
 						    break;
 						case 287:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_GROWTH_FULL;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
 						    break;
 						case 288:
-						    _ErrorCode = ContentsErrorCode.ASK_CONFIRM_BUY_ITEM;
+						    _ErrorCode = ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
 						    break;
 						case 289:
-						    _ErrorCode = ContentsErrorCode.USEITEM_ERR_PARTS_NOT_ENOUGH;
+						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
 						    break;
 						case 290:
-						    _ErrorCode = ContentsErrorCode.ASK_CONFIRM_GAMBLE;
+						    _ErrorCode = ContentsErrorCode.RUBIT_FULL;
 						    break;
 						// An unknown error number does not fall back to a default code.
 						// ThrowEnumException throws, the whole read fails, and the caller gets no

@@ -86,16 +86,16 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case (PlatformType)0:
                     ProtoWriter.WriteInt32((Int32)0, dest);
                     break;
-                case PlatformType.Android:
+                case PlatformType.IOS:
                     ProtoWriter.WriteInt32((Int32)1, dest);
                     break;
-                case PlatformType.IOS:
+                case PlatformType.PC_WINDOWS:
                     ProtoWriter.WriteInt32((Int32)2, dest);
                     break;
-                case PlatformType.OSX:
+                case PlatformType.MOBILE_WINDOWS:
                     ProtoWriter.WriteInt32((Int32)3, dest);
                     break;
-                case PlatformType.Windows:
+                case PlatformType.ETC:
                     ProtoWriter.WriteInt32((Int32)4, dest);
                     break;
                 default:
@@ -112,13 +112,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case (VendorType)0:
                     ProtoWriter.WriteInt32((Int32)0, dest);
                     break;
-                case VendorType.Google:
+                case VendorType.GOOGLE:
                     ProtoWriter.WriteInt32((Int32)1, dest);
                     break;
-                case VendorType.Apple:
+                case VendorType.FACEBOOK:
                     ProtoWriter.WriteInt32((Int32)2, dest);
                     break;
-                case VendorType.Microsoft:
+                case VendorType.PHEONIX:
                     ProtoWriter.WriteInt32((Int32)3, dest);
                     break;
                 default:
@@ -199,10 +199,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     switch (value6)
                     {
                         case 0: field6 = (PlatformType)0; break;
-                        case 1: field6 = PlatformType.Android; break;
-                        case 2: field6 = PlatformType.IOS; break;
-                        case 3: field6 = PlatformType.OSX; break;
-                        case 4: field6 = PlatformType.Windows; break;
+                        case 1: field6 = PlatformType.IOS; break;
+                        case 2: field6 = PlatformType.PC_WINDOWS; break;
+                        case 3: field6 = PlatformType.MOBILE_WINDOWS; break;
+                        case 4: field6 = PlatformType.ETC; break;
                         default: source.ThrowEnumException(typeof(PlatformType), value6); break;
                     }
                     instance.Type = field6;
@@ -213,9 +213,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     switch (value7)
                     {
                         case 0: field7 = (VendorType)0; break;
-                        case 1: field7 = VendorType.Google; break;
-                        case 2: field7 = VendorType.Apple; break;
-                        case 3: field7 = VendorType.Microsoft; break;
+                        case 1: field7 = VendorType.GOOGLE; break;
+                        case 2: field7 = VendorType.FACEBOOK; break;
+                        case 3: field7 = VendorType.PHEONIX; break;
                         default: source.ThrowEnumException(typeof(VendorType), value7); break;
                     }
                     instance.VendorType = field7;
@@ -342,10 +342,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case (Faction)0:
                     ProtoWriter.WriteInt32((Int32)0, dest);
                     break;
-                case Faction.Light:
+                case Faction.CELESTIAL:
                     ProtoWriter.WriteInt32((Int32)1, dest);
                     break;
-                case Faction.Dark:
+                case Faction.DEMONIC:
                     ProtoWriter.WriteInt32((Int32)2, dest);
                     break;
                 default:
@@ -362,10 +362,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case (Gender)0:
                     ProtoWriter.WriteInt32((Int32)0, dest);
                     break;
-                case Gender.Male:
+                case Gender.MALE:
                     ProtoWriter.WriteInt32((Int32)1, dest);
                     break;
-                case Gender.Female:
+                case Gender.FEMALE:
                     ProtoWriter.WriteInt32((Int32)2, dest);
                     break;
                 default:
@@ -439,8 +439,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     switch (value2)
                     {
                         case 0: field2 = (Faction)0; break;
-                        case 1: field2 = Faction.Light; break;
-                        case 2: field2 = Faction.Dark; break;
+                        case 1: field2 = Faction.CELESTIAL; break;
+                        case 2: field2 = Faction.DEMONIC; break;
                         default: source.ThrowEnumException(typeof(Faction), value2); break;
                     }
                     instance.Faction = field2;
@@ -451,8 +451,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     switch (value3)
                     {
                         case 0: field3 = (Gender)0; break;
-                        case 1: field3 = Gender.Male; break;
-                        case 2: field3 = Gender.Female; break;
+                        case 1: field3 = Gender.MALE; break;
+                        case 2: field3 = Gender.FEMALE; break;
                         default: source.ThrowEnumException(typeof(Gender), value3); break;
                     }
                     instance.Gender = field3;
@@ -518,7 +518,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case (UserDeleteType)0:
                     ProtoWriter.WriteInt32((Int32)0, dest);
                     break;
-                case UserDeleteType.Temporary:
+                case UserDeleteType.CHANGE_VENDOR:
                     ProtoWriter.WriteInt32((Int32)1, dest);
                     break;
                 default:
@@ -545,7 +545,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     switch (value1)
                     {
                         case 0: field1 = (UserDeleteType)0; break;
-                        case 1: field1 = UserDeleteType.Temporary; break;
+                        case 1: field1 = UserDeleteType.CHANGE_VENDOR; break;
                         default: source.ThrowEnumException(typeof(UserDeleteType), value1); break;
                     }
                     instance.UserDeleteType = field1;

@@ -42,10 +42,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // Taoist. For example, 4 throws an enum exception instead of being stored.
                     switch ((int)finalValue)
                     {
-                        case 0: finalValue = global::ZenriLix.ClassAttribute.Warrior; break;
-                        case 1: finalValue = global::ZenriLix.ClassAttribute.Archer; break;
-                        case 2: finalValue = global::ZenriLix.ClassAttribute.Magician; break;
-                        case 3: finalValue = global::ZenriLix.ClassAttribute.Taoist; break;
+                        case 0: finalValue = global::ZenriLix.ClassAttribute.NEUTRAL; break;
+                        case 1: finalValue = global::ZenriLix.ClassAttribute.FIRE; break;
+                        case 2: finalValue = global::ZenriLix.ClassAttribute.WATER; break;
+                        case 3: finalValue = global::ZenriLix.ClassAttribute.WOOD; break;
 
                         default: reader.ThrowEnumException(typeof(global::ZenriLix.ClassAttribute), (int)finalValue); break;
                     }
@@ -570,14 +570,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             switch (SpawnEventKind_1)
             {
-                case global::ZenriLix.SpawnEventKind.Create: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                case global::ZenriLix.SpawnEventKind.Interval: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case global::ZenriLix.SpawnEventKind.Death: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                case global::ZenriLix.SpawnEventKind.Quest: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                case global::ZenriLix.SpawnEventKind.Time: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-                case global::ZenriLix.SpawnEventKind.HP: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-                case global::ZenriLix.SpawnEventKind.Deleted: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-                case global::ZenriLix.SpawnEventKind.Quantity: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                case global::ZenriLix.SpawnEventKind.NONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::ZenriLix.SpawnEventKind.MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::ZenriLix.SpawnEventKind.GATHERING: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::ZenriLix.SpawnEventKind.ENEMY: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::ZenriLix.SpawnEventKind.ALLY: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::ZenriLix.SpawnEventKind.ALLY_MOB: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::ZenriLix.SpawnEventKind.ENV_OBJECT: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                case global::ZenriLix.SpawnEventKind.ALLY_ENV_OBJECT: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, SpawnEventKind_1); break;
 
             }
@@ -641,14 +641,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     finalValue = reader.ReadInt32();
                     switch ((int)finalValue)
                     {
-                        case 0: finalValue = global::ZenriLix.SpawnEventKind.Create; break;
-                        case 1: finalValue = global::ZenriLix.SpawnEventKind.Interval; break;
-                        case 2: finalValue = global::ZenriLix.SpawnEventKind.Death; break;
-                        case 3: finalValue = global::ZenriLix.SpawnEventKind.Quest; break;
-                        case 4: finalValue = global::ZenriLix.SpawnEventKind.Time; break;
-                        case 5: finalValue = global::ZenriLix.SpawnEventKind.HP; break;
-                        case 6: finalValue = global::ZenriLix.SpawnEventKind.Deleted; break;
-                        case 7: finalValue = global::ZenriLix.SpawnEventKind.Quantity; break;
+                        case 0: finalValue = global::ZenriLix.SpawnEventKind.NONE; break;
+                        case 1: finalValue = global::ZenriLix.SpawnEventKind.MONSTER; break;
+                        case 2: finalValue = global::ZenriLix.SpawnEventKind.GATHERING; break;
+                        case 3: finalValue = global::ZenriLix.SpawnEventKind.ENEMY; break;
+                        case 4: finalValue = global::ZenriLix.SpawnEventKind.ALLY; break;
+                        case 5: finalValue = global::ZenriLix.SpawnEventKind.ALLY_MOB; break;
+                        case 6: finalValue = global::ZenriLix.SpawnEventKind.ENV_OBJECT; break;
+                        case 7: finalValue = global::ZenriLix.SpawnEventKind.ALLY_ENV_OBJECT; break;
 
                         default: reader.ThrowEnumException(typeof(global::ZenriLix.SpawnEventKind), (int)finalValue); break;
                     }
@@ -814,22 +814,22 @@ public sealed partial class ZalviTorSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (ResourceType_1)
             {
-                case global::ZenriLix.PlayerPropertyType.HP: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                case global::ZenriLix.PlayerPropertyType.MP: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case global::ZenriLix.PlayerPropertyType.HpStone: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                case global::ZenriLix.PlayerPropertyType.MpStone: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                case global::ZenriLix.PlayerPropertyType.Gold: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-                case global::ZenriLix.PlayerPropertyType.GameGold: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-                case global::ZenriLix.PlayerPropertyType.GamePoint: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-                case global::ZenriLix.PlayerPropertyType.Exp: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-                case global::ZenriLix.PlayerPropertyType.Food: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-                case global::ZenriLix.PlayerPropertyType.HpStoneItemId: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-                case global::ZenriLix.PlayerPropertyType.MpStoneItemId: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-                case global::ZenriLix.PlayerPropertyType.Legion: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-                case global::ZenriLix.PlayerPropertyType.Item: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-                case global::ZenriLix.PlayerPropertyType.GmLevel: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-                case global::ZenriLix.PlayerPropertyType.Contribution: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-                case global::ZenriLix.PlayerPropertyType.PeerageStatus: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+                case global::ZenriLix.PlayerPropertyType.MAGICSTONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::ZenriLix.PlayerPropertyType.RUBIT: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::ZenriLix.PlayerPropertyType.BOOK: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::ZenriLix.PlayerPropertyType.SKILL_POINT: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::ZenriLix.PlayerPropertyType.FOOD: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::ZenriLix.PlayerPropertyType.RESOURCES: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::ZenriLix.PlayerPropertyType.ESSENCE: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                case global::ZenriLix.PlayerPropertyType.FRIENDSHIP_POINT: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                case global::ZenriLix.PlayerPropertyType.SKILL_BOOK: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                case global::ZenriLix.PlayerPropertyType.GLORY_POINT: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                case global::ZenriLix.PlayerPropertyType.NPC_EXP_SCROLL: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+                case global::ZenriLix.PlayerPropertyType.REPLACE_ITEM_SET: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+                case global::ZenriLix.PlayerPropertyType.SKILL_SHARD: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+                case global::ZenriLix.PlayerPropertyType.ATTRIBUTE_PIECE: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+                case global::ZenriLix.PlayerPropertyType.EVENT_DUNGEON_KEY: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+                case global::ZenriLix.PlayerPropertyType.MAX: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, ResourceType_1); break;
 
             }

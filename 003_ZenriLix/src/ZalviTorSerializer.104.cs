@@ -122,7 +122,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		PropertyUpdateReason reason = instance.Reason;
 		// Manyidx_0 is the default, so it is not written. The reader leaves Reason untouched when
 		// field 3 is absent, which for a new packet means Manyidx_0.
-		if (reason == PropertyUpdateReason.Manyidx_0)
+		if (reason == PropertyUpdateReason.AbyssalTowerLifeCountRefill)
 		{
 			return;
 		}
@@ -137,247 +137,247 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// fails.
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, reason);
 			break;
-		case PropertyUpdateReason.Manyidx_0:
+		case PropertyUpdateReason.AbyssalTowerLifeCountRefill:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_1:
+		case PropertyUpdateReason.AchievementReward:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_2:
+		case PropertyUpdateReason.ActivateLandBoost:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_3:
+		case PropertyUpdateReason.AddNewClass:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_4:
+		case PropertyUpdateReason.AdminCommand:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_5:
+		case PropertyUpdateReason.BreakInEnemy:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_6:
+		case PropertyUpdateReason.BuildingColoring:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_7:
+		case PropertyUpdateReason.BuildingCost:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_8:
+		case PropertyUpdateReason.BuyCashItem:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_9:
+		case PropertyUpdateReason.BuyingSite:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_10:
+		case PropertyUpdateReason.BuyTownDecoration:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_11:
+		case PropertyUpdateReason.ComposeItemGet:
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_12:
+		case PropertyUpdateReason.ConsumeItem:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_13:
+		case PropertyUpdateReason.CreateGuild:
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_14:
+		case PropertyUpdateReason.CubeGet:
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_15:
+		case PropertyUpdateReason.DevelopClass:
 			global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_16:
+		case PropertyUpdateReason.DevelopNpc:
 			global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_17:
+		case PropertyUpdateReason.DevelopSkill:
 			global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_18:
+		case PropertyUpdateReason.Dispatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_19:
+		case PropertyUpdateReason.ExtendInventory:
 			global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_20:
+		case PropertyUpdateReason.FriendShipPoint:
 			global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_21:
+		case PropertyUpdateReason.GainClass:
 			global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_22:
+		case PropertyUpdateReason.Gathering:
 			global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_23:
+		case PropertyUpdateReason.InstantHarvest:
 			global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_24:
+		case PropertyUpdateReason.InvasionRefresh:
 			global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_25:
+		case PropertyUpdateReason.InvasionReward:
 			global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_26:
+		case PropertyUpdateReason.InvasionShare:
 			global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_27:
+		case PropertyUpdateReason.InvasionSpot:
 			global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_28:
+		case PropertyUpdateReason.InvasionSpotShare:
 			global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_29:
+		case PropertyUpdateReason.Inventory:
 			global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_30:
+		case PropertyUpdateReason.ItemLevelUp:
 			global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_31:
+		case PropertyUpdateReason.ItemSellPrice:
 			global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_32:
+		case PropertyUpdateReason.ItemSkillBoost:
 			global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_33:
+		case PropertyUpdateReason.ItemUpgrade:
 			global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_34:
+		case PropertyUpdateReason.LandBless:
 			global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_35:
+		case PropertyUpdateReason.LandDevelopment:
 			global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_36:
+		case PropertyUpdateReason.LandDisassemble:
 			global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_37:
+		case PropertyUpdateReason.LandEventReward:
 			global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_38:
+		case PropertyUpdateReason.LandGradeUp:
 			global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_39:
+		case PropertyUpdateReason.LandProduct:
 			global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_40:
+		case PropertyUpdateReason.LandSearchGet:
 			global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_41:
+		case PropertyUpdateReason.LandSearchCost:
 			global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_42:
+		case PropertyUpdateReason.LandSellPrice:
 			global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_43:
+		case PropertyUpdateReason.LandStageEnterCountReset:
 			global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_44:
+		case PropertyUpdateReason.LoginBonus:
 			global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_45:
+		case PropertyUpdateReason.MakeBuildingProduct:
 			global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_46:
+		case PropertyUpdateReason.MarketSale:
 			global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_47:
+		case PropertyUpdateReason.MoveToDepot:
 			global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_48:
+		case PropertyUpdateReason.NpcSearchCost:
 			global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_49:
+		case PropertyUpdateReason.NpcSearchGet:
 			global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_50:
+		case PropertyUpdateReason.ProbeSearch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_51:
+		case PropertyUpdateReason.PromotionClass:
 			global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_52:
+		case PropertyUpdateReason.PromotionNpc:
 			global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_53:
+		case PropertyUpdateReason.QuestReward:
 			global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_54:
+		case PropertyUpdateReason.RandomStoreAddSlot:
 			global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_55:
+		case PropertyUpdateReason.RandomStoreBuy:
 			global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_56:
+		case PropertyUpdateReason.RandomStoreCost:
 			global::ProtoBuf.ProtoWriter.WriteInt32(56, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_57:
+		case PropertyUpdateReason.RandomStoreGenerate:
 			global::ProtoBuf.ProtoWriter.WriteInt32(57, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_58:
+		case PropertyUpdateReason.RemoveEquipItem:
 			global::ProtoBuf.ProtoWriter.WriteInt32(58, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_59:
+		case PropertyUpdateReason.ReplaceItemSet:
 			global::ProtoBuf.ProtoWriter.WriteInt32(59, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_60:
+		case PropertyUpdateReason.ResetEventEnterCount:
 			global::ProtoBuf.ProtoWriter.WriteInt32(60, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_61:
+		case PropertyUpdateReason.ResetMarketTradeCount:
 			global::ProtoBuf.ProtoWriter.WriteInt32(61, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_62:
+		case PropertyUpdateReason.ResetSkillPoint:
 			global::ProtoBuf.ProtoWriter.WriteInt32(62, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_63:
+		case PropertyUpdateReason.RetireNpc:
 			global::ProtoBuf.ProtoWriter.WriteInt32(63, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_64:
+		case PropertyUpdateReason.StageReward:
 			global::ProtoBuf.ProtoWriter.WriteInt32(64, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_65:
+		case PropertyUpdateReason.TownVisitorGift:
 			global::ProtoBuf.ProtoWriter.WriteInt32(65, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_66:
+		case PropertyUpdateReason.Tutorial:
 			global::ProtoBuf.ProtoWriter.WriteInt32(66, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_67:
+		case PropertyUpdateReason.UseSkillBookItem:
 			global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_68:
+		case PropertyUpdateReason.UsingStageBuff:
 			global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_69:
+		case PropertyUpdateReason.EtherealBox:
 			global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_70:
+		case PropertyUpdateReason.ItemLevelUpRollBack:
 			global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_71:
+		case PropertyUpdateReason.Etc:
 			global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_72:
+		case PropertyUpdateReason.EquipItem:
 			global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_73:
+		case PropertyUpdateReason.UnequipItem:
 			global::ProtoBuf.ProtoWriter.WriteInt32(73, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_74:
+		case PropertyUpdateReason.GradeupPcClassAttribute:
 			global::ProtoBuf.ProtoWriter.WriteInt32(74, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_75:
+		case PropertyUpdateReason.GradeupNpcClassAttribute:
 			global::ProtoBuf.ProtoWriter.WriteInt32(75, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_76:
+		case PropertyUpdateReason.ResetPcClassAttribute:
 			global::ProtoBuf.ProtoWriter.WriteInt32(76, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_77:
+		case PropertyUpdateReason.EnterEventStageCost:
 			global::ProtoBuf.ProtoWriter.WriteInt32(77, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_78:
+		case PropertyUpdateReason.DailyRefillAttrybuteKey:
 			global::ProtoBuf.ProtoWriter.WriteInt32(78, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_79:
+		case PropertyUpdateReason.CombinePropertyReward:
 			global::ProtoBuf.ProtoWriter.WriteInt32(79, writer);
 			break;
-		case PropertyUpdateReason.Manyidx_80:
+		case PropertyUpdateReason.MagicstoneRefill:
 			global::ProtoBuf.ProtoWriter.WriteInt32(80, writer);
 			break;
 		}
@@ -429,247 +429,247 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						reader.ThrowEnumException(typeof(PropertyUpdateReason), value);
 						break;
 					case 0:
-						reason = PropertyUpdateReason.Manyidx_0;
+						reason = PropertyUpdateReason.AbyssalTowerLifeCountRefill;
 						break;
 					case 1:
-						reason = PropertyUpdateReason.Manyidx_1;
+						reason = PropertyUpdateReason.AchievementReward;
 						break;
 					case 2:
-						reason = PropertyUpdateReason.Manyidx_2;
+						reason = PropertyUpdateReason.ActivateLandBoost;
 						break;
 					case 3:
-						reason = PropertyUpdateReason.Manyidx_3;
+						reason = PropertyUpdateReason.AddNewClass;
 						break;
 					case 4:
-						reason = PropertyUpdateReason.Manyidx_4;
+						reason = PropertyUpdateReason.AdminCommand;
 						break;
 					case 5:
-						reason = PropertyUpdateReason.Manyidx_5;
+						reason = PropertyUpdateReason.BreakInEnemy;
 						break;
 					case 6:
-						reason = PropertyUpdateReason.Manyidx_6;
+						reason = PropertyUpdateReason.BuildingColoring;
 						break;
 					case 7:
-						reason = PropertyUpdateReason.Manyidx_7;
+						reason = PropertyUpdateReason.BuildingCost;
 						break;
 					case 8:
-						reason = PropertyUpdateReason.Manyidx_8;
+						reason = PropertyUpdateReason.BuyCashItem;
 						break;
 					case 9:
-						reason = PropertyUpdateReason.Manyidx_9;
+						reason = PropertyUpdateReason.BuyingSite;
 						break;
 					case 10:
-						reason = PropertyUpdateReason.Manyidx_10;
+						reason = PropertyUpdateReason.BuyTownDecoration;
 						break;
 					case 11:
-						reason = PropertyUpdateReason.Manyidx_11;
+						reason = PropertyUpdateReason.ComposeItemGet;
 						break;
 					case 12:
-						reason = PropertyUpdateReason.Manyidx_12;
+						reason = PropertyUpdateReason.ConsumeItem;
 						break;
 					case 13:
-						reason = PropertyUpdateReason.Manyidx_13;
+						reason = PropertyUpdateReason.CreateGuild;
 						break;
 					case 14:
-						reason = PropertyUpdateReason.Manyidx_14;
+						reason = PropertyUpdateReason.CubeGet;
 						break;
 					case 15:
-						reason = PropertyUpdateReason.Manyidx_15;
+						reason = PropertyUpdateReason.DevelopClass;
 						break;
 					case 16:
-						reason = PropertyUpdateReason.Manyidx_16;
+						reason = PropertyUpdateReason.DevelopNpc;
 						break;
 					case 17:
-						reason = PropertyUpdateReason.Manyidx_17;
+						reason = PropertyUpdateReason.DevelopSkill;
 						break;
 					case 18:
-						reason = PropertyUpdateReason.Manyidx_18;
+						reason = PropertyUpdateReason.Dispatch;
 						break;
 					case 19:
-						reason = PropertyUpdateReason.Manyidx_19;
+						reason = PropertyUpdateReason.ExtendInventory;
 						break;
 					case 20:
-						reason = PropertyUpdateReason.Manyidx_20;
+						reason = PropertyUpdateReason.FriendShipPoint;
 						break;
 					case 21:
-						reason = PropertyUpdateReason.Manyidx_21;
+						reason = PropertyUpdateReason.GainClass;
 						break;
 					case 22:
-						reason = PropertyUpdateReason.Manyidx_22;
+						reason = PropertyUpdateReason.Gathering;
 						break;
 					case 23:
-						reason = PropertyUpdateReason.Manyidx_23;
+						reason = PropertyUpdateReason.InstantHarvest;
 						break;
 					case 24:
-						reason = PropertyUpdateReason.Manyidx_24;
+						reason = PropertyUpdateReason.InvasionRefresh;
 						break;
 					case 25:
-						reason = PropertyUpdateReason.Manyidx_25;
+						reason = PropertyUpdateReason.InvasionReward;
 						break;
 					case 26:
-						reason = PropertyUpdateReason.Manyidx_26;
+						reason = PropertyUpdateReason.InvasionShare;
 						break;
 					case 27:
-						reason = PropertyUpdateReason.Manyidx_27;
+						reason = PropertyUpdateReason.InvasionSpot;
 						break;
 					case 28:
-						reason = PropertyUpdateReason.Manyidx_28;
+						reason = PropertyUpdateReason.InvasionSpotShare;
 						break;
 					case 29:
-						reason = PropertyUpdateReason.Manyidx_29;
+						reason = PropertyUpdateReason.Inventory;
 						break;
 					case 30:
-						reason = PropertyUpdateReason.Manyidx_30;
+						reason = PropertyUpdateReason.ItemLevelUp;
 						break;
 					case 31:
-						reason = PropertyUpdateReason.Manyidx_31;
+						reason = PropertyUpdateReason.ItemSellPrice;
 						break;
 					case 32:
-						reason = PropertyUpdateReason.Manyidx_32;
+						reason = PropertyUpdateReason.ItemSkillBoost;
 						break;
 					case 33:
-						reason = PropertyUpdateReason.Manyidx_33;
+						reason = PropertyUpdateReason.ItemUpgrade;
 						break;
 					case 34:
-						reason = PropertyUpdateReason.Manyidx_34;
+						reason = PropertyUpdateReason.LandBless;
 						break;
 					case 35:
-						reason = PropertyUpdateReason.Manyidx_35;
+						reason = PropertyUpdateReason.LandDevelopment;
 						break;
 					case 36:
-						reason = PropertyUpdateReason.Manyidx_36;
+						reason = PropertyUpdateReason.LandDisassemble;
 						break;
 					case 37:
-						reason = PropertyUpdateReason.Manyidx_37;
+						reason = PropertyUpdateReason.LandEventReward;
 						break;
 					case 38:
-						reason = PropertyUpdateReason.Manyidx_38;
+						reason = PropertyUpdateReason.LandGradeUp;
 						break;
 					case 39:
-						reason = PropertyUpdateReason.Manyidx_39;
+						reason = PropertyUpdateReason.LandProduct;
 						break;
 					case 40:
-						reason = PropertyUpdateReason.Manyidx_40;
+						reason = PropertyUpdateReason.LandSearchGet;
 						break;
 					case 41:
-						reason = PropertyUpdateReason.Manyidx_41;
+						reason = PropertyUpdateReason.LandSearchCost;
 						break;
 					case 42:
-						reason = PropertyUpdateReason.Manyidx_42;
+						reason = PropertyUpdateReason.LandSellPrice;
 						break;
 					case 43:
-						reason = PropertyUpdateReason.Manyidx_43;
+						reason = PropertyUpdateReason.LandStageEnterCountReset;
 						break;
 					case 44:
-						reason = PropertyUpdateReason.Manyidx_44;
+						reason = PropertyUpdateReason.LoginBonus;
 						break;
 					case 45:
-						reason = PropertyUpdateReason.Manyidx_45;
+						reason = PropertyUpdateReason.MakeBuildingProduct;
 						break;
 					case 46:
-						reason = PropertyUpdateReason.Manyidx_46;
+						reason = PropertyUpdateReason.MarketSale;
 						break;
 					case 47:
-						reason = PropertyUpdateReason.Manyidx_47;
+						reason = PropertyUpdateReason.MoveToDepot;
 						break;
 					case 48:
-						reason = PropertyUpdateReason.Manyidx_48;
+						reason = PropertyUpdateReason.NpcSearchCost;
 						break;
 					case 49:
-						reason = PropertyUpdateReason.Manyidx_49;
+						reason = PropertyUpdateReason.NpcSearchGet;
 						break;
 					case 50:
-						reason = PropertyUpdateReason.Manyidx_50;
+						reason = PropertyUpdateReason.ProbeSearch;
 						break;
 					case 51:
-						reason = PropertyUpdateReason.Manyidx_51;
+						reason = PropertyUpdateReason.PromotionClass;
 						break;
 					case 52:
-						reason = PropertyUpdateReason.Manyidx_52;
+						reason = PropertyUpdateReason.PromotionNpc;
 						break;
 					case 53:
-						reason = PropertyUpdateReason.Manyidx_53;
+						reason = PropertyUpdateReason.QuestReward;
 						break;
 					case 54:
-						reason = PropertyUpdateReason.Manyidx_54;
+						reason = PropertyUpdateReason.RandomStoreAddSlot;
 						break;
 					case 55:
-						reason = PropertyUpdateReason.Manyidx_55;
+						reason = PropertyUpdateReason.RandomStoreBuy;
 						break;
 					case 56:
-						reason = PropertyUpdateReason.Manyidx_56;
+						reason = PropertyUpdateReason.RandomStoreCost;
 						break;
 					case 57:
-						reason = PropertyUpdateReason.Manyidx_57;
+						reason = PropertyUpdateReason.RandomStoreGenerate;
 						break;
 					case 58:
-						reason = PropertyUpdateReason.Manyidx_58;
+						reason = PropertyUpdateReason.RemoveEquipItem;
 						break;
 					case 59:
-						reason = PropertyUpdateReason.Manyidx_59;
+						reason = PropertyUpdateReason.ReplaceItemSet;
 						break;
 					case 60:
-						reason = PropertyUpdateReason.Manyidx_60;
+						reason = PropertyUpdateReason.ResetEventEnterCount;
 						break;
 					case 61:
-						reason = PropertyUpdateReason.Manyidx_61;
+						reason = PropertyUpdateReason.ResetMarketTradeCount;
 						break;
 					case 62:
-						reason = PropertyUpdateReason.Manyidx_62;
+						reason = PropertyUpdateReason.ResetSkillPoint;
 						break;
 					case 63:
-						reason = PropertyUpdateReason.Manyidx_63;
+						reason = PropertyUpdateReason.RetireNpc;
 						break;
 					case 64:
-						reason = PropertyUpdateReason.Manyidx_64;
+						reason = PropertyUpdateReason.StageReward;
 						break;
 					case 65:
-						reason = PropertyUpdateReason.Manyidx_65;
+						reason = PropertyUpdateReason.TownVisitorGift;
 						break;
 					case 66:
-						reason = PropertyUpdateReason.Manyidx_66;
+						reason = PropertyUpdateReason.Tutorial;
 						break;
 					case 67:
-						reason = PropertyUpdateReason.Manyidx_67;
+						reason = PropertyUpdateReason.UseSkillBookItem;
 						break;
 					case 68:
-						reason = PropertyUpdateReason.Manyidx_68;
+						reason = PropertyUpdateReason.UsingStageBuff;
 						break;
 					case 69:
-						reason = PropertyUpdateReason.Manyidx_69;
+						reason = PropertyUpdateReason.EtherealBox;
 						break;
 					case 70:
-						reason = PropertyUpdateReason.Manyidx_70;
+						reason = PropertyUpdateReason.ItemLevelUpRollBack;
 						break;
 					case 71:
-						reason = PropertyUpdateReason.Manyidx_71;
+						reason = PropertyUpdateReason.Etc;
 						break;
 					case 72:
-						reason = PropertyUpdateReason.Manyidx_72;
+						reason = PropertyUpdateReason.EquipItem;
 						break;
 					case 73:
-						reason = PropertyUpdateReason.Manyidx_73;
+						reason = PropertyUpdateReason.UnequipItem;
 						break;
 					case 74:
-						reason = PropertyUpdateReason.Manyidx_74;
+						reason = PropertyUpdateReason.GradeupPcClassAttribute;
 						break;
 					case 75:
-						reason = PropertyUpdateReason.Manyidx_75;
+						reason = PropertyUpdateReason.GradeupNpcClassAttribute;
 						break;
 					case 76:
-						reason = PropertyUpdateReason.Manyidx_76;
+						reason = PropertyUpdateReason.ResetPcClassAttribute;
 						break;
 					case 77:
-						reason = PropertyUpdateReason.Manyidx_77;
+						reason = PropertyUpdateReason.EnterEventStageCost;
 						break;
 					case 78:
-						reason = PropertyUpdateReason.Manyidx_78;
+						reason = PropertyUpdateReason.DailyRefillAttrybuteKey;
 						break;
 					case 79:
-						reason = PropertyUpdateReason.Manyidx_79;
+						reason = PropertyUpdateReason.CombinePropertyReward;
 						break;
 					case 80:
-						reason = PropertyUpdateReason.Manyidx_80;
+						reason = PropertyUpdateReason.MagicstoneRefill;
 						break;
 					}
 					// Assigned on every occurrence of field 3, so later occurrences overwrite

@@ -29,901 +29,901 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 // WriteInt32 sign-extends negative values to 64 bits, so -1 takes ten varint bytes
                 // on the wire, against one byte for 0 through 127.
-                case global::ZenriLix.ContentsErrorCode.Unknown:
+                case global::ZenriLix.ContentsErrorCode.UNKNOWN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
                     break;
                 // This case is reached only when Success is not the enum's default, since the
                 // default never gets past the check above. In that case the wire value 0 is still
                 // written out explicitly.
-                case global::ZenriLix.ContentsErrorCode.Success:
+                case global::ZenriLix.ContentsErrorCode.SUCCESS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 // From here on, the wire numbers rise by one per case, from 1 to 290, in the order
                 // listed. A new code should take the next unused number. An existing number must
                 // not be reused, because readers map numbers back to codes.
-                case global::ZenriLix.ContentsErrorCode.ErrCommon:
+                case global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 // Every value from 0 upward is claimed by exactly one member. Changing any mapped
                 // number alters what already-deployed readers decode for that code.
-                case global::ZenriLix.ContentsErrorCode.ErrMserverInitSocket:
+                case global::ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMserverSocketOpenBusy:
+                case global::ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLocaldbStartup:
+                case global::ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUserengineSocket:
+                case global::ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUserenginePublicKey:
+                case global::ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUserengineStartup:
+                case global::ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerGetitemlistbase:
+                case global::ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerGetuseiteminfoaddvalue:
+                case global::ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerGetequipcheck:
+                case global::ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerGetitemgroup:
+                case global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerGetstartitemgroup:
+                case global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerLoaditemgambleconfigbase:
+                case global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerGetomitemgroup:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerMonstertyprobase:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerMonsterleveltable:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerMonstergenbase:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerMonstermapbase:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerCallnpcbase:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC:
                     global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerMonstergroupbase:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerCallmonstercountlimit:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerCallmonstersetterrain:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerSpawnmonster:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerCreatemonster:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_FRIEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMerchantmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrStartmanageOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMagicmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMagicmanagerMagicbase:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMagicmanagerMagicratio:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_PROCESSED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrSuggestionmagicOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUsermagicOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMagicManagerTooMuchMagic:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrRobotmanageOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrWorldenvirMinCoordinate:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrWorldenvirMaxCoordinate:
+                case global::ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrWorldenvirLoadmap:
+                case global::ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUsermanagerLoadrankinfoconfig:
+                case global::ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUsermanagerInvasioninfoconfig:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUsermanagerInvasionvalueconfig:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                     break;
                 // This code and the ErrUuidmanagerMakenewid2, ErrUuidmanagerMakenewid3 and
                 // ErrUuidmanagerMakenewidTimeout codes below are separate members with separate
                 // wire numbers (42, 147, 148 and 180). They must not be merged into one.
-                case global::ZenriLix.ContentsErrorCode.ErrUuidmanagerMakenewid:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrActionmanagerOpenQuestdiary:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrActionmanagerOpenQuestwork:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrActionmanagerInvalidQuestprocess:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrActionmanagerCantCalculateQuestprocess:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMailmanagerInitializeLicense:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMapmanagerLoadGeneralmap:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUserengineIocp:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUserengineThreadsCreate:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                     break;
                 // Codes that share a name with different casing or spelling, such as
                 // ErrUserengineOpenConfigfile here and ErrUserengineOpenConfigfile2 later, are
                 // still distinct enum members. Each keeps its own wire number.
-                case global::ZenriLix.ContentsErrorCode.ErrUserengineOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerLoadMonsterinfilecountError:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrVersioncheckmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerLoadMerchantitemsale:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerLoadMerchantitemsaleInvalid:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerLoadMerchantitembuy:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPeriodicitemmanagerLoadConfig:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerLoadMonster:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrNpcscriptCmdIterloaditem:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errlsconnecter_LoadServerTable:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errlsconnecter_BufferOverFlow:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errotlconnecter_Start:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errlsconnecter_GetPubKey:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errlsconnecter_Timeout:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errlsconnecter_BypassRecv:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errlsconnecter_InValidServerCode:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errlsconnecter_RecvError:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errlsconnecter_RecvTimeout:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errtqproccnn_Initialize:
+                case global::ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errtqproccnn_Start:
+                case global::ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errtqproccnn_GetPubKey:
+                case global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errtqproccnn_Timeout:
+                case global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errtqproccnn_BypassRecv:
+                case global::ZenriLix.ContentsErrorCode.CREATED_CSV_FILE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errtqproccnn_InValidServerCode:
+                case global::ZenriLix.ContentsErrorCode.DELETED_CHARACTER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerLoadHaggleitemchangevalue:
+                case global::ZenriLix.ContentsErrorCode.DEPOT_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrSuggestionpointsmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.DIFFERENT_FACTION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrBossmanagerMonstermapbase:
+                case global::ZenriLix.ContentsErrorCode.DO_CREATE_PC:
                     global::ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemwaitcheckmanagerIniting:
+                case global::ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrRankmanagerStartMakingThread:
+                case global::ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMakingrankingStartMakingThread:
+                case global::ZenriLix.ContentsErrorCode.DONT_HAVE_LAND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrNpcscriptconfigmanagerRequireAssetpenaltycomplementaryplayobject:
+                case global::ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUsererrorlogmanagerInit:
+                case global::ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerLoaduserenchantconfigbase:
+                case global::ZenriLix.ContentsErrorCode.END_EVENT_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerErrorInitSocket:
+                case global::ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerErrorInitScheduler:
+                case global::ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrActionmanagerOpenQuestevent:
+                case global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrActionmanagerQuestscriptsyntaxinvalid:
+                case global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerLoadEnchantengine:
+                case global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLocaldbmanagerIncompatibleProtocol:
+                case global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerLoaduseritemgroupbase:
+                case global::ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerLoaditemcreatecounttable:
+                case global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMapmanagerLoadPklimit:
+                case global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrRankmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrRankmanagerLoadRankinfo:
+                case global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errotlconnecter_InitializeBufferOTLPacket:
+                case global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errotlconnecter_InitializeMakeOTLPacketBuffer:
+                case global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errotlconnecter_InitializeGetOTLPacketBuffer:
+                case global::ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errotlconnecter_InitializeRecvMsgBuffer:
+                case global::ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errotlconnecter_InitializeRecvBufferOTLPacket:
+                case global::ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errotlconnecter_InitializePacket:
+                case global::ZenriLix.ContentsErrorCode.FOOD_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errotlconnecter_OTLConnect:
+                case global::ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errotlconnecter_InitOTLInterface:
+                case global::ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errotlconnecter_OTLGetVersion:
+                case global::ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errotlconnecter_OTLFailTryAgainOTLServerBusy:
+                case global::ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errotlconnecter_OTLFailTryAgain:
+                case global::ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerErrorStarting:
+                case global::ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC:
                     global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerOtlNotExist:
+                case global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerOtlIncorrectVersion:
+                case global::ZenriLix.ContentsErrorCode.INVALID_CASHDATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerOtlExceptionOccurred:
+                case global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerBase:
+                case global::ZenriLix.ContentsErrorCode.INVALID_CHANNEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerRate:
+                case global::ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(112, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerMap:
+                case global::ZenriLix.ContentsErrorCode.INVALID_COST_TYPE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(113, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrScrolllistmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(114, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUserengineLoaditemdata:
+                case global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(115, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCooledgroupmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(116, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerLoadMonsterspawnpointinfofile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(117, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerMonstergenbaseinfilecountError:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(118, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerLoadMonstermapinfocount:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(119, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerMonstermapbaseinfilecountError:
+                case global::ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(120, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanagerLoadBossgenerateinfos:
+                case global::ZenriLix.ContentsErrorCode.INVALID_EVENT_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(121, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrRefinemanagerRefineName:
+                case global::ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(122, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrRefinemanagerStoneName:
+                case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(123, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrRefinemanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(124, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrGubalinksmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(125, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrStringfilterOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(126, dest);
                     break;
                 // Wire number 127 is the last value that fits in a single varint byte.
-                case global::ZenriLix.ContentsErrorCode.Errtqproccnn_LocalDB:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(127, dest);
                     break;
                 // Wire number 128 is the first value needing two varint bytes: 0x80 0x01. Every
                 // code from here down is one byte longer on the wire than the ones above.
-                case global::ZenriLix.ContentsErrorCode.ErrGubalinksmanagerDuplicatedPort:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(128, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUserengineLoadextendhuman:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(129, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerErrorInitTerrainInfo:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(130, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrRefinemanagerOpenBonuscheckfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(131, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrVersioncheckmanagerRegisterVersionInfo:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(132, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrDefaultconfigmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(133, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrAntispamOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(134, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerOtlCustomerTableOpen:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(135, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerOtlCustomerServerList:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(136, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerOtlCustomer:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(137, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerOnlyOwnBone:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(138, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrGubalinksmanagerNotExistsTransld:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32(139, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrGubalinksmanagerInvalidMapFormat:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32(140, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errlsconnecter_Start:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32(141, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLocaldbmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(142, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLocaldbmanagerInvalidLogtablecolumn:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(143, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCodegeneratorLoadCode:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(144, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCodegeneratorLoadCounter:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(145, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUserengineLoadLocalCaseofsuitability:
+                case global::ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(146, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUuidmanagerMakenewid2:
+                case global::ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX:
                     global::ProtoBuf.ProtoWriter.WriteInt32(147, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUuidmanagerMakenewid3:
+                case global::ZenriLix.ContentsErrorCode.INVALID_MAIL_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(148, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrActionmanagerLoadItemaction:
+                case global::ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(149, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPigeoncodebaseNotLoad:
+                case global::ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(150, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPigeoncodebaseNotChange:
+                case global::ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(151, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompanymanagerLoad:
+                case global::ZenriLix.ContentsErrorCode.INVALID_PC_CLASS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(152, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrForbiddenwordmanagerLoad:
+                case global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(153, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCooledgroupmanagerLoad:
+                case global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(154, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerErrorUnDecodePerceptualMapInfo:
+                case global::ZenriLix.ContentsErrorCode.INVALID_PCID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(155, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPkevtmanagerErrorPlatformNotWorking:
+                case global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(156, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrSoulmanagerLoadOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
                     global::ProtoBuf.ProtoWriter.WriteInt32(157, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrSoulmanagerLoadSoulrate:
+                case global::ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32(158, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrSoulmanagerLoadMapname:
+                case global::ZenriLix.ContentsErrorCode.INVALID_SPOT_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(159, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrRobotmanageRobotcopyiniFileNotExists:
+                case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(160, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUserengineOpenConfigfile2:
+                case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(161, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrBatchcommandmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(162, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrAccountHasQuitTimeAndOver2times:
+                case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(163, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrForbiddenwordmanagerLoadForbiddenword:
+                case global::ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(164, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrForbiddenwordmanagerLoadCommitword:
+                case global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(165, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrRobotmanagerLoadlevel:
+                case global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(166, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMakemsgOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(167, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPetenchantmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_VISITOR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(168, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMartialmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(169, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrGoldstoremanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(170, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrRobotmanageRecvPacketInvalidDecoding:
+                case global::ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(171, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLoacaldbsockOpenPackError:
+                case global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
                     global::ProtoBuf.ProtoWriter.WriteInt32(172, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrRandomboxmanager:
+                case global::ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(173, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrAuthfpsacherRecvPacketInvalidDecoding:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(174, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerLoaditemsetitem:
+                case global::ZenriLix.ContentsErrorCode.INVENTORY_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(175, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrRobotmengineOpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
                     global::ProtoBuf.ProtoWriter.WriteInt32(176, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrRobotmenginesocketErrorInitSocket:
+                case global::ZenriLix.ContentsErrorCode.LAND_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(177, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrConsignService:
+                case global::ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(178, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUserenginexmlCreateProcessingSemaphore:
+                case global::ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(179, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUuidmanagerMakenewidTimeout:
+                case global::ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(180, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrGolduptimeGoldinputoverflow:
+                case global::ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(181, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMapmanagerLoadNowall:
+                case global::ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(182, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMapmanagerLoadDiemap:
+                case global::ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(183, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemenginesocketErrorInitSocket:
+                case global::ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(184, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errcompeteconnecter_LoadServerTable:
+                case global::ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(185, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errcompeteconnecter_BufferOverFlow:
+                case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(186, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errcompeteconnecter_Start:
+                case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(187, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errcompeteconnecter_GetPubKey:
+                case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(188, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errcompeteconnecter_Timeout:
+                case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(189, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errcompeteconnecter_BypassRecv:
+                case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(190, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errcompeteconnecter_InValidServerCode:
+                case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(191, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errcompeteconnecter_RecvTimeout:
+                case global::ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(192, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_Initialize:
+                case global::ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(193, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrOtl_Initialize:
+                case global::ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(194, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errcompeteconnecter_Connect:
+                case global::ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(195, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_GetOTLVersion:
+                case global::ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(196, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_OTLServerIsBusy:
+                case global::ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(197, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_OTL:
+                case global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(198, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemenginecfg_1:
+                case global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(199, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemenginecfg_2:
+                case global::ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemenginecfg_3:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengineplayobject_1:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengineplayobject_2:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengineplayobject_3:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengineplayobject_4:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_OTL_Disconnect:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(206, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_OTL_Disconnect2:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(207, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_Makemsg1:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(208, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_Makemsg_base:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(209, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_Makemsg2:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(210, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_Makemsg2_rate:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(211, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_3:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(212, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_3_rate:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(213, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_4:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES:
                     global::ProtoBuf.ProtoWriter.WriteInt32(214, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_5:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(215, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_6:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(216, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemenginecfg_5:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(217, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemenginecfg_6:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(218, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemenginecfg_7:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(219, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemenginecfg_8:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(220, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemenginecfg_9:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(221, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrStringfilter_banglang:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(222, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrGuildmanager_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(223, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemdealmanager_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(224, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrGuildengine_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(225, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUserengine_RecvDBMsgError:
+                case global::ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(226, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errlsconnecter_SendMsgError:
+                case global::ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(227, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanagerLoadShenbingchange:
+                case global::ZenriLix.ContentsErrorCode.NOT_EQUIPITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(228, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errlsconnecter_SendMsgLen:
+                case global::ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(229, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Errlsconnecter_SocketError:
+                case global::ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(230, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrWeaponsmithmanager_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(231, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrTaoismmanager_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32(232, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrEquipmanager_LoadConfigFile:
+                case global::ZenriLix.ContentsErrorCode.NOT_IN_STAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(233, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMapengine_LoadMapConfig:
+                case global::ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(234, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrClothesmanager_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.NOT_OPENED_SITE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(235, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrArmetmanager_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(236, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPourtraitmanager_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(237, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMonstermanager_LoadRankConfig:
+                case global::ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
                     global::ProtoBuf.ProtoWriter.WriteInt32(238, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetengine_LoadStatueConfig:
+                case global::ZenriLix.ContentsErrorCode.NPC_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(239, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrArsmmanager_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(240, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetengine_OpenStoreConfig:
+                case global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(241, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrJewelrymanager_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(242, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCompetemengine_Initialize1:
+                case global::ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(243, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLoadpanoconfig:
+                case global::ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(244, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrPokermanager_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(245, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUserengine_LoadStdHumanposition:
+                case global::ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(246, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrCodenpcclientscript:
+                case global::ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(247, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrOreproduction_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(248, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrDragontempleengine_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(249, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLooksmanagerOpenFailure:
+                case global::ZenriLix.ContentsErrorCode.RESOURCES_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(250, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMissionmanager_LoadConfigFile:
+                case global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(251, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrActionmanager_OpenComposeConfigfile:
+                case global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(252, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrComposedata_OpenMaterialConfigfile:
+                case global::ZenriLix.ContentsErrorCode.RESTRICTION_USER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(253, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrComposedata_OpenComposeConfigfile:
+                case global::ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(254, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrComposedata_OpenSplitConfigfile:
+                case global::ZenriLix.ContentsErrorCode.SAME_PC:
                     // Wire number 255 still fits in two varint bytes (0xFF 0x01). The next case,
                     // 256, also takes two, so byte length does not change at the one-byte boundary
                     // of plain integers.
                     global::ProtoBuf.ProtoWriter.WriteInt32(255, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMagicdata_OpenMagicConfigfile:
+                case global::ZenriLix.ContentsErrorCode.SAME_USER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(256, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrGodbless_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.SERVER_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(257, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErroPenFairlyShop_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(258, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrcommonMail_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.SITE_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(259, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLobbyCompooter_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(260, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrItemmanager_LoadSucceedingItem:
+                case global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(261, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrAssetmanager_OpenAssetLogFile:
+                case global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(262, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrUserengine_LoadScoretopquantity:
+                case global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(263, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrQuizsubjectbaseLoaded:
+                case global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(264, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrHorseride_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(265, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrGameresource_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(266, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLobbychampionengine_OpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(267, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLobbychampionengine_LoadRoomInfo:
+                case global::ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(268, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLobbychampionengine_LoadMiracleInfo:
+                case global::ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(269, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLobbychampionengine_LoadRate:
+                case global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(270, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLobbychampionengine_LoadChangeQuality:
+                case global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(271, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLobbychampionengine_LoadTeamAmulet:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(272, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLobbychampionengine_LoadTeamFerryChance:
+                case global::ZenriLix.ContentsErrorCode.SYSTEM_FAULT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(273, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrLobbychampionengine_LoadLobbyDungeonPosition:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(274, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrChampionmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(275, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrOreproductionOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(276, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrEventsdealmanagerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(277, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMapmanager_OpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(278, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMapmanager_OpenTConfigfile:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(279, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMapmanager_OpenDataConfigfile:
+                case global::ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(280, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMapmanager_OpenMapheardConfigfile:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(281, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrDlgEditorAdminHttpServer:
+                case global::ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(282, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrGMToolsServerInit:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(283, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrGMToolsServerCreateThread:
+                case global::ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(284, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrGMToolsServerOpenConfigfile:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(285, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrJadeManagerOpenConfigFile:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(286, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrMapManagerTargetEmpty:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(287, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrGMLogManager_OpenErrorCodeLogFile:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(288, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrBaseObjectCannotOpenSkillShopConfigFile:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(289, dest);
                     break;
                 // This is the highest wire number mapped, 290. It encodes as 0xA2 0x02.
-                case global::ZenriLix.ContentsErrorCode.ErrGMDeclaration_RemainingTimeNoSpecified:
+                case global::ZenriLix.ContentsErrorCode.RUBIT_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(290, dest);
                     break;
                 // Reached by any value with no case, for example an integer cast to the enum that

@@ -19,7 +19,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         // None is skipped because its wire value is 0, and a reader sees an absent varint field as
         // 0. Leaving it out keeps the success reply as short as possible without changing what is
         // decoded.
-        if (instance.ErrorCode != global::ZenriLix.ContentsErrorCode.None)
+        if (instance.ErrorCode != global::ZenriLix.ContentsErrorCode.SUCCESS)
         {
             // The field header is written before the value is chosen. For field 1 with the Variant
             // wire type, the header byte is (1 << 3) | 0 = 0x08. For example, ServerFull becomes
@@ -35,887 +35,887 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 // Unknown is the only negative wire value. WriteInt32 sign-extends negative
                 // numbers to 64 bits before varint encoding, so -1 takes ten bytes after the
                 // header instead of one.
-                case global::ZenriLix.ContentsErrorCode.Unknown:
+                case global::ZenriLix.ContentsErrorCode.UNKNOWN:
                     ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
                     break;
                 // The check above never lets None reach this point, so this case never runs in
                 // this method. It keeps the value table complete alongside the other cases.
-                case global::ZenriLix.ContentsErrorCode.None:
+                case global::ZenriLix.ContentsErrorCode.SUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Undefined:
+                case global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidUserKey:
+                case global::ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.UserKeyAbused:
+                case global::ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidAccountKey:
+                case global::ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidAccountId:
+                case global::ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AccountIdAbused:
+                case global::ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyConnectedAccount:
+                case global::ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER:
                     ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidUserPassword:
+                case global::ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.PasswordAbused:
+                case global::ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
                     ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidLocalLocalKey:
+                case global::ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
                     ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyGuest:
+                case global::ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
                     ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotSupportRestoreAccountByGuest:
+                case global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.UnregisteredAccessKey:
+                case global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
                     ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.UnregisteredLocalKey:
+                case global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
                     ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrorVersion:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ServerFull:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.IncompleteClientVersion:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidServerList:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
                     ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidPacketLength:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND:
                     ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Token:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExistIdentification:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC:
                     ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.CertifiedMinor:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoExistIPBlockData:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.BadPublisher:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrorIpaddress:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE:
                     ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ShutdownServer:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_FRIEND:
                     ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrorChannelIndex:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD:
                     ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExceedIpListLength:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE:
                     ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ServiceStop:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ShutdownKeyPress:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
                     ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExpireWorldLimitTime:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_PROCESSED:
                     ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.MaintenanceMode:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DenyServerConnect:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExceedConnectMonitorSock:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.MicFeatureEncrypt:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED:
                     ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidDenyServerList:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
                     ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoExistDenyServerIndex:
+                case global::ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExistDenyIpaddress:
+                case global::ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExistDenyAccountId:
+                case global::ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoExistDenyAccountId:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
                     ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DeliveredDenyAccountId:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                     ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.OverflowAccountId:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                     ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidPassword:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
                     ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExistSessionkey:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidAccessKey:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
                     ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExpiredLocalTerminalKey:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
                     ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidWorldAccess:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
                     ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidSessionKey:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
                     ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExpiredSessionKey:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
                     ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DifferentDecData:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                     ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyEquiped:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                     ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoUserData:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
                     ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyEnteredLocal:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
                     ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidUnitPositionRange:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidUnitMoveRange:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidQuestList:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.OverTransmitVolumePerHour:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
                     ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.OverInternalZipVolume:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
                     ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.PacketReceiveTimeout:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
                     ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyExistCount:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
                     ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AccessDeny:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
                     ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidUsername:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
                     ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidTemporaryCode:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
                     ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidCollectMaterial:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
                     ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidRotationRange:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
                     ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidPosition:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidPasswordFormat:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
                     ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ConnectTimeout:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
                     ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DonotRefreshServer:
+                case global::ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT:
                     ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.PacketLengthOverByRecv:
+                case global::ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.PayCardLogInMode:
+                case global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.PayCardInfo:
+                case global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
                     ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AuthenServer:
+                case global::ZenriLix.ContentsErrorCode.CREATED_CSV_FILE:
                     ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.WrongGuildGrade:
+                case global::ZenriLix.ContentsErrorCode.DELETED_CHARACTER:
                     ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.WinDatebaseInfo:
+                case global::ZenriLix.ContentsErrorCode.DEPOT_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidMobKind:
+                case global::ZenriLix.ContentsErrorCode.DIFFERENT_FACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidCreateTime:
+                case global::ZenriLix.ContentsErrorCode.DO_CREATE_PC:
                     ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ProtectMonster:
+                case global::ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotAttack:
+                case global::ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD:
                     ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotInAuth:
+                case global::ZenriLix.ContentsErrorCode.DONT_HAVE_LAND:
                     ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidVelocity:
+                case global::ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidObjectIndex:
+                case global::ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME:
                     ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidItemCount:
+                case global::ZenriLix.ContentsErrorCode.END_EVENT_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.IncorrectInfo:
+                case global::ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.IncorrectLocalList:
+                case global::ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.MismatchedInfo:
+                case global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoExistLocal:
+                case global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoExistResident:
+                case global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidMoveRule:
+                case global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.MiddlewareAuthenticationFailed:
+                case global::ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoExistFile:
+                case global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
                     ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExpirationLifeItem:
+                case global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
                     ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExpirationServiceItem:
+                case global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
                     ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyIssuedSequence:
+                case global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
                     ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ListMailFail:
+                case global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
                     ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ReadMailFail:
+                case global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
                     ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ReceiveMailFail:
+                case global::ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DeleteMailFail:
+                case global::ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DecideSequentialMail:
+                case global::ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.SendMailFail:
+                case global::ZenriLix.ContentsErrorCode.FOOD_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.SendGiftMailMoneyLack:
+                case global::ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidReceiveMailData:
+                case global::ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DonotReceiveGiftMail:
+                case global::ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.OverRecvScrollPacket:
+                case global::ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.FullMailBox:
+                case global::ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST:
                     ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.SendMailMoneyOverDigit:
+                case global::ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC:
                     ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.OverWithdrawMoney:
+                case global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyReceivedMail:
+                case global::ZenriLix.ContentsErrorCode.INVALID_CASHDATA:
                     ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidPresentState:
+                case global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidUserLocalDate:
+                case global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.OccurDeadExpStone:
+                case global::ZenriLix.ContentsErrorCode.INVALID_CHANNEL:
                     ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.WithdrawMailRewardMoney:
+                case global::ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(112, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.UnregistGlobalName:
+                case global::ZenriLix.ContentsErrorCode.INVALID_COST_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32(113, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoExistNewBeeRewardItem:
+                case global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
                     ProtoBuf.ProtoWriter.WriteInt32(114, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoExistRankingUser:
+                case global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
                     ProtoBuf.ProtoWriter.WriteInt32(115, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyReceivedNewbeeReward:
+                case global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(116, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.LocalListDontPutCharge:
+                case global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(117, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotSupportEquiped:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(118, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.UnableGethunter:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(119, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidWantedPoint:
+                case global::ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT:
                     ProtoBuf.ProtoWriter.WriteInt32(120, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.LowerBetPoint:
+                case global::ZenriLix.ContentsErrorCode.INVALID_EVENT_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(121, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.UpperBetPoint:
+                case global::ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(122, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.IncorrectTargetUser:
+                case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
                     ProtoBuf.ProtoWriter.WriteInt32(123, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.SelfCommandNotPermitted:
+                case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
                     ProtoBuf.ProtoWriter.WriteInt32(124, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyStartSystem:
+                case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
                     ProtoBuf.ProtoWriter.WriteInt32(125, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyContractedUser:
+                case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
                     ProtoBuf.ProtoWriter.WriteInt32(126, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.PayCardPolicyCheck:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                     // 127 is the largest wire number that fits in a single varint byte (0x7F).
                     // Every code from Unknown's neighbour None up to this one costs one byte after
                     // the header.
                     ProtoBuf.ProtoWriter.WriteInt32(127, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotChosenCaptainMercenaryLocal:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
                     // From 128 on, values need two varint bytes. For example, 128 is written as 80
                     // 01 and 290 as A2 02.
                     ProtoBuf.ProtoWriter.WriteInt32(128, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ApproveNotGuild:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
                     ProtoBuf.ProtoWriter.WriteInt32(129, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.RejectNotGuild:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(130, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.RejectGuildNotPermission:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
                     ProtoBuf.ProtoWriter.WriteInt32(131, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExpShareUserNotFound:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
                     ProtoBuf.ProtoWriter.WriteInt32(132, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExpShareSameParty:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
                     ProtoBuf.ProtoWriter.WriteInt32(133, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExpShareNotInGuild:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(134, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExpShareNotGuildMaster:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(135, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.RejectGuildNotSameGuild:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(136, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.RejectGuildNotExistWaitData:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
                     ProtoBuf.ProtoWriter.WriteInt32(137, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.RejectGuildNotEnoughInfluence:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(138, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.CanNotRejectGuildMaster:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(139, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.RejectGuildNotInGuild:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(140, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotGroupPartyForTargetCommand:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(141, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotInvitePartyByTargetCommand:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(142, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.GarbledCodeOnPartyNotice:
+                case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(143, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.GarbledCodeOnGuildNotice:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER:
                     ProtoBuf.ProtoWriter.WriteInt32(144, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.IncorrectUserNumForTargetCommand:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE:
                     ProtoBuf.ProtoWriter.WriteInt32(145, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.CannotInitiateGethunter:
+                case global::ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(146, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.OverRankingMaxCounter:
+                case global::ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX:
                     ProtoBuf.ProtoWriter.WriteInt32(147, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.LackOfPayItem:
+                case global::ZenriLix.ContentsErrorCode.INVALID_MAIL_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(148, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.EnterRestrictedMode:
+                case global::ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH:
                     ProtoBuf.ProtoWriter.WriteInt32(149, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExceedSearchPageIndex:
+                case global::ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(150, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExceedSearchElementCount:
+                case global::ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
                     ProtoBuf.ProtoWriter.WriteInt32(151, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExceedPickupLimitTime:
+                case global::ZenriLix.ContentsErrorCode.INVALID_PC_CLASS:
                     ProtoBuf.ProtoWriter.WriteInt32(152, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotExistPickupZenItem:
+                case global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH:
                     ProtoBuf.ProtoWriter.WriteInt32(153, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyJoinWorldLimit:
+                case global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT:
                     ProtoBuf.ProtoWriter.WriteInt32(154, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotRankingTimeZone:
+                case global::ZenriLix.ContentsErrorCode.INVALID_PCID:
                     ProtoBuf.ProtoWriter.WriteInt32(155, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.CurrentProgressCheckTime:
+                case global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(156, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExpireHackMoneyWarning:
+                case global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
                     ProtoBuf.ProtoWriter.WriteInt32(157, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.SecondAuthFail:
+                case global::ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(158, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoMoreSecondAuthFailAvailability:
+                case global::ZenriLix.ContentsErrorCode.INVALID_SPOT_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(159, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InitialFatigueEvaluation:
+                case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(160, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ThreeHourOnGame:
+                case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(161, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.FiveHourOnGame:
+                case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
                     ProtoBuf.ProtoWriter.WriteInt32(162, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.FiveHourContinuousGame:
+                case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
                     ProtoBuf.ProtoWriter.WriteInt32(163, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.MinimumFatigueWarning:
+                case global::ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(164, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.OnGameClosedTime:
+                case global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
                     ProtoBuf.ProtoWriter.WriteInt32(165, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExperienceTimeout:
+                case global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
                     ProtoBuf.ProtoWriter.WriteInt32(166, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExceesTuningValue:
+                case global::ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(167, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.TuningValueIsZero:
+                case global::ZenriLix.ContentsErrorCode.INVALID_VISITOR:
                     ProtoBuf.ProtoWriter.WriteInt32(168, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExpireChaosItemScroll:
+                case global::ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(169, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyStartEvent:
+                case global::ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE:
                     ProtoBuf.ProtoWriter.WriteInt32(170, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotStartEvent:
+                case global::ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(171, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoticeBirthItem:
+                case global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
                     ProtoBuf.ProtoWriter.WriteInt32(172, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyCompletedMission:
+                case global::ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(173, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ValidInsulationTimeForUntie:
+                case global::ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(174, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ValidMonsterKilledCount:
+                case global::ZenriLix.ContentsErrorCode.INVENTORY_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(175, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.OverGoldHammer:
+                case global::ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
                     ProtoBuf.ProtoWriter.WriteInt32(176, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExpiredSearch:
+                case global::ZenriLix.ContentsErrorCode.LAND_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(177, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.SearchNotFound:
+                case global::ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(178, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.MySearchNoSearch:
+                case global::ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(179, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.EventEnterNotEnoughExistence:
+                case global::ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
                     ProtoBuf.ProtoWriter.WriteInt32(180, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.EventEnterTicketCountZero:
+                case global::ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING:
                     ProtoBuf.ProtoWriter.WriteInt32(181, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.SearchOtherUyches:
+                case global::ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(182, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DuplicateMacAddress:
+                case global::ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT:
                     ProtoBuf.ProtoWriter.WriteInt32(183, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DuplicateUniqueID:
+                case global::ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(184, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DormancyLimitTime:
+                case global::ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(185, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyPaidInstallment:
+                case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
                     ProtoBuf.ProtoWriter.WriteInt32(186, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.OnceMonthInquiryFee:
+                case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
                     ProtoBuf.ProtoWriter.WriteInt32(187, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.EmblemTypeError:
+                case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
                     ProtoBuf.ProtoWriter.WriteInt32(188, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.EmblemFileError:
+                case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(189, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.EmblemFileExtend:
+                case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
                     ProtoBuf.ProtoWriter.WriteInt32(190, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoInstallmentsHistory:
+                case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
                     ProtoBuf.ProtoWriter.WriteInt32(191, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ManageGivePoint:
+                case global::ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
                     ProtoBuf.ProtoWriter.WriteInt32(192, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AuthenticationAgency:
+                case global::ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(193, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyFree:
+                case global::ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
                     ProtoBuf.ProtoWriter.WriteInt32(194, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.UseOnlyNewbieServer:
+                case global::ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(195, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoLimitLocalIndex:
+                case global::ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS:
                     ProtoBuf.ProtoWriter.WriteInt32(196, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidInGameTime:
+                case global::ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(197, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Bright6HourMode:
+                case global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(198, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotSupportContinuelConnect:
+                case global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
                     ProtoBuf.ProtoWriter.WriteInt32(199, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.EnableNewbieServer:
+                case global::ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
                     ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.EnableFreeServer:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
                     ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DeadAlreadyMerc:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP:
                     ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Underlevel60:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK:
                     ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.TradeSellLimitTime:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE:
                     ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.TradeReceiverItemFull:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
                     ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.UseOnlyStandardServer:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD:
                     ProtoBuf.ProtoWriter.WriteInt32(206, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.Underlevel60MercSkill:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
                     ProtoBuf.ProtoWriter.WriteInt32(207, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotExistUserLocal:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
                     ProtoBuf.ProtoWriter.WriteInt32(208, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ErrorPasswordFivetimes:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(209, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.SakuraEventItemUseLimitTime:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
                     ProtoBuf.ProtoWriter.WriteInt32(210, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ItemLockCountNoZero:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
                     ProtoBuf.ProtoWriter.WriteInt32(211, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DuringGetChargeField:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP:
                     ProtoBuf.ProtoWriter.WriteInt32(212, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.OverPhoneFailCount:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(213, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.SuccessiveAttendDateNotCompleted:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES:
                     ProtoBuf.ProtoWriter.WriteInt32(214, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.PayAlreadyReceiveAccount:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT:
                     ProtoBuf.ProtoWriter.WriteInt32(215, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.PartyExpShareItemUnableMap:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
                     ProtoBuf.ProtoWriter.WriteInt32(216, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.RankingUserCancle:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                     ProtoBuf.ProtoWriter.WriteInt32(217, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.CharacterSlotFullEnabled:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                     ProtoBuf.ProtoWriter.WriteInt32(218, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.CharacterSlotNoEnabled:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
                     ProtoBuf.ProtoWriter.WriteInt32(219, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.BerserkerSkillNoException:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
                     ProtoBuf.ProtoWriter.WriteInt32(220, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.BerserkerSkillCloseException:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
                     ProtoBuf.ProtoWriter.WriteInt32(221, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ReceiveDataSizeUnmatch:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(222, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.RotationDirectionSame:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
                     ProtoBuf.ProtoWriter.WriteInt32(223, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.RotationStateListException:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
                     ProtoBuf.ProtoWriter.WriteInt32(224, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.RotationDirectionException:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(225, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExceptionTimePacketProcess:
+                case global::ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID:
                     ProtoBuf.ProtoWriter.WriteInt32(226, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.KissUserIdException:
+                case global::ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
                     ProtoBuf.ProtoWriter.WriteInt32(227, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.KissUserException:
+                case global::ZenriLix.ContentsErrorCode.NOT_EQUIPITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(228, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.KissOrderCountException:
+                case global::ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
                     ProtoBuf.ProtoWriter.WriteInt32(229, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.KissNotEqualMapId:
+                case global::ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(230, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.KissNotEqualChannelId:
+                case global::ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(231, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.KissNotEqualUnitPosition:
+                case global::ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(232, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ShortageStorageException:
+                case global::ZenriLix.ContentsErrorCode.NOT_IN_STAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(233, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.UseOvenListCountException:
+                case global::ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(234, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.PersonalDynamicList:
+                case global::ZenriLix.ContentsErrorCode.NOT_OPENED_SITE:
                     ProtoBuf.ProtoWriter.WriteInt32(235, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DietCouponExpiredException:
+                case global::ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(236, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.PayCardTimeSteal:
+                case global::ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
                     ProtoBuf.ProtoWriter.WriteInt32(237, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.UseTodayStore:
+                case global::ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
                     ProtoBuf.ProtoWriter.WriteInt32(238, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.SatiationVolumeException:
+                case global::ZenriLix.ContentsErrorCode.NPC_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(239, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.CookingEventItemOverLimit:
+                case global::ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
                     ProtoBuf.ProtoWriter.WriteInt32(240, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ChargeItemNotEquiped:
+                case global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(241, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.TimeoutWorldChatter:
+                case global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(242, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InstillSlotNotActivated:
+                case global::ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(243, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.TodayPercentageNotSatisfaction:
+                case global::ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(244, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotEnoughExistenceNotLimited:
+                case global::ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(245, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.SkillCooldown:
+                case global::ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(246, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyAimTarget:
+                case global::ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(247, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyAssignMercenaryUse:
+                case global::ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32(248, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.CraveFoodOverLimitTime:
+                case global::ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
                     ProtoBuf.ProtoWriter.WriteInt32(249, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.CraveFoodOverLimitCounter:
+                case global::ZenriLix.ContentsErrorCode.RESOURCES_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(250, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DifferentKeyValue:
+                case global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(251, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.InvalidMercenaryCloakVariation:
+                case global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(252, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.SelectForcePosition:
+                case global::ZenriLix.ContentsErrorCode.RESTRICTION_USER:
                     ProtoBuf.ProtoWriter.WriteInt32(253, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyExistPackage:
+                case global::ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL:
                     ProtoBuf.ProtoWriter.WriteInt32(254, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.FixedCostPet:
+                case global::ZenriLix.ContentsErrorCode.SAME_PC:
                     ProtoBuf.ProtoWriter.WriteInt32(255, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.MaximumLevelReflected:
+                case global::ZenriLix.ContentsErrorCode.SAME_USER:
                     ProtoBuf.ProtoWriter.WriteInt32(256, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DoubleExpTime:
+                case global::ZenriLix.ContentsErrorCode.SERVER_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(257, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExpireGuardTime:
+                case global::ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
                     ProtoBuf.ProtoWriter.WriteInt32(258, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.ExceedDynamicListCount:
+                case global::ZenriLix.ContentsErrorCode.SITE_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(259, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotPermissionActionGM:
+                case global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(260, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotValidMacAddress:
+                case global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(261, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotValidInvalidKeyMacAddress:
+                case global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(262, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.LimitTimeMaterialConvert:
+                case global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(263, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.LimitTimeExperienceMerc:
+                case global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(264, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.PlayTimeMonitoring:
+                case global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(265, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AbnormalNormalCloakequipment:
+                case global::ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(266, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AbnormalEventCloakEquipment:
+                case global::ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
                     ProtoBuf.ProtoWriter.WriteInt32(267, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AbnormalCooperationCloakEquipment:
+                case global::ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
                     ProtoBuf.ProtoWriter.WriteInt32(268, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotLimitAccelKey:
+                case global::ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(269, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotLimitAccelScroll:
+                case global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(270, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NeedLimitState:
+                case global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
                     ProtoBuf.ProtoWriter.WriteInt32(271, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NeedBelowNormalState:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32(272, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NeedCrystalPerception:
+                case global::ZenriLix.ContentsErrorCode.SYSTEM_FAULT:
                     ProtoBuf.ProtoWriter.WriteInt32(273, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NeedMetelPerception:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
                     ProtoBuf.ProtoWriter.WriteInt32(274, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NeedOrichalcumPerception:
+                case global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
                     ProtoBuf.ProtoWriter.WriteInt32(275, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NeedSilverPerception:
+                case global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
                     ProtoBuf.ProtoWriter.WriteInt32(276, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NeedPerceptionOfScarlet:
+                case global::ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
                     ProtoBuf.ProtoWriter.WriteInt32(277, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NeedZelkovaPerception:
+                case global::ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER:
                     ProtoBuf.ProtoWriter.WriteInt32(278, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NeedPerceptionOfIce:
+                case global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(279, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NewRestartInside:
+                case global::ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
                     ProtoBuf.ProtoWriter.WriteInt32(280, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.RecipeAlreadyRegistered:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                     ProtoBuf.ProtoWriter.WriteInt32(281, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.MiniGameOrderIndexError:
+                case global::ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32(282, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.MiniGameRewardItemIndexError:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(283, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.BrokenPublicRecipe:
+                case global::ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(284, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoGuildFacilityLevel:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
                     ProtoBuf.ProtoWriter.WriteInt32(285, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NoGuildMemberCount:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
                     ProtoBuf.ProtoWriter.WriteInt32(286, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.LackGuildFund:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
                     ProtoBuf.ProtoWriter.WriteInt32(287, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.AlreadyUseSkill:
+                case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
                     ProtoBuf.ProtoWriter.WriteInt32(288, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.DuplicateGroupAttackException:
+                case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(289, dest);
                     break;
-                case global::ZenriLix.ContentsErrorCode.NotEnoughEnergy:
+                case global::ZenriLix.ContentsErrorCode.RUBIT_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(290, dest);
                     break;
                 // This branch catches any ErrorCode value that has no case above, such as an

@@ -93,23 +93,23 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // header has already gone to the writer.
             switch (field2)
             {
-                case AttackResult.BLOCKING:
-                    ProtoWriter.WriteInt32((int)AttackResult.BLOCKING, dest);
+                case AttackResult.NONE:
+                    ProtoWriter.WriteInt32((int)AttackResult.NONE, dest);
                     break;
-                case AttackResult.CHAIN:
-                    ProtoWriter.WriteInt32((int)AttackResult.CHAIN, dest);
+                case AttackResult.EVADE:
+                    ProtoWriter.WriteInt32((int)AttackResult.EVADE, dest);
                     break;
                 case AttackResult.CRITICAL:
                     ProtoWriter.WriteInt32((int)AttackResult.CRITICAL, dest);
                     break;
-                case AttackResult.DODGING:
-                    ProtoWriter.WriteInt32((int)AttackResult.DODGING, dest);
+                case AttackResult.PARRY:
+                    ProtoWriter.WriteInt32((int)AttackResult.PARRY, dest);
                     break;
-                case AttackResult.HIT:
-                    ProtoWriter.WriteInt32((int)AttackResult.HIT, dest);
+                case AttackResult.BLOCK:
+                    ProtoWriter.WriteInt32((int)AttackResult.BLOCK, dest);
                     break;
-                case AttackResult.SUPER_CRITICAL:
-                    ProtoWriter.WriteInt32((int)AttackResult.SUPER_CRITICAL, dest);
+                case AttackResult.NORMAL:
+                    ProtoWriter.WriteInt32((int)AttackResult.NORMAL, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, field2);
@@ -133,32 +133,32 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // member changes what peers read, even though the names still match.
             switch (field4)
             {
-                case CombatType.COMBAT_INIT:
-                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_INIT, dest);
+                case CombatType.NONE:
+                    ProtoWriter.WriteInt32((int)CombatType.NONE, dest);
                     break;
-                case CombatType.COMBAT_NORMAL:
-                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_NORMAL, dest);
+                case CombatType.ONEHAND:
+                    ProtoWriter.WriteInt32((int)CombatType.ONEHAND, dest);
                     break;
-                case CombatType.COMBAT_ACTIVE_MAGIC:
-                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_ACTIVE_MAGIC, dest);
+                case CombatType.DUAL:
+                    ProtoWriter.WriteInt32((int)CombatType.DUAL, dest);
                     break;
-                case CombatType.COMBAT_FOLLOW:
-                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_FOLLOW, dest);
+                case CombatType.BOW:
+                    ProtoWriter.WriteInt32((int)CombatType.BOW, dest);
                     break;
-                case CombatType.COMBAT_FOLLOW2:
-                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_FOLLOW2, dest);
+                case CombatType.ROD:
+                    ProtoWriter.WriteInt32((int)CombatType.ROD, dest);
                     break;
-                case CombatType.COMBAT_FOLLOW3:
-                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_FOLLOW3, dest);
+                case CombatType.POLEARM:
+                    ProtoWriter.WriteInt32((int)CombatType.POLEARM, dest);
                     break;
-                case CombatType.COMBAT_LINGYU_FOLLOW:
-                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_LINGYU_FOLLOW, dest);
+                case CombatType.MARTIALARTS:
+                    ProtoWriter.WriteInt32((int)CombatType.MARTIALARTS, dest);
                     break;
-                case CombatType.COMBAT_ATTACKED:
-                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_ATTACKED, dest);
+                case CombatType.BLADEDANCE:
+                    ProtoWriter.WriteInt32((int)CombatType.BLADEDANCE, dest);
                     break;
-                case CombatType.COMBAT_DELAY:
-                    ProtoWriter.WriteInt32((int)CombatType.COMBAT_DELAY, dest);
+                case CombatType.MAX:
+                    ProtoWriter.WriteInt32((int)CombatType.MAX, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, field4);
@@ -268,23 +268,23 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     enumValue = source.ReadInt32();
                     switch (enumValue)
                     {
-                        case (int)AttackResult.BLOCKING:
-                            attackResult = AttackResult.BLOCKING;
+                        case (int)AttackResult.NONE:
+                            attackResult = AttackResult.NONE;
                             break;
-                        case (int)AttackResult.CHAIN:
-                            attackResult = AttackResult.CHAIN;
+                        case (int)AttackResult.EVADE:
+                            attackResult = AttackResult.EVADE;
                             break;
                         case (int)AttackResult.CRITICAL:
                             attackResult = AttackResult.CRITICAL;
                             break;
-                        case (int)AttackResult.DODGING:
-                            attackResult = AttackResult.DODGING;
+                        case (int)AttackResult.PARRY:
+                            attackResult = AttackResult.PARRY;
                             break;
-                        case (int)AttackResult.HIT:
-                            attackResult = AttackResult.HIT;
+                        case (int)AttackResult.BLOCK:
+                            attackResult = AttackResult.BLOCK;
                             break;
-                        case (int)AttackResult.SUPER_CRITICAL:
-                            attackResult = AttackResult.SUPER_CRITICAL;
+                        case (int)AttackResult.NORMAL:
+                            attackResult = AttackResult.NORMAL;
                             break;
                         default:
                             // An unrecognised AttackResult throws, which aborts the whole message.
@@ -307,32 +307,32 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     enumValue = source.ReadInt32();
                     switch (enumValue)
                     {
-                        case (int)CombatType.COMBAT_INIT:
-                            combatType = CombatType.COMBAT_INIT;
+                        case (int)CombatType.NONE:
+                            combatType = CombatType.NONE;
                             break;
-                        case (int)CombatType.COMBAT_NORMAL:
-                            combatType = CombatType.COMBAT_NORMAL;
+                        case (int)CombatType.ONEHAND:
+                            combatType = CombatType.ONEHAND;
                             break;
-                        case (int)CombatType.COMBAT_ACTIVE_MAGIC:
-                            combatType = CombatType.COMBAT_ACTIVE_MAGIC;
+                        case (int)CombatType.DUAL:
+                            combatType = CombatType.DUAL;
                             break;
-                        case (int)CombatType.COMBAT_FOLLOW:
-                            combatType = CombatType.COMBAT_FOLLOW;
+                        case (int)CombatType.BOW:
+                            combatType = CombatType.BOW;
                             break;
-                        case (int)CombatType.COMBAT_FOLLOW2:
-                            combatType = CombatType.COMBAT_FOLLOW2;
+                        case (int)CombatType.ROD:
+                            combatType = CombatType.ROD;
                             break;
-                        case (int)CombatType.COMBAT_FOLLOW3:
-                            combatType = CombatType.COMBAT_FOLLOW3;
+                        case (int)CombatType.POLEARM:
+                            combatType = CombatType.POLEARM;
                             break;
-                        case (int)CombatType.COMBAT_LINGYU_FOLLOW:
-                            combatType = CombatType.COMBAT_LINGYU_FOLLOW;
+                        case (int)CombatType.MARTIALARTS:
+                            combatType = CombatType.MARTIALARTS;
                             break;
-                        case (int)CombatType.COMBAT_ATTACKED:
-                            combatType = CombatType.COMBAT_ATTACKED;
+                        case (int)CombatType.BLADEDANCE:
+                            combatType = CombatType.BLADEDANCE;
                             break;
-                        case (int)CombatType.COMBAT_DELAY:
-                            combatType = CombatType.COMBAT_DELAY;
+                        case (int)CombatType.MAX:
+                            combatType = CombatType.MAX;
                             break;
                         default:
                             // An unknown CombatType throws, for example when a peer has added a
@@ -445,14 +445,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // Only these three StageEffectEventType members are accepted. Any other value throws.
             switch (field4)
             {
-                case StageEffectEventType.COLLIDING:
-                    ProtoWriter.WriteInt32((int)StageEffectEventType.COLLIDING, dest);
+                case StageEffectEventType.NONE:
+                    ProtoWriter.WriteInt32((int)StageEffectEventType.NONE, dest);
                     break;
-                case StageEffectEventType.DESTROY_ON_COLLIDE:
-                    ProtoWriter.WriteInt32((int)StageEffectEventType.DESTROY_ON_COLLIDE, dest);
+                case StageEffectEventType.INTERVAL:
+                    ProtoWriter.WriteInt32((int)StageEffectEventType.INTERVAL, dest);
                     break;
-                case StageEffectEventType.EFFECT_STAGEEFFECTINFO:
-                    ProtoWriter.WriteInt32((int)StageEffectEventType.EFFECT_STAGEEFFECTINFO, dest);
+                case StageEffectEventType.DETACH:
+                    ProtoWriter.WriteInt32((int)StageEffectEventType.DETACH, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, field4);
@@ -524,14 +524,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     enumValue = source.ReadInt32();
                     switch (enumValue)
                     {
-                        case (int)StageEffectEventType.COLLIDING:
-                            eventType = StageEffectEventType.COLLIDING;
+                        case (int)StageEffectEventType.NONE:
+                            eventType = StageEffectEventType.NONE;
                             break;
-                        case (int)StageEffectEventType.DESTROY_ON_COLLIDE:
-                            eventType = StageEffectEventType.DESTROY_ON_COLLIDE;
+                        case (int)StageEffectEventType.INTERVAL:
+                            eventType = StageEffectEventType.INTERVAL;
                             break;
-                        case (int)StageEffectEventType.EFFECT_STAGEEFFECTINFO:
-                            eventType = StageEffectEventType.EFFECT_STAGEEFFECTINFO;
+                        case (int)StageEffectEventType.DETACH:
+                            eventType = StageEffectEventType.DETACH;
                             break;
                         default:
                             source.ThrowEnumException(typeof(StageEffectEventType), enumValue);
@@ -610,53 +610,53 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // the enum without adding a case here makes writing it throw.
             switch (field4)
             {
-                case PlayerPropertyType.Health:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Health, dest);
+                case PlayerPropertyType.MAGICSTONE:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.MAGICSTONE, dest);
                     break;
-                case PlayerPropertyType.Force:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Force, dest);
+                case PlayerPropertyType.RUBIT:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.RUBIT, dest);
                     break;
-                case PlayerPropertyType.Magic:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Magic, dest);
+                case PlayerPropertyType.BOOK:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.BOOK, dest);
                     break;
-                case PlayerPropertyType.Skill:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Skill, dest);
+                case PlayerPropertyType.SKILL_POINT:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.SKILL_POINT, dest);
                     break;
-                case PlayerPropertyType.Hunger:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Hunger, dest);
+                case PlayerPropertyType.FOOD:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.FOOD, dest);
                     break;
-                case PlayerPropertyType.Exp:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Exp, dest);
+                case PlayerPropertyType.RESOURCES:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.RESOURCES, dest);
                     break;
-                case PlayerPropertyType.Level:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Level, dest);
+                case PlayerPropertyType.ESSENCE:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.ESSENCE, dest);
                     break;
-                case PlayerPropertyType.Gold:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Gold, dest);
+                case PlayerPropertyType.FRIENDSHIP_POINT:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.FRIENDSHIP_POINT, dest);
                     break;
-                case PlayerPropertyType.Ingot:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Ingot, dest);
+                case PlayerPropertyType.SKILL_BOOK:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.SKILL_BOOK, dest);
                     break;
-                case PlayerPropertyType.CriminalValue:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.CriminalValue, dest);
+                case PlayerPropertyType.GLORY_POINT:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.GLORY_POINT, dest);
                     break;
-                case PlayerPropertyType.PkPoint:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.PkPoint, dest);
+                case PlayerPropertyType.NPC_EXP_SCROLL:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.NPC_EXP_SCROLL, dest);
                     break;
-                case PlayerPropertyType.PathPoint:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.PathPoint, dest);
+                case PlayerPropertyType.REPLACE_ITEM_SET:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.REPLACE_ITEM_SET, dest);
                     break;
-                case PlayerPropertyType.BangProt:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.BangProt, dest);
+                case PlayerPropertyType.SKILL_SHARD:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.SKILL_SHARD, dest);
                     break;
-                case PlayerPropertyType.Honer:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.Honer, dest);
+                case PlayerPropertyType.ATTRIBUTE_PIECE:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.ATTRIBUTE_PIECE, dest);
                     break;
-                case PlayerPropertyType.ExpPools:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.ExpPools, dest);
+                case PlayerPropertyType.EVENT_DUNGEON_KEY:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.EVENT_DUNGEON_KEY, dest);
                     break;
-                case PlayerPropertyType.PvPValue:
-                    ProtoWriter.WriteInt32((int)PlayerPropertyType.PvPValue, dest);
+                case PlayerPropertyType.MAX:
+                    ProtoWriter.WriteInt32((int)PlayerPropertyType.MAX, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, field4);

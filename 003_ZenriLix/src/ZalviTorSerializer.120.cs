@@ -50,12 +50,12 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 // format unchanged, but changing a number here breaks compatibility with existing
                 // readers.
                 switch (val) {
-                    case ZenriLix.RewardType.Money: ProtoWriter.WriteInt32((int)0, dest); break;
-                    case ZenriLix.RewardType.Exp: ProtoWriter.WriteInt32((int)1, dest); break;
-                    case ZenriLix.RewardType.BindMoney: ProtoWriter.WriteInt32((int)2, dest); break;
-                    case ZenriLix.RewardType.Contribute: ProtoWriter.WriteInt32((int)3, dest); break;
-                    case ZenriLix.RewardType.SkillExp: ProtoWriter.WriteInt32((int)4, dest); break;
-                    case ZenriLix.RewardType.Fortune: ProtoWriter.WriteInt32((int)5, dest); break;
+                    case ZenriLix.RewardType.NONE: ProtoWriter.WriteInt32((int)0, dest); break;
+                    case ZenriLix.RewardType.ITEM: ProtoWriter.WriteInt32((int)1, dest); break;
+                    case ZenriLix.RewardType.EQUIPMENT: ProtoWriter.WriteInt32((int)2, dest); break;
+                    case ZenriLix.RewardType.NPC: ProtoWriter.WriteInt32((int)3, dest); break;
+                    case ZenriLix.RewardType.LAND: ProtoWriter.WriteInt32((int)4, dest); break;
+                    case ZenriLix.RewardType.EQUIPMENT_DETAIL: ProtoWriter.WriteInt32((int)5, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -118,12 +118,12 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 // enum must be added to both switches with its own wire number.
                 switch ((int)fieldValue)
                 {
-                    case 0: tmpVal = ZenriLix.RewardType.Money; break;
-                    case 1: tmpVal = ZenriLix.RewardType.Exp; break;
-                    case 2: tmpVal = ZenriLix.RewardType.BindMoney; break;
-                    case 3: tmpVal = ZenriLix.RewardType.Contribute; break;
-                    case 4: tmpVal = ZenriLix.RewardType.SkillExp; break;
-                    case 5: tmpVal = ZenriLix.RewardType.Fortune; break;
+                    case 0: tmpVal = ZenriLix.RewardType.NONE; break;
+                    case 1: tmpVal = ZenriLix.RewardType.ITEM; break;
+                    case 2: tmpVal = ZenriLix.RewardType.EQUIPMENT; break;
+                    case 3: tmpVal = ZenriLix.RewardType.NPC; break;
+                    case 4: tmpVal = ZenriLix.RewardType.LAND; break;
+                    case 5: tmpVal = ZenriLix.RewardType.EQUIPMENT_DETAIL; break;
                     default: source.ThrowEnumException(typeof(ZenriLix.RewardType), fieldValue); break;
                 }
                 obj.RewardType = tmpVal;

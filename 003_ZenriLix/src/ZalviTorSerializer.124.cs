@@ -35,7 +35,7 @@ public sealed partial class ZalviTorSerializer :
             storageType = value.StorageType;
         // Self is the default and is omitted, so the Self case in the switch below is never
         // reached from here.
-        if (storageType != global::ZenriLix.StorageType.Self)
+        if (storageType != global::ZenriLix.StorageType.INVENTORY)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,
                 global::ProtoBuf.WireType.Variant, writer);
@@ -43,10 +43,10 @@ public sealed partial class ZalviTorSerializer :
             // renumbering the enum does not change the wire format.
             switch (storageType)
             {
-                case global::ZenriLix.StorageType.Self:
+                case global::ZenriLix.StorageType.INVENTORY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::ZenriLix.StorageType.Hero:
+                case global::ZenriLix.StorageType.STORAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -106,10 +106,10 @@ public sealed partial class ZalviTorSerializer :
                         switch (rawStorageType)
                         {
                             case 0:
-                                storageType = global::ZenriLix.StorageType.Self;
+                                storageType = global::ZenriLix.StorageType.INVENTORY;
                                 break;
                             case 1:
-                                storageType = global::ZenriLix.StorageType.Hero;
+                                storageType = global::ZenriLix.StorageType.STORAGE;
                                 break;
                             default:
                                 reader.ThrowEnumException(

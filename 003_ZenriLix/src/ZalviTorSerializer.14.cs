@@ -29,7 +29,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
         // Pc is the default and is never put on the wire; a reader that sees no field 3 leaves
         // Faction at Pc, so the omission round-trips only while Pc stays the default enum value.
-        if (obj.Faction != global::ZenriLix.Faction.Pc)
+        if (obj.Faction != global::ZenriLix.Faction.NEUTRAL)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // The wire numbers are fixed here independent of the enum's underlying values: Pc is
@@ -37,13 +37,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // adding a member needs a case both here and in the reader.
             switch (obj.Faction)
             {
-                case global::ZenriLix.Faction.Pc:
+                case global::ZenriLix.Faction.NEUTRAL:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::ZenriLix.Faction.Npc:
+                case global::ZenriLix.Faction.CELESTIAL:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::ZenriLix.Faction.Viceroy:
+                case global::ZenriLix.Faction.DEMONIC:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -55,18 +55,18 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
         // Male is the default and is omitted; the mapping is Male 0, Female 1, Unknown 2, and any
         // other value throws.
-        if (obj.Gender != global::ZenriLix.Gender.Male)
+        if (obj.Gender != global::ZenriLix.Gender.UNKNOWN)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             switch (obj.Gender)
             {
-                case global::ZenriLix.Gender.Male:
+                case global::ZenriLix.Gender.UNKNOWN:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::ZenriLix.Gender.Female:
+                case global::ZenriLix.Gender.MALE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::ZenriLix.Gender.Unknown:
+                case global::ZenriLix.Gender.FEMALE:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -181,13 +181,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     switch (factionValue)
                     {
                         case 0:
-                            faction = global::ZenriLix.Faction.Pc;
+                            faction = global::ZenriLix.Faction.NEUTRAL;
                             break;
                         case 1:
-                            faction = global::ZenriLix.Faction.Npc;
+                            faction = global::ZenriLix.Faction.CELESTIAL;
                             break;
                         case 2:
-                            faction = global::ZenriLix.Faction.Viceroy;
+                            faction = global::ZenriLix.Faction.DEMONIC;
                             break;
                         default:
                             // An undefined wire number for Faction throws here, so a newer sender
@@ -212,13 +212,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     switch (genderValue)
                     {
                         case 0:
-                            gender = global::ZenriLix.Gender.Male;
+                            gender = global::ZenriLix.Gender.UNKNOWN;
                             break;
                         case 1:
-                            gender = global::ZenriLix.Gender.Female;
+                            gender = global::ZenriLix.Gender.MALE;
                             break;
                         case 2:
-                            gender = global::ZenriLix.Gender.Unknown;
+                            gender = global::ZenriLix.Gender.FEMALE;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (global::ZenriLix.Gender), genderValue);
@@ -757,21 +757,21 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
         // None is the default and is omitted; the mapping is None 0, Win 1, Lose 2, Draw 3, and
         // any other value throws.
-        if (obj.Result != global::ZenriLix.CombatResult.None)
+        if (obj.Result != global::ZenriLix.CombatResult.NONE)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (obj.Result)
             {
-                case global::ZenriLix.CombatResult.None:
+                case global::ZenriLix.CombatResult.NONE:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::ZenriLix.CombatResult.Win:
+                case global::ZenriLix.CombatResult.VICTORY:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::ZenriLix.CombatResult.Lose:
+                case global::ZenriLix.CombatResult.DEFEAT:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::ZenriLix.CombatResult.Draw:
+                case global::ZenriLix.CombatResult.DISPATCH:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -826,16 +826,16 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     switch (resultValue)
                     {
                         case 0:
-                            combatResult = global::ZenriLix.CombatResult.None;
+                            combatResult = global::ZenriLix.CombatResult.NONE;
                             break;
                         case 1:
-                            combatResult = global::ZenriLix.CombatResult.Win;
+                            combatResult = global::ZenriLix.CombatResult.VICTORY;
                             break;
                         case 2:
-                            combatResult = global::ZenriLix.CombatResult.Lose;
+                            combatResult = global::ZenriLix.CombatResult.DEFEAT;
                             break;
                         case 3:
-                            combatResult = global::ZenriLix.CombatResult.Draw;
+                            combatResult = global::ZenriLix.CombatResult.DISPATCH;
                             break;
                         default:
                             // Undefined result numbers are rejected the same way as faction and

@@ -91,17 +91,17 @@ public sealed partial class ZalviTorSerializer : TypeModel
             ZenriLix.HelpType type = packet.Type;
             // ASK is the default and is left off the wire; a reader that sees no field 2 falls
             // back to ASK, so both ends must keep ASK as the zero value.
-            if(type != ZenriLix.HelpType.ASK)
+            if(type != ZenriLix.HelpType.LAND_BLESS)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (type)
                 {
                     // This branch cannot be reached inside the ASK check above, but it keeps the
                     // enum-to-number table complete: ASK is 0 and ANSWER is 1.
-                    case ZenriLix.HelpType.ASK:
+                    case ZenriLix.HelpType.LAND_BLESS:
                         ProtoWriter.WriteInt32((int)0, writer);
                         break;
-                    case ZenriLix.HelpType.ANSWER:
+                    case ZenriLix.HelpType.GUILD_HELP:
                         ProtoWriter.WriteInt32((int)1, writer);
                         break;
                     // Any HelpType value other than ASK or ANSWER has no wire number and fails the
@@ -142,7 +142,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket Read(ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket packet, ProtoReader reader)
     {
         // Starts at ASK so the result matches the writer, which omits field 2 for ASK.
-        ZenriLix.HelpType helpType = ZenriLix.HelpType.ASK;
+        ZenriLix.HelpType helpType = ZenriLix.HelpType.LAND_BLESS;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
             switch (field)
@@ -167,10 +167,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         switch (raw)
                         {
                             case (int)0:
-                                helpType = ZenriLix.HelpType.ASK;
+                                helpType = ZenriLix.HelpType.LAND_BLESS;
                                 break;
                             case (int)1:
-                                helpType = ZenriLix.HelpType.ANSWER;
+                                helpType = ZenriLix.HelpType.GUILD_HELP;
                                 break;
                             // An unknown number fails the read, so adding a HelpType member needs
                             // a matching case here and in the writer.

@@ -28,8 +28,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					int value = reader.ReadInt32();
 					// Range check against the first and last enum members, which relies on the
 					// values being contiguous.
-					if (value < (int)ContentsErrorCode.ErrorCode_NotFound_LandDataTabel_HashIndex
-						|| value > (int)ContentsErrorCode.ErrorCode_Fail_Limit_MonsterValue_DeleteCount)
+					if (value < (int)ContentsErrorCode.UNKNOWN
+						|| value > (int)ContentsErrorCode.RUBIT_FULL)
 					{
 						reader.ThrowEnumException(typeof(ContentsErrorCode), value);
 					}

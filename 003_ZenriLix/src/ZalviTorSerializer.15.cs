@@ -441,20 +441,20 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
       ZenriLix.Gender masterGender = value.MasterGender;
       // Male is the default and is omitted, which relies on Male mapping to wire value 0. The
       // inner Male case therefore cannot be reached from this branch.
-      if (masterGender != ZenriLix.Gender.Male)
+      if (masterGender != ZenriLix.Gender.UNKNOWN)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
           // The wire mapping Male=0, Female=1, None=2 must stay in step with the read switch in
           // Read(GuildInfo).
           switch (masterGender)
           {
-            case ZenriLix.Gender.Male:
+            case ZenriLix.Gender.UNKNOWN:
               ProtoBuf.ProtoWriter.WriteInt32(0, writer);
               break;
-            case ZenriLix.Gender.Female:
+            case ZenriLix.Gender.MALE:
               ProtoBuf.ProtoWriter.WriteInt32(1, writer);
               break;
-            case ZenriLix.Gender.None:
+            case ZenriLix.Gender.FEMALE:
               ProtoBuf.ProtoWriter.WriteInt32(2, writer);
               break;
             default:
@@ -585,13 +585,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               switch (key)
               {
                 case 0:
-                  masterGender = ZenriLix.Gender.Male;
+                  masterGender = ZenriLix.Gender.UNKNOWN;
                   break;
                 case 1:
-                  masterGender = ZenriLix.Gender.Female;
+                  masterGender = ZenriLix.Gender.MALE;
                   break;
                 case 2:
-                  masterGender = ZenriLix.Gender.None;
+                  masterGender = ZenriLix.Gender.FEMALE;
                   break;
                 default:
                   source.ThrowEnumException(typeof (ZenriLix.Gender), key);
@@ -695,23 +695,23 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
       ZenriLix.GuildPosition position = value.Position;
       // Master is skipped as the default. That is sound only because it maps to wire value 0, and
       // a missing field 1 decodes to default(GuildPosition).
-      if (position != ZenriLix.GuildPosition.Master)
+      if (position != ZenriLix.GuildPosition.RELATIONLESS)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
           // The wire numbers are fixed and sparse: 0, 2, 4 and 10. They must match the read switch
           // exactly, and an enum member with no case here throws.
           switch (position)
           {
-            case ZenriLix.GuildPosition.Master:
+            case ZenriLix.GuildPosition.RELATIONLESS:
               ProtoBuf.ProtoWriter.WriteInt32(0, writer);
               break;
-            case ZenriLix.GuildPosition.ViceMaster:
+            case ZenriLix.GuildPosition.APPLY_ADMISSION:
               ProtoBuf.ProtoWriter.WriteInt32(2, writer);
               break;
-            case ZenriLix.GuildPosition.Regular:
+            case ZenriLix.GuildPosition.NORMAL:
               ProtoBuf.ProtoWriter.WriteInt32(4, writer);
               break;
-            case ZenriLix.GuildPosition.Resign:
+            case ZenriLix.GuildPosition.MASTER:
               ProtoBuf.ProtoWriter.WriteInt32(10, writer);
               break;
             default:
@@ -754,16 +754,16 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               switch (key)
               {
                 case 0:
-                  guildPosition = ZenriLix.GuildPosition.Master;
+                  guildPosition = ZenriLix.GuildPosition.RELATIONLESS;
                   break;
                 case 2:
-                  guildPosition = ZenriLix.GuildPosition.ViceMaster;
+                  guildPosition = ZenriLix.GuildPosition.APPLY_ADMISSION;
                   break;
                 case 4:
-                  guildPosition = ZenriLix.GuildPosition.Regular;
+                  guildPosition = ZenriLix.GuildPosition.NORMAL;
                   break;
                 case 10:
-                  guildPosition = ZenriLix.GuildPosition.Resign;
+                  guildPosition = ZenriLix.GuildPosition.MASTER;
                   break;
                 default:
                   source.ThrowEnumException(typeof (ZenriLix.GuildPosition), key);

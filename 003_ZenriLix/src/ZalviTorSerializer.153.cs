@@ -23,7 +23,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ZenriLix.ContentsErrorCode ErrorCode = packet.ErrorCode;
         // None is never put on the wire. A reply with no field 1 decodes back to None, which keeps
         // a successful reply shorter.
-        if (ErrorCode != ZenriLix.ContentsErrorCode.None)
+        if (ErrorCode != ZenriLix.ContentsErrorCode.SUCCESS)
         {
             // The field header is written before the value is known to map. If the default case
             // throws, the writer is left in the middle of a field, and the partly written message
@@ -36,1459 +36,1459 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 // Fail is sent as -1. A negative Int32 varint is sign-extended to 64 bits, so it
                 // takes ten bytes on the wire rather than one.
-                case ZenriLix.ContentsErrorCode.Fail:
+                case ZenriLix.ContentsErrorCode.UNKNOWN:
                     {
                         ProtoWriter.WriteInt32(-1, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.None:
+                case ZenriLix.ContentsErrorCode.SUCCESS:
                     {
                         ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.UnknownError:
+                case ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                     {
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotLogin:
+                case ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
                     {
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidPacketParam:
+                case ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE:
                     {
                         ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidParam:
+                case ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND:
                     {
                         ProtoWriter.WriteInt32(4, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidBelongingServer:
+                case ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
                     {
                         ProtoWriter.WriteInt32(5, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidCountryCode:
+                case ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
                     {
                         ProtoWriter.WriteInt32(6, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidLanguageType:
+                case ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER:
                     {
                         ProtoWriter.WriteInt32(7, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidVersionPatchState:
+                case ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
                     {
                         ProtoWriter.WriteInt32(8, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistStartVersion:
+                case ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
                     {
                         ProtoWriter.WriteInt32(9, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistEndVersion:
+                case ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
                     {
                         ProtoWriter.WriteInt32(10, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistClientVersion:
+                case ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
                     {
                         ProtoWriter.WriteInt32(11, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotNeedPatch:
+                case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
                     {
                         ProtoWriter.WriteInt32(12, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistVersion:
+                case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
                     {
                         ProtoWriter.WriteInt32(13, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidVersion:
+                case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
                     {
                         ProtoWriter.WriteInt32(14, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSupportWorldType:
+                case ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
                     {
                         ProtoWriter.WriteInt32(15, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSupportCountryCode:
+                case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
                     {
                         ProtoWriter.WriteInt32(16, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSupportLanguageType:
+                case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
                     {
                         ProtoWriter.WriteInt32(17, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyAlreadyUserRockRegistered:
+                case ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
                     {
                         ProtoWriter.WriteInt32(18, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyAlreadyUserPasswordRegistered:
+                case ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND:
                     {
                         ProtoWriter.WriteInt32(19, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyAlreadyUserQuizRegistered:
+                case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
                     {
                         ProtoWriter.WriteInt32(20, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyBirthDateSetup:
+                case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC:
                     {
                         ProtoWriter.WriteInt32(21, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InfinityBirthDate:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
                     {
                         ProtoWriter.WriteInt32(22, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotMatchUserQuizAndReplyAns:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                     {
                         ProtoWriter.WriteInt32(23, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidLoginParam:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                     {
                         ProtoWriter.WriteInt32(24, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyLogin:
+                case ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE:
                     {
                         ProtoWriter.WriteInt32(25, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyConnectedAnotherUser:
+                case ZenriLix.ContentsErrorCode.ALREADY_FRIEND:
                     {
                         ProtoWriter.WriteInt32(26, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotFoundAccount:
+                case ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD:
                     {
                         ProtoWriter.WriteInt32(27, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidAccountOrPassword:
+                case ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE:
                     {
                         ProtoWriter.WriteInt32(28, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyLoginInAnotherWorldServer:
+                case ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
                     {
                         ProtoWriter.WriteInt32(29, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotLogInServer:
+                case ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
                     {
                         ProtoWriter.WriteInt32(30, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyLogInLoginServers:
+                case ZenriLix.ContentsErrorCode.ALREADY_PROCESSED:
                     {
                         ProtoWriter.WriteInt32(31, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotFoundCharacterInReDirectServer:
+                case ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL:
                     {
                         ProtoWriter.WriteInt32(32, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.DisMatchVersion:
+                case ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
                     {
                         ProtoWriter.WriteInt32(33, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InValidTempLogInNotification:
+                case ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
                     {
                         ProtoWriter.WriteInt32(34, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.MergeWaitAlreadyVictorUpReqState:
+                case ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED:
                     {
                         ProtoWriter.WriteInt32(35, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.MergeWaitAlreadyLoserUpReqState:
+                case ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
                     {
                         ProtoWriter.WriteInt32(36, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.MergeWaitAlreadyVictorPccafeUpReqState:
+                case ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
                     {
                         ProtoWriter.WriteInt32(37, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.MergeWaitAlreadyLoserPccafeUpReqState:
+                case ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
                     {
                         ProtoWriter.WriteInt32(38, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.MergeWaitNotExistVictoryWorldName:
+                case ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS:
                     {
                         ProtoWriter.WriteInt32(39, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.MergeWaitNotExistLoserWorldName:
+                case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
                     {
                         ProtoWriter.WriteInt32(40, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.UnknownState:
+                case ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                     {
                         ProtoWriter.WriteInt32(41, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossibleLobbyWorldBuddyRequest:
+                case ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                     {
                         ProtoWriter.WriteInt32(42, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossibleLobbyWorldBuddySearchNow:
+                case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
                     {
                         ProtoWriter.WriteInt32(43, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.DeadUserBuddyRequest:
+                case ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
                     {
                         ProtoWriter.WriteInt32(44, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.DeadUserBuddySearchNow:
+                case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
                     {
                         ProtoWriter.WriteInt32(45, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSupportCommandError:
+                case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
                     {
                         ProtoWriter.WriteInt32(46, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.IsNotWhisperCommand:
+                case ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
                     {
                         ProtoWriter.WriteInt32(47, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.IsLogOutState:
+                case ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
                     {
                         ProtoWriter.WriteInt32(48, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ProhibitedFunction:
+                case ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
                     {
                         ProtoWriter.WriteInt32(49, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSayChannel:
+                case ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                     {
                         ProtoWriter.WriteInt32(50, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotTradeState:
+                case ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                     {
                         ProtoWriter.WriteInt32(51, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ExactCash:
+                case ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
                     {
                         ProtoWriter.WriteInt32(52, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistBuddyName:
+                case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
                     {
                         ProtoWriter.WriteInt32(53, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotOrganizingParty:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
                     {
                         ProtoWriter.WriteInt32(54, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.MasterNotCanReferral:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                     {
                         ProtoWriter.WriteInt32(55, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.MasterNotCanThrowOut:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
                     {
                         ProtoWriter.WriteInt32(56, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotParty:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
                     {
                         ProtoWriter.WriteInt32(57, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotPartyMember:
+                case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
                     {
                         ProtoWriter.WriteInt32(58, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotAdMemeber:
+                case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
                     {
                         ProtoWriter.WriteInt32(59, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidCharacterCount:
+                case ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
                     {
                         ProtoWriter.WriteInt32(60, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.LimitBuddyCount:
+                case ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
                     {
                         ProtoWriter.WriteInt32(61, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSupportedClosePartyInVillageRace:
+                case ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
                     {
                         ProtoWriter.WriteInt32(62, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.TargetOtherRace:
+                case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
                     {
                         ProtoWriter.WriteInt32(63, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyParty:
+                case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
                     {
                         ProtoWriter.WriteInt32(64, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossiblePartyBuddyRequest:
+                case ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
                     {
                         ProtoWriter.WriteInt32(65, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossiblePartyBuddySearchNow:
+                case ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
                     {
                         ProtoWriter.WriteInt32(66, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.PartyEntrustRequestWait:
+                case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
                     {
                         ProtoWriter.WriteInt32(67, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEntrustSendMaster:
+                case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
                     {
                         ProtoWriter.WriteInt32(68, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.PartyMemberCountOver:
+                case ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT:
                     {
                         ProtoWriter.WriteInt32(69, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.TargetNoKill:
+                case ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL:
                     {
                         ProtoWriter.WriteInt32(70, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotFoundGuild:
+                case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
                     {
                         ProtoWriter.WriteInt32(71, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidGuildLevel:
+                case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
                     {
                         ProtoWriter.WriteInt32(72, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyJoinGuild:
+                case ZenriLix.ContentsErrorCode.CREATED_CSV_FILE:
                     {
                         ProtoWriter.WriteInt32(73, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotAcceptGuildJoinState:
+                case ZenriLix.ContentsErrorCode.DELETED_CHARACTER:
                     {
                         ProtoWriter.WriteInt32(74, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotTransferGuildReferralPoint:
+                case ZenriLix.ContentsErrorCode.DEPOT_FULL:
                     {
                         ProtoWriter.WriteInt32(75, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.TargetIsGuidMaster:
+                case ZenriLix.ContentsErrorCode.DIFFERENT_FACTION:
                     {
                         ProtoWriter.WriteInt32(76, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyAddwardForGuild:
+                case ZenriLix.ContentsErrorCode.DO_CREATE_PC:
                     {
                         ProtoWriter.WriteInt32(77, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyAddwardForGuildMember:
+                case ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE:
                     {
                         ProtoWriter.WriteInt32(78, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotTransferGuildExp:
+                case ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD:
                     {
                         ProtoWriter.WriteInt32(79, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSupportLevelForGuild:
+                case ZenriLix.ContentsErrorCode.DONT_HAVE_LAND:
                     {
                         ProtoWriter.WriteInt32(80, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.CheckingGuildCongestion:
+                case ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
                     {
                         ProtoWriter.WriteInt32(81, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotAddwardPointForLevel:
+                case ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME:
                     {
                         ProtoWriter.WriteInt32(82, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyGuildInviteState:
+                case ZenriLix.ContentsErrorCode.END_EVENT_TIME:
                     {
                         ProtoWriter.WriteInt32(83, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEnoughGuildPointForSkill:
+                case ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
                     {
                         ProtoWriter.WriteInt32(84, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEnoughGuildPointForCreate:
+                case ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
                     {
                         ProtoWriter.WriteInt32(85, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyGuildMember:
+                case ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
                     {
                         ProtoWriter.WriteInt32(86, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.CheckingInvitedData:
+                case ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                     {
                         ProtoWriter.WriteInt32(87, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistedServerInvitedUser:
+                case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                     {
                         ProtoWriter.WriteInt32(88, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistedGuildSkillUpConditions:
+                case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
                     {
                         ProtoWriter.WriteInt32(89, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistedGuildInfo:
+                case ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
                     {
                         ProtoWriter.WriteInt32(90, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.TreasurePocketFullIndex:
+                case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
                     {
                         ProtoWriter.WriteInt32(91, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.LimitInviteFriend:
+                case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
                     {
                         ProtoWriter.WriteInt32(92, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistedPocketItem:
+                case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
                     {
                         ProtoWriter.WriteInt32(93, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyGuildJoinState:
+                case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
                     {
                         ProtoWriter.WriteInt32(94, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyAnotherGuildJoinState:
+                case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
                     {
                         ProtoWriter.WriteInt32(95, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.WaitingGuildJoinState:
+                case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
                     {
                         ProtoWriter.WriteInt32(96, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistedLeastOneRequest:
+                case ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM:
                     {
                         ProtoWriter.WriteInt32(97, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistedRequestUpCoinItem:
+                case ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
                     {
                         ProtoWriter.WriteInt32(98, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotMasterDemandUpgradeAward:
+                case ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
                     {
                         ProtoWriter.WriteInt32(99, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.PlayerKilling:
+                case ZenriLix.ContentsErrorCode.FOOD_FULL:
                     {
                         ProtoWriter.WriteInt32(100, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.GuildNotChangGuildName:
+                case ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL:
                     {
                         ProtoWriter.WriteInt32(101, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEnoughGaugeMyUnion:
+                case ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL:
                     {
                         ProtoWriter.WriteInt32(102, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistedMyUnion:
+                case ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
                     {
                         ProtoWriter.WriteInt32(103, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEnoughGaugeSuccion:
+                case ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL:
                     {
                         ProtoWriter.WriteInt32(104, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistedWorldInfo:
+                case ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST:
                     {
                         ProtoWriter.WriteInt32(105, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEnoughGMGrade:
+                case ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC:
                     {
                         ProtoWriter.WriteInt32(106, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistedPartyInCampfire:
+                case ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL:
                     {
                         ProtoWriter.WriteInt32(107, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.TargetCategoryOthersNoChange:
+                case ZenriLix.ContentsErrorCode.INVALID_CASHDATA:
                     {
                         ProtoWriter.WriteInt32(108, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.DeadState:
+                case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA:
                     {
                         ProtoWriter.WriteInt32(109, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NpcFunctionControl:
+                case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID:
                     {
                         ProtoWriter.WriteInt32(110, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.CheckLevelUpProbabilityItemCount:
+                case ZenriLix.ContentsErrorCode.INVALID_CHANNEL:
                     {
                         ProtoWriter.WriteInt32(111, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.CheckLevelUpProbabilityItemMaxLimit:
+                case ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL:
                     {
                         ProtoWriter.WriteInt32(112, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotFoundNpc:
+                case ZenriLix.ContentsErrorCode.INVALID_COST_TYPE:
                     {
                         ProtoWriter.WriteInt32(113, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotFoundLevelUpItem:
+                case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
                     {
                         ProtoWriter.WriteInt32(114, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSupportLevel:
+                case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
                     {
                         ProtoWriter.WriteInt32(115, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSupportItemCount:
+                case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
                     {
                         ProtoWriter.WriteInt32(116, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEnoughRequires:
+                case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
                     {
                         ProtoWriter.WriteInt32(117, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.LackOfStockInRepository:
+                case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
                     {
                         ProtoWriter.WriteInt32(118, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidItem:
+                case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
                     {
                         ProtoWriter.WriteInt32(119, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidCoin:
+                case ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT:
                     {
                         ProtoWriter.WriteInt32(120, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidCountEqualZero:
+                case ZenriLix.ContentsErrorCode.INVALID_EVENT_ID:
                     {
                         ProtoWriter.WriteInt32(121, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidCountExceeds:
+                case ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
                     {
                         ProtoWriter.WriteInt32(122, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEnoughTreasurePocketIndex:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
                     {
                         ProtoWriter.WriteInt32(123, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidIndex:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
                     {
                         ProtoWriter.WriteInt32(124, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEnoughCount:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
                     {
                         ProtoWriter.WriteInt32(125, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEnoughCash:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
                     {
                         ProtoWriter.WriteInt32(126, writer);
                         break;
                     }
                 // Codes up to 127 fit in one varint byte. From 128 onward two bytes are used, for
                 // example 128 becomes 0x80 0x01 and 290 becomes 0xA2 0x02.
-                case ZenriLix.ContentsErrorCode.NotFoundItem:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                     {
                         ProtoWriter.WriteInt32(127, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotFoundProductItem:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
                     {
                         ProtoWriter.WriteInt32(128, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.CheckExistMember:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
                     {
                         ProtoWriter.WriteInt32(129, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEnoughInventories:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
                     {
                         ProtoWriter.WriteInt32(130, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotContainItemInRepecipe:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
                     {
                         ProtoWriter.WriteInt32(131, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.LackOfStockProductItem:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
                     {
                         ProtoWriter.WriteInt32(132, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ContainItemInProductRequires:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
                     {
                         ProtoWriter.WriteInt32(133, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.LackOfInventoryForGameMoney:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
                     {
                         ProtoWriter.WriteInt32(134, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidUpgradeLevel:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
                     {
                         ProtoWriter.WriteInt32(135, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.OverflowItemDuration:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
                     {
                         ProtoWriter.WriteInt32(136, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.TempCharacterIsNotWorldMoveState:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
                     {
                         ProtoWriter.WriteInt32(137, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSupportCountry:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT:
                     {
                         ProtoWriter.WriteInt32(138, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSupportLanguageTypeInCountry:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA:
                     {
                         ProtoWriter.WriteInt32(139, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AreadyConnectServer:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
                     {
                         ProtoWriter.WriteInt32(140, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistServerTable:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
                     {
                         ProtoWriter.WriteInt32(141, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSupportMovingByAction:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL:
                     {
                         ProtoWriter.WriteInt32(142, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistWorldInfo:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_ID:
                     {
                         ProtoWriter.WriteInt32(143, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotFoundServerPort:
+                case ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER:
                     {
                         ProtoWriter.WriteInt32(144, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ExpiredPhoenixFigure:
+                case ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE:
                     {
                         ProtoWriter.WriteInt32(145, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.WorldMovePoolFull:
+                case ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
                     {
                         ProtoWriter.WriteInt32(146, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ExpiredWarpFigure:
+                case ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX:
                     {
                         ProtoWriter.WriteInt32(147, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AreadyConnectedAnotherUserInServer:
+                case ZenriLix.ContentsErrorCode.INVALID_MAIL_ID:
                     {
                         ProtoWriter.WriteInt32(148, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.CharacterCountLimitationPerAccount:
+                case ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH:
                     {
                         ProtoWriter.WriteInt32(149, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.TempWorldCountLimitationPerCountry:
+                case ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
                     {
                         ProtoWriter.WriteInt32(150, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidInfoInServerJoin:
+                case ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
                     {
                         ProtoWriter.WriteInt32(151, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotConnectedServer:
+                case ZenriLix.ContentsErrorCode.INVALID_PC_CLASS:
                     {
                         ProtoWriter.WriteInt32(152, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvaildTeleportPosition:
+                case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH:
                     {
                         ProtoWriter.WriteInt32(153, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidTargetLevel:
+                case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT:
                     {
                         ProtoWriter.WriteInt32(154, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotConnectedWorldServer:
+                case ZenriLix.ContentsErrorCode.INVALID_PCID:
                     {
                         ProtoWriter.WriteInt32(155, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.WaitMyTemporaryCharacterWorldMove:
+                case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
                     {
                         ProtoWriter.WriteInt32(156, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossibleCurrentWorldMove:
+                case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
                     {
                         ProtoWriter.WriteInt32(157, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossibleCurrentWorldForEvent:
+                case ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA:
                     {
                         ProtoWriter.WriteInt32(158, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.DeadUserWorldMove:
+                case ZenriLix.ContentsErrorCode.INVALID_SPOT_ID:
                     {
                         ProtoWriter.WriteInt32(159, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossibleTargetWorldMove:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_ID:
                     {
                         ProtoWriter.WriteInt32(160, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.TargetDisConnectedServer:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD:
                     {
                         ProtoWriter.WriteInt32(161, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.TargetDisConnectedWorldServer:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
                     {
                         ProtoWriter.WriteInt32(162, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotFoundWorldRoom:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
                     {
                         ProtoWriter.WriteInt32(163, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotFoundWorldMoveConnectedServer:
+                case ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
                     {
                         ProtoWriter.WriteInt32(164, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ExactLevelForWorldMove:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
                     {
                         ProtoWriter.WriteInt32(165, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ExactVipLevelForWorldMove:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
                     {
                         ProtoWriter.WriteInt32(166, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ExactQuestLevelForWorldMove:
+                case ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID:
                     {
                         ProtoWriter.WriteInt32(167, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotFoundCharacterInGate:
+                case ZenriLix.ContentsErrorCode.INVALID_VISITOR:
                     {
                         ProtoWriter.WriteInt32(168, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidGateTeleportBySkill:
+                case ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME:
                     {
                         ProtoWriter.WriteInt32(169, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidNumber:
+                case ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE:
                     {
                         ProtoWriter.WriteInt32(170, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidBrowserEventItemGetMax:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
                     {
                         ProtoWriter.WriteInt32(171, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidBrowserEventItemGetPeriod:
+                case ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
                     {
                         ProtoWriter.WriteInt32(172, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidTeleportationDownState:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL:
                     {
                         ProtoWriter.WriteInt32(173, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSatisfiedUsingItemCondition:
+                case ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
                     {
                         ProtoWriter.WriteInt32(174, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.MovedWorld:
+                case ZenriLix.ContentsErrorCode.INVENTORY_FULL:
                     {
                         ProtoWriter.WriteInt32(175, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ExpiredMovingFigure:
+                case ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
                     {
                         ProtoWriter.WriteInt32(176, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidPvpMode:
+                case ZenriLix.ContentsErrorCode.LAND_FULL:
                     {
                         ProtoWriter.WriteInt32(177, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyGuildOrganizeNpcRegstered:
+                case ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS:
                     {
                         ProtoWriter.WriteInt32(178, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotAlreadyGuildOrganizeNpcRegstered:
+                case ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
                     {
                         ProtoWriter.WriteInt32(179, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossibleCreateGuildLevel:
+                case ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
                     {
                         ProtoWriter.WriteInt32(180, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossibleJobTypeForMap:
+                case ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING:
                     {
                         ProtoWriter.WriteInt32(181, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.TentCrystalRegister:
+                case ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
                     {
                         ProtoWriter.WriteInt32(182, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyHaveCurrentDayBattlePoint0:
+                case ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT:
                     {
                         ProtoWriter.WriteInt32(183, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyHaveCurrentDayBattlePoint1:
+                case ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT:
                     {
                         ProtoWriter.WriteInt32(184, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyHaveCurrentDayBattlePoint2:
+                case ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE:
                     {
                         ProtoWriter.WriteInt32(185, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyHaveCurrentDayBattlePoint3:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
                     {
                         ProtoWriter.WriteInt32(186, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyHaveCurrentDayBattlePoint4:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
                     {
                         ProtoWriter.WriteInt32(187, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyHaveCurrentDayBattlePoint5:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
                     {
                         ProtoWriter.WriteInt32(188, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyHaveCurrentDayBattlePoint6:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                     {
                         ProtoWriter.WriteInt32(189, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyEveryDayTakePartinBattle:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
                     {
                         ProtoWriter.WriteInt32(190, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.EventPeriodEnd:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
                     {
                         ProtoWriter.WriteInt32(191, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEnoughtVipPoint:
+                case ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
                     {
                         ProtoWriter.WriteInt32(192, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyTentCrystalSetUped:
+                case ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE:
                     {
                         ProtoWriter.WriteInt32(193, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyTentUped:
+                case ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
                     {
                         ProtoWriter.WriteInt32(194, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyBattleServerConnected:
+                case ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE:
                     {
                         ProtoWriter.WriteInt32(195, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyLotteryItemTickeRegistered:
+                case ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS:
                     {
                         ProtoWriter.WriteInt32(196, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyLotteryItemTickeGetted:
+                case ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
                     {
                         ProtoWriter.WriteInt32(197, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistDonationInfo:
+                case ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST:
                     {
                         ProtoWriter.WriteInt32(198, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistCostumeSlot:
+                case ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
                     {
                         ProtoWriter.WriteInt32(199, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotTextCostume:
+                case ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
                     {
                         ProtoWriter.WriteInt32(200, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyPutOn:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
                     {
                         ProtoWriter.WriteInt32(201, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossibleCurrentState:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP:
                     {
                         ProtoWriter.WriteInt32(202, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistLinkedCostume:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK:
                     {
                         ProtoWriter.WriteInt32(203, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossibleContainItemCategory:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE:
                     {
                         ProtoWriter.WriteInt32(204, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidEquipmentSlot:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
                     {
                         ProtoWriter.WriteInt32(205, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEnoughChannelIndex:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD:
                     {
                         ProtoWriter.WriteInt32(206, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ChangeLogDelegateSeletorFail:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
                     {
                         ProtoWriter.WriteInt32(207, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistSellItem:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
                     {
                         ProtoWriter.WriteInt32(208, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotFoundNpcShutIn:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM:
                     {
                         ProtoWriter.WriteInt32(209, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossibleInMapShutInState:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
                     {
                         ProtoWriter.WriteInt32(210, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyStandbyChangeGameMasterLock:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
                     {
                         ProtoWriter.WriteInt32(211, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistGameMasterLockPassword:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP:
                     {
                         ProtoWriter.WriteInt32(212, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlReadyExistGameMasterLockPassword:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
                     {
                         ProtoWriter.WriteInt32(213, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotMatchGameMasterLockPassword:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES:
                     {
                         ProtoWriter.WriteInt32(214, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidParamForMaximumIncreaseCount:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT:
                     {
                         ProtoWriter.WriteInt32(215, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InsufficientSprite:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
                     {
                         ProtoWriter.WriteInt32(216, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistEnchantItem:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                     {
                         ProtoWriter.WriteInt32(217, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidEnchantItemInIndex:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                     {
                         ProtoWriter.WriteInt32(218, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidWorldEventApplyUser:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
                     {
                         ProtoWriter.WriteInt32(219, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidReleaseItem:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
                     {
                         ProtoWriter.WriteInt32(220, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidGameScore:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
                     {
                         ProtoWriter.WriteInt32(221, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotRegisterRankSystem:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
                     {
                         ProtoWriter.WriteInt32(222, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistTradeRankSystem:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
                     {
                         ProtoWriter.WriteInt32(223, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InformPenaltyByQuestDefenderAbandonStateOver:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
                     {
                         ProtoWriter.WriteInt32(224, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyUpgradeLevel:
+                case ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
                     {
                         ProtoWriter.WriteInt32(225, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InformNotEnoughtMoney:
+                case ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID:
                     {
                         ProtoWriter.WriteInt32(226, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InformNotExistedItem:
+                case ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
                     {
                         ProtoWriter.WriteInt32(227, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyStatPointSetup:
+                case ZenriLix.ContentsErrorCode.NOT_EQUIPITEM:
                     {
                         ProtoWriter.WriteInt32(228, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyQuestStatPointSetup:
+                case ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
                     {
                         ProtoWriter.WriteInt32(229, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossibleAllocateServerOverloaded:
+                case ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
                     {
                         ProtoWriter.WriteInt32(230, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEnoughGauge:
+                case ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST:
                     {
                         ProtoWriter.WriteInt32(231, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.TargetDoNotSupporType:
+                case ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID:
                     {
                         ProtoWriter.WriteInt32(232, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.LimitedDailyCoinChange:
+                case ZenriLix.ContentsErrorCode.NOT_IN_STAGE:
                     {
                         ProtoWriter.WriteInt32(233, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InformNotLotteryCoin:
+                case ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME:
                     {
                         ProtoWriter.WriteInt32(234, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.LimitLotteryCoinChange:
+                case ZenriLix.ContentsErrorCode.NOT_OPENED_SITE:
                     {
                         ProtoWriter.WriteInt32(235, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEnoughReCommandCash:
+                case ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
                     {
                         ProtoWriter.WriteInt32(236, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotValueReCommandCash:
+                case ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
                     {
                         ProtoWriter.WriteInt32(237, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistItemType:
+                case ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
                     {
                         ProtoWriter.WriteInt32(238, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistItemSeal:
+                case ZenriLix.ContentsErrorCode.NPC_FULL:
                     {
                         ProtoWriter.WriteInt32(239, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistInventorySpace:
+                case ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
                     {
                         ProtoWriter.WriteInt32(240, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSupportItemType:
+                case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
                     {
                         ProtoWriter.WriteInt32(241, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistSlotNumber:
+                case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
                     {
                         ProtoWriter.WriteInt32(242, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossibleInRegevil:
+                case ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
                     {
                         ProtoWriter.WriteInt32(243, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyDuelStateBattle:
+                case ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT:
                     {
                         ProtoWriter.WriteInt32(244, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotCompleteLimitedQuest:
+                case ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
                     {
                         ProtoWriter.WriteInt32(245, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotQuest:
+                case ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS:
                     {
                         ProtoWriter.WriteInt32(246, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotMasterFriend:
+                case ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
                     {
                         ProtoWriter.WriteInt32(247, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistPartyMonster:
+                case ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
                     {
                         ProtoWriter.WriteInt32(248, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotMatchCommunityType:
+                case ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
                     {
                         ProtoWriter.WriteInt32(249, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidKeyInCommunityQuestFail:
+                case ZenriLix.ContentsErrorCode.RESOURCES_FULL:
                     {
                         ProtoWriter.WriteInt32(250, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistPartyYulThaMaster:
+                case ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
                     {
                         ProtoWriter.WriteInt32(251, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistPartyMemberYulThaMaster:
+                case ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
                     {
                         ProtoWriter.WriteInt32(252, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistValidPartyMemberYulThaMaster:
+                case ZenriLix.ContentsErrorCode.RESTRICTION_USER:
                     {
                         ProtoWriter.WriteInt32(253, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistValidFriend:
+                case ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL:
                     {
                         ProtoWriter.WriteInt32(254, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyLandOwner:
+                case ZenriLix.ContentsErrorCode.SAME_PC:
                     {
                         ProtoWriter.WriteInt32(255, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyLandByOtherCountryOwner:
+                case ZenriLix.ContentsErrorCode.SAME_USER:
                     {
                         ProtoWriter.WriteInt32(256, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotLandMaster:
+                case ZenriLix.ContentsErrorCode.SERVER_FULL:
                     {
                         ProtoWriter.WriteInt32(257, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyLandInfo:
+                case ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
                     {
                         ProtoWriter.WriteInt32(258, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidLandSlot:
+                case ZenriLix.ContentsErrorCode.SITE_FULL:
                     {
                         ProtoWriter.WriteInt32(259, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidLandUnitExistState:
+                case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
                     {
                         ProtoWriter.WriteInt32(260, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossiblePositionLandUnit:
+                case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
                     {
                         ProtoWriter.WriteInt32(261, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.WaitAladyFarmSystemMutation:
+                case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
                     {
                         ProtoWriter.WriteInt32(262, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.FullLandCount:
+                case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
                     {
                         ProtoWriter.WriteInt32(263, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotCompleteQuestFrontLandUnit:
+                case ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
                     {
                         ProtoWriter.WriteInt32(264, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.CheckCoinForLandReclamation:
+                case ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
                     {
                         ProtoWriter.WriteInt32(265, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ImpossibleFunctionInGuildOrganizePreinstanceWorld:
+                case ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL:
                     {
                         ProtoWriter.WriteInt32(266, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidItemInfo:
+                case ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
                     {
                         ProtoWriter.WriteInt32(267, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotEquipItemToSealingScroll:
+                case ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
                     {
                         ProtoWriter.WriteInt32(268, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidStatType:
+                case ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
                     {
                         ProtoWriter.WriteInt32(269, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistSealCount:
+                case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
                     {
                         ProtoWriter.WriteInt32(270, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InsertItemSlotCountExceeded:
+                case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
                     {
                         ProtoWriter.WriteInt32(271, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InsertJewelReachedMaxLevel:
+                case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
                     {
                         ProtoWriter.WriteInt32(272, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.ExacetMinLevelToInsertJewwl:
+                case ZenriLix.ContentsErrorCode.SYSTEM_FAULT:
                     {
                         ProtoWriter.WriteInt32(273, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InsertJewellDidNotEquipItem:
+                case ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
                     {
                         ProtoWriter.WriteInt32(274, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InsertJewellForItemTypeLimit:
+                case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
                     {
                         ProtoWriter.WriteInt32(275, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InsertJewellForCashItem:
+                case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
                     {
                         ProtoWriter.WriteInt32(276, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InsertJewellForSwitchingItem:
+                case ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
                     {
                         ProtoWriter.WriteInt32(277, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotExistJewellExtractSlotNumber:
+                case ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER:
                     {
                         ProtoWriter.WriteInt32(278, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidItemExcecuteInWorldType:
+                case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
                     {
                         ProtoWriter.WriteInt32(279, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidItemExecuteMaxCount:
+                case ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
                     {
                         ProtoWriter.WriteInt32(280, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidQuestKey:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                     {
                         ProtoWriter.WriteInt32(281, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidQuestDice:
+                case ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
                     {
                         ProtoWriter.WriteInt32(282, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidQuestDiceUnit:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
                     {
                         ProtoWriter.WriteInt32(283, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidQuestDiceRefreshCount:
+                case ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
                     {
                         ProtoWriter.WriteInt32(284, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.InvalidPartyQuestJoinMemberCount:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
                     {
                         ProtoWriter.WriteInt32(285, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotCompleteParentQuest:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
                     {
                         ProtoWriter.WriteInt32(286, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreadyAcceptedQuest:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
                     {
                         ProtoWriter.WriteInt32(287, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.AlreayTakenReward:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
                     {
                         ProtoWriter.WriteInt32(288, writer);
                         break;
                     }
-                case ZenriLix.ContentsErrorCode.NotSupportQuestLevelType:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
                     {
                         ProtoWriter.WriteInt32(289, writer);
                         break;
@@ -1496,7 +1496,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // Max is a named case like the others, so it is sent as 290 and not rejected.
                 // Anything added to the enum after it needs its own case here, or it will reach
                 // the default and throw.
-                case ZenriLix.ContentsErrorCode.Max:
+                case ZenriLix.ContentsErrorCode.RUBIT_FULL:
                     {
                         ProtoWriter.WriteInt32(290, writer);
                         break;

@@ -25,7 +25,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// field as 0, so a reader still sees ErrorGCLoginAnsSucceed, and the message can be empty.
 		// The header must be written only inside this branch. A header written for a skipped value
 		// would leave a field with no payload and corrupt the stream.
-		if (errorCode != ContentsErrorCode.ErrorGCLoginAnsSucceed)
+		if (errorCode != ContentsErrorCode.SUCCESS)
 		{
 			// Field 1 is encoded as a varint. The tag byte is (1 << 3) | 0 = 0x08. Every branch
 			// below must write exactly one Int32 after this header. The default branch throws
@@ -40,893 +40,893 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// NoError is sent as -1, not 0, so it stays distinct from the omitted value. A
 				// negative Int32 is sign-extended to 64 bits as a varint, so this value costs 10
 				// bytes on the wire, against 1 byte for 1 to 127.
-				case ContentsErrorCode.NoError:
+				case ContentsErrorCode.UNKNOWN:
 					ProtoWriter.WriteInt32(-1, writer);
 					break;
 				// This value is filtered out before the switch, so only a packet that reaches here
 				// through the if above writes anything for it.
-				case ContentsErrorCode.ErrorGCLoginAnsSucceed:
+				case ContentsErrorCode.SUCCESS:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
 				// From here the wire numbers rise by one per case, in declaration order. Inserting
 				// a case in the middle shifts nothing else, because every number is written
 				// literally. A new member must take the next unused number, 291, and must never
 				// reuse an existing one, or older clients will misread it.
-				case ContentsErrorCode.ErrorGCLoginAnsFailNoName:
+				case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginAnsServiceNotAvailable:
+				case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginAnsLoadFreezed:
+				case ContentsErrorCode.COMMON_INVALID_VALUE:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginAnsFailDeleted:
+				case ContentsErrorCode.COMMON_INVALID_COMMAND:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginAnsFailAlreadyCharacName:
+				case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
 					ProtoWriter.WriteInt32(5, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginAnsFailAlreadyLogin:
+				case ContentsErrorCode.COMMON_ALREADY_EXISTS:
 					ProtoWriter.WriteInt32(6, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginAnsFailExpireDate:
+				case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
 					ProtoWriter.WriteInt32(7, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginAnsFailNotAuthUser:
+				case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
 					ProtoWriter.WriteInt32(8, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginAnsFailIPRegFail:
+				case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
 					ProtoWriter.WriteInt32(9, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginAnsFailIPConnectFail:
+				case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
 					ProtoWriter.WriteInt32(10, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginAnsReceiveFailDelCancelBefore:
+				case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
 					ProtoWriter.WriteInt32(11, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginAnsReceiveFailDelCancelAfter:
+				case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
 					ProtoWriter.WriteInt32(12, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginAnsRecevieFailAlreadyLogin:
+				case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
 					ProtoWriter.WriteInt32(13, writer);
 					break;
-				case ContentsErrorCode.fError_NotServerClient:
+				case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
 					ProtoWriter.WriteInt32(14, writer);
 					break;
-				case ContentsErrorCode.fError_AlreadyGetAccount:
+				case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
 					ProtoWriter.WriteInt32(15, writer);
 					break;
-				case ContentsErrorCode.ErrorGRAccountOTPFail:
+				case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
 					ProtoWriter.WriteInt32(16, writer);
 					break;
-				case ContentsErrorCode.ErrorGRAccountOTPNameExists:
+				case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
 					ProtoWriter.WriteInt32(17, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginLoadFreezed:
+				case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
 					ProtoWriter.WriteInt32(18, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginDeleted:
+				case ContentsErrorCode.ALREADY_DELETE_FRIEND:
 					ProtoWriter.WriteInt32(19, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginNoBlock:
+				case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
 					ProtoWriter.WriteInt32(20, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginAnsFailNoVaildSvr:
+				case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
 					ProtoWriter.WriteInt32(21, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginYNBillAuthError:
+				case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
 					ProtoWriter.WriteInt32(22, writer);
 					break;
-				case ContentsErrorCode.ErrorGCLoginYNParentAgreeError:
+				case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
 					ProtoWriter.WriteInt32(23, writer);
 					break;
 				// Codes for other answers, such as character select, delete and awakening, share
 				// this enum. They are still encoded, because the packet field has the shared enum
 				// type. Any of them can therefore be sent in a create answer.
-				case ContentsErrorCode.ErrorGCSelectAnsSucceed:
+				case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
 					ProtoWriter.WriteInt32(24, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsFailNoPC:
+				case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
 					ProtoWriter.WriteInt32(25, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsFailNoF01:
+				case ContentsErrorCode.ALREADY_FRIEND:
 					ProtoWriter.WriteInt32(26, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsFailNoF02:
+				case ContentsErrorCode.ALREADY_HAVE_GUILD:
 					ProtoWriter.WriteInt32(27, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsFailEnable:
+				case ContentsErrorCode.ALREADY_MAX_GRADE:
 					ProtoWriter.WriteInt32(28, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsFailNoFactNo:
+				case ContentsErrorCode.ALREADY_MAX_LEVEL:
 					ProtoWriter.WriteInt32(29, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsAuthFailNew:
+				case ContentsErrorCode.ALREADY_OPENED_SITE:
 					ProtoWriter.WriteInt32(30, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsFailUntested:
+				case ContentsErrorCode.ALREADY_PROCESSED:
 					ProtoWriter.WriteInt32(31, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsWaiting:
+				case ContentsErrorCode.ALREADY_READ_MAIL:
 					ProtoWriter.WriteInt32(32, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsAuthFailCheck:
+				case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
 					ProtoWriter.WriteInt32(33, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsAuthFailGrade:
+				case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
 					ProtoWriter.WriteInt32(34, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsAuthFailNewGuild:
+				case ContentsErrorCode.ALREADY_SUPPORTED:
 					ProtoWriter.WriteInt32(35, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsFailSTO:
+				case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
 					ProtoWriter.WriteInt32(36, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsFailInvalidBattleCannotConnectBattleServer:
+				case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
 					ProtoWriter.WriteInt32(37, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsFailInvalidClubAccount:
+				case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
 					ProtoWriter.WriteInt32(38, writer);
 					break;
-				case ContentsErrorCode.ErrorGCSelectAnsFailInvalidAccountThailand:
+				case ContentsErrorCode.BUILDING_NOT_EXISTS:
 					ProtoWriter.WriteInt32(39, writer);
 					break;
 				// Wire 40 is the create-success code. It is distinct from the omitted wire 0, so a
 				// successful create must set this member explicitly for clients to see 40.
-				case ContentsErrorCode.ErrorCreateAnsSucceed:
+				case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
 					ProtoWriter.WriteInt32(40, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsSucceed:
+				case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
 					ProtoWriter.WriteInt32(41, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsSucceedCancle:
+				case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
 					ProtoWriter.WriteInt32(42, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsSucceedCansAfterDelete:
+				case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
 					ProtoWriter.WriteInt32(43, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsFailCancleBeforeDelete:
+				case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
 					ProtoWriter.WriteInt32(44, writer);
 					break;
-				case ContentsErrorCode.ErrorStartAnsSucceedF02:
+				case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
 					ProtoWriter.WriteInt32(45, writer);
 					break;
-				case ContentsErrorCode.ErrorStartAnsFailNoF01:
+				case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
 					ProtoWriter.WriteInt32(46, writer);
 					break;
-				case ContentsErrorCode.ErrorStartAnsFailNoF02:
+				case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
 					ProtoWriter.WriteInt32(47, writer);
 					break;
-				case ContentsErrorCode.ErrorStartAnsFailNoF48:
+				case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
 					ProtoWriter.WriteInt32(48, writer);
 					break;
-				case ContentsErrorCode.ErrorStartAnsFailNoFactNo:
+				case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
 					ProtoWriter.WriteInt32(49, writer);
 					break;
-				case ContentsErrorCode.ErrorSelectOKNoYouthCannotLogin:
+				case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
 					ProtoWriter.WriteInt32(50, writer);
 					break;
-				case ContentsErrorCode.ErrorStartAnsSucceedYouth:
+				case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
 					ProtoWriter.WriteInt32(51, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailNoCharCnt:
+				case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
 					ProtoWriter.WriteInt32(52, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailNoCharName:
+				case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
 					ProtoWriter.WriteInt32(53, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailBadCharName:
+				case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
 					ProtoWriter.WriteInt32(54, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailNoCharClass:
+				case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
 					ProtoWriter.WriteInt32(55, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailNoCharSex:
+				case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
 					ProtoWriter.WriteInt32(56, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailOnUpdate:
+				case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
 					ProtoWriter.WriteInt32(57, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateBatteRegFail:
+				case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
 					ProtoWriter.WriteInt32(58, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateOverflowLimit:
+				case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
 					ProtoWriter.WriteInt32(59, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateInvalidCharacterStatus:
+				case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
 					ProtoWriter.WriteInt32(60, writer);
 					break;
-				case ContentsErrorCode.ErrorGCGRAuthFail:
+				case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
 					ProtoWriter.WriteInt32(61, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateImPossibleInvalidJuminNumber:
+				case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
 					ProtoWriter.WriteInt32(62, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailNoClass:
+				case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
 					ProtoWriter.WriteInt32(63, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailNoStat:
+				case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
 					ProtoWriter.WriteInt32(64, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailLackStat:
+				case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
 					ProtoWriter.WriteInt32(65, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailNoHair:
+				case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
 					ProtoWriter.WriteInt32(66, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailNoHairColor:
+				case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
 					ProtoWriter.WriteInt32(67, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailNoFace:
+				case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
 					ProtoWriter.WriteInt32(68, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailBadName:
+				case ContentsErrorCode.CANT_USE_SCRIPT:
 					ProtoWriter.WriteInt32(69, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailNoGender:
+				case ContentsErrorCode.CHATTING_CHANNEL_FULL:
 					ProtoWriter.WriteInt32(70, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailDecideJob:
+				case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
 					ProtoWriter.WriteInt32(71, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailBadJumin:
+				case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
 					ProtoWriter.WriteInt32(72, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateChoOutOfBadNameCount:
+				case ContentsErrorCode.CREATED_CSV_FILE:
 					ProtoWriter.WriteInt32(73, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateKanOutOfBadNameCount:
+				case ContentsErrorCode.DELETED_CHARACTER:
 					ProtoWriter.WriteInt32(74, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateReplacedChar:
+				case ContentsErrorCode.DEPOT_FULL:
 					ProtoWriter.WriteInt32(75, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailOnDecidePrimeYd:
+				case ContentsErrorCode.DIFFERENT_FACTION:
 					ProtoWriter.WriteInt32(76, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailNewYcNew:
+				case ContentsErrorCode.DO_CREATE_PC:
 					ProtoWriter.WriteInt32(77, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailNoDecideYd:
+				case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
 					ProtoWriter.WriteInt32(78, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateAnsFailNotYetSale:
+				case ContentsErrorCode.DONT_HAVE_GUILD:
 					ProtoWriter.WriteInt32(79, writer);
 					break;
-				case ContentsErrorCode.ErrorCreateServerChange:
+				case ContentsErrorCode.DONT_HAVE_LAND:
 					ProtoWriter.WriteInt32(80, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsFailNoChar:
+				case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
 					ProtoWriter.WriteInt32(81, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsFailNotEqualName:
+				case ContentsErrorCode.DUPLICATE_GUILD_NAME:
 					ProtoWriter.WriteInt32(82, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsFailXmlTransaction:
+				case ContentsErrorCode.END_EVENT_TIME:
 					ProtoWriter.WriteInt32(83, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsFailXorPreProcess:
+				case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
 					ProtoWriter.WriteInt32(84, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsFailXorDBUpdate:
+				case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
 					ProtoWriter.WriteInt32(85, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsFailXorChildAuth:
+				case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
 					ProtoWriter.WriteInt32(86, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsFailXorChildAuthGrade:
+				case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
 					ProtoWriter.WriteInt32(87, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsFailXorChildAuthCheck:
+				case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
 					ProtoWriter.WriteInt32(88, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsFailXorChildAuthNewGuild:
+				case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
 					ProtoWriter.WriteInt32(89, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsFailXorChildAuthNewChar:
+				case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
 					ProtoWriter.WriteInt32(90, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsFailOverflowLimit:
+				case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
 					ProtoWriter.WriteInt32(91, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsFailInvalidCharacterStatus:
+				case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
 					ProtoWriter.WriteInt32(92, writer);
 					break;
-				case ContentsErrorCode.ErrorDeleteAnsFailInvalidJuminNumber:
+				case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
 					ProtoWriter.WriteInt32(93, writer);
 					break;
-				case ContentsErrorCode.AwakeningNotBuyFreePCRoom:
+				case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
 					ProtoWriter.WriteInt32(94, writer);
 					break;
-				case ContentsErrorCode.AwakeningInvalidRace:
+				case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
 					ProtoWriter.WriteInt32(95, writer);
 					break;
-				case ContentsErrorCode.AwakeningAlreadyAwakening:
+				case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
 					ProtoWriter.WriteInt32(96, writer);
 					break;
-				case ContentsErrorCode.AwakeningPCRoomUserOnly:
+				case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
 					ProtoWriter.WriteInt32(97, writer);
 					break;
-				case ContentsErrorCode.AwakeningInvalidState:
+				case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
 					ProtoWriter.WriteInt32(98, writer);
 					break;
-				case ContentsErrorCode.AwakeningWait:
+				case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
 					ProtoWriter.WriteInt32(99, writer);
 					break;
-				case ContentsErrorCode.AwakeningInvalidLevel:
+				case ContentsErrorCode.FOOD_FULL:
 					ProtoWriter.WriteInt32(100, writer);
 					break;
-				case ContentsErrorCode.AwakeningInvalidMoney:
+				case ContentsErrorCode.FOOD_RESOURCES_FULL:
 					ProtoWriter.WriteInt32(101, writer);
 					break;
-				case ContentsErrorCode.AwakeningFailure:
+				case ContentsErrorCode.FRIEND_LIST_FULL:
 					ProtoWriter.WriteInt32(102, writer);
 					break;
-				case ContentsErrorCode.AwakeningEventClosed:
+				case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
 					ProtoWriter.WriteInt32(103, writer);
 					break;
-				case ContentsErrorCode.ErrorGuildMemberAlreadyLogin:
+				case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
 					ProtoWriter.WriteInt32(104, writer);
 					break;
-				case ContentsErrorCode.ErrorBuyFlagCompleted:
+				case ContentsErrorCode.HAVE_TO_HARVEST:
 					ProtoWriter.WriteInt32(105, writer);
 					break;
-				case ContentsErrorCode.ErrorBuyPCRoomUserOnly:
+				case ContentsErrorCode.INCLUDE_DEAD_NPC:
 					ProtoWriter.WriteInt32(106, writer);
 					break;
-				case ContentsErrorCode.ErrorBuyFlagForSTO:
+				case ContentsErrorCode.INVALID_BUILDING_LEVEL:
 					ProtoWriter.WriteInt32(107, writer);
 					break;
-				case ContentsErrorCode.awakening_rebirth_sys_msg_open_hour_get_time_fail:
+				case ContentsErrorCode.INVALID_CASHDATA:
 					ProtoWriter.WriteInt32(108, writer);
 					break;
-				case ContentsErrorCode.awakening_rebirth_sys_msg_open_hour_is_remained_time:
+				case ContentsErrorCode.INVALID_CASHITEM_DATA:
 					ProtoWriter.WriteInt32(109, writer);
 					break;
-				case ContentsErrorCode.awakening_rebirth_sys_msg_open_hour_is_over_time:
+				case ContentsErrorCode.INVALID_CASHITEM_ID:
 					ProtoWriter.WriteInt32(110, writer);
 					break;
-				case ContentsErrorCode.awakening_rebirth_sys_msg_open_hour_set_open_success:
+				case ContentsErrorCode.INVALID_CHANNEL:
 					ProtoWriter.WriteInt32(111, writer);
 					break;
-				case ContentsErrorCode.awakening_rebirth_sys_msg_open_hour_set_open_fail:
+				case ContentsErrorCode.INVALID_CLEAR_LEVEL:
 					ProtoWriter.WriteInt32(112, writer);
 					break;
-				case ContentsErrorCode.awakening_rebirth_sys_msg_check_mission_select_use_fail:
+				case ContentsErrorCode.INVALID_COST_TYPE:
 					ProtoWriter.WriteInt32(113, writer);
 					break;
-				case ContentsErrorCode.awakening_rebirth_sys_msg_check_mission_select_ok:
+				case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
 					ProtoWriter.WriteInt32(114, writer);
 					break;
-				case ContentsErrorCode.awakening_rebirth_sys_msg_check_mission_select_fail:
+				case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
 					ProtoWriter.WriteInt32(115, writer);
 					break;
-				case ContentsErrorCode.awakening_rebirth_msg_awake_mission_set_ui_open_fail:
+				case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
 					ProtoWriter.WriteInt32(116, writer);
 					break;
-				case ContentsErrorCode.awakening_rebirth_msg_awake_mission_set_ui_next_page_fail:
+				case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
 					ProtoWriter.WriteInt32(117, writer);
 					break;
-				case ContentsErrorCode.awakening_rebirth_msg_mission_select_set_ui_open_fail:
+				case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
 					ProtoWriter.WriteInt32(118, writer);
 					break;
-				case ContentsErrorCode.mission_awake_get_mission_list_failed:
+				case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
 					ProtoWriter.WriteInt32(119, writer);
 					break;
-				case ContentsErrorCode.mission_awake_get_select_list_failed:
+				case ContentsErrorCode.INVALID_EQUIP_SLOT:
 					ProtoWriter.WriteInt32(120, writer);
 					break;
-				case ContentsErrorCode.mission_awake_get_select_accept_list_failed:
+				case ContentsErrorCode.INVALID_EVENT_ID:
 					ProtoWriter.WriteInt32(121, writer);
 					break;
-				case ContentsErrorCode.mission_awake_get_select_param_failed:
+				case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
 					ProtoWriter.WriteInt32(122, writer);
 					break;
-				case ContentsErrorCode.creature_group_summon_count_msg_pet_close:
+				case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
 					ProtoWriter.WriteInt32(123, writer);
 					break;
-				case ContentsErrorCode.creature_group_summon_count_msg_nopet_close:
+				case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
 					ProtoWriter.WriteInt32(124, writer);
 					break;
-				case ContentsErrorCode.awakening_rebirth_msg_required_action_not_remained_fail:
+				case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
 					ProtoWriter.WriteInt32(125, writer);
 					break;
-				case ContentsErrorCode.domination_buy_not_pc_room_user:
+				case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
 					ProtoWriter.WriteInt32(126, writer);
 					break;
 				// Wire numbers of 128 and above need two varint bytes. For example, 128 is encoded
 				// as 0x80 0x01.
-				case ContentsErrorCode.domination_buy_purpose_spot_not_found:
+				case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
 					ProtoWriter.WriteInt32(127, writer);
 					break;
-				case ContentsErrorCode.domination_wrong_server_code:
+				case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
 					ProtoWriter.WriteInt32(128, writer);
 					break;
-				case ContentsErrorCode.domination_already_using:
+				case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
 					ProtoWriter.WriteInt32(129, writer);
 					break;
-				case ContentsErrorCode.domination_list_fail:
+				case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
 					ProtoWriter.WriteInt32(130, writer);
 					break;
-				case ContentsErrorCode.divorce_div_cert_reqeust:
+				case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
 					ProtoWriter.WriteInt32(131, writer);
 					break;
-				case ContentsErrorCode.divorce_div_cert_agree:
+				case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
 					ProtoWriter.WriteInt32(132, writer);
 					break;
-				case ContentsErrorCode.divorce_pt_cert_reqeust:
+				case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
 					ProtoWriter.WriteInt32(133, writer);
 					break;
-				case ContentsErrorCode.divorce_pt_cert_agree:
+				case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
 					ProtoWriter.WriteInt32(134, writer);
 					break;
-				case ContentsErrorCode.divorce_pn_cert_request:
+				case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
 					ProtoWriter.WriteInt32(135, writer);
 					break;
-				case ContentsErrorCode.divorce_pn_cert_request_pt:
+				case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
 					ProtoWriter.WriteInt32(136, writer);
 					break;
-				case ContentsErrorCode.divorce_pn_cert_request_used_card:
+				case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
 					ProtoWriter.WriteInt32(137, writer);
 					break;
-				case ContentsErrorCode.invase_cheat_error:
+				case ContentsErrorCode.INVALID_ITEM_AMOUNT:
 					ProtoWriter.WriteInt32(138, writer);
 					break;
-				case ContentsErrorCode.invase_in_evt_error:
+				case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
 					ProtoWriter.WriteInt32(139, writer);
 					break;
-				case ContentsErrorCode.invase_no_pc_room_user:
+				case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
 					ProtoWriter.WriteInt32(140, writer);
 					break;
-				case ContentsErrorCode.invase_low_rank_error:
+				case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
 					ProtoWriter.WriteInt32(141, writer);
 					break;
-				case ContentsErrorCode.ni_guild_ev_in:
+				case ContentsErrorCode.INVALID_ITEM_LEVEL:
 					ProtoWriter.WriteInt32(142, writer);
 					break;
-				case ContentsErrorCode.ni_duration_equip:
+				case ContentsErrorCode.INVALID_ITEM_ID:
 					ProtoWriter.WriteInt32(143, writer);
 					break;
-				case ContentsErrorCode.ni_pc_room:
+				case ContentsErrorCode.INVALID_INVASION_ATTACKER:
 					ProtoWriter.WriteInt32(144, writer);
 					break;
-				case ContentsErrorCode.ChinaBilling:
+				case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
 					ProtoWriter.WriteInt32(145, writer);
 					break;
-				case ContentsErrorCode.item_box_ext_fail_nocharacter:
+				case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
 					ProtoWriter.WriteInt32(146, writer);
 					break;
-				case ContentsErrorCode.item_box_ext_fail_usegradebox:
+				case ContentsErrorCode.INVALID_LAND_INDEX:
 					ProtoWriter.WriteInt32(147, writer);
 					break;
-				case ContentsErrorCode.item_box_ext_fail_nohaveslot:
+				case ContentsErrorCode.INVALID_MAIL_ID:
 					ProtoWriter.WriteInt32(148, writer);
 					break;
-				case ContentsErrorCode.item_box_ext_success:
+				case ContentsErrorCode.INVALID_MAIL_LENGTH:
 					ProtoWriter.WriteInt32(149, writer);
 					break;
-				case ContentsErrorCode.PT_EX_MSG_VIEW_IP:
+				case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
 					ProtoWriter.WriteInt32(150, writer);
 					break;
-				case ContentsErrorCode.err_msg_claninfo:
+				case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
 					ProtoWriter.WriteInt32(151, writer);
 					break;
-				case ContentsErrorCode.err_msg_emp_claninfo:
+				case ContentsErrorCode.INVALID_PC_CLASS:
 					ProtoWriter.WriteInt32(152, writer);
 					break;
-				case ContentsErrorCode.upgrade_normal_success:
+				case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
 					ProtoWriter.WriteInt32(153, writer);
 					break;
-				case ContentsErrorCode.upgrade_premium_success:
+				case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
 					ProtoWriter.WriteInt32(154, writer);
 					break;
-				case ContentsErrorCode.upgrade_premium_fail:
+				case ContentsErrorCode.INVALID_PCID:
 					ProtoWriter.WriteInt32(155, writer);
 					break;
-				case ContentsErrorCode.upgrade_no_character:
+				case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
 					ProtoWriter.WriteInt32(156, writer);
 					break;
-				case ContentsErrorCode.upgrade_timeover:
+				case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
 					ProtoWriter.WriteInt32(157, writer);
 					break;
-				case ContentsErrorCode.close_msg_view_ip:
+				case ContentsErrorCode.INVALID_SPAWN_DATA:
 					ProtoWriter.WriteInt32(158, writer);
 					break;
-				case ContentsErrorCode.not_match_sec_password:
+				case ContentsErrorCode.INVALID_SPOT_ID:
 					ProtoWriter.WriteInt32(159, writer);
 					break;
-				case ContentsErrorCode.ErrorNotFoundID:
+				case ContentsErrorCode.INVALID_STAGE_ID:
 					ProtoWriter.WriteInt32(160, writer);
 					break;
-				case ContentsErrorCode.ErrorCopyPasteName:
+				case ContentsErrorCode.INVALID_STAGE_REWARD:
 					ProtoWriter.WriteInt32(161, writer);
 					break;
-				case ContentsErrorCode.ErrorNotINACCOUNT:
+				case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
 					ProtoWriter.WriteInt32(162, writer);
 					break;
-				case ContentsErrorCode.ErrorPrivate:
+				case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
 					ProtoWriter.WriteInt32(163, writer);
 					break;
-				case ContentsErrorCode.partmove_complete:
+				case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
 					ProtoWriter.WriteInt32(164, writer);
 					break;
-				case ContentsErrorCode.partmove_error_nochar:
+				case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
 					ProtoWriter.WriteInt32(165, writer);
 					break;
-				case ContentsErrorCode.partmove_error_nodiff:
+				case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
 					ProtoWriter.WriteInt32(166, writer);
 					break;
-				case ContentsErrorCode.partmove_error_max:
+				case ContentsErrorCode.INVALID_TUTORIAL_ID:
 					ProtoWriter.WriteInt32(167, writer);
 					break;
-				case ContentsErrorCode.ErrorCheckIDNo:
+				case ContentsErrorCode.INVALID_VISITOR:
 					ProtoWriter.WriteInt32(168, writer);
 					break;
-				case ContentsErrorCode.ErrorCheckIDYesAvatar:
+				case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
 					ProtoWriter.WriteInt32(169, writer);
 					break;
-				case ContentsErrorCode.ErrorCheckIDYesDebugger:
+				case ContentsErrorCode.INVALID_EXTEND_SIZE:
 					ProtoWriter.WriteInt32(170, writer);
 					break;
-				case ContentsErrorCode.ErrorCheckIDYesCharlist:
+				case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
 					ProtoWriter.WriteInt32(171, writer);
 					break;
-				case ContentsErrorCode.ErrorCheckIDYesNormalNoTwice:
+				case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
 					ProtoWriter.WriteInt32(172, writer);
 					break;
-				case ContentsErrorCode.ErrorCheckIDYesNormalTwice:
+				case ContentsErrorCode.INVALID_TOWN_LEVEL:
 					ProtoWriter.WriteInt32(173, writer);
 					break;
-				case ContentsErrorCode.ErrorCheckIDYesLedgeNotPCRoom:
+				case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
 					ProtoWriter.WriteInt32(174, writer);
 					break;
-				case ContentsErrorCode.ErrorCheckIDYesLedgeRequirement:
+				case ContentsErrorCode.INVENTORY_FULL:
 					ProtoWriter.WriteInt32(175, writer);
 					break;
-				case ContentsErrorCode.ERRORCheckIDYesReplacedChar:
+				case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
 					ProtoWriter.WriteInt32(176, writer);
 					break;
-				case ContentsErrorCode.ERRORCheckIDYesReplacedCharPCCafe:
+				case ContentsErrorCode.LAND_FULL:
 					ProtoWriter.WriteInt32(177, writer);
 					break;
-				case ContentsErrorCode.ERRORCheckIDYesTransfer:
+				case ContentsErrorCode.LAND_NOT_EXISTS:
 					ProtoWriter.WriteInt32(178, writer);
 					break;
-				case ContentsErrorCode.ERRORCheckIDExistingGuildMaster:
+				case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
 					ProtoWriter.WriteInt32(179, writer);
 					break;
-				case ContentsErrorCode.pca_not_found:
+				case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
 					ProtoWriter.WriteInt32(180, writer);
 					break;
-				case ContentsErrorCode.pca_not_registration:
+				case ContentsErrorCode.MANAGEMENT_WORKING:
 					ProtoWriter.WriteInt32(181, writer);
 					break;
-				case ContentsErrorCode.pca_unknown_reason:
+				case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
 					ProtoWriter.WriteInt32(182, writer);
 					break;
-				case ContentsErrorCode.WRONG_BILLING_SERVER:
+				case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
 					ProtoWriter.WriteInt32(183, writer);
 					break;
-				case ContentsErrorCode.EVENT_INVITE_CODE_ERR_INVALID_PARAM:
+				case ContentsErrorCode.MAX_GOLEM_COUNT:
 					ProtoWriter.WriteInt32(184, writer);
 					break;
-				case ContentsErrorCode.EVENT_INVITE_CODE_ERR_NOT_ENOUGH_LEVEL:
+				case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
 					ProtoWriter.WriteInt32(185, writer);
 					break;
-				case ContentsErrorCode.EVENT_INVITE_CODE_ERR_INVALID_CODE:
+				case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
 					ProtoWriter.WriteInt32(186, writer);
 					break;
-				case ContentsErrorCode.EVENT_INVITE_CODE_ERR_NOT_ENOUGH_TIME:
+				case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
 					ProtoWriter.WriteInt32(187, writer);
 					break;
-				case ContentsErrorCode.EVENT_INVITE_CODE_ERR_ALREADY_BEEN_INVITED:
+				case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
 					ProtoWriter.WriteInt32(188, writer);
 					break;
-				case ContentsErrorCode.EVENT_INVITE_CODE_ERR_ALREADY_BEEN_INVITED_PLAYER:
+				case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
 					ProtoWriter.WriteInt32(189, writer);
 					break;
-				case ContentsErrorCode.EVENT_INVITE_CODE_ERR_NOT_ENOUGH_DIF_CONNECTED_USERS:
+				case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
 					ProtoWriter.WriteInt32(190, writer);
 					break;
-				case ContentsErrorCode.EVENT_INVITE_CODE_ERR_UNKNOWN:
+				case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
 					ProtoWriter.WriteInt32(191, writer);
 					break;
-				case ContentsErrorCode.EVENT_INVITE_CODE_ERR_EVENT_CLOSED:
+				case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
 					ProtoWriter.WriteInt32(192, writer);
 					break;
-				case ContentsErrorCode.EVENT_INVITE_CODE_NOT_FINISHED:
+				case ContentsErrorCode.NO_LAND_SUPPORTABLE:
 					ProtoWriter.WriteInt32(193, writer);
 					break;
-				case ContentsErrorCode.EVENT_INVITE_CODE_ERR_INVALID_CODE_LEN:
+				case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
 					ProtoWriter.WriteInt32(194, writer);
 					break;
-				case ContentsErrorCode.EVENT_INVITE_CODE_ERR_TOO_FAST_REQ:
+				case ContentsErrorCode.NONE_LAND_DATATABLE:
 					ProtoWriter.WriteInt32(195, writer);
 					break;
-				case ContentsErrorCode.EVENT_INVITE_CODE_ERR_WRONG_SINGLE_CODE:
+				case ContentsErrorCode.NOT_ACQUIRED_CLASS:
 					ProtoWriter.WriteInt32(196, writer);
 					break;
-				case ContentsErrorCode.EVENT_INVITE_CODE_ERR_WRONG_MULTI_CODE:
+				case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
 					ProtoWriter.WriteInt32(197, writer);
 					break;
-				case ContentsErrorCode.RET_FAIL_BY_CHARACTERRENAMECHANGE:
+				case ContentsErrorCode.NOT_COMPLETE_QUEST:
 					ProtoWriter.WriteInt32(198, writer);
 					break;
-				case ContentsErrorCode.ERROR_CHAR_CREATE_NOT_ENOUGH_INFO:
+				case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
 					ProtoWriter.WriteInt32(199, writer);
 					break;
-				case ContentsErrorCode.AWAKENING_ALREADY_AWAKENING:
+				case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
 					ProtoWriter.WriteInt32(200, writer);
 					break;
-				case ContentsErrorCode.AWAKENING_WAIT_HEADPERSON_ACTION_ACCEPT:
+				case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
 					ProtoWriter.WriteInt32(201, writer);
 					break;
-				case ContentsErrorCode.AWAKENING_WAIT_USER_CONFIRM:
+				case ContentsErrorCode.NOT_ENOUGH_AP:
 					ProtoWriter.WriteInt32(202, writer);
 					break;
-				case ContentsErrorCode.AWAKENING_EVENT_CLOSED:
+				case ContentsErrorCode.NOT_ENOUGH_BOOK:
 					ProtoWriter.WriteInt32(203, writer);
 					break;
-				case ContentsErrorCode.TOKEN_BUY_LIST_ERROR:
+				case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
 					ProtoWriter.WriteInt32(204, writer);
 					break;
-				case ContentsErrorCode.TOKEN_UPDATE:
+				case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
 					ProtoWriter.WriteInt32(205, writer);
 					break;
-				case ContentsErrorCode.TOKEN_INSERT:
+				case ContentsErrorCode.NOT_ENOUGH_FOOD:
 					ProtoWriter.WriteInt32(206, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_TARGET_USING:
+				case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
 					ProtoWriter.WriteInt32(207, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_OTHER_USER_USING:
+				case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
 					ProtoWriter.WriteInt32(208, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_OTHER_USER_TIMEOVER:
+				case ContentsErrorCode.NOT_ENOUGH_ITEM:
 					ProtoWriter.WriteInt32(209, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_USE_ITEM_ERROR:
+				case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
 					ProtoWriter.WriteInt32(210, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_OTHER_USER_LOGOUT:
+				case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
 					ProtoWriter.WriteInt32(211, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_TIMEOVER:
+				case ContentsErrorCode.NOT_ENOUGH_PP:
 					ProtoWriter.WriteInt32(212, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_USER_LOGOUT:
+				case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
 					ProtoWriter.WriteInt32(213, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_NO_USER_INFOMATION:
+				case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
 					ProtoWriter.WriteInt32(214, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_USER_INCORRECT_STATE:
+				case ContentsErrorCode.NOT_ENOUGH_RUBIT:
 					ProtoWriter.WriteInt32(215, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_INVALID_CHARACTERNAME:
+				case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
 					ProtoWriter.WriteInt32(216, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_INVALID_JOBCLASS:
+				case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
 					ProtoWriter.WriteInt32(217, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_INVALID_SEX:
+				case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
 					ProtoWriter.WriteInt32(218, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_AWAKENING_ING:
+				case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
 					ProtoWriter.WriteInt32(219, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_TRY_FAIL:
+				case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
 					ProtoWriter.WriteInt32(220, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_NO_INVITE_USER:
+				case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
 					ProtoWriter.WriteInt32(221, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_NO_INVITOR:
+				case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
 					ProtoWriter.WriteInt32(222, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_NOT_FRIEND:
+				case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
 					ProtoWriter.WriteInt32(223, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_NOT_ADULT:
+				case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
 					ProtoWriter.WriteInt32(224, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_NOT_ENOUGH_TIME:
+				case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
 					ProtoWriter.WriteInt32(225, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_NOT_ENOUGH_LEVEL:
+				case ContentsErrorCode.NOT_EQUAL_APPID:
 					ProtoWriter.WriteInt32(226, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_INVITE_ME:
+				case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
 					ProtoWriter.WriteInt32(227, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_NOT_CORRECT_FRONT_ACTION:
+				case ContentsErrorCode.NOT_EQUIPITEM:
 					ProtoWriter.WriteInt32(228, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_ITEM_CANCEL_ERROR:
+				case ContentsErrorCode.NOT_EXIST_ARMORY:
 					ProtoWriter.WriteInt32(229, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_INVALID_BATTLEGROUND:
+				case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
 					ProtoWriter.WriteInt32(230, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_LOWRANK_USER:
+				case ContentsErrorCode.NOT_EXIST_QUEST:
 					ProtoWriter.WriteInt32(231, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_AWAKENING_SUCCESS:
+				case ContentsErrorCode.NOT_HAVE_EVENT_ID:
 					ProtoWriter.WriteInt32(232, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_AWAKENING_FAIL:
+				case ContentsErrorCode.NOT_IN_STAGE:
 					ProtoWriter.WriteInt32(233, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_ITEM_CANCEL_SUCCESS_EVENT:
+				case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
 					ProtoWriter.WriteInt32(234, writer);
 					break;
-				case ContentsErrorCode.REBIRTH_SYS_MSG_USE_ITEM_SUCCESS_EVENT:
+				case ContentsErrorCode.NOT_OPENED_SITE:
 					ProtoWriter.WriteInt32(235, writer);
 					break;
-				case ContentsErrorCode.ERR_PARTYTRANSFER_INVALID_MAPTYPE:
+				case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
 					ProtoWriter.WriteInt32(236, writer);
 					break;
-				case ContentsErrorCode.ERR_PARTYTRANSFER_ALREADY_WORD:
+				case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
 					ProtoWriter.WriteInt32(237, writer);
 					break;
-				case ContentsErrorCode.ERR_PARTYTRANSFER_NOT_PARTYMASTER:
+				case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
 					ProtoWriter.WriteInt32(238, writer);
 					break;
-				case ContentsErrorCode.ERR_PARTYTRANSFER_LESS_PARTY_MEM:
+				case ContentsErrorCode.NPC_FULL:
 					ProtoWriter.WriteInt32(239, writer);
 					break;
-				case ContentsErrorCode.ERR_PARTYTRANSFER_CANCEL:
+				case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
 					ProtoWriter.WriteInt32(240, writer);
 					break;
-				case ContentsErrorCode.ERR_PARTYTRANSFER_GADENA_SELEKSYS_ONLY:
+				case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
 					ProtoWriter.WriteInt32(241, writer);
 					break;
-				case ContentsErrorCode.ERR_PARTYTRANSFER_CAHNGE_SERVER_SUCCESS:
+				case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
 					ProtoWriter.WriteInt32(242, writer);
 					break;
-				case ContentsErrorCode.ERR_GUILDRENEWAL_CANTCREATE:
+				case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
 					ProtoWriter.WriteInt32(243, writer);
 					break;
-				case ContentsErrorCode.ERR_USERATROOM_BUST:
+				case ContentsErrorCode.OVER_MAX_RESET_COUNT:
 					ProtoWriter.WriteInt32(244, writer);
 					break;
-				case ContentsErrorCode.WC_ERR_SYS_OTHER_CHANGE_DIVORCE:
+				case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
 					ProtoWriter.WriteInt32(245, writer);
 					break;
-				case ContentsErrorCode.WC_ERR_SYS_AWAKENING_CHANGE_DIVORCE:
+				case ContentsErrorCode.PC_ALREADY_EXISTS:
 					ProtoWriter.WriteInt32(246, writer);
 					break;
-				case ContentsErrorCode.ERR_GM_ORGANIZATION_ID_CHANGE:
+				case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
 					ProtoWriter.WriteInt32(247, writer);
 					break;
-				case ContentsErrorCode.ERR_GM_ORGANIZATION_ID_CANCLE:
+				case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
 					ProtoWriter.WriteInt32(248, writer);
 					break;
-				case ContentsErrorCode.ERR_GM_ORGANIZATION_ID_CHANGE_CHECKINGPASSWORD:
+				case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
 					ProtoWriter.WriteInt32(249, writer);
 					break;
-				case ContentsErrorCode.ERR_GM_ORGANIZATION_ID_CHECKPASSWORD_SUCCESS:
+				case ContentsErrorCode.RESOURCES_FULL:
 					ProtoWriter.WriteInt32(250, writer);
 					break;
-				case ContentsErrorCode.ERR_GM_ORGANIZATION_ID_CHECKPASSWORD_NOT_MATCH:
+				case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
 					ProtoWriter.WriteInt32(251, writer);
 					break;
-				case ContentsErrorCode.ERR_GM_ORGANIZATION_ID_CHECKPASSWORD_ERR:
+				case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
 					ProtoWriter.WriteInt32(252, writer);
 					break;
-				case ContentsErrorCode.ErrorCountryBlock:
+				case ContentsErrorCode.RESTRICTION_USER:
 					ProtoWriter.WriteInt32(253, writer);
 					break;
-				case ContentsErrorCode.ERR_GAMEGUARD_CALLBACK:
+				case ContentsErrorCode.SAME_CHATTING_CHANNEL:
 					ProtoWriter.WriteInt32(254, writer);
 					break;
-				case ContentsErrorCode.ERR_GUARD_3_DISCON:
+				case ContentsErrorCode.SAME_PC:
 					ProtoWriter.WriteInt32(255, writer);
 					break;
-				case ContentsErrorCode.ERR_CNT_CHECK_GUARD:
+				case ContentsErrorCode.SAME_USER:
 					ProtoWriter.WriteInt32(256, writer);
 					break;
-				case ContentsErrorCode.ErrorUserLogin:
+				case ContentsErrorCode.SERVER_FULL:
 					ProtoWriter.WriteInt32(257, writer);
 					break;
-				case ContentsErrorCode.ERROR_XOR_UNKNOWN_REGNO:
+				case ContentsErrorCode.SHAREABLE_TIME_OVER:
 					ProtoWriter.WriteInt32(258, writer);
 					break;
-				case ContentsErrorCode.ERROR_XOR_ACCESS_FAIL:
+				case ContentsErrorCode.SITE_FULL:
 					ProtoWriter.WriteInt32(259, writer);
 					break;
-				case ContentsErrorCode.MableEquip_Error_EmptyMableEquipItem:
+				case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
 					ProtoWriter.WriteInt32(260, writer);
 					break;
-				case ContentsErrorCode.MableEquip_Error_GoldNotEnough:
+				case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
 					ProtoWriter.WriteInt32(261, writer);
 					break;
-				case ContentsErrorCode.MableEquip_Error_DontUpdateEquipItem:
+				case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
 					ProtoWriter.WriteInt32(262, writer);
 					break;
-				case ContentsErrorCode.MableEquip_Error_CantUseInBattle:
+				case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
 					ProtoWriter.WriteInt32(263, writer);
 					break;
-				case ContentsErrorCode.MableEquip_Error_ItemIsNotInBag:
+				case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
 					ProtoWriter.WriteInt32(264, writer);
 					break;
-				case ContentsErrorCode.MableEquip_Error_RuneUpgradeRuneItemSubTypeDifferent:
+				case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
 					ProtoWriter.WriteInt32(265, writer);
 					break;
-				case ContentsErrorCode.MableEquip_Error_RuneUpgradeMableItemDifferent:
+				case ContentsErrorCode.TOO_MANY_SEND_MAIL:
 					ProtoWriter.WriteInt32(266, writer);
 					break;
-				case ContentsErrorCode.MableEquip_Error_RuneUpgradeRuneItemTooManytimes:
+				case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
 					ProtoWriter.WriteInt32(267, writer);
 					break;
-				case ContentsErrorCode.MableEquip_Error_RuneUpgradeRuneItemNoInInventory:
+				case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
 					ProtoWriter.WriteInt32(268, writer);
 					break;
-				case ContentsErrorCode.MableEquip_Error_RuneUpgradeRuneItemSubTypeSame:
+				case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
 					ProtoWriter.WriteInt32(269, writer);
 					break;
-				case ContentsErrorCode.MableEquip_Error_CantUseInRequestState:
+				case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
 					ProtoWriter.WriteInt32(270, writer);
 					break;
-				case ContentsErrorCode.ERR_MEET_LOGIN_GW:
+				case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
 					ProtoWriter.WriteInt32(271, writer);
 					break;
-				case ContentsErrorCode.ERR_ONLYPMS:
+				case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
 					ProtoWriter.WriteInt32(272, writer);
 					break;
-				case ContentsErrorCode.ERR_MUST_USERAGENT_UPDATE:
+				case ContentsErrorCode.SYSTEM_FAULT:
 					ProtoWriter.WriteInt32(273, writer);
 					break;
-				case ContentsErrorCode.ERR_GW_DISCONNECT_BADUSER:
+				case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
 					ProtoWriter.WriteInt32(274, writer);
 					break;
-				case ContentsErrorCode.ERR_GW_DISCONNECT_HACK:
+				case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
 					ProtoWriter.WriteInt32(275, writer);
 					break;
-				case ContentsErrorCode.ERROR_OTHER_TRAFFIC_RELAY_SERVER:
+				case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
 					ProtoWriter.WriteInt32(276, writer);
 					break;
-				case ContentsErrorCode.ERROR_STRONG_CRYPT_LOGIN:
+				case ContentsErrorCode.UNUSUAL_PLAY:
 					ProtoWriter.WriteInt32(277, writer);
 					break;
-				case ContentsErrorCode.ERROR_STOP_SERVICE:
+				case ContentsErrorCode.VERIFY_DAMAGE_OVER:
 					ProtoWriter.WriteInt32(278, writer);
 					break;
-				case ContentsErrorCode.ERROR_ALREADY_CONNECT:
+				case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
 					ProtoWriter.WriteInt32(279, writer);
 					break;
-				case ContentsErrorCode.ERROR_MUST_CHECK_MS:
+				case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
 					ProtoWriter.WriteInt32(280, writer);
 					break;
-				case ContentsErrorCode.ERROR_FAIL_CHECK_MS:
+				case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
 					ProtoWriter.WriteInt32(281, writer);
 					break;
-				case ContentsErrorCode.ERROR_MAINTENANCE:
+				case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
 					ProtoWriter.WriteInt32(282, writer);
 					break;
-				case ContentsErrorCode.ERROR_MOVING_ANOTHER_SERVER:
+				case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
 					ProtoWriter.WriteInt32(283, writer);
 					break;
-				case ContentsErrorCode.ERROR_RENEWAL_CAPTCHA:
+				case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
 					ProtoWriter.WriteInt32(284, writer);
 					break;
-				case ContentsErrorCode.ERROR_INVALID_CAPTCHAIMG:
+				case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
 					ProtoWriter.WriteInt32(285, writer);
 					break;
-				case ContentsErrorCode.ERROR_INVALID_CAPTCHAKEY:
+				case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
 					ProtoWriter.WriteInt32(286, writer);
 					break;
-				case ContentsErrorCode.ERROR_NEED_CAPTCHA:
+				case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
 					ProtoWriter.WriteInt32(287, writer);
 					break;
-				case ContentsErrorCode.ERROR_CAPTCHA_TIMEOUT:
+				case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
 					ProtoWriter.WriteInt32(288, writer);
 					break;
-				case ContentsErrorCode.ERROR_WEB_PLUGIN_NO_RUN:
+				case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
 					ProtoWriter.WriteInt32(289, writer);
 					break;
-				case ContentsErrorCode.ERROR_PARSE_RESERVED_BIT:
+				case ContentsErrorCode.RUBIT_FULL:
 					ProtoWriter.WriteInt32(290, writer);
 					break;
 				// Any enum value without a case, including an undefined numeric value cast to

@@ -31,13 +31,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // value 0. A reader that finds no field 2 falls back to 0, which maps back to Unknown. If
         // the Unknown-to-0 mapping below is changed, this skip condition must change with it, or
         // the round trip will break.
-        if (obj.ErrorCode != ContentsErrorCode.Unknown) {
+        if (obj.ErrorCode != ContentsErrorCode.SUCCESS) {
             // The header must be written before the value, and it is written only once for
             // whichever case matches. For example, Retry produces the header byte (2 << 3) | 0 =
             // 0x10, followed by the value byte 0x02.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (obj.ErrorCode) {
-                case ContentsErrorCode.Success:
+                case ContentsErrorCode.UNKNOWN:
                     // Success is the only code written as a negative number. As a plain Int32
                     // varint, -1 is sign-extended to 64 bits, so it takes ten bytes on the wire
                     // rather than one. Any reader must decode this field as a signed 32-bit value,
@@ -47,882 +47,882 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // This case can never run, because the surrounding check already excludes Unknown.
                 // It keeps the table complete, so the mapping from enum members to wire values
                 // reads as one list.
-                case ContentsErrorCode.Unknown:
+                case ContentsErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 // From Error onward, the wire values count up by one in the order the cases are
                 // listed, from 1 up to 290. Each number is a fixed part of the contract: inserting
                 // a member in the middle must not shift the numbers of the members after it.
-                case ContentsErrorCode.Error:
+                case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ContentsErrorCode.Retry:
+                case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ContentsErrorCode.IncorrectProtocol:
+                case ContentsErrorCode.COMMON_INVALID_VALUE:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ContentsErrorCode.QueueFull:
+                case ContentsErrorCode.COMMON_INVALID_COMMAND:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case ContentsErrorCode.ServerTimeout:
+                case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case ContentsErrorCode.TooManyUseWorld:
+                case ContentsErrorCode.COMMON_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case ContentsErrorCode.ServiceBlocked:
+                case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case ContentsErrorCode.Maintenance:
+                case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case ContentsErrorCode.PopupMessage:
+                case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case ContentsErrorCode.Dialog:
+                case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case ContentsErrorCode.CheckClientVersion:
+                case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case ContentsErrorCode.DisableLoginAuthCount:
+                case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case ContentsErrorCode.UnknownUser:
+                case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case ContentsErrorCode.WrongPassword:
+                case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case ContentsErrorCode.TimeLimitReached:
+                case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
-                case ContentsErrorCode.MinLimitReached:
+                case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
                     ProtoWriter.WriteInt32(16, writer);
                     break;
-                case ContentsErrorCode.MaxLimitReached:
+                case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
                     ProtoWriter.WriteInt32(17, writer);
                     break;
-                case ContentsErrorCode.ContinueTime:
+                case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
                     ProtoWriter.WriteInt32(18, writer);
                     break;
-                case ContentsErrorCode.EnableAssetCheck:
+                case ContentsErrorCode.ALREADY_DELETE_FRIEND:
                     ProtoWriter.WriteInt32(19, writer);
                     break;
-                case ContentsErrorCode.CheckLoginDuplication:
+                case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
                     ProtoWriter.WriteInt32(20, writer);
                     break;
-                case ContentsErrorCode.CheckInstantMessage:
+                case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
                     ProtoWriter.WriteInt32(21, writer);
                     break;
-                case ContentsErrorCode.NotUser:
+                case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
                     ProtoWriter.WriteInt32(22, writer);
                     break;
-                case ContentsErrorCode.InvalidAccount:
+                case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                     ProtoWriter.WriteInt32(23, writer);
                     break;
-                case ContentsErrorCode.ApplySSO:
+                case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                     ProtoWriter.WriteInt32(24, writer);
                     break;
-                case ContentsErrorCode.ApplySSOTW:
+                case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
                     ProtoWriter.WriteInt32(25, writer);
                     break;
-                case ContentsErrorCode.ApplySSOTH:
+                case ContentsErrorCode.ALREADY_FRIEND:
                     ProtoWriter.WriteInt32(26, writer);
                     break;
-                case ContentsErrorCode.ApplySSOID:
+                case ContentsErrorCode.ALREADY_HAVE_GUILD:
                     ProtoWriter.WriteInt32(27, writer);
                     break;
-                case ContentsErrorCode.ApplyUBF:
+                case ContentsErrorCode.ALREADY_MAX_GRADE:
                     ProtoWriter.WriteInt32(28, writer);
                     break;
-                case ContentsErrorCode.ApplyUBFAll:
+                case ContentsErrorCode.ALREADY_MAX_LEVEL:
                     ProtoWriter.WriteInt32(29, writer);
                     break;
-                case ContentsErrorCode.ApplyUBFNA:
+                case ContentsErrorCode.ALREADY_OPENED_SITE:
                     ProtoWriter.WriteInt32(30, writer);
                     break;
-                case ContentsErrorCode.ApplyUBFEU:
+                case ContentsErrorCode.ALREADY_PROCESSED:
                     ProtoWriter.WriteInt32(31, writer);
                     break;
-                case ContentsErrorCode.ApplyUBFTW:
+                case ContentsErrorCode.ALREADY_READ_MAIL:
                     ProtoWriter.WriteInt32(32, writer);
                     break;
-                case ContentsErrorCode.ApplyPaymentPass:
+                case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
                     ProtoWriter.WriteInt32(33, writer);
                     break;
-                case ContentsErrorCode.ApplyI3GSA:
+                case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
                     ProtoWriter.WriteInt32(34, writer);
                     break;
-                case ContentsErrorCode.ApplySSOUS:
+                case ContentsErrorCode.ALREADY_SUPPORTED:
                     ProtoWriter.WriteInt32(35, writer);
                     break;
-                case ContentsErrorCode.ApplyTH:
+                case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
                     ProtoWriter.WriteInt32(36, writer);
                     break;
-                case ContentsErrorCode.HasUserDataOnOtherServer:
+                case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(37, writer);
                     break;
-                case ContentsErrorCode.ApplyEUPayment:
+                case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(38, writer);
                     break;
-                case ContentsErrorCode.UsedIDInputCheck:
+                case ContentsErrorCode.BUILDING_NOT_EXISTS:
                     ProtoWriter.WriteInt32(39, writer);
                     break;
-                case ContentsErrorCode.Unavailable:
+                case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
                     ProtoWriter.WriteInt32(40, writer);
                     break;
-                case ContentsErrorCode.UnknownPacket:
+                case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                     ProtoWriter.WriteInt32(41, writer);
                     break;
-                case ContentsErrorCode.ApplySSOGLOBAL:
+                case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                     ProtoWriter.WriteInt32(42, writer);
                     break;
-                case ContentsErrorCode.RequestUnsupported:
+                case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
                     ProtoWriter.WriteInt32(43, writer);
                     break;
-                case ContentsErrorCode.ApplySSOVTC:
+                case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
                     ProtoWriter.WriteInt32(44, writer);
                     break;
-                case ContentsErrorCode.NHAuthNotAllowed:
+                case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(45, writer);
                     break;
-                case ContentsErrorCode.NHAuthMustChangePassword:
+                case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
                     ProtoWriter.WriteInt32(46, writer);
                     break;
-                case ContentsErrorCode.NHAuthTemporaryHibernationAccount:
+                case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
                     ProtoWriter.WriteInt32(47, writer);
                     break;
-                case ContentsErrorCode.InputPincode:
+                case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(48, writer);
                     break;
-                case ContentsErrorCode.NHAuthOtpSetting:
+                case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
                     ProtoWriter.WriteInt32(49, writer);
                     break;
-                case ContentsErrorCode.NHAuthConfirmSMS:
+                case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(50, writer);
                     break;
-                case ContentsErrorCode.ApplyBSSO:
+                case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                     ProtoWriter.WriteInt32(51, writer);
                     break;
-                case ContentsErrorCode.AuthLongTimeNoLogin:
+                case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
                     ProtoWriter.WriteInt32(52, writer);
                     break;
-                case ContentsErrorCode.BlockedAccount:
+                case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
                     ProtoWriter.WriteInt32(53, writer);
                     break;
-                case ContentsErrorCode.SettingSummonAfterKill:
+                case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
                     ProtoWriter.WriteInt32(54, writer);
                     break;
-                case ContentsErrorCode.ServerNotWoringDB:
+                case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                     ProtoWriter.WriteInt32(55, writer);
                     break;
-                case ContentsErrorCode.NHAuthPasswordWrongCount:
+                case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
                     ProtoWriter.WriteInt32(56, writer);
                     break;
-                case ContentsErrorCode.ChangeItemElementFailedByNumberLock:
+                case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
                     ProtoWriter.WriteInt32(57, writer);
                     break;
-                case ContentsErrorCode.UseTimeExhausted:
+                case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
                     ProtoWriter.WriteInt32(58, writer);
                     break;
-                case ContentsErrorCode.Ban_Account_BlackList_Config:
+                case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
                     ProtoWriter.WriteInt32(59, writer);
                     break;
-                case ContentsErrorCode.Ban_Account_BlackList_Auth:
+                case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
                     ProtoWriter.WriteInt32(60, writer);
                     break;
-                case ContentsErrorCode.Ban_Account_WhiteList:
+                case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
                     ProtoWriter.WriteInt32(61, writer);
                     break;
-                case ContentsErrorCode.Ban_PCRoom_BlackList_Config:
+                case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
                     ProtoWriter.WriteInt32(62, writer);
                     break;
-                case ContentsErrorCode.Ban_PCRoom_BlackList_Auth:
+                case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
                     ProtoWriter.WriteInt32(63, writer);
                     break;
-                case ContentsErrorCode.Ban_PCRoom_WhiteList:
+                case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
                     ProtoWriter.WriteInt32(64, writer);
                     break;
-                case ContentsErrorCode.Ban_Server_BlackList_Config:
+                case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
                     ProtoWriter.WriteInt32(65, writer);
                     break;
-                case ContentsErrorCode.Ban_Server_WhiteList:
+                case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
                     ProtoWriter.WriteInt32(66, writer);
                     break;
-                case ContentsErrorCode.Ban_Account_BlackList_Message:
+                case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
                     ProtoWriter.WriteInt32(67, writer);
                     break;
-                case ContentsErrorCode.Ban_Account_MaxCount:
+                case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
                     ProtoWriter.WriteInt32(68, writer);
                     break;
-                case ContentsErrorCode.Ban_PCRoom_BlackList_Message:
+                case ContentsErrorCode.CANT_USE_SCRIPT:
                     ProtoWriter.WriteInt32(69, writer);
                     break;
-                case ContentsErrorCode.Ban_PCRoom_MaxCount:
+                case ContentsErrorCode.CHATTING_CHANNEL_FULL:
                     ProtoWriter.WriteInt32(70, writer);
                     break;
-                case ContentsErrorCode.Ban_Server_BlackList_ConfigMessage:
+                case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
                     ProtoWriter.WriteInt32(71, writer);
                     break;
-                case ContentsErrorCode.Ban_Server_MaxCount:
+                case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
                     ProtoWriter.WriteInt32(72, writer);
                     break;
-                case ContentsErrorCode.Ban_IP_BlackList_Config:
+                case ContentsErrorCode.CREATED_CSV_FILE:
                     ProtoWriter.WriteInt32(73, writer);
                     break;
-                case ContentsErrorCode.Ban_IP_BlackList_Auth:
+                case ContentsErrorCode.DELETED_CHARACTER:
                     ProtoWriter.WriteInt32(74, writer);
                     break;
-                case ContentsErrorCode.Ban_IP_WhiteList:
+                case ContentsErrorCode.DEPOT_FULL:
                     ProtoWriter.WriteInt32(75, writer);
                     break;
-                case ContentsErrorCode.Ban_IP_BlackList_Message:
+                case ContentsErrorCode.DIFFERENT_FACTION:
                     ProtoWriter.WriteInt32(76, writer);
                     break;
-                case ContentsErrorCode.Ban_IP_MaxCount:
+                case ContentsErrorCode.DO_CREATE_PC:
                     ProtoWriter.WriteInt32(77, writer);
                     break;
-                case ContentsErrorCode.AccountName_MinLength:
+                case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
                     ProtoWriter.WriteInt32(78, writer);
                     break;
-                case ContentsErrorCode.AccountName_MaxLength:
+                case ContentsErrorCode.DONT_HAVE_GUILD:
                     ProtoWriter.WriteInt32(79, writer);
                     break;
-                case ContentsErrorCode.AccountName_AlphabetAndNumber:
+                case ContentsErrorCode.DONT_HAVE_LAND:
                     ProtoWriter.WriteInt32(80, writer);
                     break;
-                case ContentsErrorCode.Password_MinLength:
+                case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
                     ProtoWriter.WriteInt32(81, writer);
                     break;
-                case ContentsErrorCode.Password_MaxLength:
+                case ContentsErrorCode.DUPLICATE_GUILD_NAME:
                     ProtoWriter.WriteInt32(82, writer);
                     break;
-                case ContentsErrorCode.Password_AlphabetAndNumber:
+                case ContentsErrorCode.END_EVENT_TIME:
                     ProtoWriter.WriteInt32(83, writer);
                     break;
-                case ContentsErrorCode.Gender_AlphabetAndNumber:
+                case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
                     ProtoWriter.WriteInt32(84, writer);
                     break;
-                case ContentsErrorCode.Age_AlphabetAndNumber:
+                case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
                     ProtoWriter.WriteInt32(85, writer);
                     break;
-                case ContentsErrorCode.RealName_MinLength:
+                case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(86, writer);
                     break;
-                case ContentsErrorCode.RealName_MaxLength:
+                case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(87, writer);
                     break;
-                case ContentsErrorCode.RealName_AlphabetAndNumber:
+                case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(88, writer);
                     break;
-                case ContentsErrorCode.Address_MinLength:
+                case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(89, writer);
                     break;
-                case ContentsErrorCode.Address_MaxLength:
+                case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
                     ProtoWriter.WriteInt32(90, writer);
                     break;
-                case ContentsErrorCode.Address_AlphabetAndNumber:
+                case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(91, writer);
                     break;
-                case ContentsErrorCode.CardNumber_MinLength:
+                case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(92, writer);
                     break;
-                case ContentsErrorCode.CardNumber_MaxLength:
+                case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(93, writer);
                     break;
-                case ContentsErrorCode.CardNumber_AlphabetAndNumber:
+                case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(94, writer);
                     break;
-                case ContentsErrorCode.Issuance_MinLength:
+                case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(95, writer);
                     break;
-                case ContentsErrorCode.Issuance_MaxLength:
+                case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(96, writer);
                     break;
-                case ContentsErrorCode.Issuance_AlphabetAndNumber:
+                case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
                     ProtoWriter.WriteInt32(97, writer);
                     break;
-                case ContentsErrorCode.RecoveryCode_MinLength:
+                case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(98, writer);
                     break;
-                case ContentsErrorCode.RecoveryCode_MaxLength:
+                case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(99, writer);
                     break;
-                case ContentsErrorCode.RecoveryCode_AlphabetAndNumber:
+                case ContentsErrorCode.FOOD_FULL:
                     ProtoWriter.WriteInt32(100, writer);
                     break;
-                case ContentsErrorCode.SSOPassportId_MinLength:
+                case ContentsErrorCode.FOOD_RESOURCES_FULL:
                     ProtoWriter.WriteInt32(101, writer);
                     break;
-                case ContentsErrorCode.SSOPassportId_MaxLength:
+                case ContentsErrorCode.FRIEND_LIST_FULL:
                     ProtoWriter.WriteInt32(102, writer);
                     break;
-                case ContentsErrorCode.SSOPassportId_AlphabetAndNumber:
+                case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
                     ProtoWriter.WriteInt32(103, writer);
                     break;
-                case ContentsErrorCode.MobileNumber_MinLength:
+                case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
                     ProtoWriter.WriteInt32(104, writer);
                     break;
-                case ContentsErrorCode.MobileNumber_MaxLength:
+                case ContentsErrorCode.HAVE_TO_HARVEST:
                     ProtoWriter.WriteInt32(105, writer);
                     break;
-                case ContentsErrorCode.MobileNumber_AlphabetAndNumber:
+                case ContentsErrorCode.INCLUDE_DEAD_NPC:
                     ProtoWriter.WriteInt32(106, writer);
                     break;
-                case ContentsErrorCode.Email_MinLength:
+                case ContentsErrorCode.INVALID_BUILDING_LEVEL:
                     ProtoWriter.WriteInt32(107, writer);
                     break;
-                case ContentsErrorCode.Email_MaxLength:
+                case ContentsErrorCode.INVALID_CASHDATA:
                     ProtoWriter.WriteInt32(108, writer);
                     break;
-                case ContentsErrorCode.Email_AlphabetAndNumber:
+                case ContentsErrorCode.INVALID_CASHITEM_DATA:
                     ProtoWriter.WriteInt32(109, writer);
                     break;
-                case ContentsErrorCode.HotSpotCode_MinLength:
+                case ContentsErrorCode.INVALID_CASHITEM_ID:
                     ProtoWriter.WriteInt32(110, writer);
                     break;
-                case ContentsErrorCode.HotSpotCode_MaxLength:
+                case ContentsErrorCode.INVALID_CHANNEL:
                     ProtoWriter.WriteInt32(111, writer);
                     break;
-                case ContentsErrorCode.HotSpotCode_AlphabetAndNumber:
+                case ContentsErrorCode.INVALID_CLEAR_LEVEL:
                     ProtoWriter.WriteInt32(112, writer);
                     break;
-                case ContentsErrorCode.HotSpotPassportId_MinLength:
+                case ContentsErrorCode.INVALID_COST_TYPE:
                     ProtoWriter.WriteInt32(113, writer);
                     break;
-                case ContentsErrorCode.HotSpotPassportId_MaxLength:
+                case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
                     ProtoWriter.WriteInt32(114, writer);
                     break;
-                case ContentsErrorCode.HotSpotPassportId_AlphabetAndNumber:
+                case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
                     ProtoWriter.WriteInt32(115, writer);
                     break;
-                case ContentsErrorCode.ContinueCharacterCannotBeEntered:
+                case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
                     ProtoWriter.WriteInt32(116, writer);
                     break;
-                case ContentsErrorCode.ExcessiveContinuityCharacterCannotBeEntered:
+                case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
                     ProtoWriter.WriteInt32(117, writer);
                     break;
-                case ContentsErrorCode.AuthGGTooMany:
+                case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
                     ProtoWriter.WriteInt32(118, writer);
                     break;
-                case ContentsErrorCode.AuthGGAbnormal:
+                case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
                     ProtoWriter.WriteInt32(119, writer);
                     break;
-                case ContentsErrorCode.ExploitDumpMessage:
+                case ContentsErrorCode.INVALID_EQUIP_SLOT:
                     ProtoWriter.WriteInt32(120, writer);
                     break;
-                case ContentsErrorCode.ExploitHackTool:
+                case ContentsErrorCode.INVALID_EVENT_ID:
                     ProtoWriter.WriteInt32(121, writer);
                     break;
-                case ContentsErrorCode.ExploitProgramMemoryMofification:
+                case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
                     ProtoWriter.WriteInt32(122, writer);
                     break;
-                case ContentsErrorCode.ExploitMemoryChecksum:
+                case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
                     ProtoWriter.WriteInt32(123, writer);
                     break;
-                case ContentsErrorCode.ExploitTimeChanged:
+                case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
                     ProtoWriter.WriteInt32(124, writer);
                     break;
-                case ContentsErrorCode.ExploitUnknown:
+                case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
                     ProtoWriter.WriteInt32(125, writer);
                     break;
-                case ContentsErrorCode.ExploitInject:
+                case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
                     ProtoWriter.WriteInt32(126, writer);
                     break;
-                case ContentsErrorCode.ExploitBugTrap:
+                case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                     ProtoWriter.WriteInt32(127, writer);
                     break;
-                case ContentsErrorCode.AuthGGTokenFailure:
+                case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
                     ProtoWriter.WriteInt32(128, writer);
                     break;
-                case ContentsErrorCode.AuthGGTimeoutFailure:
+                case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
                     ProtoWriter.WriteInt32(129, writer);
                     break;
-                case ContentsErrorCode.AuthGGNotInit:
+                case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
                     ProtoWriter.WriteInt32(130, writer);
                     break;
-                case ContentsErrorCode.ExploitHack2:
+                case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
                     ProtoWriter.WriteInt32(131, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1004:
+                case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
                     ProtoWriter.WriteInt32(132, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1005:
+                case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
                     ProtoWriter.WriteInt32(133, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1006:
+                case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
                     ProtoWriter.WriteInt32(134, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1007:
+                case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
                     ProtoWriter.WriteInt32(135, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1008:
+                case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
                     ProtoWriter.WriteInt32(136, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1009:
+                case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
                     ProtoWriter.WriteInt32(137, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1010:
+                case ContentsErrorCode.INVALID_ITEM_AMOUNT:
                     ProtoWriter.WriteInt32(138, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1011:
+                case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
                     ProtoWriter.WriteInt32(139, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1012:
+                case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
                     ProtoWriter.WriteInt32(140, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1013:
+                case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
                     ProtoWriter.WriteInt32(141, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1014:
+                case ContentsErrorCode.INVALID_ITEM_LEVEL:
                     ProtoWriter.WriteInt32(142, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1015:
+                case ContentsErrorCode.INVALID_ITEM_ID:
                     ProtoWriter.WriteInt32(143, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1016:
+                case ContentsErrorCode.INVALID_INVASION_ATTACKER:
                     ProtoWriter.WriteInt32(144, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1017:
+                case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
                     ProtoWriter.WriteInt32(145, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1018:
+                case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
                     ProtoWriter.WriteInt32(146, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1019:
+                case ContentsErrorCode.INVALID_LAND_INDEX:
                     ProtoWriter.WriteInt32(147, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1020:
+                case ContentsErrorCode.INVALID_MAIL_ID:
                     ProtoWriter.WriteInt32(148, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1021:
+                case ContentsErrorCode.INVALID_MAIL_LENGTH:
                     ProtoWriter.WriteInt32(149, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1022:
+                case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
                     ProtoWriter.WriteInt32(150, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1023:
+                case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
                     ProtoWriter.WriteInt32(151, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1024:
+                case ContentsErrorCode.INVALID_PC_CLASS:
                     ProtoWriter.WriteInt32(152, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1025:
+                case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
                     ProtoWriter.WriteInt32(153, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1026:
+                case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
                     ProtoWriter.WriteInt32(154, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1027:
+                case ContentsErrorCode.INVALID_PCID:
                     ProtoWriter.WriteInt32(155, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1028:
+                case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
                     ProtoWriter.WriteInt32(156, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1029:
+                case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
                     ProtoWriter.WriteInt32(157, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1030:
+                case ContentsErrorCode.INVALID_SPAWN_DATA:
                     ProtoWriter.WriteInt32(158, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1031:
+                case ContentsErrorCode.INVALID_SPOT_ID:
                     ProtoWriter.WriteInt32(159, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1032:
+                case ContentsErrorCode.INVALID_STAGE_ID:
                     ProtoWriter.WriteInt32(160, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1033:
+                case ContentsErrorCode.INVALID_STAGE_REWARD:
                     ProtoWriter.WriteInt32(161, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1034:
+                case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
                     ProtoWriter.WriteInt32(162, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1035:
+                case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
                     ProtoWriter.WriteInt32(163, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1036:
+                case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
                     ProtoWriter.WriteInt32(164, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1037:
+                case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
                     ProtoWriter.WriteInt32(165, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1038:
+                case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
                     ProtoWriter.WriteInt32(166, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1039:
+                case ContentsErrorCode.INVALID_TUTORIAL_ID:
                     ProtoWriter.WriteInt32(167, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1040:
+                case ContentsErrorCode.INVALID_VISITOR:
                     ProtoWriter.WriteInt32(168, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1041:
+                case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
                     ProtoWriter.WriteInt32(169, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1042:
+                case ContentsErrorCode.INVALID_EXTEND_SIZE:
                     ProtoWriter.WriteInt32(170, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1043:
+                case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
                     ProtoWriter.WriteInt32(171, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1044:
+                case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
                     ProtoWriter.WriteInt32(172, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1045:
+                case ContentsErrorCode.INVALID_TOWN_LEVEL:
                     ProtoWriter.WriteInt32(173, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1046:
+                case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
                     ProtoWriter.WriteInt32(174, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1047:
+                case ContentsErrorCode.INVENTORY_FULL:
                     ProtoWriter.WriteInt32(175, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1048:
+                case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
                     ProtoWriter.WriteInt32(176, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1049:
+                case ContentsErrorCode.LAND_FULL:
                     ProtoWriter.WriteInt32(177, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1050:
+                case ContentsErrorCode.LAND_NOT_EXISTS:
                     ProtoWriter.WriteInt32(178, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1051:
+                case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
                     ProtoWriter.WriteInt32(179, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1052:
+                case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
                     ProtoWriter.WriteInt32(180, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1053:
+                case ContentsErrorCode.MANAGEMENT_WORKING:
                     ProtoWriter.WriteInt32(181, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1054:
+                case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
                     ProtoWriter.WriteInt32(182, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1055:
+                case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
                     ProtoWriter.WriteInt32(183, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1056:
+                case ContentsErrorCode.MAX_GOLEM_COUNT:
                     ProtoWriter.WriteInt32(184, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1057:
+                case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
                     ProtoWriter.WriteInt32(185, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1058:
+                case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
                     ProtoWriter.WriteInt32(186, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1059:
+                case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
                     ProtoWriter.WriteInt32(187, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1060:
+                case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
                     ProtoWriter.WriteInt32(188, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1061:
+                case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                     ProtoWriter.WriteInt32(189, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1062:
+                case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
                     ProtoWriter.WriteInt32(190, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1063:
+                case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
                     ProtoWriter.WriteInt32(191, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1064:
+                case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
                     ProtoWriter.WriteInt32(192, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1065:
+                case ContentsErrorCode.NO_LAND_SUPPORTABLE:
                     ProtoWriter.WriteInt32(193, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1066:
+                case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
                     ProtoWriter.WriteInt32(194, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1067:
+                case ContentsErrorCode.NONE_LAND_DATATABLE:
                     ProtoWriter.WriteInt32(195, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1068:
+                case ContentsErrorCode.NOT_ACQUIRED_CLASS:
                     ProtoWriter.WriteInt32(196, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1069:
+                case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
                     ProtoWriter.WriteInt32(197, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1070:
+                case ContentsErrorCode.NOT_COMPLETE_QUEST:
                     ProtoWriter.WriteInt32(198, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1071:
+                case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
                     ProtoWriter.WriteInt32(199, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1072:
+                case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
                     ProtoWriter.WriteInt32(200, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1073:
+                case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
                     ProtoWriter.WriteInt32(201, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1074:
+                case ContentsErrorCode.NOT_ENOUGH_AP:
                     ProtoWriter.WriteInt32(202, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1075:
+                case ContentsErrorCode.NOT_ENOUGH_BOOK:
                     ProtoWriter.WriteInt32(203, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1076:
+                case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
                     ProtoWriter.WriteInt32(204, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1077:
+                case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
                     ProtoWriter.WriteInt32(205, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1078:
+                case ContentsErrorCode.NOT_ENOUGH_FOOD:
                     ProtoWriter.WriteInt32(206, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1079:
+                case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
                     ProtoWriter.WriteInt32(207, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1080:
+                case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
                     ProtoWriter.WriteInt32(208, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1081:
+                case ContentsErrorCode.NOT_ENOUGH_ITEM:
                     ProtoWriter.WriteInt32(209, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1082:
+                case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
                     ProtoWriter.WriteInt32(210, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1083:
+                case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
                     ProtoWriter.WriteInt32(211, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1084:
+                case ContentsErrorCode.NOT_ENOUGH_PP:
                     ProtoWriter.WriteInt32(212, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1085:
+                case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
                     ProtoWriter.WriteInt32(213, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1086:
+                case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
                     ProtoWriter.WriteInt32(214, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1087:
+                case ContentsErrorCode.NOT_ENOUGH_RUBIT:
                     ProtoWriter.WriteInt32(215, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1088:
+                case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
                     ProtoWriter.WriteInt32(216, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1089:
+                case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                     ProtoWriter.WriteInt32(217, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1090:
+                case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                     ProtoWriter.WriteInt32(218, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1091:
+                case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
                     ProtoWriter.WriteInt32(219, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1092:
+                case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
                     ProtoWriter.WriteInt32(220, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1093:
+                case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
                     ProtoWriter.WriteInt32(221, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1094:
+                case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
                     ProtoWriter.WriteInt32(222, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1095:
+                case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
                     ProtoWriter.WriteInt32(223, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1096:
+                case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
                     ProtoWriter.WriteInt32(224, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1097:
+                case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
                     ProtoWriter.WriteInt32(225, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1098:
+                case ContentsErrorCode.NOT_EQUAL_APPID:
                     ProtoWriter.WriteInt32(226, writer);
                     break;
-                case ContentsErrorCode.ExploitUmon1099:
+                case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
                     ProtoWriter.WriteInt32(227, writer);
                     break;
-                case ContentsErrorCode.BlockedByOperatorPolicy:
+                case ContentsErrorCode.NOT_EQUIPITEM:
                     ProtoWriter.WriteInt32(228, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth01:
+                case ContentsErrorCode.NOT_EXIST_ARMORY:
                     ProtoWriter.WriteInt32(229, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth02:
+                case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
                     ProtoWriter.WriteInt32(230, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth03:
+                case ContentsErrorCode.NOT_EXIST_QUEST:
                     ProtoWriter.WriteInt32(231, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth04:
+                case ContentsErrorCode.NOT_HAVE_EVENT_ID:
                     ProtoWriter.WriteInt32(232, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth05:
+                case ContentsErrorCode.NOT_IN_STAGE:
                     ProtoWriter.WriteInt32(233, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth06:
+                case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
                     ProtoWriter.WriteInt32(234, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth07:
+                case ContentsErrorCode.NOT_OPENED_SITE:
                     ProtoWriter.WriteInt32(235, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth08:
+                case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
                     ProtoWriter.WriteInt32(236, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth09:
+                case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
                     ProtoWriter.WriteInt32(237, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth10:
+                case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
                     ProtoWriter.WriteInt32(238, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth11:
+                case ContentsErrorCode.NPC_FULL:
                     ProtoWriter.WriteInt32(239, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth12:
+                case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
                     ProtoWriter.WriteInt32(240, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth13:
+                case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(241, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth14:
+                case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(242, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth15:
+                case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
                     ProtoWriter.WriteInt32(243, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth16:
+                case ContentsErrorCode.OVER_MAX_RESET_COUNT:
                     ProtoWriter.WriteInt32(244, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth17:
+                case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
                     ProtoWriter.WriteInt32(245, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth18:
+                case ContentsErrorCode.PC_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(246, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth19:
+                case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(247, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth20:
+                case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
                     ProtoWriter.WriteInt32(248, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth21:
+                case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
                     ProtoWriter.WriteInt32(249, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth22:
+                case ContentsErrorCode.RESOURCES_FULL:
                     ProtoWriter.WriteInt32(250, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth23:
+                case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(251, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth24:
+                case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(252, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth25:
+                case ContentsErrorCode.RESTRICTION_USER:
                     ProtoWriter.WriteInt32(253, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth26:
+                case ContentsErrorCode.SAME_CHATTING_CHANNEL:
                     ProtoWriter.WriteInt32(254, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth27:
+                case ContentsErrorCode.SAME_PC:
                     ProtoWriter.WriteInt32(255, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth28:
+                case ContentsErrorCode.SAME_USER:
                     ProtoWriter.WriteInt32(256, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth29:
+                case ContentsErrorCode.SERVER_FULL:
                     ProtoWriter.WriteInt32(257, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth30:
+                case ContentsErrorCode.SHAREABLE_TIME_OVER:
                     ProtoWriter.WriteInt32(258, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth31:
+                case ContentsErrorCode.SITE_FULL:
                     ProtoWriter.WriteInt32(259, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth32:
+                case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(260, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth33:
+                case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(261, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth34:
+                case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(262, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth35:
+                case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(263, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth36:
+                case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
                     ProtoWriter.WriteInt32(264, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth37:
+                case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
                     ProtoWriter.WriteInt32(265, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth38:
+                case ContentsErrorCode.TOO_MANY_SEND_MAIL:
                     ProtoWriter.WriteInt32(266, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth39:
+                case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
                     ProtoWriter.WriteInt32(267, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth40:
+                case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
                     ProtoWriter.WriteInt32(268, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth41:
+                case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(269, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth42:
+                case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
                     ProtoWriter.WriteInt32(270, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth43:
+                case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
                     ProtoWriter.WriteInt32(271, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth44:
+                case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
                     ProtoWriter.WriteInt32(272, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth45:
+                case ContentsErrorCode.SYSTEM_FAULT:
                     ProtoWriter.WriteInt32(273, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth46:
+                case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
                     ProtoWriter.WriteInt32(274, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth47:
+                case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
                     ProtoWriter.WriteInt32(275, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth48:
+                case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
                     ProtoWriter.WriteInt32(276, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth49:
+                case ContentsErrorCode.UNUSUAL_PLAY:
                     ProtoWriter.WriteInt32(277, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth50:
+                case ContentsErrorCode.VERIFY_DAMAGE_OVER:
                     ProtoWriter.WriteInt32(278, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth51:
+                case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
                     ProtoWriter.WriteInt32(279, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth52:
+                case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
                     ProtoWriter.WriteInt32(280, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth53:
+                case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                     ProtoWriter.WriteInt32(281, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth54:
+                case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
                     ProtoWriter.WriteInt32(282, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth55:
+                case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
                     ProtoWriter.WriteInt32(283, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth56:
+                case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
                     ProtoWriter.WriteInt32(284, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth57:
+                case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
                     ProtoWriter.WriteInt32(285, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth58:
+                case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
                     ProtoWriter.WriteInt32(286, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth59:
+                case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
                     ProtoWriter.WriteInt32(287, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth60:
+                case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
                     ProtoWriter.WriteInt32(288, writer);
                     break;
-                case ContentsErrorCode.NetmarbleAuth61:
+                case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
                     ProtoWriter.WriteInt32(289, writer);
                     break;
                 // This is the highest wire value in use. A new code should take a number above
                 // 290, so that no existing value is reused.
-                case ContentsErrorCode.CannotConnectSKCS21:
+                case ContentsErrorCode.RUBIT_FULL:
                     ProtoWriter.WriteInt32(290, writer);
                     break;
                 // Any ErrorCode value with no case here stops the write and throws, rather than

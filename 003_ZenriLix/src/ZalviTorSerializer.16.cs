@@ -30,17 +30,17 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// Human is the wire value 0 and the default, so it is omitted; a reader that never sees
 		// field 3 keeps Human. Adding an enum member means extending both this chain and the
 		// matching one in Read.
-		if (occupiedFaction != ZenriLix.Faction.Human)
+		if (occupiedFaction != ZenriLix.Faction.NEUTRAL)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			// The inner chain maps each named member to a fixed wire number (Human 0, Demon 1,
 			// Total 2) instead of casting, so renumbering the C# enum does not change the
 			// encoding, and an undefined value throws instead of being written.
-			if (occupiedFaction != ZenriLix.Faction.Human)
+			if (occupiedFaction != ZenriLix.Faction.NEUTRAL)
 			{
-				if (occupiedFaction != ZenriLix.Faction.Demon)
+				if (occupiedFaction != ZenriLix.Faction.CELESTIAL)
 				{
-					if (occupiedFaction != ZenriLix.Faction.Total)
+					if (occupiedFaction != ZenriLix.Faction.DEMONIC)
 					{
 						ProtoWriter.ThrowEnumException(writer, occupiedFaction);
 					}
@@ -67,12 +67,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		}
 		ZenriLix.SpotConflictState state = value.State;
 		// Peace is the default and is not written; only War reaches the wire, as 1.
-		if (state != ZenriLix.SpotConflictState.Peace)
+		if (state != ZenriLix.SpotConflictState.ON_RACE)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			if (state != ZenriLix.SpotConflictState.Peace)
+			if (state != ZenriLix.SpotConflictState.ON_RACE)
 			{
-				if (state != ZenriLix.SpotConflictState.War)
+				if (state != ZenriLix.SpotConflictState.CLOSED)
 				{
 					ProtoWriter.ThrowEnumException(writer, state);
 				}
@@ -146,17 +146,17 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						}
 						else
 						{
-							occupiedFaction = ZenriLix.Faction.Total;
+							occupiedFaction = ZenriLix.Faction.DEMONIC;
 						}
 					}
 					else
 					{
-						occupiedFaction = ZenriLix.Faction.Demon;
+						occupiedFaction = ZenriLix.Faction.CELESTIAL;
 					}
 				}
 				else
 				{
-					occupiedFaction = ZenriLix.Faction.Human;
+					occupiedFaction = ZenriLix.Faction.NEUTRAL;
 				}
 				value.OccupiedFaction = occupiedFaction;
 				break;
@@ -190,12 +190,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					}
 					else
 					{
-						state = ZenriLix.SpotConflictState.War;
+						state = ZenriLix.SpotConflictState.CLOSED;
 					}
 				}
 				else
 				{
-					state = ZenriLix.SpotConflictState.Peace;
+					state = ZenriLix.SpotConflictState.ON_RACE;
 				}
 				value.State = state;
 				break;
@@ -506,24 +506,24 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// Tutorial is wire value 0 and omitted. The rest map Normal 1, Raid 2, Boss 3, DarkWar 4,
 		// MasterRankMatch 5, Adventure 6, Event 7; these numbers must match the Read chain for
 		// field 11.
-		if (playType != ZenriLix.StagePlayType.Tutorial)
+		if (playType != ZenriLix.StagePlayType.NORMAL)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-			if (playType != ZenriLix.StagePlayType.Tutorial)
+			if (playType != ZenriLix.StagePlayType.NORMAL)
 			{
-				if (playType != ZenriLix.StagePlayType.Normal)
+				if (playType != ZenriLix.StagePlayType.INVASION_SPOT)
 				{
-					if (playType != ZenriLix.StagePlayType.Raid)
+					if (playType != ZenriLix.StagePlayType.INVASION_REVENGE)
 					{
-						if (playType != ZenriLix.StagePlayType.Boss)
+						if (playType != ZenriLix.StagePlayType.INVASION_SPOT_SHARE)
 						{
-							if (playType != ZenriLix.StagePlayType.DarkWar)
+							if (playType != ZenriLix.StagePlayType.LAND_EVENT)
 							{
-								if (playType != ZenriLix.StagePlayType.MasterRankMatch)
+								if (playType != ZenriLix.StagePlayType.LAND_EVENT_SHARE)
 								{
-									if (playType != ZenriLix.StagePlayType.Adventure)
+									if (playType != ZenriLix.StagePlayType.EVENT)
 									{
-										if (playType != ZenriLix.StagePlayType.Event)
+										if (playType != ZenriLix.StagePlayType.ABYSSAL_TOWER)
 										{
 											ProtoWriter.ThrowEnumException(writer, playType);
 										}
@@ -570,20 +570,20 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		ZenriLix.SpawnEventType spawnEventType = value.SpawnEventType;
 		// Attack is wire value 0 and omitted. The mapping is Forest 1, Tax 2, Assembly 3,
 		// Alteration 4, MultiBoss 5, kept in step with the Read chain for field 12.
-		if (spawnEventType != ZenriLix.SpawnEventType.Attack)
+		if (spawnEventType != ZenriLix.SpawnEventType.STAGE)
 		{
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-			if (spawnEventType != ZenriLix.SpawnEventType.Attack)
+			if (spawnEventType != ZenriLix.SpawnEventType.STAGE)
 			{
-				if (spawnEventType != ZenriLix.SpawnEventType.Forest)
+				if (spawnEventType != ZenriLix.SpawnEventType.MONSTER)
 				{
-					if (spawnEventType != ZenriLix.SpawnEventType.Tax)
+					if (spawnEventType != ZenriLix.SpawnEventType.DRACONIAN)
 					{
-						if (spawnEventType != ZenriLix.SpawnEventType.Assembly)
+						if (spawnEventType != ZenriLix.SpawnEventType.ENEMY)
 						{
-							if (spawnEventType != ZenriLix.SpawnEventType.Alteration)
+							if (spawnEventType != ZenriLix.SpawnEventType.HARVEST)
 							{
-								if (spawnEventType != ZenriLix.SpawnEventType.MultiBoss)
+								if (spawnEventType != ZenriLix.SpawnEventType.BREAK_IN)
 								{
 									ProtoWriter.ThrowEnumException(writer, spawnEventType);
 								}
@@ -804,42 +804,42 @@ public sealed partial class ZalviTorSerializer : TypeModel
 											}
 											else
 											{
-												playType = ZenriLix.StagePlayType.Event;
+												playType = ZenriLix.StagePlayType.ABYSSAL_TOWER;
 											}
 										}
 										else
 										{
-											playType = ZenriLix.StagePlayType.Adventure;
+											playType = ZenriLix.StagePlayType.EVENT;
 										}
 									}
 									else
 									{
-										playType = ZenriLix.StagePlayType.MasterRankMatch;
+										playType = ZenriLix.StagePlayType.LAND_EVENT_SHARE;
 									}
 								}
 								else
 								{
-									playType = ZenriLix.StagePlayType.DarkWar;
+									playType = ZenriLix.StagePlayType.LAND_EVENT;
 								}
 							}
 							else
 							{
-								playType = ZenriLix.StagePlayType.Boss;
+								playType = ZenriLix.StagePlayType.INVASION_SPOT_SHARE;
 							}
 						}
 						else
 						{
-							playType = ZenriLix.StagePlayType.Raid;
+							playType = ZenriLix.StagePlayType.INVASION_REVENGE;
 						}
 					}
 					else
 					{
-						playType = ZenriLix.StagePlayType.Normal;
+						playType = ZenriLix.StagePlayType.INVASION_SPOT;
 					}
 				}
 				else
 				{
-					playType = ZenriLix.StagePlayType.Tutorial;
+					playType = ZenriLix.StagePlayType.NORMAL;
 				}
 				value.PlayType = playType;
 				break;
@@ -869,32 +869,32 @@ public sealed partial class ZalviTorSerializer : TypeModel
 									}
 									else
 									{
-										spawnEventType = ZenriLix.SpawnEventType.MultiBoss;
+										spawnEventType = ZenriLix.SpawnEventType.BREAK_IN;
 									}
 								}
 								else
 								{
-									spawnEventType = ZenriLix.SpawnEventType.Alteration;
+									spawnEventType = ZenriLix.SpawnEventType.HARVEST;
 								}
 							}
 							else
 							{
-								spawnEventType = ZenriLix.SpawnEventType.Assembly;
+								spawnEventType = ZenriLix.SpawnEventType.ENEMY;
 							}
 						}
 						else
 						{
-							spawnEventType = ZenriLix.SpawnEventType.Tax;
+							spawnEventType = ZenriLix.SpawnEventType.DRACONIAN;
 						}
 					}
 					else
 					{
-						spawnEventType = ZenriLix.SpawnEventType.Forest;
+						spawnEventType = ZenriLix.SpawnEventType.MONSTER;
 					}
 				}
 				else
 				{
-					spawnEventType = ZenriLix.SpawnEventType.Attack;
+					spawnEventType = ZenriLix.SpawnEventType.STAGE;
 				}
 				value.SpawnEventType = spawnEventType;
 				break;

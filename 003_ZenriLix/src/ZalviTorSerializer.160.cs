@@ -49,740 +49,740 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             break;
           // None maps to 0. It is reached only if None differs from default(ContentsErrorCode),
           // because the default value never gets past the check above.
-          case ContentsErrorCode.None:
+          case ContentsErrorCode.SUCCESS:
             // If this line runs, it writes an explicit 0, so field 1 is present with value 0. When
             // the field is omitted, the reader sees the same 0 by default.
             ProtoWriter.WriteInt32((int)0, dest);
             break;
           // From here the wire numbers run upward by one per case: 1, 2, 3 and so on. Each case
           // writes the number shown and no other.
-          case ContentsErrorCode.ServiceUnavailable:
+          case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
             // Values 1 to 127 fit in a single varint byte. With the one-byte tag for field 1
             // Variant, this field takes two bytes in total.
             ProtoWriter.WriteInt32((int)1, dest);
             break;
-          case ContentsErrorCode.IterateAccountLimit:
+          case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
             ProtoWriter.WriteInt32((int)2, dest);
             break;
-          case ContentsErrorCode.InvalidAccountState:
+          case ContentsErrorCode.COMMON_INVALID_VALUE:
             ProtoWriter.WriteInt32((int)3, dest);
             break;
-          case ContentsErrorCode.InvalidAccountName:
+          case ContentsErrorCode.COMMON_INVALID_COMMAND:
             ProtoWriter.WriteInt32((int)4, dest);
             break;
-          case ContentsErrorCode.InvalidPassword:
+          case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
             ProtoWriter.WriteInt32((int)5, dest);
             break;
-          case ContentsErrorCode.UsedAccountName:
+          case ContentsErrorCode.COMMON_ALREADY_EXISTS:
             ProtoWriter.WriteInt32((int)6, dest);
             break;
-          case ContentsErrorCode.NotExistAccount:
+          case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
             ProtoWriter.WriteInt32((int)7, dest);
             break;
-          case ContentsErrorCode.InvalidAccountID:
+          case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
             ProtoWriter.WriteInt32((int)8, dest);
             break;
-          case ContentsErrorCode.NotPCBang:
+          case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
             ProtoWriter.WriteInt32((int)9, dest);
             break;
-          case ContentsErrorCode.NotSponser:
+          case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
             ProtoWriter.WriteInt32((int)10, dest);
             break;
-          case ContentsErrorCode.NotGameMonitor:
+          case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
             ProtoWriter.WriteInt32((int)11, dest);
             break;
-          case ContentsErrorCode.PlayTimelimitOver:
+          case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
             ProtoWriter.WriteInt32((int)12, dest);
             break;
-          case ContentsErrorCode.AccessibillityOver:
+          case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
             ProtoWriter.WriteInt32((int)13, dest);
             break;
-          case ContentsErrorCode.AdultOver:
+          case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
             ProtoWriter.WriteInt32((int)14, dest);
             break;
-          case ContentsErrorCode.NotUsedIDCard:
+          case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
             ProtoWriter.WriteInt32((int)15, dest);
             break;
-          case ContentsErrorCode.NotCertificationCheck:
+          case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
             ProtoWriter.WriteInt32((int)16, dest);
             break;
-          case ContentsErrorCode.BlockedID:
+          case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
             ProtoWriter.WriteInt32((int)17, dest);
             break;
-          case ContentsErrorCode.DuplicatedConnection:
+          case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
             ProtoWriter.WriteInt32((int)18, dest);
             break;
-          case ContentsErrorCode.ExceededTotalUser:
+          case ContentsErrorCode.ALREADY_DELETE_FRIEND:
             ProtoWriter.WriteInt32((int)19, dest);
             break;
-          case ContentsErrorCode.FileOpenFail:
+          case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
             ProtoWriter.WriteInt32((int)20, dest);
             break;
-          case ContentsErrorCode.Playing:
+          case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
             ProtoWriter.WriteInt32((int)21, dest);
             break;
-          case ContentsErrorCode.InvalidCharacterState:
+          case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
             ProtoWriter.WriteInt32((int)22, dest);
             break;
-          case ContentsErrorCode.NonEntityCharacter:
+          case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
             ProtoWriter.WriteInt32((int)23, dest);
             break;
-          case ContentsErrorCode.DeletedEntityCharacter:
+          case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
             ProtoWriter.WriteInt32((int)24, dest);
             break;
-          case ContentsErrorCode.ExceededMaxEntityCount:
+          case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
             ProtoWriter.WriteInt32((int)25, dest);
             break;
-          case ContentsErrorCode.ExceededMaxItemCount:
+          case ContentsErrorCode.ALREADY_FRIEND:
             ProtoWriter.WriteInt32((int)26, dest);
             break;
-          case ContentsErrorCode.RestrainedEntityCreation:
+          case ContentsErrorCode.ALREADY_HAVE_GUILD:
             ProtoWriter.WriteInt32((int)27, dest);
             break;
-          case ContentsErrorCode.InvalidCharacterName:
+          case ContentsErrorCode.ALREADY_MAX_GRADE:
             ProtoWriter.WriteInt32((int)28, dest);
             break;
-          case ContentsErrorCode.UsedCharacterName:
+          case ContentsErrorCode.ALREADY_MAX_LEVEL:
             ProtoWriter.WriteInt32((int)29, dest);
             break;
-          case ContentsErrorCode.BlockedCharacterName:
+          case ContentsErrorCode.ALREADY_OPENED_SITE:
             ProtoWriter.WriteInt32((int)30, dest);
             break;
-          case ContentsErrorCode.InvalidCharacterClass:
+          case ContentsErrorCode.ALREADY_PROCESSED:
             ProtoWriter.WriteInt32((int)31, dest);
             break;
-          case ContentsErrorCode.RestrainedCharacter:
+          case ContentsErrorCode.ALREADY_READ_MAIL:
             ProtoWriter.WriteInt32((int)32, dest);
             break;
-          case ContentsErrorCode.NonExistCharacter:
+          case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
             ProtoWriter.WriteInt32((int)33, dest);
             break;
-          case ContentsErrorCode.ExceededMaxBankGold:
+          case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
             ProtoWriter.WriteInt32((int)34, dest);
             break;
-          case ContentsErrorCode.ExceededMaxBankItem:
+          case ContentsErrorCode.ALREADY_SUPPORTED:
             ProtoWriter.WriteInt32((int)35, dest);
             break;
-          case ContentsErrorCode.InvalidDirection:
+          case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
             ProtoWriter.WriteInt32((int)36, dest);
             break;
-          case ContentsErrorCode.ExceededMaxCarryGold:
+          case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32((int)37, dest);
             break;
-          case ContentsErrorCode.ExceededMaxCarryItem:
+          case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32((int)38, dest);
             break;
-          case ContentsErrorCode.InvalidActorState:
+          case ContentsErrorCode.BUILDING_NOT_EXISTS:
             ProtoWriter.WriteInt32((int)39, dest);
             break;
-          case ContentsErrorCode.InvalidActorLevel:
+          case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
             ProtoWriter.WriteInt32((int)40, dest);
             break;
-          case ContentsErrorCode.InvalidActorExp:
+          case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
             ProtoWriter.WriteInt32((int)41, dest);
             break;
-          case ContentsErrorCode.InvalidActorReserveStatePoint:
+          case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
             ProtoWriter.WriteInt32((int)42, dest);
             break;
-          case ContentsErrorCode.InvalidActorReservedBasicState:
+          case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
             ProtoWriter.WriteInt32((int)43, dest);
             break;
-          case ContentsErrorCode.InvalidActorReservedSubState:
+          case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
             ProtoWriter.WriteInt32((int)44, dest);
             break;
-          case ContentsErrorCode.NotExistActor:
+          case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
             ProtoWriter.WriteInt32((int)45, dest);
             break;
-          case ContentsErrorCode.InvalidSenderObject:
+          case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
             ProtoWriter.WriteInt32((int)46, dest);
             break;
-          case ContentsErrorCode.InvalidReceiverObject:
+          case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
             ProtoWriter.WriteInt32((int)47, dest);
             break;
-          case ContentsErrorCode.InvalidMessageLength:
+          case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
             ProtoWriter.WriteInt32((int)48, dest);
             break;
-          case ContentsErrorCode.ExceededMaxAppellationLength:
+          case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
             ProtoWriter.WriteInt32((int)49, dest);
             break;
-          case ContentsErrorCode.ExceededMaxMessageLength:
+          case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
             ProtoWriter.WriteInt32((int)50, dest);
             break;
-          case ContentsErrorCode.NotFoundJob:
+          case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
             ProtoWriter.WriteInt32((int)51, dest);
             break;
-          case ContentsErrorCode.InvalidJobDistance:
+          case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
             ProtoWriter.WriteInt32((int)52, dest);
             break;
-          case ContentsErrorCode.DisabledJob:
+          case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
             ProtoWriter.WriteInt32((int)53, dest);
             break;
-          case ContentsErrorCode.InvalidItemPropertyForUsing:
+          case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
             ProtoWriter.WriteInt32((int)54, dest);
             break;
-          case ContentsErrorCode.NotEnoughGold:
+          case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
             ProtoWriter.WriteInt32((int)55, dest);
             break;
-          case ContentsErrorCode.NotEquipItem:
+          case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
             ProtoWriter.WriteInt32((int)56, dest);
             break;
-          case ContentsErrorCode.NotAccessNpc:
+          case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
             ProtoWriter.WriteInt32((int)57, dest);
             break;
-          case ContentsErrorCode.NotTradePosition:
+          case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
             ProtoWriter.WriteInt32((int)58, dest);
             break;
-          case ContentsErrorCode.NotPlayTrade:
+          case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
             ProtoWriter.WriteInt32((int)59, dest);
             break;
-          case ContentsErrorCode.NotRegisterTradeItem:
+          case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
             ProtoWriter.WriteInt32((int)60, dest);
             break;
-          case ContentsErrorCode.NotEquipTradeItem:
+          case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
             ProtoWriter.WriteInt32((int)61, dest);
             break;
-          case ContentsErrorCode.NotDropTradeItem:
+          case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
             ProtoWriter.WriteInt32((int)62, dest);
             break;
-          case ContentsErrorCode.NotDepositTradeItem:
+          case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
             ProtoWriter.WriteInt32((int)63, dest);
             break;
-          case ContentsErrorCode.ExceededMaxTradeItem:
+          case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
             ProtoWriter.WriteInt32((int)64, dest);
             break;
-          case ContentsErrorCode.InvalidTargetActor:
+          case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
             ProtoWriter.WriteInt32((int)65, dest);
             break;
-          case ContentsErrorCode.InvalidTargetPosition:
+          case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
             ProtoWriter.WriteInt32((int)66, dest);
             break;
-          case ContentsErrorCode.InvalidTargetStatus:
+          case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
             ProtoWriter.WriteInt32((int)67, dest);
             break;
-          case ContentsErrorCode.InvalidTargetRelation:
+          case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
             ProtoWriter.WriteInt32((int)68, dest);
             break;
-          case ContentsErrorCode.DisabledIntransitive:
+          case ContentsErrorCode.CANT_USE_SCRIPT:
             ProtoWriter.WriteInt32((int)69, dest);
             break;
-          case ContentsErrorCode.DisabledTransitive:
+          case ContentsErrorCode.CHATTING_CHANNEL_FULL:
             ProtoWriter.WriteInt32((int)70, dest);
             break;
-          case ContentsErrorCode.InvalidSkillReservedState:
+          case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
             ProtoWriter.WriteInt32((int)71, dest);
             break;
-          case ContentsErrorCode.InvalidSkillReservedLevel:
+          case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
             ProtoWriter.WriteInt32((int)72, dest);
             break;
-          case ContentsErrorCode.InvalidSkillReservedExp:
+          case ContentsErrorCode.CREATED_CSV_FILE:
             ProtoWriter.WriteInt32((int)73, dest);
             break;
-          case ContentsErrorCode.UntrainedSkill:
+          case ContentsErrorCode.DELETED_CHARACTER:
             ProtoWriter.WriteInt32((int)74, dest);
             break;
-          case ContentsErrorCode.UnmaxedMaxSkillLevel:
+          case ContentsErrorCode.DEPOT_FULL:
             ProtoWriter.WriteInt32((int)75, dest);
             break;
-          case ContentsErrorCode.InvalidSkillLevel:
+          case ContentsErrorCode.DIFFERENT_FACTION:
             ProtoWriter.WriteInt32((int)76, dest);
             break;
-          case ContentsErrorCode.ExceededMaxServer:
+          case ContentsErrorCode.DO_CREATE_PC:
             ProtoWriter.WriteInt32((int)77, dest);
             break;
-          case ContentsErrorCode.NotAvailableOperationPolicy:
+          case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
             ProtoWriter.WriteInt32((int)78, dest);
             break;
-          case ContentsErrorCode.NotRegisteredCall:
+          case ContentsErrorCode.DONT_HAVE_GUILD:
             ProtoWriter.WriteInt32((int)79, dest);
             break;
-          case ContentsErrorCode.ExecutedReservedCall:
+          case ContentsErrorCode.DONT_HAVE_LAND:
             ProtoWriter.WriteInt32((int)80, dest);
             break;
-          case ContentsErrorCode.UnexistenceCallParam:
+          case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
             ProtoWriter.WriteInt32((int)81, dest);
             break;
-          case ContentsErrorCode.AbuseCallReserve:
+          case ContentsErrorCode.DUPLICATE_GUILD_NAME:
             ProtoWriter.WriteInt32((int)82, dest);
             break;
-          case ContentsErrorCode.NotExistReservedCall:
+          case ContentsErrorCode.END_EVENT_TIME:
             ProtoWriter.WriteInt32((int)83, dest);
             break;
-          case ContentsErrorCode.InvalidCharacterKind:
+          case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
             ProtoWriter.WriteInt32((int)84, dest);
             break;
-          case ContentsErrorCode.InvalidShopListState:
+          case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
             ProtoWriter.WriteInt32((int)85, dest);
             break;
-          case ContentsErrorCode.InvalidShopItemState:
+          case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32((int)86, dest);
             break;
-          case ContentsErrorCode.InvalidShopItemProperty:
+          case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32((int)87, dest);
             break;
-          case ContentsErrorCode.NotPermittedAccessRight:
+          case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32((int)88, dest);
             break;
-          case ContentsErrorCode.INetworkError:
+          case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32((int)89, dest);
             break;
-          case ContentsErrorCode.IDatabaseError:
+          case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
             ProtoWriter.WriteInt32((int)90, dest);
             break;
-          case ContentsErrorCode.IInvalidParameter:
+          case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
             ProtoWriter.WriteInt32((int)91, dest);
             break;
-          case ContentsErrorCode.IRestrictedWorld:
+          case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
             ProtoWriter.WriteInt32((int)92, dest);
             break;
-          case ContentsErrorCode.IDuplicatedID:
+          case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
             ProtoWriter.WriteInt32((int)93, dest);
             break;
-          case ContentsErrorCode.NonExistItem:
+          case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
             ProtoWriter.WriteInt32((int)94, dest);
             break;
-          case ContentsErrorCode.WorldServerDead:
+          case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
             ProtoWriter.WriteInt32((int)95, dest);
             break;
-          case ContentsErrorCode.NotExistWorldServer:
+          case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
             ProtoWriter.WriteInt32((int)96, dest);
             break;
-          case ContentsErrorCode.NotExistWorldAddress:
+          case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
             ProtoWriter.WriteInt32((int)97, dest);
             break;
-          case ContentsErrorCode.Unknown:
+          case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32((int)98, dest);
             break;
-          case ContentsErrorCode.ExceededQueryLimit:
+          case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32((int)99, dest);
             break;
-          case ContentsErrorCode.InvalidManageWorldServer:
+          case ContentsErrorCode.FOOD_FULL:
             ProtoWriter.WriteInt32((int)100, dest);
             break;
-          case ContentsErrorCode.InvalidManageServer:
+          case ContentsErrorCode.FOOD_RESOURCES_FULL:
             ProtoWriter.WriteInt32((int)101, dest);
             break;
-          case ContentsErrorCode.ExceededMaxConnectedUser:
+          case ContentsErrorCode.FRIEND_LIST_FULL:
             ProtoWriter.WriteInt32((int)102, dest);
             break;
-          case ContentsErrorCode.InvalidItemState:
+          case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
             ProtoWriter.WriteInt32((int)103, dest);
             break;
-          case ContentsErrorCode.ExceededMaxWorldName:
+          case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
             ProtoWriter.WriteInt32((int)104, dest);
             break;
-          case ContentsErrorCode.NotMatchedItemData:
+          case ContentsErrorCode.HAVE_TO_HARVEST:
             ProtoWriter.WriteInt32((int)105, dest);
             break;
-          case ContentsErrorCode.GameResourceLoadFail:
+          case ContentsErrorCode.INCLUDE_DEAD_NPC:
             ProtoWriter.WriteInt32((int)106, dest);
             break;
-          case ContentsErrorCode.ZenriLixCompactLoadFail:
+          case ContentsErrorCode.INVALID_BUILDING_LEVEL:
             ProtoWriter.WriteInt32((int)107, dest);
             break;
-          case ContentsErrorCode.GameResourceLoadAborted:
+          case ContentsErrorCode.INVALID_CASHDATA:
             ProtoWriter.WriteInt32((int)108, dest);
             break;
-          case ContentsErrorCode.NotExistCharacter:
+          case ContentsErrorCode.INVALID_CASHITEM_DATA:
             ProtoWriter.WriteInt32((int)109, dest);
             break;
-          case ContentsErrorCode.ConnectLoginFail:
+          case ContentsErrorCode.INVALID_CASHITEM_ID:
             ProtoWriter.WriteInt32((int)110, dest);
             break;
-          case ContentsErrorCode.InvalidUserState:
+          case ContentsErrorCode.INVALID_CHANNEL:
             ProtoWriter.WriteInt32((int)111, dest);
             break;
-          case ContentsErrorCode.NotSupportExJobs:
+          case ContentsErrorCode.INVALID_CLEAR_LEVEL:
             ProtoWriter.WriteInt32((int)112, dest);
             break;
-          case ContentsErrorCode.NotMatchedCombatantCount:
+          case ContentsErrorCode.INVALID_COST_TYPE:
             ProtoWriter.WriteInt32((int)113, dest);
             break;
-          case ContentsErrorCode.DatasaverCheckInterval:
+          case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
             ProtoWriter.WriteInt32((int)114, dest);
             break;
-          case ContentsErrorCode.NotInitializeLogOption:
+          case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
             ProtoWriter.WriteInt32((int)115, dest);
             break;
-          case ContentsErrorCode.NotExistMap:
+          case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
             ProtoWriter.WriteInt32((int)116, dest);
             break;
-          case ContentsErrorCode.InvalidRankingDataType:
+          case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
             ProtoWriter.WriteInt32((int)117, dest);
             break;
-          case ContentsErrorCode.InvalidRankingDataFilter:
+          case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
             ProtoWriter.WriteInt32((int)118, dest);
             break;
-          case ContentsErrorCode.NotExisthRankingPastYearList:
+          case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
             ProtoWriter.WriteInt32((int)119, dest);
             break;
-          case ContentsErrorCode.NotRecevedDataAdminServer:
+          case ContentsErrorCode.INVALID_EQUIP_SLOT:
             ProtoWriter.WriteInt32((int)120, dest);
             break;
-          case ContentsErrorCode.InvalidRankingDataManageState:
+          case ContentsErrorCode.INVALID_EVENT_ID:
             ProtoWriter.WriteInt32((int)121, dest);
             break;
-          case ContentsErrorCode.SQLProcedureCallFailed:
+          case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
             ProtoWriter.WriteInt32((int)122, dest);
             break;
-          case ContentsErrorCode.ScriptLockFailed:
+          case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
             ProtoWriter.WriteInt32((int)123, dest);
             break;
-          case ContentsErrorCode.NotMatchedEventScriptCache:
+          case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
             ProtoWriter.WriteInt32((int)124, dest);
             break;
-          case ContentsErrorCode.InvalidWriteOutputStream:
+          case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
             ProtoWriter.WriteInt32((int)125, dest);
             break;
-          case ContentsErrorCode.NotCreatedFromEventScriptCache:
+          case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
             ProtoWriter.WriteInt32((int)126, dest);
             break;
-          case ContentsErrorCode.ExceededEventScriptLoadLimit:
+          case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
             // 127 is the largest value that fits in one varint byte. Every case from here on needs
             // at least two bytes for the value.
             ProtoWriter.WriteInt32((int)127, dest);
             break;
-          case ContentsErrorCode.ExceededEventScriptSerialLoadLimit:
+          case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
             // 128 is the first value that needs two varint bytes, so the field takes three bytes
             // including the tag. This affects any code that assumes the reply has a fixed size.
             ProtoWriter.WriteInt32((int)128, dest);
             break;
-          case ContentsErrorCode.LoginServerMemberDatabaseConnectionExceeded:
+          case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
             ProtoWriter.WriteInt32((int)129, dest);
             break;
-          case ContentsErrorCode.BakupLogDataBase_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
             ProtoWriter.WriteInt32((int)130, dest);
             break;
-          case ContentsErrorCode.MemberGameLog_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
             ProtoWriter.WriteInt32((int)131, dest);
             break;
-          case ContentsErrorCode.UrlQuery_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
             ProtoWriter.WriteInt32((int)132, dest);
             break;
-          case ContentsErrorCode.UrlResourceLog_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
             ProtoWriter.WriteInt32((int)133, dest);
             break;
-          case ContentsErrorCode.ItemLog_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
             ProtoWriter.WriteInt32((int)134, dest);
             break;
-          case ContentsErrorCode.GameData_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
             ProtoWriter.WriteInt32((int)135, dest);
             break;
-          case ContentsErrorCode.GameLogData_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
             ProtoWriter.WriteInt32((int)136, dest);
             break;
-          case ContentsErrorCode.GameLogLink_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
             ProtoWriter.WriteInt32((int)137, dest);
             break;
-          case ContentsErrorCode.MemberManageData_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_ITEM_AMOUNT:
             ProtoWriter.WriteInt32((int)138, dest);
             break;
-          case ContentsErrorCode.MemberUserData_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
             ProtoWriter.WriteInt32((int)139, dest);
             break;
-          case ContentsErrorCode.ServerGroupData_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
             ProtoWriter.WriteInt32((int)140, dest);
             break;
-          case ContentsErrorCode.PreAccountData_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
             ProtoWriter.WriteInt32((int)141, dest);
             break;
-          case ContentsErrorCode.PreCheckIDData_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_ITEM_LEVEL:
             ProtoWriter.WriteInt32((int)142, dest);
             break;
-          case ContentsErrorCode.PreCouponData_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_ITEM_ID:
             ProtoWriter.WriteInt32((int)143, dest);
             break;
-          case ContentsErrorCode.WebAuthLogData_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_INVASION_ATTACKER:
             ProtoWriter.WriteInt32((int)144, dest);
             break;
-          case ContentsErrorCode.WebAuth_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
             ProtoWriter.WriteInt32((int)145, dest);
             break;
-          case ContentsErrorCode.WebMemberManageData_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
             ProtoWriter.WriteInt32((int)146, dest);
             break;
-          case ContentsErrorCode.WebMemberManageDataER_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_LAND_INDEX:
             ProtoWriter.WriteInt32((int)147, dest);
             break;
-          case ContentsErrorCode.WebPailData_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_MAIL_ID:
             ProtoWriter.WriteInt32((int)148, dest);
             break;
-          case ContentsErrorCode.WebPailData2_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_MAIL_LENGTH:
             ProtoWriter.WriteInt32((int)149, dest);
             break;
-          case ContentsErrorCode.WebPailData3_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
             ProtoWriter.WriteInt32((int)150, dest);
             break;
-          case ContentsErrorCode.WebRenewCode_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
             ProtoWriter.WriteInt32((int)151, dest);
             break;
-          case ContentsErrorCode.WebRenewCash_ConnectionExceeded:
+          case ContentsErrorCode.INVALID_PC_CLASS:
             ProtoWriter.WriteInt32((int)152, dest);
             break;
-          case ContentsErrorCode.GameServerMemberDatabaseConnectionExceeded:
+          case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
             ProtoWriter.WriteInt32((int)153, dest);
             break;
-          case ContentsErrorCode.SHGameLogDBConnectionExceeded:
+          case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
             ProtoWriter.WriteInt32((int)154, dest);
             break;
-          case ContentsErrorCode.SHGameLogLinkDBConnectionExceeded:
+          case ContentsErrorCode.INVALID_PCID:
             ProtoWriter.WriteInt32((int)155, dest);
             break;
-          case ContentsErrorCode.SpecialConnectionExceeded:
+          case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
             ProtoWriter.WriteInt32((int)156, dest);
             break;
-          case ContentsErrorCode.BakupLogDataBase_ConnectionFailed:
+          case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
             ProtoWriter.WriteInt32((int)157, dest);
             break;
-          case ContentsErrorCode.MemberGameLog_ConnectionFailed:
+          case ContentsErrorCode.INVALID_SPAWN_DATA:
             ProtoWriter.WriteInt32((int)158, dest);
             break;
-          case ContentsErrorCode.UrlQuery_ConnectionFailed:
+          case ContentsErrorCode.INVALID_SPOT_ID:
             ProtoWriter.WriteInt32((int)159, dest);
             break;
-          case ContentsErrorCode.UrlResourceLog_ConnectionFailed:
+          case ContentsErrorCode.INVALID_STAGE_ID:
             ProtoWriter.WriteInt32((int)160, dest);
             break;
-          case ContentsErrorCode.ItemLog_ConnectionFailed:
+          case ContentsErrorCode.INVALID_STAGE_REWARD:
             ProtoWriter.WriteInt32((int)161, dest);
             break;
-          case ContentsErrorCode.GameData_ConnectionFailed:
+          case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
             ProtoWriter.WriteInt32((int)162, dest);
             break;
-          case ContentsErrorCode.GameLogData_ConnectionFailed:
+          case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
             ProtoWriter.WriteInt32((int)163, dest);
             break;
-          case ContentsErrorCode.GameLogLink_ConnectionFailed:
+          case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
             ProtoWriter.WriteInt32((int)164, dest);
             break;
-          case ContentsErrorCode.MemberManageData_ConnectionFailed:
+          case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
             ProtoWriter.WriteInt32((int)165, dest);
             break;
-          case ContentsErrorCode.MemberUserData_ConnectionFailed:
+          case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
             ProtoWriter.WriteInt32((int)166, dest);
             break;
-          case ContentsErrorCode.ServerGroupData_ConnectionFailed:
+          case ContentsErrorCode.INVALID_TUTORIAL_ID:
             ProtoWriter.WriteInt32((int)167, dest);
             break;
-          case ContentsErrorCode.PreAccountData_ConnectionFailed:
+          case ContentsErrorCode.INVALID_VISITOR:
             ProtoWriter.WriteInt32((int)168, dest);
             break;
-          case ContentsErrorCode.PreCheckIDData_ConnectionFailed:
+          case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
             ProtoWriter.WriteInt32((int)169, dest);
             break;
-          case ContentsErrorCode.PreCouponData_ConnectionFailed:
+          case ContentsErrorCode.INVALID_EXTEND_SIZE:
             ProtoWriter.WriteInt32((int)170, dest);
             break;
-          case ContentsErrorCode.WebAuthLogData_ConnectionFailed:
+          case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
             ProtoWriter.WriteInt32((int)171, dest);
             break;
-          case ContentsErrorCode.WebAuth_ConnectionFailed:
+          case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
             ProtoWriter.WriteInt32((int)172, dest);
             break;
-          case ContentsErrorCode.WebMemberManageData_ConnectionFailed:
+          case ContentsErrorCode.INVALID_TOWN_LEVEL:
             ProtoWriter.WriteInt32((int)173, dest);
             break;
-          case ContentsErrorCode.WebMemberManageDataER_ConnectionFailed:
+          case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
             ProtoWriter.WriteInt32((int)174, dest);
             break;
-          case ContentsErrorCode.WebPailData_ConnectionFailed:
+          case ContentsErrorCode.INVENTORY_FULL:
             ProtoWriter.WriteInt32((int)175, dest);
             break;
-          case ContentsErrorCode.WebPailData2_ConnectionFailed:
+          case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
             ProtoWriter.WriteInt32((int)176, dest);
             break;
-          case ContentsErrorCode.WebPailData3_ConnectionFailed:
+          case ContentsErrorCode.LAND_FULL:
             ProtoWriter.WriteInt32((int)177, dest);
             break;
-          case ContentsErrorCode.WebRenewCode_ConnectionFailed:
+          case ContentsErrorCode.LAND_NOT_EXISTS:
             ProtoWriter.WriteInt32((int)178, dest);
             break;
-          case ContentsErrorCode.WebRenewCash_ConnectionFailed:
+          case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
             ProtoWriter.WriteInt32((int)179, dest);
             break;
-          case ContentsErrorCode.GameServerMemberDatabaseConnectionFailed:
+          case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
             ProtoWriter.WriteInt32((int)180, dest);
             break;
-          case ContentsErrorCode.SHGameLogDBConnectionFailed:
+          case ContentsErrorCode.MANAGEMENT_WORKING:
             ProtoWriter.WriteInt32((int)181, dest);
             break;
-          case ContentsErrorCode.SHGameLogLinkDBConnectionFailed:
+          case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
             ProtoWriter.WriteInt32((int)182, dest);
             break;
-          case ContentsErrorCode.SpecialConnectionFailed:
+          case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
             ProtoWriter.WriteInt32((int)183, dest);
             break;
-          case ContentsErrorCode.BakupLogDataBase_SelectConnectionFailed:
+          case ContentsErrorCode.MAX_GOLEM_COUNT:
             ProtoWriter.WriteInt32((int)184, dest);
             break;
-          case ContentsErrorCode.MemberGameLog_SelectConnectionFailed:
+          case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
             ProtoWriter.WriteInt32((int)185, dest);
             break;
-          case ContentsErrorCode.UrlQuery_SelectConnectionFailed:
+          case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
             ProtoWriter.WriteInt32((int)186, dest);
             break;
-          case ContentsErrorCode.UrlResourceLog_SelectConnectionFailed:
+          case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
             ProtoWriter.WriteInt32((int)187, dest);
             break;
-          case ContentsErrorCode.ItemLog_SelectConnectionFailed:
+          case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
             ProtoWriter.WriteInt32((int)188, dest);
             break;
-          case ContentsErrorCode.GameData_SelectConnectionFailed:
+          case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
             ProtoWriter.WriteInt32((int)189, dest);
             break;
-          case ContentsErrorCode.GameLogData_SelectConnectionFailed:
+          case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
             ProtoWriter.WriteInt32((int)190, dest);
             break;
-          case ContentsErrorCode.GameLogLink_SelectConnectionFailed:
+          case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
             ProtoWriter.WriteInt32((int)191, dest);
             break;
-          case ContentsErrorCode.MemberManageData_SelectConnectionFailed:
+          case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
             ProtoWriter.WriteInt32((int)192, dest);
             break;
-          case ContentsErrorCode.MemberUserData_SelectConnectionFailed:
+          case ContentsErrorCode.NO_LAND_SUPPORTABLE:
             ProtoWriter.WriteInt32((int)193, dest);
             break;
-          case ContentsErrorCode.ServerGroupData_SelectConnectionFailed:
+          case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
             ProtoWriter.WriteInt32((int)194, dest);
             break;
-          case ContentsErrorCode.PreAccountData_SelectConnectionFailed:
+          case ContentsErrorCode.NONE_LAND_DATATABLE:
             ProtoWriter.WriteInt32((int)195, dest);
             break;
-          case ContentsErrorCode.PreCheckIDData_SelectConnectionFailed:
+          case ContentsErrorCode.NOT_ACQUIRED_CLASS:
             ProtoWriter.WriteInt32((int)196, dest);
             break;
-          case ContentsErrorCode.PreCouponData_SelectConnectionFailed:
+          case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
             ProtoWriter.WriteInt32((int)197, dest);
             break;
-          case ContentsErrorCode.WebAuthLogData_SelectConnectionFailed:
+          case ContentsErrorCode.NOT_COMPLETE_QUEST:
             ProtoWriter.WriteInt32((int)198, dest);
             break;
-          case ContentsErrorCode.WebAuth_SelectConnectionFailed:
+          case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
             ProtoWriter.WriteInt32((int)199, dest);
             break;
-          case ContentsErrorCode.WebMemberManageData_SelectConnectionFailed:
+          case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
             ProtoWriter.WriteInt32((int)200, dest);
             break;
-          case ContentsErrorCode.WebMemberManageDataER_SelectConnectionFailed:
+          case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
             ProtoWriter.WriteInt32((int)201, dest);
             break;
-          case ContentsErrorCode.WebPailData_SelectConnectionFailed:
+          case ContentsErrorCode.NOT_ENOUGH_AP:
             ProtoWriter.WriteInt32((int)202, dest);
             break;
-          case ContentsErrorCode.WebPailData2_SelectConnectionFailed:
+          case ContentsErrorCode.NOT_ENOUGH_BOOK:
             ProtoWriter.WriteInt32((int)203, dest);
             break;
-          case ContentsErrorCode.WebPailData3_SelectConnectionFailed:
+          case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
             ProtoWriter.WriteInt32((int)204, dest);
             break;
-          case ContentsErrorCode.WebRenewCode_SelectConnectionFailed:
+          case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
             ProtoWriter.WriteInt32((int)205, dest);
             break;
-          case ContentsErrorCode.WebRenewCash_SelectConnectionFailed:
+          case ContentsErrorCode.NOT_ENOUGH_FOOD:
             ProtoWriter.WriteInt32((int)206, dest);
             break;
-          case ContentsErrorCode.GameServerMemberDatabaseSelectConnectionFailed:
+          case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
             ProtoWriter.WriteInt32((int)207, dest);
             break;
-          case ContentsErrorCode.SHGameLogDBSelectConnectionFailed:
+          case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
             ProtoWriter.WriteInt32((int)208, dest);
             break;
-          case ContentsErrorCode.SHGameLogLinkDBSelectConnectionFailed:
+          case ContentsErrorCode.NOT_ENOUGH_ITEM:
             ProtoWriter.WriteInt32((int)209, dest);
             break;
-          case ContentsErrorCode.SpecialSelectConnectionFailed:
+          case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
             ProtoWriter.WriteInt32((int)210, dest);
             break;
-          case ContentsErrorCode.DBManagerExceededLeastConnectorCount:
+          case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
             ProtoWriter.WriteInt32((int)211, dest);
             break;
-          case ContentsErrorCode.ExceededCertifyErrorCountLimit:
+          case ContentsErrorCode.NOT_ENOUGH_PP:
             ProtoWriter.WriteInt32((int)212, dest);
             break;
-          case ContentsErrorCode.ExceededUsingCertificationCountLimit:
+          case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
             ProtoWriter.WriteInt32((int)213, dest);
             break;
-          case ContentsErrorCode.NotInitializeAuthServer:
+          case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
             ProtoWriter.WriteInt32((int)214, dest);
             break;
-          case ContentsErrorCode.DisconnectedAuthServer:
+          case ContentsErrorCode.NOT_ENOUGH_RUBIT:
             ProtoWriter.WriteInt32((int)215, dest);
             break;
-          case ContentsErrorCode.MismatchedAuthToken:
+          case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
             ProtoWriter.WriteInt32((int)216, dest);
             break;
-          case ContentsErrorCode.NotCreateDirectoryPortableBlockPacket:
+          case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
             ProtoWriter.WriteInt32((int)217, dest);
             break;
-          case ContentsErrorCode.MismatchedCashItem:
+          case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
             ProtoWriter.WriteInt32((int)218, dest);
             break;
-          case ContentsErrorCode.ReadOnlyProperty:
+          case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
             ProtoWriter.WriteInt32((int)219, dest);
             break;
-          case ContentsErrorCode.NotExistSymbol:
+          case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
             ProtoWriter.WriteInt32((int)220, dest);
             break;
-          case ContentsErrorCode.GameGatewayListenFailed:
+          case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
             ProtoWriter.WriteInt32((int)221, dest);
             break;
-          case ContentsErrorCode.GameGatewayConnectFailed:
+          case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
             ProtoWriter.WriteInt32((int)222, dest);
             break;
-          case ContentsErrorCode.NotExistCash:
+          case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
             ProtoWriter.WriteInt32((int)223, dest);
             break;
-          case ContentsErrorCode.NotEnoughCash:
+          case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
             ProtoWriter.WriteInt32((int)224, dest);
             break;
-          case ContentsErrorCode.InvalidCharSN:
+          case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
             ProtoWriter.WriteInt32((int)225, dest);
             break;
-          case ContentsErrorCode.InvalidItemSN:
+          case ContentsErrorCode.NOT_EQUAL_APPID:
             ProtoWriter.WriteInt32((int)226, dest);
             break;
-          case ContentsErrorCode.InfiniteAssert:
+          case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
             ProtoWriter.WriteInt32((int)227, dest);
             break;
-          case ContentsErrorCode.InvalidPCBangType:
+          case ContentsErrorCode.NOT_EQUIPITEM:
             ProtoWriter.WriteInt32((int)228, dest);
             break;
-          case ContentsErrorCode.NotAuthLoginServer:
+          case ContentsErrorCode.NOT_EXIST_ARMORY:
             ProtoWriter.WriteInt32((int)229, dest);
             break;
-          case ContentsErrorCode.Conflict:
+          case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
             ProtoWriter.WriteInt32((int)230, dest);
             break;
-          case ContentsErrorCode.EventScriptCacheIsEmpty:
+          case ContentsErrorCode.NOT_EXIST_QUEST:
             ProtoWriter.WriteInt32((int)231, dest);
             break;
-          case ContentsErrorCode.NotExistScriptProcessor:
+          case ContentsErrorCode.NOT_HAVE_EVENT_ID:
             ProtoWriter.WriteInt32((int)232, dest);
             break;
-          case ContentsErrorCode.NotExistLockEventScript:
+          case ContentsErrorCode.NOT_IN_STAGE:
             ProtoWriter.WriteInt32((int)233, dest);
             break;
-          case ContentsErrorCode.DuplicatedShopHeader:
+          case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
             ProtoWriter.WriteInt32((int)234, dest);
             break;
-          case ContentsErrorCode.DuplicatedShopItemTabIndex:
+          case ContentsErrorCode.NOT_OPENED_SITE:
             ProtoWriter.WriteInt32((int)235, dest);
             break;
-          case ContentsErrorCode.InvalidScriptClass:
+          case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
             ProtoWriter.WriteInt32((int)236, dest);
             break;
-          case ContentsErrorCode.InvalidShopList:
+          case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
             ProtoWriter.WriteInt32((int)237, dest);
             break;
-          case ContentsErrorCode.EmptyShopItem:
+          case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
             ProtoWriter.WriteInt32((int)238, dest);
             break;
-          case ContentsErrorCode.FormatException:
+          case ContentsErrorCode.NPC_FULL:
             ProtoWriter.WriteInt32((int)239, dest);
             break;
-          case ContentsErrorCode.OverflowException:
+          case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
             ProtoWriter.WriteInt32((int)240, dest);
             break;
-          case ContentsErrorCode.NotCheckCRC:
+          case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32((int)241, dest);
             break;
           // 242 is matched as a raw cast because no named member is used for it. It still writes
@@ -792,152 +792,152 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // same raw enum value.
             ProtoWriter.WriteInt32((int)242, dest);
             break;
-          case ContentsErrorCode.NotProcessAbuseUser:
+          case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
             ProtoWriter.WriteInt32((int)243, dest);
             break;
-          case ContentsErrorCode.NotProcessAbuseBot:
+          case ContentsErrorCode.OVER_MAX_RESET_COUNT:
             ProtoWriter.WriteInt32((int)244, dest);
             break;
-          case ContentsErrorCode.AlreadyRestore:
+          case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
             ProtoWriter.WriteInt32((int)245, dest);
             break;
-          case ContentsErrorCode.InvalidItemForRestore:
+          case ContentsErrorCode.PC_ALREADY_EXISTS:
             ProtoWriter.WriteInt32((int)246, dest);
             break;
-          case ContentsErrorCode.InvalidShopPeirod:
+          case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
             ProtoWriter.WriteInt32((int)247, dest);
             break;
-          case ContentsErrorCode.InvalidLockCharacter:
+          case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
             ProtoWriter.WriteInt32((int)248, dest);
             break;
-          case ContentsErrorCode.InvalidArgument:
+          case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
             ProtoWriter.WriteInt32((int)249, dest);
             break;
-          case ContentsErrorCode.InvalidDBValue:
+          case ContentsErrorCode.RESOURCES_FULL:
             ProtoWriter.WriteInt32((int)250, dest);
             break;
-          case ContentsErrorCode.NotMatchedLoginIdxSN:
+          case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32((int)251, dest);
             break;
-          case ContentsErrorCode.NotMatchedConnIdxSN:
+          case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32((int)252, dest);
             break;
-          case ContentsErrorCode.NotMatchedCGCheckIdxSN:
+          case ContentsErrorCode.RESTRICTION_USER:
             ProtoWriter.WriteInt32((int)253, dest);
             break;
-          case ContentsErrorCode.KeyGenFailed:
+          case ContentsErrorCode.SAME_CHATTING_CHANNEL:
             ProtoWriter.WriteInt32((int)254, dest);
             break;
-          case ContentsErrorCode.CookieGenFailed:
+          case ContentsErrorCode.SAME_PC:
             // 255 is the last value below 256. Like every value from 128 to 16383, it encodes as
             // two varint bytes.
             ProtoWriter.WriteInt32((int)255, dest);
             break;
-          case ContentsErrorCode.InvalidAuthKey:
+          case ContentsErrorCode.SAME_USER:
             // 256 does not fit in one byte, but a varint holds seven bits per byte, so 256 still
             // encodes as two bytes: 0x80 0x02.
             ProtoWriter.WriteInt32((int)256, dest);
             break;
-          case ContentsErrorCode.InvalidRecvPacketSize:
+          case ContentsErrorCode.SERVER_FULL:
             ProtoWriter.WriteInt32((int)257, dest);
             break;
-          case ContentsErrorCode.InvalidSendPacketSize:
+          case ContentsErrorCode.SHAREABLE_TIME_OVER:
             ProtoWriter.WriteInt32((int)258, dest);
             break;
-          case ContentsErrorCode.AlreadyConnect:
+          case ContentsErrorCode.SITE_FULL:
             ProtoWriter.WriteInt32((int)259, dest);
             break;
-          case ContentsErrorCode.AlreadyLogin:
+          case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32((int)260, dest);
             break;
-          case ContentsErrorCode.InvalidStatus:
+          case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32((int)261, dest);
             break;
-          case ContentsErrorCode.ExecFailed:
+          case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32((int)262, dest);
             break;
-          case ContentsErrorCode.NotExistAdminData:
+          case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32((int)263, dest);
             break;
-          case ContentsErrorCode.InvalidAdminState:
+          case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
             ProtoWriter.WriteInt32((int)264, dest);
             break;
-          case ContentsErrorCode.InvalidAdminType:
+          case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
             ProtoWriter.WriteInt32((int)265, dest);
             break;
-          case ContentsErrorCode.InvalidAdminID:
+          case ContentsErrorCode.TOO_MANY_SEND_MAIL:
             ProtoWriter.WriteInt32((int)266, dest);
             break;
-          case ContentsErrorCode.ExceededLimitDay:
+          case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
             ProtoWriter.WriteInt32((int)267, dest);
             break;
-          case ContentsErrorCode.NotExistAdminDataInfo:
+          case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
             ProtoWriter.WriteInt32((int)268, dest);
             break;
-          case ContentsErrorCode.IPFileBlockSizeOver:
+          case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
             ProtoWriter.WriteInt32((int)269, dest);
             break;
-          case ContentsErrorCode.FileOpenFailed:
+          case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
             ProtoWriter.WriteInt32((int)270, dest);
             break;
-          case ContentsErrorCode.NotExistFileName:
+          case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
             ProtoWriter.WriteInt32((int)271, dest);
             break;
-          case ContentsErrorCode.AbuserNotConnect:
+          case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
             ProtoWriter.WriteInt32((int)272, dest);
             break;
-          case ContentsErrorCode.NotExistPCBangInfo:
+          case ContentsErrorCode.SYSTEM_FAULT:
             ProtoWriter.WriteInt32((int)273, dest);
             break;
-          case ContentsErrorCode.NotExistAdultInfo:
+          case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
             ProtoWriter.WriteInt32((int)274, dest);
             break;
-          case ContentsErrorCode.NotExistNoAccessInfo:
+          case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
             ProtoWriter.WriteInt32((int)275, dest);
             break;
-          case ContentsErrorCode.AbnormalPCBangType:
+          case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
             ProtoWriter.WriteInt32((int)276, dest);
             break;
-          case ContentsErrorCode.IncomprehensibleAdminCommand:
+          case ContentsErrorCode.UNUSUAL_PLAY:
             ProtoWriter.WriteInt32((int)277, dest);
             break;
-          case ContentsErrorCode.InvalidAdminPolicy:
+          case ContentsErrorCode.VERIFY_DAMAGE_OVER:
             ProtoWriter.WriteInt32((int)278, dest);
             break;
-          case ContentsErrorCode.FullChargeFailed:
+          case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
             ProtoWriter.WriteInt32((int)279, dest);
             break;
-          case ContentsErrorCode.NotMatchedPacketID:
+          case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
             ProtoWriter.WriteInt32((int)280, dest);
             break;
-          case ContentsErrorCode.NotExistPacketSizeTable:
+          case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
             ProtoWriter.WriteInt32((int)281, dest);
             break;
-          case ContentsErrorCode.QueryRead:
+          case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
             ProtoWriter.WriteInt32((int)282, dest);
             break;
-          case ContentsErrorCode.NotBlockServiceCounty:
+          case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
             ProtoWriter.WriteInt32((int)283, dest);
             break;
-          case ContentsErrorCode.NotBlockServiceConAbidj:
+          case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
             ProtoWriter.WriteInt32((int)284, dest);
             break;
-          case ContentsErrorCode.NotBlockServiceUKorEir:
+          case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
             ProtoWriter.WriteInt32((int)285, dest);
             break;
-          case ContentsErrorCode.NotBlockServiceVatican:
+          case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
             ProtoWriter.WriteInt32((int)286, dest);
             break;
-          case ContentsErrorCode.NotBlockServiceSaintKitts:
+          case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
             ProtoWriter.WriteInt32((int)287, dest);
             break;
-          case ContentsErrorCode.NotBlockServiceSaintNevis:
+          case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
             ProtoWriter.WriteInt32((int)288, dest);
             break;
-          case ContentsErrorCode.NotBlockServiceAntigua:
+          case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
             ProtoWriter.WriteInt32((int)289, dest);
             break;
-          case ContentsErrorCode.NotBlockServiceChina:
+          case ContentsErrorCode.RUBIT_FULL:
             // 290 is the largest wire number written by this switch. A reader that checks a range
             // should accept values from -1 to 290.
             ProtoWriter.WriteInt32((int)290, dest);

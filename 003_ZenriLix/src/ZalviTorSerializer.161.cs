@@ -20,51 +20,51 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // Retreat is the default and is left off the wire. Read starts from
         // default(ReturnToMainReason), so an absent field 1 comes back as the default reason.
         // Changing which member is the default changes what an empty message decodes to.
-        if (value != ZenriLix.ReturnToMainReason.Retreat)
+        if (value != ZenriLix.ReturnToMainReason.SYSTEM)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
                 // Unreachable after the Retreat check above, but kept so the case list matches the
                 // full enum.
-                case ZenriLix.ReturnToMainReason.Retreat:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.Retreat, dest);
+                case ZenriLix.ReturnToMainReason.SYSTEM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.SYSTEM, dest);
                     break;
-                case ZenriLix.ReturnToMainReason.Agree:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.Agree, dest);
+                case ZenriLix.ReturnToMainReason.KICK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.KICK, dest);
                     break;
-                case ZenriLix.ReturnToMainReason.Refuse:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.Refuse, dest);
+                case ZenriLix.ReturnToMainReason.MANAGEMENT_WORKING:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.MANAGEMENT_WORKING, dest);
                     break;
-                case ZenriLix.ReturnToMainReason.Bedead:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.Bedead, dest);
+                case ZenriLix.ReturnToMainReason.REQUEST_RELOGIN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.REQUEST_RELOGIN, dest);
                     break;
-                case ZenriLix.ReturnToMainReason.SilentKill:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.SilentKill, dest);
+                case ZenriLix.ReturnToMainReason.TRANSACTION_TROUBLE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.TRANSACTION_TROUBLE, dest);
                     break;
-                case ZenriLix.ReturnToMainReason.GmRedMsg:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.GmRedMsg, dest);
+                case ZenriLix.ReturnToMainReason.DUPLICATED_CONNECTION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.DUPLICATED_CONNECTION, dest);
                     break;
-                case ZenriLix.ReturnToMainReason.Trigger:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.Trigger, dest);
+                case ZenriLix.ReturnToMainReason.DELETE_PC:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.DELETE_PC, dest);
                     break;
-                case ZenriLix.ReturnToMainReason.OuttakeUserSystem:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.OuttakeUserSystem, dest);
+                case ZenriLix.ReturnToMainReason.CHANGE_PC:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.CHANGE_PC, dest);
                     break;
-                case ZenriLix.ReturnToMainReason.PlugLogout:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.PlugLogout, dest);
+                case ZenriLix.ReturnToMainReason.PACKET_SPAM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.PACKET_SPAM, dest);
                     break;
-                case ZenriLix.ReturnToMainReason.Pick:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.Pick, dest);
+                case ZenriLix.ReturnToMainReason.OTP_NOT_MATCH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.OTP_NOT_MATCH, dest);
                     break;
-                case ZenriLix.ReturnToMainReason.Accidental:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.Accidental, dest);
+                case ZenriLix.ReturnToMainReason.PC_NOT_EXISTS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.PC_NOT_EXISTS, dest);
                     break;
-                case ZenriLix.ReturnToMainReason.VMProtectConvention:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.VMProtectConvention, dest);
+                case ZenriLix.ReturnToMainReason.SERVER_MAINTENENCE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.SERVER_MAINTENENCE, dest);
                     break;
-                case ZenriLix.ReturnToMainReason.InvalidPacket:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.InvalidPacket, dest);
+                case ZenriLix.ReturnToMainReason.CHANGE_VENDOR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.CHANGE_VENDOR, dest);
                     break;
                 // A value cast from an int outside the known members throws here. An unknown code
                 // is never put on the wire.
@@ -104,43 +104,43 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     switch (raw)
                     {
                         case 0:
-                            obj = ZenriLix.ReturnToMainReason.Retreat;
+                            obj = ZenriLix.ReturnToMainReason.SYSTEM;
                             break;
                         case 1:
-                            obj = ZenriLix.ReturnToMainReason.Agree;
+                            obj = ZenriLix.ReturnToMainReason.KICK;
                             break;
                         case 2:
-                            obj = ZenriLix.ReturnToMainReason.Refuse;
+                            obj = ZenriLix.ReturnToMainReason.MANAGEMENT_WORKING;
                             break;
                         case 3:
-                            obj = ZenriLix.ReturnToMainReason.Bedead;
+                            obj = ZenriLix.ReturnToMainReason.REQUEST_RELOGIN;
                             break;
                         case 4:
-                            obj = ZenriLix.ReturnToMainReason.SilentKill;
+                            obj = ZenriLix.ReturnToMainReason.TRANSACTION_TROUBLE;
                             break;
                         case 5:
-                            obj = ZenriLix.ReturnToMainReason.GmRedMsg;
+                            obj = ZenriLix.ReturnToMainReason.DUPLICATED_CONNECTION;
                             break;
                         case 6:
-                            obj = ZenriLix.ReturnToMainReason.Trigger;
+                            obj = ZenriLix.ReturnToMainReason.DELETE_PC;
                             break;
                         case 7:
-                            obj = ZenriLix.ReturnToMainReason.OuttakeUserSystem;
+                            obj = ZenriLix.ReturnToMainReason.CHANGE_PC;
                             break;
                         case 8:
-                            obj = ZenriLix.ReturnToMainReason.PlugLogout;
+                            obj = ZenriLix.ReturnToMainReason.PACKET_SPAM;
                             break;
                         case 9:
-                            obj = ZenriLix.ReturnToMainReason.Pick;
+                            obj = ZenriLix.ReturnToMainReason.OTP_NOT_MATCH;
                             break;
                         case 10:
-                            obj = ZenriLix.ReturnToMainReason.Accidental;
+                            obj = ZenriLix.ReturnToMainReason.PC_NOT_EXISTS;
                             break;
                         case 11:
-                            obj = ZenriLix.ReturnToMainReason.VMProtectConvention;
+                            obj = ZenriLix.ReturnToMainReason.SERVER_MAINTENENCE;
                             break;
                         case 12:
-                            obj = ZenriLix.ReturnToMainReason.InvalidPacket;
+                            obj = ZenriLix.ReturnToMainReason.CHANGE_VENDOR;
                             break;
                         // A code outside 0 through 12 throws instead of storing an unknown reason,
                         // so callers only ever see defined members.

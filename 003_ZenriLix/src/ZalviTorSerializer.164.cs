@@ -89,11 +89,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		AppTerminateReason reason = obj.Reason;
 		// Normal is the default and is not written; a reader that sees no field 1 leaves Reason at
 		// its default.
-		if (reason != AppTerminateReason.Normal)
+		if (reason != AppTerminateReason.QUIT_ON_MENU)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			AppTerminateReason appTerminateReason = reason;
-			if (appTerminateReason == AppTerminateReason.Normal)
+			if (appTerminateReason == AppTerminateReason.QUIT_ON_MENU)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 			}
@@ -128,7 +128,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				}
 				else
 				{
-					appTerminateReason2 = AppTerminateReason.Normal;
+					appTerminateReason2 = AppTerminateReason.QUIT_ON_MENU;
 				}
 				appTerminateReason = appTerminateReason2;
 				AppTerminateReason appTerminateReason3 = appTerminateReason;
@@ -168,17 +168,17 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		VendorType newVendorType = obj.NewVendorType;
 		// None is omitted on the wire; the mapping below is None 0, GoldMerchants 1, TaxMerchants
 		// 2, RepairMerchants 3, and any other value throws.
-		if (newVendorType != VendorType.None)
+		if (newVendorType != VendorType.GUEST)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			VendorType vendorType = newVendorType;
-			if (vendorType != VendorType.None)
+			if (vendorType != VendorType.GUEST)
 			{
-				if (vendorType != VendorType.GoldMerchants)
+				if (vendorType != VendorType.GOOGLE)
 				{
-					if (vendorType != VendorType.TaxMerchants)
+					if (vendorType != VendorType.FACEBOOK)
 					{
-						if (vendorType != VendorType.RepairMerchants)
+						if (vendorType != VendorType.PHEONIX)
 						{
 							ProtoWriter.ThrowEnumException(writer, vendorType);
 						}
@@ -250,22 +250,22 @@ public sealed partial class ZalviTorSerializer : TypeModel
 							}
 							else
 							{
-								vendorType2 = VendorType.RepairMerchants;
+								vendorType2 = VendorType.PHEONIX;
 							}
 						}
 						else
 						{
-							vendorType2 = VendorType.TaxMerchants;
+							vendorType2 = VendorType.FACEBOOK;
 						}
 					}
 					else
 					{
-						vendorType2 = VendorType.GoldMerchants;
+						vendorType2 = VendorType.GOOGLE;
 					}
 				}
 				else
 				{
-					vendorType2 = VendorType.None;
+					vendorType2 = VendorType.GUEST;
 				}
 				vendorType = vendorType2;
 				VendorType vendorType3 = vendorType;

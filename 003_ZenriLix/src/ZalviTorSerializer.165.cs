@@ -40,888 +40,888 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// number here and the same number wherever field 1 is read.
 			switch (packet.ErrorCode)
 			{
-			case ContentsErrorCode.Success:
+			case ContentsErrorCode.UNKNOWN:
 				// Negative int32 values are written as sign-extended 64-bit varints. So -1 takes
 				// ten bytes, nine 0xFF and a final 0x01, the longest form any case here produces.
 				// Success is the only member given a negative wire number.
 				ProtoWriter.WriteInt32(-1, writer);
 				break;
-			case ContentsErrorCode.Error:
+			case ContentsErrorCode.SUCCESS:
 				// Error is written as 0, the int32 default. A reader that treats an absent field
 				// as 0 cannot tell an explicit Error from a missing field 1.
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildBadgeFormat:
+			case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildBadgeSize:
+			case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildBadgeWeight:
+			case ContentsErrorCode.COMMON_INVALID_VALUE:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case ContentsErrorCode.EcodeLackDiligence:
+			case ContentsErrorCode.COMMON_INVALID_COMMAND:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case ContentsErrorCode.EcodeNotExsitMyGuild:
+			case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case ContentsErrorCode.EcodeNotPossibleEvent:
+			case ContentsErrorCode.COMMON_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case ContentsErrorCode.EcodeAlreadyWorkedEvent:
+			case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case ContentsErrorCode.EcodeFailedLoad:
+			case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case ContentsErrorCode.EcodeNotInvitation:
+			case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case ContentsErrorCode.EcodeAlreadyJoinGuild:
+			case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case ContentsErrorCode.EcodeAlreadyJoinRequest:
+			case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case ContentsErrorCode.EcodeNotJoinRequest:
+			case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case ContentsErrorCode.EcodeDefaultLv:
+			case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case ContentsErrorCode.EcodeNotMyGuild:
+			case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
-			case ContentsErrorCode.EcodeContributionNoRemain:
+			case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
 				ProtoWriter.WriteInt32(15, writer);
 				break;
-			case ContentsErrorCode.EcodeTradeSameChar:
+			case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
 				ProtoWriter.WriteInt32(16, writer);
 				break;
-			case ContentsErrorCode.EcodeTradeSameAccount:
+			case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
 				ProtoWriter.WriteInt32(17, writer);
 				break;
-			case ContentsErrorCode.EcodeTradeNotAllLock:
+			case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
 				ProtoWriter.WriteInt32(18, writer);
 				break;
-			case ContentsErrorCode.EcodeTradeCantTrade:
+			case ContentsErrorCode.ALREADY_DELETE_FRIEND:
 				ProtoWriter.WriteInt32(19, writer);
 				break;
-			case ContentsErrorCode.EcodeTradeChangeInventory:
+			case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
 				ProtoWriter.WriteInt32(20, writer);
 				break;
-			case ContentsErrorCode.EcodeTradeInvOtherChar:
+			case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
 				ProtoWriter.WriteInt32(21, writer);
 				break;
-			case ContentsErrorCode.EcodeTradeQuestItem:
+			case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
 				ProtoWriter.WriteInt32(22, writer);
 				break;
-			case ContentsErrorCode.EcodeTradeItemCount:
+			case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
 				ProtoWriter.WriteInt32(23, writer);
 				break;
-			case ContentsErrorCode.EcodeMessengerSelfAdd:
+			case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
 				ProtoWriter.WriteInt32(24, writer);
 				break;
-			case ContentsErrorCode.EcodeMessengerInvalidCharName:
+			case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
 				ProtoWriter.WriteInt32(25, writer);
 				break;
-			case ContentsErrorCode.EcodeMessengerAlreadyAddChar:
+			case ContentsErrorCode.ALREADY_FRIEND:
 				ProtoWriter.WriteInt32(26, writer);
 				break;
-			case ContentsErrorCode.EcodeMessengerMaxClosedFriend:
+			case ContentsErrorCode.ALREADY_HAVE_GUILD:
 				ProtoWriter.WriteInt32(27, writer);
 				break;
-			case ContentsErrorCode.EcodeMessengerMaxFriend:
+			case ContentsErrorCode.ALREADY_MAX_GRADE:
 				ProtoWriter.WriteInt32(28, writer);
 				break;
-			case ContentsErrorCode.EcodeMessengerMaxBlockFriend:
+			case ContentsErrorCode.ALREADY_MAX_LEVEL:
 				ProtoWriter.WriteInt32(29, writer);
 				break;
-			case ContentsErrorCode.EcodeMessengerBlockFriendSelfAdd:
+			case ContentsErrorCode.ALREADY_OPENED_SITE:
 				ProtoWriter.WriteInt32(30, writer);
 				break;
-			case ContentsErrorCode.EcodeMessengerMaxChatBlockFriend:
+			case ContentsErrorCode.ALREADY_PROCESSED:
 				ProtoWriter.WriteInt32(31, writer);
 				break;
-			case ContentsErrorCode.EcodeMessengerInvalidChatBlockFriend:
+			case ContentsErrorCode.ALREADY_READ_MAIL:
 				ProtoWriter.WriteInt32(32, writer);
 				break;
-			case ContentsErrorCode.EcodeNotJoinGuild:
+			case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
 				ProtoWriter.WriteInt32(33, writer);
 				break;
-			case ContentsErrorCode.EcodeQuestItemDrop:
+			case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
 				ProtoWriter.WriteInt32(34, writer);
 				break;
-			case ContentsErrorCode.EcodeQuestItemMoveCount:
+			case ContentsErrorCode.ALREADY_SUPPORTED:
 				ProtoWriter.WriteInt32(35, writer);
 				break;
-			case ContentsErrorCode.EcodeQuestItemNotExsit:
+			case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
 				ProtoWriter.WriteInt32(36, writer);
 				break;
-			case ContentsErrorCode.EcodeCreateItemPoint:
+			case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(37, writer);
 				break;
-			case ContentsErrorCode.EcodeNotExsitCreateItem:
+			case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(38, writer);
 				break;
-			case ContentsErrorCode.EcodeItemUpgradeReqCount:
+			case ContentsErrorCode.BUILDING_NOT_EXISTS:
 				ProtoWriter.WriteInt32(39, writer);
 				break;
-			case ContentsErrorCode.EcodeItemUpgradeNpcDist:
+			case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
 				ProtoWriter.WriteInt32(40, writer);
 				break;
-			case ContentsErrorCode.EcodeItemUpgradeLevel:
+			case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
 				ProtoWriter.WriteInt32(41, writer);
 				break;
-			case ContentsErrorCode.EcodeItemUpgradeDura:
+			case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
 				ProtoWriter.WriteInt32(42, writer);
 				break;
-			case ContentsErrorCode.EcodeItemUpgradePoint:
+			case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
 				ProtoWriter.WriteInt32(43, writer);
 				break;
-			case ContentsErrorCode.EcodeSkillCountFull:
+			case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
 				ProtoWriter.WriteInt32(44, writer);
 				break;
-			case ContentsErrorCode.EcodeSkillAlreadyLearned:
+			case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(45, writer);
 				break;
-			case ContentsErrorCode.EcodeSkillNoExist:
+			case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
 				ProtoWriter.WriteInt32(46, writer);
 				break;
-			case ContentsErrorCode.EcodeSkillNotLearned:
+			case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
 				ProtoWriter.WriteInt32(47, writer);
 				break;
-			case ContentsErrorCode.EcodeSkillFullLevel:
+			case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(48, writer);
 				break;
-			case ContentsErrorCode.EcodeSkillNotSlot:
+			case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
 				ProtoWriter.WriteInt32(49, writer);
 				break;
-			case ContentsErrorCode.EcodeSkillLearnedNoExist:
+			case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(50, writer);
 				break;
-			case ContentsErrorCode.EcodeSkillSlotNoExist:
+			case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
 				ProtoWriter.WriteInt32(51, writer);
 				break;
-			case ContentsErrorCode.EcodeSkillLearnedStep:
+			case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
 				ProtoWriter.WriteInt32(52, writer);
 				break;
-			case ContentsErrorCode.EcodeItemUpgradeLevelPoint:
+			case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
 				ProtoWriter.WriteInt32(53, writer);
 				break;
-			case ContentsErrorCode.EcodeTradeOkWarning:
+			case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
 				ProtoWriter.WriteInt32(54, writer);
 				break;
-			case ContentsErrorCode.EcodeTradeChangeInventoryOthers:
+			case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
 				ProtoWriter.WriteInt32(55, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildMemberLevelChage:
+			case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
 				ProtoWriter.WriteInt32(56, writer);
 				break;
-			case ContentsErrorCode.EcodeLibraryLock:
+			case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
 				ProtoWriter.WriteInt32(57, writer);
 				break;
-			case ContentsErrorCode.EcodeItemUpgradeLock:
+			case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
 				ProtoWriter.WriteInt32(58, writer);
 				break;
-			case ContentsErrorCode.EcodeChargoItemVariedFare:
+			case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
 				ProtoWriter.WriteInt32(59, writer);
 				break;
-			case ContentsErrorCode.EcodeChargoGuildVariedSize:
+			case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
 				ProtoWriter.WriteInt32(60, writer);
 				break;
-			case ContentsErrorCode.EcodeTradeInvalidInventory:
+			case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
 				ProtoWriter.WriteInt32(61, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidJobType:
+			case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
 				ProtoWriter.WriteInt32(62, writer);
 				break;
-			case ContentsErrorCode.EcodeIsOtherJobType:
+			case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
 				ProtoWriter.WriteInt32(63, writer);
 				break;
-			case ContentsErrorCode.EcodeNotFoundPlayObject:
+			case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
 				ProtoWriter.WriteInt32(64, writer);
 				break;
-			case ContentsErrorCode.EcodeAlreadyJoinGuildRank:
+			case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
 				ProtoWriter.WriteInt32(65, writer);
 				break;
-			case ContentsErrorCode.EcodeNotBackCoress:
+			case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
 				ProtoWriter.WriteInt32(66, writer);
 				break;
-			case ContentsErrorCode.EcodeExpireVendor:
+			case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
 				ProtoWriter.WriteInt32(67, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidMinLevel:
+			case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
 				ProtoWriter.WriteInt32(68, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidMaxLevel:
+			case ContentsErrorCode.CANT_USE_SCRIPT:
 				ProtoWriter.WriteInt32(69, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidMinIup:
+			case ContentsErrorCode.CHATTING_CHANNEL_FULL:
 				ProtoWriter.WriteInt32(70, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidMaxIup:
+			case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
 				ProtoWriter.WriteInt32(71, writer);
 				break;
-			case ContentsErrorCode.EcodeReqestLib:
+			case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
 				ProtoWriter.WriteInt32(72, writer);
 				break;
-			case ContentsErrorCode.EcodeCannotUpgradeGrade:
+			case ContentsErrorCode.CREATED_CSV_FILE:
 				ProtoWriter.WriteInt32(73, writer);
 				break;
-			case ContentsErrorCode.EcodeNotSearchTradeInfo:
+			case ContentsErrorCode.DELETED_CHARACTER:
 				ProtoWriter.WriteInt32(74, writer);
 				break;
-			case ContentsErrorCode.EcodeNotAuctionMailBox:
+			case ContentsErrorCode.DEPOT_FULL:
 				ProtoWriter.WriteInt32(75, writer);
 				break;
-			case ContentsErrorCode.EcodeUseNameDetailSearch:
+			case ContentsErrorCode.DIFFERENT_FACTION:
 				ProtoWriter.WriteInt32(76, writer);
 				break;
-			case ContentsErrorCode.EcodeinvalidAuctionCancel:
+			case ContentsErrorCode.DO_CREATE_PC:
 				ProtoWriter.WriteInt32(77, writer);
 				break;
-			case ContentsErrorCode.EcodeNotSelectAuctionItem:
+			case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
 				ProtoWriter.WriteInt32(78, writer);
 				break;
-			case ContentsErrorCode.EcodeAlreadyAuctionInfo:
+			case ContentsErrorCode.DONT_HAVE_GUILD:
 				ProtoWriter.WriteInt32(79, writer);
 				break;
-			case ContentsErrorCode.EcodeNotSelectAuctionInfo:
+			case ContentsErrorCode.DONT_HAVE_LAND:
 				ProtoWriter.WriteInt32(80, writer);
 				break;
-			case ContentsErrorCode.EcodeNotPossibleAuction:
+			case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
 				ProtoWriter.WriteInt32(81, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidRefund:
+			case ContentsErrorCode.DUPLICATE_GUILD_NAME:
 				ProtoWriter.WriteInt32(82, writer);
 				break;
-			case ContentsErrorCode.EcodeExpireRefund:
+			case ContentsErrorCode.END_EVENT_TIME:
 				ProtoWriter.WriteInt32(83, writer);
 				break;
-			case ContentsErrorCode.EcodeConnectError:
+			case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
 				ProtoWriter.WriteInt32(84, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidHour:
+			case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
 				ProtoWriter.WriteInt32(85, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidParam:
+			case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(86, writer);
 				break;
-			case ContentsErrorCode.EcodeStatusAlreadyLock:
+			case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(87, writer);
 				break;
-			case ContentsErrorCode.EcodeStatusAlreadyWait:
+			case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(88, writer);
 				break;
-			case ContentsErrorCode.EcodeNotExsitRefund:
+			case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(89, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidAuction:
+			case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
 				ProtoWriter.WriteInt32(90, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidIndex:
+			case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(91, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildMemberGradeChage:
+			case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(92, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidInventory:
+			case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(93, writer);
 				break;
-			case ContentsErrorCode.EcodeAlreadyLogin:
+			case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(94, writer);
 				break;
-			case ContentsErrorCode.EcodeAnvilHumanCount:
+			case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(95, writer);
 				break;
-			case ContentsErrorCode.EcodeAnvilLevelText:
+			case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(96, writer);
 				break;
-			case ContentsErrorCode.EcodeTrainingSkillSlot:
+			case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
 				ProtoWriter.WriteInt32(97, writer);
 				break;
-			case ContentsErrorCode.EcodeTrainingSkillLearned:
+			case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(98, writer);
 				break;
-			case ContentsErrorCode.EcodeTrainingSkillInvalidItem:
+			case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(99, writer);
 				break;
-			case ContentsErrorCode.EcodeTrainingSkillFullPoint:
+			case ContentsErrorCode.FOOD_FULL:
 				ProtoWriter.WriteInt32(100, writer);
 				break;
-			case ContentsErrorCode.EcodeTrainingSkillFullPointItem:
+			case ContentsErrorCode.FOOD_RESOURCES_FULL:
 				ProtoWriter.WriteInt32(101, writer);
 				break;
-			case ContentsErrorCode.EcodeTrainingSkillNoBlankSlot:
+			case ContentsErrorCode.FRIEND_LIST_FULL:
 				ProtoWriter.WriteInt32(102, writer);
 				break;
-			case ContentsErrorCode.EcodeTrainingSkillInvalidCondition:
+			case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
 				ProtoWriter.WriteInt32(103, writer);
 				break;
-			case ContentsErrorCode.EcodeTrainingSkillNotEnough:
+			case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
 				ProtoWriter.WriteInt32(104, writer);
 				break;
-			case ContentsErrorCode.EcodeTrainingSkillInvalidJob:
+			case ContentsErrorCode.HAVE_TO_HARVEST:
 				ProtoWriter.WriteInt32(105, writer);
 				break;
-			case ContentsErrorCode.EcodeJobSkillInvalidCondition:
+			case ContentsErrorCode.INCLUDE_DEAD_NPC:
 				ProtoWriter.WriteInt32(106, writer);
 				break;
-			case ContentsErrorCode.EcodeJobSkillInvalidLearned:
+			case ContentsErrorCode.INVALID_BUILDING_LEVEL:
 				ProtoWriter.WriteInt32(107, writer);
 				break;
-			case ContentsErrorCode.EcodeJobSkillInvalidBlank:
+			case ContentsErrorCode.INVALID_CASHDATA:
 				ProtoWriter.WriteInt32(108, writer);
 				break;
-			case ContentsErrorCode.EcodeJobSkillInvalidUpgrade:
+			case ContentsErrorCode.INVALID_CASHITEM_DATA:
 				ProtoWriter.WriteInt32(109, writer);
 				break;
-			case ContentsErrorCode.EcodeJobSkillFailedUpgrade:
+			case ContentsErrorCode.INVALID_CASHITEM_ID:
 				ProtoWriter.WriteInt32(110, writer);
 				break;
-			case ContentsErrorCode.EcodeJobSkillMaxGrade:
+			case ContentsErrorCode.INVALID_CHANNEL:
 				ProtoWriter.WriteInt32(111, writer);
 				break;
-			case ContentsErrorCode.EcodeJobSkillFailedPoint:
+			case ContentsErrorCode.INVALID_CLEAR_LEVEL:
 				ProtoWriter.WriteInt32(112, writer);
 				break;
-			case ContentsErrorCode.EcodeTrainingSkillNotExist:
+			case ContentsErrorCode.INVALID_COST_TYPE:
 				ProtoWriter.WriteInt32(113, writer);
 				break;
-			case ContentsErrorCode.EcodeMagicLifeItemFullCount:
+			case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
 				ProtoWriter.WriteInt32(114, writer);
 				break;
-			case ContentsErrorCode.EcodeMagicLifeItemNotMatchItemSlot:
+			case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
 				ProtoWriter.WriteInt32(115, writer);
 				break;
-			case ContentsErrorCode.EcodeMagicLifeItemSlotFull:
+			case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
 				ProtoWriter.WriteInt32(116, writer);
 				break;
-			case ContentsErrorCode.EcodeMagicLifeItemEmptyItemSlot:
+			case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
 				ProtoWriter.WriteInt32(117, writer);
 				break;
-			case ContentsErrorCode.EcodeMagicLifeItemNotMatchInvenCount:
+			case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
 				ProtoWriter.WriteInt32(118, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidRefundState:
+			case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
 				ProtoWriter.WriteInt32(119, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidStore:
+			case ContentsErrorCode.INVALID_EQUIP_SLOT:
 				ProtoWriter.WriteInt32(120, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidDealer:
+			case ContentsErrorCode.INVALID_EVENT_ID:
 				ProtoWriter.WriteInt32(121, writer);
 				break;
-			case ContentsErrorCode.EcodeInvalidHavingJob:
+			case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
 				ProtoWriter.WriteInt32(122, writer);
 				break;
-			case ContentsErrorCode.EcodeAccountConnectError:
+			case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
 				ProtoWriter.WriteInt32(123, writer);
 				break;
-			case ContentsErrorCode.EcodeChatSessionCreateError:
+			case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
 				ProtoWriter.WriteInt32(124, writer);
 				break;
-			case ContentsErrorCode.EcodeChatAddUserError:
+			case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
 				ProtoWriter.WriteInt32(125, writer);
 				break;
-			case ContentsErrorCode.EcodeChatDelUserError:
+			case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
 				ProtoWriter.WriteInt32(126, writer);
 				break;
-			case ContentsErrorCode.EcodeChatRemainTime:
+			case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
 				ProtoWriter.WriteInt32(127, writer);
 				break;
 			// From here on the wire numbers are 128 or more and take two varint bytes, while 127
 			// and below take one. For example, 290 is written as 0xA2 0x02: the low seven bits 34
 			// with the continuation bit set, then 2.
-			case ContentsErrorCode.EcodeCreateGroupError:
+			case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
 				ProtoWriter.WriteInt32(128, writer);
 				break;
-			case ContentsErrorCode.EcodeJoinGroupError:
+			case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
 				ProtoWriter.WriteInt32(129, writer);
 				break;
-			case ContentsErrorCode.EcodeLeaveGroupError:
+			case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
 				ProtoWriter.WriteInt32(130, writer);
 				break;
-			case ContentsErrorCode.EcodeEnchantTypeError:
+			case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
 				ProtoWriter.WriteInt32(131, writer);
 				break;
-			case ContentsErrorCode.EcodeCreateItemObjError:
+			case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
 				ProtoWriter.WriteInt32(132, writer);
 				break;
-			case ContentsErrorCode.EcodeEnchantReqNumError:
+			case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
 				ProtoWriter.WriteInt32(133, writer);
 				break;
-			case ContentsErrorCode.EcodeSlotIndexError:
+			case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
 				ProtoWriter.WriteInt32(134, writer);
 				break;
-			case ContentsErrorCode.EcodeEnchantMaxGradeError:
+			case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
 				ProtoWriter.WriteInt32(135, writer);
 				break;
-			case ContentsErrorCode.EcodeEnchantFailedGradeError:
+			case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
 				ProtoWriter.WriteInt32(136, writer);
 				break;
-			case ContentsErrorCode.EcodeEnchantFailedPointError:
+			case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
 				ProtoWriter.WriteInt32(137, writer);
 				break;
-			case ContentsErrorCode.EcodeEnchantNotExsitError:
+			case ContentsErrorCode.INVALID_ITEM_AMOUNT:
 				ProtoWriter.WriteInt32(138, writer);
 				break;
-			case ContentsErrorCode.EcodeEnchantEmptyError:
+			case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
 				ProtoWriter.WriteInt32(139, writer);
 				break;
-			case ContentsErrorCode.EcodeEnchantDurationError:
+			case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
 				ProtoWriter.WriteInt32(140, writer);
 				break;
-			case ContentsErrorCode.EcodeEquipDurationError:
+			case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
 				ProtoWriter.WriteInt32(141, writer);
 				break;
-			case ContentsErrorCode.EcodeEnchantSlotIndexError:
+			case ContentsErrorCode.INVALID_ITEM_LEVEL:
 				ProtoWriter.WriteInt32(142, writer);
 				break;
-			case ContentsErrorCode.EcodeEnchantNotEnoughIupError:
+			case ContentsErrorCode.INVALID_ITEM_ID:
 				ProtoWriter.WriteInt32(143, writer);
 				break;
-			case ContentsErrorCode.EcodeEquipEnchantNotExsitError:
+			case ContentsErrorCode.INVALID_INVASION_ATTACKER:
 				ProtoWriter.WriteInt32(144, writer);
 				break;
-			case ContentsErrorCode.EcodeEquipEnchantItemMixNotExist:
+			case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
 				ProtoWriter.WriteInt32(145, writer);
 				break;
-			case ContentsErrorCode.EcodeEquipEnchantItemMixError:
+			case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
 				ProtoWriter.WriteInt32(146, writer);
 				break;
-			case ContentsErrorCode.EcodeEquipEnchantItemMixReqCountError:
+			case ContentsErrorCode.INVALID_LAND_INDEX:
 				ProtoWriter.WriteInt32(147, writer);
 				break;
-			case ContentsErrorCode.EcodeReAttachError:
+			case ContentsErrorCode.INVALID_MAIL_ID:
 				ProtoWriter.WriteInt32(148, writer);
 				break;
-			case ContentsErrorCode.EcodeAlreadyBuySkillCard:
+			case ContentsErrorCode.INVALID_MAIL_LENGTH:
 				ProtoWriter.WriteInt32(149, writer);
 				break;
-			case ContentsErrorCode.EcodeMessengerOtherSelfAdd:
+			case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
 				ProtoWriter.WriteInt32(150, writer);
 				break;
-			case ContentsErrorCode.EcodeMessengerOtherMaxChatBlockFriend:
+			case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
 				ProtoWriter.WriteInt32(151, writer);
 				break;
-			case ContentsErrorCode.EcodeMessengerOtherBlockFriend:
+			case ContentsErrorCode.INVALID_PC_CLASS:
 				ProtoWriter.WriteInt32(152, writer);
 				break;
-			case ContentsErrorCode.EcodeAdEventNotItemState:
+			case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
 				ProtoWriter.WriteInt32(153, writer);
 				break;
-			case ContentsErrorCode.EcodeAdEventInvalidItemState:
+			case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
 				ProtoWriter.WriteInt32(154, writer);
 				break;
-			case ContentsErrorCode.EcodeAdEventReqBinderItem:
+			case ContentsErrorCode.INVALID_PCID:
 				ProtoWriter.WriteInt32(155, writer);
 				break;
-			case ContentsErrorCode.EcodeAdEventMarketPlace:
+			case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
 				ProtoWriter.WriteInt32(156, writer);
 				break;
-			case ContentsErrorCode.EcodeAdEventInvalidReqCount:
+			case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
 				ProtoWriter.WriteInt32(157, writer);
 				break;
-			case ContentsErrorCode.EcodeAdEventInvalidItemUsed:
+			case ContentsErrorCode.INVALID_SPAWN_DATA:
 				ProtoWriter.WriteInt32(158, writer);
 				break;
-			case ContentsErrorCode.EcodeAdEventReqCheckFailed:
+			case ContentsErrorCode.INVALID_SPOT_ID:
 				ProtoWriter.WriteInt32(159, writer);
 				break;
-			case ContentsErrorCode.EcodeAdEventRollbackReward:
+			case ContentsErrorCode.INVALID_STAGE_ID:
 				ProtoWriter.WriteInt32(160, writer);
 				break;
-			case ContentsErrorCode.EcodeAdEventResultItemType:
+			case ContentsErrorCode.INVALID_STAGE_REWARD:
 				ProtoWriter.WriteInt32(161, writer);
 				break;
-			case ContentsErrorCode.EcodeAdEventInvalidStone:
+			case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
 				ProtoWriter.WriteInt32(162, writer);
 				break;
-			case ContentsErrorCode.EcodeAdEventInvalidStoneCount:
+			case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
 				ProtoWriter.WriteInt32(163, writer);
 				break;
-			case ContentsErrorCode.EcodeAdEventAlreadyWorked:
+			case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
 				ProtoWriter.WriteInt32(164, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookNotExist:
+			case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
 				ProtoWriter.WriteInt32(165, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookContribution:
+			case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
 				ProtoWriter.WriteInt32(166, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookNotMarketExist:
+			case ContentsErrorCode.INVALID_TUTORIAL_ID:
 				ProtoWriter.WriteInt32(167, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookNotInfo:
+			case ContentsErrorCode.INVALID_VISITOR:
 				ProtoWriter.WriteInt32(168, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookMailboxDist:
+			case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
 				ProtoWriter.WriteInt32(169, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookMaterialState:
+			case ContentsErrorCode.INVALID_EXTEND_SIZE:
 				ProtoWriter.WriteInt32(170, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookReqCount:
+			case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
 				ProtoWriter.WriteInt32(171, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookNotComplete:
+			case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
 				ProtoWriter.WriteInt32(172, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookNotCheckItemDuration:
+			case ContentsErrorCode.INVALID_TOWN_LEVEL:
 				ProtoWriter.WriteInt32(173, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookNotItemList:
+			case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
 				ProtoWriter.WriteInt32(174, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookSkillLearned:
+			case ContentsErrorCode.INVENTORY_FULL:
 				ProtoWriter.WriteInt32(175, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookSkillBlank:
+			case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
 				ProtoWriter.WriteInt32(176, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookLevelUp:
+			case ContentsErrorCode.LAND_FULL:
 				ProtoWriter.WriteInt32(177, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookMailboxLimitCount:
+			case ContentsErrorCode.LAND_NOT_EXISTS:
 				ProtoWriter.WriteInt32(178, writer);
 				break;
-			case ContentsErrorCode.EcodeItemHookNotAvailableUse:
+			case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
 				ProtoWriter.WriteInt32(179, writer);
 				break;
-			case ContentsErrorCode.EcodeExSkillNotOnSlot:
+			case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
 				ProtoWriter.WriteInt32(180, writer);
 				break;
-			case ContentsErrorCode.EcodeExSkillAlreadyLearned:
+			case ContentsErrorCode.MANAGEMENT_WORKING:
 				ProtoWriter.WriteInt32(181, writer);
 				break;
-			case ContentsErrorCode.EcodeExSkillAlreadyOnSlot:
+			case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
 				ProtoWriter.WriteInt32(182, writer);
 				break;
-			case ContentsErrorCode.EcodeExSkillFullSlot:
+			case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
 				ProtoWriter.WriteInt32(183, writer);
 				break;
-			case ContentsErrorCode.EcodeExSkillNotExist:
+			case ContentsErrorCode.MAX_GOLEM_COUNT:
 				ProtoWriter.WriteInt32(184, writer);
 				break;
-			case ContentsErrorCode.EcodeExSkillLowLevel:
+			case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
 				ProtoWriter.WriteInt32(185, writer);
 				break;
-			case ContentsErrorCode.EcodeHuntingMonNotExist:
+			case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
 				ProtoWriter.WriteInt32(186, writer);
 				break;
-			case ContentsErrorCode.EcodeHuntingAlreadyPickUp:
+			case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
 				ProtoWriter.WriteInt32(187, writer);
 				break;
-			case ContentsErrorCode.EcodeHuntingEndTime:
+			case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
 				ProtoWriter.WriteInt32(188, writer);
 				break;
-			case ContentsErrorCode.EcodeHuntingMsgCount:
+			case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
 				ProtoWriter.WriteInt32(189, writer);
 				break;
-			case ContentsErrorCode.EcodeHuntingAlreadyEnter:
+			case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
 				ProtoWriter.WriteInt32(190, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildNotSaleState:
+			case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
 				ProtoWriter.WriteInt32(191, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildAlreadyRequestSaleToPeace:
+			case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
 				ProtoWriter.WriteInt32(192, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildAlreadyRequestSaleToWar:
+			case ContentsErrorCode.NO_LAND_SUPPORTABLE:
 				ProtoWriter.WriteInt32(193, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildPossibleSaleState:
+			case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
 				ProtoWriter.WriteInt32(194, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildSaleSetFailed:
+			case ContentsErrorCode.NONE_LAND_DATATABLE:
 				ProtoWriter.WriteInt32(195, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildSaleNotExistMember:
+			case ContentsErrorCode.NOT_ACQUIRED_CLASS:
 				ProtoWriter.WriteInt32(196, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildSaleChargeZero:
+			case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
 				ProtoWriter.WriteInt32(197, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildSaleCharge:
+			case ContentsErrorCode.NOT_COMPLETE_QUEST:
 				ProtoWriter.WriteInt32(198, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildTransInvalidLevel:
+			case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
 				ProtoWriter.WriteInt32(199, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildTransTargetLevel:
+			case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
 				ProtoWriter.WriteInt32(200, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildTrans:
+			case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
 				ProtoWriter.WriteInt32(201, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildTransTargetSex:
+			case ContentsErrorCode.NOT_ENOUGH_AP:
 				ProtoWriter.WriteInt32(202, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildTransTargetJob:
+			case ContentsErrorCode.NOT_ENOUGH_BOOK:
 				ProtoWriter.WriteInt32(203, writer);
 				break;
-			case ContentsErrorCode.EcodeHuntingAlreadyEnterRoom:
+			case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
 				ProtoWriter.WriteInt32(204, writer);
 				break;
-			case ContentsErrorCode.EcodeHuntingMoveTime:
+			case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
 				ProtoWriter.WriteInt32(205, writer);
 				break;
-			case ContentsErrorCode.EcodeTakeOverGuildMoneyIsNotEnough:
+			case ContentsErrorCode.NOT_ENOUGH_FOOD:
 				ProtoWriter.WriteInt32(206, writer);
 				break;
-			case ContentsErrorCode.EcodeTakeOverGuildMoneyInvalid:
+			case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
 				ProtoWriter.WriteInt32(207, writer);
 				break;
-			case ContentsErrorCode.EcodeRollMoneyOverLimit:
+			case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
 				ProtoWriter.WriteInt32(208, writer);
 				break;
-			case ContentsErrorCode.EcodeRollMoneyCanceled:
+			case ContentsErrorCode.NOT_ENOUGH_ITEM:
 				ProtoWriter.WriteInt32(209, writer);
 				break;
-			case ContentsErrorCode.EcodeEventCallGroupInvalidJob:
+			case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
 				ProtoWriter.WriteInt32(210, writer);
 				break;
-			case ContentsErrorCode.EcodeEventCallGroupAlreadySummon:
+			case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
 				ProtoWriter.WriteInt32(211, writer);
 				break;
-			case ContentsErrorCode.EcodeMongolCard:
+			case ContentsErrorCode.NOT_ENOUGH_PP:
 				ProtoWriter.WriteInt32(212, writer);
 				break;
-			case ContentsErrorCode.EcodeItemUpgradeTalkMsg:
+			case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
 				ProtoWriter.WriteInt32(213, writer);
 				break;
-			case ContentsErrorCode.EcodeTradeOpenInv:
+			case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
 				ProtoWriter.WriteInt32(214, writer);
 				break;
-			case ContentsErrorCode.EcodeReqQuest:
+			case ContentsErrorCode.NOT_ENOUGH_RUBIT:
 				ProtoWriter.WriteInt32(215, writer);
 				break;
-			case ContentsErrorCode.EcodeFragment:
+			case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
 				ProtoWriter.WriteInt32(216, writer);
 				break;
-			case ContentsErrorCode.EcodePersonalWareHouse:
+			case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
 				ProtoWriter.WriteInt32(217, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildMemberDeleteLock:
+			case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
 				ProtoWriter.WriteInt32(218, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildSaleCancelNotExistMember:
+			case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
 				ProtoWriter.WriteInt32(219, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildSaleCancelNotSaleState:
+			case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
 				ProtoWriter.WriteInt32(220, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildSaleCancelFailed:
+			case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
 				ProtoWriter.WriteInt32(221, writer);
 				break;
-			case ContentsErrorCode.EcodeLackLevelFreeTicket:
+			case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
 				ProtoWriter.WriteInt32(222, writer);
 				break;
-			case ContentsErrorCode.EcodeAlreadyFreeTicket:
+			case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
 				ProtoWriter.WriteInt32(223, writer);
 				break;
-			case ContentsErrorCode.EcodeNotGoldGuild:
+			case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
 				ProtoWriter.WriteInt32(224, writer);
 				break;
-			case ContentsErrorCode.EcodeLackOutLevelForAttend:
+			case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
 				ProtoWriter.WriteInt32(225, writer);
 				break;
-			case ContentsErrorCode.EcodeNotWorldEvent:
+			case ContentsErrorCode.NOT_EQUAL_APPID:
 				ProtoWriter.WriteInt32(226, writer);
 				break;
-			case ContentsErrorCode.EcodeLackWorldEventRequire:
+			case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
 				ProtoWriter.WriteInt32(227, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingNotSkillLv:
+			case ContentsErrorCode.NOT_EQUIPITEM:
 				ProtoWriter.WriteInt32(228, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingFullCount:
+			case ContentsErrorCode.NOT_EXIST_ARMORY:
 				ProtoWriter.WriteInt32(229, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingAlreadyHadMonster:
+			case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
 				ProtoWriter.WriteInt32(230, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingAlreadyFullMaster:
+			case ContentsErrorCode.NOT_EXIST_QUEST:
 				ProtoWriter.WriteInt32(231, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingNotMaster:
+			case ContentsErrorCode.NOT_HAVE_EVENT_ID:
 				ProtoWriter.WriteInt32(232, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingMasterFull:
+			case ContentsErrorCode.NOT_IN_STAGE:
 				ProtoWriter.WriteInt32(233, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingCannotTaming:
+			case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
 				ProtoWriter.WriteInt32(234, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingNotPickup:
+			case ContentsErrorCode.NOT_OPENED_SITE:
 				ProtoWriter.WriteInt32(235, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingNotFeeling:
+			case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
 				ProtoWriter.WriteInt32(236, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingInvalidFeel:
+			case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
 				ProtoWriter.WriteInt32(237, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingCannotAction:
+			case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
 				ProtoWriter.WriteInt32(238, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingAlreadyLearned:
+			case ContentsErrorCode.NPC_FULL:
 				ProtoWriter.WriteInt32(239, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingMaxGrade:
+			case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
 				ProtoWriter.WriteInt32(240, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingInvalidChangeGrade:
+			case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(241, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingTooFarJokeLoc:
+			case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(242, writer);
 				break;
-			case ContentsErrorCode.EcodeChatBlockCount:
+			case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
 				ProtoWriter.WriteInt32(243, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingPicupCham:
+			case ContentsErrorCode.OVER_MAX_RESET_COUNT:
 				ProtoWriter.WriteInt32(244, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildContribNotEnough:
+			case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
 				ProtoWriter.WriteInt32(245, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildNotMaster:
+			case ContentsErrorCode.PC_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(246, writer);
 				break;
-			case ContentsErrorCode.EcodeGuildDonationLimit:
+			case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(247, writer);
 				break;
-			case ContentsErrorCode.EcodeTaskMaxAccept:
+			case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
 				ProtoWriter.WriteInt32(248, writer);
 				break;
-			case ContentsErrorCode.EcodeTaskInvalidCondition:
+			case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
 				ProtoWriter.WriteInt32(249, writer);
 				break;
-			case ContentsErrorCode.EcodeTaskInvalidChangeRound:
+			case ContentsErrorCode.RESOURCES_FULL:
 				ProtoWriter.WriteInt32(250, writer);
 				break;
-			case ContentsErrorCode.EcodeTaskInvalidCancel:
+			case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(251, writer);
 				break;
-			case ContentsErrorCode.EcodeTaskInvalidComp:
+			case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(252, writer);
 				break;
-			case ContentsErrorCode.EcodeTradeOkWarning2:
+			case ContentsErrorCode.RESTRICTION_USER:
 				ProtoWriter.WriteInt32(253, writer);
 				break;
-			case ContentsErrorCode.EcodeScrollChargeCash:
+			case ContentsErrorCode.SAME_CHATTING_CHANNEL:
 				ProtoWriter.WriteInt32(254, writer);
 				break;
-			case ContentsErrorCode.EcodeScrollChargeSetError:
+			case ContentsErrorCode.SAME_PC:
 				ProtoWriter.WriteInt32(255, writer);
 				break;
-			case ContentsErrorCode.EcodeScrollChargeSetCashError:
+			case ContentsErrorCode.SAME_USER:
 				ProtoWriter.WriteInt32(256, writer);
 				break;
-			case ContentsErrorCode.EcodeScrollChargeInvalidPickup:
+			case ContentsErrorCode.SERVER_FULL:
 				ProtoWriter.WriteInt32(257, writer);
 				break;
-			case ContentsErrorCode.EcodeScrollChargeNotEnoughCash:
+			case ContentsErrorCode.SHAREABLE_TIME_OVER:
 				ProtoWriter.WriteInt32(258, writer);
 				break;
-			case ContentsErrorCode.EcodePetBagEmptyEquipment:
+			case ContentsErrorCode.SITE_FULL:
 				ProtoWriter.WriteInt32(259, writer);
 				break;
-			case ContentsErrorCode.EcodePetBagsNotExist:
+			case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(260, writer);
 				break;
-			case ContentsErrorCode.EcodePetBagsWrongData:
+			case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(261, writer);
 				break;
-			case ContentsErrorCode.EcodePetBagsAlreadyEquipped:
+			case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(262, writer);
 				break;
-			case ContentsErrorCode.EcodePetBagsNotEquipped:
+			case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(263, writer);
 				break;
-			case ContentsErrorCode.EcodePetBagsFull:
+			case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
 				ProtoWriter.WriteInt32(264, writer);
 				break;
-			case ContentsErrorCode.EcodePetBagsChargeCashLock:
+			case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
 				ProtoWriter.WriteInt32(265, writer);
 				break;
-			case ContentsErrorCode.EcodeScrollChargeCashLock:
+			case ContentsErrorCode.TOO_MANY_SEND_MAIL:
 				ProtoWriter.WriteInt32(266, writer);
 				break;
-			case ContentsErrorCode.EcodeTamingUseEndItem:
+			case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
 				ProtoWriter.WriteInt32(267, writer);
 				break;
-			case ContentsErrorCode.EcodeTaskAlreadyCancel:
+			case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
 				ProtoWriter.WriteInt32(268, writer);
 				break;
-			case ContentsErrorCode.EcodeItemBaggsNotSame:
+			case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(269, writer);
 				break;
-			case ContentsErrorCode.EcodeItemBaggsNotContain:
+			case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
 				ProtoWriter.WriteInt32(270, writer);
 				break;
-			case ContentsErrorCode.EcodePetBagsChargeCountFull:
+			case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
 				ProtoWriter.WriteInt32(271, writer);
 				break;
-			case ContentsErrorCode.EcodePetBagsChargeLevelMultiFail:
+			case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
 				ProtoWriter.WriteInt32(272, writer);
 				break;
-			case ContentsErrorCode.EcodeItemBaggsCountLock:
+			case ContentsErrorCode.SYSTEM_FAULT:
 				ProtoWriter.WriteInt32(273, writer);
 				break;
-			case ContentsErrorCode.EcodeGradeUp:
+			case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
 				ProtoWriter.WriteInt32(274, writer);
 				break;
-			case ContentsErrorCode.EcodeHuntingContribLimitTime:
+			case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
 				ProtoWriter.WriteInt32(275, writer);
 				break;
-			case ContentsErrorCode.EcodeHuntingContribLimitMoney:
+			case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
 				ProtoWriter.WriteInt32(276, writer);
 				break;
-			case ContentsErrorCode.EcodeBaggsNotExist:
+			case ContentsErrorCode.UNUSUAL_PLAY:
 				ProtoWriter.WriteInt32(277, writer);
 				break;
-			case ContentsErrorCode.EcodeBaggsWrongData:
+			case ContentsErrorCode.VERIFY_DAMAGE_OVER:
 				ProtoWriter.WriteInt32(278, writer);
 				break;
-			case ContentsErrorCode.EcodeBaggasAlreadyEquipped:
+			case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
 				ProtoWriter.WriteInt32(279, writer);
 				break;
-			case ContentsErrorCode.EcodeBaggasNotEquipped:
+			case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
 				ProtoWriter.WriteInt32(280, writer);
 				break;
-			case ContentsErrorCode.EcodeBaggasFull:
+			case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
 				ProtoWriter.WriteInt32(281, writer);
 				break;
-			case ContentsErrorCode.EcodeBaggasEmptyEquip:
+			case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
 				ProtoWriter.WriteInt32(282, writer);
 				break;
-			case ContentsErrorCode.EcodeBaggsUnEquipCashLock:
+			case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
 				ProtoWriter.WriteInt32(283, writer);
 				break;
-			case ContentsErrorCode.EcodeBaggasChargeCashLock:
+			case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
 				ProtoWriter.WriteInt32(284, writer);
 				break;
-			case ContentsErrorCode.EcodePetBagsNotZero:
+			case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
 				ProtoWriter.WriteInt32(285, writer);
 				break;
-			case ContentsErrorCode.EcodePetBagsUpClanLock:
+			case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
 				ProtoWriter.WriteInt32(286, writer);
 				break;
-			case ContentsErrorCode.EcodeBaggasUpClanLock:
+			case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
 				ProtoWriter.WriteInt32(287, writer);
 				break;
-			case ContentsErrorCode.EcodeSuperRock:
+			case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
 				ProtoWriter.WriteInt32(288, writer);
 				break;
-			case ContentsErrorCode.EcodeSuperRockAlreadyState:
+			case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
 				ProtoWriter.WriteInt32(289, writer);
 				break;
-			case ContentsErrorCode.EcodeLockedAccount:
+			case ContentsErrorCode.RUBIT_FULL:
 				ProtoWriter.WriteInt32(290, writer);
 				break;
 			default:
@@ -945,16 +945,16 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// must not shift when members are added.
 			switch (packet.NewVendorType)
 			{
-			case VendorType.Normal:
+			case VendorType.GUEST:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case VendorType.Store:
+			case VendorType.GOOGLE:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case VendorType.Role:
+			case VendorType.FACEBOOK:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case VendorType.Sell:
+			case VendorType.PHEONIX:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:

@@ -49,15 +49,15 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		AnnoucementMessageKind kind = a.Kind;
 		// Login is the default and is never written. The reader's local default of Login restores
 		// it when field 4 is absent.
-		if (kind != AnnoucementMessageKind.Login)
+		if (kind != AnnoucementMessageKind.CHAT)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			switch (kind)
 			{
-			case AnnoucementMessageKind.Login:
+			case AnnoucementMessageKind.CHAT:
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case AnnoucementMessageKind.Break:
+			case AnnoucementMessageKind.WEB:
 				ProtoWriter.WriteInt32(1, b);
 				break;
 			default:
@@ -79,7 +79,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 	/// </summary>
 	private static AnnouncementMessageData Read(AnnouncementMessageData a, ProtoReader b)
 	{
-		AnnoucementMessageKind kind = AnnoucementMessageKind.Login;
+		AnnoucementMessageKind kind = AnnoucementMessageKind.CHAT;
 		int num;
 		// A zero header ends the loop at the end of the stream or sub-item.
 		while ((num = b.ReadFieldHeader()) > 0)
@@ -161,12 +161,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					}
 					else
 					{
-						kind = AnnoucementMessageKind.Break;
+						kind = AnnoucementMessageKind.WEB;
 					}
 				}
 				else
 				{
-					kind = AnnoucementMessageKind.Login;
+					kind = AnnoucementMessageKind.CHAT;
 				}
 				a.Kind = kind;
 			}
@@ -230,15 +230,15 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		BroadCastObjectType type = a.Type;
 		// Normal is omitted on the wire. When field 1 is absent, Type keeps whatever the object
 		// already holds.
-		if (type != BroadCastObjectType.Normal)
+		if (type != BroadCastObjectType.REWARD_OBJECT)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			switch (type)
 			{
-			case BroadCastObjectType.Normal:
+			case BroadCastObjectType.REWARD_OBJECT:
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case BroadCastObjectType.UpgradeLand:
+			case BroadCastObjectType.LAND_EVENT:
 				ProtoWriter.WriteInt32(1, b);
 				break;
 			default:
@@ -254,7 +254,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 	/// </summary>
 	private static BroadCastObject Read(BroadCastObject a, ProtoReader b)
 	{
-		BroadCastObjectType type = BroadCastObjectType.Normal;
+		BroadCastObjectType type = BroadCastObjectType.REWARD_OBJECT;
 		int num;
 		while ((num = b.ReadFieldHeader()) > 0)
 		{
@@ -275,12 +275,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					}
 					else
 					{
-						type = BroadCastObjectType.UpgradeLand;
+						type = BroadCastObjectType.LAND_EVENT;
 					}
 				}
 				else
 				{
-					type = BroadCastObjectType.Normal;
+					type = BroadCastObjectType.REWARD_OBJECT;
 				}
 				a.Type = type;
 			}

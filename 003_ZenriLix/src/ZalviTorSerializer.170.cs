@@ -57,880 +57,880 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					break;
 				// OK goes on the wire as 1. A reader has to compare against the wire number, not
 				// against the enum's own numeric value, unless the two agree.
-				case (int)global::ZenriLix.ContentsErrorCode.OK:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
 					// With field header 0x08, a packet carrying only OK is the two bytes 0x08
 					// 0x01.
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOTAVAILABLE:
+				case (int)global::ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CHARACTER:
+				case (int)global::ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_MAP:
+				case (int)global::ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.DISCONNECTED:
+				case (int)global::ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.EMPTY:
+				case (int)global::ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_LOGGED_IN:
+				case (int)global::ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.CHARACTER_LIMIT:
+				case (int)global::ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(8, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.CHARACTER_MISSING:
+				case (int)global::ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(9, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.SUCCESS_DELETION:
+				case (int)global::ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(10, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INPUT:
+				case (int)global::ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(11, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MONEY:
+				case (int)global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(12, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.TOO_HEAVY:
+				case (int)global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(13, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
 					global::ProtoBuf.ProtoWriter.WriteInt32(14, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.SOLD_OUT:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(15, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_TALK:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(16, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_BROADCASTERCASE_GRADE:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(17, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_GRADE:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(18, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_TARGET:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(19, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.TARGET_NOT_FOUND:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(20, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_LEVEL:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(21, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_REBIRTH_COUNT:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(22, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_JOB_GRADE:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(23, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_JOB_LEVEL:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(24, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MIND:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(25, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ENERGY:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_FRIEND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(26, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_NEIGONG:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(27, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_HP:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(28, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MP:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(29, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SP:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(30, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_VITA:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_PROCESSED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(31, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_VITA_MAX_LIMIT:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(32, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_HP_RECOVERY_MAX_LIMIT:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(33, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MP_RECOVERY_MAX_LIMIT:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(34, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SP_RECOVERY_MAX_LIMIT:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(35, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_HP_RECOVERY_LIMIT:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
 					global::ProtoBuf.ProtoWriter.WriteInt32(36, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MP_RECOVERY_LIMIT:
+				case (int)global::ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(37, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SP_RECOVERY_LIMIT:
+				case (int)global::ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(38, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_VITA_LIMIT:
+				case (int)global::ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(39, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MG_POINT:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(40, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FP_POINT:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(41, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_BATTLEMODE:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(42, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ITEM_POS:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(43, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_STATE:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(44, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_TYPE:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(45, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_COUNT:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
 					global::ProtoBuf.ProtoWriter.WriteInt32(46, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SUB_PACKET:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(47, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_MKPRICE:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(48, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_DIFFERENT_ACCOUNT:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(49, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CANNOT_TRADE_OR_SELL:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(50, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CANNOT_CONTAINER_OPEN_EQUIPPED:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(51, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.COUNT_LIMIT_QUEST:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(52, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FIND_CHOICE_QUEST:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(53, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.PACKET_INVALID:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(54, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.EXPIRED_TIME:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(55, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ARITHMETIC:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(56, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NAME:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(57, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOTINVENTORYSPACE:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(58, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_KEYTABLE:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(59, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.OCCUPIEDNAME:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(60, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SOCKET:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(61, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.OVERLIMITNAME:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(62, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOTFOUNDNAME:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
 					global::ProtoBuf.ProtoWriter.WriteInt32(63, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDPACKET:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(64, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOTFOUNDFAMILY:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(65, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDFAMILYGRADE:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(66, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDFAMILYRANK:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(67, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDFAMILYLIST:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(68, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDFAMILYRATE:
+				case (int)global::ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(69, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDFAMILYNUM:
+				case (int)global::ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(70, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDFAMILYID:
+				case (int)global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(71, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDFAMILYLEADER:
+				case (int)global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(72, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDFAMILYMEMBER:
+				case (int)global::ZenriLix.ContentsErrorCode.CREATED_CSV_FILE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(73, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDNPROLEVEL:
+				case (int)global::ZenriLix.ContentsErrorCode.DELETED_CHARACTER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(74, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDGENDER:
+				case (int)global::ZenriLix.ContentsErrorCode.DEPOT_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(75, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDRACE:
+				case (int)global::ZenriLix.ContentsErrorCode.DIFFERENT_FACTION:
 					global::ProtoBuf.ProtoWriter.WriteInt32(76, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDAGE:
+				case (int)global::ZenriLix.ContentsErrorCode.DO_CREATE_PC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(77, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDABLE:
+				case (int)global::ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(78, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDOBERLAPPUNIT:
+				case (int)global::ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(79, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDSTRING:
+				case (int)global::ZenriLix.ContentsErrorCode.DONT_HAVE_LAND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(80, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDUPGRADEITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
 					global::ProtoBuf.ProtoWriter.WriteInt32(81, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDEXTENTION:
+				case (int)global::ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(82, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDLOG:
+				case (int)global::ZenriLix.ContentsErrorCode.END_EVENT_TIME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(83, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDDAY:
+				case (int)global::ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(84, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDDURATION:
+				case (int)global::ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(85, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDINDEX:
+				case (int)global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(86, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDFAMILY:
+				case (int)global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(87, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDFAMILYPOST:
+				case (int)global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(88, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDSEX:
+				case (int)global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(89, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDSTATUS:
+				case (int)global::ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(90, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDWITHDRAW:
+				case (int)global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(91, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDVOTELIST:
+				case (int)global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(92, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDFAMILYBG:
+				case (int)global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(93, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDFAMILYLIMIT:
+				case (int)global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(94, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.ALREADYFAMILYLIST:
+				case (int)global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(95, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.ALREADYFAMILYLEADER:
+				case (int)global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(96, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOTINVITEUSER:
+				case (int)global::ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(97, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.VOTESOMEONE:
+				case (int)global::ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(98, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.SUCCESSENTRUST:
+				case (int)global::ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(99, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.SUCCESSSOCIAL:
+				case (int)global::ZenriLix.ContentsErrorCode.FOOD_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(100, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAILELINK:
+				case (int)global::ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(101, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAILESTATE:
+				case (int)global::ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(102, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAILEINVITEUSER:
+				case (int)global::ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(103, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAILEEMEMBER:
+				case (int)global::ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(104, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.EXISTSOCKET:
+				case (int)global::ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(105, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FULLFAMILYTOTALCOUNT:
+				case (int)global::ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(106, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FULLFAMILYMEMBERCOUNT:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(107, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FULLFAMILYSUBMEMBERCOUNT:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CASHDATA:
 					global::ProtoBuf.ProtoWriter.WriteInt32(108, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.UNKNOWNFAMILYDB:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA:
 					global::ProtoBuf.ProtoWriter.WriteInt32(109, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.UNKNOWNFAMILYRESULT:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(110, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.UNKNOWNSQLERR1:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CHANNEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(111, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.UNKNOWNFAMILYCOMMAND:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(112, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.UNKNOWNSQLERR2:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_COST_TYPE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(113, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FULLVOTE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(114, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.SUCCESSCREATE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(115, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.SUCCESSJOIN:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(116, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.SUCCESSENTRUST_MEMO:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(117, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOTACCEPTMSG:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(118, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAILEVOTE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(119, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAILEREFUSE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(120, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAILEJOIN:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_EVENT_ID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(121, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAILECREATE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(122, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAILENEWLEADER:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(123, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAILEEXPEL:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(124, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAILHASNODE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(125, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAILEUPDATE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(126, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAILENOTOTALDATA:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(127, protoWriter);
 					break;
 				// 128 is the first wire number here that needs two varint bytes. Codes up to and
 				// including 127 take one byte, and codes from 128 to 290 take two.
-				case (int)global::ZenriLix.ContentsErrorCode.FAILECREATESOCIALLIMIT:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
 					// Worked example: 128 is encoded as 0x80 0x01. The low seven bits are 0, with
 					// the continuation bit set, and then 1 × 128 follows in the next byte.
 					global::ProtoBuf.ProtoWriter.WriteInt32(128, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDHEROS:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(129, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOTINDIVISIBLE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
 					global::ProtoBuf.ProtoWriter.WriteInt32(130, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOTINVALIDHEIGHT:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(131, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.UNSUPPORTEDLENGTH:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(132, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SELMAP:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(133, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDDOORGRADE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(134, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDSOCIAL:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(135, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_DATA:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(136, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SKILL:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(137, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_OPTION:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(138, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ACCOUNT:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA:
 					global::ProtoBuf.ProtoWriter.WriteInt32(139, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.DISALLOWED:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
 					global::ProtoBuf.ProtoWriter.WriteInt32(140, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_STATS:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
 					global::ProtoBuf.ProtoWriter.WriteInt32(141, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_STAT_POINT:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(142, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_DATA_TYPE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ITEM_ID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(143, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.DUPLICATE_DATA:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(144, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CHARACTER_NAME:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(145, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_POS_X:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(146, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_POS_Y:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX:
 					global::ProtoBuf.ProtoWriter.WriteInt32(147, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_TIME:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_MAIL_ID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(148, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.EXISTSOCIALMEMBER:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(149, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALIDDELAY:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(150, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_MIXABLE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(151, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_UPGRADE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_PC_CLASS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(152, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_LEVEL_UPGRADE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(153, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SLOT_NUM:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(154, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NPC_DATA:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_PCID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(155, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_MAKE_ID:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(156, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.PROGRAM_ERROR:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
 					global::ProtoBuf.ProtoWriter.WriteInt32(157, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_REFINE_ID:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA:
 					global::ProtoBuf.ProtoWriter.WriteInt32(158, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INT_DATA:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SPOT_ID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(159, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_LETTER:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_STAGE_ID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(160, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_FILE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(161, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SYNTAX:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(162, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.RESTRICTED_ITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(163, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_PRICE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(164, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.RESTRICTED_SELL_ITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(165, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.TOO_LONG_CONTENTS:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(166, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.STILLNOTOPEN:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(167, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SERIAL_CODE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_VISITOR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(168, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_LENGTH:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(169, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ITEM_COUNT:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(170, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_COOL_TIME:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(171, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_BATTLETYPE:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
 					global::ProtoBuf.ProtoWriter.WriteInt32(172, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_PLAYER:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(173, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NOT_ENOUGH_MONEY:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(174, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ALREADY_USE_PVPEVENT:
+				case (int)global::ZenriLix.ContentsErrorCode.INVENTORY_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(175, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ALREADY_USE_INVITATIONCARD:
+				case (int)global::ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(176, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NOT_EXIST_TARGETPLAYER:
+				case (int)global::ZenriLix.ContentsErrorCode.LAND_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(177, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NOT_INVENTORYSPACE:
+				case (int)global::ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(178, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ITEM_ISSUE:
+				case (int)global::ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(179, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_TAKE_MONEY:
+				case (int)global::ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(180, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SLOT_COUNT:
+				case (int)global::ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING:
 					global::ProtoBuf.ProtoWriter.WriteInt32(181, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SERIAL_GRADE:
+				case (int)global::ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(182, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SERIAL_ERRORCODE:
+				case (int)global::ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(183, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SERIAL_DEVELOPER_ISEQUALSIMPLE:
+				case (int)global::ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(184, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SERIAL_DEVELOPER_ISEQUALCOMPLEX1:
+				case (int)global::ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(185, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SERIAL_DEVELOPER_ISEQUALCOMPLEX2:
+				case (int)global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(186, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SERIAL_DEVELOPER_DONOTAPPLYSERVERDATA:
+				case (int)global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(187, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SERIAL_DEVELOPER_ISUSEDSCCODE:
+				case (int)global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(188, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.EVENT_SELECT_BUTTON_COUNT :
+				case (int)global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST :
 					global::ProtoBuf.ProtoWriter.WriteInt32(189, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_BATCHOUT:
+				case (int)global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(190, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_GIFT_ITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(191, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.CONTAINER_COUNT_LIMIT:
+				case (int)global::ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
 					global::ProtoBuf.ProtoWriter.WriteInt32(192, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_DECOMPOSITION:
+				case (int)global::ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(193, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_AVAILABLE_TIME:
+				case (int)global::ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(194, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_UPGRADE_DURABILITY:
+				case (int)global::ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(195, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CRACKERS_DONATION_LEVEL:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(196, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_PERSONINFO_STATE:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(197, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_WAIT_GAME_SERVER:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(198, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NOT_EXIST_PLAYERITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(199, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SELECT_COUNT_LIMIT:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(200, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_WRONG_ITEMINFO:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(201, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NOT_EXIST_ADDITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(202, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_USER_ABUSE:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(203, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_GAMEPOINT:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(204, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INVENTORYSPACE:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(205, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ALREADY_SENDGIFT:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(206, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SENDITEM_COUNT:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(207, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_DATE_PERIOD:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(208, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NOT_EVENTTARGETUSER:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(209, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_DISABLE_ITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(210, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NOT_SALE:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(211, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOT_ACCESS:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(212, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.ITEM_TARGET:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(213, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.LOGIN_FIRST:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES:
 					global::ProtoBuf.ProtoWriter.WriteInt32(214, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NOTFOUND_NPC:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(215, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NOT_VALUABLE_TARGET:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(216, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_DEVELOP_ID:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(217, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CHARACTER_GENDER_INFO:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(218, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CHARACTER_CLASS_INFO:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(219, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NOT_COVETABLE_ITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(220, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_PWD:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(221, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_PAYMENT_TYPE:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(222, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_USER_NOT_EXIST_GAMEPOINT:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(223, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_USER_NOT_EXIST_CASH:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(224, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NEED_SELL_MONEY:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(225, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_SELL_ITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(226, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_REG_SELL_ITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(227, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_SOLDOUT_ITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_EQUIPITEM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(228, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_CONNECTED_CELLPHONE:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(229, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_AUTHENTICATION_CELLPHONE:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(230, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NOT_EXIST_CITY_INFORMATION:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(231, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NOT_ENOUGH_BUY_MONEY:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID:
 					global::ProtoBuf.ProtoWriter.WriteInt32(232, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_USER_CORRECTION_BUYITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_IN_STAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(233, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_USER_CORRECTION_SOLDITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(234, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.USER_ASSIGN_CONNECTED:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_OPENED_SITE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(235, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.ASSIGNMENT_MINOR:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(236, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_COLOR:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(237, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NOT_EXIST_ADD_TIME:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
 					global::ProtoBuf.ProtoWriter.WriteInt32(238, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_BATCHOUT_SLOT_EMPTY:
+				case (int)global::ZenriLix.ContentsErrorCode.NPC_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(239, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SMP_LIST:
+				case (int)global::ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(240, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_SMP_PAYMENTCASH_ZERO:
+				case (int)global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(241, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_OPTION_RESET:
+				case (int)global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(242, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CHARGED_CELLPHONE_MONEY:
+				case (int)global::ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(243, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_AUTO_CHARGE_ALREADY_SETTINGED:
+				case (int)global::ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(244, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAIL_UPDATE_TRANSACTION_DATA:
+				case (int)global::ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(245, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.FAIL_INSERT_HISTORY_DATA:
+				case (int)global::ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(246, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_EXTENSION_NOT_EXIST_ITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(247, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CMD_DATA:
+				case (int)global::ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(248, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_DEVELOP_NPC_ID:
+				case (int)global::ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(249, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CMD_USER_STATE:
+				case (int)global::ZenriLix.ContentsErrorCode.RESOURCES_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(250, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CMD_ITEM_USER:
+				case (int)global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(251, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CMD_ITEMCASH_GRADE:
+				case (int)global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(252, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CONNECT_SERVER_FAIL:
+				case (int)global::ZenriLix.ContentsErrorCode.RESTRICTION_USER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(253, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NOT_EXIST_ELEMENT:
+				case (int)global::ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(254, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INSERT_GAMEPOINT_LOG:
+				case (int)global::ZenriLix.ContentsErrorCode.SAME_PC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(255, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_INSERT_ITEMCASH_LOG:
+				case (int)global::ZenriLix.ContentsErrorCode.SAME_USER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(256, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CURRENT_SERVER_USER:
+				case (int)global::ZenriLix.ContentsErrorCode.SERVER_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(257, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CONNECT_SERVER_RESPONSE_DELAY:
+				case (int)global::ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(258, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_USE_QUEST_CHANGE_ITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.SITE_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(259, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.NON_APPLICABLE_WEAROBJ:
+				case (int)global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(260, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_EXTRACT_ITEM:
+				case (int)global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(261, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_NECONNU_SOCKET:
+				case (int)global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(262, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_UNKNOW_ITEM_STATE:
+				case (int)global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(263, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CUNEMONSTERARMORNOT:
+				case (int)global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(264, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_BATCHOUT_GM:
+				case (int)global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(265, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_SEND_CODE:
+				case (int)global::ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(266, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_FIND_USER:
+				case (int)global::ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(267, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_FAMILYCAFE_CMD_KIND:
+				case (int)global::ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(268, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_MAX_FAMILYCAFE_INVITER:
+				case (int)global::ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(269, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_MAX_FAMILYCAFE_INVITER_BLOCK:
+				case (int)global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(270, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_FAMILYCAF_BLOCKED:
+				case (int)global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(271, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_FAMILYCAF_ALREADY_REMOVE_BLOCK:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(272, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_FAMILYCAFE_SIZE:
+				case (int)global::ZenriLix.ContentsErrorCode.SYSTEM_FAULT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(273, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ABILITY_GRADE:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(274, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_1:
+				case (int)global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(275, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_2:
+				case (int)global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(276, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_3:
+				case (int)global::ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(277, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_4:
+				case (int)global::ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(278, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_5:
+				case (int)global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(279, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_6:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(280, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_7:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
 					global::ProtoBuf.ProtoWriter.WriteInt32(281, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_8:
+				case (int)global::ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(282, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_9:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(283, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_10:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(284, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_11:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(285, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_12:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(286, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_13:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(287, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_14:
+				case (int)global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(288, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_15:
+				case (int)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(289, protoWriter);
 					break;
-				case (int)global::ZenriLix.ContentsErrorCode.INVALID_ERROR_CODE_16:
+				case (int)global::ZenriLix.ContentsErrorCode.RUBIT_FULL:
 					// 290 is the largest wire number in this table. It is 2 × 128 + 34, so it is
 					// encoded as 0xA2 0x02: 34 with the continuation bit set, then 2. New codes
 					// added after this point will keep fitting in two bytes up to 16383.

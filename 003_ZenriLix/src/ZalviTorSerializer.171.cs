@@ -63,883 +63,883 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         // -1 is the only negative code accepted. Any other negative number falls
                         // through to the default branch.
                         case -1:
-                            member0 = ZenriLix.ContentsErrorCode.UnknownError;
+                            member0 = ZenriLix.ContentsErrorCode.UNKNOWN;
                             break;
                         // 0 maps to NONE. This matches default(ContentsErrorCode) only if NONE has
                         // the underlying value 0, and that is not shown here. When field 1 is
                         // absent, ErrorCode keeps whatever value the instance already held.
                         case 0:
-                            member0 = ZenriLix.ContentsErrorCode.NONE;
+                            member0 = ZenriLix.ContentsErrorCode.SUCCESS;
                             break;
                         case 1:
-                            member0 = ZenriLix.ContentsErrorCode.LackOfSP;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
                             break;
                         case 2:
-                            member0 = ZenriLix.ContentsErrorCode.ExceededRange;
+                            member0 = ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
                             break;
                         case 3:
-                            member0 = ZenriLix.ContentsErrorCode.MENGHANUNSKILL;
+                            member0 = ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
                             break;
                         case 4:
-                            member0 = ZenriLix.ContentsErrorCode.LEFT_OVER;
+                            member0 = ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
                             break;
                         case 5:
-                            member0 = ZenriLix.ContentsErrorCode.RIGHT_OVER;
+                            member0 = ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
                             break;
                         case 6:
-                            member0 = ZenriLix.ContentsErrorCode.CAN_NOT_EQUIP;
+                            member0 = ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
                             break;
                         case 7:
-                            member0 = ZenriLix.ContentsErrorCode.CAN_NOT_USEITEM;
+                            member0 = ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
                             break;
                         case 8:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_BAG;
+                            member0 = ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
                             break;
                         case 9:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_MONEY;
+                            member0 = ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
                             break;
                         case 10:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_GOLD;
+                            member0 = ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
                             break;
                         case 11:
-                            member0 = ZenriLix.ContentsErrorCode.UPGRADE_OP_STONE_DESTROY;
+                            member0 = ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
                             break;
                         case 12:
-                            member0 = ZenriLix.ContentsErrorCode.UPGRADE_OP_STONE_SAME_TYPE;
+                            member0 = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
                             break;
                         case 13:
-                            member0 = ZenriLix.ContentsErrorCode.UPGRADE_OP_STONE_INSTALL;
+                            member0 = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
                             break;
                         case 14:
-                            member0 = ZenriLix.ContentsErrorCode.CAN_UPGRADE_EQUIPMENT;
+                            member0 = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
                             break;
                         case 15:
-                            member0 = ZenriLix.ContentsErrorCode.CAN_NOT_UPGRADE_EQUIPMENT;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
                             break;
                         case 16:
-                            member0 = ZenriLix.ContentsErrorCode.CAN_NOT_UPGRADE_OVER_MAXLEVEL;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
                             break;
                         case 17:
-                            member0 = ZenriLix.ContentsErrorCode.CAN_UPGRADE_OPSTONE;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
                             break;
                         case 18:
-                            member0 = ZenriLix.ContentsErrorCode.CAN_NOT_UPGRADE_OPSTONE;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
                             break;
                         case 19:
-                            member0 = ZenriLix.ContentsErrorCode.CAN_NOT_UPGRADE_OPSTONE_OVER_MAXLEVEL;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
                             break;
                         case 20:
-                            member0 = ZenriLix.ContentsErrorCode.GA_EQ_REG_FAIL_NO_EQ;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
                             break;
                         case 21:
-                            member0 = ZenriLix.ContentsErrorCode.GA_EQ_REG_FAIL_IS_THIS_GA;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
                             break;
                         case 22:
-                            member0 = ZenriLix.ContentsErrorCode.GA_EQ_REG_FAIL_ALREADY_REG;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
                             break;
                         case 23:
-                            member0 = ZenriLix.ContentsErrorCode.GA_EQ_REG_FAIL_ALREADY_SET_OTHER_EQ;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
                             break;
                         case 24:
-                            member0 = ZenriLix.ContentsErrorCode.GA_EQ_REG_FAIL_SAME_INFO_OTHER_EQ;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
                             break;
                         case 25:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_EMPTY;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
                             break;
                         case 26:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_ITEM_NOITEM;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
                             break;
                         case 27:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_ITEM_BINDING;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
                             break;
                         case 28:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_ITEM_QUESTITEM;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
                             break;
                         case 29:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_ITEM_DEALING;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
                             break;
                         case 30:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_ITEM_EXPUP;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
                             break;
                         case 31:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_ITEM_COUNTOVER;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
                             break;
                         case 32:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_ITEM_NOTFORSALE;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
                             break;
                         case 33:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_BUY_NOITEM;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
                             break;
                         case 34:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_BUY_NOTENOUGHCOUNT;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
                             break;
                         case 35:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_BUY_NOTENOUGHMONEY;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
                             break;
                         case 36:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_CANCLEITEM_NOITEM;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
                             break;
                         case 37:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_CANCLEITEM_IVENTORYFULL;
+                            member0 = ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
                             break;
                         case 38:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_BUY_FAIL;
+                            member0 = ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
                             break;
                         case 39:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_CLOSE_ERROR;
+                            member0 = ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
                             break;
                         case 40:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_CLOSE_ADDING;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
                             break;
                         case 41:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_OPEN_NOSELLEITEM;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
                             break;
                         case 42:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_OPEN_ALREADYOPEN;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
                             break;
                         case 43:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_OPEN_NOTREGULARKEEPAREA;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
                             break;
                         case 44:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_OPEN_NOTREGULARKEEPITEM;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
                             break;
                         case 45:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_OPEN_NOTENOUGHMONEY;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
                             break;
                         case 46:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_OPEN_ERROR;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
                             break;
                         case 47:
-                            member0 = ZenriLix.ContentsErrorCode.OFFLINESHOP_CLOSE_NOTOPEN;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
                             break;
                         case 48:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_ADD_EMPTY;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
                             break;
                         case 49:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_ADD_BINDING;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
                             break;
                         case 50:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_ADD_QUESTITEM;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
                             break;
                         case 51:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_ADD_DEALING;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
                             break;
                         case 52:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_ADD_EXPUP;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
                             break;
                         case 53:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_ADD_COUNTOVER;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
                             break;
                         case 54:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_ADD_NOTFORSALE;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
                             break;
                         case 55:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_ADD_ALREADY;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
                             break;
                         case 56:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_SEARCH_NOITEM;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
                             break;
                         case 57:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_BUY_NOITEM;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
                             break;
                         case 58:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_BUY_ENOUGHMONEY;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
                             break;
                         case 59:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_BUY_ENOUGHINVEN;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
                             break;
                         case 60:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_CANCEL_NOITEM;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
                             break;
                         case 61:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_CANCEL_ENOUGHINVEN;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
                             break;
                         case 62:
-                            member0 = ZenriLix.ContentsErrorCode.BUFFMARKET_CANCEL_OWNER;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
                             break;
                         case 63:
-                            member0 = ZenriLix.ContentsErrorCode.DESTROYTIMELIMIT_ITEM_NO_ANY_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
                             break;
                         case 64:
-                            member0 = ZenriLix.ContentsErrorCode.DESTROYTIMELIMIT_ITEM_CANNT_USE_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
                             break;
                         case 65:
-                            member0 = ZenriLix.ContentsErrorCode.DESTROYTIMELIMIT_ITEM_ALREADY_REMOVED;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
                             break;
                         case 66:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_NO_KEEP_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
                             break;
                         case 67:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_ERR_UID;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
                             break;
                         case 68:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_REG_SELLER_COUNT;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
                             break;
                         case 69:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_PROGRESS_KEEP_COUNT;
+                            member0 = ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
                             break;
                         case 70:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_CANNOT_KEEP_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
                             break;
                         case 71:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_QUEST_ON_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
                             break;
                         case 72:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_NOT_ENOUGH_MONEY;
+                            member0 = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
                             break;
                         case 73:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_REG_OTHER_ERROR;
+                            member0 = ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
                             break;
                         case 74:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_UNREG_OTHER_ERROR;
+                            member0 = ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
                             break;
                         case 75:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_NO_STOCK_ID;
+                            member0 = ZenriLix.ContentsErrorCode.DEPOT_FULL;
                             break;
                         case 76:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_NO_STOCK_UID;
+                            member0 = ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
                             break;
                         case 77:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_NO_BOOK;
+                            member0 = ZenriLix.ContentsErrorCode.DO_CREATE_PC;
                             break;
                         case 78:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_NO_BOX_NAME;
+                            member0 = ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
                             break;
                         case 79:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_PROGRESS_BUY_COUNT;
+                            member0 = ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
                             break;
                         case 80:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_NO_GAMBLEBOXITEM;
+                            member0 = ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
                             break;
                         case 81:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_NO_SELL_COUNT;
+                            member0 = ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
                             break;
                         case 82:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_NO_BUY_COUNT;
+                            member0 = ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
                             break;
                         case 83:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_INVALID_KEEP_DAY;
+                            member0 = ZenriLix.ContentsErrorCode.END_EVENT_TIME;
                             break;
                         case 84:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_DISABLE_GAMBLE_ON_SERVER;
+                            member0 = ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
                             break;
                         case 85:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_BUY_OTHER_ERROR;
+                            member0 = ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
                             break;
                         case 86:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_NO_PERMISSION_TO_UPDATE;
+                            member0 = ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
                             break;
                         case 87:
-                            member0 = ZenriLix.ContentsErrorCode.GAMBLEBOX_INVALID_STATE;
+                            member0 = ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
                             break;
                         case 88:
-                            member0 = ZenriLix.ContentsErrorCode.SELF_LIMITED;
+                            member0 = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
                             break;
                         case 89:
-                            member0 = ZenriLix.ContentsErrorCode.TARGET_LIMITED;
+                            member0 = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
                             break;
                         case 90:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_MATCHED_ITEMTYPE;
+                            member0 = ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
                             break;
                         case 91:
-                            member0 = ZenriLix.ContentsErrorCode.ON_EQUIPITEM;
+                            member0 = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
                             break;
                         case 92:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_QUALIFIED_FOR_ENCHANT;
+                            member0 = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
                             break;
                         case 93:
-                            member0 = ZenriLix.ContentsErrorCode.ENCHANT_MAX_LEVEL;
+                            member0 = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
                             break;
                         case 94:
-                            member0 = ZenriLix.ContentsErrorCode.CANT_USE_SELECTED_ASSIST_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
                             break;
                         case 95:
-                            member0 = ZenriLix.ContentsErrorCode.NO_ITEM_IN_ASSIST_SLOT;
+                            member0 = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
                             break;
                         case 96:
-                            member0 = ZenriLix.ContentsErrorCode.CAN_ENCHANT_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
                             break;
                         case 97:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_UPPER_RARE;
+                            member0 = ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
                             break;
                         case 98:
-                            member0 = ZenriLix.ContentsErrorCode.CAN_UPGRADE_GRADE;
+                            member0 = ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
                             break;
                         case 99:
-                            member0 = ZenriLix.ContentsErrorCode.DB_EXCEEDED_RANGE;
+                            member0 = ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
                             break;
                         case 100:
-                            member0 = ZenriLix.ContentsErrorCode.OUT_OF_EQUIPSLOT_RANGE;
+                            member0 = ZenriLix.ContentsErrorCode.FOOD_FULL;
                             break;
                         case 101:
-                            member0 = ZenriLix.ContentsErrorCode.OUT_OF_ITEM_INDEX_RANGE;
+                            member0 = ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
                             break;
                         case 102:
-                            member0 = ZenriLix.ContentsErrorCode.OUT_OF_INVENTORY_RANGE;
+                            member0 = ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
                             break;
                         case 103:
-                            member0 = ZenriLix.ContentsErrorCode.OUT_OF_WITEMINDEX_RANGE;
+                            member0 = ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
                             break;
                         case 104:
-                            member0 = ZenriLix.ContentsErrorCode.OUT_OF_SHORTCUT_RANGE;
+                            member0 = ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
                             break;
                         case 105:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CHARACTERINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
                             break;
                         case 106:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_WAITINGS;
+                            member0 = ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
                             break;
                         case 107:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_SERVER;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
                             break;
                         case 108:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_USERNAME;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
                             break;
                         case 109:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_BASERACE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
                             break;
                         case 110:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEMINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
                             break;
                         case 111:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_NPCINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
                             break;
                         case 112:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_MERCHANTINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
                             break;
                         case 113:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_RENTALPRICE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
                             break;
                         case 114:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_PRICE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
                             break;
                         case 115:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ATTACK_SPEED;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
                             break;
                         case 116:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_RUN_FAST;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
                             break;
                         case 117:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ACTION_ANNOUNCE_OF_MOVE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
                             break;
                         case 118:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ACTION_ANNOUNCE_OF_ATTACK;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
                             break;
                         case 119:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_LEVEL;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
                             break;
                         case 120:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEM_INDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
                             break;
                         case 121:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INVENTORY_INDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
                             break;
                         case 122:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_EQUIPMENT_INDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
                             break;
                         case 123:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_EQUIPMENT_TYPE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
                             break;
                         case 124:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_DURABILITY;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
                             break;
                         case 125:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_COUNT;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
                             break;
                         case 126:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_SEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
                             break;
                         case 127:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_RACE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
                             break;
                         case 128:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_RATE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
                             break;
                         case 129:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_WEIGHT;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
                             break;
                         case 130:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ABIL;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
                             break;
                         case 131:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_NAME;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
                             break;
                         case 132:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_EXPRESS;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
                             break;
                         case 133:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_COORDINATE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
                             break;
                         case 134:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_SWITCHSTATE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
                             break;
                         case 135:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_QUESTVAR;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
                             break;
                         case 136:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_QUESTINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
                             break;
                         case 137:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_QUESTVALUE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
                             break;
                         case 138:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_QUESTSTATE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
                             break;
                         case 139:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_OPITEMINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
                             break;
                         case 140:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ADDITEM;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
                             break;
                         case 141:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_USEITEM;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
                             break;
                         case 142:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_WINPOS_X;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
                             break;
                         case 143:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_WINPOS_Y;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
                             break;
                         case 144:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_WINDOW_PARAMETER;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
                             break;
                         case 145:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_MONSTERINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
                             break;
                         case 146:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_HEADGEAR;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
                             break;
                         case 147:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_LEVELUPTYPE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
                             break;
                         case 148:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_MONEY_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
                             break;
                         case 149:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_POINTSIZE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
                             break;
                         case 150:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_EXPRATIO;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
                             break;
                         case 151:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_SIZE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
                             break;
                         case 152:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_SHAPE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
                             break;
                         case 153:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_RATIO;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
                             break;
                         case 154:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_BAGSLOTINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
                             break;
                         case 155:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GAMELEVEL;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_PCID;
                             break;
                         case 156:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_TIMELIMIT;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
                             break;
                         case 157:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GROUPINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
                             break;
                         case 158:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_MESSAGE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
                             break;
                         case 159:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_USERID;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
                             break;
                         case 160:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_USE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
                             break;
                         case 161:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_USEEFFECT;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
                             break;
                         case 162:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_TEACHTYPE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
                             break;
                         case 163:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_TEACHINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
                             break;
                         case 164:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_MAGICINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
                             break;
                         case 165:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_MAGIC_ATTACK_TURN;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
                             break;
                         case 166:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_MAGIC_DEFENCE_TURN;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
                             break;
                         case 167:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEMEFFECT;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
                             break;
                         case 168:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GPETINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_VISITOR;
                             break;
                         case 169:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GPET_FOLLOWING_POLICY;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
                             break;
                         case 170:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GPET_ATTACK_POLICY;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
                             break;
                         case 171:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GPET_GATHERING_POLICY;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
                             break;
                         case 172:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GPET_PERFORMANCE_POLICY;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
                             break;
                         case 173:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GA_CHARACTER_INDEX;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
                             break;
                         case 174:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GA_RECALL_MAGIC;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
                             break;
                         case 175:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_OPTCALCTYPE9_SKILL_POINT;
+                            member0 = ZenriLix.ContentsErrorCode.INVENTORY_FULL;
                             break;
                         case 176:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_OPTCALCTYPE13_SKILL_USED_COUNT;
+                            member0 = ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
                             break;
                         case 177:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INCREASEOPERATIONITEM_PRICE;
+                            member0 = ZenriLix.ContentsErrorCode.LAND_FULL;
                             break;
                         case 178:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INCREASEOPERATIONITEM_MAXOVERLAPCOUNT;
+                            member0 = ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
                             break;
                         case 179:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INCREASEOPERATIONITEM_MERCHANTCOUNT;
+                            member0 = ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
                             break;
                         case 180:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_DECREASEOPERATIONITEM_MAXOVERLAPCOUNT;
+                            member0 = ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
                             break;
                         case 181:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_DECREASEOPERATIONITEM_MERCHANTCOUNT;
+                            member0 = ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
                             break;
                         case 182:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ASSIGNMERCHANTREGULAR_OPERATORINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
                             break;
                         case 183:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ASSIGNMERCHANTREGULAR_PERSONALNPCINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
                             break;
                         case 184:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CHANGEMERCHANT_OPERATORINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
                             break;
                         case 185:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CHANGEMERCHANT_PERSONALNPCINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
                             break;
                         case 186:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CHANGEMERCHANT_LOGINID;
+                            member0 = ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
                             break;
                         case 187:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_PERSONALSHOP_TITLESIZE;
+                            member0 = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
                             break;
                         case 188:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_PERSONALSHOP_ITEMCOUNT;
+                            member0 = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
                             break;
                         case 189:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_PERSONALSHOP_INVENTORYINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
                             break;
                         case 190:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GUILDWARINFO_GUILDNAME;
+                            member0 = ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
                             break;
                         case 191:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GUILDWARINFO_PRICE;
+                            member0 = ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
                             break;
                         case 192:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GUILDWARINFO_BATTLED;
+                            member0 = ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
                             break;
                         case 193:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CHAT_TYPE;
+                            member0 = ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
                             break;
                         case 194:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_USE_EFFECT_TYPE;
+                            member0 = ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
                             break;
                         case 195:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_PLAYER_SUPER_STATE;
+                            member0 = ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
                             break;
                         case 196:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INTERACTION_TYPE;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
                             break;
                         case 197:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_UIINDEX;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
                             break;
                         case 198:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_OVERLAP_COUNT;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
                             break;
                         case 199:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_SLOT_PLACE;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
                             break;
                         case 200:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_PROJECTILE_INDEX;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
                             break;
                         case 201:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_COMBINE_TYPE;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
                             break;
                         case 202:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_SPECIAL_OP_TYPE;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
                             break;
                         case 203:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_COMBINE_SLOT_DESTROY_RATE;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
                             break;
                         case 204:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_DAMAGE_RATE;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
                             break;
                         case 205:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_COMBINE_RATE;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
                             break;
                         case 206:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_SPECIAL_OP_PERCENT;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
                             break;
                         case 207:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_COMBINE_USE_COAL_COUNT;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
                             break;
                         case 208:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_COMBINE_SLOT_INDEX;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
                             break;
                         case 209:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_COMBINE_TO_OTHER_EQ_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
                             break;
                         case 210:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_COMBINE_TO_USE_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
                             break;
                         case 211:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_COMBINABLE_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
                             break;
                         case 212:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_REMOVABLE_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
                             break;
                         case 213:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_FIND_WEAPON;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
                             break;
                         case 214:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_FIND_COAL_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
                             break;
                         case 215:
-                            member0 = ZenriLix.ContentsErrorCode.COAL_COUNT_IS_ZERO;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
                             break;
                         case 216:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_CAN_NOT_REMOVE_OP_SLOT_ETERNITY;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
                             break;
                         case 217:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_CAN_NOT_MID_RANK_UP;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
                             break;
                         case 218:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_CAN_NOT_HIGH_RANK_UP;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
                             break;
                         case 219:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_CAN_NOT_DOWN_ITEM_RANK;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
                             break;
                         case 220:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_CAN_NOT_DOWN_OPTION_RANK;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
                             break;
                         case 221:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_EQUIP_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
                             break;
                         case 222:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_TARGET_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
                             break;
                         case 223:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_ALREADY_SHAPE_CHANGED;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
                             break;
                         case 224:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_ALREADY_ON_DEALING;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
                             break;
                         case 225:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GRADE_UP;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
                             break;
                         case 226:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GRADE_DOWN;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
                             break;
                         case 227:
-                            member0 = ZenriLix.ContentsErrorCode.SAME_SHAPE;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
                             break;
                         case 228:
-                            member0 = ZenriLix.ContentsErrorCode.SAME_GRADE;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
                             break;
                         case 229:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_MATERIALS;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
                             break;
                         case 230:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_EQUIP_INDEX;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
                             break;
                         case 231:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_TARGET_INDEX;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
                             break;
                         case 232:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_MATERIAL_INDEX;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
                             break;
                         case 233:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_SHAPE_CHANGE_KIT_INDEX;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
                             break;
                         case 234:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GRADE_CHANGE_KIT_INDEX;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
                             break;
                         case 235:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_MATCH_SHAPE_CHANGE_KIT_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
                             break;
                         case 236:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_MATCH_GRADE_CHANGE_KIT_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
                             break;
                         case 237:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_EQUIP_GRADE;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
                             break;
                         case 238:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_TARGET_GRADE;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
                             break;
                         case 239:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_MATERIAL_GRADE;
+                            member0 = ZenriLix.ContentsErrorCode.NPC_FULL;
                             break;
                         case 240:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_REQUIRE_LEVEL;
+                            member0 = ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
                             break;
                         case 241:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INVENTORY_FREE_SLOT;
+                            member0 = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
                             break;
                         case 242:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INVENTORY_ALL_FREE_SLOT;
+                            member0 = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
                             break;
                         case 243:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_HAVE_PC_CAFE_POINT;
+                            member0 = ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
                             break;
                         case 244:
-                            member0 = ZenriLix.ContentsErrorCode.PC_CAFE_DO_NOT_HAVE_PRIVILEGE;
+                            member0 = ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
                             break;
                         case 245:
-                            member0 = ZenriLix.ContentsErrorCode.PC_CAFE_CAN_NOT_GET_NORMAL_REWARD;
+                            member0 = ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
                             break;
                         case 246:
-                            member0 = ZenriLix.ContentsErrorCode.PC_CAFE_CAN_NOT_GET_JACKPOT_REWARD;
+                            member0 = ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
                             break;
                         case 247:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_INVALID_RECV_PARAM;
+                            member0 = ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
                             break;
                         case 248:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_NO_EQUIP_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
                             break;
                         case 249:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_NO_SOCKET_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
                             break;
                         case 250:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_SET_ITEM_NO_SOCKET;
+                            member0 = ZenriLix.ContentsErrorCode.RESOURCES_FULL;
                             break;
                         case 251:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_SET_ITEM_SOCKET_FILLED;
+                            member0 = ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
                             break;
                         case 252:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_SOCKET_ITEM_INVALID;
+                            member0 = ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
                             break;
                         case 253:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_NOT_IDENTIFIED_EQUIP_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.RESTRICTION_USER;
                             break;
                         case 254:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_INVALID_COMBO_OPCODE;
+                            member0 = ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
                             break;
                         case 255:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_INVALID_WANTED_SOCKET_NUMBER;
+                            member0 = ZenriLix.ContentsErrorCode.SAME_PC;
                             break;
                         case 256:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_TOO_MANY_COMBINE_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.SAME_USER;
                             break;
                         case 257:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_OVER_ITEM_QUANTITY;
+                            member0 = ZenriLix.ContentsErrorCode.SERVER_FULL;
                             break;
                         case 258:
-                            member0 = ZenriLix.ContentsErrorCode.ERROR_NOT_ENOUGH_MONEY;
+                            member0 = ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
                             break;
                         case 259:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_USER_GUILD_RANK;
+                            member0 = ZenriLix.ContentsErrorCode.SITE_FULL;
                             break;
                         case 260:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_USER_GUILD_LEVEL;
+                            member0 = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
                             break;
                         case 261:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_USER_GUILD_GOLD;
+                            member0 = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
                             break;
                         case 262:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME;
+                            member0 = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
                             break;
                         case 263:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_USER_ALLOCATED_GOLD;
+                            member0 = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
                             break;
                         case 264:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GUILD_ALLOCATED_GOLD;
+                            member0 = ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
                             break;
                         case 265:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INVEN_ITEM_TYPE;
+                            member0 = ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
                             break;
                         case 266:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INVEN_SLOT_NUM;
+                            member0 = ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
                             break;
                         case 267:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_TIMELIMIT_TYPE;
+                            member0 = ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
                             break;
                         case 268:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_NOT_TIMELIMIT_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
                             break;
                         case 269:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GA_CHARCTER_INDEX;
+                            member0 = ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
                             break;
                         case 270:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_HOMEPAGE_URL;
+                            member0 = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
                             break;
                         case 271:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CO_OP_ITEM_INDEX;
+                            member0 = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
                             break;
                         case 272:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CO_OP_ITEM_COUNT;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
                             break;
                         case 273:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CO_OP_OV_COUNT;
+                            member0 = ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
                             break;
                         case 274:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CO_OP_EQP_SLOT;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
                             break;
                         case 275:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_UPGRDE_ITEM_REFINE;
+                            member0 = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
                             break;
                         case 276:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_UPGRDE_ITEM_STONE;
+                            member0 = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
                             break;
                         case 277:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_COOP_RESULT;
+                            member0 = ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
                             break;
                         case 278:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_OPERATION_TYPE;
+                            member0 = ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
                             break;
                         case 279:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_TARGET_CHAR_INDEX;
+                            member0 = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
                             break;
                         case 280:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_PLAYER_SIDE;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
                             break;
                         case 281:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_FACTION;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
                             break;
                         case 282:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_VERSION_VALUE;
+                            member0 = ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
                             break;
                         case 283:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_OPERATION_VALUE_OV;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
                             break;
                         case 284:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_VALUE_STAT_TYPE;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
                             break;
                         case 285:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_SEAL_STONE_USE_TYPE;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
                             break;
                         case 286:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GIFT_SEND_GIFT_NUM;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
                             break;
                         case 287:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GIFT_RENEWAL_GIFT_NUM;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
                             break;
                         case 288:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GIFT_REPLY_OPTION_ID;
+                            member0 = ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
                             break;
                         case 289:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GIFT_ITEM;
+                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
                             break;
                         case 290:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GIFT_MONEY;
+                            member0 = ZenriLix.ContentsErrorCode.RUBIT_FULL;
                             break;
                         // Any value outside -1..290 throws here, and the whole packet is
                         // abandoned. Nothing is coerced into an unnamed enum value. For example, a

@@ -64,16 +64,16 @@ public sealed partial class ZalviTorSerializer : TypeModel
         var tmp6 = obj.Type;
         // Normal is omitted, so a reader receiving no field 5 keeps whatever Type the object
         // already holds.
-        if (tmp6 != ZenriLix.ChatServerType.Normal) {
+        if (tmp6 != ZenriLix.ChatServerType.CHANNEL) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             // The wire numbers 0 and 1 are mapped explicitly here, so they stay fixed even if the
             // enum's numeric values change.
             switch(tmp6) {
-                case ZenriLix.ChatServerType.Normal : {
+                case ZenriLix.ChatServerType.CHANNEL : {
                     ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
-                case ZenriLix.ChatServerType.Telephone : {
+                case ZenriLix.ChatServerType.GUILD : {
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
@@ -135,11 +135,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 var tmp8 = source.ReadInt32();
                 switch(tmp8) {
                     case 0 : {
-                        f4=ZenriLix.ChatServerType.Normal;
+                        f4=ZenriLix.ChatServerType.CHANNEL;
                         break;
                     }
                     case 1 : {
-                        f4=ZenriLix.ChatServerType.Telephone;
+                        f4=ZenriLix.ChatServerType.GUILD;
                         break;
                     }
                     default : {

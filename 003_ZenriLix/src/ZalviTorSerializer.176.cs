@@ -72,887 +72,887 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					// -1 is the only negative value accepted, and it stands for None. Any other
 					// negative number falls through to the exception below.
 					case -1:
-						errorCode = global::ZenriLix.ContentsErrorCode.None;
+						errorCode = global::ZenriLix.ContentsErrorCode.UNKNOWN;
 						break;
 					// 0 is a real code here, ServerBusy, not "no error". Code that checks for
 					// success must compare against None, not test for zero.
 					case 0:
-						errorCode = global::ZenriLix.ContentsErrorCode.ServerBusy;
+						errorCode = global::ZenriLix.ContentsErrorCode.SUCCESS;
 						break;
 					case 1:
-						errorCode = global::ZenriLix.ContentsErrorCode.DBNull;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
 						break;
 					case 2:
-						errorCode = global::ZenriLix.ContentsErrorCode.DBSql;
+						errorCode = global::ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
 						break;
 					case 3:
-						errorCode = global::ZenriLix.ContentsErrorCode.DBDuplicateKey;
+						errorCode = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
 						break;
 					case 4:
-						errorCode = global::ZenriLix.ContentsErrorCode.InvalidTelNumber;
+						errorCode = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
 						break;
 					case 5:
-						errorCode = global::ZenriLix.ContentsErrorCode.AuthenticationFail;
+						errorCode = global::ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
 						break;
 					case 6:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExistPcCafeAccount;
+						errorCode = global::ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
 						break;
 					case 7:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistGameAccount;
+						errorCode = global::ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
 						break;
 					case 8:
-						errorCode = global::ZenriLix.ContentsErrorCode.PosessingGameAccount;
+						errorCode = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
 						break;
 					case 9:
-						errorCode = global::ZenriLix.ContentsErrorCode.DuplicateLogined;
+						errorCode = global::ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
 						break;
 					case 10:
-						errorCode = global::ZenriLix.ContentsErrorCode.ServiceStop;
+						errorCode = global::ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
 						break;
 					case 11:
-						errorCode = global::ZenriLix.ContentsErrorCode.CurrentlyNotPlaying;
+						errorCode = global::ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
 						break;
 					case 12:
-						errorCode = global::ZenriLix.ContentsErrorCode.InvalidBackupPassword;
+						errorCode = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
 						break;
 					case 13:
-						errorCode = global::ZenriLix.ContentsErrorCode.TemporaryRegisteredUser;
+						errorCode = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
 						break;
 					case 14:
-						errorCode = global::ZenriLix.ContentsErrorCode.TemporaryRegisteredPCID;
+						errorCode = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
 						break;
 					case 15:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyAddedFriend;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
 						break;
 					case 16:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotAcceptFriendRequest;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
 						break;
 					case 17:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotAcceptGuildInviteRequest;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
 						break;
 					case 18:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotAcceptGuildJoinRequest;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
 						break;
 					case 19:
-						errorCode = global::ZenriLix.ContentsErrorCode.IncorrectGuildMaster;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
 						break;
 					case 20:
-						errorCode = global::ZenriLix.ContentsErrorCode.NoPermissionToInviteGuildRequest;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
 						break;
 					case 21:
-						errorCode = global::ZenriLix.ContentsErrorCode.NoPermissionToKickMemeber;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
 						break;
 					case 22:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExcessiveMemberJoinGuild;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
 						break;
 					case 23:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExistGuildMember;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
 						break;
 					case 24:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExistGuildSubMaster;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
 						break;
 					case 25:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistInGuildMember;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
 						break;
 					case 26:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExistFriendToAccount;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
 						break;
 					case 27:
-						errorCode = global::ZenriLix.ContentsErrorCode.CashshopNotItemCount;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
 						break;
 					case 28:
-						errorCode = global::ZenriLix.ContentsErrorCode.CashshopNotCash;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
 						break;
 					case 29:
-						errorCode = global::ZenriLix.ContentsErrorCode.CashshopNotMileage;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
 						break;
 					case 30:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotReadyForQuery;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
 						break;
 					case 31:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistCharacterName;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
 						break;
 					case 32:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistFriend;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
 						break;
 					case 33:
-						errorCode = global::ZenriLix.ContentsErrorCode.InvalidLevelCondition;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
 						break;
 					case 34:
-						errorCode = global::ZenriLix.ContentsErrorCode.InvalidGenderCondition;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
 						break;
 					case 35:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExceedTotalGuildCount;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
 						break;
 					case 36:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotPayMoneyEnoughToAquireEngine;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
 						break;
 					case 37:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotPayMoneyEnoughToDissolveEngine;
+						errorCode = global::ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
 						break;
 					case 38:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistGuildMember;
+						errorCode = global::ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
 						break;
 					case 39:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistMyFriend;
+						errorCode = global::ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
 						break;
 					case 40:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistGuildMaster;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
 						break;
 					case 41:
-						errorCode = global::ZenriLix.ContentsErrorCode.InvalidKickPermission;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
 						break;
 					case 42:
-						errorCode = global::ZenriLix.ContentsErrorCode.InvalidAreaState;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
 						break;
 					case 43:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotOwnerLand;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
 						break;
 					case 44:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEnoughGuildPoint;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
 						break;
 					case 45:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotSatisfyNumOfMember;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
 						break;
 					case 46:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotFindUsageInfomation;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
 						break;
 					case 47:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotReadyForForwardMsgOwnKnl;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
 						break;
 					case 48:
-						errorCode = global::ZenriLix.ContentsErrorCode.FailWhileForwardMsgToLogicServer;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
 						break;
 					case 49:
 						// Not every member names a failure. Some report success or completion,
 						// such as this one and CashBuySuccess at 70. Callers should branch on the
 						// exact member, not treat everything except None as an error.
-						errorCode = global::ZenriLix.ContentsErrorCode.SuccessedForwardMsgToLogicServer;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
 						break;
 					case 50:
-						errorCode = global::ZenriLix.ContentsErrorCode.DisabledQueryJoinGuild;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
 						break;
 					case 51:
-						errorCode = global::ZenriLix.ContentsErrorCode.CannotAllianceStateByMe;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
 						break;
 					case 52:
-						errorCode = global::ZenriLix.ContentsErrorCode.CannotAllianceStateByYou;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
 						break;
 					case 53:
-						errorCode = global::ZenriLix.ContentsErrorCode.CannotAllianceTryByDist;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
 						break;
 					case 54:
-						errorCode = global::ZenriLix.ContentsErrorCode.CannotAllianceRemoveGuild;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
 						break;
 					case 55:
-						errorCode = global::ZenriLix.ContentsErrorCode.OverNumAllliance;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
 						break;
 					case 56:
-						errorCode = global::ZenriLix.ContentsErrorCode.GuildWarJustNow;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
 						break;
 					case 57:
-						errorCode = global::ZenriLix.ContentsErrorCode.JuggeMentNotCost;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
 						break;
 					case 58:
-						errorCode = global::ZenriLix.ContentsErrorCode.OwnerLand;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
 						break;
 					case 59:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExistGuild;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
 						break;
 					case 60:
-						errorCode = global::ZenriLix.ContentsErrorCode.QueryGuildInfo;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
 						break;
 					case 61:
-						errorCode = global::ZenriLix.ContentsErrorCode.PrepareCannotInsert;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
 						break;
 					case 62:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyExistInGuildQueue;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
 						break;
 					case 63:
-						errorCode = global::ZenriLix.ContentsErrorCode.LimitMaxGuildQueue;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
 						break;
 					case 64:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistInGuildQueue;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
 						break;
 					case 65:
-						errorCode = global::ZenriLix.ContentsErrorCode.RequirePrepareStatus;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
 						break;
 					case 66:
-						errorCode = global::ZenriLix.ContentsErrorCode.InvalidGuildRank;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
 						break;
 					case 67:
-						errorCode = global::ZenriLix.ContentsErrorCode.ReleaseWarPayFailAfterPassingTime;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
 						break;
 					case 68:
-						errorCode = global::ZenriLix.ContentsErrorCode.ReserveWarTime;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
 						break;
 					case 69:
-						errorCode = global::ZenriLix.ContentsErrorCode.DisagreeEnemyGuildList;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
 						break;
 					case 70:
 						// 70 is a success outcome mixed in with the failures. Its place in the
 						// numbering matters only for the wire mapping.
-						errorCode = global::ZenriLix.ContentsErrorCode.CashBuySuccess;
+						errorCode = global::ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
 						break;
 					case 71:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotWantedRemainTimeExtend;
+						errorCode = global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
 						break;
 					case 72:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEnoughPayItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
 						break;
 					case 73:
-						errorCode = global::ZenriLix.ContentsErrorCode.BlockUser;
+						errorCode = global::ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
 						break;
 					case 74:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotAttendSuppyGift;
+						errorCode = global::ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
 						break;
 					case 75:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotAttendSuppyGiftYet;
+						errorCode = global::ZenriLix.ContentsErrorCode.DEPOT_FULL;
 						break;
 					case 76:
-						errorCode = global::ZenriLix.ContentsErrorCode.PetItemReceiveComplete;
+						errorCode = global::ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
 						break;
 					case 77:
-						errorCode = global::ZenriLix.ContentsErrorCode.PetItemReceiveNotComplete;
+						errorCode = global::ZenriLix.ContentsErrorCode.DO_CREATE_PC;
 						break;
 					case 78:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExceedGmGiveItemCount;
+						errorCode = global::ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
 						break;
 					case 79:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExistGuildEnsureName;
+						errorCode = global::ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
 						break;
 					case 80:
-						errorCode = global::ZenriLix.ContentsErrorCode.ServiceNotSuportGame;
+						errorCode = global::ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
 						break;
 					case 81:
-						errorCode = global::ZenriLix.ContentsErrorCode.RandomBoxNotExistItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
 						break;
 					case 82:
-						errorCode = global::ZenriLix.ContentsErrorCode.RandomBoxOverUsableCount;
+						errorCode = global::ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
 						break;
 					case 83:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotActiveServer;
+						errorCode = global::ZenriLix.ContentsErrorCode.END_EVENT_TIME;
 						break;
 					case 84:
-						errorCode = global::ZenriLix.ContentsErrorCode.AveUserNumOutOfValue;
+						errorCode = global::ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
 						break;
 					case 85:
-						errorCode = global::ZenriLix.ContentsErrorCode.FailConnectToPlatformServer;
+						errorCode = global::ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
 						break;
 					case 86:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistPlatformUserAccount;
+						errorCode = global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
 						break;
 					case 87:
-						errorCode = global::ZenriLix.ContentsErrorCode.PlatformUserRefundSuccessful;
+						errorCode = global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
 						break;
 					case 88:
-						errorCode = global::ZenriLix.ContentsErrorCode.RequestFail;
+						errorCode = global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
 						break;
 					case 89:
-						errorCode = global::ZenriLix.ContentsErrorCode.NeedTicket;
+						errorCode = global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
 						break;
 					case 90:
-						errorCode = global::ZenriLix.ContentsErrorCode.DoRequestTicket;
+						errorCode = global::ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
 						break;
 					case 91:
-						errorCode = global::ZenriLix.ContentsErrorCode.HaveTicket;
+						errorCode = global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
 						break;
 					case 92:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotErasedItemFromStore;
+						errorCode = global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
 						break;
 					case 93:
-						errorCode = global::ZenriLix.ContentsErrorCode.CannotBuyConcurrentItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
 						break;
 					case 94:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotMinusConcurrentItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
 						break;
 					case 95:
-						errorCode = global::ZenriLix.ContentsErrorCode.CheckPcCafeBlock;
+						errorCode = global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
 						break;
 					case 96:
-						errorCode = global::ZenriLix.ContentsErrorCode.CheckBlockUser;
+						errorCode = global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
 						break;
 					case 97:
-						errorCode = global::ZenriLix.ContentsErrorCode.MustGuildChiefUpgrade;
+						errorCode = global::ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
 						break;
 					case 98:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotDbgResult;
+						errorCode = global::ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
 						break;
 					case 99:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExceedMaxZoneOfGuild;
+						errorCode = global::ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
 						break;
 					case 100:
-						errorCode = global::ZenriLix.ContentsErrorCode.BuyBattleZoneComplete;
+						errorCode = global::ZenriLix.ContentsErrorCode.FOOD_FULL;
 						break;
 					case 101:
-						errorCode = global::ZenriLix.ContentsErrorCode.BuyBattleStadiumMatchComplete;
+						errorCode = global::ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
 						break;
 					case 102:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotGiveItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
 						break;
 					case 103:
-						errorCode = global::ZenriLix.ContentsErrorCode.GuildDirectApplyReqNotBlindDate;
+						errorCode = global::ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
 						break;
 					case 104:
-						errorCode = global::ZenriLix.ContentsErrorCode.GuildRelationNotOneWayDate;
+						errorCode = global::ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
 						break;
 					case 105:
-						errorCode = global::ZenriLix.ContentsErrorCode.GuildRelationNotReqDepart;
+						errorCode = global::ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
 						break;
 					case 106:
-						errorCode = global::ZenriLix.ContentsErrorCode.GuildRelationNotAccBlockDate;
+						errorCode = global::ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
 						break;
 					case 107:
-						errorCode = global::ZenriLix.ContentsErrorCode.DepartCardNotMinusCount;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
 						break;
 					case 108:
-						errorCode = global::ZenriLix.ContentsErrorCode.ResetBossByAllHunted;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
 						break;
 					case 109:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotConditionReborn;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
 						break;
 					case 110:
-						errorCode = global::ZenriLix.ContentsErrorCode.DissolveGuildAlreadyInRequest;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
 						break;
 					case 111:
-						errorCode = global::ZenriLix.ContentsErrorCode.DissolveGuildIsNotInRequest;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
 						break;
 					case 112:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExceedMaxDBConnection;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
 						break;
 					case 113:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotCalcTime;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
 						break;
 					case 114:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotRegisterAuctionTime;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
 						break;
 					case 115:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyApplyAuction;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
 						break;
 					case 116:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotUsableItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
 						break;
 					case 117:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotOwnItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
 						break;
 					case 118:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotPresent;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
 						break;
 					case 119:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotOwnEnoughItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
 						break;
 					case 120:
-						errorCode = global::ZenriLix.ContentsErrorCode.UnkownItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
 						break;
 					case 121:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotMinusConsume;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
 						break;
 					case 122:
-						errorCode = global::ZenriLix.ContentsErrorCode.OverConsumeItemPrice;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
 						break;
 					case 123:
-						errorCode = global::ZenriLix.ContentsErrorCode.UsableCashNotEnough;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
 						break;
 					case 124:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotDeposit;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
 						break;
 					case 125:
-						errorCode = global::ZenriLix.ContentsErrorCode.OverDepositGold;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
 						break;
 					case 126:
-						errorCode = global::ZenriLix.ContentsErrorCode.ConsumeItemNotSellItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
 						break;
 					case 127:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotReqRemoveItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
 						break;
 					case 128:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotSellItemRemoveItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
 						break;
 					case 129:
-						errorCode = global::ZenriLix.ContentsErrorCode.ItemPriceIsZero;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
 						break;
 					case 130:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotMaleOrFemale;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
 						break;
 					case 131:
-						errorCode = global::ZenriLix.ContentsErrorCode.ConsumeItemNotChange;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
 						break;
 					case 132:
-						errorCode = global::ZenriLix.ContentsErrorCode.PossesedSkill;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
 						break;
 					case 133:
-						errorCode = global::ZenriLix.ContentsErrorCode.PossessSkillSkillPoint;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
 						break;
 					case 134:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotKeepNotExistItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
 						break;
 					case 135:
-						errorCode = global::ZenriLix.ContentsErrorCode.FriendListFullCount;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
 						break;
 					case 136:
-						errorCode = global::ZenriLix.ContentsErrorCode.FriendListTakingProhibit;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
 						break;
 					case 137:
-						errorCode = global::ZenriLix.ContentsErrorCode.CannotMarryCancel;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
 						break;
 					case 138:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyMarried;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
 						break;
 					case 139:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotMarried;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
 						break;
 					case 140:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExistMarryProposeList;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
 						break;
 					case 141:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExistMarryWaitingList;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
 						break;
 					case 142:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistMarryProposeList;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
 						break;
 					case 143:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistMarriedList;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
 						break;
 					case 144:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotPossessRing;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
 						break;
 					case 145:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotPossessAmulet;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
 						break;
 					case 146:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEnoughFreeInvenRoom;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
 						break;
 					case 147:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotConditionLevel;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
 						break;
 					case 148:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEnoughMarriageCost;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
 						break;
 					case 149:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotConditionRecognitionLevel;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
 						break;
 					case 150:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotConditionRecognitionType;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
 						break;
 					case 151:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEnoughPayForChangeOrder;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
 						break;
 					case 152:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyProcessWorldItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
 						break;
 					case 153:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotOwnerWorldItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
 						break;
 					case 154:
-						errorCode = global::ZenriLix.ContentsErrorCode.CashShopNotExistCategory;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
 						break;
 					case 155:
-						errorCode = global::ZenriLix.ContentsErrorCode.CashShopNotExistItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_PCID;
 						break;
 					case 156:
-						errorCode = global::ZenriLix.ContentsErrorCode.CashShopSoldOut;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
 						break;
 					case 157:
-						errorCode = global::ZenriLix.ContentsErrorCode.CashShopNotBuyLimitItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
 						break;
 					case 158:
-						errorCode = global::ZenriLix.ContentsErrorCode.CashShopNotHotDealItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
 						break;
 					case 159:
-						errorCode = global::ZenriLix.ContentsErrorCode.CashShopInvalidItemState;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
 						break;
 					case 160:
-						errorCode = global::ZenriLix.ContentsErrorCode.CharOverMaxClimbHeight;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
 						break;
 					case 161:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotClimbMountain;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
 						break;
 					case 162:
-						errorCode = global::ZenriLix.ContentsErrorCode.WriteLetter;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
 						break;
 					case 163:
-						errorCode = global::ZenriLix.ContentsErrorCode.ReadedLetter;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
 						break;
 					case 164:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExistMarryMaritalList;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
 						break;
 					case 165:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExistMarryNewBuildList;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
 						break;
 					case 166:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistMarryNewBuildList;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
 						break;
 					case 167:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotMakePropose;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
 						break;
 					case 168:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotFindCondition;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_VISITOR;
 						break;
 					case 169:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotChangeGear;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
 						break;
 					case 170:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotChangeDyed;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
 						break;
 					case 171:
-						errorCode = global::ZenriLix.ContentsErrorCode.BlockedCharName;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
 						break;
 					case 172:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyExistCharName;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
 						break;
 					case 173:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotChangeCharName;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
 						break;
 					case 174:
-						errorCode = global::ZenriLix.ContentsErrorCode.CannotGiveMoneyForMapMove;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
 						break;
 					case 175:
-						errorCode = global::ZenriLix.ContentsErrorCode.NeedCoinForMapMove;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVENTORY_FULL;
 						break;
 					case 176:
-						errorCode = global::ZenriLix.ContentsErrorCode.SuicideNoCoinMapMove;
+						errorCode = global::ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
 						break;
 					case 177:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotLeagueTypeServerMap;
+						errorCode = global::ZenriLix.ContentsErrorCode.LAND_FULL;
 						break;
 					case 178:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEnoughInventoryForMapMove;
+						errorCode = global::ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
 						break;
 					case 179:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEnougCoinMapMove;
+						errorCode = global::ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
 						break;
 					case 180:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExistOutPostInThisField;
+						errorCode = global::ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
 						break;
 					case 181:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistStoneMall;
+						errorCode = global::ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
 						break;
 					case 182:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotTaxGoldIsZero;
+						errorCode = global::ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
 						break;
 					case 183:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotOutPostMap;
+						errorCode = global::ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
 						break;
 					case 184:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistCashShop;
+						errorCode = global::ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
 						break;
 					case 185:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEnoughIncomeGold;
+						errorCode = global::ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
 						break;
 					case 186:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotAllianceState;
+						errorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
 						break;
 					case 187:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotNeedRelationRequest;
+						errorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
 						break;
 					case 188:
-						errorCode = global::ZenriLix.ContentsErrorCode.OpponentRelationRequest;
+						errorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
 						break;
 					case 189:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyRelationRequest;
+						errorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
 						break;
 					case 190:
-						errorCode = global::ZenriLix.ContentsErrorCode.ResetStageByAllHunted;
+						errorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
 						break;
 					case 191:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEnoughGetMoney;
+						errorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
 						break;
 					case 192:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNot;
+						errorCode = global::ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
 						break;
 					case 193:
-						errorCode = global::ZenriLix.ContentsErrorCode.OverValue;
+						errorCode = global::ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
 						break;
 					case 194:
-						errorCode = global::ZenriLix.ContentsErrorCode.SatisfyConditionMinusStigma;
+						errorCode = global::ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
 						break;
 					case 195:
-						errorCode = global::ZenriLix.ContentsErrorCode.DuplicateStampGiftBundleItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
 						break;
 					case 196:
-						errorCode = global::ZenriLix.ContentsErrorCode.ReceiveComplete;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
 						break;
 					case 197:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEnoughEventItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
 						break;
 					case 198:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotSpecialPurificationFountain;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
 						break;
 					case 199:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotAttendGiveItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
 						break;
 					case 200:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotCheckedLevelAttendGiveItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
 						break;
 					case 201:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExceedGiftCount;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
 						break;
 					case 202:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistCharacter;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
 						break;
 					case 203:
-						errorCode = global::ZenriLix.ContentsErrorCode.InvalidNationCode;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
 						break;
 					case 204:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyCheckGiftNumber;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
 						break;
 					case 205:
-						errorCode = global::ZenriLix.ContentsErrorCode.ImpossibleForCraftComb;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
 						break;
 					case 206:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEnoughSkillForCraftComb;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
 						break;
 					case 207:
-						errorCode = global::ZenriLix.ContentsErrorCode.FailedSkillForCraftComb;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
 						break;
 					case 208:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExceedCountForCraftComb;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
 						break;
 					case 209:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotCanWriteMemoBagItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
 						break;
 					case 210:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyRestorePrevLevel;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
 						break;
 					case 211:
-						errorCode = global::ZenriLix.ContentsErrorCode.OverMaxRestorePrevLevel;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
 						break;
 					case 212:
-						errorCode = global::ZenriLix.ContentsErrorCode.OverMaxGoldOfRepPrevLevel;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
 						break;
 					case 213:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEnoughMoneyOfRepPrevLevel;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
 						break;
 					case 214:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExceedCountOfRepPrevLevel;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
 						break;
 					case 215:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistLevelOfCurToPrevLevel;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
 						break;
 					case 216:
-						errorCode = global::ZenriLix.ContentsErrorCode.ReceiveItemComplete;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
 						break;
 					case 217:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEnoughGivePreItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
 						break;
 					case 218:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotNeedGivePreItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
 						break;
 					case 219:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyProcessTreasureHunt;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
 						break;
 					case 220:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotPayFee;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
 						break;
 					case 221:
-						errorCode = global::ZenriLix.ContentsErrorCode.ObtainCondition;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
 						break;
 					case 222:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyExistCustomMark;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
 						break;
 					case 223:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotRegistCustomMark;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
 						break;
 					case 224:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotStart;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
 						break;
 					case 225:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyStart;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
 						break;
 					case 226:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyEnd;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
 						break;
 					case 227:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExceedRemain;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
 						break;
 					case 228:
-						errorCode = global::ZenriLix.ContentsErrorCode.ChallengerIsDie;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
 						break;
 					case 229:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyReceivedOpenBouns;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
 						break;
 					case 230:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotGetOpenBonus;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
 						break;
 					case 231:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistAuraSkill;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
 						break;
 					case 232:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyUsingAuraSkill;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
 						break;
 					case 233:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyProcess;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
 						break;
 					case 234:
-						errorCode = global::ZenriLix.ContentsErrorCode.SetPvPEvenet;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
 						break;
 					case 235:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExistRegisterLotto;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
 						break;
 					case 236:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotRegisterLotto;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
 						break;
 					case 237:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEnoughLottoMoney;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
 						break;
 					case 238:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotBuyLottoTicket;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
 						break;
 					case 239:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotRomoveLottoTicket;
+						errorCode = global::ZenriLix.ContentsErrorCode.NPC_FULL;
 						break;
 					case 240:
-						errorCode = global::ZenriLix.ContentsErrorCode.OverMaxBuyLottoCount;
+						errorCode = global::ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
 						break;
 					case 241:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotApplyLotto;
+						errorCode = global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
 						break;
 					case 242:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistLottoData;
+						errorCode = global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
 						break;
 					case 243:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotReceiveBonus;
+						errorCode = global::ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
 						break;
 					case 244:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistLargeBonusPlayer;
+						errorCode = global::ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
 						break;
 					case 245:
-						errorCode = global::ZenriLix.ContentsErrorCode.CanNotApplyDirectJoinBudokai;
+						errorCode = global::ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
 						break;
 					case 246:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotRegisterBudokai;
+						errorCode = global::ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
 						break;
 					case 247:
-						errorCode = global::ZenriLix.ContentsErrorCode.ReigsterComplete;
+						errorCode = global::ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
 						break;
 					case 248:
-						errorCode = global::ZenriLix.ContentsErrorCode.ExistRegister;
+						errorCode = global::ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
 						break;
 					case 249:
-						errorCode = global::ZenriLix.ContentsErrorCode.OverMaxRegister;
+						errorCode = global::ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
 						break;
 					case 250:
-						errorCode = global::ZenriLix.ContentsErrorCode.OverMaxFreeRegister;
+						errorCode = global::ZenriLix.ContentsErrorCode.RESOURCES_FULL;
 						break;
 					case 251:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistChampionGuild;
+						errorCode = global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
 						break;
 					case 252:
-						errorCode = global::ZenriLix.ContentsErrorCode.TimeIsExpired;
+						errorCode = global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
 						break;
 					case 253:
-						errorCode = global::ZenriLix.ContentsErrorCode.ApplyMatchComplete;
+						errorCode = global::ZenriLix.ContentsErrorCode.RESTRICTION_USER;
 						break;
 					case 254:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotApplyMatch;
+						errorCode = global::ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
 						break;
 					case 255:
-						errorCode = global::ZenriLix.ContentsErrorCode.ApplyExpiredMatch;
+						errorCode = global::ZenriLix.ContentsErrorCode.SAME_PC;
 						break;
 					case 256:
-						errorCode = global::ZenriLix.ContentsErrorCode.AlreadyCheckJoinMatch;
+						errorCode = global::ZenriLix.ContentsErrorCode.SAME_USER;
 						break;
 					case 257:
-						errorCode = global::ZenriLix.ContentsErrorCode.MatchAllowScoreUserMax;
+						errorCode = global::ZenriLix.ContentsErrorCode.SERVER_FULL;
 						break;
 					case 258:
-						errorCode = global::ZenriLix.ContentsErrorCode.MatchAllowZeroLevel;
+						errorCode = global::ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
 						break;
 					case 259:
-						errorCode = global::ZenriLix.ContentsErrorCode.MatchAllowVipUserMax;
+						errorCode = global::ZenriLix.ContentsErrorCode.SITE_FULL;
 						break;
 					case 260:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotMatchUsableLevel;
+						errorCode = global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
 						break;
 					case 261:
-						errorCode = global::ZenriLix.ContentsErrorCode.LineageDestructionWarClosed;
+						errorCode = global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
 						break;
 					case 262:
-						errorCode = global::ZenriLix.ContentsErrorCode.LineageDestructionWarFailChangeSiegeGuildIsNotMine;
+						errorCode = global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
 						break;
 					case 263:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotExistLineageDestructionWarInfo;
+						errorCode = global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
 						break;
 					case 264:
-						errorCode = global::ZenriLix.ContentsErrorCode.SameItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
 						break;
 					case 265:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotEenoughProtectionOil;
+						errorCode = global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
 						break;
 					case 266:
-						errorCode = global::ZenriLix.ContentsErrorCode.AddGameMoney;
+						errorCode = global::ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
 						break;
 					case 267:
-						errorCode = global::ZenriLix.ContentsErrorCode.LackOfMoney;
+						errorCode = global::ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
 						break;
 					case 268:
-						errorCode = global::ZenriLix.ContentsErrorCode.LackOfCount;
+						errorCode = global::ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
 						break;
 					case 269:
-						errorCode = global::ZenriLix.ContentsErrorCode.LackOfMoneyAndCount;
+						errorCode = global::ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
 						break;
 					case 270:
-						errorCode = global::ZenriLix.ContentsErrorCode.CashShopFailBuyChar;
+						errorCode = global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
 						break;
 					case 271:
-						errorCode = global::ZenriLix.ContentsErrorCode.CannotDeletePremiumService;
+						errorCode = global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
 						break;
 					case 272:
-						errorCode = global::ZenriLix.ContentsErrorCode.CannotGetPremiumCashItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
 						break;
 					case 273:
-						errorCode = global::ZenriLix.ContentsErrorCode.CannotGetPremiumServiceItem;
+						errorCode = global::ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
 						break;
 					case 274:
-						errorCode = global::ZenriLix.ContentsErrorCode.DBProcedure;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
 						break;
 					case 275:
-						errorCode = global::ZenriLix.ContentsErrorCode.InvalidItemCount;
+						errorCode = global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
 						break;
 					case 276:
-						errorCode = global::ZenriLix.ContentsErrorCode.InvalidItemIdx;
+						errorCode = global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
 						break;
 					case 277:
-						errorCode = global::ZenriLix.ContentsErrorCode.InvalidMileageCoupon;
+						errorCode = global::ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
 						break;
 					case 278:
-						errorCode = global::ZenriLix.ContentsErrorCode.InvalidTime;
+						errorCode = global::ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
 						break;
 					case 279:
-						errorCode = global::ZenriLix.ContentsErrorCode.InvalidItemInfo;
+						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
 						break;
 					case 280:
-						errorCode = global::ZenriLix.ContentsErrorCode.QueryInfoIsType3;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
 						break;
 					case 281:
-						errorCode = global::ZenriLix.ContentsErrorCode.LackOfMoneyForChangeArmor;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
 						break;
 					case 282:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotOwnItemForChangeArmor;
+						errorCode = global::ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
 						break;
 					case 283:
-						errorCode = global::ZenriLix.ContentsErrorCode.TargetIsDieForDevastationRing;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
 						break;
 					case 284:
-						errorCode = global::ZenriLix.ContentsErrorCode.SuccessOpenResultComb;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
 						break;
 					case 285:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotSupportUpgrade;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
 						break;
 					case 286:
-						errorCode = global::ZenriLix.ContentsErrorCode.TooMuchUpgradeSoulband;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
 						break;
 					case 287:
-						errorCode = global::ZenriLix.ContentsErrorCode.SpecialReward;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
 						break;
 					case 288:
-						errorCode = global::ZenriLix.ContentsErrorCode.NotAdd_NoSkill;
+						errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
 						break;
 					case 289:
-						errorCode = global::ZenriLix.ContentsErrorCode.Not_NoSkill;
+						errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
 						break;
 					case 290:
-						errorCode = global::ZenriLix.ContentsErrorCode.Not_NoSkill__NoNeedAdd_HasSkill;
+						errorCode = global::ZenriLix.ContentsErrorCode.RUBIT_FULL;
 						break;
 					default:
 						// Any wire value outside -1..290 makes the reader throw instead of storing

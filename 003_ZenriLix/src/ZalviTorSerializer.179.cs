@@ -34,7 +34,7 @@ private static void Write(ZenriLix.Packet.ZalviTor.GCCreateNpcAnsPacket a, Proto
     // no field 1 falls back to its default, so the client must treat a missing field as success.
     // Because the check comes before the header, a success reply never contains a header without a
     // value. Do not move the header above this test.
-    if (contentsErrorCode != ContentsErrorCode.Nothing)
+    if (contentsErrorCode != ContentsErrorCode.SUCCESS)
     {
         // The header for field 1 with wire type Variant encodes as the single byte 0x08, which is
         // (1 << 3) | 0. Exactly one WriteInt32 must follow it. Every case below writes one value
@@ -46,7 +46,7 @@ private static void Write(ZenriLix.Packet.ZalviTor.GCCreateNpcAnsPacket a, Proto
         // second case with an existing number would make two codes look alike on the client.
         switch (contentsErrorCode)
         {
-            case ContentsErrorCode.InvalidContent:
+            case ContentsErrorCode.UNKNOWN:
                 // InvalidContent is sent as -1. A negative Int32 is written as a sign-extended
                 // 64-bit varint, so this value takes ten bytes on the wire, plus the one header
                 // byte. A client that reads the field as a 32-bit signed integer gets -1 back. A
@@ -56,895 +56,895 @@ private static void Write(ZenriLix.Packet.ZalviTor.GCCreateNpcAnsPacket a, Proto
                 break;
             // Because of the check above, this case is never reached from this method. The table
             // still lists the zero mapping alongside the others.
-            case ContentsErrorCode.Nothing:
+            case ContentsErrorCode.SUCCESS:
                 // Zero is reserved for Nothing. No other case may be given wire number 0, or it
                 // would be indistinguishable from an omitted field once a reader applies its
                 // default.
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case ContentsErrorCode.NotThisWeapon:
+            case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                 // From here on the wire numbers run upward by one per case, starting at 1. They
                 // are tied to the member name in each case label, not to the member's value in the
                 // enum declaration. Reordering or renumbering the enum members therefore leaves
                 // the wire output unchanged. Editing a number here changes what clients decode.
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case ContentsErrorCode.GameError:
+            case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
                 // Each wire number from 1 through 127 fits in one varint byte. For example, 2 is
                 // written as 0x02, so this reply is the two bytes 0x08 0x02.
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case ContentsErrorCode.NotEnoughStorageFreeSpace:
+            case ContentsErrorCode.COMMON_INVALID_VALUE:
                 ProtoWriter.WriteInt32(3, b);
                 break;
-            case ContentsErrorCode.Completed:
+            case ContentsErrorCode.COMMON_INVALID_COMMAND:
                 ProtoWriter.WriteInt32(4, b);
                 break;
-            case ContentsErrorCode.GameItemNotExists:
+            case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
                 ProtoWriter.WriteInt32(5, b);
                 break;
-            case ContentsErrorCode.GameItemNotEnough:
+            case ContentsErrorCode.COMMON_ALREADY_EXISTS:
                 ProtoWriter.WriteInt32(6, b);
                 break;
-            case ContentsErrorCode.UserDataSaveFailed:
+            case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
                 ProtoWriter.WriteInt32(7, b);
                 break;
-            case ContentsErrorCode.UserNotFound:
+            case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
                 ProtoWriter.WriteInt32(8, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotRentalCheck:
+            case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
                 ProtoWriter.WriteInt32(9, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotThrowAway:
+            case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
                 ProtoWriter.WriteInt32(10, b);
                 break;
-            case ContentsErrorCode.GameItemAlreadyHave:
+            case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
                 ProtoWriter.WriteInt32(11, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotThrowAwayCount:
+            case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
                 ProtoWriter.WriteInt32(12, b);
                 break;
-            case ContentsErrorCode.GameItemUnknowType:
+            case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
                 ProtoWriter.WriteInt32(13, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotUseItem:
+            case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
                 ProtoWriter.WriteInt32(14, b);
                 break;
-            case ContentsErrorCode.GameItemUseLevelNotValid:
+            case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
                 ProtoWriter.WriteInt32(15, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotDrop:
+            case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
                 ProtoWriter.WriteInt32(16, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotSell:
+            case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
                 ProtoWriter.WriteInt32(17, b);
                 break;
-            case ContentsErrorCode.GameItemBindOrNotThrowawayOrDeleted:
+            case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
                 ProtoWriter.WriteInt32(18, b);
                 break;
-            case ContentsErrorCode.GameItemClassNotValid:
+            case ContentsErrorCode.ALREADY_DELETE_FRIEND:
                 ProtoWriter.WriteInt32(19, b);
                 break;
-            case ContentsErrorCode.GameItemIsAlreadyRenewed:
+            case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
                 ProtoWriter.WriteInt32(20, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotPick:
+            case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
                 ProtoWriter.WriteInt32(21, b);
                 break;
-            case ContentsErrorCode.GameItemStackFull:
+            case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
                 ProtoWriter.WriteInt32(22, b);
                 break;
-            case ContentsErrorCode.GameItemLuckyBoxCountNotEnough:
+            case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                 ProtoWriter.WriteInt32(23, b);
                 break;
-            case ContentsErrorCode.GameCurrencyCashPointNotEnough:
+            case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                 ProtoWriter.WriteInt32(24, b);
                 break;
-            case ContentsErrorCode.GameCurrencyFreePointNotEnough:
+            case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
                 ProtoWriter.WriteInt32(25, b);
                 break;
-            case ContentsErrorCode.GameItemOnlyUserCharacterItem:
+            case ContentsErrorCode.ALREADY_FRIEND:
                 ProtoWriter.WriteInt32(26, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotUnCoatInventoryItemFiled:
+            case ContentsErrorCode.ALREADY_HAVE_GUILD:
                 ProtoWriter.WriteInt32(27, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotUnCoatInventoryPossession:
+            case ContentsErrorCode.ALREADY_MAX_GRADE:
                 ProtoWriter.WriteInt32(28, b);
                 break;
-            case ContentsErrorCode.GameItemPlayerAbility:
+            case ContentsErrorCode.ALREADY_MAX_LEVEL:
                 ProtoWriter.WriteInt32(29, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotMountItemFiled:
+            case ContentsErrorCode.ALREADY_OPENED_SITE:
                 ProtoWriter.WriteInt32(30, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotArmoryItemFiled:
+            case ContentsErrorCode.ALREADY_PROCESSED:
                 ProtoWriter.WriteInt32(31, b);
                 break;
-            case ContentsErrorCode.GameItemUnknownEquipSet:
+            case ContentsErrorCode.ALREADY_READ_MAIL:
                 ProtoWriter.WriteInt32(32, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotCoatInventoryItemFiledContainer:
+            case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
                 ProtoWriter.WriteInt32(33, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotCoatInventoryPossession:
+            case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
                 ProtoWriter.WriteInt32(34, b);
                 break;
-            case ContentsErrorCode.NotFoundMap:
+            case ContentsErrorCode.ALREADY_SUPPORTED:
                 // For example, NotFoundMap travels as 35, which is the bytes 0x08 0x23.
                 ProtoWriter.WriteInt32(35, b);
                 break;
-            case ContentsErrorCode.WeaponAwakening:
+            case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
                 ProtoWriter.WriteInt32(36, b);
                 break;
-            case ContentsErrorCode.NotOpenYet:
+            case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
                 ProtoWriter.WriteInt32(37, b);
                 break;
-            case ContentsErrorCode.GameItemTimeEnd:
+            case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
                 ProtoWriter.WriteInt32(38, b);
                 break;
-            case ContentsErrorCode.NotFoundSkill:
+            case ContentsErrorCode.BUILDING_NOT_EXISTS:
                 ProtoWriter.WriteInt32(39, b);
                 break;
-            case ContentsErrorCode.SkillSummoned:
+            case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
                 ProtoWriter.WriteInt32(40, b);
                 break;
-            case ContentsErrorCode.SkillSummonedCount:
+            case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                 ProtoWriter.WriteInt32(41, b);
                 break;
-            case ContentsErrorCode.ActorHp:
+            case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                 ProtoWriter.WriteInt32(42, b);
                 break;
-            case ContentsErrorCode.ActorMp:
+            case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
                 ProtoWriter.WriteInt32(43, b);
                 break;
-            case ContentsErrorCode.NotFoundTargets:
+            case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
                 ProtoWriter.WriteInt32(44, b);
                 break;
-            case ContentsErrorCode.MaximumStep:
+            case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
                 ProtoWriter.WriteInt32(45, b);
                 break;
-            case ContentsErrorCode.ForgeAutoBuyCurrencyTypeIsNotAvailable:
+            case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
                 ProtoWriter.WriteInt32(46, b);
                 break;
-            case ContentsErrorCode.ForgeItemNameIsEmpty:
+            case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
                 ProtoWriter.WriteInt32(47, b);
                 break;
-            case ContentsErrorCode.ForgeMaterialItemCountIsEmpty:
+            case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
                 ProtoWriter.WriteInt32(48, b);
                 break;
-            case ContentsErrorCode.ForgeAlreadyComposed:
+            case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
                 ProtoWriter.WriteInt32(49, b);
                 break;
-            case ContentsErrorCode.ForgeNotOpen:
+            case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                 ProtoWriter.WriteInt32(50, b);
                 break;
-            case ContentsErrorCode.ForgeComposeListIsNotAvailable:
+            case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                 ProtoWriter.WriteInt32(51, b);
                 break;
-            case ContentsErrorCode.ForgeComposeListRemainHoldTimeMustBePositive:
+            case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
                 ProtoWriter.WriteInt32(52, b);
                 break;
-            case ContentsErrorCode.ForgeAlreadyComposedThis:
+            case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
                 ProtoWriter.WriteInt32(53, b);
                 break;
-            case ContentsErrorCode.ForgeOpenTargetListIsEmpty:
+            case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
                 ProtoWriter.WriteInt32(54, b);
                 break;
-            case ContentsErrorCode.ForgeOpenTargetCheck:
+            case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                 ProtoWriter.WriteInt32(55, b);
                 break;
-            case ContentsErrorCode.InvalidPassword:
+            case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
                 ProtoWriter.WriteInt32(56, b);
                 break;
-            case ContentsErrorCode.TargetNotFound:
+            case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
                 ProtoWriter.WriteInt32(57, b);
                 break;
-            case ContentsErrorCode.Duplicated:
+            case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
                 ProtoWriter.WriteInt32(58, b);
                 break;
-            case ContentsErrorCode.PasswordNotMatch:
+            case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
                 ProtoWriter.WriteInt32(59, b);
                 break;
-            case ContentsErrorCode.GuildMemberNotExists:
+            case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
                 ProtoWriter.WriteInt32(60, b);
                 break;
-            case ContentsErrorCode.GuildMemberCountIncorrect:
+            case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
                 ProtoWriter.WriteInt32(61, b);
                 break;
-            case ContentsErrorCode.GuildMemberHasNotFinished:
+            case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
                 ProtoWriter.WriteInt32(62, b);
                 break;
-            case ContentsErrorCode.MyGuildError:
+            case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
                 ProtoWriter.WriteInt32(63, b);
                 break;
-            case ContentsErrorCode.GuildNotFount:
+            case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
                 ProtoWriter.WriteInt32(64, b);
                 break;
-            case ContentsErrorCode.GuildNotIsTheLeader:
+            case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
                 ProtoWriter.WriteInt32(65, b);
                 break;
-            case ContentsErrorCode.GuildMemberAutoAskMessageIsNullOrNull:
+            case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
                 ProtoWriter.WriteInt32(66, b);
                 break;
-            case ContentsErrorCode.GuildBilgiIsNotSame:
+            case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
                 ProtoWriter.WriteInt32(67, b);
                 break;
-            case ContentsErrorCode.QuestClearPointNotEnough:
+            case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
                 ProtoWriter.WriteInt32(68, b);
                 break;
-            case ContentsErrorCode.QuestMonsterClearCntNotEnough:
+            case ContentsErrorCode.CANT_USE_SCRIPT:
                 ProtoWriter.WriteInt32(69, b);
                 break;
-            case ContentsErrorCode.QuestGiveUpFail:
+            case ContentsErrorCode.CHATTING_CHANNEL_FULL:
                 ProtoWriter.WriteInt32(70, b);
                 break;
-            case ContentsErrorCode.QuestObj11TargetNotFount:
+            case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
                 ProtoWriter.WriteInt32(71, b);
                 break;
-            case ContentsErrorCode.QuestEvent10TargetNoFound:
+            case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
                 ProtoWriter.WriteInt32(72, b);
                 break;
-            case ContentsErrorCode.QuestJpValueNotEnough:
+            case ContentsErrorCode.CREATED_CSV_FILE:
                 ProtoWriter.WriteInt32(73, b);
                 break;
-            case ContentsErrorCode.QuestCollectTargetNotFount:
+            case ContentsErrorCode.DELETED_CHARACTER:
                 ProtoWriter.WriteInt32(74, b);
                 break;
-            case ContentsErrorCode.QuestDontKillNotFount:
+            case ContentsErrorCode.DEPOT_FULL:
                 ProtoWriter.WriteInt32(75, b);
                 break;
-            case ContentsErrorCode.QuestGiveUpNotGiveUpMainQuest:
+            case ContentsErrorCode.DIFFERENT_FACTION:
                 ProtoWriter.WriteInt32(76, b);
                 break;
-            case ContentsErrorCode.QuestOpState:
+            case ContentsErrorCode.DO_CREATE_PC:
                 ProtoWriter.WriteInt32(77, b);
                 break;
-            case ContentsErrorCode.QuestOpTypeUnknown:
+            case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
                 ProtoWriter.WriteInt32(78, b);
                 break;
-            case ContentsErrorCode.QuestOpTypeTitleIdxUnknown:
+            case ContentsErrorCode.DONT_HAVE_GUILD:
                 ProtoWriter.WriteInt32(79, b);
                 break;
-            case ContentsErrorCode.QuestOpTypeTitleNotHave:
+            case ContentsErrorCode.DONT_HAVE_LAND:
                 ProtoWriter.WriteInt32(80, b);
                 break;
-            case ContentsErrorCode.QuestOpTypeTitleAlreadyBehind:
+            case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
                 ProtoWriter.WriteInt32(81, b);
                 break;
-            case ContentsErrorCode.QuestOpTypeEquipItemIsIndestructible:
+            case ContentsErrorCode.DUPLICATE_GUILD_NAME:
                 ProtoWriter.WriteInt32(82, b);
                 break;
-            case ContentsErrorCode.QuestAcceptCheck:
+            case ContentsErrorCode.END_EVENT_TIME:
                 ProtoWriter.WriteInt32(83, b);
                 break;
-            case ContentsErrorCode.QuestMobOrCollectCntNoFount:
+            case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
                 ProtoWriter.WriteInt32(84, b);
                 break;
-            case ContentsErrorCode.DuelZoneNotForMyGuild:
+            case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
                 ProtoWriter.WriteInt32(85, b);
                 break;
-            case ContentsErrorCode.DuelZoneNotEmptyZone:
+            case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
                 ProtoWriter.WriteInt32(86, b);
                 break;
-            case ContentsErrorCode.DuelZoneOptionValueOutOfRange:
+            case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                 ProtoWriter.WriteInt32(87, b);
                 break;
-            case ContentsErrorCode.DuelZoneOptionCreatePriceNotEnough:
+            case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                 ProtoWriter.WriteInt32(88, b);
                 break;
-            case ContentsErrorCode.DuelZoneNotZoneMaster:
+            case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
                 ProtoWriter.WriteInt32(89, b);
                 break;
-            case ContentsErrorCode.DuelZoneInvalidZoneForBetting:
+            case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
                 ProtoWriter.WriteInt32(90, b);
                 break;
-            case ContentsErrorCode.DuelZoneAlreadyBetted:
+            case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
                 ProtoWriter.WriteInt32(91, b);
                 break;
-            case ContentsErrorCode.DuelZonePriceNotEnough:
+            case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
                 ProtoWriter.WriteInt32(92, b);
                 break;
-            case ContentsErrorCode.DuelZoneNoPriceForWithdraw:
+            case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
                 ProtoWriter.WriteInt32(93, b);
                 break;
-            case ContentsErrorCode.DuelZoneOptionTryToEnterWithoutPass:
+            case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
                 ProtoWriter.WriteInt32(94, b);
                 break;
-            case ContentsErrorCode.DuelZoneReadyToStartZone:
+            case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
                 ProtoWriter.WriteInt32(95, b);
                 break;
-            case ContentsErrorCode.DuelZoneNotReadyToReady:
+            case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
                 ProtoWriter.WriteInt32(96, b);
                 break;
-            case ContentsErrorCode.DuelZoneNotOwner:
+            case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
                 ProtoWriter.WriteInt32(97, b);
                 break;
-            case ContentsErrorCode.DuelZoneFilledAlready:
+            case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
                 ProtoWriter.WriteInt32(98, b);
                 break;
-            case ContentsErrorCode.DuelZoneTargetNotFound:
+            case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
                 ProtoWriter.WriteInt32(99, b);
                 break;
-            case ContentsErrorCode.DuelZoneNotReadyToOb:
+            case ContentsErrorCode.FOOD_FULL:
                 ProtoWriter.WriteInt32(100, b);
                 break;
-            case ContentsErrorCode.DuelZoneFinishedAlready:
+            case ContentsErrorCode.FOOD_RESOURCES_FULL:
                 ProtoWriter.WriteInt32(101, b);
                 break;
-            case ContentsErrorCode.DuelZoneCancelLimitDate:
+            case ContentsErrorCode.FRIEND_LIST_FULL:
                 ProtoWriter.WriteInt32(102, b);
                 break;
-            case ContentsErrorCode.DuelZoneCanceledAlready:
+            case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
                 ProtoWriter.WriteInt32(103, b);
                 break;
-            case ContentsErrorCode.DuelZoneNotObInfo:
+            case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
                 ProtoWriter.WriteInt32(104, b);
                 break;
-            case ContentsErrorCode.DuelZoneMasterClosed:
+            case ContentsErrorCode.HAVE_TO_HARVEST:
                 ProtoWriter.WriteInt32(105, b);
                 break;
-            case ContentsErrorCode.DuelZoneOptionInvalidPriceType:
+            case ContentsErrorCode.INCLUDE_DEAD_NPC:
                 ProtoWriter.WriteInt32(106, b);
                 break;
-            case ContentsErrorCode.DuelZoneMyGuildOrSelfNotAllowedBetting:
+            case ContentsErrorCode.INVALID_BUILDING_LEVEL:
                 ProtoWriter.WriteInt32(107, b);
                 break;
-            case ContentsErrorCode.DuelZoneEnterLimitedGuildUser:
+            case ContentsErrorCode.INVALID_CASHDATA:
                 ProtoWriter.WriteInt32(108, b);
                 break;
-            case ContentsErrorCode.DuelZoneFailNonControllableUser:
+            case ContentsErrorCode.INVALID_CASHITEM_DATA:
                 ProtoWriter.WriteInt32(109, b);
                 break;
-            case ContentsErrorCode.DuelZoneFailWrongMapName:
+            case ContentsErrorCode.INVALID_CASHITEM_ID:
                 ProtoWriter.WriteInt32(110, b);
                 break;
-            case ContentsErrorCode.DuelZoneFailWrongXYPoint:
+            case ContentsErrorCode.INVALID_CHANNEL:
                 ProtoWriter.WriteInt32(111, b);
                 break;
-            case ContentsErrorCode.DuelZoneFailNoControllableMap:
+            case ContentsErrorCode.INVALID_CLEAR_LEVEL:
                 ProtoWriter.WriteInt32(112, b);
                 break;
-            case ContentsErrorCode.DuelZoneFailZoneReadyNotSetted:
+            case ContentsErrorCode.INVALID_COST_TYPE:
                 ProtoWriter.WriteInt32(113, b);
                 break;
-            case ContentsErrorCode.MarketPossibleFindCountMaximum:
+            case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
                 ProtoWriter.WriteInt32(114, b);
                 break;
-            case ContentsErrorCode.BettingFortuneInvalidBettingNum:
+            case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
                 ProtoWriter.WriteInt32(115, b);
                 break;
-            case ContentsErrorCode.InvalidInvestRate:
+            case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
                 ProtoWriter.WriteInt32(116, b);
                 break;
-            case ContentsErrorCode.OverMaximumFortunetellingCount:
+            case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
                 ProtoWriter.WriteInt32(117, b);
                 break;
-            case ContentsErrorCode.NotHaveFortunetellingData:
+            case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
                 ProtoWriter.WriteInt32(118, b);
                 break;
-            case ContentsErrorCode.AlreadyReceivedOrNoInvestingUser:
+            case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
                 ProtoWriter.WriteInt32(119, b);
                 break;
-            case ContentsErrorCode.AlreadyAddOrOverMaximumFriendCount:
+            case ContentsErrorCode.INVALID_EQUIP_SLOT:
                 ProtoWriter.WriteInt32(120, b);
                 break;
-            case ContentsErrorCode.AlreadyAddOrOverMaximumBlockCount:
+            case ContentsErrorCode.INVALID_EVENT_ID:
                 ProtoWriter.WriteInt32(121, b);
                 break;
-            case ContentsErrorCode.NotAvailableUser:
+            case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
                 ProtoWriter.WriteInt32(122, b);
                 break;
-            case ContentsErrorCode.AlreadyDestroyedSummonedBeast:
+            case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
                 ProtoWriter.WriteInt32(123, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotTransferItemFiledContainer:
+            case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
                 ProtoWriter.WriteInt32(124, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotTransferInventoryItemFiled:
+            case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
                 ProtoWriter.WriteInt32(125, b);
                 break;
-            case ContentsErrorCode.GameItemServerAvatarItemTransferFailed:
+            case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
                 ProtoWriter.WriteInt32(126, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotTransferHuntholdInventoryPossession:
+            case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                 // 127 is the largest wire number that still fits in a single varint byte, 0x7F.
                 ProtoWriter.WriteInt32(127, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotTransferReceivedNumEqual:
+            case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
                 // From 128 upward every value needs two varint bytes. 128 is written as 0x80 0x01:
                 // the low seven bits are zero with the continuation bit set, then 1 for the next
                 // group of seven.
                 ProtoWriter.WriteInt32(128, b);
                 break;
-            case ContentsErrorCode.ServerMoveNodeWaitTimeIsOver:
+            case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
                 ProtoWriter.WriteInt32(129, b);
                 break;
-            case ContentsErrorCode.QuestCancelKillInstTeleportCheck:
+            case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
                 ProtoWriter.WriteInt32(130, b);
                 break;
-            case ContentsErrorCode.QuestCancelCVoteCheck:
+            case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
                 ProtoWriter.WriteInt32(131, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotRereoll:
+            case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
                 ProtoWriter.WriteInt32(132, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotSocketLinkOver:
+            case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
                 ProtoWriter.WriteInt32(133, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotSocketBoundOver:
+            case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
                 ProtoWriter.WriteInt32(134, b);
                 break;
-            case ContentsErrorCode.GameItemCanNotUnSocketDoesNotHave:
+            case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
                 ProtoWriter.WriteInt32(135, b);
                 break;
-            case ContentsErrorCode.TargetItemAlreadyRemovedSocket:
+            case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
                 ProtoWriter.WriteInt32(136, b);
                 break;
-            case ContentsErrorCode.ItemColorNotAvailable:
+            case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
                 ProtoWriter.WriteInt32(137, b);
                 break;
-            case ContentsErrorCode.DuplicatedRequestExists:
+            case ContentsErrorCode.INVALID_ITEM_AMOUNT:
                 ProtoWriter.WriteInt32(138, b);
                 break;
-            case ContentsErrorCode.OperationAlreadyFinished:
+            case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
                 ProtoWriter.WriteInt32(139, b);
                 break;
-            case ContentsErrorCode.GuildDenyVoteNotPossible:
+            case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
                 ProtoWriter.WriteInt32(140, b);
                 break;
-            case ContentsErrorCode.GuildAlreadyVoted:
+            case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
                 ProtoWriter.WriteInt32(141, b);
                 break;
-            case ContentsErrorCode.GuildInvalidVoteState:
+            case ContentsErrorCode.INVALID_ITEM_LEVEL:
                 ProtoWriter.WriteInt32(142, b);
                 break;
-            case ContentsErrorCode.Overlapped:
+            case ContentsErrorCode.INVALID_ITEM_ID:
                 ProtoWriter.WriteInt32(143, b);
                 break;
-            case ContentsErrorCode.GuidNameChangeIsAlreadyDoneToday:
+            case ContentsErrorCode.INVALID_INVASION_ATTACKER:
                 ProtoWriter.WriteInt32(144, b);
                 break;
-            case ContentsErrorCode.GuidNameAlreadyExicst:
+            case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
                 ProtoWriter.WriteInt32(145, b);
                 break;
-            case ContentsErrorCode.TradePostItemRemovedCurrency:
+            case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
                 ProtoWriter.WriteInt32(146, b);
                 break;
-            case ContentsErrorCode.TradePostWriterSelection:
+            case ContentsErrorCode.INVALID_LAND_INDEX:
                 ProtoWriter.WriteInt32(147, b);
                 break;
-            case ContentsErrorCode.GuildMemberNumNotEnough:
+            case ContentsErrorCode.INVALID_MAIL_ID:
                 ProtoWriter.WriteInt32(148, b);
                 break;
-            case ContentsErrorCode.EmotionAccessoryDcValueNotEnough:
+            case ContentsErrorCode.INVALID_MAIL_LENGTH:
                 ProtoWriter.WriteInt32(149, b);
                 break;
-            case ContentsErrorCode.OutOfProtectMyStorageRange:
+            case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
                 ProtoWriter.WriteInt32(150, b);
                 break;
-            case ContentsErrorCode.WrongPosRebirthAccessory:
+            case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
                 ProtoWriter.WriteInt32(151, b);
                 break;
-            case ContentsErrorCode.InvalidStringType:
+            case ContentsErrorCode.INVALID_PC_CLASS:
                 ProtoWriter.WriteInt32(152, b);
                 break;
-            case ContentsErrorCode.NotEmptyWrote:
+            case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
                 ProtoWriter.WriteInt32(153, b);
                 break;
-            case ContentsErrorCode.NotReadyDirectCall:
+            case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
                 ProtoWriter.WriteInt32(154, b);
                 break;
-            case ContentsErrorCode.IdentifyNumberIsDifferent:
+            case ContentsErrorCode.INVALID_PCID:
                 ProtoWriter.WriteInt32(155, b);
                 break;
-            case ContentsErrorCode.NotReceivedLetterState:
+            case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
                 ProtoWriter.WriteInt32(156, b);
                 break;
-            case ContentsErrorCode.LetterSenderUserIsDeleted:
+            case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
                 ProtoWriter.WriteInt32(157, b);
                 break;
-            case ContentsErrorCode.RmPkValueIsOver:
+            case ContentsErrorCode.INVALID_SPAWN_DATA:
                 ProtoWriter.WriteInt32(158, b);
                 break;
-            case ContentsErrorCode.FriendListCount:
+            case ContentsErrorCode.INVALID_SPOT_ID:
                 ProtoWriter.WriteInt32(159, b);
                 break;
-            case ContentsErrorCode.BlockListCount:
+            case ContentsErrorCode.INVALID_STAGE_ID:
                 ProtoWriter.WriteInt32(160, b);
                 break;
-            case ContentsErrorCode.InvalidMyselfDestroy:
+            case ContentsErrorCode.INVALID_STAGE_REWARD:
                 ProtoWriter.WriteInt32(161, b);
                 break;
-            case ContentsErrorCode.GameCurrencyGuildExpNotEnough:
+            case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
                 ProtoWriter.WriteInt32(162, b);
                 break;
-            case ContentsErrorCode.GuildIconSizeOver:
+            case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
                 ProtoWriter.WriteInt32(163, b);
                 break;
-            case ContentsErrorCode.RefineryInvalidTryCount:
+            case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
                 ProtoWriter.WriteInt32(164, b);
                 break;
-            case ContentsErrorCode.QuestTeleportDisable:
+            case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
                 ProtoWriter.WriteInt32(165, b);
                 break;
-            case ContentsErrorCode.ActionIsNotInProgress:
+            case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
                 ProtoWriter.WriteInt32(166, b);
                 break;
-            case ContentsErrorCode.ItemOptionListIsEmpty:
+            case ContentsErrorCode.INVALID_TUTORIAL_ID:
                 ProtoWriter.WriteInt32(167, b);
                 break;
-            case ContentsErrorCode.ItemOptionLevelIsMinimum:
+            case ContentsErrorCode.INVALID_VISITOR:
                 ProtoWriter.WriteInt32(168, b);
                 break;
-            case ContentsErrorCode.ItemOptionLevelCheckFailed:
+            case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
                 ProtoWriter.WriteInt32(169, b);
                 break;
-            case ContentsErrorCode.SiegeZoneWarCurrentInvalid:
+            case ContentsErrorCode.INVALID_EXTEND_SIZE:
                 ProtoWriter.WriteInt32(170, b);
                 break;
-            case ContentsErrorCode.SiegeZoneIsNotForMineGuild:
+            case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
                 ProtoWriter.WriteInt32(171, b);
                 break;
-            case ContentsErrorCode.SiegeZoneMyGuildOrSelfNotAllowedBetting:
+            case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
                 ProtoWriter.WriteInt32(172, b);
                 break;
-            case ContentsErrorCode.SiegeZoneReadyToStartZone:
+            case ContentsErrorCode.INVALID_TOWN_LEVEL:
                 ProtoWriter.WriteInt32(173, b);
                 break;
-            case ContentsErrorCode.SiegeZoneAlreadyBetted:
+            case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
                 ProtoWriter.WriteInt32(174, b);
                 break;
-            case ContentsErrorCode.SiegeZoneNotBetEnough:
+            case ContentsErrorCode.INVENTORY_FULL:
                 ProtoWriter.WriteInt32(175, b);
                 break;
-            case ContentsErrorCode.SiegeZoneNoPriceForWithdraw:
+            case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
                 ProtoWriter.WriteInt32(176, b);
                 break;
-            case ContentsErrorCode.SiegeZoneAlreadyWithdrawed:
+            case ContentsErrorCode.LAND_FULL:
                 ProtoWriter.WriteInt32(177, b);
                 break;
-            case ContentsErrorCode.SiegeZoneRemainPriceNotEnongh:
+            case ContentsErrorCode.LAND_NOT_EXISTS:
                 ProtoWriter.WriteInt32(178, b);
                 break;
-            case ContentsErrorCode.GameItemNotIdentified:
+            case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
                 ProtoWriter.WriteInt32(179, b);
                 break;
-            case ContentsErrorCode.GuildMemberIdValueIsSameMaster:
+            case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
                 ProtoWriter.WriteInt32(180, b);
                 break;
-            case ContentsErrorCode.PurposeCountIsMaximum:
+            case ContentsErrorCode.MANAGEMENT_WORKING:
                 ProtoWriter.WriteInt32(181, b);
                 break;
-            case ContentsErrorCode.BettingFortuneNeedUpdate:
+            case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
                 ProtoWriter.WriteInt32(182, b);
                 break;
-            case ContentsErrorCode.InvalidBettingFortuneStatus:
+            case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
                 ProtoWriter.WriteInt32(183, b);
                 break;
-            case ContentsErrorCode.GameItemAlreadyRefined:
+            case ContentsErrorCode.MAX_GOLEM_COUNT:
                 ProtoWriter.WriteInt32(184, b);
                 break;
-            case ContentsErrorCode.InvalidRefineOperation:
+            case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
                 ProtoWriter.WriteInt32(185, b);
                 break;
-            case ContentsErrorCode.InvalidRefineOptionItem:
+            case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
                 ProtoWriter.WriteInt32(186, b);
                 break;
-            case ContentsErrorCode.InvalidTransferFactor:
+            case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
                 ProtoWriter.WriteInt32(187, b);
                 break;
-            case ContentsErrorCode.ItemOptionMemberMustBePositive:
+            case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
                 ProtoWriter.WriteInt32(188, b);
                 break;
-            case ContentsErrorCode.ItemOptionSourceListIsEmpty:
+            case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                 ProtoWriter.WriteInt32(189, b);
                 break;
-            case ContentsErrorCode.ItemOptionMeltCountCheckFailed:
+            case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
                 ProtoWriter.WriteInt32(190, b);
                 break;
-            case ContentsErrorCode.ItemImmortalValueMemberMustBePositive:
+            case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
                 ProtoWriter.WriteInt32(191, b);
                 break;
-            case ContentsErrorCode.ItemImmortalTargetIsEmpty:
+            case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
                 ProtoWriter.WriteInt32(192, b);
                 break;
-            case ContentsErrorCode.GameItemAutoEquipCheck:
+            case ContentsErrorCode.NO_LAND_SUPPORTABLE:
                 ProtoWriter.WriteInt32(193, b);
                 break;
-            case ContentsErrorCode.CurePkRecoverMoneyValueError:
+            case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
                 ProtoWriter.WriteInt32(194, b);
                 break;
-            case ContentsErrorCode.GuildNotNewbieMate:
+            case ContentsErrorCode.NONE_LAND_DATATABLE:
                 ProtoWriter.WriteInt32(195, b);
                 break;
-            case ContentsErrorCode.SiegeDominionGetPointAlreadyCalculated:
+            case ContentsErrorCode.NOT_ACQUIRED_CLASS:
                 ProtoWriter.WriteInt32(196, b);
                 break;
-            case ContentsErrorCode.GameCurrencyCurrentValueStringEmpty:
+            case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
                 ProtoWriter.WriteInt32(197, b);
                 break;
-            case ContentsErrorCode.GameCurrencyCurrentValueStringInvalid:
+            case ContentsErrorCode.NOT_COMPLETE_QUEST:
                 ProtoWriter.WriteInt32(198, b);
                 break;
-            case ContentsErrorCode.GameCurrencyCurrentValueListEmpty:
+            case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
                 ProtoWriter.WriteInt32(199, b);
                 break;
-            case ContentsErrorCode.GameCurrencyCurrentValueTypeInvalid:
+            case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
                 ProtoWriter.WriteInt32(200, b);
                 break;
-            case ContentsErrorCode.GameCurrencyCurrentValueNotEnough:
+            case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
                 ProtoWriter.WriteInt32(201, b);
                 break;
-            case ContentsErrorCode.BettingFortuneHasBeenPrinted:
+            case ContentsErrorCode.NOT_ENOUGH_AP:
                 ProtoWriter.WriteInt32(202, b);
                 break;
-            case ContentsErrorCode.SiegeDominionNoMemberExistInPoint:
+            case ContentsErrorCode.NOT_ENOUGH_BOOK:
                 ProtoWriter.WriteInt32(203, b);
                 break;
-            case ContentsErrorCode.SiegeDominionGetPointNotStarted:
+            case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
                 ProtoWriter.WriteInt32(204, b);
                 break;
-            case ContentsErrorCode.SiegeDominionGuildNameConvertFailed:
+            case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
                 ProtoWriter.WriteInt32(205, b);
                 break;
-            case ContentsErrorCode.QuestGiveupKillInstTeleportCheck:
+            case ContentsErrorCode.NOT_ENOUGH_FOOD:
                 ProtoWriter.WriteInt32(206, b);
                 break;
-            case ContentsErrorCode.QuestBeforeCheck:
+            case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
                 ProtoWriter.WriteInt32(207, b);
                 break;
-            case ContentsErrorCode.ContentBuffNotFound:
+            case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
                 ProtoWriter.WriteInt32(208, b);
                 break;
-            case ContentsErrorCode.MarketNotEnableToRegard:
+            case ContentsErrorCode.NOT_ENOUGH_ITEM:
                 ProtoWriter.WriteInt32(209, b);
                 break;
-            case ContentsErrorCode.MarketOtherUserTrying:
+            case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
                 ProtoWriter.WriteInt32(210, b);
                 break;
-            case ContentsErrorCode.InvalidGroupInviteType:
+            case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
                 ProtoWriter.WriteInt32(211, b);
                 break;
-            case ContentsErrorCode.NoGroupInvite:
+            case ContentsErrorCode.NOT_ENOUGH_PP:
                 ProtoWriter.WriteInt32(212, b);
                 break;
-            case ContentsErrorCode.HasMainQuest:
+            case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
                 ProtoWriter.WriteInt32(213, b);
                 break;
-            case ContentsErrorCode.GuildJoinOrYourWaitingGuild:
+            case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
                 ProtoWriter.WriteInt32(214, b);
                 break;
-            case ContentsErrorCode.GuildInvalidOperationUsingInfluence:
+            case ContentsErrorCode.NOT_ENOUGH_RUBIT:
                 ProtoWriter.WriteInt32(215, b);
                 break;
-            case ContentsErrorCode.GuildSiegeWinGuild:
+            case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
                 ProtoWriter.WriteInt32(216, b);
                 break;
-            case ContentsErrorCode.GuildLeaderNotGiveUp:
+            case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                 ProtoWriter.WriteInt32(217, b);
                 break;
-            case ContentsErrorCode.MarketSellingCountExceeded:
+            case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                 ProtoWriter.WriteInt32(218, b);
                 break;
-            case ContentsErrorCode.CurePkRecoverMoneyValueCheckHType:
+            case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
                 ProtoWriter.WriteInt32(219, b);
                 break;
-            case ContentsErrorCode.CurePkRecoverMoneyValueCheckPaymentLack:
+            case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
                 ProtoWriter.WriteInt32(220, b);
                 break;
-            case ContentsErrorCode.GiftBoxGetFailWrongIndex:
+            case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
                 ProtoWriter.WriteInt32(221, b);
                 break;
-            case ContentsErrorCode.GiftBoxGetFailNoMoreSelect:
+            case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
                 ProtoWriter.WriteInt32(222, b);
                 break;
-            case ContentsErrorCode.NotEmptyReverseInvState:
+            case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
                 ProtoWriter.WriteInt32(223, b);
                 break;
-            case ContentsErrorCode.ZeroReverseInvState:
+            case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
                 ProtoWriter.WriteInt32(224, b);
                 break;
-            case ContentsErrorCode.ReverseInvStateChecksumFail:
+            case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
                 ProtoWriter.WriteInt32(225, b);
                 break;
-            case ContentsErrorCode.ReverseInvStateGuidSame:
+            case ContentsErrorCode.NOT_EQUAL_APPID:
                 ProtoWriter.WriteInt32(226, b);
                 break;
-            case ContentsErrorCode.ReverseInvFirstInvdateNotValid:
+            case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
                 ProtoWriter.WriteInt32(227, b);
                 break;
-            case ContentsErrorCode.ReverseInvSecondInvdateNotValid:
+            case ContentsErrorCode.NOT_EQUIPITEM:
                 ProtoWriter.WriteInt32(228, b);
                 break;
-            case ContentsErrorCode.ReverseInvOpenTimeExceeded:
+            case ContentsErrorCode.NOT_EXIST_ARMORY:
                 ProtoWriter.WriteInt32(229, b);
                 break;
-            case ContentsErrorCode.ReverseInvOpenWaitTimeExceeded:
+            case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
                 ProtoWriter.WriteInt32(230, b);
                 break;
-            case ContentsErrorCode.ReverseInvOpenWaitPoolInValid:
+            case ContentsErrorCode.NOT_EXIST_QUEST:
                 ProtoWriter.WriteInt32(231, b);
                 break;
-            case ContentsErrorCode.ReverseInvOpenWaitPoolTimeInValid:
+            case ContentsErrorCode.NOT_HAVE_EVENT_ID:
                 ProtoWriter.WriteInt32(232, b);
                 break;
-            case ContentsErrorCode.GuildSetCheckLeadership:
+            case ContentsErrorCode.NOT_IN_STAGE:
                 ProtoWriter.WriteInt32(233, b);
                 break;
-            case ContentsErrorCode.GuildSiegeLosingGuild:
+            case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
                 ProtoWriter.WriteInt32(234, b);
                 break;
-            case ContentsErrorCode.SiegeDominionValidOwnerGuild:
+            case ContentsErrorCode.NOT_OPENED_SITE:
                 ProtoWriter.WriteInt32(235, b);
                 break;
-            case ContentsErrorCode.SiegeDominionGetPointKeepingGuild:
+            case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
                 ProtoWriter.WriteInt32(236, b);
                 break;
-            case ContentsErrorCode.GuildSiegeJoinGuild:
+            case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
                 ProtoWriter.WriteInt32(237, b);
                 break;
-            case ContentsErrorCode.GuildSiegeSetGuild:
+            case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
                 ProtoWriter.WriteInt32(238, b);
                 break;
-            case ContentsErrorCode.SiegeZoneReentryPated:
+            case ContentsErrorCode.NPC_FULL:
                 ProtoWriter.WriteInt32(239, b);
                 break;
-            case ContentsErrorCode.UserDataNotFount:
+            case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
                 ProtoWriter.WriteInt32(240, b);
                 break;
-            case ContentsErrorCode.ItemUsingDoesNotHave:
+            case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
                 ProtoWriter.WriteInt32(241, b);
                 break;
-            case ContentsErrorCode.ItemCountTooLarge:
+            case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
                 ProtoWriter.WriteInt32(242, b);
                 break;
-            case ContentsErrorCode.ItemResetDoesNotHave:
+            case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
                 ProtoWriter.WriteInt32(243, b);
                 break;
-            case ContentsErrorCode.ItemRearrangeFail:
+            case ContentsErrorCode.OVER_MAX_RESET_COUNT:
                 ProtoWriter.WriteInt32(244, b);
                 break;
-            case ContentsErrorCode.ItemRearrangeOptionDoesNotHave:
+            case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
                 ProtoWriter.WriteInt32(245, b);
                 break;
-            case ContentsErrorCode.ItemRearrangeSameClassCount:
+            case ContentsErrorCode.PC_ALREADY_EXISTS:
                 ProtoWriter.WriteInt32(246, b);
                 break;
-            case ContentsErrorCode.ItemRearrangeLocked:
+            case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
                 ProtoWriter.WriteInt32(247, b);
                 break;
-            case ContentsErrorCode.GameItemAutoEquipCheckInventoryRankNotEnough:
+            case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
                 ProtoWriter.WriteInt32(248, b);
                 break;
-            case ContentsErrorCode.GameItemAutoEquipCheckInventoryNotEmpty:
+            case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
                 ProtoWriter.WriteInt32(249, b);
                 break;
-            case ContentsErrorCode.UserBusy:
+            case ContentsErrorCode.RESOURCES_FULL:
                 ProtoWriter.WriteInt32(250, b);
                 break;
-            case ContentsErrorCode.ChatInvalidChannelType:
+            case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
                 ProtoWriter.WriteInt32(251, b);
                 break;
-            case ContentsErrorCode.ItemGateListIsEmpty:
+            case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
                 ProtoWriter.WriteInt32(252, b);
                 break;
-            case ContentsErrorCode.ItemGateLevelIsMaximum:
+            case ContentsErrorCode.RESTRICTION_USER:
                 ProtoWriter.WriteInt32(253, b);
                 break;
-            case ContentsErrorCode.ItemGateLevelCheckFailed:
+            case ContentsErrorCode.SAME_CHATTING_CHANNEL:
                 ProtoWriter.WriteInt32(254, b);
                 break;
-            case ContentsErrorCode.SkillMuliRewindCountCheckFailed:
+            case ContentsErrorCode.SAME_PC:
                 // 255 is written as 0xFF 0x01. Wire numbers above one byte's range are allowed
                 // here because the field is a varint, not a fixed byte. Clients must not store
                 // this code in a single byte.
                 ProtoWriter.WriteInt32(255, b);
                 break;
-            case ContentsErrorCode.TrainingSkillLarpLearnTry:
+            case ContentsErrorCode.SAME_USER:
                 // 256 is written as 0x80 0x02.
                 ProtoWriter.WriteInt32(256, b);
                 break;
-            case ContentsErrorCode.TrainingSkillLarpNotLarnTime:
+            case ContentsErrorCode.SERVER_FULL:
                 ProtoWriter.WriteInt32(257, b);
                 break;
-            case ContentsErrorCode.TrainingSkillLarpNotLarnAlready:
+            case ContentsErrorCode.SHAREABLE_TIME_OVER:
                 ProtoWriter.WriteInt32(258, b);
                 break;
-            case ContentsErrorCode.GuildNoticeMsgOverflow:
+            case ContentsErrorCode.SITE_FULL:
                 ProtoWriter.WriteInt32(259, b);
                 break;
-            case ContentsErrorCode.GuildNoSynthesisData:
+            case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
                 ProtoWriter.WriteInt32(260, b);
                 break;
-            case ContentsErrorCode.WingConvertTypeError:
+            case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
                 ProtoWriter.WriteInt32(261, b);
                 break;
-            case ContentsErrorCode.WingConvertLostItems:
+            case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
                 ProtoWriter.WriteInt32(262, b);
                 break;
-            case ContentsErrorCode.WingConvertNoGameCash:
+            case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
                 ProtoWriter.WriteInt32(263, b);
                 break;
-            case ContentsErrorCode.WingConvertNoHuntInsideSpace:
+            case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
                 ProtoWriter.WriteInt32(264, b);
                 break;
-            case ContentsErrorCode.WingConvertNoHoldSpace:
+            case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
                 ProtoWriter.WriteInt32(265, b);
                 break;
-            case ContentsErrorCode.NMSaveFailContents:
+            case ContentsErrorCode.TOO_MANY_SEND_MAIL:
                 ProtoWriter.WriteInt32(266, b);
                 break;
-            case ContentsErrorCode.InstContentsLostCompletly:
+            case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
                 ProtoWriter.WriteInt32(267, b);
                 break;
-            case ContentsErrorCode.InstWrongAccessAndDestroy:
+            case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
                 ProtoWriter.WriteInt32(268, b);
                 break;
-            case ContentsErrorCode.InstFuncNull:
+            case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
                 ProtoWriter.WriteInt32(269, b);
                 break;
-            case ContentsErrorCode.InstCreateTimeLimitExceed:
+            case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
                 ProtoWriter.WriteInt32(270, b);
                 break;
-            case ContentsErrorCode.InstUnknownTypeInstCreate:
+            case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
                 ProtoWriter.WriteInt32(271, b);
                 break;
-            case ContentsErrorCode.InstGroupNo:
+            case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
                 ProtoWriter.WriteInt32(272, b);
                 break;
-            case ContentsErrorCode.SiegeGateCreateInstance:
+            case ContentsErrorCode.SYSTEM_FAULT:
                 ProtoWriter.WriteInt32(273, b);
                 break;
-            case ContentsErrorCode.SiegeZoneSelectSide:
+            case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
                 ProtoWriter.WriteInt32(274, b);
                 break;
-            case ContentsErrorCode.SiegeZoneEntryInfoNotSet:
+            case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
                 ProtoWriter.WriteInt32(275, b);
                 break;
-            case ContentsErrorCode.SiegeZoneNoInst:
+            case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
                 ProtoWriter.WriteInt32(276, b);
                 break;
-            case ContentsErrorCode.NoMsgContentsMgr:
+            case ContentsErrorCode.UNUSUAL_PLAY:
                 ProtoWriter.WriteInt32(277, b);
                 break;
-            case ContentsErrorCode.SiegeReentryTimeNotPassed:
+            case ContentsErrorCode.VERIFY_DAMAGE_OVER:
                 ProtoWriter.WriteInt32(278, b);
                 break;
-            case ContentsErrorCode.MarketGmSaleNoItem:
+            case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
                 ProtoWriter.WriteInt32(279, b);
                 break;
-            case ContentsErrorCode.MarketGmSaleNoPrice:
+            case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
                 ProtoWriter.WriteInt32(280, b);
                 break;
-            case ContentsErrorCode.BattleFieldNotInBattleField:
+            case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                 ProtoWriter.WriteInt32(281, b);
                 break;
-            case ContentsErrorCode.TradeErrorOversellItem:
+            case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
                 ProtoWriter.WriteInt32(282, b);
                 break;
-            case ContentsErrorCode.TradeErrorItemIsNotOversellItem:
+            case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
                 ProtoWriter.WriteInt32(283, b);
                 break;
-            case ContentsErrorCode.TradeErrorItemIsAlreadyOversellItem:
+            case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
                 ProtoWriter.WriteInt32(284, b);
                 break;
-            case ContentsErrorCode.TradeErrorItemIsNotTradeable:
+            case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
                 ProtoWriter.WriteInt32(285, b);
                 break;
-            case ContentsErrorCode.TradeErrorItemIsNotInTradeListOfTheCountry:
+            case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
                 ProtoWriter.WriteInt32(286, b);
                 break;
-            case ContentsErrorCode.TradeErrorInvalidItem:
+            case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
                 ProtoWriter.WriteInt32(287, b);
                 break;
-            case ContentsErrorCode.EmotionErrorSameMyEmotion:
+            case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
                 ProtoWriter.WriteInt32(288, b);
                 break;
-            case ContentsErrorCode.EmotionErrorAlreadyLocked:
+            case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
                 ProtoWriter.WriteInt32(289, b);
                 break;
-            case ContentsErrorCode.EmotionErrorUnknownSortType:
+            case ContentsErrorCode.RUBIT_FULL:
                 // 290 is the highest wire number in the table. It is written as 0xA2 0x02: the low
                 // seven bits are 34, which becomes 0xA2 with the continuation bit set, followed by
                 // 2. The whole reply is then 0x08 0xA2 0x02, three bytes.

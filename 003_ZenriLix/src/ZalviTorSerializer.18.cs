@@ -43,26 +43,26 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
         var purchaseCountType = obj.PurchaseCountType;
         // DefaultType is the omitted default and pairs with wire value 0.
-        if (purchaseCountType != SaleCashPurchaseCountType.DefaultType)
+        if (purchaseCountType != SaleCashPurchaseCountType.NONE)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             // Wire numbers 0 to 3 are fixed here and do not come from the enum's underlying
             // values, so reordering the enum must not change them. Any other value throws instead
             // of writing an unknown number.
             var enumType = purchaseCountType;
-            if (enumType == SaleCashPurchaseCountType.DefaultType)
+            if (enumType == SaleCashPurchaseCountType.NONE)
             {
                 ProtoWriter.WriteInt32(0, dest);
             }
-            else if (enumType == SaleCashPurchaseCountType.Minute)
+            else if (enumType == SaleCashPurchaseCountType.ACCOUNT)
             {
                 ProtoWriter.WriteInt32(1, dest);
             }
-            else if (enumType == SaleCashPurchaseCountType.Hour)
+            else if (enumType == SaleCashPurchaseCountType.MONTHLY)
             {
                 ProtoWriter.WriteInt32(2, dest);
             }
-            else if (enumType == SaleCashPurchaseCountType.Day)
+            else if (enumType == SaleCashPurchaseCountType.WEEKLY)
             {
                 ProtoWriter.WriteInt32(3, dest);
             }
@@ -152,19 +152,19 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     var num3 = source.ReadInt32();
                     if (num3 == 0)
                     {
-                        enumType = SaleCashPurchaseCountType.DefaultType;
+                        enumType = SaleCashPurchaseCountType.NONE;
                     }
                     else if (num3 == 1)
                     {
-                        enumType = SaleCashPurchaseCountType.Minute;
+                        enumType = SaleCashPurchaseCountType.ACCOUNT;
                     }
                     else if (num3 == 2)
                     {
-                        enumType = SaleCashPurchaseCountType.Hour;
+                        enumType = SaleCashPurchaseCountType.MONTHLY;
                     }
                     else if (num3 == 3)
                     {
-                        enumType = SaleCashPurchaseCountType.Day;
+                        enumType = SaleCashPurchaseCountType.WEEKLY;
                     }
                     else
                     {

@@ -43,7 +43,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// PUR_暂时没用 is treated as the default and never written, in the same way protobuf leaves
 		// out a zero-valued enum field. A reader that finds no field 2 keeps the Reason the target
 		// already holds, which is that same member on a new instance.
-		if (objmm.Reason != global::ZenriLix.PropertyUpdateReason.PUR_暂时没用)
+		if (objmm.Reason != global::ZenriLix.PropertyUpdateReason.AbyssalTowerLifeCountRefill)
 		{
 			// The header is written before the switch. If the value is unknown, the throw below
 			// leaves an orphaned field-2 header in dest, so a partly written buffer must be thrown
@@ -55,248 +55,248 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// the round trip.
 			switch (objmm.Reason)
 			{
-				case global::ZenriLix.PropertyUpdateReason.PUR_暂时没用:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_暂时没用, dest);
+				case global::ZenriLix.PropertyUpdateReason.AbyssalTowerLifeCountRefill:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.AbyssalTowerLifeCountRefill, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_login:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_login, dest);
+				case global::ZenriLix.PropertyUpdateReason.AchievementReward:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.AchievementReward, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_SellOffItem:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_SellOffItem, dest);
+				case global::ZenriLix.PropertyUpdateReason.ActivateLandBoost:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ActivateLandBoost, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_TakeBackItem:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_TakeBackItem, dest);
+				case global::ZenriLix.PropertyUpdateReason.AddNewClass:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.AddNewClass, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_Administrator_get:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_Administrator_get, dest);
+				case global::ZenriLix.PropertyUpdateReason.AdminCommand:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.AdminCommand, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_SendMail_Item:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_SendMail_Item, dest);
+				case global::ZenriLix.PropertyUpdateReason.BreakInEnemy:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.BreakInEnemy, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_QueryBag:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_QueryBag, dest);
+				case global::ZenriLix.PropertyUpdateReason.BuildingColoring:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.BuildingColoring, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_QueryBagItems:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_QueryBagItems, dest);
+				case global::ZenriLix.PropertyUpdateReason.BuildingCost:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.BuildingCost, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_Change_Name:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_Change_Name, dest);
+				case global::ZenriLix.PropertyUpdateReason.BuyCashItem:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.BuyCashItem, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_QueryAuctionItem:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_QueryAuctionItem, dest);
+				case global::ZenriLix.PropertyUpdateReason.BuyingSite:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.BuyingSite, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_Pick:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_Pick, dest);
+				case global::ZenriLix.PropertyUpdateReason.BuyTownDecoration:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.BuyTownDecoration, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_InitMyHumData:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_InitMyHumData, dest);
+				case global::ZenriLix.PropertyUpdateReason.ComposeItemGet:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ComposeItemGet, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_DisAble_Skill:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_DisAble_Skill, dest);
+				case global::ZenriLix.PropertyUpdateReason.ConsumeItem:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ConsumeItem, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_Enable_Skill:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_Enable_Skill, dest);
+				case global::ZenriLix.PropertyUpdateReason.CreateGuild:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.CreateGuild, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_ReSetSlaveFightSkillAttackBonus:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_ReSetSlaveFightSkillAttackBonus, dest);
+				case global::ZenriLix.PropertyUpdateReason.CubeGet:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.CubeGet, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_update_low_bag_item_req:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_update_low_bag_item_req, dest);
+				case global::ZenriLix.PropertyUpdateReason.DevelopClass:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.DevelopClass, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_Set_Group_Chat:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_Set_Group_Chat, dest);
+				case global::ZenriLix.PropertyUpdateReason.DevelopNpc:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.DevelopNpc, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_SpellSkillLvChange:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_SpellSkillLvChange, dest);
+				case global::ZenriLix.PropertyUpdateReason.DevelopSkill:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.DevelopSkill, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_pets_ride_ack:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_pets_ride_ack, dest);
+				case global::ZenriLix.PropertyUpdateReason.Dispatch:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.Dispatch, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_ChgFuncOption:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_ChgFuncOption, dest);
+				case global::ZenriLix.PropertyUpdateReason.ExtendInventory:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ExtendInventory, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_DoMankindEvent:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_DoMankindEvent, dest);
+				case global::ZenriLix.PropertyUpdateReason.FriendShipPoint:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.FriendShipPoint, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_pets_zyz_ack_modify:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_pets_zyz_ack_modify, dest);
+				case global::ZenriLix.PropertyUpdateReason.GainClass:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.GainClass, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_StartPerform:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_StartPerform, dest);
+				case global::ZenriLix.PropertyUpdateReason.Gathering:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.Gathering, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_Zyz_jn_set:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_Zyz_jn_set, dest);
+				case global::ZenriLix.PropertyUpdateReason.InstantHarvest:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.InstantHarvest, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_set_hot_keys:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_set_hot_keys, dest);
+				case global::ZenriLix.PropertyUpdateReason.InvasionRefresh:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.InvasionRefresh, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_Login:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_Login, dest);
+				case global::ZenriLix.PropertyUpdateReason.InvasionReward:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.InvasionReward, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_Exadd_Item:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_Exadd_Item, dest);
+				case global::ZenriLix.PropertyUpdateReason.InvasionShare:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.InvasionShare, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_Exadd_Ok:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_Exadd_Ok, dest);
+				case global::ZenriLix.PropertyUpdateReason.InvasionSpot:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.InvasionSpot, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_SendMailResult:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_SendMailResult, dest);
+				case global::ZenriLix.PropertyUpdateReason.InvasionSpotShare:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.InvasionSpotShare, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_Input_Wroteoff_Item:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_Input_Wroteoff_Item, dest);
+				case global::ZenriLix.PropertyUpdateReason.Inventory:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.Inventory, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_Group_Invite:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_Group_Invite, dest);
+				case global::ZenriLix.PropertyUpdateReason.ItemLevelUp:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ItemLevelUp, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_Group_Accept_Invite:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_Group_Accept_Invite, dest);
+				case global::ZenriLix.PropertyUpdateReason.ItemSellPrice:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ItemSellPrice, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_exchange_item:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_exchange_item, dest);
+				case global::ZenriLix.PropertyUpdateReason.ItemSkillBoost:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ItemSkillBoost, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_AuctionItemOver:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_AuctionItemOver, dest);
+				case global::ZenriLix.PropertyUpdateReason.ItemUpgrade:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ItemUpgrade, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_RefuseExadd:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_RefuseExadd, dest);
+				case global::ZenriLix.PropertyUpdateReason.LandBless:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.LandBless, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_MoveMyHumItemSuccess:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_MoveMyHumItemSuccess, dest);
+				case global::ZenriLix.PropertyUpdateReason.LandDevelopment:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.LandDevelopment, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_StorageItemResult:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_StorageItemResult, dest);
+				case global::ZenriLix.PropertyUpdateReason.LandDisassemble:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.LandDisassemble, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_Hum_DropItem:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_Hum_DropItem, dest);
+				case global::ZenriLix.PropertyUpdateReason.LandEventReward:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.LandEventReward, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_StorageItemSuccess:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_StorageItemSuccess, dest);
+				case global::ZenriLix.PropertyUpdateReason.LandGradeUp:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.LandGradeUp, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_DisassembleAnsSuccess:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_DisassembleAnsSuccess, dest);
+				case global::ZenriLix.PropertyUpdateReason.LandProduct:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.LandProduct, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_MoveItemToLowBagSuccess:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_MoveItemToLowBagSuccess, dest);
+				case global::ZenriLix.PropertyUpdateReason.LandSearchGet:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.LandSearchGet, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_DelMail:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_DelMail, dest);
+				case global::ZenriLix.PropertyUpdateReason.LandSearchCost:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.LandSearchCost, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_BeltItemExChanged:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_BeltItemExChanged, dest);
+				case global::ZenriLix.PropertyUpdateReason.LandSellPrice:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.LandSellPrice, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_BeltItemReduced:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_BeltItemReduced, dest);
+				case global::ZenriLix.PropertyUpdateReason.LandStageEnterCountReset:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.LandStageEnterCountReset, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_ItemMakeResult:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_ItemMakeResult, dest);
+				case global::ZenriLix.PropertyUpdateReason.LoginBonus:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.LoginBonus, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_QueryFriendDataExResult:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_QueryFriendDataExResult, dest);
+				case global::ZenriLix.PropertyUpdateReason.MakeBuildingProduct:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.MakeBuildingProduct, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_UpdateNpcMsg:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_UpdateNpcMsg, dest);
+				case global::ZenriLix.PropertyUpdateReason.MarketSale:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.MarketSale, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_SendExadd_Item:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_SendExadd_Item, dest);
+				case global::ZenriLix.PropertyUpdateReason.MoveToDepot:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.MoveToDepot, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_SendExadd_Ok:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_SendExadd_Ok, dest);
+				case global::ZenriLix.PropertyUpdateReason.NpcSearchCost:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.NpcSearchCost, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_SendMailListResult:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_SendMailListResult, dest);
+				case global::ZenriLix.PropertyUpdateReason.NpcSearchGet:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.NpcSearchGet, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_SaveWroteOff_Item_2:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_SaveWroteOff_Item_2, dest);
+				case global::ZenriLix.PropertyUpdateReason.ProbeSearch:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ProbeSearch, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_QueryAuctionSellItemInfoResult:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_QueryAuctionSellItemInfoResult, dest);
+				case global::ZenriLix.PropertyUpdateReason.PromotionClass:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PromotionClass, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_QueryAuctionBidItemInfoResult:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_QueryAuctionBidItemInfoResult, dest);
+				case global::ZenriLix.PropertyUpdateReason.PromotionNpc:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PromotionNpc, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_SellOffItemChg:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_SellOffItemChg, dest);
+				case global::ZenriLix.PropertyUpdateReason.QuestReward:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.QuestReward, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_GetBid_Item:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_GetBid_Item, dest);
+				case global::ZenriLix.PropertyUpdateReason.RandomStoreAddSlot:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.RandomStoreAddSlot, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_FreeAuction_Item:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_FreeAuction_Item, dest);
+				case global::ZenriLix.PropertyUpdateReason.RandomStoreBuy:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.RandomStoreBuy, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_SetTreasureDlgViewSpeedTypeSuccess:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_SetTreasureDlgViewSpeedTypeSuccess, dest);
+				case global::ZenriLix.PropertyUpdateReason.RandomStoreCost:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.RandomStoreCost, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_UpdateMonUseSkillMonGenID:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_UpdateMonUseSkillMonGenID, dest);
+				case global::ZenriLix.PropertyUpdateReason.RandomStoreGenerate:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.RandomStoreGenerate, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_OpenZSLottery:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_OpenZSLottery, dest);
+				case global::ZenriLix.PropertyUpdateReason.RemoveEquipItem:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.RemoveEquipItem, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_StartCardAsk:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_StartCardAsk, dest);
+				case global::ZenriLix.PropertyUpdateReason.ReplaceItemSet:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ReplaceItemSet, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_GCUpdateNpcAns:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_GCUpdateNpcAns, dest);
+				case global::ZenriLix.PropertyUpdateReason.ResetEventEnterCount:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ResetEventEnterCount, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_ChangeJobAndAttr:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_ChangeJobAndAttr, dest);
+				case global::ZenriLix.PropertyUpdateReason.ResetMarketTradeCount:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ResetMarketTradeCount, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_ChangeJob:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_ChangeJob, dest);
+				case global::ZenriLix.PropertyUpdateReason.ResetSkillPoint:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ResetSkillPoint, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_PetsAutoPeiDaoChk:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_PetsAutoPeiDaoChk, dest);
+				case global::ZenriLix.PropertyUpdateReason.RetireNpc:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.RetireNpc, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_chg_reShape:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_chg_reShape, dest);
+				case global::ZenriLix.PropertyUpdateReason.StageReward:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.StageReward, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_gamble_stone_ack:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_gamble_stone_ack, dest);
+				case global::ZenriLix.PropertyUpdateReason.TownVisitorGift:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.TownVisitorGift, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_Item_PreMove:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_Item_PreMove, dest);
+				case global::ZenriLix.PropertyUpdateReason.Tutorial:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.Tutorial, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_Trade:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_Trade, dest);
+				case global::ZenriLix.PropertyUpdateReason.UseSkillBookItem:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.UseSkillBookItem, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_ShowNpcMsg:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_ShowNpcMsg, dest);
+				case global::ZenriLix.PropertyUpdateReason.UsingStageBuff:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.UsingStageBuff, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_ChangeTrade:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_ChangeTrade, dest);
+				case global::ZenriLix.PropertyUpdateReason.EtherealBox:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.EtherealBox, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_TradeOK:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_TradeOK, dest);
+				case global::ZenriLix.PropertyUpdateReason.ItemLevelUpRollBack:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ItemLevelUpRollBack, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_SetTradeDealyTime:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_SetTradeDealyTime, dest);
+				case global::ZenriLix.PropertyUpdateReason.Etc:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.Etc, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_TradeFastCancel:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_TradeFastCancel, dest);
+				case global::ZenriLix.PropertyUpdateReason.EquipItem:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.EquipItem, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_StartGameWnd:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_StartGameWnd, dest);
+				case global::ZenriLix.PropertyUpdateReason.UnequipItem:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.UnequipItem, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_SendCloudUserInfo:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_SendCloudUserInfo, dest);
+				case global::ZenriLix.PropertyUpdateReason.GradeupPcClassAttribute:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.GradeupPcClassAttribute, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_GCGetI5:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_GCGetI5, dest);
+				case global::ZenriLix.PropertyUpdateReason.GradeupNpcClassAttribute:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.GradeupNpcClassAttribute, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_zyz_zhanghu:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_zyz_zhanghu, dest);
+				case global::ZenriLix.PropertyUpdateReason.ResetPcClassAttribute:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.ResetPcClassAttribute, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_cg_PushAnnouncement_ans:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_cg_PushAnnouncement_ans, dest);
+				case global::ZenriLix.PropertyUpdateReason.EnterEventStageCost:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.EnterEventStageCost, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_SendCloudGoodInfoList:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_SendCloudGoodInfoList, dest);
+				case global::ZenriLix.PropertyUpdateReason.DailyRefillAttrybuteKey:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.DailyRefillAttrybuteKey, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_SendCloudEquipInfoList:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_SendCloudEquipInfoList, dest);
+				case global::ZenriLix.PropertyUpdateReason.CombinePropertyReward:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.CombinePropertyReward, dest);
 				break;
-				case global::ZenriLix.PropertyUpdateReason.PUR_ReSetSlaveFightSkillAttackBonus2:
-				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.PUR_ReSetSlaveFightSkillAttackBonus2, dest);
+				case global::ZenriLix.PropertyUpdateReason.MagicstoneRefill:
+				ProtoWriter.WriteInt32((int)global::ZenriLix.PropertyUpdateReason.MagicstoneRefill, dest);
 				break;
 				// Any value outside the listed members, for example (PropertyUpdateReason)81 or a
 				// negative cast, throws instead of being written as a raw integer. That keeps the
@@ -371,247 +371,247 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					switch (__tmp66)
 					{
 						case 0:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_暂时没用;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.AbyssalTowerLifeCountRefill;
 						break;
 						case 1:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_login;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.AchievementReward;
 						break;
 						case 2:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_SellOffItem;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ActivateLandBoost;
 						break;
 						case 3:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_TakeBackItem;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.AddNewClass;
 						break;
 						case 4:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_Administrator_get;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.AdminCommand;
 						break;
 						case 5:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_SendMail_Item;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.BreakInEnemy;
 						break;
 						case 6:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_QueryBag;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.BuildingColoring;
 						break;
 						case 7:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_QueryBagItems;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.BuildingCost;
 						break;
 						case 8:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_Change_Name;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.BuyCashItem;
 						break;
 						case 9:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_QueryAuctionItem;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.BuyingSite;
 						break;
 						case 10:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_Pick;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.BuyTownDecoration;
 						break;
 						case 11:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_InitMyHumData;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ComposeItemGet;
 						break;
 						case 12:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_DisAble_Skill;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ConsumeItem;
 						break;
 						case 13:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_Enable_Skill;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.CreateGuild;
 						break;
 						case 14:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_ReSetSlaveFightSkillAttackBonus;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.CubeGet;
 						break;
 						case 15:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_update_low_bag_item_req;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.DevelopClass;
 						break;
 						case 16:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_Set_Group_Chat;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.DevelopNpc;
 						break;
 						case 17:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_SpellSkillLvChange;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.DevelopSkill;
 						break;
 						case 18:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_pets_ride_ack;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.Dispatch;
 						break;
 						case 19:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_ChgFuncOption;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ExtendInventory;
 						break;
 						case 20:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_DoMankindEvent;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.FriendShipPoint;
 						break;
 						case 21:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_pets_zyz_ack_modify;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.GainClass;
 						break;
 						case 22:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_StartPerform;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.Gathering;
 						break;
 						case 23:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_Zyz_jn_set;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.InstantHarvest;
 						break;
 						case 24:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_set_hot_keys;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.InvasionRefresh;
 						break;
 						case 25:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_Login;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.InvasionReward;
 						break;
 						case 26:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_Exadd_Item;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.InvasionShare;
 						break;
 						case 27:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_Exadd_Ok;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.InvasionSpot;
 						break;
 						case 28:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_SendMailResult;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.InvasionSpotShare;
 						break;
 						case 29:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_Input_Wroteoff_Item;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.Inventory;
 						break;
 						case 30:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_Group_Invite;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ItemLevelUp;
 						break;
 						case 31:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_Group_Accept_Invite;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ItemSellPrice;
 						break;
 						case 32:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_exchange_item;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ItemSkillBoost;
 						break;
 						case 33:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_AuctionItemOver;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ItemUpgrade;
 						break;
 						case 34:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_RefuseExadd;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.LandBless;
 						break;
 						case 35:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_MoveMyHumItemSuccess;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.LandDevelopment;
 						break;
 						case 36:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_StorageItemResult;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.LandDisassemble;
 						break;
 						case 37:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_Hum_DropItem;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.LandEventReward;
 						break;
 						case 38:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_StorageItemSuccess;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.LandGradeUp;
 						break;
 						case 39:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_DisassembleAnsSuccess;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.LandProduct;
 						break;
 						case 40:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_MoveItemToLowBagSuccess;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.LandSearchGet;
 						break;
 						case 41:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_DelMail;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.LandSearchCost;
 						break;
 						case 42:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_BeltItemExChanged;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.LandSellPrice;
 						break;
 						case 43:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_BeltItemReduced;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.LandStageEnterCountReset;
 						break;
 						case 44:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_ItemMakeResult;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.LoginBonus;
 						break;
 						case 45:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_QueryFriendDataExResult;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.MakeBuildingProduct;
 						break;
 						case 46:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_UpdateNpcMsg;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.MarketSale;
 						break;
 						case 47:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_SendExadd_Item;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.MoveToDepot;
 						break;
 						case 48:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_SendExadd_Ok;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.NpcSearchCost;
 						break;
 						case 49:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_SendMailListResult;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.NpcSearchGet;
 						break;
 						case 50:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_SaveWroteOff_Item_2;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ProbeSearch;
 						break;
 						case 51:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_QueryAuctionSellItemInfoResult;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PromotionClass;
 						break;
 						case 52:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_QueryAuctionBidItemInfoResult;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PromotionNpc;
 						break;
 						case 53:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_SellOffItemChg;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.QuestReward;
 						break;
 						case 54:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_GetBid_Item;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.RandomStoreAddSlot;
 						break;
 						case 55:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_FreeAuction_Item;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.RandomStoreBuy;
 						break;
 						case 56:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_SetTreasureDlgViewSpeedTypeSuccess;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.RandomStoreCost;
 						break;
 						case 57:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_UpdateMonUseSkillMonGenID;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.RandomStoreGenerate;
 						break;
 						case 58:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_OpenZSLottery;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.RemoveEquipItem;
 						break;
 						case 59:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_StartCardAsk;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ReplaceItemSet;
 						break;
 						case 60:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_GCUpdateNpcAns;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ResetEventEnterCount;
 						break;
 						case 61:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_ChangeJobAndAttr;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ResetMarketTradeCount;
 						break;
 						case 62:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_ChangeJob;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ResetSkillPoint;
 						break;
 						case 63:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_PetsAutoPeiDaoChk;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.RetireNpc;
 						break;
 						case 64:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_chg_reShape;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.StageReward;
 						break;
 						case 65:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_gamble_stone_ack;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.TownVisitorGift;
 						break;
 						case 66:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_Item_PreMove;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.Tutorial;
 						break;
 						case 67:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_Trade;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.UseSkillBookItem;
 						break;
 						case 68:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_ShowNpcMsg;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.UsingStageBuff;
 						break;
 						case 69:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_ChangeTrade;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.EtherealBox;
 						break;
 						case 70:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_TradeOK;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ItemLevelUpRollBack;
 						break;
 						case 71:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_SetTradeDealyTime;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.Etc;
 						break;
 						case 72:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_TradeFastCancel;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.EquipItem;
 						break;
 						case 73:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_StartGameWnd;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.UnequipItem;
 						break;
 						case 74:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_SendCloudUserInfo;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.GradeupPcClassAttribute;
 						break;
 						case 75:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_GCGetI5;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.GradeupNpcClassAttribute;
 						break;
 						case 76:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_zyz_zhanghu;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.ResetPcClassAttribute;
 						break;
 						case 77:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_cg_PushAnnouncement_ans;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.EnterEventStageCost;
 						break;
 						case 78:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_SendCloudGoodInfoList;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.DailyRefillAttrybuteKey;
 						break;
 						case 79:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_SendCloudEquipInfoList;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.CombinePropertyReward;
 						break;
 						case 80:
-						objmm.Reason = global::ZenriLix.PropertyUpdateReason.PUR_ReSetSlaveFightSkillAttackBonus2;
+						objmm.Reason = global::ZenriLix.PropertyUpdateReason.MagicstoneRefill;
 						break;
 						// Any number outside 0..80 throws rather than being stored as an unnamed
 						// enum value. A peer built with a newer enum therefore makes the whole

@@ -73,880 +73,880 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                 // ten-byte varint, and ReadInt32 must be used, not an unsigned read, for it to
                 // come back as -1.
                 case -1:
-                    errorCode = ZenriLix.ContentsErrorCode.NONE;
+                    errorCode = ZenriLix.ContentsErrorCode.UNKNOWN;
                     break;
                 case 0:
                     errorCode = ZenriLix.ContentsErrorCode.SUCCESS;
                     break;
                 case 1:
-                    errorCode = ZenriLix.ContentsErrorCode.UNKNOWN_ERROR;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
                     break;
                 case 2:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_PACKET;
+                    errorCode = ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
                     break;
                 case 3:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_HANDLER;
+                    errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
                     break;
                 case 4:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_OPERATION;
+                    errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
                     break;
                 case 5:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INPUT_TEXT;
+                    errorCode = ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
                     break;
                 case 6:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_NAME;
+                    errorCode = ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
                     break;
                 case 7:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_NAME_KEYWORD;
+                    errorCode = ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
                     break;
                 case 8:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_NAME_CHARACTER;
+                    errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
                     break;
                 case 9:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_NAME_FORMAT;
+                    errorCode = ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
                     break;
                 case 10:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_NAME_LENGTH;
+                    errorCode = ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
                     break;
                 case 11:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_NAME_FILTER_ABUSE;
+                    errorCode = ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
                     break;
                 case 12:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_PARAMETER;
+                    errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
                     break;
                 case 13:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_SESSION;
+                    errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
                     break;
                 case 14:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_MAP;
+                    errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
                     break;
                 case 15:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_POSITION;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
                     break;
                 case 16:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_LOGIC_OPERATION;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
                     break;
                 case 17:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ACCOUNT_DATA;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
                     break;
                 case 18:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ACCOUNT_STATE;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
                     break;
                 case 19:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ACCOUNT_USERNAME;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
                     break;
                 case 20:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ACCOUNT_PASSWORD;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
                     break;
                 case 21:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ACCOUNT_EMAIL;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
                     break;
                 case 22:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ACCOUNT_CORRECTPASSPORTNO;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
                     break;
                 case 23:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ACCOUNT_CORRECTMEMBERSHIPNO;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
                     break;
                 case 24:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_SERVER_KEY;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
                     break;
                 case 25:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_TIME_STAMP_FORMAT;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
                     break;
                 case 26:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_NICKNAME_DUPLICATE;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
                     break;
                 case 27:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_SHOUTOUT_COUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
                     break;
                 case 28:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_CURSE_COUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
                     break;
                 case 29:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_SHUTOUT_USING;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
                     break;
                 case 30:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_CURSE_USING;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
                     break;
                 case 31:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_RESTRICT_LEVELUP;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
                     break;
                 case 32:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ANTI_HACK;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
                     break;
                 case 33:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_MERCHANT_MEMBER;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
                     break;
                 case 34:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_DATA;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
                     break;
                 case 35:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ACCOUNT_INFO;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
                     break;
                 case 36:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_LOADING_ACCOUNT_INFO;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
                     break;
                 case 37:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_UPDATING_ACCOUNT_INFO;
+                    errorCode = ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
                     break;
                 case 38:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_MAX_MONSTER_INFO;
+                    errorCode = ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
                     break;
                 case 39:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_BATTLE_INFO;
+                    errorCode = ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
                     break;
                 case 40:
-                    errorCode = ZenriLix.ContentsErrorCode.NOT_FOUND_CHARACTERDATA;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
                     break;
                 case 41:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_SESSION;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
                     break;
                 case 42:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_MONSTER;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
                     break;
                 case 43:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
                     break;
                 case 44:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_CHARACTER;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
                     break;
                 case 45:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_FIND_MONSTER;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
                     break;
                 case 46:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_IN_MON_RECTIME;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
                     break;
                 case 47:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_IN_PK_MAP;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
                     break;
                 case 48:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_DANGER_MAP;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
                     break;
                 case 49:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_SPARE_EMPTY;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
                     break;
                 case 50:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_INSERT_ITEM_INTOSLOT;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
                     break;
                 case 51:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_DUPLICATE;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
                     break;
                 case 52:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_INFO;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
                     break;
                 case 53:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_SLAVE;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
                     break;
                 case 54:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_CREATURE;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
                     break;
                 case 55:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_CHECKCENTRAL;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
                     break;
                 case 56:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_PAGER;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
                     break;
                 case 57:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENOUGH_VALUE;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
                     break;
                 case 58:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_FIND_VARIABLEPOS;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
                     break;
                 case 59:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_FOLLOW_MASTER;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
                     break;
                 case 60:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENOUGH_AVAILABLE;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
                     break;
                 case 61:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENOUGH_TOKENCOUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
                     break;
                 case 62:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_INVALID_ITEM_CLASS_TYPE;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
                     break;
                 case 63:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_FULL_GUILD_USER;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
                     break;
                 case 64:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_INVALID_GUILD_GRADE;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
                     break;
                 case 65:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_EQUALS_GUARDNAME;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
                     break;
                 case 66:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ALREADY_SERVANT_MOB;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
                     break;
                 case 67:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_FOUND_QUEST;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
                     break;
                 case 68:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_USE_CGS;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
                     break;
                 case 69:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_CURR_SAFE_STATE;
+                    errorCode = ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
                     break;
                 case 70:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENOUGH_TARGETCOUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
                     break;
                 case 71:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_DIFF_LEVEL;
+                    errorCode = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
                     break;
                 case 72:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_EMPTY_ADDON;
+                    errorCode = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
                     break;
                 case 73:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_NOT_CAPTURE_MOB;
+                    errorCode = ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
                     break;
                 case 74:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_FULL_USERSERVANT;
+                    errorCode = ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
                     break;
                 case 75:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_FIND_STARTSERVANT;
+                    errorCode = ZenriLix.ContentsErrorCode.DEPOT_FULL;
                     break;
                 case 76:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_TODAY_LIMIT;
+                    errorCode = ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
                     break;
                 case 77:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_APPRAISAL_ADDON;
+                    errorCode = ZenriLix.ContentsErrorCode.DO_CREATE_PC;
                     break;
                 case 78:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_EXCHANGE_ADDON;
+                    errorCode = ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
                     break;
                 case 79:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_FIND_ADDON;
+                    errorCode = ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
                     break;
                 case 80:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENOUGH_LEVEL;
+                    errorCode = ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
                     break;
                 case 81:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENOUGH_TALEDURATION;
+                    errorCode = ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
                     break;
                 case 82:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENOUGH_TALECOUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
                     break;
                 case 83:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENOUGH_TALETIMES;
+                    errorCode = ZenriLix.ContentsErrorCode.END_EVENT_TIME;
                     break;
                 case 84:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENOUGH_TALEQUESTIONS;
+                    errorCode = ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
                     break;
                 case 85:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_FIND_EVENT;
+                    errorCode = ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
                     break;
                 case 86:
-                    errorCode = ZenriLix.ContentsErrorCode.CAN_NOT_ALREADY_SERVANT;
+                    errorCode = ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
                     break;
                 case 87:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ALREADY_REWARD;
+                    errorCode = ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
                     break;
                 case 88:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_INVALID_TARGET;
+                    errorCode = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
                     break;
                 case 89:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_INVALID_ITEM_COUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
                     break;
                 case 90:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_FOUND_SERVANT;
+                    errorCode = ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
                     break;
                 case 91:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_FOUND_INVALID_ADDON;
+                    errorCode = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
                     break;
                 case 92:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_EMPTY_DRAGONORB;
+                    errorCode = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
                     break;
                 case 93:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_REMAIN_CODESTART;
+                    errorCode = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
                     break;
                 case 94:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_CODE_ERROR;
+                    errorCode = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
                     break;
                 case 95:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_VERIFY_INFORMATION;
+                    errorCode = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
                     break;
                 case 96:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_FOUND_PLAYER;
+                    errorCode = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
                     break;
                 case 97:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ALREADY_STOP_SALE;
+                    errorCode = ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
                     break;
                 case 98:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_DIFF_TRION;
+                    errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
                     break;
                 case 99:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_INVALID_TIME;
+                    errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
                     break;
                 case 100:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_DISABLE_EQUIP;
+                    errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL;
                     break;
                 case 101:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_COUNT_OVER;
+                    errorCode = ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
                     break;
                 case 102:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_NOT_RANK;
+                    errorCode = ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
                     break;
                 case 103:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_QUEST_FULL_TYPE;
+                    errorCode = ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
                     break;
                 case 104:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_NOSELECT_ITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
                     break;
                 case 105:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_FULL_ITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
                     break;
                 case 106:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_NOT_FOUND_UI_INFO;
+                    errorCode = ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
                     break;
                 case 107:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_NOT_VALID_TRION;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
                     break;
                 case 108:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_REMAIN_TIME;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
                     break;
                 case 109:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_NOT_MATCH_PASSWORD;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
                     break;
                 case 110:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_INVALID_LEVEL;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
                     break;
                 case 111:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENOUGH_EMPTY_TRADE_INVENTORY;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
                     break;
                 case 112:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_NOT_ENOUGH_TIELEVEL;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
                     break;
                 case 113:
-                    errorCode = ZenriLix.ContentsErrorCode.SUCCESS_TRION_REFRESH;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
                     break;
                 case 114:
-                    errorCode = ZenriLix.ContentsErrorCode.SUCCESS_TRADE_END;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
                     break;
                 case 115:
-                    errorCode = ZenriLix.ContentsErrorCode.SUCCESS_RECEIVE_QUESTREWARDITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
                     break;
                 case 116:
-                    errorCode = ZenriLix.ContentsErrorCode.STATE_CHANGE_AUTO_PLAYER;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
                     break;
                 case 117:
-                    errorCode = ZenriLix.ContentsErrorCode.STATE_CHANGE_MANUAL_PLAYER;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
                     break;
                 case 118:
-                    errorCode = ZenriLix.ContentsErrorCode.STATE_SET_AUTO_PLAYER;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
                     break;
                 case 119:
-                    errorCode = ZenriLix.ContentsErrorCode.STATE_SET_MANUAL_PLAYER;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
                     break;
                 case 120:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_IN_SAFE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
                     break;
                 case 121:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_OUT_SAFE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
                     break;
                 case 122:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_USE_ENABLE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
                     break;
                 case 123:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_USE_DISABLE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
                     break;
                 case 124:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_WEAR_EQUIP;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
                     break;
                 case 125:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_BUY_TRADEITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
                     break;
                 case 126:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_REWARD_QUEST;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
                     break;
                 case 127:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_ACCEPTABLE_QUEST;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
                     break;
                 case 128:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_FULFILLED_QUEST;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
                     break;
                 case 129:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_HAVE_QUEST;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
                     break;
                 case 130:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_IN_GUILD;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
                     break;
                 case 131:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_USE_GUILDJOIN;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
                     break;
                 case 132:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_USE_LEAGUE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
                     break;
                 case 133:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_LEVEL_MAX;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
                     break;
                 case 134:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_HAVE_DRAGONORB;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
                     break;
                 case 135:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_WEAR_DRAGONORB;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
                     break;
                 case 136:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_REGIST_QUEST;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
                     break;
                 case 137:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_QUEST;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
                     break;
                 case 138:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_BATTLE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
                     break;
                 case 139:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_REST;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
                     break;
                 case 140:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_CONCURRENT_PC;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
                     break;
                 case 141:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_CONCURRENT_EVENTPC;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
                     break;
                 case 142:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_APPLIED_CODE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
                     break;
                 case 143:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_HAVE_ANTOL;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
                     break;
                 case 144:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_ADDED_ANTOL_INVEN;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
                     break;
                 case 145:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_HAVE_ITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
                     break;
                 case 146:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_DURATION_MAX;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
                     break;
                 case 147:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_CHANGED_ADDON;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
                     break;
                 case 148:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_ICON_UPDATE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
                     break;
                 case 149:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_TIE_LEVELUP;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
                     break;
                 case 150:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_USE_TIE_EARN;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
                     break;
                 case 151:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_USING_ITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
                     break;
                 case 152:
-                    errorCode = ZenriLix.ContentsErrorCode.CONFIRM_CHAT_EXP_ITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
                     break;
                 case 153:
-                    errorCode = ZenriLix.ContentsErrorCode.LOSE_IN_GUILD;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
                     break;
                 case 154:
-                    errorCode = ZenriLix.ContentsErrorCode.LOSE_ITEM_COUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
                     break;
                 case 155:
-                    errorCode = ZenriLix.ContentsErrorCode.LOSE_ENOUGH_VALUE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_PCID;
                     break;
                 case 156:
-                    errorCode = ZenriLix.ContentsErrorCode.LOSE_ADDON;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
                     break;
                 case 157:
-                    errorCode = ZenriLix.ContentsErrorCode.LOSE_TIE_COUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
                     break;
                 case 158:
-                    errorCode = ZenriLix.ContentsErrorCode.LOSE_ESCAPE_COUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
                     break;
                 case 159:
-                    errorCode = ZenriLix.ContentsErrorCode.LOSE_ESCAPE_SCORE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
                     break;
                 case 160:
-                    errorCode = ZenriLix.ContentsErrorCode.LOSE_DONT_ESCAPE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
                     break;
                 case 161:
-                    errorCode = ZenriLix.ContentsErrorCode.CAUTION_FEWER_POTENTIAL;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
                     break;
                 case 162:
-                    errorCode = ZenriLix.ContentsErrorCode.FULL_ESCAPE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
                     break;
                 case 163:
-                    errorCode = ZenriLix.ContentsErrorCode.REMIND_ITEM_COUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
                     break;
                 case 164:
-                    errorCode = ZenriLix.ContentsErrorCode.COUNT_TALEQUESTIONS;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
                     break;
                 case 165:
-                    errorCode = ZenriLix.ContentsErrorCode.COUNT_FAIL_CODE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
                     break;
                 case 166:
-                    errorCode = ZenriLix.ContentsErrorCode.COUNT_DIFFERENT_VALUE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
                     break;
                 case 167:
-                    errorCode = ZenriLix.ContentsErrorCode.COUNT_FAIL_RESURRECT;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
                     break;
                 case 168:
-                    errorCode = ZenriLix.ContentsErrorCode.COUNT_FAIL_MOVEPOS;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_VISITOR;
                     break;
                 case 169:
-                    errorCode = ZenriLix.ContentsErrorCode.COUNT_FAIL_LOGIN;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
                     break;
                 case 170:
-                    errorCode = ZenriLix.ContentsErrorCode.COUNT_OUTMORE_LOGIN;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
                     break;
                 case 171:
-                    errorCode = ZenriLix.ContentsErrorCode.COUNT_DAY_TYPECOUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
                     break;
                 case 172:
-                    errorCode = ZenriLix.ContentsErrorCode.COUNT_CLOSED_SHOP;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
                     break;
                 case 173:
-                    errorCode = ZenriLix.ContentsErrorCode.COUNT_DIFF_ADDON_TYPE;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
                     break;
                 case 174:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_POSSESSION_CHARACTER;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
                     break;
                 case 175:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_LOGOUT_TIME;
+                    errorCode = ZenriLix.ContentsErrorCode.INVENTORY_FULL;
                     break;
                 case 176:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_USING_KEYWORD;
+                    errorCode = ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
                     break;
                 case 177:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_LOGIN_PROCESS;
+                    errorCode = ZenriLix.ContentsErrorCode.LAND_FULL;
                     break;
                 case 178:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_MOVEPOS_PROCESS;
+                    errorCode = ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
                     break;
                 case 179:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_ACT_ANTICHEATING;
+                    errorCode = ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
                     break;
                 case 180:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_ACT_LOWLEVEL;
+                    errorCode = ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
                     break;
                 case 181:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_PS_ANTICHEATING;
+                    errorCode = ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
                     break;
                 case 182:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_ACT_EVENTMAP_TP;
+                    errorCode = ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
                     break;
                 case 183:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_ACT_QUEST_ITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
                     break;
                 case 184:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_ACT_LACKMONEY;
+                    errorCode = ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
                     break;
                 case 185:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_CLOSED_SVR_USE_ITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
                     break;
                 case 186:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_CLOSED_SVR_MOVEPOS;
+                    errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
                     break;
                 case 187:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_CLOSED_SVR_PICKUPITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
                     break;
                 case 188:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_CLOSED_SVR_DROPITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
                     break;
                 case 189:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_CLOSED_SVR_HITMOB;
+                    errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
                     break;
                 case 190:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_CLOSED_SVR_HITPLCY;
+                    errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
                     break;
                 case 191:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_CLOSED_SVR_SHOUTOUT;
+                    errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
                     break;
                 case 192:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_TILE_EXCEPTION;
+                    errorCode = ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
                     break;
                 case 193:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_DAMAGE_EXCEPTION;
+                    errorCode = ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
                     break;
                 case 194:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_DUPLICATED_SESSION;
+                    errorCode = ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
                     break;
                 case 195:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_CLOSING_SVR_SHOPSERVER;
+                    errorCode = ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
                     break;
                 case 196:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_CLOSED_SVR_DROPGOLD;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
                     break;
                 case 197:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_LOGIN_CERTIFY;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
                     break;
                 case 198:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_CLOSED_SVR;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
                     break;
                 case 199:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_PORTAL_REQUEST;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
                     break;
                 case 200:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOTACCESS_HITMONEY;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
                     break;
                 case 201:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_SRCCHARACTER_NOACCESS;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
                     break;
                 case 202:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_DUPLICATED_LASTORDER_ID;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
                     break;
                 case 203:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_BATTLE;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
                     break;
                 case 204:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_STATE;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
                     break;
                 case 205:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_STREET_STALL;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
                     break;
                 case 206:
-                    errorCode = ZenriLix.ContentsErrorCode.NOTICE_EXCHANGE_MONEYINFO;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
                     break;
                 case 207:
-                    errorCode = ZenriLix.ContentsErrorCode.NOTICE_ACTIVATE_ANTICHEATING;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
                     break;
                 case 208:
-                    errorCode = ZenriLix.ContentsErrorCode.NOTICE_INACTIVATE_ANTICHEATING;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
                     break;
                 case 209:
-                    errorCode = ZenriLix.ContentsErrorCode.NOTICE_KILL_AGGRMOB;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
                     break;
                 case 210:
-                    errorCode = ZenriLix.ContentsErrorCode.NOTICE_GIVEUP_QUEST;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
                     break;
                 case 211:
-                    errorCode = ZenriLix.ContentsErrorCode.NOTICE_SOLD_STATE;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
                     break;
                 case 212:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_ALREADY_CONCURRENT;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
                     break;
                 case 213:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_PASSWORD_FAIL_COUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
                     break;
                 case 214:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_VACANCY_SPACE;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
                     break;
                 case 215:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_USE_CRYSTAL_ITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
                     break;
                 case 216:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_USE_POTION_ITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
                     break;
                 case 217:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_FULL_CRYSTAL_ITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
                     break;
                 case 218:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_ADDON_EXOUTSTANDING;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
                     break;
                 case 219:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_MID_SAVE_VALUE;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
                     break;
                 case 220:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_MAX_SAVE_VALUE;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
                     break;
                 case 221:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_DELETE_EQUIP;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
                     break;
                 case 222:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_DELETE_ALL;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
                     break;
                 case 223:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_TARGET_NO_GUILD;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
                     break;
                 case 224:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_EVENT_PROCESS;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
                     break;
                 case 225:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_SUCCESS_COMBINE;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
                     break;
                 case 226:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_SUCCESS_COMBINE_ITEMLEVELUP;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
                     break;
                 case 227:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_FAIL_COMBINE;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
                     break;
                 case 228:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_FAIL_COMBINE_DOWNLEVEL;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
                     break;
                 case 229:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_REQUEST_TWICE;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
                     break;
                 case 230:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_FAIL_TIE;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
                     break;
                 case 231:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_MODIFIERITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
                     break;
                 case 232:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_OVER_MODIFIERITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
                     break;
                 case 233:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_TODAY_BUFF;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
                     break;
                 case 234:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_DIFF_TYPEITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
                     break;
                 case 235:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOTACCESS_QUESTITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
                     break;
                 case 236:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_USE_PREWIN;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
                     break;
                 case 237:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_MATCH_INFO;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
                     break;
                 case 238:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_PLAYAVAILABLETIME;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
                     break;
                 case 239:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_USEITEM_ONWAR;
+                    errorCode = ZenriLix.ContentsErrorCode.NPC_FULL;
                     break;
                 case 240:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_ACCESS_MASTERMAP;
+                    errorCode = ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
                     break;
                 case 241:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_LOGOUT_CHARACTER;
+                    errorCode = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
                     break;
                 case 242:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_AUTOAIM;
+                    errorCode = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
                     break;
                 case 243:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_DENY_CHAT;
+                    errorCode = ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
                     break;
                 case 244:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_USE_NORMAL_ITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
                     break;
                 case 245:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_LIMIT_USE_POTION_ITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
                     break;
                 case 246:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_AFTER_ESCAPE;
+                    errorCode = ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
                     break;
                 case 247:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOTEXIST_REVIVAL_ADDON;
+                    errorCode = ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
                     break;
                 case 248:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOTEXIST_DRAGONORB;
+                    errorCode = ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
                     break;
                 case 249:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_ITEM_NOT_CHANGE;
+                    errorCode = ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
                     break;
                 case 250:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOTEXIST_NPC;
+                    errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL;
                     break;
                 case 251:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOTEXIST_OWNCHARACTER;
+                    errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
                     break;
                 case 252:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_SERVANT_MASTERDEAD;
+                    errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
                     break;
                 case 253:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_LIMIT_MIN_TOKENCOUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.RESTRICTION_USER;
                     break;
                 case 254:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_LIMIT_MAX_TOKENCOUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
                     break;
                 case 255:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_ALREADY_NEED_MORE_MONEY;
+                    errorCode = ZenriLix.ContentsErrorCode.SAME_PC;
                     break;
                 case 256:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NEED_MORE_MONEY;
+                    errorCode = ZenriLix.ContentsErrorCode.SAME_USER;
                     break;
                 case 257:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_MORE_PERSONAL_BANK;
+                    errorCode = ZenriLix.ContentsErrorCode.SERVER_FULL;
                     break;
                 case 258:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_MORE_GUILD_BANK;
+                    errorCode = ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
                     break;
                 case 259:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_WITHDRAW_ABOVE_THIS;
+                    errorCode = ZenriLix.ContentsErrorCode.SITE_FULL;
                     break;
                 case 260:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_MORE_WITHDRAW;
+                    errorCode = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
                     break;
                 case 261:
-                    errorCode = ZenriLix.ContentsErrorCode.NOT_CORRECT_OTP1_PASSCODE;
+                    errorCode = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
                     break;
                 case 262:
-                    errorCode = ZenriLix.ContentsErrorCode.NOT_CORRECT_OTP1_COUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
                     break;
                 case 263:
-                    errorCode = ZenriLix.ContentsErrorCode.NOT_TEST_SERVER;
+                    errorCode = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
                     break;
                 case 264:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_ADDON_EXOUTSTANDINGREBUILD;
+                    errorCode = ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
                     break;
                 case 265:
-                    errorCode = ZenriLix.ContentsErrorCode.FULL_ITEM;
+                    errorCode = ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
                     break;
                 case 266:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NO_ENOUGH_CASH_TRADES;
+                    errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
                     break;
                 case 267:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_ALREADY_UPDATE_ADDON;
+                    errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
                     break;
                 case 268:
-                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_TRADEITEM_COUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
                     break;
                 case 269:
-                    errorCode = ZenriLix.ContentsErrorCode.REMAIN_USE_TIME;
+                    errorCode = ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
                     break;
                 case 270:
-                    errorCode = ZenriLix.ContentsErrorCode.NOT_PAYPOLICY;
+                    errorCode = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
                     break;
                 case 271:
-                    errorCode = ZenriLix.ContentsErrorCode.NOT_MERCHANT_AUTHORITY;
+                    errorCode = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
                     break;
                 case 272:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_LIMIT_ADDON_COUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
                     break;
                 case 273:
-                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_CREATURE_LEVELUP;
+                    errorCode = ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
                     break;
                 case 274:
-                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_FIND_CREATURE;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
                     break;
                 case 275:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_NOT_USABLE_STATE;
+                    errorCode = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
                     break;
                 case 276:
-                    errorCode = ZenriLix.ContentsErrorCode.NOT_FOUND_RESURRECTIONPOINT;
+                    errorCode = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
                     break;
                 case 277:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_TRADE_ACTION_TIMEOUT;
+                    errorCode = ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
                     break;
                 case 278:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_NOT_OPEN_CBT_END;
+                    errorCode = ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
                     break;
                 case 279:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_INVALID_ATTACK_TYPE;
+                    errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
                     break;
                 case 280:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_INVALID_ATTACK_COUNT;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
                     break;
                 case 281:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_INVALID_TIMESTAMP;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
                     break;
                 case 282:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_WEAR_EQUIP_RIDING;
+                    errorCode = ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
                     break;
                 case 283:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_USE_ITEM_RIDING;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
                     break;
                 case 284:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_CAN_NOT_WEAPON;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
                     break;
                 case 285:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_RIDING_FAT_STAMINA;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
                     break;
                 case 286:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_RIDING_FAT_SKILLCONCENT;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
                     break;
                 case 287:
-                    errorCode = ZenriLix.ContentsErrorCode.ERROR_CAN_NOT_TIE_WEAPON;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
                     break;
                 case 288:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_CONNECT;
+                    errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
                     break;
                 case 289:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_MESSAGE;
+                    errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
                     break;
                 case 290:
-                    errorCode = ZenriLix.ContentsErrorCode.INVALID_EMAIL;
+                    errorCode = ZenriLix.ContentsErrorCode.RUBIT_FULL;
                     break;
                 default:
                     // Any wire value outside -1..290 throws here, so an unrecognised result code

@@ -24,7 +24,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		ZenriLix.ContentsErrorCode errorCode = a.ErrorCode;
 		// None is never put on the wire: field 1 is left out entirely. A reader must therefore
 		// treat a missing field 1 as None. Any change here has to be matched on the reading side.
-		if (errorCode != ZenriLix.ContentsErrorCode.None)
+		if (errorCode != ZenriLix.ContentsErrorCode.SUCCESS)
 		{
 			// The field header has to come before the value. Field number 1 with the varint wire
 			// type is what the reader matches on, so both the number and the wire type are part of
@@ -36,7 +36,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// the peer, so an existing mapping must not be changed once clients depend on it.
 			switch (errorCode)
 			{
-			case ZenriLix.ContentsErrorCode.Error:
+			case ZenriLix.ContentsErrorCode.UNKNOWN:
 				// Error is written as -1. A negative Int32 is encoded as a sign-extended 64-bit
 				// varint, so this one value takes ten bytes on the wire, while every non-negative
 				// code below 128 takes one byte.
@@ -44,881 +44,881 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				break;
 			// This case is never reached, because the guard above skips writing when the code is
 			// None. It only keeps the mapping table complete, with None as 0.
-			case ZenriLix.ContentsErrorCode.None:
+			case ZenriLix.ContentsErrorCode.SUCCESS:
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotConnected:
+			case ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
 				ProtoWriter.WriteInt32(1, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DuplicateLogin:
+			case ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
 				ProtoWriter.WriteInt32(2, b);
 				break;
-			case ZenriLix.ContentsErrorCode.SessionNotFound:
+			case ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE:
 				ProtoWriter.WriteInt32(3, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CanNotConnectGameServer:
+			case ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND:
 				ProtoWriter.WriteInt32(4, b);
 				break;
-			case ZenriLix.ContentsErrorCode.HasSessionPlayer:
+			case ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
 				ProtoWriter.WriteInt32(5, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NoUser:
+			case ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(6, b);
 				break;
-			case ZenriLix.ContentsErrorCode.IncorrectPassword:
+			case ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER:
 				ProtoWriter.WriteInt32(7, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AccountDisable:
+			case ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
 				ProtoWriter.WriteInt32(8, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotLogin:
+			case ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
 				ProtoWriter.WriteInt32(9, b);
 				break;
-			case ZenriLix.ContentsErrorCode.RequestLoginAuth:
+			case ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
 				ProtoWriter.WriteInt32(10, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadyUsingAccount:
+			case ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
 				ProtoWriter.WriteInt32(11, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CheckForgotPassword:
+			case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
 				ProtoWriter.WriteInt32(12, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotCreateCharacter:
+			case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
 				ProtoWriter.WriteInt32(13, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotFoundCharacter:
+			case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
 				ProtoWriter.WriteInt32(14, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidPacket:
+			case ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
 				ProtoWriter.WriteInt32(15, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotCreatingCharacter:
+			case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
 				ProtoWriter.WriteInt32(16, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ConnectingStatus:
+			case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
 				ProtoWriter.WriteInt32(17, b);
 				break;
-			case ZenriLix.ContentsErrorCode.UpperItem:
+			case ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
 				ProtoWriter.WriteInt32(18, b);
 				break;
-			case ZenriLix.ContentsErrorCode.BadState:
+			case ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND:
 				ProtoWriter.WriteInt32(19, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CannotCreateMaxCharacters:
+			case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
 				ProtoWriter.WriteInt32(20, b);
 				break;
-			case ZenriLix.ContentsErrorCode.OverContinuousLoginCount:
+			case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC:
 				ProtoWriter.WriteInt32(21, b);
 				break;
-			case ZenriLix.ContentsErrorCode.MapDataFile:
+			case ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
 				ProtoWriter.WriteInt32(22, b);
 				break;
-			case ZenriLix.ContentsErrorCode.MapFileLoading:
+			case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
 				ProtoWriter.WriteInt32(23, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotFoundMap:
+			case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
 				ProtoWriter.WriteInt32(24, b);
 				break;
-			case ZenriLix.ContentsErrorCode.FullRoomUser:
+			case ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE:
 				ProtoWriter.WriteInt32(25, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotOwner:
+			case ZenriLix.ContentsErrorCode.ALREADY_FRIEND:
 				ProtoWriter.WriteInt32(26, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotRedayOwner:
+			case ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD:
 				ProtoWriter.WriteInt32(27, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotRedayRoomUser:
+			case ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE:
 				ProtoWriter.WriteInt32(28, b);
 				break;
-			case ZenriLix.ContentsErrorCode.HaveLocation:
+			case ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
 				ProtoWriter.WriteInt32(29, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotFoundNickName:
+			case ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
 				ProtoWriter.WriteInt32(30, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DuplicateLocation:
+			case ZenriLix.ContentsErrorCode.ALREADY_PROCESSED:
 				ProtoWriter.WriteInt32(31, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotFoundAccount:
+			case ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL:
 				ProtoWriter.WriteInt32(32, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidStatePack:
+			case ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
 				ProtoWriter.WriteInt32(33, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CreateDataLoginModuleError:
+			case ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
 				ProtoWriter.WriteInt32(34, b);
 				break;
-			case ZenriLix.ContentsErrorCode.MapIndexDuplicate:
+			case ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED:
 				ProtoWriter.WriteInt32(35, b);
 				break;
-			case ZenriLix.ContentsErrorCode.MapDataNameDuplicate:
+			case ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
 				ProtoWriter.WriteInt32(36, b);
 				break;
-			case ZenriLix.ContentsErrorCode.MapProperty:
+			case ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(37, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CreateMapObjectControl:
+			case ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(38, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Respawn:
+			case ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS:
 				ProtoWriter.WriteInt32(39, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotExistUpgradeData:
+			case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
 				ProtoWriter.WriteInt32(40, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DamageGuageFull:
+			case ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
 				ProtoWriter.WriteInt32(41, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotExistUpgradeInfo:
+			case ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
 				ProtoWriter.WriteInt32(42, b);
 				break;
-			case ZenriLix.ContentsErrorCode.RediceLevelUnitSpeed:
+			case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
 				ProtoWriter.WriteInt32(43, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotExistMapXY:
+			case ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
 				ProtoWriter.WriteInt32(44, b);
 				break;
-			case ZenriLix.ContentsErrorCode.EndTransform:
+			case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(45, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotUseInReadyMap:
+			case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
 				ProtoWriter.WriteInt32(46, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotInRange:
+			case ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
 				ProtoWriter.WriteInt32(47, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidItem:
+			case ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(48, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotEnoughStartDice:
+			case ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
 				ProtoWriter.WriteInt32(49, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotEnoughStartResource:
+			case ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(50, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotEnoughDice:
+			case ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
 				ProtoWriter.WriteInt32(51, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotEnoughResource:
+			case ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
 				ProtoWriter.WriteInt32(52, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadyBinding:
+			case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
 				ProtoWriter.WriteInt32(53, b);
 				break;
-			case ZenriLix.ContentsErrorCode.EndGame:
+			case ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
 				ProtoWriter.WriteInt32(54, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotTurn:
+			case ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
 				ProtoWriter.WriteInt32(55, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidDice:
+			case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
 				ProtoWriter.WriteInt32(56, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidResource:
+			case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
 				ProtoWriter.WriteInt32(57, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AleadCreateGuild:
+			case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
 				ProtoWriter.WriteInt32(58, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotEnougDirhams:
+			case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
 				ProtoWriter.WriteInt32(59, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotEnougResources:
+			case ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
 				ProtoWriter.WriteInt32(60, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidLevel:
+			case ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
 				ProtoWriter.WriteInt32(61, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DuplicateGuildName:
+			case ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
 				ProtoWriter.WriteInt32(62, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DuplicateGuildID:
+			case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
 				ProtoWriter.WriteInt32(63, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidGuildPosition:
+			case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
 				ProtoWriter.WriteInt32(64, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidGuildCredit:
+			case ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
 				ProtoWriter.WriteInt32(65, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadyExistWarGuild:
+			case ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
 				ProtoWriter.WriteInt32(66, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadyExistWarRecruitGuild:
+			case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
 				ProtoWriter.WriteInt32(67, b);
 				break;
-			case ZenriLix.ContentsErrorCode.PlayMinuteLimit:
+			case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
 				ProtoWriter.WriteInt32(68, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CreateTeamError:
+			case ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT:
 				ProtoWriter.WriteInt32(69, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DeleteTeamError:
+			case ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL:
 				ProtoWriter.WriteInt32(70, b);
 				break;
-			case ZenriLix.ContentsErrorCode.WarningNotEqualFaction:
+			case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
 				ProtoWriter.WriteInt32(71, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotExistMap:
+			case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
 				ProtoWriter.WriteInt32(72, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DuplicateJob:
+			case ZenriLix.ContentsErrorCode.CREATED_CSV_FILE:
 				ProtoWriter.WriteInt32(73, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Can_Not_FindPath:
+			case ZenriLix.ContentsErrorCode.DELETED_CHARACTER:
 				ProtoWriter.WriteInt32(74, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Can_Not_Create_AgentUser:
+			case ZenriLix.ContentsErrorCode.DEPOT_FULL:
 				ProtoWriter.WriteInt32(75, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Time_Too_Much:
+			case ZenriLix.ContentsErrorCode.DIFFERENT_FACTION:
 				ProtoWriter.WriteInt32(76, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Time_Too_Small:
+			case ZenriLix.ContentsErrorCode.DO_CREATE_PC:
 				ProtoWriter.WriteInt32(77, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Not_OpenAgreement:
+			case ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE:
 				ProtoWriter.WriteInt32(78, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Not_RealUser:
+			case ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD:
 				ProtoWriter.WriteInt32(79, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NoExistServer:
+			case ZenriLix.ContentsErrorCode.DONT_HAVE_LAND:
 				ProtoWriter.WriteInt32(80, b);
 				break;
-			case ZenriLix.ContentsErrorCode.LoginOnline:
+			case ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
 				ProtoWriter.WriteInt32(81, b);
 				break;
-			case ZenriLix.ContentsErrorCode.LoginOffline:
+			case ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME:
 				ProtoWriter.WriteInt32(82, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ListLoginOnline:
+			case ZenriLix.ContentsErrorCode.END_EVENT_TIME:
 				ProtoWriter.WriteInt32(83, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ListLoginOffline:
+			case ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
 				ProtoWriter.WriteInt32(84, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Invalid_Status:
+			case ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
 				ProtoWriter.WriteInt32(85, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Level_Min_Limit:
+			case ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(86, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Level_Max_Limit:
+			case ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(87, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotExistState:
+			case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(88, b);
 				break;
-			case ZenriLix.ContentsErrorCode.EventState:
+			case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(89, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotRiding:
+			case ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
 				ProtoWriter.WriteInt32(90, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotIn_Peace:
+			case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(91, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotIn_War:
+			case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(92, b);
 				break;
-			case ZenriLix.ContentsErrorCode.IncorrectCharacterStatus:
+			case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(93, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Invalid_StatusType:
+			case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(94, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Already_Status:
+			case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(95, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadyUpper_Launch:
+			case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(96, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_Sit_Down:
+			case ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM:
 				ProtoWriter.WriteInt32(97, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_Death:
+			case ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(98, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_Boost_Mode:
+			case ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(99, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_Stun:
+			case ZenriLix.ContentsErrorCode.FOOD_FULL:
 				ProtoWriter.WriteInt32(100, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_Sleep:
+			case ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL:
 				ProtoWriter.WriteInt32(101, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_Speed_Down:
+			case ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL:
 				ProtoWriter.WriteInt32(102, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_PushPull:
+			case ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
 				ProtoWriter.WriteInt32(103, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_Invincibility:
+			case ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL:
 				ProtoWriter.WriteInt32(104, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_Legions_Storm:
+			case ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST:
 				ProtoWriter.WriteInt32(105, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_Attraction:
+			case ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC:
 				ProtoWriter.WriteInt32(106, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_Konckback:
+			case ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL:
 				ProtoWriter.WriteInt32(107, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_BackStepKicking:
+			case ZenriLix.ContentsErrorCode.INVALID_CASHDATA:
 				ProtoWriter.WriteInt32(108, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_Syncronozation:
+			case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA:
 				ProtoWriter.WriteInt32(109, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_CounterAttack:
+			case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID:
 				ProtoWriter.WriteInt32(110, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Ready_Catalepsy:
+			case ZenriLix.ContentsErrorCode.INVALID_CHANNEL:
 				ProtoWriter.WriteInt32(111, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Dead:
+			case ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL:
 				ProtoWriter.WriteInt32(112, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidGMCharacter:
+			case ZenriLix.ContentsErrorCode.INVALID_COST_TYPE:
 				ProtoWriter.WriteInt32(113, b);
 				break;
-			case ZenriLix.ContentsErrorCode.GMNotFoundPlayer:
+			case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
 				ProtoWriter.WriteInt32(114, b);
 				break;
-			case ZenriLix.ContentsErrorCode.GMNotServerConnectStatus:
+			case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
 				ProtoWriter.WriteInt32(115, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidAdminCharacter:
+			case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
 				ProtoWriter.WriteInt32(116, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidAdminFaction:
+			case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
 				ProtoWriter.WriteInt32(117, b);
 				break;
-			case ZenriLix.ContentsErrorCode.MaxCharacterCreateFault:
+			case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
 				ProtoWriter.WriteInt32(118, b);
 				break;
-			case ZenriLix.ContentsErrorCode.TeamFull:
+			case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
 				ProtoWriter.WriteInt32(119, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidTeamFaction:
+			case ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT:
 				ProtoWriter.WriteInt32(120, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotExistTeam:
+			case ZenriLix.ContentsErrorCode.INVALID_EVENT_ID:
 				ProtoWriter.WriteInt32(121, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotExistCharacter:
+			case ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
 				ProtoWriter.WriteInt32(122, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidReBirthPoint:
+			case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
 				ProtoWriter.WriteInt32(123, b);
 				break;
-			case ZenriLix.ContentsErrorCode.IsNotSitDown:
+			case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
 				ProtoWriter.WriteInt32(124, b);
 				break;
-			case ZenriLix.ContentsErrorCode.HasIEPlayer:
+			case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
 				ProtoWriter.WriteInt32(125, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CancelMyLegionWarRecruiting:
+			case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
 				ProtoWriter.WriteInt32(126, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CancelMyLegionWarring:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
 				ProtoWriter.WriteInt32(127, b);
 				break;
-			case ZenriLix.ContentsErrorCode.HavePCArmy:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
 				// From 128 up the varint needs a second byte. For example, 128 is written as 0x80
 				// 0x01, so every code from here to the end of the list costs two bytes.
 				ProtoWriter.WriteInt32(128, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotSelectClassError:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
 				ProtoWriter.WriteInt32(129, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotShopMode:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
 				ProtoWriter.WriteInt32(130, b);
 				break;
-			case ZenriLix.ContentsErrorCode.PsicreonError:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
 				ProtoWriter.WriteInt32(131, b);
 				break;
-			case ZenriLix.ContentsErrorCode.UnKnown:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
 				ProtoWriter.WriteInt32(132, b);
 				break;
-			case ZenriLix.ContentsErrorCode.EvolutionCheckItem:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
 				ProtoWriter.WriteInt32(133, b);
 				break;
-			case ZenriLix.ContentsErrorCode.EvolutionPeace:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
 				ProtoWriter.WriteInt32(134, b);
 				break;
-			case ZenriLix.ContentsErrorCode.EvolutionSkillInvalid:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
 				ProtoWriter.WriteInt32(135, b);
 				break;
-			case ZenriLix.ContentsErrorCode.EvolutionStatInvalid:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
 				ProtoWriter.WriteInt32(136, b);
 				break;
-			case ZenriLix.ContentsErrorCode.SkillPointThanExpectation:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
 				ProtoWriter.WriteInt32(137, b);
 				break;
-			case ZenriLix.ContentsErrorCode.StatPointThanExpectation:
+			case ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT:
 				ProtoWriter.WriteInt32(138, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidAccount:
+			case ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA:
 				ProtoWriter.WriteInt32(139, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CheckClothOriginID:
+			case ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
 				ProtoWriter.WriteInt32(140, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NPCExistInMap:
+			case ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
 				ProtoWriter.WriteInt32(141, b);
 				break;
-			case ZenriLix.ContentsErrorCode.PlayerInArena:
+			case ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL:
 				ProtoWriter.WriteInt32(142, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ArenaNotWaitLoc:
+			case ZenriLix.ContentsErrorCode.INVALID_ITEM_ID:
 				ProtoWriter.WriteInt32(143, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ArenaWaitLocExist:
+			case ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER:
 				ProtoWriter.WriteInt32(144, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotExistArena:
+			case ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE:
 				ProtoWriter.WriteInt32(145, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotFoundArenaMap:
+			case ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
 				ProtoWriter.WriteInt32(146, b);
 				break;
-			case ZenriLix.ContentsErrorCode.TournamentRoomNumber:
+			case ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX:
 				ProtoWriter.WriteInt32(147, b);
 				break;
-			case ZenriLix.ContentsErrorCode.TournamentRoomState:
+			case ZenriLix.ContentsErrorCode.INVALID_MAIL_ID:
 				ProtoWriter.WriteInt32(148, b);
 				break;
-			case ZenriLix.ContentsErrorCode.TournamentMinLegionLevel:
+			case ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH:
 				ProtoWriter.WriteInt32(149, b);
 				break;
-			case ZenriLix.ContentsErrorCode.TournamentJoinCancle:
+			case ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
 				ProtoWriter.WriteInt32(150, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ArenaNotThisGuild:
+			case ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
 				ProtoWriter.WriteInt32(151, b);
 				break;
-			case ZenriLix.ContentsErrorCode.TournamentRoomExist:
+			case ZenriLix.ContentsErrorCode.INVALID_PC_CLASS:
 				ProtoWriter.WriteInt32(152, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ArenaChallengeInvalidState:
+			case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH:
 				ProtoWriter.WriteInt32(153, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ArenaChallengeInvalidGuild:
+			case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT:
 				ProtoWriter.WriteInt32(154, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ArenaChallengeModeReward:
+			case ZenriLix.ContentsErrorCode.INVALID_PCID:
 				ProtoWriter.WriteInt32(155, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ArenaChallengeModeReady:
+			case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
 				ProtoWriter.WriteInt32(156, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ArenaIndunMapInvalid:
+			case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
 				ProtoWriter.WriteInt32(157, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotActiveProp:
+			case ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA:
 				ProtoWriter.WriteInt32(158, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadyInOtherMap:
+			case ZenriLix.ContentsErrorCode.INVALID_SPOT_ID:
 				ProtoWriter.WriteInt32(159, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadyContinueMatch:
+			case ZenriLix.ContentsErrorCode.INVALID_STAGE_ID:
 				ProtoWriter.WriteInt32(160, b);
 				break;
-			case ZenriLix.ContentsErrorCode.MisMatchPCClass:
+			case ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD:
 				ProtoWriter.WriteInt32(161, b);
 				break;
-			case ZenriLix.ContentsErrorCode.MissMatchMap:
+			case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
 				ProtoWriter.WriteInt32(162, b);
 				break;
-			case ZenriLix.ContentsErrorCode.FailGetReward:
+			case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
 				ProtoWriter.WriteInt32(163, b);
 				break;
-			case ZenriLix.ContentsErrorCode.LockMatch:
+			case ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
 				ProtoWriter.WriteInt32(164, b);
 				break;
-			case ZenriLix.ContentsErrorCode.MisMatchLegion:
+			case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
 				ProtoWriter.WriteInt32(165, b);
 				break;
-			case ZenriLix.ContentsErrorCode.UnableReceiveReward:
+			case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
 				ProtoWriter.WriteInt32(166, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotFoundGameClient:
+			case ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID:
 				ProtoWriter.WriteInt32(167, b);
 				break;
-			case ZenriLix.ContentsErrorCode.OutofRange:
+			case ZenriLix.ContentsErrorCode.INVALID_VISITOR:
 				ProtoWriter.WriteInt32(168, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadyRecruiting:
+			case ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME:
 				ProtoWriter.WriteInt32(169, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CanNotInviteOwnCharacter:
+			case ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE:
 				ProtoWriter.WriteInt32(170, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadyInvite:
+			case ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
 				ProtoWriter.WriteInt32(171, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InviteGuild:
+			case ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
 				ProtoWriter.WriteInt32(172, b);
 				break;
-			case ZenriLix.ContentsErrorCode.RejectInvite:
+			case ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL:
 				ProtoWriter.WriteInt32(173, b);
 				break;
-			case ZenriLix.ContentsErrorCode.RejectInviteMent:
+			case ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
 				ProtoWriter.WriteInt32(174, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotAcquireAudition:
+			case ZenriLix.ContentsErrorCode.INVENTORY_FULL:
 				ProtoWriter.WriteInt32(175, b);
 				break;
-			case ZenriLix.ContentsErrorCode.FailedGetBalanceCount:
+			case ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
 				ProtoWriter.WriteInt32(176, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CannotGetServerBIndex:
+			case ZenriLix.ContentsErrorCode.LAND_FULL:
 				ProtoWriter.WriteInt32(177, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CannotGetServerAIndex:
+			case ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS:
 				ProtoWriter.WriteInt32(178, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ExceedMaxGuildUserCount:
+			case ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
 				ProtoWriter.WriteInt32(179, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ExceedMaxServerUserCount:
+			case ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
 				ProtoWriter.WriteInt32(180, b);
 				break;
-			case ZenriLix.ContentsErrorCode.WaitingTime:
+			case ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING:
 				ProtoWriter.WriteInt32(181, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CharacterName:
+			case ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
 				ProtoWriter.WriteInt32(182, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ChatRoom:
+			case ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT:
 				ProtoWriter.WriteInt32(183, b);
 				break;
-			case ZenriLix.ContentsErrorCode.SevereBallErrorAlreadyCarriedItem:
+			case ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT:
 				ProtoWriter.WriteInt32(184, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotForAligned:
+			case ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE:
 				ProtoWriter.WriteInt32(185, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotApplicationIOS:
+			case ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
 				ProtoWriter.WriteInt32(186, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotApplicationAndroid:
+			case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
 				ProtoWriter.WriteInt32(187, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotChangeServer:
+			case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
 				ProtoWriter.WriteInt32(188, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DoNotCarryItemFriendShip:
+			case ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
 				ProtoWriter.WriteInt32(189, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DoNotTranslateFriendShip:
+			case ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
 				ProtoWriter.WriteInt32(190, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DoNotUseSkillFriendShip:
+			case ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
 				ProtoWriter.WriteInt32(191, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DoNotRidingVehicleFriendShip:
+			case ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
 				ProtoWriter.WriteInt32(192, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotHaveIndunMap:
+			case ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE:
 				ProtoWriter.WriteInt32(193, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotNowPcBang:
+			case ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
 				ProtoWriter.WriteInt32(194, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotConnectPCBnagServer:
+			case ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE:
 				ProtoWriter.WriteInt32(195, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadyBigMapType:
+			case ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS:
 				ProtoWriter.WriteInt32(196, b);
 				break;
-			case ZenriLix.ContentsErrorCode.SessionLogout:
+			case ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
 				ProtoWriter.WriteInt32(197, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CanNotSessionLogout:
+			case ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST:
 				ProtoWriter.WriteInt32(198, b);
 				break;
-			case ZenriLix.ContentsErrorCode.OutOfPcBang:
+			case ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
 				ProtoWriter.WriteInt32(199, b);
 				break;
-			case ZenriLix.ContentsErrorCode.BadGroupName:
+			case ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
 				ProtoWriter.WriteInt32(200, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ExceedRoomMax:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
 				ProtoWriter.WriteInt32(201, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotExistGroup:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP:
 				ProtoWriter.WriteInt32(202, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ExceedMemberMax:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK:
 				ProtoWriter.WriteInt32(203, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotRoomOwner:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE:
 				ProtoWriter.WriteInt32(204, b);
 				break;
-			case ZenriLix.ContentsErrorCode.OfflineFriend:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
 				ProtoWriter.WriteInt32(205, b);
 				break;
-			case ZenriLix.ContentsErrorCode.BusyFriend:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD:
 				ProtoWriter.WriteInt32(206, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotExistMember:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
 				ProtoWriter.WriteInt32(207, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CanNotFollowCharacter:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
 				ProtoWriter.WriteInt32(208, b);
 				break;
-			case ZenriLix.ContentsErrorCode.IncorrectServerType:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM:
 				ProtoWriter.WriteInt32(209, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DisabledConnectServer:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
 				ProtoWriter.WriteInt32(210, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CannotChatFactionChannel:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
 				ProtoWriter.WriteInt32(211, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ServerLocationFault:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP:
 				ProtoWriter.WriteInt32(212, b);
 				break;
-			case ZenriLix.ContentsErrorCode.FriendShipLock:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
 				ProtoWriter.WriteInt32(213, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CannotChangeStatus:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES:
 				ProtoWriter.WriteInt32(214, b);
 				break;
-			case ZenriLix.ContentsErrorCode.IncorrectUserCount:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT:
 				ProtoWriter.WriteInt32(215, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotModifyBladeStatus:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
 				ProtoWriter.WriteInt32(216, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotModifyBladeSkill:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
 				ProtoWriter.WriteInt32(217, b);
 				break;
-			case ZenriLix.ContentsErrorCode.FriendChangeServer:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
 				ProtoWriter.WriteInt32(218, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotModifyBladeClass:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
 				ProtoWriter.WriteInt32(219, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotModifyBladeLineage:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
 				ProtoWriter.WriteInt32(220, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotFoundBigWorldMap:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
 				ProtoWriter.WriteInt32(221, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CanNotCreateSpiritType:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
 				ProtoWriter.WriteInt32(222, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ChangeChannelLock:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
 				ProtoWriter.WriteInt32(223, b);
 				break;
-			case ZenriLix.ContentsErrorCode.EndMovie:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
 				ProtoWriter.WriteInt32(224, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Privacy_UnAuthority:
+			case ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
 				ProtoWriter.WriteInt32(225, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Privacy_Logout:
+			case ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID:
 				ProtoWriter.WriteInt32(226, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Privacy_Overlap:
+			case ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
 				ProtoWriter.WriteInt32(227, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Privacy_AlreadyType:
+			case ZenriLix.ContentsErrorCode.NOT_EQUIPITEM:
 				ProtoWriter.WriteInt32(228, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Privacy_UnAuthorityJoinClan:
+			case ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
 				ProtoWriter.WriteInt32(229, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Privacy_CantFollowTarget:
+			case ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
 				ProtoWriter.WriteInt32(230, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CanNotCreateElementalType:
+			case ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST:
 				ProtoWriter.WriteInt32(231, b);
 				break;
-			case ZenriLix.ContentsErrorCode.FeverMode_UnAuthority:
+			case ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID:
 				ProtoWriter.WriteInt32(232, b);
 				break;
-			case ZenriLix.ContentsErrorCode.FeverMode_LimitPoint:
+			case ZenriLix.ContentsErrorCode.NOT_IN_STAGE:
 				ProtoWriter.WriteInt32(233, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CharacterWithdraw:
+			case ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME:
 				ProtoWriter.WriteInt32(234, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotCreateByUnevolvedStone:
+			case ZenriLix.ContentsErrorCode.NOT_OPENED_SITE:
 				ProtoWriter.WriteInt32(235, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotModifyUnevolvedStone:
+			case ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
 				ProtoWriter.WriteInt32(236, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadyExchangePCash:
+			case ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
 				ProtoWriter.WriteInt32(237, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidReqZenToPCash:
+			case ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
 				ProtoWriter.WriteInt32(238, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CanNotExchagePCash:
+			case ZenriLix.ContentsErrorCode.NPC_FULL:
 				ProtoWriter.WriteInt32(239, b);
 				break;
-			case ZenriLix.ContentsErrorCode.IOS_NotEnoughPCash:
+			case ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
 				ProtoWriter.WriteInt32(240, b);
 				break;
-			case ZenriLix.ContentsErrorCode.WaitExchangePCash:
+			case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(241, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ClearLegion:
+			case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(242, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotCharacterSkill:
+			case ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
 				ProtoWriter.WriteInt32(243, b);
 				break;
-			case ZenriLix.ContentsErrorCode.FaceRebuildUnAuthority:
+			case ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT:
 				ProtoWriter.WriteInt32(244, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidFaceRebuildTicket:
+			case ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
 				ProtoWriter.WriteInt32(245, b);
 				break;
-			case ZenriLix.ContentsErrorCode.Wrong_Specific_Transform_Type:
+			case ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(246, b);
 				break;
-			case ZenriLix.ContentsErrorCode.UnAuthorityTransformSkill:
+			case ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(247, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidLegionLevel:
+			case ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
 				ProtoWriter.WriteInt32(248, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NeedMaxClassType:
+			case ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
 				ProtoWriter.WriteInt32(249, b);
 				break;
-			case ZenriLix.ContentsErrorCode.TransformApplyAlreadySchedule:
+			case ZenriLix.ContentsErrorCode.RESOURCES_FULL:
 				ProtoWriter.WriteInt32(250, b);
 				break;
-			case ZenriLix.ContentsErrorCode.TransformApplyNotSchedule:
+			case ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(251, b);
 				break;
-			case ZenriLix.ContentsErrorCode.TransformApplyNotCorrectAbleCondition:
+			case ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(252, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ShareWorld_Min_Member:
+			case ZenriLix.ContentsErrorCode.RESTRICTION_USER:
 				ProtoWriter.WriteInt32(253, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ShareWorld_Max_Member:
+			case ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL:
 				ProtoWriter.WriteInt32(254, b);
 				break;
-			case ZenriLix.ContentsErrorCode.MoveDuelChannel:
+			case ZenriLix.ContentsErrorCode.SAME_PC:
 				// 255 still fits in two varint bytes, written as 0xFF 0x01. The two-byte range
 				// runs up to 16383, far above the largest code in this table.
 				ProtoWriter.WriteInt32(255, b);
 				break;
-			case ZenriLix.ContentsErrorCode.MoveDuelChannel_LevelCheckFail:
+			case ZenriLix.ContentsErrorCode.SAME_USER:
 				ProtoWriter.WriteInt32(256, b);
 				break;
-			case ZenriLix.ContentsErrorCode.MoveDefaultChannel_UnMitEqualLevelCheck:
+			case ZenriLix.ContentsErrorCode.SERVER_FULL:
 				ProtoWriter.WriteInt32(257, b);
 				break;
-			case ZenriLix.ContentsErrorCode.MoveDefaultChannel_UnMitMyLevelCheck:
+			case ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
 				ProtoWriter.WriteInt32(258, b);
 				break;
-			case ZenriLix.ContentsErrorCode.LevelLowLimit:
+			case ZenriLix.ContentsErrorCode.SITE_FULL:
 				ProtoWriter.WriteInt32(259, b);
 				break;
-			case ZenriLix.ContentsErrorCode.LevelHighLimit:
+			case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(260, b);
 				break;
-			case ZenriLix.ContentsErrorCode.TimeExpired:
+			case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(261, b);
 				break;
-			case ZenriLix.ContentsErrorCode.UnAuthority_To_Use:
+			case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(262, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadyEggType:
+			case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(263, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotFoundNPCType:
+			case ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
 				ProtoWriter.WriteInt32(264, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotModifyBossCostume:
+			case ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
 				ProtoWriter.WriteInt32(265, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotModifyStatus_WhileDownBit:
+			case ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL:
 				ProtoWriter.WriteInt32(266, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InterServer_Channel:
+			case ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
 				ProtoWriter.WriteInt32(267, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InterServer_ServerStatus:
+			case ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
 				ProtoWriter.WriteInt32(268, b);
 				break;
-			case ZenriLix.ContentsErrorCode.UnAuthorityAtThisServer:
+			case ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(269, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CantJoinWarChannel:
+			case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
 				ProtoWriter.WriteInt32(270, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadySendFeverModeCommandStone:
+			case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
 				ProtoWriter.WriteInt32(271, b);
 				break;
-			case ZenriLix.ContentsErrorCode.ExpireDate:
+			case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
 				ProtoWriter.WriteInt32(272, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotHaveServerIndex:
+			case ZenriLix.ContentsErrorCode.SYSTEM_FAULT:
 				ProtoWriter.WriteInt32(273, b);
 				break;
-			case ZenriLix.ContentsErrorCode.MaxUserForChannelType:
+			case ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
 				ProtoWriter.WriteInt32(274, b);
 				break;
-			case ZenriLix.ContentsErrorCode.UnAuthorityTeam:
+			case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
 				ProtoWriter.WriteInt32(275, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotFollowLeader:
+			case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
 				ProtoWriter.WriteInt32(276, b);
 				break;
-			case ZenriLix.ContentsErrorCode.FollowLeaderDisableMap:
+			case ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
 				ProtoWriter.WriteInt32(277, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotFollowLeaderMemberConditionFail:
+			case ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER:
 				ProtoWriter.WriteInt32(278, b);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidTeamIndex:
+			case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
 				ProtoWriter.WriteInt32(279, b);
 				break;
-			case ZenriLix.ContentsErrorCode.WildBossOccureZone:
+			case ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
 				ProtoWriter.WriteInt32(280, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadyMatching:
+			case ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
 				ProtoWriter.WriteInt32(281, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotUpgradeRiding:
+			case ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
 				ProtoWriter.WriteInt32(282, b);
 				break;
-			case ZenriLix.ContentsErrorCode.CounterItemNotRegistered:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
 				ProtoWriter.WriteInt32(283, b);
 				break;
-			case ZenriLix.ContentsErrorCode.RegisteredCounterItem:
+			case ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
 				ProtoWriter.WriteInt32(284, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DoNotAlterBladeIK_NonControlState:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
 				ProtoWriter.WriteInt32(285, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DoNotAlterBladeIK_ConditionFail:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
 				ProtoWriter.WriteInt32(286, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DoNotAlterBladeIK_LackSkillPoint:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
 				ProtoWriter.WriteInt32(287, b);
 				break;
-			case ZenriLix.ContentsErrorCode.DoNotStopLegionCreate:
+			case ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
 				ProtoWriter.WriteInt32(288, b);
 				break;
-			case ZenriLix.ContentsErrorCode.NotExceedMaxLegionIntroduction:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
 				ProtoWriter.WriteInt32(289, b);
 				break;
-			case ZenriLix.ContentsErrorCode.AlreadyRegisterSkill:
+			case ZenriLix.ContentsErrorCode.RUBIT_FULL:
 				ProtoWriter.WriteInt32(290, b);
 				// 290 is the highest wire number in the table. Any new result code must get a case
 				// and a new number here, or writing it will fail at the default branch.

@@ -96,16 +96,16 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 				// and the reader's switch must be changed to match.
 				switch(localClassAttr)
 				{
-				case ZenriLix.ClassAttribute.Warrior:
+				case ZenriLix.ClassAttribute.NEUTRAL:
 					ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
 					break;
-				case ZenriLix.ClassAttribute.Wizard:
+				case ZenriLix.ClassAttribute.FIRE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
 					break;
-				case ZenriLix.ClassAttribute.Taoist:
+				case ZenriLix.ClassAttribute.WATER:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
 					break;
-				case ZenriLix.ClassAttribute.Chief:
+				case ZenriLix.ClassAttribute.WOOD:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
 					break;
 				default:
@@ -145,16 +145,16 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 					switch(readInt32AsClassAttribute)
 					{
 					case 0:
-						newClassAttr = ZenriLix.ClassAttribute.Warrior;
+						newClassAttr = ZenriLix.ClassAttribute.NEUTRAL;
 						break;
 					case 1:
-						newClassAttr = ZenriLix.ClassAttribute.Wizard;
+						newClassAttr = ZenriLix.ClassAttribute.FIRE;
 						break;
 					case 2:
-						newClassAttr = ZenriLix.ClassAttribute.Taoist;
+						newClassAttr = ZenriLix.ClassAttribute.WATER;
 						break;
 					case 3:
-						newClassAttr = ZenriLix.ClassAttribute.Chief;
+						newClassAttr = ZenriLix.ClassAttribute.WOOD;
 						break;
 					default:
 						// ThrowEnumException throws, so the assignment after the switch never runs

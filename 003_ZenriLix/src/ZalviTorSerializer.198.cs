@@ -17,7 +17,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
       ProtoWriter.WriteByte(num, writer);
     }
     ZenriLix.ClassAttribute classAttr = obj.ClassAttr;
-    if (classAttr != ZenriLix.ClassAttribute.CLASSATTR_NONE)
+    if (classAttr != ZenriLix.ClassAttribute.NEUTRAL)
     {
       // The header is written before the value check, so an unknown attribute throws after field
       // 2's header is out.
@@ -25,10 +25,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
       ZenriLix.ClassAttribute classAttribute = classAttr;
       switch (classAttribute)
       {
-        case ZenriLix.ClassAttribute.CLASSATTR_NONE:
-        case ZenriLix.ClassAttribute.CLASSATTR_WARROR:
-        case ZenriLix.ClassAttribute.CLASSATTR_WIZZAD:
-        case ZenriLix.ClassAttribute.CLASSATTR_TAOIST:
+        case ZenriLix.ClassAttribute.NEUTRAL:
+        case ZenriLix.ClassAttribute.FIRE:
+        case ZenriLix.ClassAttribute.WATER:
+        case ZenriLix.ClassAttribute.WOOD:
           ProtoWriter.WriteInt32((int) classAttribute, writer);
           break;
         default:

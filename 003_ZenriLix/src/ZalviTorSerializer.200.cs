@@ -47,19 +47,19 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 // Class attributes map by name to wire numbers 0 to 3. These numbers must stay in
                 // step with the reader, whatever the enum members' own values are.
-                case ZenriLix.ClassAttribute.None:
+                case ZenriLix.ClassAttribute.NEUTRAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
 
-                case ZenriLix.ClassAttribute.Attack:
+                case ZenriLix.ClassAttribute.FIRE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
 
-                case ZenriLix.ClassAttribute.Magical:
+                case ZenriLix.ClassAttribute.WATER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
 
-                case ZenriLix.ClassAttribute.Taoism:
+                case ZenriLix.ClassAttribute.WOOD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
 
@@ -85,7 +85,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // send time.
             switch (val)
             {
-                case ZenriLix.ContentsErrorCode.None:
+                case ZenriLix.ContentsErrorCode.UNKNOWN:
                     // This wire value does not come from the enum's own number. Each member is
                     // mapped by name to a fixed integer, so the reader must apply the same table.
                     // A negative int32 written as a varint is sign-extended to 64 bits, so -1
@@ -93,1167 +93,1167 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)-1, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.InvalidObject:
+                case ZenriLix.ContentsErrorCode.SUCCESS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.TooFarAway:
+                case ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotFindItem:
+                case ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotLoveCity:
+                case ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotExtraPerson:
+                case ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotGuildLeader:
+                case ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotLoveGuild:
+                case ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotFoundGuild:
+                case ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotMatchSpiritMan:
+                case ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotGarrison:
+                case ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.ExistMine:
+                case ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.BuildMining:
+                case ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotGarrisonLand:
+                case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.BadMap:
+                case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.GarrisonAttach:
+                case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.SiegeHour:
+                case ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.WeedThingSiege:
+                case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.ExistObject:
+                case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotExDreamOff:
+                case ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.ImpossibleCommand:
+                case ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.TrustOutOfRange:
+                case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.UseEnough:
+                case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.BrainEnough:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.SkillPoint:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotCampReborn:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.EquipCanUse:
+                case ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotBrainLevel:
+                case ZenriLix.ContentsErrorCode.ALREADY_FRIEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanNotParingItemAll:
+                case ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanNotReverseItemAll:
+                case ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.LevelOver:
+                case ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.AccountOver:
+                case ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotClassLevel:
+                case ZenriLix.ContentsErrorCode.ALREADY_PROCESSED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotAccount:
+                case ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotParingItem:
+                case ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotJoinGuild:
+                case ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.ParingItemLevelOver:
+                case ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.DontEquipItem:
+                case ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotEquipParingItem:
+                case ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.ForceOver:
+                case ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.DontReceivePresent:
+                case ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.DontSamePresent:
+                case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.ReceivePresentBox:
+                case ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.ExpOverflow:
+                case ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.TooManyParingItem:
+                case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CantMakePresent:
+                case ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.WastePresent:
+                case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.LimitCreate:
+                case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.MasterNotFound:
+                case ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.HighLow:
+                case ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.Health:
+                case ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.Level:
+                case ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NickName:
+                case ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.HostilityOrFriendRegister:
+                case ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.FriendRegister:
+                case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotPKingInPk:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotEnoughSpace:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotEnoughInvenSpace:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotEnoughDepotSpace:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotEnoughExtraInvenSpace:
+                case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.TooFarCollectAuction:
+                case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotCollectAuction:
+                case ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotFoundGuildMemberOrZeroRank_:
+                case ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotHaveAuth:
+                case ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.WrongTelePointNumber:
+                case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanNotTelePort:
+                case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.UnderLevel:
+                case ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.SameAccount:
+                case ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotEquipMoveItem:
+                case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotExtraBlankSlot:
+                case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NameOverLength:
+                case ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanNotChange:
+                case ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanNotUp:
+                case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotEnoughExpLevel:
+                case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.MiniMessage:
+                case ZenriLix.ContentsErrorCode.CREATED_CSV_FILE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.GarrisonNumber:
+                case ZenriLix.ContentsErrorCode.DELETED_CHARACTER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotCheckParingItem:
+                case ZenriLix.ContentsErrorCode.DEPOT_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotScoreChange:
+                case ZenriLix.ContentsErrorCode.DIFFERENT_FACTION:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotEquipType:
+                case ZenriLix.ContentsErrorCode.DO_CREATE_PC:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.SameNickName:
+                case ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.OuterItem:
+                case ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.DragonControlItem:
+                case ZenriLix.ContentsErrorCode.DONT_HAVE_LAND:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotChangeDragonControlItem:
+                case ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotFindDragonAppearance:
+                case ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotFindUnderHouse:
+                case ZenriLix.ContentsErrorCode.END_EVENT_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanNotSealItemCauseTimer:
+                case ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.DigupItemBadMapGrade:
+                case ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.SealingItemDigupBadGrade:
+                case ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanNotSummonThisMonster:
+                case ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanNotSummonMaxCount:
+                case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.InvalidUserLevel:
+                case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotSummonLastStep:
+                case ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotSummonAdult:
+                case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotSummonMMCreature:
+                case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.MiniHouseCharacScriptError:
+                case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.MiniHouseCharacScriptError2:
+                case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.UseItemDig:
+                case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotEnoughFakeDigItem:
+                case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.PushInvenFail:
+                case ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotAuthDropItem:
+                case ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotAuthWarp:
+                case ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.TooFarRent:
+                case ZenriLix.ContentsErrorCode.FOOD_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotRentRect:
+                case ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotRentLimit:
+                case ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotRentLevel:
+                case ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotRentFriend:
+                case ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotRentFriendOffline:
+                case ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotRentAccountLevel:
+                case ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)106, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotRentData:
+                case ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)107, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotRentName:
+                case ZenriLix.ContentsErrorCode.INVALID_CASHDATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)108, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotRentLabel:
+                case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)109, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.RentJobGrade:
+                case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)110, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotRentChrRate:
+                case ZenriLix.ContentsErrorCode.INVALID_CHANNEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)111, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotRentShopRate:
+                case ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)112, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotBankCoupon:
+                case ZenriLix.ContentsErrorCode.INVALID_COST_TYPE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)113, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.AucromBankCoupon:
+                case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)114, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.TooManyHouse:
+                case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)115, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotUpRent:
+                case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)116, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.FailBankRentChrLoad:
+                case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)117, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanNotMasterRemove:
+                case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)118, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanNotGuildRemove:
+                case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)119, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotRentComplete:
+                case ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)120, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotMasterLevel:
+                case ZenriLix.ContentsErrorCode.INVALID_EVENT_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)121, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.OverMasterCount:
+                case ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)122, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotPupilExist:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)123, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotMasterExist:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)124, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotPupil:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)125, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotMaster:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)126, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotPupilLevel:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)127, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotCreate:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)128, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.AfterLogout:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)129, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotCreateMaster:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)130, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotCreatePupil:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)131, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.OverSplitRentCnt:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)132, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.UnderSplitRentCnt:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)133, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CharacExist:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)134, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.LackMoney:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)135, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.OverUser:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)136, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotSpegenMap:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)137, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotUseHandItem:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)138, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.InvalidPassword:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)139, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.Full:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)140, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotInMiniHouseTime:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)141, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.RewardItemFull:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)142, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NameError:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)143, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.WantHandItemFull:
+                case ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)144, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.GMNotUseType:
+                case ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)145, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.UnabledType:
+                case ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)146, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotAuthCreate:
+                case ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)147, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NoticeOver:
+                case ZenriLix.ContentsErrorCode.INVALID_MAIL_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)148, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.RewardViewOver:
+                case ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)149, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotUseCom:
+                case ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)150, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.UnAbleItemList:
+                case ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)151, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.UseMapMove:
+                case ZenriLix.ContentsErrorCode.INVALID_PC_CLASS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)152, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.DieMapMove:
+                case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)153, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.UseRun:
+                case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)154, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.DieRun:
+                case ZenriLix.ContentsErrorCode.INVALID_PCID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)155, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.LackBagItem:
+                case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)156, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.AlreadyMission:
+                case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)157, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotCreateMissionCharac:
+                case ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)158, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.DestoryCharac:
+                case ZenriLix.ContentsErrorCode.INVALID_SPOT_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)159, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.MoveGuildMember:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)160, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.OverCount:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)161, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.GroupOwner:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)162, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotEnoughBossKillCount:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)163, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.MinGroupUserCount:
+                case ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)164, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.LimitGroupUserCount:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)165, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.AlreadyUseBossKillCount:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)166, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.DontHaveCharac:
+                case ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)167, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotUseTransform:
+                case ZenriLix.ContentsErrorCode.INVALID_VISITOR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)168, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.ImMortalSea:
+                case ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)169, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotImMortalSea:
+                case ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)170, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.TelePortMap:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)171, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.BadMapEvent:
+                case ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)172, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotAllowedMap:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)173, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotCreateMasterIncorrectAccount:
+                case ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)174, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.OtherMissionUser:
+                case ZenriLix.ContentsErrorCode.INVENTORY_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)175, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.DontLeaveGroup:
+                case ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)176, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.Disconnect:
+                case ZenriLix.ContentsErrorCode.LAND_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)177, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotTeleportMap:
+                case ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)178, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotRepresentCharac:
+                case ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)179, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.WhenNotEndMission:
+                case ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)180, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.MissionUserMax:
+                case ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)181, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.RepresentCharacMap:
+                case ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)182, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.MissionStart:
+                case ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)183, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.AlredayMission:
+                case ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)184, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CDeleted:
+                case ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)185, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.ReNormalUse:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)186, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.UseChargeItem:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)187, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.WasteItemAtreaRestriction:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)188, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotRemoteServerPlay:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)189, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotEnoughMoney:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)190, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.RentRegistered:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)191, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotExistAnotherLoginAccount:
+                case ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)192, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotExistSpiritItem:
+                case ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)193, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.OverlapParing:
+                case ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)194, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotPKModeMap:
+                case ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)195, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanNotSealItem:
+                case ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)196, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotMatchGradeItem:
+                case ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)197, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotChangeIdentity:
+                case ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)198, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NeedItem:
+                case ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)199, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotUseBank:
+                case ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)200, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotUseHaveBank:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)201, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.DifferentAccount:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)202, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.UseOpenMapMove:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)203, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotWarrp:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)204, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotWarrpMap:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)205, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.UserNotConnected:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)206, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CheckBagItem:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)207, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CheckParingItem:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)208, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotAbleShapeChange:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)209, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.TransformFailed:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)210, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotChangeSkin:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)211, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.TooManyMissionUser:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)212, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.AlreadyCalling:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)213, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.UseFirstPreviousParing:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)214, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanBeSealed:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)215, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.KillSummon:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)216, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.ItemNotFind:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)217, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.OverMaxCnt:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)218, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.AbleShapeChange:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)219, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanNotSale:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)220, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotItemExist:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)221, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.OverChangeCount:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)222, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.RidingQ_:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)223, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.Queston_:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)224, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.ExistWidthStream:
+                case ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)225, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotChangeName:
+                case ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)226, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.ExistWidthStreamObject:
+                case ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)227, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotChangeNameTooLow:
+                case ZenriLix.ContentsErrorCode.NOT_EQUIPITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)228, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.AlreadyExist:
+                case ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)229, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.Fail:
+                case ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)230, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.Success:
+                case ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)231, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.DontMiniPet:
+                case ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)232, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CallCome:
+                case ZenriLix.ContentsErrorCode.NOT_IN_STAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)233, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NoItem:
+                case ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)234, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.DontCall:
+                case ZenriLix.ContentsErrorCode.NOT_OPENED_SITE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)235, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotCallOut:
+                case ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)236, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanNotCall:
+                case ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)237, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CallPasuse:
+                case ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)238, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CallResume:
+                case ZenriLix.ContentsErrorCode.NPC_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)239, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.AlreadyCall:
+                case ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)240, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotExistCall:
+                case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)241, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NoneCallState:
+                case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)242, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotMask:
+                case ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)243, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.Exist:
+                case ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)244, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotMountRider:
+                case ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)245, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.DfferentMountCharac:
+                case ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)246, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.MountSummonMax:
+                case ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)247, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotMountCall:
+                case ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)248, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CashInventoryFull:
+                case ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)249, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.BadPickupRange:
+                case ZenriLix.ContentsErrorCode.RESOURCES_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)250, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CanNotBeUseMap:
+                case ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)251, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.AlreadyGotItem:
+                case ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)252, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.OnetimeEvent:
+                case ZenriLix.ContentsErrorCode.RESTRICTION_USER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)253, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.BadEventDate:
+                case ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)254, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotEnoughJobGrade:
+                case ZenriLix.ContentsErrorCode.SAME_PC:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)255, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.InvalidClass:
+                case ZenriLix.ContentsErrorCode.SAME_USER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)256, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CantMoveNoItemTable:
+                case ZenriLix.ContentsErrorCode.SERVER_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)257, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.AlreadyPccroomMap:
+                case ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)258, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotPccroomMap:
+                case ZenriLix.ContentsErrorCode.SITE_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)259, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotExistEvent:
+                case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)260, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.ExpiredEvent:
+                case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)261, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotCountEvent:
+                case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)262, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotMatchType:
+                case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)263, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.LowLevel_:
+                case ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)264, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotEquipRegister:
+                case ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)265, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotPK:
+                case ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)266, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.AlreadyPK:
+                case ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)267, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotExistation:
+                case ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)268, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotBlocked:
+                case ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)269, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.UnderSkillLevel:
+                case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)270, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.OverSkillLevel:
+                case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)271, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.SummonOn:
+                case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)272, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.SumonLimitMap:
+                case ZenriLix.ContentsErrorCode.SYSTEM_FAULT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)273, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotExistMap:
+                case ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)274, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CantlineQuest:
+                case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)275, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotMissionStart:
+                case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)276, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.PavilionAlready:
+                case ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)277, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.Chance:
+                case ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)278, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.MaxItemEvent:
+                case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)279, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CoolTime:
+                case ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)280, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.InvalidStatus:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)281, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.BackOutLeaveMissionMapMove:
+                case ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)282, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.MailListOver:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)283, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotLeastUser:
+                case ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)284, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.LackNeedItem:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)285, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotGoldChange:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)286, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.NotTempInventorySpace:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)287, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.EquipmentIsOwnedAllReady:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)288, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.CantAllocation:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)289, writer);
                     break;
 
-                case ZenriLix.ContentsErrorCode.OverItemMaxCnt_:
+                case ZenriLix.ContentsErrorCode.RUBIT_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)290, writer);
                     break;
 

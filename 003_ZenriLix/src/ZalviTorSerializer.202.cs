@@ -36,7 +36,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
       // switch can never be reached from this path. It stays so the mapping table below lists
       // every known member explicitly.
       ClassAttribute num2 = source.ClassAttr;
-      if (num2 != ClassAttribute.ATTRIBUTE_NONE)
+      if (num2 != ClassAttribute.NEUTRAL)
       {
         // The header is written before the switch resolves the value. If the default branch
         // throws, dest already holds a dangling field-2 header, so a caller must discard the
@@ -47,16 +47,16 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // enum; a new member must get its own case or it will land in the default branch.
         switch (num2)
         {
-          case ClassAttribute.ATTRIBUTE_NONE:
+          case ClassAttribute.NEUTRAL:
             ProtoWriter.WriteInt32(0, dest);
             break;
-          case ClassAttribute.ATTRIBUTE_WARRIOR:
+          case ClassAttribute.FIRE:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case ClassAttribute.ATTRIBUTE_SHAMAN:
+          case ClassAttribute.WATER:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case ClassAttribute.ATTRIBUTE_WIZARD:
+          case ClassAttribute.WOOD:
             ProtoWriter.WriteInt32(3, dest);
             break;
           // Any value outside the listed members, for example one produced by casting an arbitrary
@@ -81,7 +81,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
       // SC_OK, wire value 0, is the default and is omitted, so a successful reply carries no field
       // 4 at all. Every other code is written explicitly.
       ContentsErrorCode num4 = source.ErrorCode;
-      if (num4 != ContentsErrorCode.SC_OK)
+      if (num4 != ContentsErrorCode.SUCCESS)
       {
         // Field 4's header is 0x20. Because the header goes out before the switch, an unmapped
         // code leaves a header with no value in dest when the default branch throws.
@@ -92,7 +92,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // reassigned, and a new code needs a new case with an unused number.
         switch (num4)
         {
-          case ContentsErrorCode.SC_FAILURE:
+          case ContentsErrorCode.UNKNOWN:
             // SC_FAILURE goes out as -1. As an int32 varint that is ten bytes, 0xFF repeated nine
             // times followed by 0x01, which makes it the largest single value this packet can
             // carry.
@@ -100,879 +100,879 @@ public sealed partial class ZalviTorSerializer : TypeModel
             break;
           // This case is unreachable because of the SC_OK check above it. It is kept so the
           // mapping table stays complete.
-          case ContentsErrorCode.SC_OK:
+          case ContentsErrorCode.SUCCESS:
             ProtoWriter.WriteInt32(0, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_FIRST:
+          case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_LACK_OF_SPACE:
+          case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_WRONG_SLOT:
+          case ContentsErrorCode.COMMON_INVALID_VALUE:
             ProtoWriter.WriteInt32(3, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_CAN_NOT_USE_ITEM:
+          case ContentsErrorCode.COMMON_INVALID_COMMAND:
             ProtoWriter.WriteInt32(4, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_WEEK_SLOT:
+          case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
             ProtoWriter.WriteInt32(5, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_LACK_OF_COUNT:
+          case ContentsErrorCode.COMMON_ALREADY_EXISTS:
             ProtoWriter.WriteInt32(6, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_OVER_COUNT:
+          case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
             ProtoWriter.WriteInt32(7, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_STATE:
+          case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
             ProtoWriter.WriteInt32(8, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_SLOT:
+          case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
             ProtoWriter.WriteInt32(9, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_INCLUDE_LIST:
+          case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
             ProtoWriter.WriteInt32(10, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ENOUGH_MONEY:
+          case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
             ProtoWriter.WriteInt32(11, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ITEM:
+          case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
             ProtoWriter.WriteInt32(12, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ITEM_WHERE:
+          case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
             ProtoWriter.WriteInt32(13, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_OVER_AREA:
+          case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
             ProtoWriter.WriteInt32(14, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_LOWLEVEL:
+          case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
             ProtoWriter.WriteInt32(15, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_HIGHLEVEL:
+          case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
             ProtoWriter.WriteInt32(16, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_LOWDURALEVEL:
+          case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
             ProtoWriter.WriteInt32(17, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_HIGHDURALEVEL:
+          case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
             ProtoWriter.WriteInt32(18, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_UPGRADE_MAXLEVEL:
+          case ContentsErrorCode.ALREADY_DELETE_FRIEND:
             ProtoWriter.WriteInt32(19, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_TARGET_EMPTY:
+          case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
             ProtoWriter.WriteInt32(20, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MATERIAL_EMPTY:
+          case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
             ProtoWriter.WriteInt32(21, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MATERIAL_NOTTHERE:
+          case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
             ProtoWriter.WriteInt32(22, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MATERIAL_NOTENOUGH:
+          case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
             ProtoWriter.WriteInt32(23, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MATERIAL_NONFORM:
+          case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
             ProtoWriter.WriteInt32(24, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MATERIAL_OVER:
+          case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
             ProtoWriter.WriteInt32(25, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_TARGET_NOTENABLE:
+          case ContentsErrorCode.ALREADY_FRIEND:
             ProtoWriter.WriteInt32(26, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MATERIAL_NOTENABLE:
+          case ContentsErrorCode.ALREADY_HAVE_GUILD:
             ProtoWriter.WriteInt32(27, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MATERIAL_SLOT:
+          case ContentsErrorCode.ALREADY_MAX_GRADE:
             ProtoWriter.WriteInt32(28, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_DIFFERENT_CLASS:
+          case ContentsErrorCode.ALREADY_MAX_LEVEL:
             ProtoWriter.WriteInt32(29, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ALREADY_HAVE_THAT:
+          case ContentsErrorCode.ALREADY_OPENED_SITE:
             ProtoWriter.WriteInt32(30, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_NOT_LEADER:
+          case ContentsErrorCode.ALREADY_PROCESSED:
             ProtoWriter.WriteInt32(31, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_ALREADY_FULL:
+          case ContentsErrorCode.ALREADY_READ_MAIL:
             ProtoWriter.WriteInt32(32, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_NOT_MATCH_USER:
+          case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
             ProtoWriter.WriteInt32(33, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_NOT_MATCH_USERTYPE:
+          case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
             ProtoWriter.WriteInt32(34, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_NOT_MATCH_LEVEL:
+          case ContentsErrorCode.ALREADY_SUPPORTED:
             ProtoWriter.WriteInt32(35, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_NOT_MATCH_AREA:
+          case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
             ProtoWriter.WriteInt32(36, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_INVALUD_SETTING:
+          case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32(37, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_INVALUD_SETTING_LEVEL:
+          case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32(38, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_INVALUD_SETTING_AREA:
+          case ContentsErrorCode.BUILDING_NOT_EXISTS:
             ProtoWriter.WriteInt32(39, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_INVALUD_SETTING_ASSIGN:
+          case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
             ProtoWriter.WriteInt32(40, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_INVALUD_MEMBER:
+          case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
             ProtoWriter.WriteInt32(41, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_INVALUD_MEMBER_LEVEL:
+          case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
             ProtoWriter.WriteInt32(42, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_INVALUD_MEMBER_AREA:
+          case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
             ProtoWriter.WriteInt32(43, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_ALREADY_HAVE_ME:
+          case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
             ProtoWriter.WriteInt32(44, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_ALREADY_HAVE_THAT:
+          case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
             ProtoWriter.WriteInt32(45, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_INVALID_ITEM_WHERE:
+          case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
             ProtoWriter.WriteInt32(46, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_NOT_MATCH_USERSTATE:
+          case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
             ProtoWriter.WriteInt32(47, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_GET_ONLY_ONE:
+          case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
             ProtoWriter.WriteInt32(48, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GRADE_LEVEL_LOW:
+          case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
             ProtoWriter.WriteInt32(49, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ALREADY_USE_COUPON:
+          case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
             ProtoWriter.WriteInt32(50, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GROUP_NOT_MATCH_GUILDLEVEL:
+          case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
             ProtoWriter.WriteInt32(51, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_DUPLICATED:
+          case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
             ProtoWriter.WriteInt32(52, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_SAMEITEMINBAG:
+          case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
             ProtoWriter.WriteInt32(53, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ENHANCEMATERIALSLOT:
+          case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
             ProtoWriter.WriteInt32(54, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_RECEIPE_SLOT_EMPTY:
+          case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
             ProtoWriter.WriteInt32(55, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MATERIAL_SLOT_EMPTY:
+          case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
             ProtoWriter.WriteInt32(56, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_SOURCE_SLOT_EMPTY:
+          case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
             ProtoWriter.WriteInt32(57, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_OVERLAPPED_COLOR:
+          case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
             ProtoWriter.WriteInt32(58, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_OVERLAPPED_COLORS_OF_DYE:
+          case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
             ProtoWriter.WriteInt32(59, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_RELOGIN_FAILED:
+          case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
             ProtoWriter.WriteInt32(60, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_RELOGIN_LODING:
+          case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
             ProtoWriter.WriteInt32(61, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_RELOGIN_DUNGEON:
+          case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
             ProtoWriter.WriteInt32(62, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_RELOGIN_WAIT:
+          case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
             ProtoWriter.WriteInt32(63, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_RELOGIN_AREA:
+          case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
             ProtoWriter.WriteInt32(64, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_SLOTMINUS:
+          case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
             ProtoWriter.WriteInt32(65, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_RANGE1:
+          case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
             ProtoWriter.WriteInt32(66, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_RANGE2:
+          case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
             ProtoWriter.WriteInt32(67, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_RANGE3:
+          case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
             ProtoWriter.WriteInt32(68, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_RANGE4:
+          case ContentsErrorCode.CANT_USE_SCRIPT:
             ProtoWriter.WriteInt32(69, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_RANGE5:
+          case ContentsErrorCode.CHATTING_CHANNEL_FULL:
             ProtoWriter.WriteInt32(70, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_GRADERANGE:
+          case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
             ProtoWriter.WriteInt32(71, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_OBJGRADERANGE:
+          case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
             ProtoWriter.WriteInt32(72, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_MATERIAL_COUNT:
+          case ContentsErrorCode.CREATED_CSV_FILE:
             ProtoWriter.WriteInt32(73, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_RESULT_COUNT:
+          case ContentsErrorCode.DELETED_CHARACTER:
             ProtoWriter.WriteInt32(74, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_SOCKET_CLOSED:
+          case ContentsErrorCode.DEPOT_FULL:
             ProtoWriter.WriteInt32(75, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ALREADY_EXIST:
+          case ContentsErrorCode.DIFFERENT_FACTION:
             ProtoWriter.WriteInt32(76, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_UNKOWN_ERROR:
+          case ContentsErrorCode.DO_CREATE_PC:
             ProtoWriter.WriteInt32(77, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ENOUGH_MONEY_REGIST:
+          case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
             ProtoWriter.WriteInt32(78, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_USERSTATE:
+          case ContentsErrorCode.DONT_HAVE_GUILD:
             ProtoWriter.WriteInt32(79, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_DIFFERENT_PARTY_LEADER:
+          case ContentsErrorCode.DONT_HAVE_LAND:
             ProtoWriter.WriteInt32(80, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_PARTY_MEMBER:
+          case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
             ProtoWriter.WriteInt32(81, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_GOODSERVER:
+          case ContentsErrorCode.DUPLICATE_GUILD_NAME:
             ProtoWriter.WriteInt32(82, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_CHANGECHAR_STATE:
+          case ContentsErrorCode.END_EVENT_TIME:
             ProtoWriter.WriteInt32(83, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_CHANGECHAR_BAN:
+          case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
             ProtoWriter.WriteInt32(84, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_KICKUSER_WEEKPK:
+          case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
             ProtoWriter.WriteInt32(85, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_KICKUSER_DEAD:
+          case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32(86, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_TRADEMONEY:
+          case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32(87, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ALREADY_MAKE_GOOD:
+          case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32(88, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_TRADEITEM:
+          case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32(89, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_HORSERIDING_STATE:
+          case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
             ProtoWriter.WriteInt32(90, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_CARRYOBJECT_STATE:
+          case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
             ProtoWriter.WriteInt32(91, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_USINGITEM_SLOT:
+          case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
             ProtoWriter.WriteInt32(92, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_INCREASE_COUNT:
+          case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
             ProtoWriter.WriteInt32(93, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_TREASURESLOTRANGE:
+          case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
             ProtoWriter.WriteInt32(94, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_CREATE_INVENTORY:
+          case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
             ProtoWriter.WriteInt32(95, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOTEXISTCHANNEL:
+          case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
             ProtoWriter.WriteInt32(96, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_RESTCHANNEL:
+          case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
             ProtoWriter.WriteInt32(97, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_OVERCHANNELUSER:
+          case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32(98, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOTCHANGECHANNEL:
+          case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32(99, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_WARPGATETIME_LIMIT:
+          case ContentsErrorCode.FOOD_FULL:
             ProtoWriter.WriteInt32(100, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOLOADCHIPCUBE:
+          case ContentsErrorCode.FOOD_RESOURCES_FULL:
             ProtoWriter.WriteInt32(101, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_NOT_FOUND:
+          case ContentsErrorCode.FRIEND_LIST_FULL:
             ProtoWriter.WriteInt32(102, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_ALREADYJOIN:
+          case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
             ProtoWriter.WriteInt32(103, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_NOT_JOIN_USER:
+          case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
             ProtoWriter.WriteInt32(104, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_INVITE_ONLYGUILDMASTER:
+          case ContentsErrorCode.HAVE_TO_HARVEST:
             ProtoWriter.WriteInt32(105, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_PURGE_ONLYGUILDMASTER:
+          case ContentsErrorCode.INCLUDE_DEAD_NPC:
             ProtoWriter.WriteInt32(106, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_CHILD_PURGE_FALSE:
+          case ContentsErrorCode.INVALID_BUILDING_LEVEL:
             ProtoWriter.WriteInt32(107, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_PURGE_FALSE:
+          case ContentsErrorCode.INVALID_CASHDATA:
             ProtoWriter.WriteInt32(108, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_MAXMEMBERCOUNT:
+          case ContentsErrorCode.INVALID_CASHITEM_DATA:
             ProtoWriter.WriteInt32(109, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_LEVELERROR:
+          case ContentsErrorCode.INVALID_CASHITEM_ID:
             ProtoWriter.WriteInt32(110, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_PURGEMEMBER_NOTFOUND:
+          case ContentsErrorCode.INVALID_CHANNEL:
             ProtoWriter.WriteInt32(111, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_CABAL_NOT_FOUND:
+          case ContentsErrorCode.INVALID_CLEAR_LEVEL:
             ProtoWriter.WriteInt32(112, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_SOCIALITY_MYSELF:
+          case ContentsErrorCode.INVALID_COST_TYPE:
             ProtoWriter.WriteInt32(113, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_SOCIALITY_ALREADY:
+          case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
             ProtoWriter.WriteInt32(114, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_SOCIALITY_MAXCOUNT:
+          case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
             ProtoWriter.WriteInt32(115, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_PINATASCORE:
+          case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
             ProtoWriter.WriteInt32(116, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_PINATACOUNT:
+          case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
             ProtoWriter.WriteInt32(117, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_TAKE_CANCELITEMINDEX:
+          case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
             ProtoWriter.WriteInt32(118, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_BUY_ITMENAME:
+          case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
             ProtoWriter.WriteInt32(119, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_BUY_ITEM:
+          case ContentsErrorCode.INVALID_EQUIP_SLOT:
             ProtoWriter.WriteInt32(120, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_BUY_CANCELITEMRANGE:
+          case ContentsErrorCode.INVALID_EVENT_ID:
             ProtoWriter.WriteInt32(121, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_BUY_CANCELRENT:
+          case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
             ProtoWriter.WriteInt32(122, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_SELL_TYPE:
+          case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
             ProtoWriter.WriteInt32(123, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_HUNTING_LICENSE:
+          case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
             ProtoWriter.WriteInt32(124, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ALREADY_HUNTING_LICENSE:
+          case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
             ProtoWriter.WriteInt32(125, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ELAPSED_TIME:
+          case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
             ProtoWriter.WriteInt32(126, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_TRAINING_TIME:
+          case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
             ProtoWriter.WriteInt32(127, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_PC_LEVEL:
+          case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
             // From 128 upward the varint needs two bytes, so 128 encodes as 0x80 0x01. Codes 1 to
             // 127 fit in a single byte.
             ProtoWriter.WriteInt32(128, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_CERTIFICATION:
+          case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
             ProtoWriter.WriteInt32(129, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_UPGRADE_EVENT_UNREGIST:
+          case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
             ProtoWriter.WriteInt32(130, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_UPGRADE_EVENT_UNREGIST_RECIPE:
+          case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
             ProtoWriter.WriteInt32(131, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_UPGRADE_EVENT_UNREGIST_MATERIAL:
+          case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
             ProtoWriter.WriteInt32(132, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_OVER_REBIRTH_TOPCLASS:
+          case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
             ProtoWriter.WriteInt32(133, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MIN_REBIRTH_LEVEL:
+          case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
             ProtoWriter.WriteInt32(134, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MAX_REBIRTH_LEVEL:
+          case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
             ProtoWriter.WriteInt32(135, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_FEELING_MINIMUM_REBIRTH_LEVEL:
+          case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
             ProtoWriter.WriteInt32(136, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_FEELING_MAXIMUM_REBIRTH_LEVEL:
+          case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
             ProtoWriter.WriteInt32(137, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_OVER_ATTAINABLE_FAME:
+          case ContentsErrorCode.INVALID_ITEM_AMOUNT:
             ProtoWriter.WriteInt32(138, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_INPUTCODE:
+          case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
             ProtoWriter.WriteInt32(139, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_EXPIRED_INPUTCODE:
+          case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
             ProtoWriter.WriteInt32(140, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ALREADY_CHARACTERINPUTCODE:
+          case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
             ProtoWriter.WriteInt32(141, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ISSUED_CODE:
+          case ContentsErrorCode.INVALID_ITEM_LEVEL:
             ProtoWriter.WriteInt32(142, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_REGIST_INPUTCODE:
+          case ContentsErrorCode.INVALID_ITEM_ID:
             ProtoWriter.WriteInt32(143, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_DISCORD_INPUTCODE:
+          case ContentsErrorCode.INVALID_INVASION_ATTACKER:
             ProtoWriter.WriteInt32(144, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_BONUS_POINT_REMAINNEDNOT:
+          case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
             ProtoWriter.WriteInt32(145, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_BONUS_POINT_CANNOT_USE_STRENGTH:
+          case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
             ProtoWriter.WriteInt32(146, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_BONUS_POINT_CANNOT_USE_DEXTERITY:
+          case ContentsErrorCode.INVALID_LAND_INDEX:
             ProtoWriter.WriteInt32(147, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_BONUS_POINT_CANNOT_USE_INTELLIGENCE:
+          case ContentsErrorCode.INVALID_MAIL_ID:
             ProtoWriter.WriteInt32(148, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_BONUS_POINT_CANNOT_USE_KI:
+          case ContentsErrorCode.INVALID_MAIL_LENGTH:
             ProtoWriter.WriteInt32(149, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_BONUS_POINT_CANNOT_USE_CONCENTRATION:
+          case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
             ProtoWriter.WriteInt32(150, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_STASH_COUNT:
+          case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
             ProtoWriter.WriteInt32(151, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_STASH_PASSWORD:
+          case ContentsErrorCode.INVALID_PC_CLASS:
             ProtoWriter.WriteInt32(152, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_STASH_LENGTH:
+          case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
             ProtoWriter.WriteInt32(153, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_STASH_USER_KEY:
+          case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
             ProtoWriter.WriteInt32(154, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_DESTINATION_USER_KEY:
+          case ContentsErrorCode.INVALID_PCID:
             ProtoWriter.WriteInt32(155, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ITEM_CLASS:
+          case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
             ProtoWriter.WriteInt32(156, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_STASH_GOLD:
+          case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
             ProtoWriter.WriteInt32(157, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_STASH_INSTANCE_ID:
+          case ContentsErrorCode.INVALID_SPAWN_DATA:
             ProtoWriter.WriteInt32(158, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_STASH_FLAG:
+          case ContentsErrorCode.INVALID_SPOT_ID:
             ProtoWriter.WriteInt32(159, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_READ_STASH:
+          case ContentsErrorCode.INVALID_STAGE_ID:
             ProtoWriter.WriteInt32(160, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_READ_STASH_ITEM:
+          case ContentsErrorCode.INVALID_STAGE_REWARD:
             ProtoWriter.WriteInt32(161, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_STASH_INFO:
+          case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
             ProtoWriter.WriteInt32(162, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_STASH_REFRESH_ERROR:
+          case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
             ProtoWriter.WriteInt32(163, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_STASH_USING_TIME_OUT:
+          case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
             ProtoWriter.WriteInt32(164, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GOODS_NOT_SELL_USER:
+          case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
             ProtoWriter.WriteInt32(165, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GOODS_NOT_SELL_STATE:
+          case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
             ProtoWriter.WriteInt32(166, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GOODS_NOT_SELL_PERIOD:
+          case ContentsErrorCode.INVALID_TUTORIAL_ID:
             ProtoWriter.WriteInt32(167, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_STASH_DEPOSIT_ITEM_COUNT:
+          case ContentsErrorCode.INVALID_VISITOR:
             ProtoWriter.WriteInt32(168, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_STASH_WITHDRAW_ITEM_COUNT:
+          case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
             ProtoWriter.WriteInt32(169, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_ENOUGH_ITEM:
+          case ContentsErrorCode.INVALID_EXTEND_SIZE:
             ProtoWriter.WriteInt32(170, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_ENOUGH_ITEM_COUNT:
+          case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
             ProtoWriter.WriteInt32(171, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_ENOUGH_GOLD:
+          case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
             ProtoWriter.WriteInt32(172, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_CRYPTOGRAPHIC:
+          case ContentsErrorCode.INVALID_TOWN_LEVEL:
             ProtoWriter.WriteInt32(173, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ABUSING_USER:
+          case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
             ProtoWriter.WriteInt32(174, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ENOUGH_ITEM_REGIST:
+          case ContentsErrorCode.INVENTORY_FULL:
             ProtoWriter.WriteInt32(175, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_SKILLID:
+          case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
             ProtoWriter.WriteInt32(176, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_LEVEL:
+          case ContentsErrorCode.LAND_FULL:
             ProtoWriter.WriteInt32(177, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_OVER_ATTAINABLE_LEVEL:
+          case ContentsErrorCode.LAND_NOT_EXISTS:
             ProtoWriter.WriteInt32(178, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_LACK_OF_KING_EVO_POINT:
+          case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
             ProtoWriter.WriteInt32(179, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_KING_EVO_SKILL:
+          case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
             ProtoWriter.WriteInt32(180, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_KING_EVO_SKILL_FOLLOW_BUY:
+          case ContentsErrorCode.MANAGEMENT_WORKING:
             ProtoWriter.WriteInt32(181, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_KING_EVO_SKILL_PREV_BUY:
+          case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
             ProtoWriter.WriteInt32(182, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_FOUND_KING_EVO_SKILL:
+          case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
             ProtoWriter.WriteInt32(183, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_PARTY_CHANGE_LEADER_COMMAND:
+          case ContentsErrorCode.MAX_GOLEM_COUNT:
             ProtoWriter.WriteInt32(184, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_PARTY_LEVEL:
+          case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
             ProtoWriter.WriteInt32(185, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_HIT_RANGE:
+          case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
             ProtoWriter.WriteInt32(186, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_USE_ITEM_TAKE_OFF:
+          case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
             ProtoWriter.WriteInt32(187, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MAIL_SEND_FAIL:
+          case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
             ProtoWriter.WriteInt32(188, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MAIL_RECVCHARNAME:
+          case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
             ProtoWriter.WriteInt32(189, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MAIL_SUBJECT:
+          case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
             ProtoWriter.WriteInt32(190, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MAIL_TEXT:
+          case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
             ProtoWriter.WriteInt32(191, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MAIL_NOT_RECV_USER:
+          case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
             ProtoWriter.WriteInt32(192, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MAIL_NOT_PARTY:
+          case ContentsErrorCode.NO_LAND_SUPPORTABLE:
             ProtoWriter.WriteInt32(193, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MAIL_NOT_GUILD:
+          case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
             ProtoWriter.WriteInt32(194, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_MAIL_ALREADY_READ:
+          case ContentsErrorCode.NONE_LAND_DATATABLE:
             ProtoWriter.WriteInt32(195, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_MATCH_ITEM:
+          case ContentsErrorCode.NOT_ACQUIRED_CLASS:
             ProtoWriter.WriteInt32(196, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NO_PARTNER_EXP_USER:
+          case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
             ProtoWriter.WriteInt32(197, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_CP_GOTO_LOW_LEVEL:
+          case ContentsErrorCode.NOT_COMPLETE_QUEST:
             ProtoWriter.WriteInt32(198, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_CP_GOTO_HIGH_LEVEL:
+          case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
             ProtoWriter.WriteInt32(199, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_PASSIVITY_INDEX:
+          case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
             ProtoWriter.WriteInt32(200, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_PASSIVITY_BONUSPOINT_REMAINNED:
+          case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
             ProtoWriter.WriteInt32(201, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_PASSIVITY_STAT_ATTR_LIMIT:
+          case ContentsErrorCode.NOT_ENOUGH_AP:
             ProtoWriter.WriteInt32(202, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_PASSIVITY_LEVEL_SPEND:
+          case ContentsErrorCode.NOT_ENOUGH_BOOK:
             ProtoWriter.WriteInt32(203, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ALREADY_FISHING_LICENSE:
+          case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
             ProtoWriter.WriteInt32(204, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_FISHING_LICENSE:
+          case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
             ProtoWriter.WriteInt32(205, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_BAITSLOT:
+          case ContentsErrorCode.NOT_ENOUGH_FOOD:
             ProtoWriter.WriteInt32(206, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_FISHING_ZONE:
+          case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
             ProtoWriter.WriteInt32(207, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_ON_FISHING:
+          case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
             ProtoWriter.WriteInt32(208, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ALREADY_ON_FISHING:
+          case ContentsErrorCode.NOT_ENOUGH_ITEM:
             ProtoWriter.WriteInt32(209, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_WANT_FISHING:
+          case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
             ProtoWriter.WriteInt32(210, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_AREADY_COMBINE_ITEM:
+          case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
             ProtoWriter.WriteInt32(211, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_EXIST_COMBINE_ITEM:
+          case ContentsErrorCode.NOT_ENOUGH_PP:
             ProtoWriter.WriteInt32(212, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INSUFFICIENT_REQUEST:
+          case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
             ProtoWriter.WriteInt32(213, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_UPGRADE_USELESS_ITEM:
+          case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
             ProtoWriter.WriteInt32(214, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_COMBINE_POINT_LIMIT:
+          case ContentsErrorCode.NOT_ENOUGH_RUBIT:
             ProtoWriter.WriteInt32(215, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_CASTLE_POINT_LIMIT:
+          case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
             ProtoWriter.WriteInt32(216, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_RUNE_POINT_LIMIT:
+          case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
             ProtoWriter.WriteInt32(217, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GEM_POINT_LIMIT:
+          case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
             ProtoWriter.WriteInt32(218, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_JEWEL_POINT_LIMIT:
+          case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
             ProtoWriter.WriteInt32(219, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_CONTINUED_COMPLETE_UPGRADE:
+          case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
             ProtoWriter.WriteInt32(220, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ITEM_NOT_BE_COMBINED:
+          case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
             ProtoWriter.WriteInt32(221, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_FAIRY_SLOT_EMPTY:
+          case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
             ProtoWriter.WriteInt32(222, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_FAIRY_NOT_BE_COMBINED:
+          case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
             ProtoWriter.WriteInt32(223, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_THIS_ITEM_NOT_BE_RESTORED:
+          case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
             ProtoWriter.WriteInt32(224, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ENGEL_RING_TIME:
+          case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
             ProtoWriter.WriteInt32(225, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_EXIST_USE_TELEPORT_ITEM:
+          case ContentsErrorCode.NOT_EQUAL_APPID:
             ProtoWriter.WriteInt32(226, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ITEM_DOUBLE_EXP:
+          case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
             ProtoWriter.WriteInt32(227, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_USE_TELEPORT_ITEM:
+          case ContentsErrorCode.NOT_EQUIPITEM:
             ProtoWriter.WriteInt32(228, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_RESSURENTION_WAIT:
+          case ContentsErrorCode.NOT_EXIST_ARMORY:
             ProtoWriter.WriteInt32(229, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_RESSURENTION_DIE:
+          case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
             ProtoWriter.WriteInt32(230, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_READY_USE_ENGEL_RING:
+          case ContentsErrorCode.NOT_EXIST_QUEST:
             ProtoWriter.WriteInt32(231, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_ELDER_NOT_EXIST:
+          case ContentsErrorCode.NOT_HAVE_EVENT_ID:
             ProtoWriter.WriteInt32(232, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_NOT_SELECT_STATE:
+          case ContentsErrorCode.NOT_IN_STAGE:
             ProtoWriter.WriteInt32(233, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_ALREADY_APPOINT_STATE:
+          case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
             ProtoWriter.WriteInt32(234, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_NOT_APPOINT_STATE:
+          case ContentsErrorCode.NOT_OPENED_SITE:
             ProtoWriter.WriteInt32(235, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_REGION:
+          case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
             ProtoWriter.WriteInt32(236, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_OUTRANGE:
+          case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
             ProtoWriter.WriteInt32(237, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ROOMNUMBER:
+          case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
             ProtoWriter.WriteInt32(238, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_PASSWORD:
+          case ContentsErrorCode.NPC_FULL:
             ProtoWriter.WriteInt32(239, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_IS_FULL_MEMBER:
+          case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
             ProtoWriter.WriteInt32(240, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_IS_NOT_BAN:
+          case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32(241, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ALREADY_FIGHTING:
+          case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32(242, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_MASTER:
+          case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
             ProtoWriter.WriteInt32(243, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_TEACHERLEVEL:
+          case ContentsErrorCode.OVER_MAX_RESET_COUNT:
             ProtoWriter.WriteInt32(244, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_APPRENTICELEVEL:
+          case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
             ProtoWriter.WriteInt32(245, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_UNKOWN_STATE:
+          case ContentsErrorCode.PC_ALREADY_EXISTS:
             ProtoWriter.WriteInt32(246, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ENOUGH_ESSENCE:
+          case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
             ProtoWriter.WriteInt32(247, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ATTR_LIST:
+          case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
             ProtoWriter.WriteInt32(248, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ATTR_EXIST:
+          case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
             ProtoWriter.WriteInt32(249, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ATTR_NOT_EXIST:
+          case ContentsErrorCode.RESOURCES_FULL:
             ProtoWriter.WriteInt32(250, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ATTR_LEVEL_MINIMUM:
+          case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32(251, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ATTR_LEVEL_HIGEST:
+          case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32(252, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ATTR_CLASS:
+          case ContentsErrorCode.RESTRICTION_USER:
             ProtoWriter.WriteInt32(253, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ATTR_CONDITIONALS:
+          case ContentsErrorCode.SAME_CHATTING_CHANNEL:
             ProtoWriter.WriteInt32(254, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ATTR_CHANGE_COST:
+          case ContentsErrorCode.SAME_PC:
             ProtoWriter.WriteInt32(255, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_ATTR_CHANGE_CASH:
+          case ContentsErrorCode.SAME_USER:
             ProtoWriter.WriteInt32(256, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_TUTORIAL_CODE:
+          case ContentsErrorCode.SERVER_FULL:
             ProtoWriter.WriteInt32(257, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ALREADY_TUTORIALD:
+          case ContentsErrorCode.SHAREABLE_TIME_OVER:
             ProtoWriter.WriteInt32(258, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_TUTORIALD:
+          case ContentsErrorCode.SITE_FULL:
             ProtoWriter.WriteInt32(259, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_FRIENDS_ASSERT_RANK:
+          case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32(260, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NO_MORE_INVITE:
+          case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32(261, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_CASH_PRODUCT_GIFT_COUNT:
+          case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
             ProtoWriter.WriteInt32(262, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_CASH_PRODUCT_POINT:
+          case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
             ProtoWriter.WriteInt32(263, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GIFT_INVALID_ITEM_WHERE:
+          case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
             ProtoWriter.WriteInt32(264, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GIFT_NOT_MATCH_LEVEL:
+          case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
             ProtoWriter.WriteInt32(265, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GIFT_NOT_MATCH_AREA:
+          case ContentsErrorCode.TOO_MANY_SEND_MAIL:
             ProtoWriter.WriteInt32(266, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INACTIVE_GIFT:
+          case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
             ProtoWriter.WriteInt32(267, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_CHANGECHAR_DEAD:
+          case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
             ProtoWriter.WriteInt32(268, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_HAVE_PARTY:
+          case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
             ProtoWriter.WriteInt32(269, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_HAVE_GUILD:
+          case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
             ProtoWriter.WriteInt32(270, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_HAVE_ENTER_AREA:
+          case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
             ProtoWriter.WriteInt32(271, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_OTHERCHAR_NOT_IN_AREA:
+          case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
             ProtoWriter.WriteInt32(272, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_RANGE_LEVEL:
+          case ContentsErrorCode.SYSTEM_FAULT:
             ProtoWriter.WriteInt32(273, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_DETECT_MAXPLAY:
+          case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
             ProtoWriter.WriteInt32(274, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_DETECT_USERID:
+          case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
             ProtoWriter.WriteInt32(275, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_JOIN_SUMMONBOSS:
+          case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
             ProtoWriter.WriteInt32(276, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_DETECT_MARRIAGE:
+          case ContentsErrorCode.UNUSUAL_PLAY:
             ProtoWriter.WriteInt32(277, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_FAIRY:
+          case ContentsErrorCode.VERIFY_DAMAGE_OVER:
             ProtoWriter.WriteInt32(278, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_MONSTER_SUMMON_LIMIT_COUNT:
+          case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
             ProtoWriter.WriteInt32(279, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_DUNGEONTYPE:
+          case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
             ProtoWriter.WriteInt32(280, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_DUNGEON_CANT_COPYENTER:
+          case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
             ProtoWriter.WriteInt32(281, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_PORTALKEY:
+          case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
             ProtoWriter.WriteInt32(282, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ADD_USER:
+          case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
             ProtoWriter.WriteInt32(283, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_BENEFIT_ALREADY:
+          case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
             ProtoWriter.WriteInt32(284, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_GUILD_BENEFIT_NOT_ENOUGH:
+          case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
             ProtoWriter.WriteInt32(285, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_NOT_DETECT_JOINID:
+          case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
             ProtoWriter.WriteInt32(286, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ALREADY_SUMMON_BOSS:
+          case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
             ProtoWriter.WriteInt32(287, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ALREADY_APPLY_MERCENARY:
+          case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
             ProtoWriter.WriteInt32(288, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_INVALID_USERCOUNT:
+          case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
             ProtoWriter.WriteInt32(289, dest);
             break;
-          case ContentsErrorCode.CONTENTS_ERROR_CODE_INPUT_ALREADY_ACCEPT_MERCENARY:
+          case ContentsErrorCode.RUBIT_FULL:
             ProtoWriter.WriteInt32(290, dest);
             break;
           // Unknown ContentsErrorCode values throw through ThrowEnumException, so a newly added

@@ -55,890 +55,890 @@ public sealed partial class ZalviTorSerializer : TypeModel
       // indistinguishable to the reader. A member with no case falls through to the throw.
       switch (errorCode)
       {
-        case ContentsErrorCode.Fail:
+        case ContentsErrorCode.UNKNOWN:
           // Fail is the only negative wire value. Like any negative int32 it is written as a
           // ten-byte varint, so a field-2 entry carrying Fail takes eleven bytes in total, header
           // included.
           ProtoWriter.WriteInt32(-1, writer);
           break;
-        case ContentsErrorCode.None:
+        case ContentsErrorCode.SUCCESS:
           // The wire value 0 is written explicitly here. This only happens when None's underlying
           // value is non-zero; the check above is made on the enum value, not on the mapped wire
           // number.
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case ContentsErrorCode.WrongGuildData:
+        case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case ContentsErrorCode.ErrorGuildOperation:
+        case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case ContentsErrorCode.NotExistGuildData:
+        case ContentsErrorCode.COMMON_INVALID_VALUE:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case ContentsErrorCode.ErrorGuildAgreeCode:
+        case ContentsErrorCode.COMMON_INVALID_COMMAND:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case ContentsErrorCode.AlreadyGuildMember:
+        case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case ContentsErrorCode.NotWithDrawMember:
+        case ContentsErrorCode.COMMON_ALREADY_EXISTS:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case ContentsErrorCode.NotExistGuildMemberData:
+        case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
           ProtoWriter.WriteInt32(7, writer);
           break;
-        case ContentsErrorCode.NoLogInGuildMemberExist:
+        case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
           ProtoWriter.WriteInt32(8, writer);
           break;
-        case ContentsErrorCode.ErrorKingWrittenLetter:
+        case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
           ProtoWriter.WriteInt32(9, writer);
           break;
-        case ContentsErrorCode.NotGuildMember:
+        case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
           ProtoWriter.WriteInt32(10, writer);
           break;
-        case ContentsErrorCode.NotGuildChief:
+        case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
           ProtoWriter.WriteInt32(11, writer);
           break;
-        case ContentsErrorCode.WrongGuildMemberData:
+        case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
           ProtoWriter.WriteInt32(12, writer);
           break;
-        case ContentsErrorCode.WrongUserID:
+        case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
           ProtoWriter.WriteInt32(13, writer);
           break;
-        case ContentsErrorCode.ExistedGuildMemberData:
+        case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
           ProtoWriter.WriteInt32(14, writer);
           break;
-        case ContentsErrorCode.AlreadyWithDrawMember:
+        case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
           ProtoWriter.WriteInt32(15, writer);
           break;
-        case ContentsErrorCode.ErrorGuildSkillUp:
+        case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
           ProtoWriter.WriteInt32(16, writer);
           break;
-        case ContentsErrorCode.AlreadyWrittenGuildKing:
+        case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
           ProtoWriter.WriteInt32(17, writer);
           break;
-        case ContentsErrorCode.CharacterNotAvailable:
+        case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
           ProtoWriter.WriteInt32(18, writer);
           break;
-        case ContentsErrorCode.WrongSearchData:
+        case ContentsErrorCode.ALREADY_DELETE_FRIEND:
           ProtoWriter.WriteInt32(19, writer);
           break;
-        case ContentsErrorCode.DontApply:
+        case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
           ProtoWriter.WriteInt32(20, writer);
           break;
-        case ContentsErrorCode.NotChangeInfo:
+        case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
           ProtoWriter.WriteInt32(21, writer);
           break;
         // From this wire number upward the codes are still one byte short of the two-byte varint
         // range. Values 128 and above take two bytes, so codes past CantSocketUpGemMyFitIn cost
         // one extra byte on the wire.
-        case ContentsErrorCode.WrongClanData:
+        case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
           ProtoWriter.WriteInt32(22, writer);
           break;
-        case ContentsErrorCode.NotExistClanData:
+        case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
           ProtoWriter.WriteInt32(23, writer);
           break;
-        case ContentsErrorCode.NotExistClanMemberData:
+        case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
           ProtoWriter.WriteInt32(24, writer);
           break;
-        case ContentsErrorCode.RemoveClanMemberError:
+        case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
           ProtoWriter.WriteInt32(25, writer);
           break;
-        case ContentsErrorCode.ErrorClanOperation:
+        case ContentsErrorCode.ALREADY_FRIEND:
           ProtoWriter.WriteInt32(26, writer);
           break;
-        case ContentsErrorCode.NotClanMemeber:
+        case ContentsErrorCode.ALREADY_HAVE_GUILD:
           ProtoWriter.WriteInt32(27, writer);
           break;
-        case ContentsErrorCode.NotClanChief:
+        case ContentsErrorCode.ALREADY_MAX_GRADE:
           ProtoWriter.WriteInt32(28, writer);
           break;
-        case ContentsErrorCode.DoNotMatchClanLevel:
+        case ContentsErrorCode.ALREADY_MAX_LEVEL:
           ProtoWriter.WriteInt32(29, writer);
           break;
-        case ContentsErrorCode.CantJoinLimitedJobClan:
+        case ContentsErrorCode.ALREADY_OPENED_SITE:
           ProtoWriter.WriteInt32(30, writer);
           break;
-        case ContentsErrorCode.AlreadJoinedClan:
+        case ContentsErrorCode.ALREADY_PROCESSED:
           ProtoWriter.WriteInt32(31, writer);
           break;
-        case ContentsErrorCode.AlreadJoinedOtherClan:
+        case ContentsErrorCode.ALREADY_READ_MAIL:
           ProtoWriter.WriteInt32(32, writer);
           break;
-        case ContentsErrorCode.AlreadRequestedScoutingToClan:
+        case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
           ProtoWriter.WriteInt32(33, writer);
           break;
-        case ContentsErrorCode.NotAcceptClanScout:
+        case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
           ProtoWriter.WriteInt32(34, writer);
           break;
-        case ContentsErrorCode.AlreadExceededClanMemberMaxCount:
+        case ContentsErrorCode.ALREADY_SUPPORTED:
           ProtoWriter.WriteInt32(35, writer);
           break;
-        case ContentsErrorCode.RefusedClanRequest:
+        case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
           ProtoWriter.WriteInt32(36, writer);
           break;
-        case ContentsErrorCode.RequestedClanNomination:
+        case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
           ProtoWriter.WriteInt32(37, writer);
           break;
-        case ContentsErrorCode.AlreadyMasterClan:
+        case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
           ProtoWriter.WriteInt32(38, writer);
           break;
-        case ContentsErrorCode.WrongClanKickOut:
+        case ContentsErrorCode.BUILDING_NOT_EXISTS:
           ProtoWriter.WriteInt32(39, writer);
           break;
-        case ContentsErrorCode.NotAvailableOsb:
+        case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
           ProtoWriter.WriteInt32(40, writer);
           break;
-        case ContentsErrorCode.WrongOSBData:
+        case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
           ProtoWriter.WriteInt32(41, writer);
           break;
-        case ContentsErrorCode.WrongOSBOperation:
+        case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
           ProtoWriter.WriteInt32(42, writer);
           break;
-        case ContentsErrorCode.NeedBiggerSlotToInsert:
+        case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
           ProtoWriter.WriteInt32(43, writer);
           break;
-        case ContentsErrorCode.NotAvailableCoGMacro:
+        case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
           ProtoWriter.WriteInt32(44, writer);
           break;
-        case ContentsErrorCode.NotThisItemInvenToy:
+        case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
           ProtoWriter.WriteInt32(45, writer);
           break;
-        case ContentsErrorCode.NotAvailableCoGMacro2:
+        case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
           ProtoWriter.WriteInt32(46, writer);
           break;
-        case ContentsErrorCode.NotEmptyLevel:
+        case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
           ProtoWriter.WriteInt32(47, writer);
           break;
-        case ContentsErrorCode.NotAvailableFriendReq:
+        case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
           ProtoWriter.WriteInt32(48, writer);
           break;
-        case ContentsErrorCode.NotExistFindFriend:
+        case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
           ProtoWriter.WriteInt32(49, writer);
           break;
-        case ContentsErrorCode.NotMatchLevel:
+        case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
           ProtoWriter.WriteInt32(50, writer);
           break;
-        case ContentsErrorCode.TopLevelConversion:
+        case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
           ProtoWriter.WriteInt32(51, writer);
           break;
-        case ContentsErrorCode.ItemCountIntoSlotNotEnough:
+        case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
           ProtoWriter.WriteInt32(52, writer);
           break;
-        case ContentsErrorCode.MissingConvertItem:
+        case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
           ProtoWriter.WriteInt32(53, writer);
           break;
-        case ContentsErrorCode.MissingErrorJob:
+        case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
           ProtoWriter.WriteInt32(54, writer);
           break;
-        case ContentsErrorCode.WingWearPointFull:
+        case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
           ProtoWriter.WriteInt32(55, writer);
           break;
-        case ContentsErrorCode.TeamPlayFull:
+        case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
           ProtoWriter.WriteInt32(56, writer);
           break;
-        case ContentsErrorCode.MissingNotGetWing:
+        case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
           ProtoWriter.WriteInt32(57, writer);
           break;
-        case ContentsErrorCode.MissingAlreadyHaveWing:
+        case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
           ProtoWriter.WriteInt32(58, writer);
           break;
-        case ContentsErrorCode.WingSlotFull:
+        case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
           ProtoWriter.WriteInt32(59, writer);
           break;
-        case ContentsErrorCode.WingMountRespawn:
+        case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
           ProtoWriter.WriteInt32(60, writer);
           break;
-        case ContentsErrorCode.WingMountFail:
+        case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
           ProtoWriter.WriteInt32(61, writer);
           break;
-        case ContentsErrorCode.WingMountComlete:
+        case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
           ProtoWriter.WriteInt32(62, writer);
           break;
-        case ContentsErrorCode.WingExchangeFail:
+        case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
           ProtoWriter.WriteInt32(63, writer);
           break;
-        case ContentsErrorCode.WingExchangeComlete:
+        case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
           ProtoWriter.WriteInt32(64, writer);
           break;
-        case ContentsErrorCode.WingMissingNotMount:
+        case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
           ProtoWriter.WriteInt32(65, writer);
           break;
-        case ContentsErrorCode.WingMissingAlreadyWingWear:
+        case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
           ProtoWriter.WriteInt32(66, writer);
           break;
-        case ContentsErrorCode.UnChangePassword:
+        case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
           ProtoWriter.WriteInt32(67, writer);
           break;
-        case ContentsErrorCode.ErrInputPassword:
+        case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
           ProtoWriter.WriteInt32(68, writer);
           break;
-        case ContentsErrorCode.ErrEquipPassword:
+        case ContentsErrorCode.CANT_USE_SCRIPT:
           ProtoWriter.WriteInt32(69, writer);
           break;
-        case ContentsErrorCode.StrongErr:
+        case ContentsErrorCode.CHATTING_CHANNEL_FULL:
           ProtoWriter.WriteInt32(70, writer);
           break;
-        case ContentsErrorCode.MonsReleaseErrorCode:
+        case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
           ProtoWriter.WriteInt32(71, writer);
           break;
-        case ContentsErrorCode.RecallMondReleaseErrorCode:
+        case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
           ProtoWriter.WriteInt32(72, writer);
           break;
-        case ContentsErrorCode.FamTarget1ReleaseErrorCode:
+        case ContentsErrorCode.CREATED_CSV_FILE:
           ProtoWriter.WriteInt32(73, writer);
           break;
-        case ContentsErrorCode.FamTarget2ReleaseErrorCode:
+        case ContentsErrorCode.DELETED_CHARACTER:
           ProtoWriter.WriteInt32(74, writer);
           break;
-        case ContentsErrorCode.FiFamReleaseErrorCode:
+        case ContentsErrorCode.DEPOT_FULL:
           ProtoWriter.WriteInt32(75, writer);
           break;
-        case ContentsErrorCode.CallFamReleaseErrorCode:
+        case ContentsErrorCode.DIFFERENT_FACTION:
           ProtoWriter.WriteInt32(76, writer);
           break;
-        case ContentsErrorCode.SelectedErrorState:
+        case ContentsErrorCode.DO_CREATE_PC:
           ProtoWriter.WriteInt32(77, writer);
           break;
-        case ContentsErrorCode.NotEnoughCost:
+        case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
           ProtoWriter.WriteInt32(78, writer);
           break;
-        case ContentsErrorCode.SameOldPass:
+        case ContentsErrorCode.DONT_HAVE_GUILD:
           ProtoWriter.WriteInt32(79, writer);
           break;
-        case ContentsErrorCode.WrongPass:
+        case ContentsErrorCode.DONT_HAVE_LAND:
           ProtoWriter.WriteInt32(80, writer);
           break;
-        case ContentsErrorCode.NoSuitableClass:
+        case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
           ProtoWriter.WriteInt32(81, writer);
           break;
-        case ContentsErrorCode.AddonDiffCharType:
+        case ContentsErrorCode.DUPLICATE_GUILD_NAME:
           ProtoWriter.WriteInt32(82, writer);
           break;
-        case ContentsErrorCode.AddonNoSuitablePartner:
+        case ContentsErrorCode.END_EVENT_TIME:
           ProtoWriter.WriteInt32(83, writer);
           break;
-        case ContentsErrorCode.AddonFullPartner:
+        case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
           ProtoWriter.WriteInt32(84, writer);
           break;
-        case ContentsErrorCode.AddonErrorState:
+        case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
           ProtoWriter.WriteInt32(85, writer);
           break;
-        case ContentsErrorCode.AddonAlreadyStartState:
+        case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
           ProtoWriter.WriteInt32(86, writer);
           break;
-        case ContentsErrorCode.AddonCancelledLevelRangeAndMemberAndTypeErrorCode:
+        case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
           ProtoWriter.WriteInt32(87, writer);
           break;
-        case ContentsErrorCode.AddonUserCountErrorCode:
+        case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
           ProtoWriter.WriteInt32(88, writer);
           break;
-        case ContentsErrorCode.AddonCancelledCharacterStateCode:
+        case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
           ProtoWriter.WriteInt32(89, writer);
           break;
-        case ContentsErrorCode.AddonNoAutoJoinCode:
+        case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
           ProtoWriter.WriteInt32(90, writer);
           break;
-        case ContentsErrorCode.NextExpCheckPlusExp:
+        case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
           ProtoWriter.WriteInt32(91, writer);
           break;
-        case ContentsErrorCode.AreadyRegSpecial:
+        case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
           ProtoWriter.WriteInt32(92, writer);
           break;
-        case ContentsErrorCode.AlreadyClanMaster:
+        case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
           ProtoWriter.WriteInt32(93, writer);
           break;
-        case ContentsErrorCode.CannotChageClanMaster:
+        case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
           ProtoWriter.WriteInt32(94, writer);
           break;
-        case ContentsErrorCode.ConfirmCodeErrorCode:
+        case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
           ProtoWriter.WriteInt32(95, writer);
           break;
-        case ContentsErrorCode.AddonIsLocked:
+        case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
           ProtoWriter.WriteInt32(96, writer);
           break;
-        case ContentsErrorCode.CloseedRequestCode:
+        case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
           ProtoWriter.WriteInt32(97, writer);
           break;
-        case ContentsErrorCode.CloseingCode:
+        case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
           ProtoWriter.WriteInt32(98, writer);
           break;
-        case ContentsErrorCode.AddonFail:
+        case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
           ProtoWriter.WriteInt32(99, writer);
           break;
-        case ContentsErrorCode.AddonFailByMemberCount:
+        case ContentsErrorCode.FOOD_FULL:
           ProtoWriter.WriteInt32(100, writer);
           break;
-        case ContentsErrorCode.AddonAlreadyStart:
+        case ContentsErrorCode.FOOD_RESOURCES_FULL:
           ProtoWriter.WriteInt32(101, writer);
           break;
-        case ContentsErrorCode.AddonComlete:
+        case ContentsErrorCode.FRIEND_LIST_FULL:
           ProtoWriter.WriteInt32(102, writer);
           break;
-        case ContentsErrorCode.AddonItemFull:
+        case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
           ProtoWriter.WriteInt32(103, writer);
           break;
-        case ContentsErrorCode.AddonStone:
+        case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
           ProtoWriter.WriteInt32(104, writer);
           break;
-        case ContentsErrorCode.AddonOverwriteItem:
+        case ContentsErrorCode.HAVE_TO_HARVEST:
           ProtoWriter.WriteInt32(105, writer);
           break;
-        case ContentsErrorCode.AddonOverlapMoney:
+        case ContentsErrorCode.INCLUDE_DEAD_NPC:
           ProtoWriter.WriteInt32(106, writer);
           break;
-        case ContentsErrorCode.ErrorSelectTarget:
+        case ContentsErrorCode.INVALID_BUILDING_LEVEL:
           ProtoWriter.WriteInt32(107, writer);
           break;
-        case ContentsErrorCode.ErrorItemIndex:
+        case ContentsErrorCode.INVALID_CASHDATA:
           ProtoWriter.WriteInt32(108, writer);
           break;
-        case ContentsErrorCode.ItemIsNotReady:
+        case ContentsErrorCode.INVALID_CASHITEM_DATA:
           ProtoWriter.WriteInt32(109, writer);
           break;
-        case ContentsErrorCode.NotAuthDeal:
+        case ContentsErrorCode.INVALID_CASHITEM_ID:
           ProtoWriter.WriteInt32(110, writer);
           break;
-        case ContentsErrorCode.NotAuthLetter:
+        case ContentsErrorCode.INVALID_CHANNEL:
           ProtoWriter.WriteInt32(111, writer);
           break;
-        case ContentsErrorCode.FreeTimeError:
+        case ContentsErrorCode.INVALID_CLEAR_LEVEL:
           ProtoWriter.WriteInt32(112, writer);
           break;
-        case ContentsErrorCode.NotHaveUsePoint:
+        case ContentsErrorCode.INVALID_COST_TYPE:
           ProtoWriter.WriteInt32(113, writer);
           break;
-        case ContentsErrorCode.PCRoomServiceStop:
+        case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
           ProtoWriter.WriteInt32(114, writer);
           break;
-        case ContentsErrorCode.PCRoomExpiredTime:
+        case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
           ProtoWriter.WriteInt32(115, writer);
           break;
-        case ContentsErrorCode.PCRoomPremiumServiceStop:
+        case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
           ProtoWriter.WriteInt32(116, writer);
           break;
-        case ContentsErrorCode.PCRoomOverUsePoint:
+        case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
           ProtoWriter.WriteInt32(117, writer);
           break;
-        case ContentsErrorCode.ErrorItemCount:
+        case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
           ProtoWriter.WriteInt32(118, writer);
           break;
-        case ContentsErrorCode.NotSupportShop:
+        case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
           ProtoWriter.WriteInt32(119, writer);
           break;
-        case ContentsErrorCode.NotLifeStat:
+        case ContentsErrorCode.INVALID_EQUIP_SLOT:
           ProtoWriter.WriteInt32(120, writer);
           break;
-        case ContentsErrorCode.NotSupportService:
+        case ContentsErrorCode.INVALID_EVENT_ID:
           ProtoWriter.WriteInt32(121, writer);
           break;
-        case ContentsErrorCode.AccountSec:
+        case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
           ProtoWriter.WriteInt32(122, writer);
           break;
-        case ContentsErrorCode.BanTeleport:
+        case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
           ProtoWriter.WriteInt32(123, writer);
           break;
-        case ContentsErrorCode.CantSocketGemNotSet:
+        case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
           ProtoWriter.WriteInt32(124, writer);
           break;
-        case ContentsErrorCode.CantSocketGemSlotIsNotReady:
+        case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
           ProtoWriter.WriteInt32(125, writer);
           break;
-        case ContentsErrorCode.CantSocketAlreadyBatchUp:
+        case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
           ProtoWriter.WriteInt32(126, writer);
           break;
-        case ContentsErrorCode.CantSocketUpGemMyFitIn:
+        case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
           ProtoWriter.WriteInt32(127, writer);
           break;
-        case ContentsErrorCode.CantSocketUpGemSlotBuy:
+        case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
           // 128 is the first wire number that needs two varint bytes: it is written as 80 01.
           ProtoWriter.WriteInt32(128, writer);
           break;
-        case ContentsErrorCode.CantSocketLowfinedLevel:
+        case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
           ProtoWriter.WriteInt32(129, writer);
           break;
-        case ContentsErrorCode.CantSocketSlotLessEnough:
+        case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
           ProtoWriter.WriteInt32(130, writer);
           break;
-        case ContentsErrorCode.CantReleaseGemNothingSet:
+        case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
           ProtoWriter.WriteInt32(131, writer);
           break;
-        case ContentsErrorCode.CantReleaseInvenHaveNotSpace:
+        case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
           ProtoWriter.WriteInt32(132, writer);
           break;
-        case ContentsErrorCode.CantReleaseInvenWeightExceedMax:
+        case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
           ProtoWriter.WriteInt32(133, writer);
           break;
-        case ContentsErrorCode.CantReleaseMoneyIsNotEnough:
+        case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
           ProtoWriter.WriteInt32(134, writer);
           break;
-        case ContentsErrorCode.CantReleaseIneRune:
+        case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
           ProtoWriter.WriteInt32(135, writer);
           break;
-        case ContentsErrorCode.NotMemberForPCRoom:
+        case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
           ProtoWriter.WriteInt32(136, writer);
           break;
-        case ContentsErrorCode.LimitedEmploymentItem:
+        case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
           ProtoWriter.WriteInt32(137, writer);
           break;
-        case ContentsErrorCode.InvalidDealer:
+        case ContentsErrorCode.INVALID_ITEM_AMOUNT:
           ProtoWriter.WriteInt32(138, writer);
           break;
-        case ContentsErrorCode.GameG_OnlyUsed:
+        case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
           ProtoWriter.WriteInt32(139, writer);
           break;
-        case ContentsErrorCode.EquipUse_Donation:
+        case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
           ProtoWriter.WriteInt32(140, writer);
           break;
-        case ContentsErrorCode.EquipUse_Exp:
+        case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
           ProtoWriter.WriteInt32(141, writer);
           break;
-        case ContentsErrorCode.EquipUse_Gold:
+        case ContentsErrorCode.INVALID_ITEM_LEVEL:
           ProtoWriter.WriteInt32(142, writer);
           break;
-        case ContentsErrorCode.EquipUse_Item:
+        case ContentsErrorCode.INVALID_ITEM_ID:
           ProtoWriter.WriteInt32(143, writer);
           break;
-        case ContentsErrorCode.EquipUse_Skill:
+        case ContentsErrorCode.INVALID_INVASION_ATTACKER:
           ProtoWriter.WriteInt32(144, writer);
           break;
-        case ContentsErrorCode.ToyUse_NotEquip:
+        case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
           ProtoWriter.WriteInt32(145, writer);
           break;
-        case ContentsErrorCode.ToyUse_Dura:
+        case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
           ProtoWriter.WriteInt32(146, writer);
           break;
-        case ContentsErrorCode.Donation_Level:
+        case ContentsErrorCode.INVALID_LAND_INDEX:
           ProtoWriter.WriteInt32(147, writer);
           break;
-        case ContentsErrorCode.Donation_Lord:
+        case ContentsErrorCode.INVALID_MAIL_ID:
           ProtoWriter.WriteInt32(148, writer);
           break;
-        case ContentsErrorCode.Donation_State:
+        case ContentsErrorCode.INVALID_MAIL_LENGTH:
           ProtoWriter.WriteInt32(149, writer);
           break;
-        case ContentsErrorCode.Donation_Gold:
+        case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
           ProtoWriter.WriteInt32(150, writer);
           break;
-        case ContentsErrorCode.Donation_NoItem:
+        case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
           ProtoWriter.WriteInt32(151, writer);
           break;
-        case ContentsErrorCode.ExchgJangBu_Subject:
+        case ContentsErrorCode.INVALID_PC_CLASS:
           ProtoWriter.WriteInt32(152, writer);
           break;
-        case ContentsErrorCode.ExchgJangBu_Position:
+        case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
           ProtoWriter.WriteInt32(153, writer);
           break;
-        case ContentsErrorCode.ExchgJangBu_Org:
+        case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
           ProtoWriter.WriteInt32(154, writer);
           break;
-        case ContentsErrorCode.ExchgJangBu_New:
+        case ContentsErrorCode.INVALID_PCID:
           ProtoWriter.WriteInt32(155, writer);
           break;
-        case ContentsErrorCode.ExchgJangBu_NoMoney:
+        case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
           ProtoWriter.WriteInt32(156, writer);
           break;
-        case ContentsErrorCode.ExchgJangBu_OverSpace:
+        case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
           ProtoWriter.WriteInt32(157, writer);
           break;
-        case ContentsErrorCode.ExchgJangBu_NoItem:
+        case ContentsErrorCode.INVALID_SPAWN_DATA:
           ProtoWriter.WriteInt32(158, writer);
           break;
-        case ContentsErrorCode.ExchgJangBu_NotFoundOldItem:
+        case ContentsErrorCode.INVALID_SPOT_ID:
           ProtoWriter.WriteInt32(159, writer);
           break;
-        case ContentsErrorCode.ExchgOmokChye_Subject:
+        case ContentsErrorCode.INVALID_STAGE_ID:
           ProtoWriter.WriteInt32(160, writer);
           break;
-        case ContentsErrorCode.ExchgOmokChye_Position:
+        case ContentsErrorCode.INVALID_STAGE_REWARD:
           ProtoWriter.WriteInt32(161, writer);
           break;
-        case ContentsErrorCode.ExchgOmokChye_Org:
+        case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
           ProtoWriter.WriteInt32(162, writer);
           break;
-        case ContentsErrorCode.ExchgOmokChye_New:
+        case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
           ProtoWriter.WriteInt32(163, writer);
           break;
-        case ContentsErrorCode.ExchgOmokChye_NoMoney:
+        case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
           ProtoWriter.WriteInt32(164, writer);
           break;
-        case ContentsErrorCode.ExchgOmokChye_OverSpace:
+        case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
           ProtoWriter.WriteInt32(165, writer);
           break;
-        case ContentsErrorCode.ExchgOmokChye_NoItem:
+        case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
           ProtoWriter.WriteInt32(166, writer);
           break;
-        case ContentsErrorCode.ExchgOmokChye_NotFoundOldItem:
+        case ContentsErrorCode.INVALID_TUTORIAL_ID:
           ProtoWriter.WriteInt32(167, writer);
           break;
-        case ContentsErrorCode.ExchgSmartCraft_Subject:
+        case ContentsErrorCode.INVALID_VISITOR:
           ProtoWriter.WriteInt32(168, writer);
           break;
-        case ContentsErrorCode.ExchgSmartCraft_Position:
+        case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
           ProtoWriter.WriteInt32(169, writer);
           break;
-        case ContentsErrorCode.ExchgSmartCraft_Org:
+        case ContentsErrorCode.INVALID_EXTEND_SIZE:
           ProtoWriter.WriteInt32(170, writer);
           break;
-        case ContentsErrorCode.ExchgSmartCraft_New:
+        case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
           ProtoWriter.WriteInt32(171, writer);
           break;
-        case ContentsErrorCode.ExchgSmartCraft_NoMoney:
+        case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
           ProtoWriter.WriteInt32(172, writer);
           break;
-        case ContentsErrorCode.ExchgSmartCraft_OverSpace:
+        case ContentsErrorCode.INVALID_TOWN_LEVEL:
           ProtoWriter.WriteInt32(173, writer);
           break;
-        case ContentsErrorCode.ExchgSmartCraft_NoItem:
+        case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
           ProtoWriter.WriteInt32(174, writer);
           break;
-        case ContentsErrorCode.ExchgSmartCraft_NotFoundOldItem:
+        case ContentsErrorCode.INVENTORY_FULL:
           ProtoWriter.WriteInt32(175, writer);
           break;
-        case ContentsErrorCode.ExchgNamechange_Subject:
+        case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
           ProtoWriter.WriteInt32(176, writer);
           break;
-        case ContentsErrorCode.ExchgNamechange_Position:
+        case ContentsErrorCode.LAND_FULL:
           ProtoWriter.WriteInt32(177, writer);
           break;
-        case ContentsErrorCode.ExchgNamechange_AlreadyUsed:
+        case ContentsErrorCode.LAND_NOT_EXISTS:
           ProtoWriter.WriteInt32(178, writer);
           break;
-        case ContentsErrorCode.ExchgNamechange_Success:
+        case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
           ProtoWriter.WriteInt32(179, writer);
           break;
-        case ContentsErrorCode.ExchgNamechange_NoItem:
+        case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
           ProtoWriter.WriteInt32(180, writer);
           break;
-        case ContentsErrorCode.ExchgGclanname_Subject:
+        case ContentsErrorCode.MANAGEMENT_WORKING:
           ProtoWriter.WriteInt32(181, writer);
           break;
-        case ContentsErrorCode.ExchgGclanname_Position:
+        case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
           ProtoWriter.WriteInt32(182, writer);
           break;
-        case ContentsErrorCode.ExchgGclanname_AlreadyUsed:
+        case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
           ProtoWriter.WriteInt32(183, writer);
           break;
-        case ContentsErrorCode.ExchgGclanname_Success:
+        case ContentsErrorCode.MAX_GOLEM_COUNT:
           ProtoWriter.WriteInt32(184, writer);
           break;
-        case ContentsErrorCode.ExchgGclanname_NoItem:
+        case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
           ProtoWriter.WriteInt32(185, writer);
           break;
-        case ContentsErrorCode.Compose_NoMatc:
+        case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
           ProtoWriter.WriteInt32(186, writer);
           break;
-        case ContentsErrorCode.Cuboun_Nothing:
+        case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
           ProtoWriter.WriteInt32(187, writer);
           break;
-        case ContentsErrorCode.Cuboun_Inherit_AlreadyInherit:
+        case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
           ProtoWriter.WriteInt32(188, writer);
           break;
-        case ContentsErrorCode.Cuboun_Exp_OnBattle:
+        case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
           ProtoWriter.WriteInt32(189, writer);
           break;
-        case ContentsErrorCode.Cuboun_Exp_SourceLesThan:
+        case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
           ProtoWriter.WriteInt32(190, writer);
           break;
-        case ContentsErrorCode.Cuboun_Exp_DesAndSorSame:
+        case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
           ProtoWriter.WriteInt32(191, writer);
           break;
-        case ContentsErrorCode.Cuboun_Exp_OverMaxLevel:
+        case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
           ProtoWriter.WriteInt32(192, writer);
           break;
-        case ContentsErrorCode.Cuboun_Exp_OverMaxExp:
+        case ContentsErrorCode.NO_LAND_SUPPORTABLE:
           ProtoWriter.WriteInt32(193, writer);
           break;
-        case ContentsErrorCode.OKDonflict:
+        case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
           ProtoWriter.WriteInt32(194, writer);
           break;
-        case ContentsErrorCode.ApplyDealTimeLimit:
+        case ContentsErrorCode.NONE_LAND_DATATABLE:
           ProtoWriter.WriteInt32(195, writer);
           break;
-        case ContentsErrorCode.InvalidDealState:
+        case ContentsErrorCode.NOT_ACQUIRED_CLASS:
           ProtoWriter.WriteInt32(196, writer);
           break;
-        case ContentsErrorCode.InvalidTime:
+        case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
           ProtoWriter.WriteInt32(197, writer);
           break;
-        case ContentsErrorCode.OverDealCount:
+        case ContentsErrorCode.NOT_COMPLETE_QUEST:
           ProtoWriter.WriteInt32(198, writer);
           break;
-        case ContentsErrorCode.NotExistTarget:
+        case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
           ProtoWriter.WriteInt32(199, writer);
           break;
-        case ContentsErrorCode.NotUsedDealTime:
+        case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
           ProtoWriter.WriteInt32(200, writer);
           break;
-        case ContentsErrorCode.AlreadyRequestDeal:
+        case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
           ProtoWriter.WriteInt32(201, writer);
           break;
-        case ContentsErrorCode.NotEnoughGoldToPutDealItem:
+        case ContentsErrorCode.NOT_ENOUGH_AP:
           ProtoWriter.WriteInt32(202, writer);
           break;
-        case ContentsErrorCode.ExceedDealMaritaMoney:
+        case ContentsErrorCode.NOT_ENOUGH_BOOK:
           ProtoWriter.WriteInt32(203, writer);
           break;
-        case ContentsErrorCode.NotRegisterItemForDeal:
+        case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
           ProtoWriter.WriteInt32(204, writer);
           break;
-        case ContentsErrorCode.NotDate:
+        case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
           ProtoWriter.WriteInt32(205, writer);
           break;
-        case ContentsErrorCode.ErrorCharLevel:
+        case ContentsErrorCode.NOT_ENOUGH_FOOD:
           ProtoWriter.WriteInt32(206, writer);
           break;
-        case ContentsErrorCode.NeedSilverPendant:
+        case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
           ProtoWriter.WriteInt32(207, writer);
           break;
-        case ContentsErrorCode.LackOfGakInCombSt:
+        case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
           ProtoWriter.WriteInt32(208, writer);
           break;
-        case ContentsErrorCode.LackOfJakInCombSt:
+        case ContentsErrorCode.NOT_ENOUGH_ITEM:
           ProtoWriter.WriteInt32(209, writer);
           break;
-        case ContentsErrorCode.LackOfStrInCombSt:
+        case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
           ProtoWriter.WriteInt32(210, writer);
           break;
-        case ContentsErrorCode.LackOfHazInCombSt:
+        case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
           ProtoWriter.WriteInt32(211, writer);
           break;
-        case ContentsErrorCode.NotUsedInventory:
+        case ContentsErrorCode.NOT_ENOUGH_PP:
           ProtoWriter.WriteInt32(212, writer);
           break;
-        case ContentsErrorCode.ExceedMaxSpace:
+        case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
           ProtoWriter.WriteInt32(213, writer);
           break;
-        case ContentsErrorCode.NotExistItem:
+        case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
           ProtoWriter.WriteInt32(214, writer);
           break;
-        case ContentsErrorCode.NotEnoughItemRank:
+        case ContentsErrorCode.NOT_ENOUGH_RUBIT:
           ProtoWriter.WriteInt32(215, writer);
           break;
-        case ContentsErrorCode.NotEnoughGold:
+        case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
           ProtoWriter.WriteInt32(216, writer);
           break;
-        case ContentsErrorCode.NotUsedSlotItem:
+        case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
           ProtoWriter.WriteInt32(217, writer);
           break;
-        case ContentsErrorCode.NotUsedRuneItem:
+        case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
           ProtoWriter.WriteInt32(218, writer);
           break;
-        case ContentsErrorCode.MustEmptyState:
+        case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
           ProtoWriter.WriteInt32(219, writer);
           break;
-        case ContentsErrorCode.AlreagySetItem:
+        case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
           ProtoWriter.WriteInt32(220, writer);
           break;
-        case ContentsErrorCode.NotSlotItem:
+        case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
           ProtoWriter.WriteInt32(221, writer);
           break;
-        case ContentsErrorCode.AlreadyJoined:
+        case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
           ProtoWriter.WriteInt32(222, writer);
           break;
-        case ContentsErrorCode.MaxCount:
+        case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
           ProtoWriter.WriteInt32(223, writer);
           break;
-        case ContentsErrorCode.NoticeNotAgreeMessage:
+        case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
           ProtoWriter.WriteInt32(224, writer);
           break;
-        case ContentsErrorCode.NotCommand:
+        case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
           ProtoWriter.WriteInt32(225, writer);
           break;
-        case ContentsErrorCode.NotEqualItemKind:
+        case ContentsErrorCode.NOT_EQUAL_APPID:
           ProtoWriter.WriteInt32(226, writer);
           break;
-        case ContentsErrorCode.LowerRank:
+        case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
           ProtoWriter.WriteInt32(227, writer);
           break;
-        case ContentsErrorCode.NotJoinWar:
+        case ContentsErrorCode.NOT_EQUIPITEM:
           ProtoWriter.WriteInt32(228, writer);
           break;
-        case ContentsErrorCode.RankOverMax:
+        case ContentsErrorCode.NOT_EXIST_ARMORY:
           ProtoWriter.WriteInt32(229, writer);
           break;
-        case ContentsErrorCode.ZenOverMax:
+        case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
           ProtoWriter.WriteInt32(230, writer);
           break;
-        case ContentsErrorCode.AleadyDonate:
+        case ContentsErrorCode.NOT_EXIST_QUEST:
           ProtoWriter.WriteInt32(231, writer);
           break;
-        case ContentsErrorCode.AlreadyRankDonation:
+        case ContentsErrorCode.NOT_HAVE_EVENT_ID:
           ProtoWriter.WriteInt32(232, writer);
           break;
-        case ContentsErrorCode.NoDay:
+        case ContentsErrorCode.NOT_IN_STAGE:
           ProtoWriter.WriteInt32(233, writer);
           break;
-        case ContentsErrorCode.EquipType:
+        case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
           ProtoWriter.WriteInt32(234, writer);
           break;
-        case ContentsErrorCode.NotApply:
+        case ContentsErrorCode.NOT_OPENED_SITE:
           ProtoWriter.WriteInt32(235, writer);
           break;
-        case ContentsErrorCode.ContinuityTime:
+        case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
           ProtoWriter.WriteInt32(236, writer);
           break;
-        case ContentsErrorCode.NotTarget:
+        case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
           ProtoWriter.WriteInt32(237, writer);
           break;
-        case ContentsErrorCode.BetEqulie:
+        case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
           ProtoWriter.WriteInt32(238, writer);
           break;
-        case ContentsErrorCode.MoveFailContinueAttackMode:
+        case ContentsErrorCode.NPC_FULL:
           ProtoWriter.WriteInt32(239, writer);
           break;
-        case ContentsErrorCode.PossibleClan:
+        case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
           ProtoWriter.WriteInt32(240, writer);
           break;
-        case ContentsErrorCode.NotNextStep:
+        case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
           ProtoWriter.WriteInt32(241, writer);
           break;
-        case ContentsErrorCode.Content_MOV_Static:
+        case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
           ProtoWriter.WriteInt32(242, writer);
           break;
-        case ContentsErrorCode.Content_MOV_Invincible:
+        case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
           ProtoWriter.WriteInt32(243, writer);
           break;
-        case ContentsErrorCode.Content_MOV_Dead:
+        case ContentsErrorCode.OVER_MAX_RESET_COUNT:
           ProtoWriter.WriteInt32(244, writer);
           break;
-        case ContentsErrorCode.Content_MOV_WaitingMode:
+        case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
           ProtoWriter.WriteInt32(245, writer);
           break;
-        case ContentsErrorCode.Content_MOV_AcceleratingTile:
+        case ContentsErrorCode.PC_ALREADY_EXISTS:
           ProtoWriter.WriteInt32(246, writer);
           break;
-        case ContentsErrorCode.Content_MOV_MapExpIsOccupied:
+        case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
           ProtoWriter.WriteInt32(247, writer);
           break;
-        case ContentsErrorCode.Content_MOV_Darkroom:
+        case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
           ProtoWriter.WriteInt32(248, writer);
           break;
-        case ContentsErrorCode.Content_MOV_ActiveIncantation:
+        case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
           ProtoWriter.WriteInt32(249, writer);
           break;
-        case ContentsErrorCode.Content_MOV_UseAbnormalDash:
+        case ContentsErrorCode.RESOURCES_FULL:
           ProtoWriter.WriteInt32(250, writer);
           break;
-        case ContentsErrorCode.Content_MOV_HideState:
+        case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
           ProtoWriter.WriteInt32(251, writer);
           break;
-        case ContentsErrorCode.Content_MOV_ActiveLotteryCoefficientUP:
+        case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
           ProtoWriter.WriteInt32(252, writer);
           break;
-        case ContentsErrorCode.Content_MOV_SessionFail:
+        case ContentsErrorCode.RESTRICTION_USER:
           ProtoWriter.WriteInt32(253, writer);
           break;
-        case ContentsErrorCode.Content_MOV_RedMapMovingFail:
+        case ContentsErrorCode.SAME_CHATTING_CHANNEL:
           ProtoWriter.WriteInt32(254, writer);
           break;
-        case ContentsErrorCode.Content_MOV_NotWalkingMonster:
+        case ContentsErrorCode.SAME_PC:
           ProtoWriter.WriteInt32(255, writer);
           break;
-        case ContentsErrorCode.Content_MOV_NotWalkingMonster2:
+        case ContentsErrorCode.SAME_USER:
           ProtoWriter.WriteInt32(256, writer);
           break;
-        case ContentsErrorCode.Content_MOV_TowerOfInquisitionMonsterRespawnMap:
+        case ContentsErrorCode.SERVER_FULL:
           ProtoWriter.WriteInt32(257, writer);
           break;
-        case ContentsErrorCode.Escort_CantRefuse:
+        case ContentsErrorCode.SHAREABLE_TIME_OVER:
           ProtoWriter.WriteInt32(258, writer);
           break;
-        case ContentsErrorCode.Escort_GoldinBag:
+        case ContentsErrorCode.SITE_FULL:
           ProtoWriter.WriteInt32(259, writer);
           break;
-        case ContentsErrorCode.Escort_NotLookForUsers:
+        case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
           ProtoWriter.WriteInt32(260, writer);
           break;
-        case ContentsErrorCode.Escort_NeedGold:
+        case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
           ProtoWriter.WriteInt32(261, writer);
           break;
-        case ContentsErrorCode.Escort_GoodKarmaOver:
+        case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
           ProtoWriter.WriteInt32(262, writer);
           break;
-        case ContentsErrorCode.Game_Goo_CannotUse:
+        case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
           ProtoWriter.WriteInt32(263, writer);
           break;
-        case ContentsErrorCode.Game_Goo_NotSameLastWeeklyRank:
+        case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
           ProtoWriter.WriteInt32(264, writer);
           break;
-        case ContentsErrorCode.Game_Goo_NotPossibleModeState:
+        case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
           ProtoWriter.WriteInt32(265, writer);
           break;
-        case ContentsErrorCode.Game_Goo_CantTeleportToTowerOfCount:
+        case ContentsErrorCode.TOO_MANY_SEND_MAIL:
           ProtoWriter.WriteInt32(266, writer);
           break;
-        case ContentsErrorCode.Game_Goo_NotMatchLevel:
+        case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
           ProtoWriter.WriteInt32(267, writer);
           break;
-        case ContentsErrorCode.Game_ClientVersionInfoError:
+        case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
           ProtoWriter.WriteInt32(268, writer);
           break;
-        case ContentsErrorCode.Game_ForbiddenMapfromtoTeleport:
+        case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
           ProtoWriter.WriteInt32(269, writer);
           break;
-        case ContentsErrorCode.Game_CantUseVHS:
+        case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
           ProtoWriter.WriteInt32(270, writer);
           break;
-        case ContentsErrorCode.Guild_CantCreateGtoAndDgto:
+        case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
           ProtoWriter.WriteInt32(271, writer);
           break;
-        case ContentsErrorCode.Guild_CantJoinSameRaceGuild:
+        case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
           ProtoWriter.WriteInt32(272, writer);
           break;
-        case ContentsErrorCode.Guild_CantJoinEnemyGuild:
+        case ContentsErrorCode.SYSTEM_FAULT:
           ProtoWriter.WriteInt32(273, writer);
           break;
-        case ContentsErrorCode.Guild_Guild_FarFromVillage:
+        case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
           ProtoWriter.WriteInt32(274, writer);
           break;
-        case ContentsErrorCode.Guild_CantCreateItemDiffRace:
+        case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
           ProtoWriter.WriteInt32(275, writer);
           break;
-        case ContentsErrorCode.Guild_CantAssaultGTolDG:
+        case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
           ProtoWriter.WriteInt32(276, writer);
           break;
-        case ContentsErrorCode.Guild_CantCleanClanSlave:
+        case ContentsErrorCode.UNUSUAL_PLAY:
           ProtoWriter.WriteInt32(277, writer);
           break;
-        case ContentsErrorCode.AutoAgree_CantRequestManyRequestsAtOnce:
+        case ContentsErrorCode.VERIFY_DAMAGE_OVER:
           ProtoWriter.WriteInt32(278, writer);
           break;
-        case ContentsErrorCode.AutoAgree_BeingPenalized:
+        case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
           ProtoWriter.WriteInt32(279, writer);
           break;
-        case ContentsErrorCode.PcFriend_NotMatchLevel:
+        case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
           ProtoWriter.WriteInt32(280, writer);
           break;
-        case ContentsErrorCode.PcFriend_NotMatchGuild:
+        case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
           ProtoWriter.WriteInt32(281, writer);
           break;
-        case ContentsErrorCode.PcFriend_AlreadInviting:
+        case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
           ProtoWriter.WriteInt32(282, writer);
           break;
-        case ContentsErrorCode.PcFriend_InvitingCanceled:
+        case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
           ProtoWriter.WriteInt32(283, writer);
           break;
-        case ContentsErrorCode.PcFriend_CanNotInviteHigherThanSevenFriendLevel:
+        case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
           ProtoWriter.WriteInt32(284, writer);
           break;
-        case ContentsErrorCode.PcFriend_CanNotRegisterSelfAsFriend:
+        case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
           ProtoWriter.WriteInt32(285, writer);
           break;
-        case ContentsErrorCode.PcFriend_CanNotSendSelfAddFriendRequest:
+        case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
           ProtoWriter.WriteInt32(286, writer);
           break;
-        case ContentsErrorCode.PcFriend_NotExistItem:
+        case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
           ProtoWriter.WriteInt32(287, writer);
           break;
-        case ContentsErrorCode.PcFriend_CanRegisterFriendByOnceFriendCount:
+        case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
           ProtoWriter.WriteInt32(288, writer);
           break;
-        case ContentsErrorCode.PcFriend_AlreadyRegisterFriendCount:
+        case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
           ProtoWriter.WriteInt32(289, writer);
           break;
-        case ContentsErrorCode.PcFriend_CanNotFollowTarget:
+        case ContentsErrorCode.RUBIT_FULL:
           ProtoWriter.WriteInt32(290, writer);
           break;
         default:
@@ -956,7 +956,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     // Unlike field 2, the default here is named directly as AddPoint rather than compared with
     // zero. AddPoint is never written, so a reader that finds no field 3 must treat the type as
     // AddPoint.
-    if (type != PlayerPropertyType.AddPoint)
+    if (type != PlayerPropertyType.MAGICSTONE)
     {
       // As with field 2, the header comes before the switch. An unrecognised type leaves a
       // dangling field-3 header behind when the exception is thrown.
@@ -965,52 +965,52 @@ public sealed partial class ZalviTorSerializer : TypeModel
       // or readers will decode a different property.
       switch (type)
       {
-        case PlayerPropertyType.AddPoint:
+        case PlayerPropertyType.MAGICSTONE:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case PlayerPropertyType.Hunger:
+        case PlayerPropertyType.RUBIT:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case PlayerPropertyType.PCBang:
+        case PlayerPropertyType.BOOK:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case PlayerPropertyType.LookUp:
+        case PlayerPropertyType.SKILL_POINT:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case PlayerPropertyType.PlusAttack:
+        case PlayerPropertyType.FOOD:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case PlayerPropertyType.PlusDefence_FirstGrade:
+        case PlayerPropertyType.RESOURCES:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case PlayerPropertyType.PlusDefence_SecondGrade:
+        case PlayerPropertyType.ESSENCE:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case PlayerPropertyType.PlusDefence_ThirdGrade:
+        case PlayerPropertyType.FRIENDSHIP_POINT:
           ProtoWriter.WriteInt32(7, writer);
           break;
-        case PlayerPropertyType.PlusDefence_ForthGrade:
+        case PlayerPropertyType.SKILL_BOOK:
           ProtoWriter.WriteInt32(8, writer);
           break;
-        case PlayerPropertyType.PlusDefence_FifthGrade:
+        case PlayerPropertyType.GLORY_POINT:
           ProtoWriter.WriteInt32(9, writer);
           break;
-        case PlayerPropertyType.PlusMiss:
+        case PlayerPropertyType.NPC_EXP_SCROLL:
           ProtoWriter.WriteInt32(10, writer);
           break;
-        case PlayerPropertyType.PlusMoveSpeed:
+        case PlayerPropertyType.REPLACE_ITEM_SET:
           ProtoWriter.WriteInt32(11, writer);
           break;
-        case PlayerPropertyType.PlusMaxHP:
+        case PlayerPropertyType.SKILL_SHARD:
           ProtoWriter.WriteInt32(12, writer);
           break;
-        case PlayerPropertyType.PlusMaxMP:
+        case PlayerPropertyType.ATTRIBUTE_PIECE:
           ProtoWriter.WriteInt32(13, writer);
           break;
-        case PlayerPropertyType.PlusRecoveryOfHP:
+        case PlayerPropertyType.EVENT_DUNGEON_KEY:
           ProtoWriter.WriteInt32(14, writer);
           break;
-        case PlayerPropertyType.PlusRecoveryOfMP:
+        case PlayerPropertyType.MAX:
           ProtoWriter.WriteInt32(15, writer);
           break;
         default:

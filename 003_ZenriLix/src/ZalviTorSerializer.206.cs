@@ -69,887 +69,887 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				ProtoWriter.ThrowEnumException(dest, errorCode);
 				break;
 			// NET_ERR is the only member mapped to a negative number.
-			case ContentsErrorCode.NET_ERR:
+			case ContentsErrorCode.UNKNOWN:
 				// WriteInt32 encodes a negative value as a sign-extended 64-bit varint, so -1
 				// takes ten bytes (nine 0xFF followed by 0x01), where 0 through 127 take one byte.
 				ProtoWriter.WriteInt32((int)(-1), dest);
 				break;
 			// RESULT_OK is written as an explicit 0 when it reaches this case. Its wire value is
 			// fixed here regardless of its underlying enum value.
-			case ContentsErrorCode.RESULT_OK:
+			case ContentsErrorCode.SUCCESS:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
 			// From here the wire numbers rise by one per case, from 1 up to 290.
-			case ContentsErrorCode.BLACKLIST_EXIST:
+			case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case ContentsErrorCode.MEMBER_NOTEXIST:
+			case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case ContentsErrorCode.NO_BLACKLIST:
+			case ContentsErrorCode.COMMON_INVALID_VALUE:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case ContentsErrorCode.NOT_ADDBLACK_MYSELF:
+			case ContentsErrorCode.COMMON_INVALID_COMMAND:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case ContentsErrorCode.NO_LOGIN_CHARACTER:
+			case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
-			case ContentsErrorCode.OVER_FRIEND_GROUP_COUNT:
+			case ContentsErrorCode.COMMON_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(6, dest);
 				break;
-			case ContentsErrorCode.LACK_CHANGE_NAME_CASH:
+			case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
 				ProtoWriter.WriteInt32(7, dest);
 				break;
-			case ContentsErrorCode.CHARACTER_NAME_INVALID:
+			case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
 				ProtoWriter.WriteInt32(8, dest);
 				break;
-			case ContentsErrorCode.OTHER_RESION_ERROR:
+			case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
 				ProtoWriter.WriteInt32(9, dest);
 				break;
-			case ContentsErrorCode.ALREADY_JOIN_GUILD:
+			case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
 				ProtoWriter.WriteInt32(10, dest);
 				break;
-			case ContentsErrorCode.ALREADY_JOIN_GUILD_OTHERMEMBER:
+			case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
 				ProtoWriter.WriteInt32(11, dest);
 				break;
-			case ContentsErrorCode.ALREADY_WAIT_GUILD:
+			case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
 				ProtoWriter.WriteInt32(12, dest);
 				break;
-			case ContentsErrorCode.NO_WAIT_APPLY_JOIN:
+			case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
 				ProtoWriter.WriteInt32(13, dest);
 				break;
-			case ContentsErrorCode.CURRENT_STEP_STATE_ERROR:
+			case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
 				ProtoWriter.WriteInt32(14, dest);
 				break;
-			case ContentsErrorCode.NO_WAIT_GUILD_ENTRY:
+			case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
 				ProtoWriter.WriteInt32(15, dest);
 				break;
-			case ContentsErrorCode.NOT_WAIT_GUILD_CHARACETER:
+			case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
 				ProtoWriter.WriteInt32(16, dest);
 				break;
-			case ContentsErrorCode.ALREADY_WAIT_FRIEND:
+			case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
 				ProtoWriter.WriteInt32(17, dest);
 				break;
-			case ContentsErrorCode.ALREADY_FRIEND:
+			case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
 				ProtoWriter.WriteInt32(18, dest);
 				break;
-			case ContentsErrorCode.NO_NAME_ERROR:
+			case ContentsErrorCode.ALREADY_DELETE_FRIEND:
 				ProtoWriter.WriteInt32(19, dest);
 				break;
-			case ContentsErrorCode.NO_STEP_STATE_ERROR:
+			case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
 				ProtoWriter.WriteInt32(20, dest);
 				break;
-			case ContentsErrorCode.NOT_GUILD_MEMBER:
+			case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
 				ProtoWriter.WriteInt32(21, dest);
 				break;
-			case ContentsErrorCode.NO_GUILD_MEMBER:
+			case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
 				ProtoWriter.WriteInt32(22, dest);
 				break;
-			case ContentsErrorCode.ALREADY_INGUILD_APPLY_REQUEST:
+			case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
 				ProtoWriter.WriteInt32(23, dest);
 				break;
-			case ContentsErrorCode.NOT_INGUILD_APPLY_REQUEST:
+			case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
 				ProtoWriter.WriteInt32(24, dest);
 				break;
-			case ContentsErrorCode.LACK_GUILD_GOLD:
+			case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
 				ProtoWriter.WriteInt32(25, dest);
 				break;
-			case ContentsErrorCode.NOT_GUILD_POSITION_MASTER:
+			case ContentsErrorCode.ALREADY_FRIEND:
 				ProtoWriter.WriteInt32(26, dest);
 				break;
-			case ContentsErrorCode.EXIST_SAME_GUILD_NAME:
+			case ContentsErrorCode.ALREADY_HAVE_GUILD:
 				ProtoWriter.WriteInt32(27, dest);
 				break;
-			case ContentsErrorCode.INVALID_GUILD_NAME:
+			case ContentsErrorCode.ALREADY_MAX_GRADE:
 				ProtoWriter.WriteInt32(28, dest);
 				break;
-			case ContentsErrorCode.ALREADY_GUILD_MAINTAIN:
+			case ContentsErrorCode.ALREADY_MAX_LEVEL:
 				ProtoWriter.WriteInt32(29, dest);
 				break;
-			case ContentsErrorCode.ALREADY_GUILD_MEMBER_MAX:
+			case ContentsErrorCode.ALREADY_OPENED_SITE:
 				ProtoWriter.WriteInt32(30, dest);
 				break;
-			case ContentsErrorCode.GUILD_INVITE_NOT_OTHERUSER:
+			case ContentsErrorCode.ALREADY_PROCESSED:
 				ProtoWriter.WriteInt32(31, dest);
 				break;
-			case ContentsErrorCode.NOT_GUILD_BREAK_MASTER:
+			case ContentsErrorCode.ALREADY_READ_MAIL:
 				ProtoWriter.WriteInt32(32, dest);
 				break;
-			case ContentsErrorCode.NOT_GUILD_BREAK_MEMBERS:
+			case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
 				ProtoWriter.WriteInt32(33, dest);
 				break;
-			case ContentsErrorCode.GUILD_ANNOUCEMENT_MAX_LEN:
+			case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
 				ProtoWriter.WriteInt32(34, dest);
 				break;
-			case ContentsErrorCode.NOT_GUILD_APPLY_APPROVAL_MASTER:
+			case ContentsErrorCode.ALREADY_SUPPORTED:
 				ProtoWriter.WriteInt32(35, dest);
 				break;
-			case ContentsErrorCode.GUILD_INFO_NAME_WRONG:
+			case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
 				ProtoWriter.WriteInt32(36, dest);
 				break;
-			case ContentsErrorCode.TOO_LEVEL_JOIN_OFFICEGUILD:
+			case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(37, dest);
 				break;
-			case ContentsErrorCode.NOT_GUILD_WAR_DECLARE_MASTEER:
+			case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(38, dest);
 				break;
-			case ContentsErrorCode.NO_GUILD_WAR_CHALLENGE_MASTER:
+			case ContentsErrorCode.BUILDING_NOT_EXISTS:
 				ProtoWriter.WriteInt32(39, dest);
 				break;
-			case ContentsErrorCode.GUILD_WAR_NOT_TIME:
+			case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
 				ProtoWriter.WriteInt32(40, dest);
 				break;
-			case ContentsErrorCode.ALREADY_ADD_MAIL_RECEIVE:
+			case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
 				ProtoWriter.WriteInt32(41, dest);
 				break;
-			case ContentsErrorCode.NOT_DELETE_MAIL_RECEIVE:
+			case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
 				ProtoWriter.WriteInt32(42, dest);
 				break;
-			case ContentsErrorCode.CROSS_LEVEL_ERROR:
+			case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
 				ProtoWriter.WriteInt32(43, dest);
 				break;
-			case ContentsErrorCode.NEXT_USER_NOT_GUILDPOSITION:
+			case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
 				ProtoWriter.WriteInt32(44, dest);
 				break;
-			case ContentsErrorCode.ALREADY_APPOINT_POSITION:
+			case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(45, dest);
 				break;
-			case ContentsErrorCode.ALREADY_MAX_OTHERRULE_APPOINT:
+			case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
 				ProtoWriter.WriteInt32(46, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_JOB_ERROR:
+			case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
 				ProtoWriter.WriteInt32(47, dest);
 				break;
-			case ContentsErrorCode.NOT_GAME:
+			case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(48, dest);
 				break;
-			case ContentsErrorCode.NO_DEFAULT_GROUP:
+			case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
 				ProtoWriter.WriteInt32(49, dest);
 				break;
-			case ContentsErrorCode.NO_FRIEND_GROUP:
+			case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(50, dest);
 				break;
-			case ContentsErrorCode.NOT_FRIEND_MEMBER:
+			case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
 				ProtoWriter.WriteInt32(51, dest);
 				break;
-			case ContentsErrorCode.ALREADY_STATE_FRIEND:
+			case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
 				ProtoWriter.WriteInt32(52, dest);
 				break;
-			case ContentsErrorCode.ALREADY_DELETE_RETURN_BLACKLIST:
+			case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
 				ProtoWriter.WriteInt32(53, dest);
 				break;
-			case ContentsErrorCode.ALREADY_FRIEND_APPLY_PROPOSE:
+			case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
 				ProtoWriter.WriteInt32(54, dest);
 				break;
-			case ContentsErrorCode.PROPOSE_RETURN_MYSELF:
+			case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
 				ProtoWriter.WriteInt32(55, dest);
 				break;
-			case ContentsErrorCode.MAIL_LOCAKED_USER_USING:
+			case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
 				ProtoWriter.WriteInt32(56, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_GAMEMONEY_MAKE_MAIL:
+			case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
 				ProtoWriter.WriteInt32(57, dest);
 				break;
-			case ContentsErrorCode.LIMIT_CUMULATIVE_GOLD:
+			case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
 				ProtoWriter.WriteInt32(58, dest);
 				break;
-			case ContentsErrorCode.NOT_USABLE_ITEM:
+			case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
 				ProtoWriter.WriteInt32(59, dest);
 				break;
-			case ContentsErrorCode.NOT_TRADE_ITEM:
+			case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
 				ProtoWriter.WriteInt32(60, dest);
 				break;
-			case ContentsErrorCode.NOT_MAKE_ITEM:
+			case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
 				ProtoWriter.WriteInt32(61, dest);
 				break;
-			case ContentsErrorCode.NOT_MAKE_MAIL_AID:
+			case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
 				ProtoWriter.WriteInt32(62, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_ITEM_COUNT:
+			case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
 				ProtoWriter.WriteInt32(63, dest);
 				break;
-			case ContentsErrorCode.LL_CONNECT_ERROR:
+			case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
 				ProtoWriter.WriteInt32(64, dest);
 				break;
-			case ContentsErrorCode.ALREADY_RECEIVE:
+			case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
 				ProtoWriter.WriteInt32(65, dest);
 				break;
-			case ContentsErrorCode.NO_USER_STATE_ERROR:
+			case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
 				ProtoWriter.WriteInt32(66, dest);
 				break;
-			case ContentsErrorCode.NO_MEMO_ERROR:
+			case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
 				ProtoWriter.WriteInt32(67, dest);
 				break;
-			case ContentsErrorCode.NO_TODAY_DATA:
+			case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
 				ProtoWriter.WriteInt32(68, dest);
 				break;
-			case ContentsErrorCode.DEL_RANK_NO_MEMBER:
+			case ContentsErrorCode.CANT_USE_SCRIPT:
 				ProtoWriter.WriteInt32(69, dest);
 				break;
-			case ContentsErrorCode.DEL_RANK_NOT_RANK_DATA:
+			case ContentsErrorCode.CHATTING_CHANNEL_FULL:
 				ProtoWriter.WriteInt32(70, dest);
 				break;
-			case ContentsErrorCode.AUTHSERVER_LOGIN_NO_KEY:
+			case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
 				ProtoWriter.WriteInt32(71, dest);
 				break;
-			case ContentsErrorCode.NO_BANK_ENOUGH_GAMEGOLD:
+			case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
 				ProtoWriter.WriteInt32(72, dest);
 				break;
-			case ContentsErrorCode.NO_BANK_GTYPE:
+			case ContentsErrorCode.CREATED_CSV_FILE:
 				ProtoWriter.WriteInt32(73, dest);
 				break;
-			case ContentsErrorCode.NO_BANK_SLOT:
+			case ContentsErrorCode.DELETED_CHARACTER:
 				ProtoWriter.WriteInt32(74, dest);
 				break;
-			case ContentsErrorCode.NO_BANK_INDEX:
+			case ContentsErrorCode.DEPOT_FULL:
 				ProtoWriter.WriteInt32(75, dest);
 				break;
-			case ContentsErrorCode.NO_BANK_SERVERRESION:
+			case ContentsErrorCode.DIFFERENT_FACTION:
 				ProtoWriter.WriteInt32(76, dest);
 				break;
-			case ContentsErrorCode.NO_BANK_ITEMGRADE:
+			case ContentsErrorCode.DO_CREATE_PC:
 				ProtoWriter.WriteInt32(77, dest);
 				break;
-			case ContentsErrorCode.NO_BANK_ENOUGH_GAMEGOLD_JJ:
+			case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
 				ProtoWriter.WriteInt32(78, dest);
 				break;
-			case ContentsErrorCode.AUTH_REPATE:
+			case ContentsErrorCode.DONT_HAVE_GUILD:
 				ProtoWriter.WriteInt32(79, dest);
 				break;
-			case ContentsErrorCode.MAIL_NO_SELECT_ITEM:
+			case ContentsErrorCode.DONT_HAVE_LAND:
 				ProtoWriter.WriteInt32(80, dest);
 				break;
-			case ContentsErrorCode.NOT_BEING_LAUNCHED:
+			case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
 				ProtoWriter.WriteInt32(81, dest);
 				break;
-			case ContentsErrorCode.ALREADY_FRIEND_NOADD_USER_SKILLBOOK:
+			case ContentsErrorCode.DUPLICATE_GUILD_NAME:
 				ProtoWriter.WriteInt32(82, dest);
 				break;
-			case ContentsErrorCode.LOW_LEVEL_NOADD_SKILLBOOK:
+			case ContentsErrorCode.END_EVENT_TIME:
 				ProtoWriter.WriteInt32(83, dest);
 				break;
-			case ContentsErrorCode.LOW_LEVEL_NOADD_FRIENDLIST:
+			case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
 				ProtoWriter.WriteInt32(84, dest);
 				break;
-			case ContentsErrorCode.LOW_LEVEL_NOADD_GUILD:
+			case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
 				ProtoWriter.WriteInt32(85, dest);
 				break;
-			case ContentsErrorCode.LOW_LEVEL_NOADD_GUILD_APPROVAL_LIST:
+			case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(86, dest);
 				break;
-			case ContentsErrorCode.LOW_LEVEL_NOADD_PARTY_BLACKLIST:
+			case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(87, dest);
 				break;
-			case ContentsErrorCode.LOW_LEVEL_NOADD_PARTY_BLACKLIST_TARGET:
+			case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(88, dest);
 				break;
-			case ContentsErrorCode.LOW_LEVEL_NOADD_PARTY_REQEUST_TARGET:
+			case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(89, dest);
 				break;
-			case ContentsErrorCode.LOW_LEVEL_NOADD_PARTY_REQEUST_ME:
+			case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
 				ProtoWriter.WriteInt32(90, dest);
 				break;
-			case ContentsErrorCode.MAIL_TAKE_ERROR:
+			case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(91, dest);
 				break;
-			case ContentsErrorCode.ALREADY_USING_RENAME_CARD:
+			case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(92, dest);
 				break;
-			case ContentsErrorCode.ALREADY_USING_ITEM_CHANGE_NAME_DIALOG:
+			case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(93, dest);
 				break;
-			case ContentsErrorCode.ALREADY_USING_GUILD_CHANGE_NAME_CARD:
+			case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(94, dest);
 				break;
-			case ContentsErrorCode.ALREADY_WAIT_CHARACTER_NAME:
+			case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(95, dest);
 				break;
-			case ContentsErrorCode.FORBIDDEN_USING_MU_MING_FU_1:
+			case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(96, dest);
 				break;
-			case ContentsErrorCode.FORBIDDEN_USING_MU_MING_FU_2:
+			case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
 				ProtoWriter.WriteInt32(97, dest);
 				break;
-			case ContentsErrorCode.ALREADY_USING_CHANGE_NAME_CARD:
+			case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(98, dest);
 				break;
-			case ContentsErrorCode.ALREADY_AGREE_APPLY:
+			case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(99, dest);
 				break;
-			case ContentsErrorCode.NOT_AUTO_MODE_GET_ITEM:
+			case ContentsErrorCode.FOOD_FULL:
 				ProtoWriter.WriteInt32(100, dest);
 				break;
-			case ContentsErrorCode.CASH_RANDOM_BOX_FULL_INVEN:
+			case ContentsErrorCode.FOOD_RESOURCES_FULL:
 				ProtoWriter.WriteInt32(101, dest);
 				break;
-			case ContentsErrorCode.CASH_RANDOM_BOX_HAVE_TIMEITEM:
+			case ContentsErrorCode.FRIEND_LIST_FULL:
 				ProtoWriter.WriteInt32(102, dest);
 				break;
-			case ContentsErrorCode.CASH_RANDOM_BOX_ISNT_TIMEITEM:
+			case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
 				ProtoWriter.WriteInt32(103, dest);
 				break;
-			case ContentsErrorCode.ALREADY_DEALING:
+			case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
 				ProtoWriter.WriteInt32(104, dest);
 				break;
-			case ContentsErrorCode.ALREADY_PARTY:
+			case ContentsErrorCode.HAVE_TO_HARVEST:
 				ProtoWriter.WriteInt32(105, dest);
 				break;
-			case ContentsErrorCode.NOT_PARTY:
+			case ContentsErrorCode.INCLUDE_DEAD_NPC:
 				ProtoWriter.WriteInt32(106, dest);
 				break;
-			case ContentsErrorCode.NOT_PARTY_MEMBER:
+			case ContentsErrorCode.INVALID_BUILDING_LEVEL:
 				ProtoWriter.WriteInt32(107, dest);
 				break;
-			case ContentsErrorCode.PARTY_LEAVED_MEMBER:
+			case ContentsErrorCode.INVALID_CASHDATA:
 				ProtoWriter.WriteInt32(108, dest);
 				break;
-			case ContentsErrorCode.NOT_DEALING:
+			case ContentsErrorCode.INVALID_CASHITEM_DATA:
 				ProtoWriter.WriteInt32(109, dest);
 				break;
-			case ContentsErrorCode.ALREADY_RECRUIT:
+			case ContentsErrorCode.INVALID_CASHITEM_ID:
 				ProtoWriter.WriteInt32(110, dest);
 				break;
-			case ContentsErrorCode.RECRUIT_RETURN_MYSELF:
+			case ContentsErrorCode.INVALID_CHANNEL:
 				ProtoWriter.WriteInt32(111, dest);
 				break;
-			case ContentsErrorCode.NOT_WAIT_PARTY:
+			case ContentsErrorCode.INVALID_CLEAR_LEVEL:
 				ProtoWriter.WriteInt32(112, dest);
 				break;
-			case ContentsErrorCode.NOT_PARTYMASTER:
+			case ContentsErrorCode.INVALID_COST_TYPE:
 				ProtoWriter.WriteInt32(113, dest);
 				break;
-			case ContentsErrorCode.EXIST_PARTY_MEMBER:
+			case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
 				ProtoWriter.WriteInt32(114, dest);
 				break;
-			case ContentsErrorCode.ALREADY_MODIFY_ADMIT_ITEM:
+			case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
 				ProtoWriter.WriteInt32(115, dest);
 				break;
-			case ContentsErrorCode.ALREADY_MODIFY_DISTRIBUTION_TYPE:
+			case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
 				ProtoWriter.WriteInt32(116, dest);
 				break;
-			case ContentsErrorCode.ALREADY_MODIFY_REQUEST_ADMIT_ITEM:
+			case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
 				ProtoWriter.WriteInt32(117, dest);
 				break;
-			case ContentsErrorCode.ALREADY_MODIFY_PARTY_INFO:
+			case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
 				ProtoWriter.WriteInt32(118, dest);
 				break;
-			case ContentsErrorCode.ALREADY_MODIFY_LEAVE_BLOCK_TIME:
+			case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
 				ProtoWriter.WriteInt32(119, dest);
 				break;
-			case ContentsErrorCode.ALREADY_PARTY_APPLY_DELETE:
+			case ContentsErrorCode.INVALID_EQUIP_SLOT:
 				ProtoWriter.WriteInt32(120, dest);
 				break;
-			case ContentsErrorCode.ALREADY_USING_GUILD_FAILITY_BUFF:
+			case ContentsErrorCode.INVALID_EVENT_ID:
 				ProtoWriter.WriteInt32(121, dest);
 				break;
-			case ContentsErrorCode.ALREADY_USING_GUILD_FAILITY_BUFF_2:
+			case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
 				ProtoWriter.WriteInt32(122, dest);
 				break;
-			case ContentsErrorCode.ALREADY_USING_GUILD_FAILITY_BUFF_3:
+			case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
 				ProtoWriter.WriteInt32(123, dest);
 				break;
-			case ContentsErrorCode.ALREADY_USING_GUILD_FAILITY_BUFF_4:
+			case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
 				ProtoWriter.WriteInt32(124, dest);
 				break;
-			case ContentsErrorCode.ALREADY_STANDUP_GUILD_FAILITY_ARMOR:
+			case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
 				ProtoWriter.WriteInt32(125, dest);
 				break;
-			case ContentsErrorCode.ALREADY_STANDUP_GUILD_FAILITY_MUMMY:
+			case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
 				ProtoWriter.WriteInt32(126, dest);
 				break;
-			case ContentsErrorCode.ALREADY_STANDUP_GUILD_FAILITY_GREATSNAKE:
+			case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
 				ProtoWriter.WriteInt32(127, dest);
 				break;
-			case ContentsErrorCode.ALREADY_HAVE_MY_FAVORITE_ITEM:
+			case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
 				// 128 is the first value that needs two varint bytes (0x80 0x01). Every case from
 				// here on adds one byte to field 2.
 				ProtoWriter.WriteInt32(128, dest);
 				break;
-			case ContentsErrorCode.CANT_REMOVE_GUILD_FAILITY_ARMOR_CUZ_SAME_KIND:
+			case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
 				ProtoWriter.WriteInt32(129, dest);
 				break;
-			case ContentsErrorCode.CANT_REMOVE_GUILD_FAILITY_MUMMY_CUZ_SAME_KIND:
+			case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
 				ProtoWriter.WriteInt32(130, dest);
 				break;
-			case ContentsErrorCode.CANT_REMOVE_GUILD_FAILITY_SNAKE_CUZ_SAME_KIND:
+			case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
 				ProtoWriter.WriteInt32(131, dest);
 				break;
-			case ContentsErrorCode.ALREADY_EXIST_LETTERPAPER_IN_INVEN:
+			case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
 				ProtoWriter.WriteInt32(132, dest);
 				break;
-			case ContentsErrorCode.NOT_EMPTY_DEALING_EQUIP:
+			case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
 				ProtoWriter.WriteInt32(133, dest);
 				break;
-			case ContentsErrorCode.FORBIDDEN_OPEN_DEALING_WINDOW:
+			case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
 				ProtoWriter.WriteInt32(134, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_DOING_CHANGE_ROLE:
+			case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
 				ProtoWriter.WriteInt32(135, dest);
 				break;
-			case ContentsErrorCode.CANT_CONVERT_UNABLE_CHARACTERNAME:
+			case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
 				ProtoWriter.WriteInt32(136, dest);
 				break;
-			case ContentsErrorCode.CANT_CONVERT_IN_PARTY:
+			case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
 				ProtoWriter.WriteInt32(137, dest);
 				break;
-			case ContentsErrorCode.LIMIT_FRIENDGROUP_CHARACTER_LIST:
+			case ContentsErrorCode.INVALID_ITEM_AMOUNT:
 				ProtoWriter.WriteInt32(138, dest);
 				break;
-			case ContentsErrorCode.ALREADY_FRIENDGROUP_BLACK_LIST:
+			case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
 				ProtoWriter.WriteInt32(139, dest);
 				break;
-			case ContentsErrorCode.ALREADY_FRIENDGROUP_GUILD_LIST:
+			case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
 				ProtoWriter.WriteInt32(140, dest);
 				break;
-			case ContentsErrorCode.NOT_USE_OFFLINESHOP_USER_STATE:
+			case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
 				ProtoWriter.WriteInt32(141, dest);
 				break;
-			case ContentsErrorCode.NOT_VALID_OFFLINESHOP_DATA:
+			case ContentsErrorCode.INVALID_ITEM_LEVEL:
 				ProtoWriter.WriteInt32(142, dest);
 				break;
-			case ContentsErrorCode.CANT_RUN_MANAGED_OFFLINE:
+			case ContentsErrorCode.INVALID_ITEM_ID:
 				ProtoWriter.WriteInt32(143, dest);
 				break;
-			case ContentsErrorCode.CANT_INIT_CHARACTER_OFFLINESHOP:
+			case ContentsErrorCode.INVALID_INVASION_ATTACKER:
 				ProtoWriter.WriteInt32(144, dest);
 				break;
-			case ContentsErrorCode.NOT_FRIENDGROUP_PERMISSION:
+			case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
 				ProtoWriter.WriteInt32(145, dest);
 				break;
-			case ContentsErrorCode.DEL_NO_FRIEND_GROUP:
+			case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
 				ProtoWriter.WriteInt32(146, dest);
 				break;
-			case ContentsErrorCode.NOT_FRIENDGROUP_NAME:
+			case ContentsErrorCode.INVALID_LAND_INDEX:
 				ProtoWriter.WriteInt32(147, dest);
 				break;
-			case ContentsErrorCode.LIMIT_GLOVE_USE:
+			case ContentsErrorCode.INVALID_MAIL_ID:
 				ProtoWriter.WriteInt32(148, dest);
 				break;
-			case ContentsErrorCode.NOT_SETTING_ITEM_GTYPE:
+			case ContentsErrorCode.INVALID_MAIL_LENGTH:
 				ProtoWriter.WriteInt32(149, dest);
 				break;
-			case ContentsErrorCode.NOT_DATA_IN_LAST_SETTIME:
+			case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
 				ProtoWriter.WriteInt32(150, dest);
 				break;
-			case ContentsErrorCode.ALREADY_TOGETHER_ATTACK:
+			case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
 				ProtoWriter.WriteInt32(151, dest);
 				break;
-			case ContentsErrorCode.NOT_LOCKING_OTHER_MAPAREA:
+			case ContentsErrorCode.INVALID_PC_CLASS:
 				ProtoWriter.WriteInt32(152, dest);
 				break;
-			case ContentsErrorCode.BY_NOT_MOVE_OTHER_MAPAREA:
+			case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
 				ProtoWriter.WriteInt32(153, dest);
 				break;
-			case ContentsErrorCode.NOT_MOVE_RIDE_THROWITEM:
+			case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
 				ProtoWriter.WriteInt32(154, dest);
 				break;
-			case ContentsErrorCode.NOT_USE_RIDE_THROWITEM:
+			case ContentsErrorCode.INVALID_PCID:
 				ProtoWriter.WriteInt32(155, dest);
 				break;
-			case ContentsErrorCode.NOT_FRIENDGROUPNAME_COUNT:
+			case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
 				ProtoWriter.WriteInt32(156, dest);
 				break;
-			case ContentsErrorCode.NOT_CHAT_DISABLE_STATUS:
+			case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
 				ProtoWriter.WriteInt32(157, dest);
 				break;
-			case ContentsErrorCode.NOT_CHAT_OTHER_USER_DISABLE_STATUS:
+			case ContentsErrorCode.INVALID_SPAWN_DATA:
 				ProtoWriter.WriteInt32(158, dest);
 				break;
-			case ContentsErrorCode.NOT_FRIEND_CHAT_TARGET_CHARACTER:
+			case ContentsErrorCode.INVALID_SPOT_ID:
 				ProtoWriter.WriteInt32(159, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_NOT_GRABABLE_MONSTER:
+			case ContentsErrorCode.INVALID_STAGE_ID:
 				ProtoWriter.WriteInt32(160, dest);
 				break;
-			case ContentsErrorCode.WARNING_STATE_CUZ_NOT_GRABABLE_MONSTER:
+			case ContentsErrorCode.INVALID_STAGE_REWARD:
 				ProtoWriter.WriteInt32(161, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_NOT_LOBBY_STATE:
+			case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
 				ProtoWriter.WriteInt32(162, dest);
 				break;
-			case ContentsErrorCode.CANT_SELECT_CUZ_ALREADY_SELECTED:
+			case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
 				ProtoWriter.WriteInt32(163, dest);
 				break;
-			case ContentsErrorCode.KILL_CHACRACTER_CUZ_SOUL_STATE:
+			case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
 				ProtoWriter.WriteInt32(164, dest);
 				break;
-			case ContentsErrorCode.CANT_ATTACK_SAFEZONE_MONSTER:
+			case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
 				ProtoWriter.WriteInt32(165, dest);
 				break;
-			case ContentsErrorCode.CANT_ATTACK_DIFFERNT_LEVEL_MONSTER:
+			case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
 				ProtoWriter.WriteInt32(166, dest);
 				break;
-			case ContentsErrorCode.CANT_USE_ATTACK_SKILL_SAFEZONE:
+			case ContentsErrorCode.INVALID_TUTORIAL_ID:
 				ProtoWriter.WriteInt32(167, dest);
 				break;
-			case ContentsErrorCode.CANT_CONVERT_NAME_BY_HOMODPARAM:
+			case ContentsErrorCode.INVALID_VISITOR:
 				ProtoWriter.WriteInt32(168, dest);
 				break;
-			case ContentsErrorCode.ALREADY_WAIT_DELETE_CONTRIBUTION:
+			case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
 				ProtoWriter.WriteInt32(169, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_GLOVE_TYPE_ERROR:
+			case ContentsErrorCode.INVALID_EXTEND_SIZE:
 				ProtoWriter.WriteInt32(170, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_GLOVE_EMPTY:
+			case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
 				ProtoWriter.WriteInt32(171, dest);
 				break;
-			case ContentsErrorCode.ALREADY_HAVE_GLOVE:
+			case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
 				ProtoWriter.WriteInt32(172, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_NOT_USE_ITEM_REPAIR:
+			case ContentsErrorCode.INVALID_TOWN_LEVEL:
 				ProtoWriter.WriteInt32(173, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_USE_ITEM_REPAIR_INVALID_ITEM_TYPE:
+			case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
 				ProtoWriter.WriteInt32(174, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_USE_ITEM_REPAIR_NOT_ENOUGH_GOLD:
+			case ContentsErrorCode.INVENTORY_FULL:
 				ProtoWriter.WriteInt32(175, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_USE_ITEM_REPAIR_NOT_USE_REPAIR_RATE:
+			case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
 				ProtoWriter.WriteInt32(176, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_NOT_USE_ITEM_TRANSMIT:
+			case ContentsErrorCode.LAND_FULL:
 				ProtoWriter.WriteInt32(177, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_USE_ITEM_TRANSMIT_INVALID_ITEM_TYPE:
+			case ContentsErrorCode.LAND_NOT_EXISTS:
 				ProtoWriter.WriteInt32(178, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_NOT_USE_ITEM_BUNCHCHARGE:
+			case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
 				ProtoWriter.WriteInt32(179, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_USE_ITEM_BUNCHCHARGE_INVALID_ITEM_TYPE:
+			case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
 				ProtoWriter.WriteInt32(180, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_ALREADY_USING_OUTLOOK_ITEM:
+			case ContentsErrorCode.MANAGEMENT_WORKING:
 				ProtoWriter.WriteInt32(181, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_NOT_MATCH_CLASS_ITEM:
+			case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
 				ProtoWriter.WriteInt32(182, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_MAP_WITH_PKZONE_CATEGORY:
+			case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
 				ProtoWriter.WriteInt32(183, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_MONSTER_AREA_CATEGORY:
+			case ContentsErrorCode.MAX_GOLEM_COUNT:
 				ProtoWriter.WriteInt32(184, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_EMERGENCY_NOTICE_NOTICE_DOING:
+			case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
 				ProtoWriter.WriteInt32(185, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_USE_ITEM_GUILD_SCROLL:
+			case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
 				ProtoWriter.WriteInt32(186, dest);
 				break;
-			case ContentsErrorCode.ALREADY_EXIST_MINING_SKILL:
+			case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
 				ProtoWriter.WriteInt32(187, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_ALREADY_USING_REFORMED_SITEM:
+			case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
 				ProtoWriter.WriteInt32(188, dest);
 				break;
-			case ContentsErrorCode.CANT_TAKE_OFF_REFORMED_SITEM:
+			case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
 				ProtoWriter.WriteInt32(189, dest);
 				break;
-			case ContentsErrorCode.CANT_USING_ITEM_EXCHANGE_CUZ_NOT_ENOUGH_ITEM_COUNT:
+			case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
 				ProtoWriter.WriteInt32(190, dest);
 				break;
-			case ContentsErrorCode.CANT_USING_ITEM_EXCHANGE_CUZ_FULL_INVENTORY:
+			case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
 				ProtoWriter.WriteInt32(191, dest);
 				break;
-			case ContentsErrorCode.CANT_USING_ITEM_EXCHANGE_CUZ_FAIL_SUCCESSRATE:
+			case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
 				ProtoWriter.WriteInt32(192, dest);
 				break;
-			case ContentsErrorCode.CANT_USING_ITEM_EXCHANGE_CUZ_INVALID_COMPOUNE_INFO:
+			case ContentsErrorCode.NO_LAND_SUPPORTABLE:
 				ProtoWriter.WriteInt32(193, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_CASH:
+			case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
 				ProtoWriter.WriteInt32(194, dest);
 				break;
-			case ContentsErrorCode.NOT_DEFINED_CURRENCY_TYPE:
+			case ContentsErrorCode.NONE_LAND_DATATABLE:
 				ProtoWriter.WriteInt32(195, dest);
 				break;
-			case ContentsErrorCode.NOT_NEED_TO_DO_ROLLBACK:
+			case ContentsErrorCode.NOT_ACQUIRED_CLASS:
 				ProtoWriter.WriteInt32(196, dest);
 				break;
-			case ContentsErrorCode.NOT_FIND_CATEGORY_DATA:
+			case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
 				ProtoWriter.WriteInt32(197, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_DONT_HAVE_ITEM:
+			case ContentsErrorCode.NOT_COMPLETE_QUEST:
 				ProtoWriter.WriteInt32(198, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_CANT_MACRO_SKILL_CATEGORY:
+			case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
 				ProtoWriter.WriteInt32(199, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_ALREADY_MACRO_SKILL_REQ:
+			case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
 				ProtoWriter.WriteInt32(200, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_WRONG_EQUIP_ITEM_POS:
+			case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
 				ProtoWriter.WriteInt32(201, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_IN_SAFEZONE:
+			case ContentsErrorCode.NOT_ENOUGH_AP:
 				ProtoWriter.WriteInt32(202, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_NOT_AVAILABLE_STATE:
+			case ContentsErrorCode.NOT_ENOUGH_BOOK:
 				ProtoWriter.WriteInt32(203, dest);
 				break;
-			case ContentsErrorCode.CANT_APPLY_NEXT_POSTFIX_CUZ_WRONG_INDEX:
+			case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
 				ProtoWriter.WriteInt32(204, dest);
 				break;
-			case ContentsErrorCode.CANT_APPLY_NEXT_POSTFIX_CUZ_ARE_REQUEST_ITEM:
+			case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
 				ProtoWriter.WriteInt32(205, dest);
 				break;
-			case ContentsErrorCode.CANT_APPLY_NEXT_POSTFIX_CUZ_WRONG_SEX:
+			case ContentsErrorCode.NOT_ENOUGH_FOOD:
 				ProtoWriter.WriteInt32(206, dest);
 				break;
-			case ContentsErrorCode.CANT_APPLY_NEXT_POSTFIX_CUZ_DIFFERENT_ITEM_POSTFIX:
+			case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
 				ProtoWriter.WriteInt32(207, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_ABN_POSTFIX_REQUEST_ITEM:
+			case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
 				ProtoWriter.WriteInt32(208, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_NOT_POSTFIX_REQUEST_ITEM:
+			case ContentsErrorCode.NOT_ENOUGH_ITEM:
 				ProtoWriter.WriteInt32(209, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_HAVE_MAX_POSTFIX_INDEX:
+			case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
 				ProtoWriter.WriteInt32(210, dest);
 				break;
-			case ContentsErrorCode.CANT_DELETE_CUZ_EXIST_CHARACTER:
+			case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
 				ProtoWriter.WriteInt32(211, dest);
 				break;
-			case ContentsErrorCode.CANT_DELETE_CUZ_EXIST_GUILD:
+			case ContentsErrorCode.NOT_ENOUGH_PP:
 				ProtoWriter.WriteInt32(212, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_NEED_MORE_EQUIP_MASTERY:
+			case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
 				ProtoWriter.WriteInt32(213, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_NOT_HAVE_ITEM_CREATE_SKILL:
+			case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
 				ProtoWriter.WriteInt32(214, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_NOT_ENOUGH_INGREDIENT_COUNT:
+			case ContentsErrorCode.NOT_ENOUGH_RUBIT:
 				ProtoWriter.WriteInt32(215, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_NOT_ENOUGH_SKILLEXP:
+			case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
 				ProtoWriter.WriteInt32(216, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_NOT_MATCH_TXCUBE_GRADE:
+			case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
 				ProtoWriter.WriteInt32(217, dest);
 				break;
-			case ContentsErrorCode.CANT_EXECUTE_CUZ_NOT_FIND_NEW_ITEM:
+			case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
 				ProtoWriter.WriteInt32(218, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_COMPENSATE_GOLD:
+			case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
 				ProtoWriter.WriteInt32(219, dest);
 				break;
-			case ContentsErrorCode.INVALID_COMPENSATE_GOLD_TYPE:
+			case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
 				ProtoWriter.WriteInt32(220, dest);
 				break;
-			case ContentsErrorCode.INVALID_COMPENSATE_PEARL_TYPE:
+			case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
 				ProtoWriter.WriteInt32(221, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_COMPENSATE_GOLD_TYPE:
+			case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
 				ProtoWriter.WriteInt32(222, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_COMPENSATE_PEARL_TYPE:
+			case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
 				ProtoWriter.WriteInt32(223, dest);
 				break;
-			case ContentsErrorCode.RESULT_ERR:
+			case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
 				ProtoWriter.WriteInt32(224, dest);
 				break;
-			case ContentsErrorCode.NOT_EXIST_CHARACTER:
+			case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
 				ProtoWriter.WriteInt32(225, dest);
 				break;
-			case ContentsErrorCode.EXIST_CHARACTER:
+			case ContentsErrorCode.NOT_EQUAL_APPID:
 				ProtoWriter.WriteInt32(226, dest);
 				break;
-			case ContentsErrorCode.REGISTER_REPEAT:
+			case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
 				ProtoWriter.WriteInt32(227, dest);
 				break;
-			case ContentsErrorCode.DB_EMPTY:
+			case ContentsErrorCode.NOT_EQUIPITEM:
 				ProtoWriter.WriteInt32(228, dest);
 				break;
-			case ContentsErrorCode.OVER_FILTER_COUNT:
+			case ContentsErrorCode.NOT_EXIST_ARMORY:
 				ProtoWriter.WriteInt32(229, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_CHARGE_GOLD:
+			case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
 				ProtoWriter.WriteInt32(230, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_CHARGE_PEARL:
+			case ContentsErrorCode.NOT_EXIST_QUEST:
 				ProtoWriter.WriteInt32(231, dest);
 				break;
-			case ContentsErrorCode.LIMIT_PEARL_LACK_MIN:
+			case ContentsErrorCode.NOT_HAVE_EVENT_ID:
 				ProtoWriter.WriteInt32(232, dest);
 				break;
-			case ContentsErrorCode.LIMIT_PEARL_LACK_MAX:
+			case ContentsErrorCode.NOT_IN_STAGE:
 				ProtoWriter.WriteInt32(233, dest);
 				break;
-			case ContentsErrorCode.LIMIT_PEARL_LACK_MAX_DAILY:
+			case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
 				ProtoWriter.WriteInt32(234, dest);
 				break;
-			case ContentsErrorCode.NOT_OPENED_CATEGORY_NODE_INFO:
+			case ContentsErrorCode.NOT_OPENED_SITE:
 				ProtoWriter.WriteInt32(235, dest);
 				break;
-			case ContentsErrorCode.EXIST_CATEGORY_NODE_COMPLETION_REWARD:
+			case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
 				ProtoWriter.WriteInt32(236, dest);
 				break;
-			case ContentsErrorCode.EXIST_CATEGORY_COMPLETION_REWARD:
+			case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
 				ProtoWriter.WriteInt32(237, dest);
 				break;
-			case ContentsErrorCode.CANT_RECEIVE_CATEGORY_NODE_COMPLETION_REWARD:
+			case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
 				ProtoWriter.WriteInt32(238, dest);
 				break;
-			case ContentsErrorCode.NOT_DOING_APPLIED_GUILDFACILITY_ITEM:
+			case ContentsErrorCode.NPC_FULL:
 				ProtoWriter.WriteInt32(239, dest);
 				break;
-			case ContentsErrorCode.NOT_BEING_APPLIED_GUILDFACILITY_OUTLOOK_ITEM:
+			case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
 				ProtoWriter.WriteInt32(240, dest);
 				break;
-			case ContentsErrorCode.PARAM_ERR:
+			case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(241, dest);
 				break;
-			case ContentsErrorCode.DB_ERR:
+			case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(242, dest);
 				break;
-			case ContentsErrorCode.DB_CONNECT:
+			case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
 				ProtoWriter.WriteInt32(243, dest);
 				break;
-			case ContentsErrorCode.GAMEDATA_LIST_NULL:
+			case ContentsErrorCode.OVER_MAX_RESET_COUNT:
 				ProtoWriter.WriteInt32(244, dest);
 				break;
-			case ContentsErrorCode.WRONG_GAMEDATA_TABLE:
+			case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
 				ProtoWriter.WriteInt32(245, dest);
 				break;
-			case ContentsErrorCode.WRONG_GAMEDATA_OPER:
+			case ContentsErrorCode.PC_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(246, dest);
 				break;
-			case ContentsErrorCode.EXIST_GAMEDATA:
+			case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(247, dest);
 				break;
-			case ContentsErrorCode.PEROID_OUT_GAMEDATA:
+			case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
 				ProtoWriter.WriteInt32(248, dest);
 				break;
-			case ContentsErrorCode.NO_EQUIPMENT:
+			case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
 				ProtoWriter.WriteInt32(249, dest);
 				break;
-			case ContentsErrorCode.NO_ITEM_QUALITY:
+			case ContentsErrorCode.RESOURCES_FULL:
 				ProtoWriter.WriteInt32(250, dest);
 				break;
-			case ContentsErrorCode.NO_ITEM_QUALITY_MAX:
+			case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(251, dest);
 				break;
-			case ContentsErrorCode.NO_ITEM_SOCKET_MAX:
+			case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(252, dest);
 				break;
-			case ContentsErrorCode.NO_MONEY:
+			case ContentsErrorCode.RESTRICTION_USER:
 				ProtoWriter.WriteInt32(253, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_GAMEGOLD:
+			case ContentsErrorCode.SAME_CHATTING_CHANNEL:
 				ProtoWriter.WriteInt32(254, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_CASHGOLD:
+			case ContentsErrorCode.SAME_PC:
 				ProtoWriter.WriteInt32(255, dest);
 				break;
-			case ContentsErrorCode.ENOUGH_GAMEGOLD:
+			case ContentsErrorCode.SAME_USER:
 				ProtoWriter.WriteInt32(256, dest);
 				break;
-			case ContentsErrorCode.ENOUGH_CASHGOLD:
+			case ContentsErrorCode.SERVER_FULL:
 				ProtoWriter.WriteInt32(257, dest);
 				break;
-			case ContentsErrorCode.INVENTORY_FULL:
+			case ContentsErrorCode.SHAREABLE_TIME_OVER:
 				ProtoWriter.WriteInt32(258, dest);
 				break;
-			case ContentsErrorCode.NO_ITEM:
+			case ContentsErrorCode.SITE_FULL:
 				ProtoWriter.WriteInt32(259, dest);
 				break;
-			case ContentsErrorCode.NO_ITEM_MAKE_REQ:
+			case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(260, dest);
 				break;
-			case ContentsErrorCode.NO_ITEM_MAKE_RESULT_RATE:
+			case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(261, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_ITEM_MAKE_RESULT_RATE:
+			case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(262, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_ITEM_COUNT_GMCERTIFY:
+			case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(263, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_ITEM_COUNT_NEW_EXCHANGE:
+			case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
 				ProtoWriter.WriteInt32(264, dest);
 				break;
-			case ContentsErrorCode.ITEM_MAX_HIT_RATE:
+			case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
 				ProtoWriter.WriteInt32(265, dest);
 				break;
-			case ContentsErrorCode.NO_NASRAY_ITEM_GENERATE:
+			case ContentsErrorCode.TOO_MANY_SEND_MAIL:
 				ProtoWriter.WriteInt32(266, dest);
 				break;
-			case ContentsErrorCode.NO_ITEM_PRICE:
+			case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
 				ProtoWriter.WriteInt32(267, dest);
 				break;
-			case ContentsErrorCode.NO_ITEM_SOLD:
+			case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
 				ProtoWriter.WriteInt32(268, dest);
 				break;
-			case ContentsErrorCode.NO_STD_ERROR:
+			case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(269, dest);
 				break;
-			case ContentsErrorCode.NOT_SEND_CHAT_PACKET:
+			case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
 				ProtoWriter.WriteInt32(270, dest);
 				break;
-			case ContentsErrorCode.NOT_CHAT_DISABLE:
+			case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
 				ProtoWriter.WriteInt32(271, dest);
 				break;
-			case ContentsErrorCode.NOT_OPERATOR_LEVEL:
+			case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
 				ProtoWriter.WriteInt32(272, dest);
 				break;
-			case ContentsErrorCode.NO_USER:
+			case ContentsErrorCode.SYSTEM_FAULT:
 				ProtoWriter.WriteInt32(273, dest);
 				break;
-			case ContentsErrorCode.NO_ITEM_REQ:
+			case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
 				ProtoWriter.WriteInt32(274, dest);
 				break;
-			case ContentsErrorCode.NO_ITEM_DBINFO:
+			case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
 				ProtoWriter.WriteInt32(275, dest);
 				break;
-			case ContentsErrorCode.NOT_ENOUGH_ITEM_REQ:
+			case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
 				ProtoWriter.WriteInt32(276, dest);
 				break;
-			case ContentsErrorCode.NO_CREATE_USER:
+			case ContentsErrorCode.UNUSUAL_PLAY:
 				ProtoWriter.WriteInt32(277, dest);
 				break;
-			case ContentsErrorCode.NO_CREATE_ITEM:
+			case ContentsErrorCode.VERIFY_DAMAGE_OVER:
 				ProtoWriter.WriteInt32(278, dest);
 				break;
-			case ContentsErrorCode.NO_CREATE_TYPE:
+			case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
 				ProtoWriter.WriteInt32(279, dest);
 				break;
-			case ContentsErrorCode.BAN_USER:
+			case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
 				ProtoWriter.WriteInt32(280, dest);
 				break;
-			case ContentsErrorCode.NOT_LOGIN:
+			case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
 				ProtoWriter.WriteInt32(281, dest);
 				break;
-			case ContentsErrorCode.ENTRY_EXIST:
+			case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
 				ProtoWriter.WriteInt32(282, dest);
 				break;
-			case ContentsErrorCode.MISMATCH_ERR:
+			case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
 				ProtoWriter.WriteInt32(283, dest);
 				break;
-			case ContentsErrorCode.DESTRUCT_ERR:
+			case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
 				ProtoWriter.WriteInt32(284, dest);
 				break;
-			case ContentsErrorCode.NO_ITEM_CUR_CHAR_LEVEL:
+			case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
 				ProtoWriter.WriteInt32(285, dest);
 				break;
-			case ContentsErrorCode.NO_PARTY_DATA:
+			case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
 				ProtoWriter.WriteInt32(286, dest);
 				break;
-			case ContentsErrorCode.NO_GUILD_DATA:
+			case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
 				ProtoWriter.WriteInt32(287, dest);
 				break;
-			case ContentsErrorCode.NO_CHARACTER_DATA:
+			case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
 				ProtoWriter.WriteInt32(288, dest);
 				break;
-			case ContentsErrorCode.NO_DATA:
+			case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
 				ProtoWriter.WriteInt32(289, dest);
 				break;
-			case ContentsErrorCode.NO_GAMEMONEY:
+			case ContentsErrorCode.RUBIT_FULL:
 				// This is the highest wire number in the table. It encodes as 0xA2 0x02, because
 				// 290 = 2 * 128 + 34 and the low group 34 (0x22) carries the continuation bit
 				// 0x80. A code added after this one should take 291.

@@ -66,7 +66,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         // MainQuest is the zero value and is never written, so a reader that gets no field 2 must
         // treat a missing type as MainQuest. Reordering the enum so another member maps to 0 would
         // change what an absent field means.
-        if (type != QuestType.MainQuest)
+        if (type != QuestType.DAILY)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Each enum member is mapped to a fixed wire number here rather than cast, so
@@ -74,16 +74,16 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             // throws instead of being sent.
             switch (type)
             {
-                case QuestType.MainQuest:
+                case QuestType.DAILY:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case QuestType.BranchQuest:
+                case QuestType.NPC:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case QuestType.DailyQuest:
+                case QuestType.ACHIEVEMENT:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case QuestType.NpcQuest:
+                case QuestType.STORY:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -125,16 +125,16 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 switch (value)
                 {
                     case 0:
-                        type = QuestType.MainQuest;
+                        type = QuestType.DAILY;
                         break;
                     case 1:
-                        type = QuestType.BranchQuest;
+                        type = QuestType.NPC;
                         break;
                     case 2:
-                        type = QuestType.DailyQuest;
+                        type = QuestType.ACHIEVEMENT;
                         break;
                     case 3:
-                        type = QuestType.NpcQuest;
+                        type = QuestType.STORY;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(QuestType), value);

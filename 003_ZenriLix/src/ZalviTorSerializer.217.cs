@@ -46,897 +46,897 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // WriteInt32 sign-extends a negative value to 64 bits, so -1 costs ten value bytes
                 // (nine 0xFF then 0x01). With the header the whole field is 11 bytes, the largest
                 // encoding this method produces.
-                case ContentsErrorCode.NSRCEC_Undefine:
+                case ContentsErrorCode.UNKNOWN:
                     ProtoWriter.WriteInt32(-1, b);
                     break;
                 // Wire 0 is still sent whenever this member is not the enum's zero value, because
                 // the default test above looks only at the enum value. The field encodes as 0x08
                 // 0x00.
-                case ContentsErrorCode.NSRCEC_TryLaterResult:
+                case ContentsErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32(0, b);
                     break;
                 // Values 1 through 127 take a single varint byte. For example, 1 encodes as 0x08
                 // 0x01, two bytes in total.
-                case ContentsErrorCode.NSRCEC_VMF_Success:
+                case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case ContentsErrorCode.NSRCEC_VMF_Failure_LogicError:
+                case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case ContentsErrorCode.NSRCEC_VMF_Failure_StoreLocked:
+                case ContentsErrorCode.COMMON_INVALID_VALUE:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case ContentsErrorCode.NSRCEC_VMF_Failure_NoEnoughVipPoint:
+                case ContentsErrorCode.COMMON_INVALID_COMMAND:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case ContentsErrorCode.NSRCEC_PTF_Success:
+                case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
                     ProtoWriter.WriteInt32(5, b);
                     break;
-                case ContentsErrorCode.NSRCEC_PTF_Failure_LogicError:
+                case ContentsErrorCode.COMMON_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(6, b);
                     break;
-                case ContentsErrorCode.NSRCEC_PTF_Failure_PetNotExist:
+                case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
                     ProtoWriter.WriteInt32(7, b);
                     break;
-                case ContentsErrorCode.NSRCEC_PTF_Failure_NoEnoughVipPoint:
+                case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
                     ProtoWriter.WriteInt32(8, b);
                     break;
-                case ContentsErrorCode.NSRCEC_MCF_Success:
+                case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
                     ProtoWriter.WriteInt32(9, b);
                     break;
-                case ContentsErrorCode.NSRCEC_MCF_Failure_LogicError:
+                case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
                     ProtoWriter.WriteInt32(10, b);
                     break;
-                case ContentsErrorCode.NSRCEC_MCF_Failure_ItemCountOver:
+                case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
                     ProtoWriter.WriteInt32(11, b);
                     break;
-                case ContentsErrorCode.NSRCEC_MCF_Failure_NoEnoughVipPoint:
+                case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
                     ProtoWriter.WriteInt32(12, b);
                     break;
-                case ContentsErrorCode.NSRCEC_HHWS_Language_English:
+                case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
                     ProtoWriter.WriteInt32(13, b);
                     break;
-                case ContentsErrorCode.NSRCEC_HHWS_Language_Japenese:
+                case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
                     ProtoWriter.WriteInt32(14, b);
                     break;
-                case ContentsErrorCode.NSRCEC_HHWS_PortuguessCA:
+                case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
                     ProtoWriter.WriteInt32(15, b);
                     break;
-                case ContentsErrorCode.NSRCEC_HHWS_PortuguessPT:
+                case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
                     ProtoWriter.WriteInt32(16, b);
                     break;
-                case ContentsErrorCode.NSRCEC_HHWS_SChinese:
+                case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
                     ProtoWriter.WriteInt32(17, b);
                     break;
-                case ContentsErrorCode.NSRCEC_HHWS_TChinese:
+                case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
                     ProtoWriter.WriteInt32(18, b);
                     break;
-                case ContentsErrorCode.NSRCEC_HHWS_Turkish:
+                case ContentsErrorCode.ALREADY_DELETE_FRIEND:
                     ProtoWriter.WriteInt32(19, b);
                     break;
-                case ContentsErrorCode.NSRCEC_HHWS_Spanish:
+                case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
                     ProtoWriter.WriteInt32(20, b);
                     break;
-                case ContentsErrorCode.NSRCEC_HHWS_BR:
+                case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
                     ProtoWriter.WriteInt32(21, b);
                     break;
-                case ContentsErrorCode.NSRCEC_HHWS_Italian:
+                case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
                     ProtoWriter.WriteInt32(22, b);
                     break;
-                case ContentsErrorCode.NSRCEC_HHWS_Residence_Mask:
+                case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                     ProtoWriter.WriteInt32(23, b);
                     break;
                 // Wire numbers keep counting across the change of name prefix. The counter does
                 // not restart for each group, so a case's position in this list determines nothing
                 // by itself; only the literal matters.
-                case ContentsErrorCode.ECWC_INTERFACE_CALL_COUNT_LIMIT:
+                case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                     ProtoWriter.WriteInt32(24, b);
                     break;
-                case ContentsErrorCode.ECWC_INTERFACE_CALL_LOCKED:
+                case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
                     ProtoWriter.WriteInt32(25, b);
                     break;
-                case ContentsErrorCode.ECWC_RESULT_SUCCESS:
+                case ContentsErrorCode.ALREADY_FRIEND:
                     ProtoWriter.WriteInt32(26, b);
                     break;
-                case ContentsErrorCode.ECWC_RESULT_FAILURE:
+                case ContentsErrorCode.ALREADY_HAVE_GUILD:
                     ProtoWriter.WriteInt32(27, b);
                     break;
-                case ContentsErrorCode.ECWC_RESULT_FAILURE_AUTHORITY:
+                case ContentsErrorCode.ALREADY_MAX_GRADE:
                     ProtoWriter.WriteInt32(28, b);
                     break;
-                case ContentsErrorCode.ECWC_RESULT_FAILURE_INVAILD_PARAM:
+                case ContentsErrorCode.ALREADY_MAX_LEVEL:
                     ProtoWriter.WriteInt32(29, b);
                     break;
-                case ContentsErrorCode.ECWC_RESULT_FAILURE_FULL_USER:
+                case ContentsErrorCode.ALREADY_OPENED_SITE:
                     ProtoWriter.WriteInt32(30, b);
                     break;
-                case ContentsErrorCode.ECWC_RESULT_FAILURE_NOT_FOUND_PETITION:
+                case ContentsErrorCode.ALREADY_PROCESSED:
                     ProtoWriter.WriteInt32(31, b);
                     break;
-                case ContentsErrorCode.ECWC_RESULT_FAILURE_NOT_FOUND_USER:
+                case ContentsErrorCode.ALREADY_READ_MAIL:
                     ProtoWriter.WriteInt32(32, b);
                     break;
-                case ContentsErrorCode.ECWC_RESULT_FAILURE_NOT_FOUND_ANSWER:
+                case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
                     ProtoWriter.WriteInt32(33, b);
                     break;
-                case ContentsErrorCode.ECWC_RESULT_FAILURE_NOT_DB_ACTION:
+                case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
                     ProtoWriter.WriteInt32(34, b);
                     break;
-                case ContentsErrorCode.ECWC_RESULT_FAILURE_EXPIRED_PETITION:
+                case ContentsErrorCode.ALREADY_SUPPORTED:
                     ProtoWriter.WriteInt32(35, b);
                     break;
-                case ContentsErrorCode.ECWC_RESULT_FAILURE_EXPIRED_ANSWER:
+                case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
                     ProtoWriter.WriteInt32(36, b);
                     break;
-                case ContentsErrorCode.ECWC_RESULT_FAILURE_INVAILD_COMPLETE:
+                case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(37, b);
                     break;
-                case ContentsErrorCode.ECWC_RESULT_FAILURE_INVAILD_CANCEL:
+                case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(38, b);
                     break;
-                case ContentsErrorCode.ECWC_RESULT_FAILURE_ILLEGAL:
+                case ContentsErrorCode.BUILDING_NOT_EXISTS:
                     ProtoWriter.WriteInt32(39, b);
                     break;
-                case ContentsErrorCode.ECWC_NW_CONNECTION_FIRST_QUEUE:
+                case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
                     ProtoWriter.WriteInt32(40, b);
                     break;
-                case ContentsErrorCode.ECWC_NW_CONNECTION_NONEED_QUEUE:
+                case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                     ProtoWriter.WriteInt32(41, b);
                     break;
-                case ContentsErrorCode.ECWC_NW_CONNECTION_WAIT_QUEUE:
+                case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                     ProtoWriter.WriteInt32(42, b);
                     break;
-                case ContentsErrorCode.ECWC_NW_SEVER_CHECK_PB_EVENT:
+                case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
                     ProtoWriter.WriteInt32(43, b);
                     break;
-                case ContentsErrorCode.ECWC_NW_RECIVE_DISCONNTECT_MSG:
+                case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
                     ProtoWriter.WriteInt32(44, b);
                     break;
-                case ContentsErrorCode.ECWC_NW_RECIVE_CONNTECT_MSG:
+                case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(45, b);
                     break;
-                case ContentsErrorCode.ECWC_NW_FALID_NORMALE_DISCONNTECT:
+                case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
                     ProtoWriter.WriteInt32(46, b);
                     break;
-                case ContentsErrorCode.ECWC_NW_NOT_EXIST_SERVER_QUEUE:
+                case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
                     ProtoWriter.WriteInt32(47, b);
                     break;
-                case ContentsErrorCode.ECWC_NW_NOT_EXIST_CLIENT_QUEUE:
+                case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(48, b);
                     break;
-                case ContentsErrorCode.CCE_RES_SUCCESS:
+                case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
                     ProtoWriter.WriteInt32(49, b);
                     break;
-                case ContentsErrorCode.CCE_FAIL_INVALID_CHAR:
+                case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(50, b);
                     break;
-                case ContentsErrorCode.CCE_FAIL_CANT_EMBEDDING:
+                case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                     ProtoWriter.WriteInt32(51, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_SUCCESS:
+                case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
                     ProtoWriter.WriteInt32(52, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_DUPLICATION_PET:
+                case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
                     ProtoWriter.WriteInt32(53, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MAX_PET:
+                case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
                     ProtoWriter.WriteInt32(54, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MIN_PETLV:
+                case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                     ProtoWriter.WriteInt32(55, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_NEED_MONEY:
+                case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
                     ProtoWriter.WriteInt32(56, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_OWNER_NOT_FOUND:
+                case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
                     ProtoWriter.WriteInt32(57, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_OWNER_NO_STUFF:
+                case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
                     ProtoWriter.WriteInt32(58, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_PET_NOT_FOUND:
+                case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
                     ProtoWriter.WriteInt32(59, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_CALL_PET:
+                case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
                     ProtoWriter.WriteInt32(60, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_CALL_DUPLICATION:
+                case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
                     ProtoWriter.WriteInt32(61, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_SPACE:
+                case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
                     ProtoWriter.WriteInt32(62, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MAX_PK_POINT:
+                case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
                     ProtoWriter.WriteInt32(63, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRADE:
+                case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
                     ProtoWriter.WriteInt32(64, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MAX_VARIATION:
+                case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
                     ProtoWriter.WriteInt32(65, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MAX_RARERANK_UP:
+                case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
                     ProtoWriter.WriteInt32(66, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_ADD_ABILITY_POINT:
+                case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
                     ProtoWriter.WriteInt32(67, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_SLOT_SPACE:
+                case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
                     ProtoWriter.WriteInt32(68, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_NO_SLOT:
+                case ContentsErrorCode.CANT_USE_SCRIPT:
                     ProtoWriter.WriteInt32(69, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_RUNE:
+                case ContentsErrorCode.CHATTING_CHANNEL_FULL:
                     ProtoWriter.WriteInt32(70, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_FIX_STATUS:
+                case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
                     ProtoWriter.WriteInt32(71, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_BOUND:
+                case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
                     ProtoWriter.WriteInt32(72, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_CANTUSE:
+                case ContentsErrorCode.CREATED_CSV_FILE:
                     ProtoWriter.WriteInt32(73, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_LOCK:
+                case ContentsErrorCode.DELETED_CHARACTER:
                     ProtoWriter.WriteInt32(74, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_PETITEM:
+                case ContentsErrorCode.DEPOT_FULL:
                     ProtoWriter.WriteInt32(75, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_ETC:
+                case ContentsErrorCode.DIFFERENT_FACTION:
                     ProtoWriter.WriteInt32(76, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_SYSTEM:
+                case ContentsErrorCode.DO_CREATE_PC:
                     ProtoWriter.WriteInt32(77, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_PET_AND_PETITEM:
+                case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
                     ProtoWriter.WriteInt32(78, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TIME:
+                case ContentsErrorCode.DONT_HAVE_GUILD:
                     ProtoWriter.WriteInt32(79, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_COMBINE_COUNT:
+                case ContentsErrorCode.DONT_HAVE_LAND:
                     ProtoWriter.WriteInt32(80, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_RESOURCE_COUNT:
+                case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
                     ProtoWriter.WriteInt32(81, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_STIGMA_MIX_TYPE:
+                case ContentsErrorCode.DUPLICATE_GUILD_NAME:
                     ProtoWriter.WriteInt32(82, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_LEVEL:
+                case ContentsErrorCode.END_EVENT_TIME:
                     ProtoWriter.WriteInt32(83, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_ADDABILITY_POINT_RESET:
+                case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
                     ProtoWriter.WriteInt32(84, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_NOT_HAVE_ABILITY_POINT:
+                case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
                     ProtoWriter.WriteInt32(85, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_RARERANK_INVALID_PET:
+                case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(86, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_RARERANK_MIX:
+                case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(87, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_RARERANK:
+                case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(88, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_RARERANK_INVALID_ITEM:
+                case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(89, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_PETITEM_LEVEL:
+                case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
                     ProtoWriter.WriteInt32(90, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_NEED_COST:
+                case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(91, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_PACKET_SLOT:
+                case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(92, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_IS_FIRST_INVENTORY_SLOT:
+                case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(93, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_ENEGRY_STONE:
+                case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(94, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_CHANGE_SLOT:
+                case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(95, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_RELATION_CHAR:
+                case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(96, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_LOGOUT_MINITURN_LEAGUEID_PENALTY:
+                case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
                     ProtoWriter.WriteInt32(97, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_PET_ELEMENT:
+                case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(98, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MAX_ATTRIBUTE_COUNT:
+                case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(99, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MAX_AWAKE_COUNT:
+                case ContentsErrorCode.FOOD_FULL:
                     ProtoWriter.WriteInt32(100, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MAX_TREASUREHUNT_COUNT:
+                case ContentsErrorCode.FOOD_RESOURCES_FULL:
                     ProtoWriter.WriteInt32(101, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_ALREADY_TREASUREHUNT:
+                case ContentsErrorCode.FRIEND_LIST_FULL:
                     ProtoWriter.WriteInt32(102, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_PETINFO:
+                case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
                     ProtoWriter.WriteInt32(103, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_CONTROLPET:
+                case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
                     ProtoWriter.WriteInt32(104, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_DISTMAP:
+                case ContentsErrorCode.HAVE_TO_HARVEST:
                     ProtoWriter.WriteInt32(105, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_DEAD:
+                case ContentsErrorCode.INCLUDE_DEAD_NPC:
                     ProtoWriter.WriteInt32(106, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MAX_COLLECTION:
+                case ContentsErrorCode.INVALID_BUILDING_LEVEL:
                     ProtoWriter.WriteInt32(107, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_DISTANCE:
+                case ContentsErrorCode.INVALID_CASHDATA:
                     ProtoWriter.WriteInt32(108, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_LEAGUEID:
+                case ContentsErrorCode.INVALID_CASHITEM_DATA:
                     ProtoWriter.WriteInt32(109, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_DISABLE_OVER_LIMIT_VALUE:
+                case ContentsErrorCode.INVALID_CASHITEM_ID:
                     ProtoWriter.WriteInt32(110, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_BLOCK_CHAR_SERVER:
+                case ContentsErrorCode.INVALID_CHANNEL:
                     ProtoWriter.WriteInt32(111, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_DISABLE_PET:
+                case ContentsErrorCode.INVALID_CLEAR_LEVEL:
                     ProtoWriter.WriteInt32(112, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_DMG_PET:
+                case ContentsErrorCode.INVALID_COST_TYPE:
                     ProtoWriter.WriteInt32(113, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_GMLEVEL_PENALTY:
+                case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
                     ProtoWriter.WriteInt32(114, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MISSING_PETCOMTOS:
+                case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
                     ProtoWriter.WriteInt32(115, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MISSING_ACCOUNT_LEAGUEID:
+                case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
                     ProtoWriter.WriteInt32(116, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MISSING_CHARACTER_LEAGUEID:
+                case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
                     ProtoWriter.WriteInt32(117, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MISSING_ACCOUNT_AUTH_STATE:
+                case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
                     ProtoWriter.WriteInt32(118, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MISSING_CHARACTER_AUTH_STATE:
+                case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
                     ProtoWriter.WriteInt32(119, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_HAVE_LOGOUT_MINITURN_PENALTY:
+                case ContentsErrorCode.INVALID_EQUIP_SLOT:
                     ProtoWriter.WriteInt32(120, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_HAVE_LOGIN_MINITURN_PENALTY:
+                case ContentsErrorCode.INVALID_EVENT_ID:
                     ProtoWriter.WriteInt32(121, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_HAVE_MURDERER_PENALTY:
+                case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
                     ProtoWriter.WriteInt32(122, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_HAVE_MAKER_EXCLAMATION_PENALTY:
+                case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
                     ProtoWriter.WriteInt32(123, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_HAVE_BELREFEN_FATIGUE_TIME:
+                case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
                     ProtoWriter.WriteInt32(124, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_AUCTION_STATE_ERROR:
+                case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
                     ProtoWriter.WriteInt32(125, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MISSING_SAFE_AUTHENTICATION:
+                case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
                     ProtoWriter.WriteInt32(126, b);
                     break;
                 // 127 (0x7F) is the largest value that fits in one varint byte. Every case above
                 // this one encodes as a two-byte field.
-                case ContentsErrorCode.CPE_RESULT_FAILURE_EXTRA_INVALID_ITEM:
+                case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                     ProtoWriter.WriteInt32(127, b);
                     break;
                 // From 128 on the value needs two varint bytes. 128 encodes as 0x80 0x01, so the
                 // field is three bytes. Every case from here to the end is three bytes long.
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_FAILURE_RESULT_AUTHORITY:
+                case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
                     ProtoWriter.WriteInt32(128, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_FAILURE_RESULT_ALREADY_USER:
+                case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
                     ProtoWriter.WriteInt32(129, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_FAILURE_RESULT_NOT_SEND_USER:
+                case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
                     ProtoWriter.WriteInt32(130, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_FAILURE_RESULT_NOT_SEND_PARAM:
+                case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
                     ProtoWriter.WriteInt32(131, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_FAILURE_RESULT_SAME_PARAM:
+                case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
                     ProtoWriter.WriteInt32(132, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_FAILURE_RESULT_CHANGE_STATE:
+                case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
                     ProtoWriter.WriteInt32(133, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_FAILURE_RESULT_NOT_FOUND_USER:
+                case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
                     ProtoWriter.WriteInt32(134, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_HOURLY_FEE_FAILURE_RESULT_ERROR:
+                case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
                     ProtoWriter.WriteInt32(135, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_HOURLY_FEE_FAILURE_RESULT_NOT_USER:
+                case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
                     ProtoWriter.WriteInt32(136, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_HOURLY_FEE_FAILURE_RESULT_NOT_MONEY:
+                case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
                     ProtoWriter.WriteInt32(137, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_REGISTER_FAILURE_RESULT_ERROR:
+                case ContentsErrorCode.INVALID_ITEM_AMOUNT:
                     ProtoWriter.WriteInt32(138, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_REGISTER_FAILURE_RESULT_NOT_REGISTER:
+                case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
                     ProtoWriter.WriteInt32(139, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_REGISTER_FAILURE_RESULT_ALREADY_REGISTER_USER:
+                case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
                     ProtoWriter.WriteInt32(140, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_REGISTER_FAILURE_RESULT_NOT_MONEY:
+                case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
                     ProtoWriter.WriteInt32(141, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_REGISTER_FAILURE_RESULT_SATISFY_NOT_REQUEST_POINT:
+                case ContentsErrorCode.INVALID_ITEM_LEVEL:
                     ProtoWriter.WriteInt32(142, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_REGISTER_FAILURE_RESULT_NOT_SATISFY_INVITER_ACCOUNT:
+                case ContentsErrorCode.INVALID_ITEM_ID:
                     ProtoWriter.WriteInt32(143, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_REGISTER_FAILURE_RESULT_NOT_SATISFY_INVITER_CONDITION:
+                case ContentsErrorCode.INVALID_INVASION_ATTACKER:
                     ProtoWriter.WriteInt32(144, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_REGISTER_FAILURE_RESULT_NOT_CHARACTER:
+                case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
                     ProtoWriter.WriteInt32(145, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_UNREGISTER_FAILURE_RESULT_ERROR:
+                case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
                     ProtoWriter.WriteInt32(146, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_UNREGISTER_FAILURE_RESULT_NOT_UNREGISTER:
+                case ContentsErrorCode.INVALID_LAND_INDEX:
                     ProtoWriter.WriteInt32(147, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_TRUSTEESHIP_SYSTEM_UNREGISTER_FAILURE_RESULT_ALREADY_UESRID:
+                case ContentsErrorCode.INVALID_MAIL_ID:
                     ProtoWriter.WriteInt32(148, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_SELECT_TARGET:
+                case ContentsErrorCode.INVALID_MAIL_LENGTH:
                     ProtoWriter.WriteInt32(149, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_TRANSMIT_ITEM_JOB:
+                case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
                     ProtoWriter.WriteInt32(150, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_TRANSMIT_ITEM_RAND:
+                case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
                     ProtoWriter.WriteInt32(151, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_TRANSMIT_ITEM_DOWNGRADE_JOB:
+                case ContentsErrorCode.INVALID_PC_CLASS:
                     ProtoWriter.WriteInt32(152, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_OUTSIDE_ABILITY_POINT:
+                case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
                     ProtoWriter.WriteInt32(153, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_SURPASS:
+                case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
                     ProtoWriter.WriteInt32(154, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_UNCHANGED_STATE:
+                case ContentsErrorCode.INVALID_PCID:
                     ProtoWriter.WriteInt32(155, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_APPEARANCE_PENALTY:
+                case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
                     ProtoWriter.WriteInt32(156, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_INVISIBLE_ITEM:
+                case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
                     ProtoWriter.WriteInt32(157, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_INVISIBLE_ITEM_FUNCTION:
+                case ContentsErrorCode.INVALID_SPAWN_DATA:
                     ProtoWriter.WriteInt32(158, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_EQUIP_ITEM_PETITEM:
+                case ContentsErrorCode.INVALID_SPOT_ID:
                     ProtoWriter.WriteInt32(159, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_CHANGE_CANCEL:
+                case ContentsErrorCode.INVALID_STAGE_ID:
                     ProtoWriter.WriteInt32(160, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_NOT_FOUND_SHOP_ITEM:
+                case ContentsErrorCode.INVALID_STAGE_REWARD:
                     ProtoWriter.WriteInt32(161, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_STORLOCK_SHOP_ITEM:
+                case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
                     ProtoWriter.WriteInt32(162, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_LACK_STARPOINT_SHOP_ITEM:
+                case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
                     ProtoWriter.WriteInt32(163, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_SOLD_OUT_SHOP_ITEM:
+                case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
                     ProtoWriter.WriteInt32(164, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_LACK_LEVEL_SHOP_ITEM:
+                case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
                     ProtoWriter.WriteInt32(165, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_PROPWINDOW_COUNT:
+                case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
                     ProtoWriter.WriteInt32(166, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_LOWERCOST_SHOP_ITEM:
+                case ContentsErrorCode.INVALID_TUTORIAL_ID:
                     ProtoWriter.WriteInt32(167, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_BANCOST_SHOP_ITEM:
+                case ContentsErrorCode.INVALID_VISITOR:
                     ProtoWriter.WriteInt32(168, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_CHANGE_POINT_COST_SHOP_ITEM:
+                case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
                     ProtoWriter.WriteInt32(169, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_LACK_DEGREE_OF_COMPLETE_SHOP_ITEM:
+                case ContentsErrorCode.INVALID_EXTEND_SIZE:
                     ProtoWriter.WriteInt32(170, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_ITEMMIX_ELEMENT:
+                case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
                     ProtoWriter.WriteInt32(171, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_ITEMMIX_DESTROY:
+                case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
                     ProtoWriter.WriteInt32(172, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_LACK_LORDRANK_LEVEL_SHOP_ITEM:
+                case ContentsErrorCode.INVALID_TOWN_LEVEL:
                     ProtoWriter.WriteInt32(173, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_CHANGE_ENODAY:
+                case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
                     ProtoWriter.WriteInt32(174, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_ABILITY_POINT_MIX:
+                case ContentsErrorCode.INVENTORY_FULL:
                     ProtoWriter.WriteInt32(175, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_ABILITY_POINT_VALUE:
+                case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
                     ProtoWriter.WriteInt32(176, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_STARPOINT_PRESENT_ITEM:
+                case ContentsErrorCode.LAND_FULL:
                     ProtoWriter.WriteInt32(177, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_STARPOINT_PRESENT_VALUE:
+                case ContentsErrorCode.LAND_NOT_EXISTS:
                     ProtoWriter.WriteInt32(178, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_SAME_STORAGE_TYPE:
+                case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
                     ProtoWriter.WriteInt32(179, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_HOLD_STORAGE_COST_EMPTY:
+                case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
                     ProtoWriter.WriteInt32(180, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_USE_HOLD_STORAGE_LOCATION:
+                case ContentsErrorCode.MANAGEMENT_WORKING:
                     ProtoWriter.WriteInt32(181, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_CONSIGNMENT_NPC:
+                case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
                     ProtoWriter.WriteInt32(182, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_PET_AND_EFFECTSTONE:
+                case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
                     ProtoWriter.WriteInt32(183, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_PETAI_STATUS:
+                case ContentsErrorCode.MAX_GOLEM_COUNT:
                     ProtoWriter.WriteInt32(184, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_PETDROP_ITEM:
+                case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
                     ProtoWriter.WriteInt32(185, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_CONCERT:
+                case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
                     ProtoWriter.WriteInt32(186, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INHERITANCE_SKILL:
+                case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
                     ProtoWriter.WriteInt32(187, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_MISSING_INHERITANCE_SKILL:
+                case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
                     ProtoWriter.WriteInt32(188, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INHERITANCE_SOURCE_DATA:
+                case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                     ProtoWriter.WriteInt32(189, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INHERITANCE_DEST_DATA:
+                case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
                     ProtoWriter.WriteInt32(190, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_HUNT_PET:
+                case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
                     ProtoWriter.WriteInt32(191, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_RARE_RECOVER_PET:
+                case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
                     ProtoWriter.WriteInt32(192, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_DEFAULT_LIST:
+                case ContentsErrorCode.NO_LAND_SUPPORTABLE:
                     ProtoWriter.WriteInt32(193, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_DISABLE_PET_STRENGTH:
+                case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
                     ProtoWriter.WriteInt32(194, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_ITEM_TRADE:
+                case ContentsErrorCode.NONE_LAND_DATATABLE:
                     ProtoWriter.WriteInt32(195, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_STORE_TRADE:
+                case ContentsErrorCode.NOT_ACQUIRED_CLASS:
                     ProtoWriter.WriteInt32(196, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_UPGRADE_PET_STRENGTH:
+                case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
                     ProtoWriter.WriteInt32(197, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_RENAME_PET:
+                case ContentsErrorCode.NOT_COMPLETE_QUEST:
                     ProtoWriter.WriteInt32(198, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_RENEW_ENABLE:
+                case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
                     ProtoWriter.WriteInt32(199, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_RENEW_FAIL:
+                case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
                     ProtoWriter.WriteInt32(200, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_INVALID_PET:
+                case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
                     ProtoWriter.WriteInt32(201, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FAILURE_EXCEED_GUILD_POINT:
+                case ContentsErrorCode.NOT_ENOUGH_AP:
                     ProtoWriter.WriteInt32(202, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_TRADESTOREITEM_CANT_TRADE:
+                case ContentsErrorCode.NOT_ENOUGH_BOOK:
                     ProtoWriter.WriteInt32(203, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_TRADESTOREITEM_CANT_STORE:
+                case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
                     ProtoWriter.WriteInt32(204, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_TRADESTOREITEM_BOX_IS_FULL:
+                case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
                     ProtoWriter.WriteInt32(205, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_TRADESTOREITEM_LOCK:
+                case ContentsErrorCode.NOT_ENOUGH_FOOD:
                     ProtoWriter.WriteInt32(206, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_TRADESTOREITEM_WARP_MAP:
+                case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
                     ProtoWriter.WriteInt32(207, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_TRADESTOREITEM_NOTLACK_POINT:
+                case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
                     ProtoWriter.WriteInt32(208, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_TRADESTOREITEM_NOT_TRADE_ITEM:
+                case ContentsErrorCode.NOT_ENOUGH_ITEM:
                     ProtoWriter.WriteInt32(209, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_TRADESTOREITEM_DB_SAVE_MSG:
+                case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
                     ProtoWriter.WriteInt32(210, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_TRADESTOREITEM_NOT_ANSWER_PACKET_MSG:
+                case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
                     ProtoWriter.WriteInt32(211, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_TRADESTOREITEM_TIME_IS_OVER:
+                case ContentsErrorCode.NOT_ENOUGH_PP:
                     ProtoWriter.WriteInt32(212, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_TRADESTOREITEM_INVALID_GAMEITEM:
+                case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
                     ProtoWriter.WriteInt32(213, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_TRADESTOREITEM_VIP_STORE:
+                case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
                     ProtoWriter.WriteInt32(214, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_TRADESTOREITEM_TRY_OTHER_ACCOUNT:
+                case ContentsErrorCode.NOT_ENOUGH_RUBIT:
                     ProtoWriter.WriteInt32(215, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_TRADESTOREITEM_GM_CHAR:
+                case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
                     ProtoWriter.WriteInt32(216, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GACHA_PROB_VALUE_OVER:
+                case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                     ProtoWriter.WriteInt32(217, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GACHA_TIME_OVER:
+                case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                     ProtoWriter.WriteInt32(218, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GACHA_INVALID_COUNT:
+                case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
                     ProtoWriter.WriteInt32(219, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GACHA_NOT_ENOUGH_RUNEITEM:
+                case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
                     ProtoWriter.WriteInt32(220, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GACHA_ALREADY_STORAGE:
+                case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
                     ProtoWriter.WriteInt32(221, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GACHA_INVALID_POINTCHECK:
+                case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
                     ProtoWriter.WriteInt32(222, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GACHA_NOT_FOUND_TARGET:
+                case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
                     ProtoWriter.WriteInt32(223, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GACHA_REMAIN_COUNT_ZERO:
+                case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
                     ProtoWriter.WriteInt32(224, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EXCHANGE_FAILURE_APP_CHAR:
+                case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
                     ProtoWriter.WriteInt32(225, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EXCHANGE_FAILURE_FINISH:
+                case ContentsErrorCode.NOT_EQUAL_APPID:
                     ProtoWriter.WriteInt32(226, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EXCHANGE_FAILURE_TERM:
+                case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
                     ProtoWriter.WriteInt32(227, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EXCHANGE_FAILURE_PENALTY:
+                case ContentsErrorCode.NOT_EQUIPITEM:
                     ProtoWriter.WriteInt32(228, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EXCHANGE_FAILURE_EXCEED:
+                case ContentsErrorCode.NOT_EXIST_ARMORY:
                     ProtoWriter.WriteInt32(229, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EXCHANGE_FAILURE_EXIST_ID:
+                case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
                     ProtoWriter.WriteInt32(230, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EXCHANGE_FAILURE_INVALID:
+                case ContentsErrorCode.NOT_EXIST_QUEST:
                     ProtoWriter.WriteInt32(231, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EXCHANGE_FAILURE_NOT_BEST_FRIEND:
+                case ContentsErrorCode.NOT_HAVE_EVENT_ID:
                     ProtoWriter.WriteInt32(232, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EXCHANGE_FAILURE_JOB:
+                case ContentsErrorCode.NOT_IN_STAGE:
                     ProtoWriter.WriteInt32(233, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_COMPOSE_FAILURE_ITEM_POINT:
+                case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
                     ProtoWriter.WriteInt32(234, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_COMPOSE_FAILURE_APP_CHAR:
+                case ContentsErrorCode.NOT_OPENED_SITE:
                     ProtoWriter.WriteInt32(235, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_COMPOSE_FAILURE_FINISH:
+                case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
                     ProtoWriter.WriteInt32(236, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_COMPOSE_FAILURE_TERM:
+                case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
                     ProtoWriter.WriteInt32(237, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_COMPOSE_FAILURE_PENALTY:
+                case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
                     ProtoWriter.WriteInt32(238, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_COMPOSE_FAILURE_EXCEED:
+                case ContentsErrorCode.NPC_FULL:
                     ProtoWriter.WriteInt32(239, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_COMPOSE_FAILURE_EXIST_ID:
+                case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
                     ProtoWriter.WriteInt32(240, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_COMPOSE_FAILURE_INVALID:
+                case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(241, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_COMPOSE_FAILURE_NOT_BEST_FRIEND:
+                case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(242, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_COMPOSE_FAILURE_JOB:
+                case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
                     ProtoWriter.WriteInt32(243, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GET_ITEM_FAILURE_APP_CHAR:
+                case ContentsErrorCode.OVER_MAX_RESET_COUNT:
                     ProtoWriter.WriteInt32(244, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GET_ITEM_FAILURE_LOGIC:
+                case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
                     ProtoWriter.WriteInt32(245, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GET_ITEM_FAILURE_LAST_SEQUENCE:
+                case ContentsErrorCode.PC_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(246, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GET_ITEM_FAILURE_TERM:
+                case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(247, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GET_ITEM_FAILURE_INVALID_ITEM:
+                case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
                     ProtoWriter.WriteInt32(248, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GET_ITEM_FAILURE_PENALTY:
+                case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
                     ProtoWriter.WriteInt32(249, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GET_ITEM_FAILURE_FINISH:
+                case ContentsErrorCode.RESOURCES_FULL:
                     ProtoWriter.WriteInt32(250, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GET_ITEM_FAILURE_EMPTY_SLOT:
+                case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(251, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_GET_ITEM_FAILURE_INVALID_GET_COUNT:
+                case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(252, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_CARD_MIX_FAILURE_HAVE_CARD:
+                case ContentsErrorCode.RESTRICTION_USER:
                     ProtoWriter.WriteInt32(253, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_CARD_MIX_FAILURE_ASKING_CARD:
+                case ContentsErrorCode.SAME_CHATTING_CHANNEL:
                     ProtoWriter.WriteInt32(254, b);
                     break;
                 // 255 is still a two-byte varint (0xFF 0x01). Varint width depends on groups of 7
                 // bits, not on byte boundaries, so nothing changes between 255 and 256.
-                case ContentsErrorCode.CPE_RESULT_CARD_MIX_FAILURE_HAVE_CARD_DECK:
+                case ContentsErrorCode.SAME_PC:
                     ProtoWriter.WriteInt32(255, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_CARD_MIX_FAILURE_MAX_CARD_DECK:
+                case ContentsErrorCode.SAME_USER:
                     ProtoWriter.WriteInt32(256, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_CARD_MIX_FAILURE_COMPLETE:
+                case ContentsErrorCode.SERVER_FULL:
                     ProtoWriter.WriteInt32(257, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_SWITCH_ITEM_FAILURE_SWITCH_TARGET:
+                case ContentsErrorCode.SHAREABLE_TIME_OVER:
                     ProtoWriter.WriteInt32(258, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_SWITCH_ITEM_FAILURE_DISABLE_TARGET_ITEM:
+                case ContentsErrorCode.SITE_FULL:
                     ProtoWriter.WriteInt32(259, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_SWITCH_ITEM_FAILURE_ALREADY_GET_COMPLETE:
+                case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(260, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_SWITCH_ITEM_FAILURE_INVALID_EVENT_COLLECTION_100:
+                case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(261, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_SWITCH_ITEM_FAILURE_INVALID_POINT:
+                case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(262, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_USE_MISSION_STAMP_APP_CHAR:
+                case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(263, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_USE_MISSION_STAMP_FINISH:
+                case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
                     ProtoWriter.WriteInt32(264, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_USE_MISSION_STAMP_TERM:
+                case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
                     ProtoWriter.WriteInt32(265, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_USE_MISSION_STAMP_PENALTY:
+                case ContentsErrorCode.TOO_MANY_SEND_MAIL:
                     ProtoWriter.WriteInt32(266, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_USE_MISSION_STAMP_EXIST_ID:
+                case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
                     ProtoWriter.WriteInt32(267, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_USE_MISSION_STAMP_INVALID_DATE:
+                case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
                     ProtoWriter.WriteInt32(268, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_USE_MISSION_STAMP_NOT_BEST_FRIEND:
+                case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(269, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_USE_MISSION_STAMP_INVALID_ITEM:
+                case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
                     ProtoWriter.WriteInt32(270, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_USE_MISSION_STAMP_JOB:
+                case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
                     ProtoWriter.WriteInt32(271, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_USE_MISSION_STAMP_NOT_ENOUGH_STAMP:
+                case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
                     ProtoWriter.WriteInt32(272, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EFFECT_STONE_MIX_FAILURE_EXTRACT_RUNESTONE_SOUL_BINDING:
+                case ContentsErrorCode.SYSTEM_FAULT:
                     ProtoWriter.WriteInt32(273, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EFFECT_STONE_MIX_FAILURE_EXTRACT_RUNESTONE_GET_TIME:
+                case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
                     ProtoWriter.WriteInt32(274, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EFFECT_STONE_MIX_FAILURE_EXTRACT_RUNESTONE_NOT_ABLE:
+                case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
                     ProtoWriter.WriteInt32(275, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EFFECT_STONE_MIX_FAILURE_EXTRACT_RUNESTONE_EMPTY:
+                case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
                     ProtoWriter.WriteInt32(276, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EFFECT_STONE_MIX_FAILURE_ADAPT_RUNESTONE_SOUL_BINDING:
+                case ContentsErrorCode.UNUSUAL_PLAY:
                     ProtoWriter.WriteInt32(277, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EFFECT_STONE_MIX_FAILURE_ADAPT_RUNESTONE_APPLY_TIME:
+                case ContentsErrorCode.VERIFY_DAMAGE_OVER:
                     ProtoWriter.WriteInt32(278, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EFFECT_STONE_MIX_FAILURE_ADAPT_RUNESTONE_EXCEED:
+                case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
                     ProtoWriter.WriteInt32(279, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EFFECT_STONE_MIX_FAILURE_ADAPT_RUNESTONE_NOT_ABLE:
+                case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
                     ProtoWriter.WriteInt32(280, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_EFFECT_STONE_MIX_FAILURE_ADAPT_RUNESTONE_SAME_OPTION:
+                case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                     ProtoWriter.WriteInt32(281, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_ITEM_MIX_FAILURE_TARGET:
+                case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
                     ProtoWriter.WriteInt32(282, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_ITEM_MIX_FAILURE_EXIST:
+                case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
                     ProtoWriter.WriteInt32(283, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_ITEM_MIX_FAILURE_JOB:
+                case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
                     ProtoWriter.WriteInt32(284, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_ITEM_MIX_FAILURE_UNIKIND:
+                case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
                     ProtoWriter.WriteInt32(285, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_ITEM_MIX_FAILURE_EQUIP:
+                case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
                     ProtoWriter.WriteInt32(286, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_ITEM_MIX_FAILURE_APP_CHAR:
+                case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
                     ProtoWriter.WriteInt32(287, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_ITEM_MIX_FAILURE_DISABLE_ITEM:
+                case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
                     ProtoWriter.WriteInt32(288, b);
                     break;
-                case ContentsErrorCode.CPE_RESULT_FUSION_MIX_FAILURE_TARGET:
+                case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
                     ProtoWriter.WriteInt32(289, b);
                     break;
                 // 290 is the highest wire number in this mapping and encodes as 0xA2 0x02. Reusing
                 // a number that is already listed would make clients read the new member as the
                 // one that held it before.
-                case ContentsErrorCode.CPE_RESULT_FUSION_MIX_FAILURE_NOT_ENOUGH_FUSIONMONEY:
+                case ContentsErrorCode.RUBIT_FULL:
                     ProtoWriter.WriteInt32(290, b);
                     break;
                 // Reached by any value without a case. This covers an enum member that is not

@@ -39,893 +39,893 @@ if (((global::ZenriLix.ContentsErrorCode)(packet.ErrorCode)) != default(global::
         // NoErrorCode goes out as -1. WriteInt32 encodes a negative int32 as a sign-extended
         // varint, which always takes 10 bytes, whereas 0 to 127 take one byte. For example, -1 is
         // ten bytes, while 5 is the single byte 0x05.
-        case global::ZenriLix.ContentsErrorCode.NoErrorCode:
+        case global::ZenriLix.ContentsErrorCode.UNKNOWN:
     // Because -1 is a real wire value, a reader cannot treat negative numbers as invalid. It also
     // cannot equate "field absent" with NoErrorCode, since absence means the zero-valued member
     // instead.
     global::ProtoBuf.ProtoWriter.WriteInt32((int)-1,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.IsNotStoreSellTemplate:
+        case global::ZenriLix.ContentsErrorCode.SUCCESS:
     // From here the remaining members get consecutive wire numbers starting at 0, in the order the
     // cases appear, through 290. A reader mapping numbers back to members must use the same
     // sequence.
     global::ProtoBuf.ProtoWriter.WriteInt32((int)0,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.RemoveGiveObjectFail:
+        case global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
     // Wire values 0 to 127 fit in one varint byte. From 128 onward, starting with
     // GoodbadItemChangeBadBaseInfo, each takes two bytes. For example, 128 encodes as 0x80 0x01.
     global::ProtoBuf.ProtoWriter.WriteInt32((int)1,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotIsGiveObject:
+        case global::ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)2,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DoNotEnoughGiveObjectCount:
+        case global::ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)3,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.UsedGiveObject:
+        case global::ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)4,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CreationError:
+        case global::ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)5,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.AddObjectError:
+        case global::ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)6,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GameGoldOverError:
+        case global::ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)7,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBWorkQueueAddError:
+        case global::ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)8,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotIsGivepackageObjectItem:
+        case global::ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)9,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotCheckApTitleExist:
+        case global::ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)10,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotCheckApTitleCreated:
+        case global::ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)11,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotCheckApTitlePlanCount:
+        case global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)12,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NoWriteItemMail:
+        case global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)13,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GivePackageDateOver:
+        case global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)14,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotIsGivePackageItem:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)15,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotIsGivePackageBlackList:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)16,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.OverlabBuyObject:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)17,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotOneFixedBuyObject:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)18,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotFoundGiveObject:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)19,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BonusPacketCoreUndefined:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)20,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BonusPacketAbilityIndexOverflow:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)21,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BonusPacketItemCountMatchError:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)22,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BonusPacketNotItemType:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)23,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BonusPacketItemStockOut:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)24,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BannFunctionError:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)25,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ResultError:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_FRIEND:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)26,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_GetItemUploadOrder:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)27,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_SendClientOrderList:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)28,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GameIdPwdNotIncludeId:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)29,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GameIdPwdNotIncludePwd:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)30,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GameIdPwdWrongIdPwd:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_PROCESSED:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)31,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GameIdPwdNotFoundIdPwd:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)32,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GameIdPwdTrueIdPwd:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)33,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBQueue_GetItemUploadOrderList_queue:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)34,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBQueue_GetItemUploadOrderList_param:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)35,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBQueue_GetItemUploadOrderList_result:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)36,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBQueue_SendClientOrderList_task:
+        case global::ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)37,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBQueue_SendClientOrderList_param:
+        case global::ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)38,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBQueue_SendClientOrderList_result:
+        case global::ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)39,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBQueue_SendClientOrderList_delete:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)40,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.SaveUserItemListLoad:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)41,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.SaveUserItemListIndexOver:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)42,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.SaveUserItemListWriteMax:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)43,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PeriodItemData:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)44,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GetItemConversionTicketLoad:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)45,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GetItemConversionTicketIfAccountIdx:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)46,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GetItemConversionTicketNotReceiveMall:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)47,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ABMouseEvent_IsNotReceiveMe:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)48,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharacterMaxResetCountLimit:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)49,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharacterResetGoldNoMatch:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)50,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharacterResetLevelNoMatch:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)51,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.InventoryCheckFail:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)52,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.InventoryCheckObjectEmpty:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)53,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.InventoryCheckMonsterAllEmpty:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)54,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.InventoryCheckMonsterStore:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)55,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.InventoryCheckStoreEmpty:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)56,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ItemCollectionItemMapIndexInvalid:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)57,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ItemCollectionItemMapCreateControlIsDoNot:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)58,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ExpandMaxStorageCountOverError:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)59,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ContribuitionListCount:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)60,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CanSurvivalRegistChar:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)61,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ClientStartDateErr:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)62,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ClientExpDateErr:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)63,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ConBagMaxCountOver:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)64,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ObtainMaxCountLimit:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)65,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ObtainSlotNoMatch:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)66,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.RandomExchangeInvenCountOver:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)67,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ResetItemStatInvenCountOver:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)68,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ResetItemStatGetCoolTime:
+        case global::ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)69,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ResetItemStatGetCheckNoMatch:
+        case global::ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)70,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ResetItemStatNoMatchPrice:
+        case global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)71,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.EnchantItemInputItemCountOver:
+        case global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)72,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.EnchantItemInputSuccessProbTableValueNoMatch:
+        case global::ZenriLix.ContentsErrorCode.CREATED_CSV_FILE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)73,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.EnchantItemInputItemSuccessProbNoMatch:
+        case global::ZenriLix.ContentsErrorCode.DELETED_CHARACTER:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)74,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.EnchantItemInputItemKindNoMatch:
+        case global::ZenriLix.ContentsErrorCode.DEPOT_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)75,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.EnchantItemInputShapeBitNoneOrNoMatch:
+        case global::ZenriLix.ContentsErrorCode.DIFFERENT_FACTION:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)76,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.RandomExchangeBeforeGetCheck:
+        case global::ZenriLix.ContentsErrorCode.DO_CREATE_PC:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)77,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotCheckDBLoadInfo:
+        case global::ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)78,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BuyStoreObjectIncorrectState:
+        case global::ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)79,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BuyStoreObjectGiveMe:
+        case global::ZenriLix.ContentsErrorCode.DONT_HAVE_LAND:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)80,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BuyStoreObjectNoGuildGold:
+        case global::ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)81,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BounsMananegeLoadFail:
+        case global::ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)82,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BounsMananegeBrouseBouns:
+        case global::ZenriLix.ContentsErrorCode.END_EVENT_TIME:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)83,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.QuickSlotChangeToIndexZero:
+        case global::ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)84,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.QuickSlotRegistNoMatch:
+        case global::ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)85,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.QuickSlotRegistServerWorkError:
+        case global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)86,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.EnchantSlotNoMatching:
+        case global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)87,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.OpenStorageSlotNotClose:
+        case global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)88,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.OpenStorageSlotNotObject:
+        case global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)89,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.OpenStorageSlotExceedCell:
+        case global::ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)90,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.OpenStorageSlotNotGold:
+        case global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)91,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.OpenStorageSlotExceed:
+        case global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)92,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.OpenStorageSlotInit:
+        case global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)93,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.OpenStorageSlotDateNoInit:
+        case global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)94,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ISActOpenStorageSlotNone:
+        case global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)95,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ISActOpenStorageSlotClose:
+        case global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)96,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharacterResetFlagOff:
+        case global::ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)97,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharacterResetRankLimit:
+        case global::ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)98,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharacterResetOfflineServer:
+        case global::ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)99,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharacterResetNotBaseType:
+        case global::ZenriLix.ContentsErrorCode.FOOD_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)100,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PeriodItemNotCloseError:
+        case global::ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)101,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharRenameClientError:
+        case global::ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)102,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharRenameServerError:
+        case global::ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)103,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharRenameErrorIndexItem:
+        case global::ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)104,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharRenameErrorItem1:
+        case global::ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)105,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharRenameErrorItem2:
+        case global::ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)106,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharRenameErrorIsAllowChar:
+        case global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)107,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharRenameErrorMax:
+        case global::ZenriLix.ContentsErrorCode.INVALID_CASHDATA:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)108,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_SendClientRenderQueCharName:
+        case global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)109,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBQueue_CharNameResultParam:
+        case global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)110,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBQueue_2CharNameResultParam:
+        case global::ZenriLix.ContentsErrorCode.INVALID_CHANNEL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)111,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBQueue_CharNameResult:
+        case global::ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)112,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.TitleListIsNotRenewalTitle:
+        case global::ZenriLix.ContentsErrorCode.INVALID_COST_TYPE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)113,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.TitleListCantNotTitleTimeIsNot0:
+        case global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)114,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.TitleListCantNotIndexZero:
+        case global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)115,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.TitleListFlagIsNotActive:
+        case global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)116,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.TitleListTitleUpdateTime:
+        case global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)117,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.TitleListTitleAlreadyHas:
+        case global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)118,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.TitleListTitleOverFlow:
+        case global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)119,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.TitleListInvalidPlan:
+        case global::ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)120,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.RenewPartosExchangeNotIsContentsSrore:
+        case global::ZenriLix.ContentsErrorCode.INVALID_EVENT_ID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)121,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.RenewPartosExchangeNotIsRenewalSrore:
+        case global::ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)122,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.RenewPartosExchangeNotGetObjectInfo:
+        case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)123,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.RenewPartosExchangeNotCheckStdmode:
+        case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)124,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.QuickSlotAddFail:
+        case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)125,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GoodbadItemChangeNotItem:
+        case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)126,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GoodbadItemChangeNotClient:
+        case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)127,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GoodbadItemChangeBadBaseInfo:
+        case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
     // This is the first member whose wire number, 128, needs a two-byte varint. Field 1 therefore
     // grows from 2 to 3 bytes including its header.
     global::ProtoBuf.ProtoWriter.WriteInt32((int)128,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GoodbadItemChangeLostItem:
+        case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)129,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GoodbadItemChangeNotBadType:
+        case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)130,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ISActOpenStorageSlotEquipment:
+        case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)131,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GoodbadExchangeDayUseOver:
+        case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)132,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.GiveCenterCanBePlusOne:
+        case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)133,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MaxUseCountError:
+        case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)134,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.UseTimeDB:
+        case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)135,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DontAchievementIndex:
+        case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)136,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotAchievementRewardQualified:
+        case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)137,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_SendClientMyDBItemList:
+        case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)138,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyDBItemInvenDBQueue:
+        case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)139,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.EnchantItemSafeCountOver:
+        case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)140,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.EnchantItemSafeDB:
+        case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)141,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.EnchantItemTrying:
+        case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)142,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BuyStoreObjectMapId:
+        case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_ID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)143,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BuyStoreObjectMapID_Open:
+        case global::ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)144,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BuyStoreObjectCasingCount:
+        case global::ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)145,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.BuyStoreObjectTooLessCasingCount:
+        case global::ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)146,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PeriodExtensionNormalItemNotSlot:
+        case global::ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)147,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PeriodExtensionNormalItemNotItemIndex:
+        case global::ZenriLix.ContentsErrorCode.INVALID_MAIL_ID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)148,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PeriodExtensionNormalItemCanNotExtItem:
+        case global::ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)149,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PeriodExtensionNormalItemNotInvenIndex:
+        case global::ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)150,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PeriodExtensionNormalItemNotInvenStd:
+        case global::ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)151,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PeriodExtensionNormalItemNotUseDay:
+        case global::ZenriLix.ContentsErrorCode.INVALID_PC_CLASS:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)152,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PeriodExtensionNormalItemDBError:
+        case global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)153,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PF_MonsterHuntProcStart:
+        case global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)154,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PF_MonsterHuntQuestFail:
+        case global::ZenriLix.ContentsErrorCode.INVALID_PCID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)155,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PF_MonsterHuntQuestNotMatch:
+        case global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)156,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PF_MonsterHuntQuestIsStart:
+        case global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)157,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PF_MonsterHuntStart:
+        case global::ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)158,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_SendClientTemporaryBankGold:
+        case global::ZenriLix.ContentsErrorCode.INVALID_SPOT_ID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)159,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBQueue_LoadTemporaryBankGold:
+        case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_ID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)160,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_SendClientRemoveTemporaryBankGold:
+        case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)161,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBQueue_RemoveTemporaryBankGold:
+        case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)162,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_SendClientInsertTemporaryBankGold:
+        case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)163,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBQueue_InsertTemporaryBankGold:
+        case global::ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)164,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ImChangeItemNotFoundItem:
+        case global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)165,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ImChangeItemNotCheckReqItemGrade:
+        case global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)166,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ImChangeItemNotFoundOutItemGrade:
+        case global::ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)167,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_SendClientSelectCharInfoType1:
+        case global::ZenriLix.ContentsErrorCode.INVALID_VISITOR:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)168,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_SendClientSelectCharInfoType2:
+        case global::ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)169,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharCreateNot:
+        case global::ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)170,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotRotateFileLoad:
+        case global::ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)171,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.StoreSellObjectNotIsCapsule:
+        case global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)172,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ChinaEventRegist:
+        case global::ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)173,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ChinaEventRegistInvenNotEmpty:
+        case global::ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)174,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ChinaEventRegistAccountOrDBError:
+        case global::ZenriLix.ContentsErrorCode.INVENTORY_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)175,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ChinaEventGiveItemInvenNotEmpty:
+        case global::ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)176,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ChinaEventRegistCountOver:
+        case global::ZenriLix.ContentsErrorCode.LAND_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)177,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.RandomEvetProcTableEmpty:
+        case global::ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)178,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MaxRecommendCountError:
+        case global::ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)179,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotUseRecommendCode:
+        case global::ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)180,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotRecommendCode:
+        case global::ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)181,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotRecommendCodeLength:
+        case global::ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)182,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotCheckRecommendCode:
+        case global::ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)183,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.IncorrectPVPState:
+        case global::ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)184,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.IncorrectHaveItemCount:
+        case global::ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)185,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.Complete_PVP_Normal_Ready:
+        case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)186,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.SpiritMutationExtractionCheckFail:
+        case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)187,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.SpiritMutationExtractionCadidateDBFail:
+        case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)188,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NoCheckQuestMonsterCheckList:
+        case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)189,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NoActiveQuestMonsterIsChecked:
+        case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)190,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotExpiredQuestMonsterComplete:
+        case global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)191,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ISGeneralItem_AbilityFixNot:
+        case global::ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)192,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ISGeneralItem_ItemGradeOver:
+        case global::ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)193,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ISGeneralItem_ItemLevelOver:
+        case global::ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)194,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ISGeneralItem_ItemBindOn:
+        case global::ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)195,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.SpiritMutation_GradeUp_CheckInven:
+        case global::ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)196,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.SpiritMutation_GradeUp_CheckItemUp:
+        case global::ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)197,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.SpiritMutation_GradeUp_CheckItemIndex:
+        case global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)198,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.SpiritMutation_GradeUp_CheckItemCount:
+        case global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)199,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.SpiritMutation_GradeUp_CheckMapIndex:
+        case global::ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)200,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.IttemRandomSocketCreateFail:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)201,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.EquipmentNotSupport:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)202,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharChangeFace_NotMatch:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)203,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharChangeFace_NotCheck:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)204,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharChangeFace_NotWomen:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)205,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotFindCopiedItemInfo:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)206,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CopyItemPlacement:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)207,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CopyItemInvenError:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)208,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CopyItemNotFoundItem:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)209,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CopyItemNotCheckDateOver:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)210,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CopyItemNotHasClient:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)211,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.InfinityItemListItemIndexError:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)212,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.InfinityItemListGetListIndexExceed:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)213,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PriceChopResult:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)214,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PriceChopCreate:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)215,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PriceChopDB:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)216,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PriceChopErrCode:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)217,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ChinaOut_Not_Have_Item:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)218,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ChinaOut_Not_Select_Code:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)219,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ChinaOut_Not_Check:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)220,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopOwnerNotZero:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)221,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopNotGold:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)222,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopCreateFalied:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)223,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopCreateDB:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)224,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopCreateExistName:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)225,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopCreateNotInputShopName:
+        case global::ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)226,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopNotCheckCloseQueue:
+        case global::ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)227,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopNotCheckNPCID:
+        case global::ZenriLix.ContentsErrorCode.NOT_EQUIPITEM:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)228,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopEmptyState:
+        case global::ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)229,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopNotFullObject:
+        case global::ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)230,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopRegistObjectDBQueue:
+        case global::ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)231,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopRegistNotCheckGold:
+        case global::ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)232,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopRegistNotCheckCount:
+        case global::ZenriLix.ContentsErrorCode.NOT_IN_STAGE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)233,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopRegsingDBQueue:
+        case global::ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)234,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopInfoViewIndex:
+        case global::ZenriLix.ContentsErrorCode.NOT_OPENED_SITE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)235,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopBuyCheckState:
+        case global::ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)236,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopBuyPurchaseOver:
+        case global::ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)237,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopBuyNotGold:
+        case global::ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)238,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopBuyNotInven:
+        case global::ZenriLix.ContentsErrorCode.NPC_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)239,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.MyShopBuyDBQueue:
+        case global::ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)240,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_ReceiveLetterContentsMessage:
+        case global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)241,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_MessageLetterToClient:
+        case global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)242,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_RecommendReward:
+        case global::ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)243,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_RecommendReword_Client:
+        case global::ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)244,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PartialChargeRequest_Check:
+        case global::ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)245,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PartialChargeRequest_Step:
+        case global::ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)246,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PartialChargeRequest_DB:
+        case global::ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)247,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PartialChargeRequest_Err:
+        case global::ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)248,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PartialChargeRequest_Surtax:
+        case global::ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)249,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.ItemResultHackCheck_1:
+        case global::ZenriLix.ContentsErrorCode.RESOURCES_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)250,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_CheckUIEventMonsterDrop:
+        case global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)251,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DBLoad_CheckTakeMonsterDrop:
+        case global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)252,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.InitItemSlotEmpty:
+        case global::ZenriLix.ContentsErrorCode.RESTRICTION_USER:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)253,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.InitItemSlotMaxOver:
+        case global::ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)254,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.InitItemInstallErrorServer:
+        case global::ZenriLix.ContentsErrorCode.SAME_PC:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)255,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotExistSocketInfo:
+        case global::ZenriLix.ContentsErrorCode.SAME_USER:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)256,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.FailedRemoveInlay:
+        case global::ZenriLix.ContentsErrorCode.SERVER_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)257,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PadoruJackpotNotFoundRewardItem:
+        case global::ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)258,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.PadoruJackpotNotStartRoulette:
+        case global::ZenriLix.ContentsErrorCode.SITE_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)259,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotExistPadoruJackpotInfo:
+        case global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)260,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotCheckLimitCollectionCount:
+        case global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)261,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DontExistOpenBoxIndex:
+        case global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)262,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.DontExistOpenItemIndex:
+        case global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)263,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotEnoughOpenItemCount:
+        case global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)264,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NoCheckLinkIdContents:
+        case global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)265,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.EchantItemBreakCreateFailed:
+        case global::ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)266,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotFindAbilityRowTable:
+        case global::ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)267,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotFindAbilityIndex:
+        case global::ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)268,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotFindStdItemAbilityIndex:
+        case global::ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)269,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.UpdateEchantAbleStdItemFail:
+        case global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)270,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.SpiritMutationRandomOptionFail:
+        case global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)271,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotFindUpdateItem:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)272,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.SpiritMutaionNotCreateAble:
+        case global::ZenriLix.ContentsErrorCode.SYSTEM_FAULT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)273,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CharChangeFaceNotInit:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)274,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.TitleListCannotUseDate:
+        case global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)275,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.TemplatePacundiaDivideType:
+        case global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)276,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.AccoutNotCheckDate:
+        case global::ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)277,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CreateItemTableNotHaveItemInfo:
+        case global::ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)278,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CreateItemTableNotHaveInfo:
+        case global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)279,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CreateAllMakeItemNotFoundIndex:
+        case global::ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)280,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CreateAllMakeItembBlankInven:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)281,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CreateAllMakeItemNotDelItem:
+        case global::ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)282,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.CreateAllMakeItemItemLevelUp:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)283,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotNormalItemSocketAddErr:
+        case global::ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)284,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.OverConsFameValue:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)285,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.LessConsFameValue:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)286,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotConsFameList:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)287,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotBlankGiveInven:
+        case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)288,dest);
         break;
-        case global::ZenriLix.ContentsErrorCode.NotOverMaxGiveItemList:
+        case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)289,dest);
         break;
         // This is the highest wire number, 290, which encodes as the two bytes 0xA2 0x02. A member
         // added to the enum needs its own case with a new, unused number; without one it falls to
         // the default branch and throws.
-        case global::ZenriLix.ContentsErrorCode.DonthaveConsFameItem:
+        case global::ZenriLix.ContentsErrorCode.RUBIT_FULL:
     global::ProtoBuf.ProtoWriter.WriteInt32((int)290,dest);
         break;
         // Any value without a case lands here. That includes enum members added later without a

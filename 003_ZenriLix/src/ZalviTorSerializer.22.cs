@@ -41,895 +41,895 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // This is the only negative wire number. Protobuf writes a negative int32 as a
                 // sign-extended 64-bit varint, so -1 takes ten bytes. A small positive number such
                 // as 5 takes one byte.
-                case ZenriLix.ContentsErrorCode.CEC_INITCHARLDATA:
+                case ZenriLix.ContentsErrorCode.UNKNOWN:
                     ProtoWriter.WriteInt32(-1, dest);
                     break;
                 // CEC_UNKNOWN is sent as wire 0, but only if its enum value is non-zero. The check
                 // above decides that by the enum value alone.
-                case ZenriLix.ContentsErrorCode.CEC_UNKNOWN:
+                case ZenriLix.ContentsErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
                 // The member name is used exactly as it is declared in the enum.
-                case ZenriLix.ContentsErrorCode.CEC_SUCEESS:
+                case ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_DBERR:
+                case ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_CREATECHERERR:
+                case ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_JIDERR:
+                case ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_DELCHRERR:
+                case ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_KICKHUMAN:
+                case ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_LACKMONEY:
+                case ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_LOGINSUCCESS:
+                case ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_HUMANOK:
+                case ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_OLDCLIENT:
+                case ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_LATESTCLIENT:
+                case ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
                 // From here on, the wire numbers keep rising by one per case, in the order the
                 // cases are written.
-                case ZenriLix.ContentsErrorCode.CEC_BEFOREPAY:
+                case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDLOGIN:
+                case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_NOENOUGHHUMAN:
+                case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_KICKHERO:
+                case ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_SAMECHARIDRETRY:
+                case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
                     ProtoWriter.WriteInt32(16, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_NOITEM:
+                case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
                     ProtoWriter.WriteInt32(17, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_WRONGITEMINDEX:
+                case ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
                     ProtoWriter.WriteInt32(18, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDINDEX:
+                case ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND:
                     ProtoWriter.WriteInt32(19, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_USEITEMSUCCESS:
+                case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
                     ProtoWriter.WriteInt32(20, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_UNIDENTIFIEDERR:
+                case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC:
                     ProtoWriter.WriteInt32(21, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDWEAPON:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
                     ProtoWriter.WriteInt32(22, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDTARGET:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                     ProtoWriter.WriteInt32(23, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDLEVEL:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                     ProtoWriter.WriteInt32(24, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDJOB:
+                case ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE:
                     ProtoWriter.WriteInt32(25, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDGENDER:
+                case ZenriLix.ContentsErrorCode.ALREADY_FRIEND:
                     ProtoWriter.WriteInt32(26, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_CANTEXEC:
+                case ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD:
                     ProtoWriter.WriteInt32(27, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_POISINGEFFECT:
+                case ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE:
                     ProtoWriter.WriteInt32(28, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INTOABILITYOK:
+                case ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
                     ProtoWriter.WriteInt32(29, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_WEIGHTERR:
+                case ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
                     ProtoWriter.WriteInt32(30, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_MAINTANCEERR:
+                case ZenriLix.ContentsErrorCode.ALREADY_PROCESSED:
                     ProtoWriter.WriteInt32(31, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_ERRSTATUS:
+                case ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL:
                     ProtoWriter.WriteInt32(32, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDID:
+                case ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
                     ProtoWriter.WriteInt32(33, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDPASSWORD:
+                case ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
                     ProtoWriter.WriteInt32(34, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_ALREADYEXISTID:
+                case ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED:
                     ProtoWriter.WriteInt32(35, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_NOTSAMEDISPLAYCOLOR:
+                case ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
                     ProtoWriter.WriteInt32(36, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDWARRIORJOB:
+                case ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(37, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDWIZARDJOB:
+                case ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(38, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDTAOJOB:
+                case ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS:
                     ProtoWriter.WriteInt32(39, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDPATTON:
+                case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
                     ProtoWriter.WriteInt32(40, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_CANTSTANDING:
+                case ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                     ProtoWriter.WriteInt32(41, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDMILESTATE:
+                case ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                     ProtoWriter.WriteInt32(42, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_NOTGROUPMASTER:
+                case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
                     ProtoWriter.WriteInt32(43, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_GROUPMEMBERFULL:
+                case ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
                     ProtoWriter.WriteInt32(44, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_NOGROUPMASTER:
+                case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(45, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_GROUPMEMBERING:
+                case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
                     ProtoWriter.WriteInt32(46, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_ALREADYMEMBER:
+                case ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
                     ProtoWriter.WriteInt32(47, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_WORDERR:
+                case ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(48, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDNIGHT:
+                case ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
                     ProtoWriter.WriteInt32(49, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_NOTGROUPMEMBER:
+                case ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(50, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_TOOHEARTY:
+                case ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                     ProtoWriter.WriteInt32(51, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_MYSELF:
+                case ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
                     ProtoWriter.WriteInt32(52, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_POSTPOINTOK:
+                case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
                     ProtoWriter.WriteInt32(53, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_ALREADYRECEIVEDBODY:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
                     ProtoWriter.WriteInt32(54, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_DATATYPEERR:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                     ProtoWriter.WriteInt32(55, dest);
                     break;
                 // Wire numbers up to 127 fit in one varint byte. From 128 onward each value takes
                 // two bytes, so messages carrying these codes are one byte longer.
-                case ZenriLix.ContentsErrorCode.CEC_DATALENERR:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
                     ProtoWriter.WriteInt32(56, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_ALREADYEXISTHINEFAMILY:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
                     ProtoWriter.WriteInt32(57, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_ALREADYHIT:
+                case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
                     ProtoWriter.WriteInt32(58, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_GROUPMEMBERONLYMAPMOVE:
+                case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
                     ProtoWriter.WriteInt32(59, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_ONLYGUILDMAPMOVE:
+                case ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
                     ProtoWriter.WriteInt32(60, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_GROUPBUSTERONLYMAPMOVE:
+                case ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
                     ProtoWriter.WriteInt32(61, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_DENYMAPMOVE:
+                case ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
                     ProtoWriter.WriteInt32(62, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_LISTADD:
+                case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
                     ProtoWriter.WriteInt32(63, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_LISTDEL:
+                case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
                     ProtoWriter.WriteInt32(64, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDUNDERLEVEL:
+                case ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
                     ProtoWriter.WriteInt32(65, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_INVALIDOVERLEVEL:
+                case ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
                     ProtoWriter.WriteInt32(66, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_TOOFASTSPELL:
+                case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
                     ProtoWriter.WriteInt32(67, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_MAGICNOTDOUBLEACTIVATED:
+                case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
                     ProtoWriter.WriteInt32(68, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_ROPECANTCAPTURE:
+                case ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT:
                     ProtoWriter.WriteInt32(69, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_CANTMAKE:
+                case ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL:
                     ProtoWriter.WriteInt32(70, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_CANTATTACKPEACE:
+                case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
                     ProtoWriter.WriteInt32(71, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_CANTHELPPEACE:
+                case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
                     ProtoWriter.WriteInt32(72, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_CLOSECONNECT:
+                case ZenriLix.ContentsErrorCode.CREATED_CSV_FILE:
                     ProtoWriter.WriteInt32(73, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_NOPOISNEEDLE:
+                case ZenriLix.ContentsErrorCode.DELETED_CHARACTER:
                     ProtoWriter.WriteInt32(74, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_EXPOFULL:
+                case ZenriLix.ContentsErrorCode.DEPOT_FULL:
                     ProtoWriter.WriteInt32(75, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_NORECALLHUMANLEVELOVER:
+                case ZenriLix.ContentsErrorCode.DIFFERENT_FACTION:
                     ProtoWriter.WriteInt32(76, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_SOULNOCHANGEMAP:
+                case ZenriLix.ContentsErrorCode.DO_CREATE_PC:
                     ProtoWriter.WriteInt32(77, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_NOHUMANRECOVERY:
+                case ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE:
                     ProtoWriter.WriteInt32(78, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_NOINTOWATER:
+                case ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD:
                     ProtoWriter.WriteInt32(79, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_NOOPENHOLD:
+                case ZenriLix.ContentsErrorCode.DONT_HAVE_LAND:
                     ProtoWriter.WriteInt32(80, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_KILLSELF:
+                case ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
                     ProtoWriter.WriteInt32(81, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_NOBOOT:
+                case ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME:
                     ProtoWriter.WriteInt32(82, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_CANTSEE:
+                case ZenriLix.ContentsErrorCode.END_EVENT_TIME:
                     ProtoWriter.WriteInt32(83, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_HEROHUMANONLYMAPMOVE:
+                case ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
                     ProtoWriter.WriteInt32(84, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_HEROONLYMAPMOVE:
+                case ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
                     ProtoWriter.WriteInt32(85, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_TARGETHUMANDENYCHANGEMAP:
+                case ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(86, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_TARGETHUMANONLYGUILDMAPMOVE:
+                case ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(87, dest);
                     break;
                 // From here on, the codes come in SMALL/LARGE pairs across ten rounds of names.
                 // Each pair takes two consecutive wire numbers, and a round of nine name stems
                 // spans 18 numbers. For example, the SMALL member ending in 1 that matches
                 // GENGSHEN maps to 106, which is 88 + 18.
-                case ZenriLix.ContentsErrorCode.CEC_TARGETGROUPMBUSTERACCESS:
+                case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(88, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELGENGSHEN:
+                case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(89, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELGENGSHEN:
+                case ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
                     ProtoWriter.WriteInt32(90, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELTANSUO:
+                case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(91, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELCHONGJI:
+                case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(92, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELCHONGJI:
+                case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(93, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELHUITI:
+                case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(94, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELHUITI:
+                case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(95, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJIANLING:
+                case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(96, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJIANLING:
+                case ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM:
                     ProtoWriter.WriteInt32(97, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJINGCAI:
+                case ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(98, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJINGCAI:
+                case ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(99, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELBAOC:
+                case ZenriLix.ContentsErrorCode.FOOD_FULL:
                     ProtoWriter.WriteInt32(100, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELBAOC:
+                case ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL:
                     ProtoWriter.WriteInt32(101, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJILIU:
+                case ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL:
                     ProtoWriter.WriteInt32(102, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJILIU:
+                case ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
                     ProtoWriter.WriteInt32(103, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELLVBILIDAO:
+                case ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL:
                     ProtoWriter.WriteInt32(104, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELLVBILIDAO:
+                case ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST:
                     ProtoWriter.WriteInt32(105, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELGENGSHEN1:
+                case ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC:
                     ProtoWriter.WriteInt32(106, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELGENGSHEN1:
+                case ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL:
                     ProtoWriter.WriteInt32(107, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELTANSUO1:
+                case ZenriLix.ContentsErrorCode.INVALID_CASHDATA:
                     ProtoWriter.WriteInt32(108, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELTANSUO1:
+                case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA:
                     ProtoWriter.WriteInt32(109, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELCHONGJI1:
+                case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID:
                     ProtoWriter.WriteInt32(110, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELCHONGJI1:
+                case ZenriLix.ContentsErrorCode.INVALID_CHANNEL:
                     ProtoWriter.WriteInt32(111, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELHUITI1:
+                case ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL:
                     ProtoWriter.WriteInt32(112, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELHUITI1:
+                case ZenriLix.ContentsErrorCode.INVALID_COST_TYPE:
                     ProtoWriter.WriteInt32(113, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJIANLING1:
+                case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
                     ProtoWriter.WriteInt32(114, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJIANLING1:
+                case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
                     ProtoWriter.WriteInt32(115, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJINGCAI1:
+                case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
                     ProtoWriter.WriteInt32(116, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJINGCAI1:
+                case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
                     ProtoWriter.WriteInt32(117, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELBAOC1:
+                case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
                     ProtoWriter.WriteInt32(118, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELBAOC1:
+                case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
                     ProtoWriter.WriteInt32(119, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJILIU1:
+                case ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT:
                     ProtoWriter.WriteInt32(120, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJILIU1:
+                case ZenriLix.ContentsErrorCode.INVALID_EVENT_ID:
                     ProtoWriter.WriteInt32(121, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELLVBILIDAO1:
+                case ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
                     ProtoWriter.WriteInt32(122, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELLVBILIDAO1:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
                     ProtoWriter.WriteInt32(123, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELGENGSHEN2:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
                     ProtoWriter.WriteInt32(124, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELGENGSHEN2:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
                     ProtoWriter.WriteInt32(125, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELTANSUO2:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
                     ProtoWriter.WriteInt32(126, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELTANSUO2:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                     ProtoWriter.WriteInt32(127, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELCHONGJI2:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
                     ProtoWriter.WriteInt32(128, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELCHONGJI2:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
                     ProtoWriter.WriteInt32(129, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELHUITI2:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
                     ProtoWriter.WriteInt32(130, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELHUITI2:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
                     ProtoWriter.WriteInt32(131, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJIANLING2:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
                     ProtoWriter.WriteInt32(132, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJIANLING2:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
                     ProtoWriter.WriteInt32(133, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJINGCAI2:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
                     ProtoWriter.WriteInt32(134, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJINGCAI2:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
                     ProtoWriter.WriteInt32(135, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELBAOC2:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
                     ProtoWriter.WriteInt32(136, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELBAOC2:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
                     ProtoWriter.WriteInt32(137, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJILIU2:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT:
                     ProtoWriter.WriteInt32(138, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJILIU2:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA:
                     ProtoWriter.WriteInt32(139, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELLVBILIDAO2:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
                     ProtoWriter.WriteInt32(140, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELLVBILIDAO2:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
                     ProtoWriter.WriteInt32(141, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELGENGSHEN3:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL:
                     ProtoWriter.WriteInt32(142, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELGENGSHEN3:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_ID:
                     ProtoWriter.WriteInt32(143, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELTANSUO3:
+                case ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER:
                     ProtoWriter.WriteInt32(144, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELTANSUO3:
+                case ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE:
                     ProtoWriter.WriteInt32(145, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELCHONGJI3:
+                case ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
                     ProtoWriter.WriteInt32(146, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELCHONGJI3:
+                case ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX:
                     ProtoWriter.WriteInt32(147, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELHUITI3:
+                case ZenriLix.ContentsErrorCode.INVALID_MAIL_ID:
                     ProtoWriter.WriteInt32(148, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELHUITI3:
+                case ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH:
                     ProtoWriter.WriteInt32(149, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJIANLING3:
+                case ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
                     ProtoWriter.WriteInt32(150, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJIANLING3:
+                case ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
                     ProtoWriter.WriteInt32(151, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJINGCAI3:
+                case ZenriLix.ContentsErrorCode.INVALID_PC_CLASS:
                     ProtoWriter.WriteInt32(152, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJINGCAI3:
+                case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH:
                     ProtoWriter.WriteInt32(153, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELBAOC3:
+                case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT:
                     ProtoWriter.WriteInt32(154, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELBAOC3:
+                case ZenriLix.ContentsErrorCode.INVALID_PCID:
                     ProtoWriter.WriteInt32(155, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJILIU3:
+                case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
                     ProtoWriter.WriteInt32(156, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJILIU3:
+                case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
                     ProtoWriter.WriteInt32(157, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELLVBILIDAO3:
+                case ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA:
                     ProtoWriter.WriteInt32(158, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELLVBILIDAO3:
+                case ZenriLix.ContentsErrorCode.INVALID_SPOT_ID:
                     ProtoWriter.WriteInt32(159, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELGENGSHEN4:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_ID:
                     ProtoWriter.WriteInt32(160, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELGENGSHEN4:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD:
                     ProtoWriter.WriteInt32(161, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELTANSUO4:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
                     ProtoWriter.WriteInt32(162, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELTANSUO4:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
                     ProtoWriter.WriteInt32(163, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELCHONGJI4:
+                case ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
                     ProtoWriter.WriteInt32(164, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELCHONGJI4:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
                     ProtoWriter.WriteInt32(165, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELHUITI4:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
                     ProtoWriter.WriteInt32(166, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELHUITI4:
+                case ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID:
                     ProtoWriter.WriteInt32(167, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJIANLING4:
+                case ZenriLix.ContentsErrorCode.INVALID_VISITOR:
                     ProtoWriter.WriteInt32(168, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJIANLING4:
+                case ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME:
                     ProtoWriter.WriteInt32(169, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJINGCAI4:
+                case ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE:
                     ProtoWriter.WriteInt32(170, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJINGCAI4:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
                     ProtoWriter.WriteInt32(171, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELBAOC4:
+                case ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
                     ProtoWriter.WriteInt32(172, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELBAOC4:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL:
                     ProtoWriter.WriteInt32(173, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJILIU4:
+                case ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
                     ProtoWriter.WriteInt32(174, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJILIU4:
+                case ZenriLix.ContentsErrorCode.INVENTORY_FULL:
                     ProtoWriter.WriteInt32(175, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELLVBILIDAO4:
+                case ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
                     ProtoWriter.WriteInt32(176, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELLVBILIDAO4:
+                case ZenriLix.ContentsErrorCode.LAND_FULL:
                     ProtoWriter.WriteInt32(177, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELGENGSHEN5:
+                case ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS:
                     ProtoWriter.WriteInt32(178, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELGENGSHEN5:
+                case ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
                     ProtoWriter.WriteInt32(179, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELTANSUO5:
+                case ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
                     ProtoWriter.WriteInt32(180, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELTANSUO5:
+                case ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING:
                     ProtoWriter.WriteInt32(181, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELCHONGJI5:
+                case ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
                     ProtoWriter.WriteInt32(182, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELCHONGJI5:
+                case ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT:
                     ProtoWriter.WriteInt32(183, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELHUITI5:
+                case ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT:
                     ProtoWriter.WriteInt32(184, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELHUITI5:
+                case ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE:
                     ProtoWriter.WriteInt32(185, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJIANLING5:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
                     ProtoWriter.WriteInt32(186, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJIANLING5:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
                     ProtoWriter.WriteInt32(187, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJINGCAI5:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
                     ProtoWriter.WriteInt32(188, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJINGCAI5:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                     ProtoWriter.WriteInt32(189, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELBAOC5:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
                     ProtoWriter.WriteInt32(190, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELBAOC5:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
                     ProtoWriter.WriteInt32(191, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJILIU5:
+                case ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
                     ProtoWriter.WriteInt32(192, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJILIU5:
+                case ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE:
                     ProtoWriter.WriteInt32(193, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELLVBILIDAO5:
+                case ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
                     ProtoWriter.WriteInt32(194, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELLVBILIDAO5:
+                case ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE:
                     ProtoWriter.WriteInt32(195, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELGENGSHEN6:
+                case ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS:
                     ProtoWriter.WriteInt32(196, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELGENGSHEN6:
+                case ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
                     ProtoWriter.WriteInt32(197, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELTANSUO6:
+                case ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST:
                     ProtoWriter.WriteInt32(198, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELTANSUO6:
+                case ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
                     ProtoWriter.WriteInt32(199, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELCHONGJI6:
+                case ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
                     ProtoWriter.WriteInt32(200, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELCHONGJI6:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
                     ProtoWriter.WriteInt32(201, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELHUITI6:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP:
                     ProtoWriter.WriteInt32(202, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELHUITI6:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK:
                     ProtoWriter.WriteInt32(203, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJIANLING6:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE:
                     ProtoWriter.WriteInt32(204, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJIANLING6:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
                     ProtoWriter.WriteInt32(205, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJINGCAI6:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD:
                     ProtoWriter.WriteInt32(206, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJINGCAI6:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
                     ProtoWriter.WriteInt32(207, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELBAOC6:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
                     ProtoWriter.WriteInt32(208, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELBAOC6:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM:
                     ProtoWriter.WriteInt32(209, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJILIU6:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
                     ProtoWriter.WriteInt32(210, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJILIU6:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
                     ProtoWriter.WriteInt32(211, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELLVBILIDAO6:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP:
                     ProtoWriter.WriteInt32(212, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELLVBILIDAO6:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
                     ProtoWriter.WriteInt32(213, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELGENGSHEN7:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES:
                     ProtoWriter.WriteInt32(214, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELGENGSHEN7:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT:
                     ProtoWriter.WriteInt32(215, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELTANSUO7:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
                     ProtoWriter.WriteInt32(216, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELTANSUO7:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                     ProtoWriter.WriteInt32(217, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELCHONGJI7:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                     ProtoWriter.WriteInt32(218, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELCHONGJI7:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
                     ProtoWriter.WriteInt32(219, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELHUITI7:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
                     ProtoWriter.WriteInt32(220, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELHUITI7:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
                     ProtoWriter.WriteInt32(221, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJIANLING7:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
                     ProtoWriter.WriteInt32(222, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJIANLING7:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
                     ProtoWriter.WriteInt32(223, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJINGCAI7:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
                     ProtoWriter.WriteInt32(224, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJINGCAI7:
+                case ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
                     ProtoWriter.WriteInt32(225, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELBAOC7:
+                case ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID:
                     ProtoWriter.WriteInt32(226, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELBAOC7:
+                case ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
                     ProtoWriter.WriteInt32(227, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJILIU7:
+                case ZenriLix.ContentsErrorCode.NOT_EQUIPITEM:
                     ProtoWriter.WriteInt32(228, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJILIU7:
+                case ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
                     ProtoWriter.WriteInt32(229, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELLVBILIDAO7:
+                case ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
                     ProtoWriter.WriteInt32(230, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELLVBILIDAO7:
+                case ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST:
                     ProtoWriter.WriteInt32(231, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELGENGSHEN8:
+                case ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID:
                     ProtoWriter.WriteInt32(232, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELGENGSHEN8:
+                case ZenriLix.ContentsErrorCode.NOT_IN_STAGE:
                     ProtoWriter.WriteInt32(233, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELTANSUO8:
+                case ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME:
                     ProtoWriter.WriteInt32(234, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELTANSUO8:
+                case ZenriLix.ContentsErrorCode.NOT_OPENED_SITE:
                     ProtoWriter.WriteInt32(235, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELCHONGJI8:
+                case ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
                     ProtoWriter.WriteInt32(236, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELCHONGJI8:
+                case ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
                     ProtoWriter.WriteInt32(237, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELHUITI8:
+                case ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
                     ProtoWriter.WriteInt32(238, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELHUITI8:
+                case ZenriLix.ContentsErrorCode.NPC_FULL:
                     ProtoWriter.WriteInt32(239, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJIANLING8:
+                case ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
                     ProtoWriter.WriteInt32(240, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJIANLING8:
+                case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(241, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJINGCAI8:
+                case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(242, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJINGCAI8:
+                case ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
                     ProtoWriter.WriteInt32(243, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELBAOC8:
+                case ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT:
                     ProtoWriter.WriteInt32(244, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELBAOC8:
+                case ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
                     ProtoWriter.WriteInt32(245, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJILIU8:
+                case ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(246, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJILIU8:
+                case ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(247, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELLVBILIDAO8:
+                case ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
                     ProtoWriter.WriteInt32(248, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELLVBILIDAO8:
+                case ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
                     ProtoWriter.WriteInt32(249, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELGENGSHEN9:
+                case ZenriLix.ContentsErrorCode.RESOURCES_FULL:
                     ProtoWriter.WriteInt32(250, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELGENGSHEN9:
+                case ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(251, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELTANSUO9:
+                case ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(252, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELTANSUO9:
+                case ZenriLix.ContentsErrorCode.RESTRICTION_USER:
                     ProtoWriter.WriteInt32(253, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELCHONGJI9:
+                case ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL:
                     ProtoWriter.WriteInt32(254, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELCHONGJI9:
+                case ZenriLix.ContentsErrorCode.SAME_PC:
                     ProtoWriter.WriteInt32(255, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELHUITI9:
+                case ZenriLix.ContentsErrorCode.SAME_USER:
                     ProtoWriter.WriteInt32(256, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELHUITI9:
+                case ZenriLix.ContentsErrorCode.SERVER_FULL:
                     ProtoWriter.WriteInt32(257, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJIANLING9:
+                case ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
                     ProtoWriter.WriteInt32(258, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJIANLING9:
+                case ZenriLix.ContentsErrorCode.SITE_FULL:
                     ProtoWriter.WriteInt32(259, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJINGCAI9:
+                case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(260, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJINGCAI9:
+                case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(261, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELBAOC9:
+                case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(262, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELBAOC9:
+                case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(263, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJILIU9:
+                case ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
                     ProtoWriter.WriteInt32(264, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJILIU9:
+                case ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
                     ProtoWriter.WriteInt32(265, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELLVBILIDAO9:
+                case ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL:
                     ProtoWriter.WriteInt32(266, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELLVBILIDAO9:
+                case ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
                     ProtoWriter.WriteInt32(267, dest);
                     break;
                 // Rounds 1 to 10 follow the same layout as the unnumbered round, which starts at
                 // 88. Round n starts at 88 + 18·n, so round 10 starts at 268.
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELGENGSHEN10:
+                case ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
                     ProtoWriter.WriteInt32(268, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELGENGSHEN10:
+                case ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(269, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELTANSUO10:
+                case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
                     ProtoWriter.WriteInt32(270, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELTANSUO10:
+                case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
                     ProtoWriter.WriteInt32(271, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELCHONGJI10:
+                case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
                     ProtoWriter.WriteInt32(272, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELCHONGJI10:
+                case ZenriLix.ContentsErrorCode.SYSTEM_FAULT:
                     ProtoWriter.WriteInt32(273, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELHUITI10:
+                case ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
                     ProtoWriter.WriteInt32(274, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELHUITI10:
+                case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
                     ProtoWriter.WriteInt32(275, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJIANLING10:
+                case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
                     ProtoWriter.WriteInt32(276, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJIANLING10:
+                case ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
                     ProtoWriter.WriteInt32(277, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJINGCAI10:
+                case ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER:
                     ProtoWriter.WriteInt32(278, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJINGCAI10:
+                case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
                     ProtoWriter.WriteInt32(279, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELBAOC10:
+                case ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
                     ProtoWriter.WriteInt32(280, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELBAOC10:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                     ProtoWriter.WriteInt32(281, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELJILIU10:
+                case ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
                     ProtoWriter.WriteInt32(282, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELJILIU10:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
                     ProtoWriter.WriteInt32(283, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGSMALLLEVELLVBILIDAO10:
+                case ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
                     ProtoWriter.WriteInt32(284, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_YUEDONGLARGELEVELLVBILIDAO10:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
                     ProtoWriter.WriteInt32(285, dest);
                     break;
                 // These five codes follow straight after the last round, at 286 to 290. They are
                 // not part of the 18-number pattern above.
-                case ZenriLix.ContentsErrorCode.CEC_JINTONG1LEVELGENGSHEN:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
                     ProtoWriter.WriteInt32(286, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_JINTONG1LEVELGENGSHEN1:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
                     ProtoWriter.WriteInt32(287, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_JINTONG1LEVELGENGSHEN2:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
                     ProtoWriter.WriteInt32(288, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_JINTONG1LEVELGENGSHEN3:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
                     ProtoWriter.WriteInt32(289, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.CEC_JINTONG1LEVELGENGSHEN4:
+                case ZenriLix.ContentsErrorCode.RUBIT_FULL:
                     ProtoWriter.WriteInt32(290, dest);
                     break;
                 // Any enum value without a case, including values cast from integers that match no

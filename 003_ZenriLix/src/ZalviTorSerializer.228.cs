@@ -29,675 +29,675 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 			// Variant is the single byte 0x08, computed as (1 << 3) | 0.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			switch(a_ErrorCode) {
-				case global::ZenriLix.ContentsErrorCode.Fail: {
+				case global::ZenriLix.ContentsErrorCode.UNKNOWN: {
 					// Fail is sent as -1. As a protobuf int32 varint, a negative number is
 					// sign-extended to 64 bits, so this value takes 10 bytes on the wire, while
 					// every non-negative code here takes 1 or 2 bytes.
 					ProtoBuf.ProtoWriter.WriteInt32(-1, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NONE: {
+				case global::ZenriLix.ContentsErrorCode.SUCCESS: {
 					// The number written is the one listed in each case, not necessarily the
 					// member's own underlying value. Changing a listed number changes what readers
 					// receive for that code.
 					ProtoBuf.ProtoWriter.WriteInt32(0, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidSocialStatus: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE: {
 					ProtoBuf.ProtoWriter.WriteInt32(1, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.SaveFail: {
+				case global::ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD: {
 					ProtoBuf.ProtoWriter.WriteInt32(2, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.SaveSuccess: {
+				case global::ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE: {
 					ProtoBuf.ProtoWriter.WriteInt32(3, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoughGold: {
+				case global::ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND: {
 					ProtoBuf.ProtoWriter.WriteInt32(4, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ExceedWeight: {
+				case global::ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS: {
 					ProtoBuf.ProtoWriter.WriteInt32(5, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ItemInformationSaveError: {
+				case global::ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS: {
 					ProtoBuf.ProtoWriter.WriteInt32(6, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.DonotChargeChaosInsureMoney: {
+				case global::ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER: {
 					ProtoBuf.ProtoWriter.WriteInt32(7, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.JustOverlabSupercession: {
+				case global::ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID: {
 					ProtoBuf.ProtoWriter.WriteInt32(8, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.CannotArriveArea: {
+				case global::ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER: {
 					ProtoBuf.ProtoWriter.WriteInt32(9, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.CarrirerZero: {
+				case global::ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED: {
 					ProtoBuf.ProtoWriter.WriteInt32(10, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotInsureField: {
+				case global::ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED: {
 					ProtoBuf.ProtoWriter.WriteInt32(11, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ZeroSaveMoney: {
+				case global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE: {
 					ProtoBuf.ProtoWriter.WriteInt32(12, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.OutOfInsureLimit: {
+				case global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH: {
 					ProtoBuf.ProtoWriter.WriteInt32(13, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoughJewel: {
+				case global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW: {
 					ProtoBuf.ProtoWriter.WriteInt32(14, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidCondition: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL: {
 					ProtoBuf.ProtoWriter.WriteInt32(15, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.AleayBuyed: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST: {
 					ProtoBuf.ProtoWriter.WriteInt32(16, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.SlotLocked: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST: {
 					ProtoBuf.ProtoWriter.WriteInt32(17, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.QuestTitleTypeError: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND: {
 					ProtoBuf.ProtoWriter.WriteInt32(18, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.QuestContentsError: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND: {
 					ProtoBuf.ProtoWriter.WriteInt32(19, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.QuestTitleLenError: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE: {
 					ProtoBuf.ProtoWriter.WriteInt32(20, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.QuestContentsLenError: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC: {
 					ProtoBuf.ProtoWriter.WriteInt32(21, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.QuestTitleIncludeBadword: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT: {
 					ProtoBuf.ProtoWriter.WriteInt32(22, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.QuestContentsIncludeBadword: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT: {
 					ProtoBuf.ProtoWriter.WriteInt32(23, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotSearchData: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST: {
 					ProtoBuf.ProtoWriter.WriteInt32(24, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.DonotPutItem: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE: {
 					ProtoBuf.ProtoWriter.WriteInt32(25, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ExceedCanRegisteMaxCount: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_FRIEND: {
 					ProtoBuf.ProtoWriter.WriteInt32(26, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ExceedMaxSocialPointPerUser: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD: {
 					ProtoBuf.ProtoWriter.WriteInt32(27, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.GuildsExistCount: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE: {
 					ProtoBuf.ProtoWriter.WriteInt32(28, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotFoundItem: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL: {
 					ProtoBuf.ProtoWriter.WriteInt32(29, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotAccountGuild: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE: {
 					ProtoBuf.ProtoWriter.WriteInt32(30, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.TargetRestField: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_PROCESSED: {
 					ProtoBuf.ProtoWriter.WriteInt32(31, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidPostItem: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL: {
 					ProtoBuf.ProtoWriter.WriteInt32(32, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidCommandPostItemType: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD: {
 					ProtoBuf.ProtoWriter.WriteInt32(33, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidStat: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL: {
 					ProtoBuf.ProtoWriter.WriteInt32(34, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.TodayExpRewardEnd: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED: {
 					ProtoBuf.ProtoWriter.WriteInt32(35, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.AbleToChange: {
+				case global::ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION: {
 					ProtoBuf.ProtoWriter.WriteInt32(36, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.AbleToChangeJobPosition: {
+				case global::ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN: {
 					ProtoBuf.ProtoWriter.WriteInt32(37, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidJobPosition: {
+				case global::ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL: {
 					ProtoBuf.ProtoWriter.WriteInt32(38, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoughGameItem: {
+				case global::ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS: {
 					ProtoBuf.ProtoWriter.WriteInt32(39, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidGameItem: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY: {
 					ProtoBuf.ProtoWriter.WriteInt32(40, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ExceedUseCount: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED: {
 					ProtoBuf.ProtoWriter.WriteInt32(41, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidItemGroup: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME: {
 					ProtoBuf.ProtoWriter.WriteInt32(42, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.RefusedDays: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT: {
 					ProtoBuf.ProtoWriter.WriteInt32(43, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidGuildMemberLevel: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST: {
 					ProtoBuf.ProtoWriter.WriteInt32(44, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ConnectedUser: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED: {
 					ProtoBuf.ProtoWriter.WriteInt32(45, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidState: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING: {
 					ProtoBuf.ProtoWriter.WriteInt32(46, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidLevel: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT: {
 					ProtoBuf.ProtoWriter.WriteInt32(47, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidGold: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED: {
 					ProtoBuf.ProtoWriter.WriteInt32(48, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidCombatPower: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND: {
 					ProtoBuf.ProtoWriter.WriteInt32(49, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidJob: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED: {
 					ProtoBuf.ProtoWriter.WriteInt32(50, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.Compositeting: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD: {
 					ProtoBuf.ProtoWriter.WriteInt32(51, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.AlreadyACCEPT_Item: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE: {
 					ProtoBuf.ProtoWriter.WriteInt32(52, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidTaskID: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE: {
 					ProtoBuf.ProtoWriter.WriteInt32(53, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoughLevel: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST: {
 					ProtoBuf.ProtoWriter.WriteInt32(54, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoughSkillLevel: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST: {
 					ProtoBuf.ProtoWriter.WriteInt32(55, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoughQuickSlot: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL: {
 					ProtoBuf.ProtoWriter.WriteInt32(56, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoughScugradePoint: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO: {
 					ProtoBuf.ProtoWriter.WriteInt32(57, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoughMP: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER: {
 					ProtoBuf.ProtoWriter.WriteInt32(58, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidNeedQuest: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER: {
 					ProtoBuf.ProtoWriter.WriteInt32(59, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoughSkillExp: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE: {
 					ProtoBuf.ProtoWriter.WriteInt32(60, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidBookShape: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS: {
 					ProtoBuf.ProtoWriter.WriteInt32(61, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.LogicError: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP: {
 					ProtoBuf.ProtoWriter.WriteInt32(62, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidLevelQuest: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING: {
 					ProtoBuf.ProtoWriter.WriteInt32(63, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.FulledPocketCount: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE: {
 					ProtoBuf.ProtoWriter.WriteInt32(64, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidNeedItemQuest: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE: {
 					ProtoBuf.ProtoWriter.WriteInt32(65, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidCannotSucess: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT: {
 					ProtoBuf.ProtoWriter.WriteInt32(66, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidsuccessQuest: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY: {
 					ProtoBuf.ProtoWriter.WriteInt32(67, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidfailQuest: {
+				case global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP: {
 					ProtoBuf.ProtoWriter.WriteInt32(68, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidIsOccupation: {
+				case global::ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT: {
 					ProtoBuf.ProtoWriter.WriteInt32(69, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.AlreadyCompositeting: {
+				case global::ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL: {
 					ProtoBuf.ProtoWriter.WriteInt32(70, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidCombineType: {
+				case global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID: {
 					ProtoBuf.ProtoWriter.WriteInt32(71, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidHairStyle: {
+				case global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER: {
 					ProtoBuf.ProtoWriter.WriteInt32(72, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotMatchingSomethings: {
+				case global::ZenriLix.ContentsErrorCode.CREATED_CSV_FILE: {
 					ProtoBuf.ProtoWriter.WriteInt32(73, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoughChaosInsureMoney: {
+				case global::ZenriLix.ContentsErrorCode.DELETED_CHARACTER: {
 					ProtoBuf.ProtoWriter.WriteInt32(74, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ExceedHairStyleCount: {
+				case global::ZenriLix.ContentsErrorCode.DEPOT_FULL: {
 					ProtoBuf.ProtoWriter.WriteInt32(75, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.CriminalState: {
+				case global::ZenriLix.ContentsErrorCode.DIFFERENT_FACTION: {
 					ProtoBuf.ProtoWriter.WriteInt32(76, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoughBundleCount: {
+				case global::ZenriLix.ContentsErrorCode.DO_CREATE_PC: {
 					ProtoBuf.ProtoWriter.WriteInt32(77, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ChangeStatUseOut: {
+				case global::ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE: {
 					ProtoBuf.ProtoWriter.WriteInt32(78, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ResetStatUseOut: {
+				case global::ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD: {
 					ProtoBuf.ProtoWriter.WriteInt32(79, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoughScugrade: {
+				case global::ZenriLix.ContentsErrorCode.DONT_HAVE_LAND: {
 					ProtoBuf.ProtoWriter.WriteInt32(80, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidUser: {
+				case global::ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA: {
 					ProtoBuf.ProtoWriter.WriteInt32(81, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoghCrafting: {
+				case global::ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME: {
 					ProtoBuf.ProtoWriter.WriteInt32(82, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoghCraftingPieces: {
+				case global::ZenriLix.ContentsErrorCode.END_EVENT_TIME: {
 					ProtoBuf.ProtoWriter.WriteInt32(83, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoghCraftingPiecesUseSkill: {
+				case global::ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL: {
 					ProtoBuf.ProtoWriter.WriteInt32(84, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidhactingItem: {
+				case global::ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL: {
 					ProtoBuf.ProtoWriter.WriteInt32(85, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.CantNoQuestOnlyPocket: {
+				case global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN: {
 					ProtoBuf.ProtoWriter.WriteInt32(86, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotSoloHunt: {
+				case global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL: {
 					ProtoBuf.ProtoWriter.WriteInt32(87, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEventHunt: {
+				case global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN: {
 					ProtoBuf.ProtoWriter.WriteInt32(88, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.RateInvalidError: {
+				case global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL: {
 					ProtoBuf.ProtoWriter.WriteInt32(89, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoughSocail: {
+				case global::ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM: {
 					ProtoBuf.ProtoWriter.WriteInt32(90, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotUseFunction: {
+				case global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD: {
 					ProtoBuf.ProtoWriter.WriteInt32(91, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoghItemCount: {
+				case global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE: {
 					ProtoBuf.ProtoWriter.WriteInt32(92, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotFourthPromotion: {
+				case global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD: {
 					ProtoBuf.ProtoWriter.WriteInt32(93, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ATTENDANCE_NOT_USE_TERM: {
+				case global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE: {
 					ProtoBuf.ProtoWriter.WriteInt32(94, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ATTENDANCE_NOT_USE_MONTH: {
+				case global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD: {
 					ProtoBuf.ProtoWriter.WriteInt32(95, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ATTENDANCE_NOT_USE_ATTENDANCE_COUNT: {
+				case global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE: {
 					ProtoBuf.ProtoWriter.WriteInt32(96, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ATTENDANCE_NOT_USE_USER_LEVEL: {
+				case global::ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM: {
 					ProtoBuf.ProtoWriter.WriteInt32(97, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ATTENDANCE_NOT_USE_REWARD: {
+				case global::ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN: {
 					ProtoBuf.ProtoWriter.WriteInt32(98, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoghFreePocketCount: {
+				case global::ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL: {
 					ProtoBuf.ProtoWriter.WriteInt32(99, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ApproveLimit: {
+				case global::ZenriLix.ContentsErrorCode.FOOD_FULL: {
 					ProtoBuf.ProtoWriter.WriteInt32(100, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ApproveLimitSuccess: {
+				case global::ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL: {
 					ProtoBuf.ProtoWriter.WriteInt32(101, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotApprove: {
+				case global::ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL: {
 					ProtoBuf.ProtoWriter.WriteInt32(102, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.RejectColorNickName: {
+				case global::ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL: {
 					ProtoBuf.ProtoWriter.WriteInt32(103, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidInsertedItemCount: {
+				case global::ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL: {
 					ProtoBuf.ProtoWriter.WriteInt32(104, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.AlreadyInput: {
+				case global::ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST: {
 					ProtoBuf.ProtoWriter.WriteInt32(105, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ForgeryItemCode: {
+				case global::ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC: {
 					ProtoBuf.ProtoWriter.WriteInt32(106, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ProhibitedItem: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL: {
 					ProtoBuf.ProtoWriter.WriteInt32(107, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.TransferNotResAvailable: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_CASHDATA: {
 					ProtoBuf.ProtoWriter.WriteInt32(108, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotActiveContent: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA: {
 					ProtoBuf.ProtoWriter.WriteInt32(109, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotBackupAllow: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID: {
 					ProtoBuf.ProtoWriter.WriteInt32(110, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoghDismantlingPieces: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_CHANNEL: {
 					ProtoBuf.ProtoWriter.WriteInt32(111, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.LicenseCountOver: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL: {
 					ProtoBuf.ProtoWriter.WriteInt32(112, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotFoundPacket: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_COST_TYPE: {
 					ProtoBuf.ProtoWriter.WriteInt32(113, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.CannotUseSkillSelf: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT: {
 					ProtoBuf.ProtoWriter.WriteInt32(114, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.CannotUsePhysicalAttackSkill: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH: {
 					ProtoBuf.ProtoWriter.WriteInt32(115, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidPkGradePoint: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID: {
 					ProtoBuf.ProtoWriter.WriteInt32(116, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidPkPoint: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID: {
 					ProtoBuf.ProtoWriter.WriteInt32(117, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.UseSkill: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT: {
 					ProtoBuf.ProtoWriter.WriteInt32(118, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotEnoghPK: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME: {
 					ProtoBuf.ProtoWriter.WriteInt32(119, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.Allied: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT: {
 					ProtoBuf.ProtoWriter.WriteInt32(120, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.PartyTarget: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_EVENT_ID: {
 					ProtoBuf.ProtoWriter.WriteInt32(121, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.CookingCoolTime: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME: {
 					ProtoBuf.ProtoWriter.WriteInt32(122, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.CookingDailyComplete: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT: {
 					ProtoBuf.ProtoWriter.WriteInt32(123, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.StartTimeInvalid: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH: {
 					ProtoBuf.ProtoWriter.WriteInt32(124, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidDate: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT: {
 					ProtoBuf.ProtoWriter.WriteInt32(125, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.CookingWeek: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH: {
 					ProtoBuf.ProtoWriter.WriteInt32(126, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.CookingMonth: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED: {
 					ProtoBuf.ProtoWriter.WriteInt32(127, b);
 					break;
 				}
 				// From here on the codes take two varint bytes, because 127 is the largest number
 				// that fits in one. For example, 128 is written as 0x80 0x01 and 290 as 0xA2 0x02.
-				case global::ZenriLix.ContentsErrorCode.SuspensionTime: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME: {
 					ProtoBuf.ProtoWriter.WriteInt32(128, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.Daily: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT: {
 					ProtoBuf.ProtoWriter.WriteInt32(129, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.Weekly: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION: {
 					ProtoBuf.ProtoWriter.WriteInt32(130, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.Monthly: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM: {
 					ProtoBuf.ProtoWriter.WriteInt32(131, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.MaxComplete: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN: {
 					ProtoBuf.ProtoWriter.WriteInt32(132, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.Period: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL: {
 					ProtoBuf.ProtoWriter.WriteInt32(133, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.DailyComplete: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME: {
 					ProtoBuf.ProtoWriter.WriteInt32(134, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.DailyMax: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME: {
 					ProtoBuf.ProtoWriter.WriteInt32(135, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.FoodMax: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE: {
 					ProtoBuf.ProtoWriter.WriteInt32(136, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.Freeze: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED: {
 					ProtoBuf.ProtoWriter.WriteInt32(137, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.StormCastle: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT: {
 					ProtoBuf.ProtoWriter.WriteInt32(138, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.SpecificDate: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA: {
 					ProtoBuf.ProtoWriter.WriteInt32(139, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.SpecificDateSecond: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA: {
 					ProtoBuf.ProtoWriter.WriteInt32(140, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidCount: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA: {
 					ProtoBuf.ProtoWriter.WriteInt32(141, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.FreezeBranch: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL: {
 					ProtoBuf.ProtoWriter.WriteInt32(142, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ChampionHallComplete: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_ITEM_ID: {
 					ProtoBuf.ProtoWriter.WriteInt32(143, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.AnotherCompletePartyQuest: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER: {
 					ProtoBuf.ProtoWriter.WriteInt32(144, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.ExistDailyCompleteParty: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE: {
 					ProtoBuf.ProtoWriter.WriteInt32(145, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.UseCondition: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE: {
 					ProtoBuf.ProtoWriter.WriteInt32(146, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.UseIncludeCondition: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX: {
 					ProtoBuf.ProtoWriter.WriteInt32(147, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.UseExCondition: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_MAIL_ID: {
 					ProtoBuf.ProtoWriter.WriteInt32(148, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.CannotPotionUse: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH: {
 					ProtoBuf.ProtoWriter.WriteInt32(149, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.EShopDontBuy: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME: {
 					ProtoBuf.ProtoWriter.WriteInt32(150, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.FreeSlotIsExist: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT: {
 					ProtoBuf.ProtoWriter.WriteInt32(151, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.BuyMaxCount: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_PC_CLASS: {
 					ProtoBuf.ProtoWriter.WriteInt32(152, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.EyeShopFree: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH: {
 					ProtoBuf.ProtoWriter.WriteInt32(153, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotFoundEShopItem: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT: {
 					ProtoBuf.ProtoWriter.WriteInt32(154, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidShopType: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_PCID: {
 					ProtoBuf.ProtoWriter.WriteInt32(155, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidLeavePartyLimitTime: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME: {
 					ProtoBuf.ProtoWriter.WriteInt32(156, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotUseShoppingItem: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX: {
 					ProtoBuf.ProtoWriter.WriteInt32(157, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.NotUseStatPoint: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA: {
 					ProtoBuf.ProtoWriter.WriteInt32(158, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.UseConditionSlot: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_SPOT_ID: {
 					ProtoBuf.ProtoWriter.WriteInt32(159, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.InvalidSearchComplete: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_ID: {
 					ProtoBuf.ProtoWriter.WriteInt32(160, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.CoolTimeIng: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD: {
 					ProtoBuf.ProtoWriter.WriteInt32(161, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.Already_Sign_Party: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER: {
 					ProtoBuf.ProtoWriter.WriteInt32(162, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.Not_Sign_Party: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET: {
 					ProtoBuf.ProtoWriter.WriteInt32(163, b);
 					break;
 				}
-				case global::ZenriLix.ContentsErrorCode.Not_US_Id_Number: {
+				case global::ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT: {
 					ProtoBuf.ProtoWriter.WriteInt32(164, b);
 					break;
 				}

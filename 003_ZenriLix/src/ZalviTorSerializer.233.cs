@@ -234,880 +234,880 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// ContentsErrorCode, its number must be added here too, or answers carrying it
 				// fail to parse.
 				case -1:
-					value2 = ContentsErrorCode.ANS_UNKNOWN_ERROR;
+					value2 = ContentsErrorCode.UNKNOWN;
 					break;
 				case 0:
-					value2 = ContentsErrorCode.ANS_OK;
+					value2 = ContentsErrorCode.SUCCESS;
 					break;
 				case 1:
-					value2 = ContentsErrorCode.ANS_NO_SERVICE;
+					value2 = ContentsErrorCode.INVALID_GAME_SERVER_STATE;
 					break;
 				case 2:
-					value2 = ContentsErrorCode.ANS_DISCONNECTED;
+					value2 = ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
 					break;
 				case 3:
-					value2 = ContentsErrorCode.ANS_TIMEOUT;
+					value2 = ContentsErrorCode.COMMON_INVALID_VALUE;
 					break;
 				case 4:
-					value2 = ContentsErrorCode.UNKNOWN_PROTOCOL_VERSION;
+					value2 = ContentsErrorCode.COMMON_INVALID_COMMAND;
 					break;
 				case 5:
-					value2 = ContentsErrorCode.INVALID_TAPJOY_USER_TOKEN;
+					value2 = ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
 					break;
 				case 6:
-					value2 = ContentsErrorCode.NO_DEVICE_STORED_IN_USERPROFILE;
+					value2 = ContentsErrorCode.COMMON_ALREADY_EXISTS;
 					break;
 				case 7:
-					value2 = ContentsErrorCode.NOT_EXIST;
+					value2 = ContentsErrorCode.COMMON_MAX_VALUE_OVER;
 					break;
 				case 8:
-					value2 = ContentsErrorCode.INVALID_ACCOUNT_ID;
+					value2 = ContentsErrorCode.COMMON_INVALID_TABLE_ID;
 					break;
 				case 9:
-					value2 = ContentsErrorCode.UNKNOWN_MESSAGE_ID;
+					value2 = ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
 					break;
 				case 10:
-					value2 = ContentsErrorCode.INVALID_PCKEY;
+					value2 = ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
 					break;
 				case 11:
-					value2 = ContentsErrorCode.REMOVED;
+					value2 = ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
 					break;
 				case 12:
-					value2 = ContentsErrorCode.INVALID_REQUEST_PARAM;
+					value2 = ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
 					break;
 				case 13:
-					value2 = ContentsErrorCode.INVALID_REQUEST;
+					value2 = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
 					break;
 				case 14:
-					value2 = ContentsErrorCode.INVALID_REQUEST_TITLE;
+					value2 = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
 					break;
 				case 15:
-					value2 = ContentsErrorCode.RETRIEVE_METAPREFERENCE;
+					value2 = ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
 					break;
 				case 16:
-					value2 = ContentsErrorCode.NOT_MEMBER_PC_GROUP;
+					value2 = ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
 					break;
 				case 17:
-					value2 = ContentsErrorCode.INVALID_PARAM;
+					value2 = ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
 					break;
 				case 18:
-					value2 = ContentsErrorCode.INCORRECT_AGE;
+					value2 = ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
 					break;
 				case 19:
-					value2 = ContentsErrorCode.HAS_BEEN_ALREADY_USED;
+					value2 = ContentsErrorCode.ALREADY_DELETE_FRIEND;
 					break;
 				case 20:
-					value2 = ContentsErrorCode.INVALID_BLANK_DATA;
+					value2 = ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
 					break;
 				case 21:
-					value2 = ContentsErrorCode.NOT_PERMITTED_SPECIAL_CHARACTER;
+					value2 = ContentsErrorCode.ALREADY_DISPATCHED_NPC;
 					break;
 				case 22:
-					value2 = ContentsErrorCode.INVALID_NICK_NAME;
+					value2 = ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
 					break;
 				case 23:
-					value2 = ContentsErrorCode.TOO_LANGTH_NAME;
+					value2 = ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
 					break;
 				case 24:
-					value2 = ContentsErrorCode.INVALID_AGE;
+					value2 = ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
 					break;
 				case 25:
-					value2 = ContentsErrorCode.USE_ALREADY_PC_KEY;
+					value2 = ContentsErrorCode.ALREADY_ENTERED_BATTLE;
 					break;
 				case 26:
-					value2 = ContentsErrorCode.FRIEND_CANT_SEARCH_MYSELF;
+					value2 = ContentsErrorCode.ALREADY_FRIEND;
 					break;
 				case 27:
-					value2 = ContentsErrorCode.FRIEND_ALREADY_ADD_FRIEND;
+					value2 = ContentsErrorCode.ALREADY_HAVE_GUILD;
 					break;
 				case 28:
-					value2 = ContentsErrorCode.FRIEND_MUST_BE_DIFFERENT_SERVER;
+					value2 = ContentsErrorCode.ALREADY_MAX_GRADE;
 					break;
 				case 29:
-					value2 = ContentsErrorCode.FRIEND_MAX_BAN_COUNT;
+					value2 = ContentsErrorCode.ALREADY_MAX_LEVEL;
 					break;
 				case 30:
-					value2 = ContentsErrorCode.FRIEND_ALREADY_BAN;
+					value2 = ContentsErrorCode.ALREADY_OPENED_SITE;
 					break;
 				case 31:
-					value2 = ContentsErrorCode.FRIEND_USER_LEVEL_PERMISSION;
+					value2 = ContentsErrorCode.ALREADY_PROCESSED;
 					break;
 				case 32:
-					value2 = ContentsErrorCode.MEALSTAT_NOTENOUGH_SNACK;
+					value2 = ContentsErrorCode.ALREADY_READ_MAIL;
 					break;
 				case 33:
-					value2 = ContentsErrorCode.MEALSTAT_INVALIDFOOD_SNACK;
+					value2 = ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
 					break;
 				case 34:
-					value2 = ContentsErrorCode.MEALSTAT_NOTENOUGH_STUFF;
+					value2 = ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
 					break;
 				case 35:
-					value2 = ContentsErrorCode.MEALSTAT_INVALIDFOOD_STUFF;
+					value2 = ContentsErrorCode.ALREADY_SUPPORTED;
 					break;
 				case 36:
-					value2 = ContentsErrorCode.INVALID_PLACEMENTID;
+					value2 = ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
 					break;
 				case 37:
-					value2 = ContentsErrorCode.EXPIRED_MAIL;
+					value2 = ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
 					break;
 				case 38:
-					value2 = ContentsErrorCode.NO_SEARCH_RESULT;
+					value2 = ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
 					break;
 				case 39:
-					value2 = ContentsErrorCode.FULL_GUEST_BOOK_MSG;
+					value2 = ContentsErrorCode.BUILDING_NOT_EXISTS;
 					break;
 				case 40:
-					value2 = ContentsErrorCode.ALREADY_POSTED;
+					value2 = ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
 					break;
 				case 41:
-					value2 = ContentsErrorCode.INVALID_GIFT_ID;
+					value2 = ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
 					break;
 				case 42:
-					value2 = ContentsErrorCode.ALREADY_GIFT_APPLIED;
+					value2 = ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
 					break;
 				case 43:
-					value2 = ContentsErrorCode.REQUSET_NO_REWARD;
+					value2 = ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
 					break;
 				case 44:
-					value2 = ContentsErrorCode.INVALID_REWARD_COMBINATION;
+					value2 = ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
 					break;
 				case 45:
-					value2 = ContentsErrorCode.REWARD_MAXCOUNT_COMBINATION;
+					value2 = ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
 					break;
 				case 46:
-					value2 = ContentsErrorCode.ALREADY_GIFT_ACCEPTED;
+					value2 = ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
 					break;
 				case 47:
-					value2 = ContentsErrorCode.INVALID_ACCOUNT;
+					value2 = ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
 					break;
 				case 48:
-					value2 = ContentsErrorCode.INVALID_ACCOUNT_PASSWORD;
+					value2 = ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
 					break;
 				case 49:
-					value2 = ContentsErrorCode.INVALID_ACCOUNT_PCINFO_COUNT;
+					value2 = ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
 					break;
 				case 50:
-					value2 = ContentsErrorCode.MAIL_ALREADY_ACCEPTED;
+					value2 = ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
 					break;
 				case 51:
-					value2 = ContentsErrorCode.MAIL_INVALID_TAG;
+					value2 = ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
 					break;
 				case 52:
-					value2 = ContentsErrorCode.MAIL_SEND_ITEM_UNSENDABLE;
+					value2 = ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
 					break;
 				case 53:
-					value2 = ContentsErrorCode.MAIL_BLACKLIST;
+					value2 = ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
 					break;
 				case 54:
-					value2 = ContentsErrorCode.MAIL_WHITELIST;
+					value2 = ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
 					break;
 				case 55:
-					value2 = ContentsErrorCode.NPC_SLOW;
+					value2 = ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
 					break;
 				case 56:
-					value2 = ContentsErrorCode.NPC_HATE;
+					value2 = ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
 					break;
 				case 57:
-					value2 = ContentsErrorCode.NPC_DESTINY_0;
+					value2 = ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
 					break;
 				case 58:
-					value2 = ContentsErrorCode.NPC_DESTINY_1;
+					value2 = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
 					break;
 				case 59:
-					value2 = ContentsErrorCode.NPC_DESTINY_2;
+					value2 = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
 					break;
 				case 60:
-					value2 = ContentsErrorCode.NPC_DESTINY_3;
+					value2 = ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
 					break;
 				case 61:
-					value2 = ContentsErrorCode.NPC_DESTINY_4;
+					value2 = ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
 					break;
 				case 62:
-					value2 = ContentsErrorCode.NPC_DESTINY_5;
+					value2 = ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
 					break;
 				case 63:
-					value2 = ContentsErrorCode.NPC_UPGRADE_MAX;
+					value2 = ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
 					break;
 				case 64:
-					value2 = ContentsErrorCode.NPC_UPGRADE_FAIL;
+					value2 = ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
 					break;
 				case 65:
-					value2 = ContentsErrorCode.ALREADY_NPC_UPGRADE;
+					value2 = ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
 					break;
 				case 66:
-					value2 = ContentsErrorCode.NPC_UPGRADE_STACK;
+					value2 = ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
 					break;
 				case 67:
-					value2 = ContentsErrorCode.ALREADY_CAPTURE;
+					value2 = ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
 					break;
 				case 68:
-					value2 = ContentsErrorCode.ALREADY_STAGE_CLEAR;
+					value2 = ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
 					break;
 				case 69:
-					value2 = ContentsErrorCode.ALREADY_STAGE_REWARD;
+					value2 = ContentsErrorCode.CANT_USE_SCRIPT;
 					break;
 				case 70:
-					value2 = ContentsErrorCode.SET_NO_STAGE;
+					value2 = ContentsErrorCode.CHATTING_CHANNEL_FULL;
 					break;
 				case 71:
-					value2 = ContentsErrorCode.NOT_CURRENT_STAGE;
+					value2 = ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
 					break;
 				case 72:
-					value2 = ContentsErrorCode.NOT_SUPPORT_STAGE;
+					value2 = ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
 					break;
 				case 73:
-					value2 = ContentsErrorCode.INVALID_STAGE;
+					value2 = ContentsErrorCode.CREATED_CSV_FILE;
 					break;
 				case 74:
-					value2 = ContentsErrorCode.INVALID_BATTLE_STAGE;
+					value2 = ContentsErrorCode.DELETED_CHARACTER;
 					break;
 				case 75:
-					value2 = ContentsErrorCode.BATTLE_FAIL;
+					value2 = ContentsErrorCode.DEPOT_FULL;
 					break;
 				case 76:
-					value2 = ContentsErrorCode.ALREADY_PLAYING_BATTLE;
+					value2 = ContentsErrorCode.DIFFERENT_FACTION;
 					break;
 				case 77:
-					value2 = ContentsErrorCode.BATTLE_ALREADY_SWEEP;
+					value2 = ContentsErrorCode.DO_CREATE_PC;
 					break;
 				case 78:
-					value2 = ContentsErrorCode.BATTLE_NEED_STAGE_CLEAR;
+					value2 = ContentsErrorCode.DO_NOT_CLEAR_STAGE;
 					break;
 				case 79:
-					value2 = ContentsErrorCode.BATTLE_NEED_TO_END;
+					value2 = ContentsErrorCode.DONT_HAVE_GUILD;
 					break;
 				case 80:
-					value2 = ContentsErrorCode.BATTLE_NEED_WAITING_UNSETTLED;
+					value2 = ContentsErrorCode.DONT_HAVE_LAND;
 					break;
 				case 81:
-					value2 = ContentsErrorCode.ALREADY_REVIVED;
+					value2 = ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
 					break;
 				case 82:
-					value2 = ContentsErrorCode.BATTLE_NOT_SUPPOT_VERSION;
+					value2 = ContentsErrorCode.DUPLICATE_GUILD_NAME;
 					break;
 				case 83:
-					value2 = ContentsErrorCode.PLACEMENT_ADD_TILE;
+					value2 = ContentsErrorCode.END_EVENT_TIME;
 					break;
 				case 84:
-					value2 = ContentsErrorCode.PLACEMENT_ADD_FURNITURE;
+					value2 = ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
 					break;
 				case 85:
-					value2 = ContentsErrorCode.PLACEMENT_ADD_NPC;
+					value2 = ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
 					break;
 				case 86:
-					value2 = ContentsErrorCode.PLACEMENT_NO_TILE;
+					value2 = ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
 					break;
 				case 87:
-					value2 = ContentsErrorCode.ALREADY_TUTORIAL_STEP;
+					value2 = ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
 					break;
 				case 88:
-					value2 = ContentsErrorCode.INVALID_TUTORIAL_STEP;
+					value2 = ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
 					break;
 				case 89:
-					value2 = ContentsErrorCode.INVALID_TUTORIAL_STEP_REWARD;
+					value2 = ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
 					break;
 				case 90:
-					value2 = ContentsErrorCode.INVALID_QUEST_ID;
+					value2 = ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
 					break;
 				case 91:
-					value2 = ContentsErrorCode.NOT_ENOUGH_MONEY;
+					value2 = ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
 					break;
 				case 92:
-					value2 = ContentsErrorCode.ALREADY_COMPLETED;
+					value2 = ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
 					break;
 				case 93:
-					value2 = ContentsErrorCode.INVALID_MONEY_TYPE;
+					value2 = ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
 					break;
 				case 94:
-					value2 = ContentsErrorCode.PROGRESS_NOT_ENABLED;
+					value2 = ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
 					break;
 				case 95:
-					value2 = ContentsErrorCode.UPDATE_FINISHED_QUEST;
+					value2 = ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
 					break;
 				case 96:
-					value2 = ContentsErrorCode.ALREADY_COMPLETED_TODAY;
+					value2 = ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
 					break;
 				case 97:
-					value2 = ContentsErrorCode.ALREADY_STARTED;
+					value2 = ContentsErrorCode.FAIL_VERIFY_CASHITEM;
 					break;
 				case 98:
-					value2 = ContentsErrorCode.NEED_MORE_ITEM;
+					value2 = ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
 					break;
 				case 99:
-					value2 = ContentsErrorCode.NO_TILE_COUNTER;
+					value2 = ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
 					break;
 				case 100:
-					value2 = ContentsErrorCode.NO_TILE_COUNTER_2;
+					value2 = ContentsErrorCode.FOOD_FULL;
 					break;
 				case 101:
-					value2 = ContentsErrorCode.INVALID_MONEY;
+					value2 = ContentsErrorCode.FOOD_RESOURCES_FULL;
 					break;
 				case 102:
-					value2 = ContentsErrorCode.ALREADY_DONE;
+					value2 = ContentsErrorCode.FRIEND_LIST_FULL;
 					break;
 				case 103:
-					value2 = ContentsErrorCode.COMPLETED_QUEST;
+					value2 = ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
 					break;
 				case 104:
-					value2 = ContentsErrorCode.EXTRA_EVENT_ADD_FAIL;
+					value2 = ContentsErrorCode.GUILD_MEMBER_IS_FULL;
 					break;
 				case 105:
-					value2 = ContentsErrorCode.STAGE_INCOMPLETED;
+					value2 = ContentsErrorCode.HAVE_TO_HARVEST;
 					break;
 				case 106:
-					value2 = ContentsErrorCode.INVALID_ITEM;
+					value2 = ContentsErrorCode.INCLUDE_DEAD_NPC;
 					break;
 				case 107:
-					value2 = ContentsErrorCode.INVALID_ITEM_ID;
+					value2 = ContentsErrorCode.INVALID_BUILDING_LEVEL;
 					break;
 				case 108:
-					value2 = ContentsErrorCode.INVALID_COUNT;
+					value2 = ContentsErrorCode.INVALID_CASHDATA;
 					break;
 				case 109:
-					value2 = ContentsErrorCode.INVALID_MENU;
+					value2 = ContentsErrorCode.INVALID_CASHITEM_DATA;
 					break;
 				case 110:
-					value2 = ContentsErrorCode.INVALID_QUEST_GROUPID;
+					value2 = ContentsErrorCode.INVALID_CASHITEM_ID;
 					break;
 				case 111:
-					value2 = ContentsErrorCode.INVALID_QUEST_SUBID;
-					break;
-				case 112:
-					value2 = ContentsErrorCode.INVALID_QUEST_WORLDID;
-					break;
-				case 113:
-					value2 = ContentsErrorCode.INVALID_EGG_ID;
-					break;
-				case 114:
-					value2 = ContentsErrorCode.INVALID_FURNITURE;
-					break;
-				case 115:
-					value2 = ContentsErrorCode.ALREADY_MOVE_SERVER;
-					break;
-				case 116:
-					value2 = ContentsErrorCode.INVALID_STAGE_CONTROL;
-					break;
-				case 117:
-					value2 = ContentsErrorCode.FULL_RANK;
-					break;
-				case 118:
-					value2 = ContentsErrorCode.ALREADY_RECOMMEND;
-					break;
-				case 119:
-					value2 = ContentsErrorCode.FINGERPRINT_NOT_MATCHED;
-					break;
-				case 120:
-					value2 = ContentsErrorCode.ALREADY_SUBMIT_CS;
-					break;
-				case 121:
-					value2 = ContentsErrorCode.NOT_REFUNDABLE_PRODUCT;
-					break;
-				case 122:
-					value2 = ContentsErrorCode.INVALID_AGENT_ACCOUNT_ID;
-					break;
-				case 123:
-					value2 = ContentsErrorCode.RECORD_NOT_FOUND;
-					break;
-				case 124:
-					value2 = ContentsErrorCode.INVALID_AGENT_PENG_COUNT;
-					break;
-				case 125:
-					value2 = ContentsErrorCode.INVALID_AGENT_BEAN_COUNT;
-					break;
-				case 126:
-					value2 = ContentsErrorCode.INVALID_PRE_CONDITION;
-					break;
-				case 127:
 					value2 = ContentsErrorCode.INVALID_CHANNEL;
 					break;
+				case 112:
+					value2 = ContentsErrorCode.INVALID_CLEAR_LEVEL;
+					break;
+				case 113:
+					value2 = ContentsErrorCode.INVALID_COST_TYPE;
+					break;
+				case 114:
+					value2 = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
+					break;
+				case 115:
+					value2 = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
+					break;
+				case 116:
+					value2 = ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
+					break;
+				case 117:
+					value2 = ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
+					break;
+				case 118:
+					value2 = ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
+					break;
+				case 119:
+					value2 = ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
+					break;
+				case 120:
+					value2 = ContentsErrorCode.INVALID_EQUIP_SLOT;
+					break;
+				case 121:
+					value2 = ContentsErrorCode.INVALID_EVENT_ID;
+					break;
+				case 122:
+					value2 = ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
+					break;
+				case 123:
+					value2 = ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
+					break;
+				case 124:
+					value2 = ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
+					break;
+				case 125:
+					value2 = ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
+					break;
+				case 126:
+					value2 = ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
+					break;
+				case 127:
+					value2 = ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
+					break;
 				case 128:
-					value2 = ContentsErrorCode.LIMITED_TEAM_RENAME;
+					value2 = ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
 					break;
 				case 129:
-					value2 = ContentsErrorCode.FAIL_PLACEMENT_LOAD;
+					value2 = ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
 					break;
 				case 130:
-					value2 = ContentsErrorCode.INVALID_EVENT_MASTER;
+					value2 = ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
 					break;
 				case 131:
-					value2 = ContentsErrorCode.INVALID_EVENT_SUB;
+					value2 = ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
 					break;
 				case 132:
-					value2 = ContentsErrorCode.NOT_IN_EVENT_PERIOD;
+					value2 = ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
 					break;
 				case 133:
-					value2 = ContentsErrorCode.INVALID_EVENT;
+					value2 = ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
 					break;
 				case 134:
-					value2 = ContentsErrorCode.INVALID_EVENT_QUALIFICATION;
+					value2 = ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
 					break;
 				case 135:
-					value2 = ContentsErrorCode.MAINCRITERIAEVENT_NOT_EXIST;
+					value2 = ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
 					break;
 				case 136:
-					value2 = ContentsErrorCode.PETTALK_NO_DESIGN_DATA;
+					value2 = ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
 					break;
 				case 137:
-					value2 = ContentsErrorCode.CANT_ASSIGNED_EMPTY_PC_BECAUSE_LOW_FRIENDSHIP_LEVEL;
+					value2 = ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
 					break;
 				case 138:
-					value2 = ContentsErrorCode.BATTLE_STAGE_COMPLETED;
+					value2 = ContentsErrorCode.INVALID_ITEM_AMOUNT;
 					break;
 				case 139:
-					value2 = ContentsErrorCode.INVALID_COUPON;
+					value2 = ContentsErrorCode.INVALID_ITEM_STAT_DATA;
 					break;
 				case 140:
-					value2 = ContentsErrorCode.ALREADY_USED_COUPON;
+					value2 = ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
 					break;
 				case 141:
-					value2 = ContentsErrorCode.EXPIRED_TIME_COUPON;
+					value2 = ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
 					break;
 				case 142:
-					value2 = ContentsErrorCode.NO_CHANGE_STARPIECE;
+					value2 = ContentsErrorCode.INVALID_ITEM_LEVEL;
 					break;
 				case 143:
-					value2 = ContentsErrorCode.NO_CHANGE_NPCBACKGROUND;
+					value2 = ContentsErrorCode.INVALID_ITEM_ID;
 					break;
 				case 144:
-					value2 = ContentsErrorCode.GET_NOT_REWARD_TIME;
+					value2 = ContentsErrorCode.INVALID_INVASION_ATTACKER;
 					break;
 				case 145:
-					value2 = ContentsErrorCode.STRANGE_NPC_IS_CLEARED;
+					value2 = ContentsErrorCode.INVALID_INVASION_LAND_STATE;
 					break;
 				case 146:
-					value2 = ContentsErrorCode.EXPIRED_STRANGE_NPC;
+					value2 = ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
 					break;
 				case 147:
-					value2 = ContentsErrorCode.NOT_EQUIP_NPC;
+					value2 = ContentsErrorCode.INVALID_LAND_INDEX;
 					break;
 				case 148:
-					value2 = ContentsErrorCode.SALE_NOT_MONEY_ERROR;
+					value2 = ContentsErrorCode.INVALID_MAIL_ID;
 					break;
 				case 149:
-					value2 = ContentsErrorCode.SALE_NOT_MONEY_KIND_ERROR;
+					value2 = ContentsErrorCode.INVALID_MAIL_LENGTH;
 					break;
 				case 150:
-					value2 = ContentsErrorCode.NOT_ENOUGH_PTASKCOMPONENT_COUNT;
+					value2 = ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
 					break;
 				case 151:
-					value2 = ContentsErrorCode.NOT_ENOUGH_PETFOOD_COUNT;
+					value2 = ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
 					break;
 				case 152:
-					value2 = ContentsErrorCode.ALREADY_GIFT_APPLIED_MAX;
+					value2 = ContentsErrorCode.INVALID_PC_CLASS;
 					break;
 				case 153:
-					value2 = ContentsErrorCode.ERROR_EVENTDISPLAY_PREREQ;
+					value2 = ContentsErrorCode.INVALID_PC_NAME_LENGTH;
 					break;
 				case 154:
-					value2 = ContentsErrorCode.BEYOND_POWER;
+					value2 = ContentsErrorCode.INVALID_PC_NAME_FORMAT;
 					break;
 				case 155:
-					value2 = ContentsErrorCode.TARGET_STAGE_NOT_EXPOSURE;
+					value2 = ContentsErrorCode.INVALID_PCID;
 					break;
 				case 156:
-					value2 = ContentsErrorCode.TARGET_GOT_HANDGIFT_ALREADY;
+					value2 = ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
 					break;
 				case 157:
-					value2 = ContentsErrorCode.SET_RIDING;
+					value2 = ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
 					break;
 				case 158:
-					value2 = ContentsErrorCode.INVALID_LONE_MENU;
+					value2 = ContentsErrorCode.INVALID_SPAWN_DATA;
 					break;
 				case 159:
-					value2 = ContentsErrorCode.RESET_VERSION;
+					value2 = ContentsErrorCode.INVALID_SPOT_ID;
 					break;
 				case 160:
-					value2 = ContentsErrorCode.INVALID_KEYWORD;
+					value2 = ContentsErrorCode.INVALID_STAGE_ID;
 					break;
 				case 161:
-					value2 = ContentsErrorCode.TOO_LONG_LENGTH;
+					value2 = ContentsErrorCode.INVALID_STAGE_REWARD;
 					break;
 				case 162:
-					value2 = ContentsErrorCode.INVALID_GACHA;
+					value2 = ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
 					break;
 				case 163:
-					value2 = ContentsErrorCode.INVALID_PLAY_COUNT;
+					value2 = ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
 					break;
 				case 164:
-					value2 = ContentsErrorCode.INVALID_GUESTBOOK_MESSAGE;
+					value2 = ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
 					break;
 				case 165:
-					value2 = ContentsErrorCode.GUESTBOOK_NOT_ENOUGH_MONEY;
+					value2 = ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
 					break;
 				case 166:
-					value2 = ContentsErrorCode.INVALID_TEAM;
+					value2 = ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
 					break;
 				case 167:
-					value2 = ContentsErrorCode.LIMIT_TEAM_STAGE;
+					value2 = ContentsErrorCode.INVALID_TUTORIAL_ID;
 					break;
 				case 168:
-					value2 = ContentsErrorCode.ANS_BATTLE_METADATA_MISMATCH;
+					value2 = ContentsErrorCode.INVALID_VISITOR;
 					break;
 				case 169:
-					value2 = ContentsErrorCode.CANT_MOVE_TARGET;
+					value2 = ContentsErrorCode.INVALID_GIFT_COOL_TIME;
 					break;
 				case 170:
-					value2 = ContentsErrorCode.BATTLE_NO;
+					value2 = ContentsErrorCode.INVALID_EXTEND_SIZE;
 					break;
 				case 171:
-					value2 = ContentsErrorCode.EXCEEDED_MAX_NPC_SLOT;
+					value2 = ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
 					break;
 				case 172:
-					value2 = ContentsErrorCode.NOT_BATTLE_TURN;
+					value2 = ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
 					break;
 				case 173:
-					value2 = ContentsErrorCode.INVALID_BATTLE_ACTION_TYPE;
+					value2 = ContentsErrorCode.INVALID_TOWN_LEVEL;
 					break;
 				case 174:
-					value2 = ContentsErrorCode.ALREADY_CONFIRM;
+					value2 = ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
 					break;
 				case 175:
-					value2 = ContentsErrorCode.COMMON_SIGN_UP;
+					value2 = ContentsErrorCode.INVENTORY_FULL;
 					break;
 				case 176:
-					value2 = ContentsErrorCode.COMMON_CHANGE_PROFILE;
+					value2 = ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
 					break;
 				case 177:
-					value2 = ContentsErrorCode.COMMON_MAIL_SEND;
+					value2 = ContentsErrorCode.LAND_FULL;
 					break;
 				case 178:
-					value2 = ContentsErrorCode.COMMON_REQUEST_INFINITYTOWER_RANKING;
+					value2 = ContentsErrorCode.LAND_NOT_EXISTS;
 					break;
 				case 179:
-					value2 = ContentsErrorCode.MATCH_INPROGRESS;
+					value2 = ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
 					break;
 				case 180:
-					value2 = ContentsErrorCode.INVALID_MATCH_CONDITION;
+					value2 = ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
 					break;
 				case 181:
-					value2 = ContentsErrorCode.NO_INBOX_MSG;
+					value2 = ContentsErrorCode.MANAGEMENT_WORKING;
 					break;
 				case 182:
-					value2 = ContentsErrorCode.BINGO_MISSION_IN_PROGRESS;
+					value2 = ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
 					break;
 				case 183:
-					value2 = ContentsErrorCode.BINGO_MISSION_INVALID_TASK;
+					value2 = ContentsErrorCode.MAX_FRIENDSHIP_POINT;
 					break;
 				case 184:
-					value2 = ContentsErrorCode.APP_MIN_VERSION;
+					value2 = ContentsErrorCode.MAX_GOLEM_COUNT;
 					break;
 				case 185:
-					value2 = ContentsErrorCode.INVALID_CURRENCY_ACCOUNT;
+					value2 = ContentsErrorCode.NETWORK_STATE_UNSTABLE;
 					break;
 				case 186:
-					value2 = ContentsErrorCode.INVALID_SYNERGY;
+					value2 = ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
 					break;
 				case 187:
-					value2 = ContentsErrorCode.INVALID_BIRTH;
+					value2 = ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
 					break;
 				case 188:
-					value2 = ContentsErrorCode.NEED_MORE_BE;
+					value2 = ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
 					break;
 				case 189:
-					value2 = ContentsErrorCode.HAS_BEEN_ALREADY_NICKNAME_USED;
+					value2 = ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
 					break;
 				case 190:
-					value2 = ContentsErrorCode.RESOURCE_UPDATE_NEED;
+					value2 = ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
 					break;
 				case 191:
-					value2 = ContentsErrorCode.RETRY_LOGIN;
+					value2 = ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
 					break;
 				case 192:
-					value2 = ContentsErrorCode.BATTLE_SAVE_TARGET_ERROR;
+					value2 = ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
 					break;
 				case 193:
-					value2 = ContentsErrorCode.BATTLE_TARGET_ERROR;
+					value2 = ContentsErrorCode.NO_LAND_SUPPORTABLE;
 					break;
 				case 194:
-					value2 = ContentsErrorCode.ALREADY_PLAYING_RARERAID;
+					value2 = ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
 					break;
 				case 195:
-					value2 = ContentsErrorCode.BATTLE_CANT_RETRY_SWEEP;
+					value2 = ContentsErrorCode.NONE_LAND_DATATABLE;
 					break;
 				case 196:
-					value2 = ContentsErrorCode.ANS_BATTLE_METADATA_MISMATCH_NOTICE;
+					value2 = ContentsErrorCode.NOT_ACQUIRED_CLASS;
 					break;
 				case 197:
-					value2 = ContentsErrorCode.BINGO_MISSION_INVALID_TASK_2;
+					value2 = ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
 					break;
 				case 198:
-					value2 = ContentsErrorCode.ALREADY_OPEN_TREASURE;
+					value2 = ContentsErrorCode.NOT_COMPLETE_QUEST;
 					break;
 				case 199:
-					value2 = ContentsErrorCode.INVALID_EGG_INDEX;
+					value2 = ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
 					break;
 				case 200:
-					value2 = ContentsErrorCode.BATTLE_NEED_ALREADYCLEARED;
+					value2 = ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
 					break;
 				case 201:
-					value2 = ContentsErrorCode.EXIST_DEVICE;
+					value2 = ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
 					break;
 				case 202:
-					value2 = ContentsErrorCode.INVALID_ACCOUNT_ID_2;
+					value2 = ContentsErrorCode.NOT_ENOUGH_AP;
 					break;
 				case 203:
-					value2 = ContentsErrorCode.INVALID_ACCOUNT_PCINFO_COUNT_2;
+					value2 = ContentsErrorCode.NOT_ENOUGH_BOOK;
 					break;
 				case 204:
-					value2 = ContentsErrorCode.INVALID_TIME_OR_QUANTITY;
+					value2 = ContentsErrorCode.NOT_ENOUGH_ESSENCE;
 					break;
 				case 205:
-					value2 = ContentsErrorCode.INVALID_TIME;
+					value2 = ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
 					break;
 				case 206:
-					value2 = ContentsErrorCode.INVALID_BUQUANTITY;
+					value2 = ContentsErrorCode.NOT_ENOUGH_FOOD;
 					break;
 				case 207:
-					value2 = ContentsErrorCode.INVALID_QUANTITY;
+					value2 = ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
 					break;
 				case 208:
-					value2 = ContentsErrorCode.INVALID_ALERT_ID;
+					value2 = ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
 					break;
 				case 209:
-					value2 = ContentsErrorCode.ALREADY_BUMOVE_COMPLETE;
+					value2 = ContentsErrorCode.NOT_ENOUGH_ITEM;
 					break;
 				case 210:
-					value2 = ContentsErrorCode.DAILYLIMIT_BUMOVE;
+					value2 = ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
 					break;
 				case 211:
-					value2 = ContentsErrorCode.NOT_ENOUGH_BUMOVE_TICKET;
+					value2 = ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
 					break;
 				case 212:
-					value2 = ContentsErrorCode.ERROR_ALREADY_RUNNING_EVENT;
+					value2 = ContentsErrorCode.NOT_ENOUGH_PP;
 					break;
 				case 213:
-					value2 = ContentsErrorCode.INVALID_BUMOVE_ITEM_ID;
+					value2 = ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
 					break;
 				case 214:
-					value2 = ContentsErrorCode.INVALID_RAID_STAGE_ID;
+					value2 = ContentsErrorCode.NOT_ENOUGH_RESOURCES;
 					break;
 				case 215:
-					value2 = ContentsErrorCode.INVALID_RAID_RANK;
+					value2 = ContentsErrorCode.NOT_ENOUGH_RUBIT;
 					break;
 				case 216:
-					value2 = ContentsErrorCode.INVALID_BID_OR_FROM_BUMOVE_RAID_EVENT_SEQ_ID;
+					value2 = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
 					break;
 				case 217:
-					value2 = ContentsErrorCode.INVALID_BINGO_BOARD;
+					value2 = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
 					break;
 				case 218:
-					value2 = ContentsErrorCode.INVALID_BINGO_MISSION;
+					value2 = ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
 					break;
 				case 219:
-					value2 = ContentsErrorCode.ALREADY_BINGO_MISSION_COMPLETE;
+					value2 = ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
 					break;
 				case 220:
-					value2 = ContentsErrorCode.INVALID_BINGO_PROGRESS_DATA;
+					value2 = ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
 					break;
 				case 221:
-					value2 = ContentsErrorCode.INVALID_BINGO_PROGRESS_HISTORY;
+					value2 = ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
 					break;
 				case 222:
-					value2 = ContentsErrorCode.ALREADY_USED_INVITED;
+					value2 = ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
 					break;
 				case 223:
-					value2 = ContentsErrorCode.INVITED_FRIEND_DOESNOT_EXIST;
+					value2 = ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
 					break;
 				case 224:
-					value2 = ContentsErrorCode.INVALID_CODE;
+					value2 = ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
 					break;
 				case 225:
-					value2 = ContentsErrorCode.INVALID_BOARD_ID;
+					value2 = ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
 					break;
 				case 226:
-					value2 = ContentsErrorCode.INVALID_RESTAURANT;
+					value2 = ContentsErrorCode.NOT_EQUAL_APPID;
 					break;
 				case 227:
-					value2 = ContentsErrorCode.INVALID_FESTIVAL_EVENTID;
+					value2 = ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
 					break;
 				case 228:
-					value2 = ContentsErrorCode.INVALID_FESTIVAL_EVENTTYPE;
+					value2 = ContentsErrorCode.NOT_EQUIPITEM;
 					break;
 				case 229:
-					value2 = ContentsErrorCode.ANS_METADATA_INIT_MISMATCH;
+					value2 = ContentsErrorCode.NOT_EXIST_ARMORY;
 					break;
 				case 230:
-					value2 = ContentsErrorCode.ALREADY_ENTER_STAGE;
+					value2 = ContentsErrorCode.NOT_EXIST_NEW_MAIL;
 					break;
 				case 231:
-					value2 = ContentsErrorCode.UNABLE_ENTER_STAGE;
+					value2 = ContentsErrorCode.NOT_EXIST_QUEST;
 					break;
 				case 232:
-					value2 = ContentsErrorCode.UNABLE_BUY_SHOP;
+					value2 = ContentsErrorCode.NOT_HAVE_EVENT_ID;
 					break;
 				case 233:
-					value2 = ContentsErrorCode.SHOP_ITEM_EXPIRED;
+					value2 = ContentsErrorCode.NOT_IN_STAGE;
 					break;
 				case 234:
-					value2 = ContentsErrorCode.SHOP_ITEM_NOITEM;
+					value2 = ContentsErrorCode.NOT_INVASION_OPEN_TIME;
 					break;
 				case 235:
-					value2 = ContentsErrorCode.SERVERERROR_DATA_INTEGRITY;
+					value2 = ContentsErrorCode.NOT_OPENED_SITE;
 					break;
 				case 236:
-					value2 = ContentsErrorCode.INVALID_OPTIONAL_QUEST;
+					value2 = ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
 					break;
 				case 237:
-					value2 = ContentsErrorCode.INVALID_OPTIONALQUEST_SUBID;
+					value2 = ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
 					break;
 				case 238:
-					value2 = ContentsErrorCode.OPTIONAL_QUEST_ALREADY_COMPLETED;
+					value2 = ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
 					break;
 				case 239:
-					value2 = ContentsErrorCode.OPTIONAL_QUEST_ALREADY_STARTED;
+					value2 = ContentsErrorCode.NPC_FULL;
 					break;
 				case 240:
-					value2 = ContentsErrorCode.OPTIONAL_QUEST_ALREADY_DONE;
+					value2 = ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
 					break;
 				case 241:
-					value2 = ContentsErrorCode.INVALID_RESTAURANT_CHALLENGE_ID;
+					value2 = ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
 					break;
 				case 242:
-					value2 = ContentsErrorCode.INVALID_GACHATYPE;
+					value2 = ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
 					break;
 				case 243:
-					value2 = ContentsErrorCode.INVALID_GACHASTARTDATE;
+					value2 = ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
 					break;
 				case 244:
-					value2 = ContentsErrorCode.INVALID_GACHAENDDATE;
+					value2 = ContentsErrorCode.OVER_MAX_RESET_COUNT;
 					break;
 				case 245:
-					value2 = ContentsErrorCode.INVALID_GACHAITEMID;
+					value2 = ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
 					break;
 				case 246:
-					value2 = ContentsErrorCode.INVALID_GACHACOUNT;
+					value2 = ContentsErrorCode.PC_ALREADY_EXISTS;
 					break;
 				case 247:
-					value2 = ContentsErrorCode.ENOUGH_USER_LEVEL;
+					value2 = ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
 					break;
 				case 248:
-					value2 = ContentsErrorCode.ALREADY_DONE_TODAY;
+					value2 = ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
 					break;
 				case 249:
-					value2 = ContentsErrorCode.SHOP_PATCH_FAILED;
+					value2 = ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
 					break;
 				case 250:
-					value2 = ContentsErrorCode.INVALID_RANKING_TYPE;
+					value2 = ContentsErrorCode.RESOURCES_FULL;
 					break;
 				case 251:
-					value2 = ContentsErrorCode.INVALID_RACE_STAGE;
+					value2 = ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
 					break;
 				case 252:
-					value2 = ContentsErrorCode.RACE_IN_PROGRESS;
+					value2 = ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
 					break;
 				case 253:
-					value2 = ContentsErrorCode.RACE_NO_INPROGRESS;
+					value2 = ContentsErrorCode.RESTRICTION_USER;
 					break;
 				case 254:
-					value2 = ContentsErrorCode.RACE_NO_WIN_OR_LOSE;
+					value2 = ContentsErrorCode.SAME_CHATTING_CHANNEL;
 					break;
 				case 255:
-					value2 = ContentsErrorCode.RACE_ALREADY_LOSE;
+					value2 = ContentsErrorCode.SAME_PC;
 					break;
 				case 256:
-					value2 = ContentsErrorCode.ALEADY_WIN_OR_LOSE;
+					value2 = ContentsErrorCode.SAME_USER;
 					break;
 				case 257:
-					value2 = ContentsErrorCode.INVALID_YONSEI_GAME_TYPE;
+					value2 = ContentsErrorCode.SERVER_FULL;
 					break;
 				case 258:
-					value2 = ContentsErrorCode.INVALID_YONSEI_GAME_CATEGORY;
+					value2 = ContentsErrorCode.SHAREABLE_TIME_OVER;
 					break;
 				case 259:
-					value2 = ContentsErrorCode.INVALID_YONSEI_GAME_RESULT_TYPE;
+					value2 = ContentsErrorCode.SITE_FULL;
 					break;
 				case 260:
-					value2 = ContentsErrorCode.INVALID_YONSEI_GAME_POINT_TYPE;
+					value2 = ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
 					break;
 				case 261:
-					value2 = ContentsErrorCode.INVALID_YONSEI_GAME_KEY;
+					value2 = ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
 					break;
 				case 262:
-					value2 = ContentsErrorCode.YONSEI_GAME_OUT_OF_TRY;
+					value2 = ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
 					break;
 				case 263:
-					value2 = ContentsErrorCode.INVALID_YONSEI_GAME_POINT;
+					value2 = ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
 					break;
 				case 264:
-					value2 = ContentsErrorCode.YONSEI_GAME_QUIT_GAME;
+					value2 = ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
 					break;
 				case 265:
-					value2 = ContentsErrorCode.INVALID_RACE_RANK;
+					value2 = ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
 					break;
 				case 266:
-					value2 = ContentsErrorCode.NEED_MORE_POINT;
+					value2 = ContentsErrorCode.TOO_MANY_SEND_MAIL;
 					break;
 				case 267:
-					value2 = ContentsErrorCode.INVALID_YONSEI_DIRECT_GAME_RESULT;
+					value2 = ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
 					break;
 				case 268:
-					value2 = ContentsErrorCode.INVALID_YONSEI_DESIGN_KEY;
+					value2 = ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
 					break;
 				case 269:
-					value2 = ContentsErrorCode.INVALID_YONSEI_DESIGN_VALUE;
+					value2 = ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
 					break;
 				case 270:
-					value2 = ContentsErrorCode.INVALID_YONSEI_SAME_GAME;
+					value2 = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
 					break;
 				case 271:
-					value2 = ContentsErrorCode.INVALID_YONSEI_GAME_RETRY_IMPOSSIBLE;
+					value2 = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
 					break;
 				case 272:
-					value2 = ContentsErrorCode.INVALID_RACE_ID;
+					value2 = ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
 					break;
 				case 273:
-					value2 = ContentsErrorCode.INVALID_BUFF_SKILL_SUB_TYPE;
+					value2 = ContentsErrorCode.SYSTEM_FAULT;
 					break;
 				case 274:
-					value2 = ContentsErrorCode.INVALID_YONSEI_CURRENCY_TYPE;
+					value2 = ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
 					break;
 				case 275:
-					value2 = ContentsErrorCode.INVALID_BUFF_SKILL_CURRENCY_TYPE;
+					value2 = ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
 					break;
 				case 276:
-					value2 = ContentsErrorCode.INVALID_GAME_RESTAURANT_SHOP_ITEM;
+					value2 = ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
 					break;
 				case 277:
-					value2 = ContentsErrorCode.SHOP_NEED_GAME_POINT;
+					value2 = ContentsErrorCode.UNUSUAL_PLAY;
 					break;
 				case 278:
-					value2 = ContentsErrorCode.INVALID_GAME_CATEGORY;
+					value2 = ContentsErrorCode.VERIFY_DAMAGE_OVER;
 					break;
 				case 279:
-					value2 = ContentsErrorCode.NOT_BATTLE_APPLY;
+					value2 = ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
 					break;
 				case 280:
-					value2 = ContentsErrorCode.INVALID_RIVAL_USER;
+					value2 = ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
 					break;
 				case 281:
-					value2 = ContentsErrorCode.APPLY_ALEADY;
+					value2 = ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
 					break;
 				case 282:
-					value2 = ContentsErrorCode.RECEIVE_APPLY_LIST_ALEADY;
+					value2 = ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
 					break;
 				case 283:
-					value2 = ContentsErrorCode.APPLY_LIST_COUNT_MAX;
+					value2 = ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
 					break;
 				case 284:
-					value2 = ContentsErrorCode.INVALID_USER_RIVAL_APPLY_STEP;
+					value2 = ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
 					break;
 				case 285:
-					value2 = ContentsErrorCode.RIVAL_APPLY_OPPNENT_OUT_OF_RANGE;
+					value2 = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
 					break;
 				case 286:
-					value2 = ContentsErrorCode.INVALID_RIVAL_USER_2;
+					value2 = ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
 					break;
 				case 287:
-					value2 = ContentsErrorCode.RIVAL_INPROGRES_ALEADY;
+					value2 = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
 					break;
 				case 288:
-					value2 = ContentsErrorCode.TOO_MUCH_RIVAL_BATTLE_GIFT_BOX;
+					value2 = ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
 					break;
 				case 289:
-					value2 = ContentsErrorCode.NOT_VALID_TEAM;
+					value2 = ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
 					break;
 				case 290:
-					value2 = ContentsErrorCode.NO_DIRECT_RIVAL;
+					value2 = ContentsErrorCode.RUBIT_FULL;
 					break;
 				default:
 					// Any number outside the mapped range makes ThrowEnumException throw, so the
@@ -1115,7 +1115,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					source.ThrowEnumException(typeof(ContentsErrorCode), num);
 					// This assignment only keeps value2 definitely assigned. It is never stored,
 					// because the call above throws first.
-					value2 = ContentsErrorCode.ANS_UNKNOWN_ERROR;
+					value2 = ContentsErrorCode.UNKNOWN;
 					break;
 				}
 				instance.ErrorCode = value2;
@@ -1180,28 +1180,28 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				switch (num2)
 				{
 				case 0:
-					value3 = SpawnEventType.NONE;
+					value3 = SpawnEventType.STAGE;
 					break;
 				case 1:
-					value3 = SpawnEventType.START;
+					value3 = SpawnEventType.MONSTER;
 					break;
 				case 2:
-					value3 = SpawnEventType.BACKWARD;
+					value3 = SpawnEventType.DRACONIAN;
 					break;
 				case 3:
-					value3 = SpawnEventType.BATTLEWIN;
+					value3 = SpawnEventType.ENEMY;
 					break;
 				case 4:
-					value3 = SpawnEventType.BATTLELOSS;
+					value3 = SpawnEventType.HARVEST;
 					break;
 				case 5:
-					value3 = SpawnEventType.PALYEROPTION;
+					value3 = SpawnEventType.BREAK_IN;
 					break;
 				default:
 					source.ThrowEnumException(typeof(SpawnEventType), num2);
 					// This value only satisfies definite assignment. ThrowEnumException has
 					// already thrown by this point.
-					value3 = SpawnEventType.NONE;
+					value3 = SpawnEventType.STAGE;
 					break;
 				}
 				instance.SpawnEventType = value3;

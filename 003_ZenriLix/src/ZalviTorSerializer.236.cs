@@ -59,880 +59,880 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         // -1 is the one negative code. As a negative int32 it travels as a
                         // ten-byte varint, and ReadInt32 still returns -1 from it.
                         case -1:
-                            code = ZenriLix.ContentsErrorCode.None;
+                            code = ZenriLix.ContentsErrorCode.UNKNOWN;
                             break;
                         case 0:
-                            code = ZenriLix.ContentsErrorCode.Ok;
+                            code = ZenriLix.ContentsErrorCode.SUCCESS;
                             break;
                         case 1:
-                            code = ZenriLix.ContentsErrorCode.Unknown;
+                            code = ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
                             break;
                         case 2:
-                            code = ZenriLix.ContentsErrorCode.Account_DontExist_Id;
+                            code = ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
                             break;
                         case 3:
-                            code = ZenriLix.ContentsErrorCode.Account_Already_Account;
+                            code = ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
                             break;
                         case 4:
-                            code = ZenriLix.ContentsErrorCode.Account_Doesnt_Mach_Password;
+                            code = ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
                             break;
                         case 5:
-                            code = ZenriLix.ContentsErrorCode.Account_Alreay_Player;
+                            code = ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
                             break;
                         case 6:
-                            code = ZenriLix.ContentsErrorCode.Account_DontExist_AdultIdentity;
+                            code = ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
                             break;
                         case 7:
-                            code = ZenriLix.ContentsErrorCode.Account_DontMatch_AdultIdentity;
+                            code = ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
                             break;
                         case 8:
-                            code = ZenriLix.ContentsErrorCode.Name_Already_Exist;
+                            code = ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
                             break;
                         case 9:
-                            code = ZenriLix.ContentsErrorCode.NaN_Doesnt_Mach_NaSelection;
+                            code = ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
                             break;
                         case 10:
-                            code = ZenriLix.ContentsErrorCode.Name_Have_Bad_Word;
+                            code = ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
                             break;
                         case 11:
-                            code = ZenriLix.ContentsErrorCode.Name_Doesnt_Exist;
+                            code = ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
                             break;
                         case 12:
-                            code = ZenriLix.ContentsErrorCode.Player_Max_Count;
+                            code = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
                             break;
                         case 13:
-                            code = ZenriLix.ContentsErrorCode.Player_Create_Fail;
+                            code = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
                             break;
                         case 14:
-                            code = ZenriLix.ContentsErrorCode.Player_Delete_Fail;
+                            code = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
                             break;
                         case 15:
-                            code = ZenriLix.ContentsErrorCode.Player_Delete_Request_already;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
                             break;
                         case 16:
-                            code = ZenriLix.ContentsErrorCode.Player_Delete_NotRequest;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
                             break;
                         case 17:
-                            code = ZenriLix.ContentsErrorCode.Player_Delete_NotDay;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
                             break;
                         case 18:
-                            code = ZenriLix.ContentsErrorCode.Player_Delete_DontExist_DeletedAccount;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
                             break;
                         case 19:
-                            code = ZenriLix.ContentsErrorCode.Player_Select_DontExist_Player;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
                             break;
                         case 20:
-                            code = ZenriLix.ContentsErrorCode.Player_Select_Block_Player;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
                             break;
                         case 21:
-                            code = ZenriLix.ContentsErrorCode.Player_Already_Initialized;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
                             break;
                         case 22:
-                            code = ZenriLix.ContentsErrorCode.Player_SKill_DuplicatedIndex;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
                             break;
                         case 23:
-                            code = ZenriLix.ContentsErrorCode.Item_Pick_Fail_OverItemCount;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
                             break;
                         case 24:
-                            code = ZenriLix.ContentsErrorCode.Item_Pick_Fail_NotRight;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
                             break;
                         case 25:
-                            code = ZenriLix.ContentsErrorCode.Item_Drop_Unable_NpcNear;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
                             break;
                         case 26:
-                            code = ZenriLix.ContentsErrorCode.Drop_Not_Holded_Item;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
                             break;
                         case 27:
-                            code = ZenriLix.ContentsErrorCode.Item_Pick_Incorrect_Valid_Location;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
                             break;
                         case 28:
-                            code = ZenriLix.ContentsErrorCode.Item_Use_Not_Holded;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
                             break;
                         case 29:
-                            code = ZenriLix.ContentsErrorCode.Item_Use_Not_UsingItem;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
                             break;
                         case 30:
-                            code = ZenriLix.ContentsErrorCode.Item_Use_Is_Different_Sex;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
                             break;
                         case 31:
-                            code = ZenriLix.ContentsErrorCode.Item_Use_Over_WeightPoint_Of_Way;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
                             break;
                         case 32:
-                            code = ZenriLix.ContentsErrorCode.Item_Use_Over_WeightPoint_Of_Race;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
                             break;
                         case 33:
-                            code = ZenriLix.ContentsErrorCode.Item_Stand_Fail;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
                             break;
                         case 34:
-                            code = ZenriLix.ContentsErrorCode.Item_Drop_Fail;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
                             break;
                         case 35:
-                            code = ZenriLix.ContentsErrorCode.Item_UpgradeGrade_NeedJob;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
                             break;
                         case 36:
-                            code = ZenriLix.ContentsErrorCode.Item_UpgradeGrade_NeedLvMore;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
                             break;
                         case 37:
-                            code = ZenriLix.ContentsErrorCode.Item_UpgradeGrade_NeedLvLess;
+                            code = ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
                             break;
                         case 38:
-                            code = ZenriLix.ContentsErrorCode.Item_UpgradeGrade_FailLackGold;
+                            code = ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
                             break;
                         case 39:
-                            code = ZenriLix.ContentsErrorCode.Item_Create_Fail_Input_Item_Count;
+                            code = ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
                             break;
                         case 40:
-                            code = ZenriLix.ContentsErrorCode.Item_Create_Fail_Random_Mixture;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
                             break;
                         case 41:
-                            code = ZenriLix.ContentsErrorCode.Item_Create_Fail_Same_Input_Item;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
                             break;
                         case 42:
-                            code = ZenriLix.ContentsErrorCode.ItemCreate_Fail_Material_Mixture;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
                             break;
                         case 43:
-                            code = ZenriLix.ContentsErrorCode.ItemCreate_Fail_Lack_Item_OneOfMaterials;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
                             break;
                         case 44:
-                            code = ZenriLix.ContentsErrorCode.Item_Create_Fail_TheOtherError;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
                             break;
                         case 45:
-                            code = ZenriLix.ContentsErrorCode.Item_Create_NeedMore_ItemCount;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
                             break;
                         case 46:
-                            code = ZenriLix.ContentsErrorCode.Item_Create_Fail_Material_Mixture;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
                             break;
                         case 47:
-                            code = ZenriLix.ContentsErrorCode.Item_Create_Fail_OtherError;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
                             break;
                         case 48:
-                            code = ZenriLix.ContentsErrorCode.Item_Create_SameInputItem;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
                             break;
                         case 49:
-                            code = ZenriLix.ContentsErrorCode.Item_Enchant_NeedItem;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
                             break;
                         case 50:
-                            code = ZenriLix.ContentsErrorCode.Item_Enchant_Success;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
                             break;
                         case 51:
-                            code = ZenriLix.ContentsErrorCode.Item_Enchant_FailKeepLevel;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
                             break;
                         case 52:
-                            code = ZenriLix.ContentsErrorCode.Item_Enchant_FailDropLevel;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
                             break;
                         case 53:
-                            code = ZenriLix.ContentsErrorCode.Item_Enchant_FailInit;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
                             break;
                         case 54:
-                            code = ZenriLix.ContentsErrorCode.Item_Enchant_Maxlevel;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
                             break;
                         case 55:
-                            code = ZenriLix.ContentsErrorCode.Item_Repair_NeedGold;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
                             break;
                         case 56:
-                            code = ZenriLix.ContentsErrorCode.Item_Repair_Success;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
                             break;
                         case 57:
-                            code = ZenriLix.ContentsErrorCode.Item_Repair_NtNPC;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
                             break;
                         case 58:
-                            code = ZenriLix.ContentsErrorCode.Item_Repair_OtherError;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
                             break;
                         case 59:
-                            code = ZenriLix.ContentsErrorCode.Item_Repair_MaxLifeSpan;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
                             break;
                         case 60:
-                            code = ZenriLix.ContentsErrorCode.Item_Drag_UseSlotError;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
                             break;
                         case 61:
-                            code = ZenriLix.ContentsErrorCode.Item_Drag_IsUsingToBag;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
                             break;
                         case 62:
-                            code = ZenriLix.ContentsErrorCode.Item_Drag_IsBagToUsing;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
                             break;
                         case 63:
-                            code = ZenriLix.ContentsErrorCode.Item_Drag_IsDepository;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
                             break;
                         case 64:
-                            code = ZenriLix.ContentsErrorCode.Item_Drag_NowBank;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
                             break;
                         case 65:
-                            code = ZenriLix.ContentsErrorCode.Item_Drop_NotItem;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
                             break;
                         case 66:
-                            code = ZenriLix.ContentsErrorCode.Item_Separate_FailMemory;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
                             break;
                         case 67:
-                            code = ZenriLix.ContentsErrorCode.Item_Separate_SoManyItem;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
                             break;
                         case 68:
-                            code = ZenriLix.ContentsErrorCode.Item_Separate_NeedCountMore;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
                             break;
                         case 69:
-                            code = ZenriLix.ContentsErrorCode.Item_Separate_NonExsist_AtBag;
+                            code = ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
                             break;
                         case 70:
-                            code = ZenriLix.ContentsErrorCode.Item_Error;
+                            code = ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
                             break;
                         case 71:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_NeedNpc;
+                            code = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
                             break;
                         case 72:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_NeedGold;
+                            code = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
                             break;
                         case 73:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_WrongData;
+                            code = ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
                             break;
                         case 74:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_SuccessItem;
+                            code = ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
                             break;
                         case 75:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_SuccessMaterial;
+                            code = ZenriLix.ContentsErrorCode.DEPOT_FULL;
                             break;
                         case 76:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_NeedJob;
+                            code = ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
                             break;
                         case 77:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_NeedLvMore;
+                            code = ZenriLix.ContentsErrorCode.DO_CREATE_PC;
                             break;
                         case 78:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_NeedLvLess;
+                            code = ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
                             break;
                         case 79:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_Failkeep_Level;
+                            code = ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
                             break;
                         case 80:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_FailDrop_Level;
+                            code = ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
                             break;
                         case 81:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_FailInit;
+                            code = ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
                             break;
                         case 82:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_Max_Level;
+                            code = ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
                             break;
                         case 83:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_Success_Material;
+                            code = ZenriLix.ContentsErrorCode.END_EVENT_TIME;
                             break;
                         case 84:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_Success_Item;
+                            code = ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
                             break;
                         case 85:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_IsSpirit;
+                            code = ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
                             break;
                         case 86:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_Finish;
+                            code = ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
                             break;
                         case 87:
-                            code = ZenriLix.ContentsErrorCode.Item_Star_LessIngredient;
+                            code = ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
                             break;
                         case 88:
-                            code = ZenriLix.ContentsErrorCode.Item_NotExsist_SlotIndex;
+                            code = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
                             break;
                         case 89:
-                            code = ZenriLix.ContentsErrorCode.Item_Exchange_SmithItme;
+                            code = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
                             break;
                         case 90:
-                            code = ZenriLix.ContentsErrorCode.Item_Exchange_NeedSmith;
+                            code = ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
                             break;
                         case 91:
-                            code = ZenriLix.ContentsErrorCode.Item_Exchange_NotSmeIte;
+                            code = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
                             break;
                         case 92:
-                            code = ZenriLix.ContentsErrorCode.Item_Exchange_DifferentGrade;
+                            code = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
                             break;
                         case 93:
-                            code = ZenriLix.ContentsErrorCode.Item_Exchange_NoItem;
+                            code = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
                             break;
                         case 94:
-                            code = ZenriLix.ContentsErrorCode.Item_Exchange_NotEnough_BodyLetter;
+                            code = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
                             break;
                         case 95:
-                            code = ZenriLix.ContentsErrorCode.Item_Exchange_Failed_NotEqual;
+                            code = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
                             break;
                         case 96:
-                            code = ZenriLix.ContentsErrorCode.Item_Exchange_Failed_AlreadyDeposit;
+                            code = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
                             break;
                         case 97:
-                            code = ZenriLix.ContentsErrorCode.P_Move_CanNot_FromToCurrent;
+                            code = ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
                             break;
                         case 98:
-                            code = ZenriLix.ContentsErrorCode.P_Move_ClosedMap_NonAccess;
+                            code = ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
                             break;
                         case 99:
-                            code = ZenriLix.ContentsErrorCode.P_Move_CanNot_MoveToCurrent;
+                            code = ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
                             break;
                         case 100:
-                            code = ZenriLix.ContentsErrorCode.Creature_ByPassTeleport_NeedMoreItem;
+                            code = ZenriLix.ContentsErrorCode.FOOD_FULL;
                             break;
                         case 101:
-                            code = ZenriLix.ContentsErrorCode.Creature_ByPassTeleport_NeedMoreGold;
+                            code = ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
                             break;
                         case 102:
-                            code = ZenriLix.ContentsErrorCode.Player_ByPassTeleport_NPC;
+                            code = ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
                             break;
                         case 103:
-                            code = ZenriLix.ContentsErrorCode.Player_ByPassTeleport_Use_Item;
+                            code = ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
                             break;
                         case 104:
-                            code = ZenriLix.ContentsErrorCode.Player_ByPassTeleport_Use_EmptyCell;
+                            code = ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
                             break;
                         case 105:
-                            code = ZenriLix.ContentsErrorCode.Player_ByPassTeleport_Use_Item_Count;
+                            code = ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
                             break;
                         case 106:
-                            code = ZenriLix.ContentsErrorCode.Player_ByPassTeleport_NeedMoreGold;
+                            code = ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
                             break;
                         case 107:
-                            code = ZenriLix.ContentsErrorCode.Player_Return_Life;
+                            code = ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
                             break;
                         case 108:
-                            code = ZenriLix.ContentsErrorCode.Player_Resurrection_Position;
+                            code = ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
                             break;
                         case 109:
-                            code = ZenriLix.ContentsErrorCode.P_Key_CanNot_FromToCurrent;
+                            code = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
                             break;
                         case 110:
-                            code = ZenriLix.ContentsErrorCode.P_Key_ClosedMap_NonAccess;
+                            code = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
                             break;
                         case 111:
-                            code = ZenriLix.ContentsErrorCode.P_Key_CanNot_MoveToCurrent;
+                            code = ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
                             break;
                         case 112:
-                            code = ZenriLix.ContentsErrorCode.Player_Key_ByPassTeleport_NeedMoreItem;
+                            code = ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
                             break;
                         case 113:
-                            code = ZenriLix.ContentsErrorCode.P_Key_Success;
+                            code = ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
                             break;
                         case 114:
-                            code = ZenriLix.ContentsErrorCode.P_Dead_InvaidPosition;
+                            code = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
                             break;
                         case 115:
-                            code = ZenriLix.ContentsErrorCode.P_Spawn_AlreadyLogined;
+                            code = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
                             break;
                         case 116:
-                            code = ZenriLix.ContentsErrorCode.P_Spawn_NotMapInfo;
+                            code = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
                             break;
                         case 117:
-                            code = ZenriLix.ContentsErrorCode.P_Spawn_CanNotInvalidBlock;
+                            code = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
                             break;
                         case 118:
-                            code = ZenriLix.ContentsErrorCode.P_DigUp_Data;
+                            code = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
                             break;
                         case 119:
-                            code = ZenriLix.ContentsErrorCode.Trade_Ready_NeedMore_Gold;
+                            code = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
                             break;
                         case 120:
-                            code = ZenriLix.ContentsErrorCode.Trade_Ready_Fail;
+                            code = ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
                             break;
                         case 121:
-                            code = ZenriLix.ContentsErrorCode.Trade_Request_TargetAlready;
+                            code = ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
                             break;
                         case 122:
-                            code = ZenriLix.ContentsErrorCode.Trade_Accept_TargetNotCurrent;
+                            code = ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
                             break;
                         case 123:
-                            code = ZenriLix.ContentsErrorCode.Trade_Accept_NotExsist_TradeInfo;
+                            code = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
                             break;
                         case 124:
-                            code = ZenriLix.ContentsErrorCode.Trade_Accept_WaitFor_AboutSelf;
+                            code = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
                             break;
                         case 125:
-                            code = ZenriLix.ContentsErrorCode.Trade_Accept_WaitFor_AboutRequester;
+                            code = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
                             break;
                         case 126:
-                            code = ZenriLix.ContentsErrorCode.Trade_AcceptAbout_Fail;
+                            code = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
                             break;
                         case 127:
-                            code = ZenriLix.ContentsErrorCode.Trade_Check_Fail;
+                            code = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
                             break;
                         case 128:
-                            code = ZenriLix.ContentsErrorCode.Trade_Cancel_Fail;
+                            code = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
                             break;
                         case 129:
-                            code = ZenriLix.ContentsErrorCode.Trade_SourceTarget_Error;
+                            code = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
                             break;
                         case 130:
-                            code = ZenriLix.ContentsErrorCode.Trade_AlreadyList_Item;
+                            code = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
                             break;
                         case 131:
-                            code = ZenriLix.ContentsErrorCode.Trade_Discord_Gold_Fail;
+                            code = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
                             break;
                         case 132:
-                            code = ZenriLix.ContentsErrorCode.Trade_ListItem_DiffDealGold;
+                            code = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
                             break;
                         case 133:
-                            code = ZenriLix.ContentsErrorCode.Trade_Result_Item_OrGold;
+                            code = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
                             break;
                         case 134:
-                            code = ZenriLix.ContentsErrorCode.PShop_Sell_MaxItemCount;
+                            code = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
                             break;
                         case 135:
-                            code = ZenriLix.ContentsErrorCode.PShop_Sell_MaxGoldCount;
+                            code = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
                             break;
                         case 136:
-                            code = ZenriLix.ContentsErrorCode.PShop_NotEnough_BodyItem;
+                            code = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
                             break;
                         case 137:
-                            code = ZenriLix.ContentsErrorCode.PShop_NotEnough_SlotItem;
+                            code = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
                             break;
                         case 138:
-                            code = ZenriLix.ContentsErrorCode.PShop_Pick_Item_OrGold;
+                            code = ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
                             break;
                         case 139:
-                            code = ZenriLix.ContentsErrorCode.PShop_Buy_Item_OrGold;
+                            code = ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
                             break;
                         case 140:
-                            code = ZenriLix.ContentsErrorCode.PShop_BodyBuy_ReStart;
+                            code = ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
                             break;
                         case 141:
-                            code = ZenriLix.ContentsErrorCode.PShop_BodyBuy_WrongBag;
+                            code = ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
                             break;
                         case 142:
-                            code = ZenriLix.ContentsErrorCode.PShop_BodyBuy_WrongItem;
+                            code = ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
                             break;
                         case 143:
-                            code = ZenriLix.ContentsErrorCode.PShop_Scale_MaxCount_Available_Pshop;
+                            code = ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
                             break;
                         case 144:
-                            code = ZenriLix.ContentsErrorCode.PShop_Limit_Level;
+                            code = ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
                             break;
                         case 145:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillInfo_WrongName;
+                            code = ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
                             break;
                         case 146:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillInfo_WrongData;
+                            code = ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
                             break;
                         case 147:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillTrain_MaxLevel;
+                            code = ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
                             break;
                         case 148:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillTrain_AlreadyTrainig;
+                            code = ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
                             break;
                         case 149:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillTrain_NeedMoreLevel;
+                            code = ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
                             break;
                         case 150:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillTrain_NeedMoreExp;
+                            code = ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
                             break;
                         case 151:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillInfo_WrongIndex;
+                            code = ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
                             break;
                         case 152:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillInfo_NotSelectIndex;
+                            code = ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
                             break;
                         case 153:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillInfo_NotEquipMagicBook;
+                            code = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
                             break;
                         case 154:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillInfo_MarkArrange_WrongData;
+                            code = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
                             break;
                         case 155:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillInfo_ArrangeName_WrongData;
+                            code = ZenriLix.ContentsErrorCode.INVALID_PCID;
                             break;
                         case 156:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillEvolution_WrongIndex;
+                            code = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
                             break;
                         case 157:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillEvolution_BigterThanNextStep;
+                            code = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
                             break;
                         case 158:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillEvolution_WrongJobStep;
+                            code = ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
                             break;
                         case 159:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillEvolution_LessNextJobStepMargin;
+                            code = ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
                             break;
                         case 160:
-                            code = ZenriLix.ContentsErrorCode.Magic_SkillEvolution_NeedMoreGold;
+                            code = ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
                             break;
                         case 161:
-                            code = ZenriLix.ContentsErrorCode.Race_BanBossChange_ToAltar;
+                            code = ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
                             break;
                         case 162:
-                            code = ZenriLix.ContentsErrorCode.Race_ChangeMode_IsSameMode;
+                            code = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
                             break;
                         case 163:
-                            code = ZenriLix.ContentsErrorCode.Race_BanChangeMode_WorldBossNear;
+                            code = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
                             break;
                         case 164:
-                            code = ZenriLix.ContentsErrorCode.Race_BankChangeFeverTime_OtherError;
+                            code = ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
                             break;
                         case 165:
-                            code = ZenriLix.ContentsErrorCode.Race_IncreaseExp_WrongAmountData;
+                            code = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
                             break;
                         case 166:
-                            code = ZenriLix.ContentsErrorCode.StoreDeposit_Unknown_TargetInfo;
+                            code = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
                             break;
                         case 167:
-                            code = ZenriLix.ContentsErrorCode.StoreDeposit_NotEnough_Balance;
+                            code = ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
                             break;
                         case 168:
-                            code = ZenriLix.ContentsErrorCode.Status_MaxPoint;
+                            code = ZenriLix.ContentsErrorCode.INVALID_VISITOR;
                             break;
                         case 169:
-                            code = ZenriLix.ContentsErrorCode.Status_NotMyRace;
+                            code = ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
                             break;
                         case 170:
-                            code = ZenriLix.ContentsErrorCode.AttendanceCheck_Fail_NotEquip_Book;
+                            code = ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
                             break;
                         case 171:
-                            code = ZenriLix.ContentsErrorCode.AttendanceCheck_Fail_AleadyJoined;
+                            code = ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
                             break;
                         case 172:
-                            code = ZenriLix.ContentsErrorCode.AttendanceCheck_Fail_AreadyChecked;
+                            code = ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
                             break;
                         case 173:
-                            code = ZenriLix.ContentsErrorCode.AttendanceCheck_Join_RecvException;
+                            code = ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
                             break;
                         case 174:
-                            code = ZenriLix.ContentsErrorCode.AttendanceCheck_Check_RecvException;
+                            code = ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
                             break;
                         case 175:
-                            code = ZenriLix.ContentsErrorCode.AttendanceCheck_Fail_CheckCountLess;
+                            code = ZenriLix.ContentsErrorCode.INVENTORY_FULL;
                             break;
                         case 176:
-                            code = ZenriLix.ContentsErrorCode.AttendanceCheck_Fail_NeedRemainSlot;
+                            code = ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
                             break;
                         case 177:
-                            code = ZenriLix.ContentsErrorCode.AttendanceCheck_AleadyCompleteAll;
+                            code = ZenriLix.ContentsErrorCode.LAND_FULL;
                             break;
                         case 178:
-                            code = ZenriLix.ContentsErrorCode.Reward_noMoreReward;
+                            code = ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
                             break;
                         case 179:
-                            code = ZenriLix.ContentsErrorCode.Reward_NeedOpenPage;
+                            code = ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
                             break;
                         case 180:
-                            code = ZenriLix.ContentsErrorCode.Reward_TimeLock_NotOpened;
+                            code = ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
                             break;
                         case 181:
-                            code = ZenriLix.ContentsErrorCode.LetterOfHappiness_Unable_Send_Recursively;
+                            code = ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
                             break;
                         case 182:
-                            code = ZenriLix.ContentsErrorCode.Connect_LogOut_Full_Area_Map;
+                            code = ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
                             break;
                         case 183:
-                            code = ZenriLix.ContentsErrorCode.Connect_Login_Full_Area_Map;
+                            code = ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
                             break;
                         case 184:
-                            code = ZenriLix.ContentsErrorCode.Respawn_Start_Game;
+                            code = ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
                             break;
                         case 185:
-                            code = ZenriLix.ContentsErrorCode.Respawn_Change_Game;
+                            code = ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
                             break;
                         case 186:
-                            code = ZenriLix.ContentsErrorCode.OpenTable_Not_Have_NPC_Info;
+                            code = ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
                             break;
                         case 187:
-                            code = ZenriLix.ContentsErrorCode.OpenTable_Too_Long_Distance;
+                            code = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
                             break;
                         case 188:
-                            code = ZenriLix.ContentsErrorCode.GM_Command_Block_Player;
+                            code = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
                             break;
                         case 189:
-                            code = ZenriLix.ContentsErrorCode.GM_Command_Release_Player;
+                            code = ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
                             break;
                         case 190:
-                            code = ZenriLix.ContentsErrorCode.Respawn_Ready_Item;
+                            code = ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
                             break;
                         case 191:
-                            code = ZenriLix.ContentsErrorCode.Respawn_Success;
+                            code = ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
                             break;
                         case 192:
-                            code = ZenriLix.ContentsErrorCode.Respawn_Fail;
+                            code = ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
                             break;
                         case 193:
-                            code = ZenriLix.ContentsErrorCode.Respawn_Timeover;
+                            code = ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
                             break;
                         case 194:
-                            code = ZenriLix.ContentsErrorCode.Respawn_Error_State;
+                            code = ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
                             break;
                         case 195:
-                            code = ZenriLix.ContentsErrorCode.Respawn_Error_Hit;
+                            code = ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
                             break;
                         case 196:
-                            code = ZenriLix.ContentsErrorCode.Respawn_Error_Target;
+                            code = ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
                             break;
                         case 197:
-                            code = ZenriLix.ContentsErrorCode.Respawn_Error_Range;
+                            code = ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
                             break;
                         case 198:
-                            code = ZenriLix.ContentsErrorCode.Respawn_Errror_Position;
+                            code = ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
                             break;
                         case 199:
-                            code = ZenriLix.ContentsErrorCode.Respawn_Refuse;
+                            code = ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
                             break;
                         case 200:
-                            code = ZenriLix.ContentsErrorCode.BookLog_Update_Failed;
+                            code = ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
                             break;
                         case 201:
-                            code = ZenriLix.ContentsErrorCode.Skill_Info_Wrong_Step;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
                             break;
                         case 202:
-                            code = ZenriLix.ContentsErrorCode.Raid_Delete_Request_Success;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
                             break;
                         case 203:
-                            code = ZenriLix.ContentsErrorCode.Raid_Delete_No_Authority;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
                             break;
                         case 204:
-                            code = ZenriLix.ContentsErrorCode.Raid_Delete_Do_Not_Exist;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
                             break;
                         case 205:
-                            code = ZenriLix.ContentsErrorCode.Raid_Delete_Error;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
                             break;
                         case 206:
-                            code = ZenriLix.ContentsErrorCode.Raid_Already_Exist;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
                             break;
                         case 207:
-                            code = ZenriLix.ContentsErrorCode.Raid_Being_Joined;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
                             break;
                         case 208:
-                            code = ZenriLix.ContentsErrorCode.Raid_Beging_Build;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
                             break;
                         case 209:
-                            code = ZenriLix.ContentsErrorCode.Raid_Not_Exist;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
                             break;
                         case 210:
-                            code = ZenriLix.ContentsErrorCode.Raid_Not_Joined;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
                             break;
                         case 211:
-                            code = ZenriLix.ContentsErrorCode.Raid_Can_Not_Dismantle;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
                             break;
                         case 212:
-                            code = ZenriLix.ContentsErrorCode.Raid_Not_Guild_Leader;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
                             break;
                         case 213:
-                            code = ZenriLix.ContentsErrorCode.Raid_Old_Build;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
                             break;
                         case 214:
-                            code = ZenriLix.ContentsErrorCode.Raid_Can_Not_Leave;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
                             break;
                         case 215:
-                            code = ZenriLix.ContentsErrorCode.Raid_Not_Have_Authority;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
                             break;
                         case 216:
-                            code = ZenriLix.ContentsErrorCode.Raid_Can_Not_Register_Buff;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
                             break;
                         case 217:
-                            code = ZenriLix.ContentsErrorCode.Raid_Can_Not_Upgrade;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
                             break;
                         case 218:
-                            code = ZenriLix.ContentsErrorCode.Raid_NPC_already_registered;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
                             break;
                         case 219:
-                            code = ZenriLix.ContentsErrorCode.Raid_Already_In_Auction;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
                             break;
                         case 220:
-                            code = ZenriLix.ContentsErrorCode.Raid_Auction_Kakaobase_Send_Fail;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
                             break;
                         case 221:
-                            code = ZenriLix.ContentsErrorCode.Raid_Auction_Delay_Send_Error;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
                             break;
                         case 222:
-                            code = ZenriLix.ContentsErrorCode.Raid_Auction_Delay_Delete_Error;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
                             break;
                         case 223:
-                            code = ZenriLix.ContentsErrorCode.Raid_Auction_Delay_Update_Error;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
                             break;
                         case 224:
-                            code = ZenriLix.ContentsErrorCode.Raid_Auction_Delay_Dismantle;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
                             break;
                         case 225:
-                            code = ZenriLix.ContentsErrorCode.RaidBattle_Delete_Fail_Another_Person;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
                             break;
                         case 226:
-                            code = ZenriLix.ContentsErrorCode.RaidBattle_Delete_Fail_Not_Found;
+                            code = ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
                             break;
                         case 227:
-                            code = ZenriLix.ContentsErrorCode.SkillDamageBasic_Is_Not_Activated;
+                            code = ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
                             break;
                         case 228:
-                            code = ZenriLix.ContentsErrorCode.NotSelectedRaid;
+                            code = ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
                             break;
                         case 229:
-                            code = ZenriLix.ContentsErrorCode.Constellation_ItemIndex_Error;
+                            code = ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
                             break;
                         case 230:
-                            code = ZenriLix.ContentsErrorCode.Constellation_Not_Equal_St_Step;
+                            code = ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
                             break;
                         case 231:
-                            code = ZenriLix.ContentsErrorCode.Constellation_Not_Equal_St_Type;
+                            code = ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
                             break;
                         case 232:
-                            code = ZenriLix.ContentsErrorCode.Constellation_Over_StatusPoint;
+                            code = ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
                             break;
                         case 233:
-                            code = ZenriLix.ContentsErrorCode.Constellation_Item_Is_Not_Own;
+                            code = ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
                             break;
                         case 234:
-                            code = ZenriLix.ContentsErrorCode.Constellation_Is_Already_On_Upgrade_Now;
+                            code = ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
                             break;
                         case 235:
-                            code = ZenriLix.ContentsErrorCode.UnableUseItem_InThisArea;
+                            code = ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
                             break;
                         case 236:
-                            code = ZenriLix.ContentsErrorCode.RaidArea_EnterAlready;
+                            code = ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
                             break;
                         case 237:
-                            code = ZenriLix.ContentsErrorCode.RaidArea_ReservationAlready;
+                            code = ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
                             break;
                         case 238:
-                            code = ZenriLix.ContentsErrorCode.RaidArea_ReservationIsFull;
+                            code = ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
                             break;
                         case 239:
-                            code = ZenriLix.ContentsErrorCode.RaidBoss_HaveNotRight;
+                            code = ZenriLix.ContentsErrorCode.NPC_FULL;
                             break;
                         case 240:
-                            code = ZenriLix.ContentsErrorCode.RaidBoss_NotReady;
+                            code = ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
                             break;
                         case 241:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_AlreayCreated;
+                            code = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
                             break;
                         case 242:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_AlreadyJoined;
+                            code = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
                             break;
                         case 243:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_FullMember;
+                            code = ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
                             break;
                         case 244:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_ChannelException1;
+                            code = ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
                             break;
                         case 245:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_ChannelException2;
+                            code = ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
                             break;
                         case 246:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_ChannelException3;
+                            code = ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
                             break;
                         case 247:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_NotExistGuild;
+                            code = ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
                             break;
                         case 248:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_NotYetJoined;
+                            code = ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
                             break;
                         case 249:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_Unable_To_Exit;
+                            code = ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
                             break;
                         case 250:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_Not_Exist_Member;
+                            code = ZenriLix.ContentsErrorCode.RESOURCES_FULL;
                             break;
                         case 251:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_Not_Position;
+                            code = ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
                             break;
                         case 252:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_NotEnough_Joined;
+                            code = ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
                             break;
                         case 253:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_Dismounted_Now;
+                            code = ZenriLix.ContentsErrorCode.RESTRICTION_USER;
                             break;
                         case 254:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_Not_Found_This_Channel;
+                            code = ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
                             break;
                         case 255:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_Not_Yet_Created;
+                            code = ZenriLix.ContentsErrorCode.SAME_PC;
                             break;
                         case 256:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_Channel_Dismount;
+                            code = ZenriLix.ContentsErrorCode.SAME_USER;
                             break;
                         case 257:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_Chatting_Save_Message;
+                            code = ZenriLix.ContentsErrorCode.SERVER_FULL;
                             break;
                         case 258:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_Channel_Inspecting;
+                            code = ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
                             break;
                         case 259:
-                            code = ZenriLix.ContentsErrorCode.GuildMatch_Lacked_Summary;
+                            code = ZenriLix.ContentsErrorCode.SITE_FULL;
                             break;
                         case 260:
-                            code = ZenriLix.ContentsErrorCode.Claycoin_Ask_Exception;
+                            code = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
                             break;
                         case 261:
-                            code = ZenriLix.ContentsErrorCode.Nation_SetMemberState_You_Are_Not_General_Yet;
+                            code = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
                             break;
                         case 262:
-                            code = ZenriLix.ContentsErrorCode.Nation_SetMemberState_Only_Subgeneral_Adjustable_Generals;
+                            code = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
                             break;
                         case 263:
-                            code = ZenriLix.ContentsErrorCode.Nation_SetMemberState_General_Is_Adjustable;
+                            code = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
                             break;
                         case 264:
-                            code = ZenriLix.ContentsErrorCode.Nation_SetMemberState_You_Just_Can_Adjust_To_Subordinate;
+                            code = ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
                             break;
                         case 265:
-                            code = ZenriLix.ContentsErrorCode.Nation_SetMemberState_You_Are_Just_Adjustable_State_To_Normal;
+                            code = ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
                             break;
                         case 266:
-                            code = ZenriLix.ContentsErrorCode.Nation_SetLeaderGen_LordPosition_Is_Alive;
+                            code = ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
                             break;
                         case 267:
-                            code = ZenriLix.ContentsErrorCode.Nation_SetLeaderGen_Only_Subgeneral_Adjustable_Generals;
+                            code = ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
                             break;
                         case 268:
-                            code = ZenriLix.ContentsErrorCode.Nation_Doesnt_Exist_PositionInfo;
+                            code = ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
                             break;
                         case 269:
-                            code = ZenriLix.ContentsErrorCode.Receive_INVSERVER_PLAYER_NOT_EXIST;
+                            code = ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
                             break;
                         case 270:
-                            code = ZenriLix.ContentsErrorCode.NationFix_Nation_Is_Belongs_Other_Nation;
+                            code = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
                             break;
                         case 271:
-                            code = ZenriLix.ContentsErrorCode.NationFix_Target_Is_Already_Inspection;
+                            code = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
                             break;
                         case 272:
-                            code = ZenriLix.ContentsErrorCode.NationFix_Change_Inspection_Data_Fail;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
                             break;
                         case 273:
-                            code = ZenriLix.ContentsErrorCode.NationFix_Cancel_Inspection_Data_Fail;
+                            code = ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
                             break;
                         case 274:
-                            code = ZenriLix.ContentsErrorCode.NationFix_Apply_Inspection_Data_Fail;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
                             break;
                         case 275:
-                            code = ZenriLix.ContentsErrorCode.Homecoming_No_Saved_Position;
+                            code = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
                             break;
                         case 276:
-                            code = ZenriLix.ContentsErrorCode.Homecoming_Not_Found_Map;
+                            code = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
                             break;
                         case 277:
-                            code = ZenriLix.ContentsErrorCode.Homecoming_Have_No_Right;
+                            code = ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
                             break;
                         case 278:
-                            code = ZenriLix.ContentsErrorCode.Apply_Job_Content_Is_Wrong;
+                            code = ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
                             break;
                         case 279:
-                            code = ZenriLix.ContentsErrorCode.Check_Job_Content_Is_Wrong;
+                            code = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
                             break;
                         case 280:
-                            code = ZenriLix.ContentsErrorCode.Mount_Wrong_Mount_State;
+                            code = ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
                             break;
                         case 281:
-                            code = ZenriLix.ContentsErrorCode.Mount_Invalid_Map;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
                             break;
                         case 282:
-                            code = ZenriLix.ContentsErrorCode.BanSale_Fail_Save_Error;
+                            code = ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
                             break;
                         case 283:
-                            code = ZenriLix.ContentsErrorCode.BanSale_Fail_Match_User;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
                             break;
                         case 284:
-                            code = ZenriLix.ContentsErrorCode.BanSale_Fail_Not_Found_User;
+                            code = ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
                             break;
                         case 285:
-                            code = ZenriLix.ContentsErrorCode.BanSale_Fail_Already_Ban;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
                             break;
                         case 286:
-                            code = ZenriLix.ContentsErrorCode.BanSale_Fail_Not_Found_Ban_User;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
                             break;
                         case 287:
-                            code = ZenriLix.ContentsErrorCode.Fluctuation_Back_Effect_Faild;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
                             break;
                         case 288:
-                            code = ZenriLix.ContentsErrorCode.FluctuationCheat_Apply_Faild;
+                            code = ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
                             break;
                         case 289:
-                            code = ZenriLix.ContentsErrorCode.OverStatusPoint;
+                            code = ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
                             break;
                         case 290:
-                            code = ZenriLix.ContentsErrorCode.Get_HoploHelf_NotAbleReceive_OtherError;
+                            code = ZenriLix.ContentsErrorCode.RUBIT_FULL;
                             break;
                         default:
                             // protobuf-net's ThrowEnumException throws, so an unmapped result code

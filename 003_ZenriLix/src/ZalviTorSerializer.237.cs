@@ -68,25 +68,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
         StageFinishReason finishReasonValue = value.FinishReason;
         // RawValue_0 is treated as the default and is never written, so the RawValue_0 case inside
         // the switch cannot be reached from here.
-        if (finishReasonValue != StageFinishReason.RawValue_0)
+        if (finishReasonValue != StageFinishReason.GIVE_UP)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             switch (finishReasonValue)
             {
-                case StageFinishReason.RawValue_0:
-                    ProtoWriter.WriteInt32((int)StageFinishReason.RawValue_0, dest);
+                case StageFinishReason.GIVE_UP:
+                    ProtoWriter.WriteInt32((int)StageFinishReason.GIVE_UP, dest);
                     break;
-                case StageFinishReason.RawValue_1:
-                    ProtoWriter.WriteInt32((int)StageFinishReason.RawValue_1, dest);
+                case StageFinishReason.DEFEATED:
+                    ProtoWriter.WriteInt32((int)StageFinishReason.DEFEATED, dest);
                     break;
-                case StageFinishReason.RawValue_2:
-                    ProtoWriter.WriteInt32((int)StageFinishReason.RawValue_2, dest);
+                case StageFinishReason.CLEAR:
+                    ProtoWriter.WriteInt32((int)StageFinishReason.CLEAR, dest);
                     break;
-                case StageFinishReason.RawValue_3:
-                    ProtoWriter.WriteInt32((int)StageFinishReason.RawValue_3, dest);
+                case StageFinishReason.ONTIMER:
+                    ProtoWriter.WriteInt32((int)StageFinishReason.ONTIMER, dest);
                     break;
-                case StageFinishReason.RawValue_4:
-                    ProtoWriter.WriteInt32((int)StageFinishReason.RawValue_4, dest);
+                case StageFinishReason.SYSTEM_FAULT:
+                    ProtoWriter.WriteInt32((int)StageFinishReason.SYSTEM_FAULT, dest);
                     break;
                 default:
                     // A FinishReason outside RawValue_0 to RawValue_4, such as a value cast from
@@ -150,19 +150,19 @@ public sealed partial class ZalviTorSerializer : TypeModel
         InvasionShareResource invasionResourceForShareValue = value.InvasionResourceForShare;
         // RawValue_0 is omitted like FinishReason; any value outside RawValue_0 to RawValue_2
         // throws.
-        if (invasionResourceForShareValue != InvasionShareResource.RawValue_0)
+        if (invasionResourceForShareValue != InvasionShareResource.IMPOSSIBLE)
         {
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             switch (invasionResourceForShareValue)
             {
-                case InvasionShareResource.RawValue_0:
-                    ProtoWriter.WriteInt32((int)InvasionShareResource.RawValue_0, dest);
+                case InvasionShareResource.IMPOSSIBLE:
+                    ProtoWriter.WriteInt32((int)InvasionShareResource.IMPOSSIBLE, dest);
                     break;
-                case InvasionShareResource.RawValue_1:
-                    ProtoWriter.WriteInt32((int)InvasionShareResource.RawValue_1, dest);
+                case InvasionShareResource.FREE:
+                    ProtoWriter.WriteInt32((int)InvasionShareResource.FREE, dest);
                     break;
-                case InvasionShareResource.RawValue_2:
-                    ProtoWriter.WriteInt32((int)InvasionShareResource.RawValue_2, dest);
+                case InvasionShareResource.USE_MAGIC_STONE:
+                    ProtoWriter.WriteInt32((int)InvasionShareResource.USE_MAGIC_STONE, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, invasionResourceForShareValue);
@@ -315,20 +315,20 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     StageFinishReason newFinishReasonValue = default;
                     switch (finishReasonValue)
                     {
-                        case (int)StageFinishReason.RawValue_0:
-                            newFinishReasonValue = StageFinishReason.RawValue_0;
+                        case (int)StageFinishReason.GIVE_UP:
+                            newFinishReasonValue = StageFinishReason.GIVE_UP;
                             break;
-                        case (int)StageFinishReason.RawValue_1:
-                            newFinishReasonValue = StageFinishReason.RawValue_1;
+                        case (int)StageFinishReason.DEFEATED:
+                            newFinishReasonValue = StageFinishReason.DEFEATED;
                             break;
-                        case (int)StageFinishReason.RawValue_2:
-                            newFinishReasonValue = StageFinishReason.RawValue_2;
+                        case (int)StageFinishReason.CLEAR:
+                            newFinishReasonValue = StageFinishReason.CLEAR;
                             break;
-                        case (int)StageFinishReason.RawValue_3:
-                            newFinishReasonValue = StageFinishReason.RawValue_3;
+                        case (int)StageFinishReason.ONTIMER:
+                            newFinishReasonValue = StageFinishReason.ONTIMER;
                             break;
-                        case (int)StageFinishReason.RawValue_4:
-                            newFinishReasonValue = StageFinishReason.RawValue_4;
+                        case (int)StageFinishReason.SYSTEM_FAULT:
+                            newFinishReasonValue = StageFinishReason.SYSTEM_FAULT;
                             break;
                         default:
                             source.ThrowEnumException(typeof(StageFinishReason), finishReasonValue);
@@ -419,14 +419,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     InvasionShareResource newInvasionResourceForShareValue = default;
                     switch (invasionResourceForShareValue)
                     {
-                        case (int)InvasionShareResource.RawValue_0:
-                            newInvasionResourceForShareValue = InvasionShareResource.RawValue_0;
+                        case (int)InvasionShareResource.IMPOSSIBLE:
+                            newInvasionResourceForShareValue = InvasionShareResource.IMPOSSIBLE;
                             break;
-                        case (int)InvasionShareResource.RawValue_1:
-                            newInvasionResourceForShareValue = InvasionShareResource.RawValue_1;
+                        case (int)InvasionShareResource.FREE:
+                            newInvasionResourceForShareValue = InvasionShareResource.FREE;
                             break;
-                        case (int)InvasionShareResource.RawValue_2:
-                            newInvasionResourceForShareValue = InvasionShareResource.RawValue_2;
+                        case (int)InvasionShareResource.USE_MAGIC_STONE:
+                            newInvasionResourceForShareValue = InvasionShareResource.USE_MAGIC_STONE;
                             break;
                         default:
                             source.ThrowEnumException(typeof(InvasionShareResource), invasionResourceForShareValue);

@@ -44,11 +44,11 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     // newly added kind fails here until a case is added for it.
                     switch (__var_Packet_ZalviTor_GCCompleteToDispatchStageAnsPacket_RetryableKind_tmp)
                     {
-                        case 0: var_Packet_ZalviTor_GCCompleteToDispatchStageAnsPacket_RetryableKind_tmp = ZenriLix.RetryableKind.none; break;
-                        case 1: var_Packet_ZalviTor_GCCompleteToDispatchStageAnsPacket_RetryableKind_tmp = ZenriLix.RetryableKind.immediatelyRetryable; break;
-                        case 2: var_Packet_ZalviTor_GCCompleteToDispatchStageAnsPacket_RetryableKind_tmp = ZenriLix.RetryableKind.retryableAfterDelayMs; break;
-                        case 3: var_Packet_ZalviTor_GCCompleteToDispatchStageAnsPacket_RetryableKind_tmp = ZenriLix.RetryableKind.retryableAfterDelayUntilNextResetTimeMs; break;
-                        case 4: var_Packet_ZalviTor_GCCompleteToDispatchStageAnsPacket_RetryableKind_tmp = ZenriLix.RetryableKind.retryableAfterDelayUntilEpochTimeHourMs; break;
+                        case 0: var_Packet_ZalviTor_GCCompleteToDispatchStageAnsPacket_RetryableKind_tmp = ZenriLix.RetryableKind.RETRYABLE; break;
+                        case 1: var_Packet_ZalviTor_GCCompleteToDispatchStageAnsPacket_RetryableKind_tmp = ZenriLix.RetryableKind.NO_RETRYABLE_LANDEVENT_TIMEOVER; break;
+                        case 2: var_Packet_ZalviTor_GCCompleteToDispatchStageAnsPacket_RetryableKind_tmp = ZenriLix.RetryableKind.NO_RETRYABLE_LANDEVENT_CLEARED; break;
+                        case 3: var_Packet_ZalviTor_GCCompleteToDispatchStageAnsPacket_RetryableKind_tmp = ZenriLix.RetryableKind.NO_RETRYABLE_LAND_DELETED; break;
+                        case 4: var_Packet_ZalviTor_GCCompleteToDispatchStageAnsPacket_RetryableKind_tmp = ZenriLix.RetryableKind.NO_RETRYABLE_LAND_LEVEL_LIMIT; break;
                         default: source.ThrowEnumException(typeof(ZenriLix.RetryableKind), __var_Packet_ZalviTor_GCCompleteToDispatchStageAnsPacket_RetryableKind_tmp); break;
                     }
                     instance.RetryableKind = var_Packet_ZalviTor_GCCompleteToDispatchStageAnsPacket_RetryableKind_tmp;

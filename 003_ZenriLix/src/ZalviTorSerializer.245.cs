@@ -26,7 +26,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
     // Success is never written. A reply holding ERROR_CODE_SUCCESS serialises to an empty body, so
     // the reading side must treat a missing field 1 as success. Any other code always produces
     // exactly one field.
-    if (value != ContentsErrorCode.ERROR_CODE_SUCCESS)
+    if (value != ContentsErrorCode.SUCCESS)
     {
       // The field header goes out before the value is mapped. If the value is unknown, the header
       // is already in the stream when the exception below is thrown, so that writer's output
@@ -39,887 +39,887 @@ public sealed partial class ZalviTorSerializer : TypeModel {
       {
       // This is the only negative code. A negative int32 is sign-extended to 64 bits as a varint,
       // so -1 costs ten bytes on the wire, against one byte for 0 to 127.
-      case ContentsErrorCode.AUTO_GENERALINFOLOAD_FAIL:
+      case ContentsErrorCode.UNKNOWN:
         ProtoWriter.WriteInt32(-1, writer);
         return;
       // The check above already sends success past this switch, so this mapping to 0 only records
       // where success sits in the numbering.
-      case ContentsErrorCode.ERROR_CODE_SUCCESS:
+      case ContentsErrorCode.SUCCESS:
         ProtoWriter.WriteInt32(0, writer);
         return;
       // Codes from here up to 127 fit in a single varint byte.
-      case ContentsErrorCode.ERROR_CODE_KEYFORENCRYPTNOTEXISTING:
+      case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
         ProtoWriter.WriteInt32(1, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ENCRYPTEDMESSAGEINVALID:
+      case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
         ProtoWriter.WriteInt32(2, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNTEXISTING:
+      case ContentsErrorCode.COMMON_INVALID_VALUE:
         ProtoWriter.WriteInt32(3, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALIDACCOUNT:
+      case ContentsErrorCode.COMMON_INVALID_COMMAND:
         ProtoWriter.WriteInt32(4, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALIDPASSWORD:
+      case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
         ProtoWriter.WriteInt32(5, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DBERROR:
+      case ContentsErrorCode.COMMON_ALREADY_EXISTS:
         ProtoWriter.WriteInt32(6, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SWITCHSERVER:
+      case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
         ProtoWriter.WriteInt32(7, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNTFORBIDDEN:
+      case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
         ProtoWriter.WriteInt32(8, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_WRONGVERIFYSTEP:
+      case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
         ProtoWriter.WriteInt32(9, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_WRITELOGDB_FAIL:
+      case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
         ProtoWriter.WriteInt32(10, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCESSSERVERDB_FAIL:
+      case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
         ProtoWriter.WriteInt32(11, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_EXTRAAPPCLOSED:
+      case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
         ProtoWriter.WriteInt32(12, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_FAILLOGINSERVER:
+      case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
         ProtoWriter.WriteInt32(13, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CHARACTERLIMIT:
+      case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
         ProtoWriter.WriteInt32(14, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_PK_ACCOUNTFORBIDDEN:
+      case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
         ProtoWriter.WriteInt32(15, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_BAD_CONFIRMNUMBER1:
+      case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
         ProtoWriter.WriteInt32(16, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_BAD_CONFIRMNUMBER2:
+      case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
         ProtoWriter.WriteInt32(17, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_BAD_CONFIRMNUMBER3:
+      case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
         ProtoWriter.WriteInt32(18, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_YTAUTHENTICATION:
+      case ContentsErrorCode.ALREADY_DELETE_FRIEND:
         ProtoWriter.WriteInt32(19, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SA_VERIFY_HASH_FAILED:
+      case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
         ProtoWriter.WriteInt32(20, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SA_CHECK_FAILED:
+      case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
         ProtoWriter.WriteInt32(21, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SA_CONDITION_FAIL:
+      case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
         ProtoWriter.WriteInt32(22, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SA_PRIRAVIO_INTERNAL_ERROR:
+      case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
         ProtoWriter.WriteInt32(23, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SA_VERIFY_DIGITIAL_SIGNATURE_FAILED:
+      case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
         ProtoWriter.WriteInt32(24, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SA_AGSIG_NOT_FOUND:
+      case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
         ProtoWriter.WriteInt32(25, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SA_ERROR_BEV_BLACKLISTED:
+      case ContentsErrorCode.ALREADY_FRIEND:
         ProtoWriter.WriteInt32(26, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_CLOSED:
+      case ContentsErrorCode.ALREADY_HAVE_GUILD:
         ProtoWriter.WriteInt32(27, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_SLEEP:
+      case ContentsErrorCode.ALREADY_MAX_GRADE:
         ProtoWriter.WriteInt32(28, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_REGISTER_AUTH_FAIL:
+      case ContentsErrorCode.ALREADY_MAX_LEVEL:
         ProtoWriter.WriteInt32(29, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_REGISTER_DB_FAIL:
+      case ContentsErrorCode.ALREADY_OPENED_SITE:
         ProtoWriter.WriteInt32(30, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_REGISTER_LOG_DB_FAIL:
+      case ContentsErrorCode.ALREADY_PROCESSED:
         ProtoWriter.WriteInt32(31, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_CHANGE_DB_FAIL:
+      case ContentsErrorCode.ALREADY_READ_MAIL:
         ProtoWriter.WriteInt32(32, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_CHANGE_LOG_DB_FAIL:
+      case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
         ProtoWriter.WriteInt32(33, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_CHANGE_ALREADY_EXIST:
+      case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
         ProtoWriter.WriteInt32(34, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_CHANGE_NOT_EXIST:
+      case ContentsErrorCode.ALREADY_SUPPORTED:
         ProtoWriter.WriteInt32(35, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_CHANGE_NOT_EXIST_IN_GAME_DB:
+      case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
         ProtoWriter.WriteInt32(36, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_CHANGE_ALREADY_WANT_CHANGE:
+      case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
         ProtoWriter.WriteInt32(37, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_CHANGE_ALREADY_ACTIVATE:
+      case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
         ProtoWriter.WriteInt32(38, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_CHANGE_GAME_CHAR_EXIST:
+      case ContentsErrorCode.BUILDING_NOT_EXISTS:
         ProtoWriter.WriteInt32(39, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_CHANGE_NOT_ENOUGH_MONEY:
+      case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
         ProtoWriter.WriteInt32(40, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_CHANGE_ACCOUNT_UPDATE_FAILED:
+      case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
         ProtoWriter.WriteInt32(41, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DEV_DATABASE_SHUTDOWN_NOW:
+      case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
         ProtoWriter.WriteInt32(42, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_FENRETO_UNAVAILABLE:
+      case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
         ProtoWriter.WriteInt32(43, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_FENRETO_NOTEXIST:
+      case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
         ProtoWriter.WriteInt32(44, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_PARENT_NOT_APPROVED:
+      case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
         ProtoWriter.WriteInt32(45, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCESS_LIMITED:
+      case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
         ProtoWriter.WriteInt32(46, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_FENRETO_OVER_SESSION_COUNT:
+      case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
         ProtoWriter.WriteInt32(47, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_FENRETO_NOT_GOOD_MEMBERSHIP:
+      case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
         ProtoWriter.WriteInt32(48, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_FENRETO_SERVER_FULL:
+      case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
         ProtoWriter.WriteInt32(49, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_FENRETO_OUT_OF_CASH:
+      case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
         ProtoWriter.WriteInt32(50, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_FENRETO_USED_LIMITED_TIME_TICKET:
+      case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
         ProtoWriter.WriteInt32(51, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_FENRETO_CANNOT_CREATE_BILL:
+      case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
         ProtoWriter.WriteInt32(52, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_FENRETO_UNKNOWN_PRODUCT:
+      case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
         ProtoWriter.WriteInt32(53, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_FENRETO_UNKNOWN_ERROR:
+      case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
         ProtoWriter.WriteInt32(54, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_KTH_WRONG_PARAMETER:
+      case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
         ProtoWriter.WriteInt32(55, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_KTH_LOGERROR:
+      case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
         ProtoWriter.WriteInt32(56, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_KTH_BILLERROR:
+      case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
         ProtoWriter.WriteInt32(57, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_KTH_NOT_SUPPORTED:
+      case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
         ProtoWriter.WriteInt32(58, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_KTH_CONNECTION_ERROR:
+      case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
         ProtoWriter.WriteInt32(59, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_KTH_ETC:
+      case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
         ProtoWriter.WriteInt32(60, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_KTH_ALREADY_LOGIN:
+      case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
         ProtoWriter.WriteInt32(61, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_KTH_NOT_AVAILABLE_IP:
+      case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
         ProtoWriter.WriteInt32(62, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_KTH_NO_CASH:
+      case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
         ProtoWriter.WriteInt32(63, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_KTH_END_OF_SERVICE:
+      case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
         ProtoWriter.WriteInt32(64, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_KTH_CONTINUOUSLY_EXCEED_DAY_USE_HOURS:
+      case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
         ProtoWriter.WriteInt32(65, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_KTH_CONTRINUOUSLY_EXCEED_USE_HOURS:
+      case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
         ProtoWriter.WriteInt32(66, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_SERVER_VERSION:
+      case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
         ProtoWriter.WriteInt32(67, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_KTH_SHUTDOWNPC:
+      case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
         ProtoWriter.WriteInt32(68, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CHARACTER_EXIST:
+      case ContentsErrorCode.CANT_USE_SCRIPT:
         ProtoWriter.WriteInt32(69, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EMPTY_SLOT:
+      case ContentsErrorCode.CHATTING_CHANNEL_FULL:
         ProtoWriter.WriteInt32(70, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_CHARACTER:
+      case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
         ProtoWriter.WriteInt32(71, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_CREATE_GSTAR_ITEM_ONCE:
+      case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
         ProtoWriter.WriteInt32(72, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_PARENT_CHECK_TIMEOUT:
+      case ContentsErrorCode.CREATED_CSV_FILE:
         ProtoWriter.WriteInt32(73, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ANSWER_REPEAT:
+      case ContentsErrorCode.DELETED_CHARACTER:
         ProtoWriter.WriteInt32(74, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DELAY_UNAVAILABLE:
+      case ContentsErrorCode.DEPOT_FULL:
         ProtoWriter.WriteInt32(75, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DUPLICATE_DELIVERYSERIALNUMBER:
+      case ContentsErrorCode.DIFFERENT_FACTION:
         ProtoWriter.WriteInt32(76, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DUPLICATE_BILLSERIALNUMBER:
+      case ContentsErrorCode.DO_CREATE_PC:
         ProtoWriter.WriteInt32(77, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_USER_NOT_LOGOUT_YET:
+      case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
         ProtoWriter.WriteInt32(78, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SECURITY_SERVER_ERROR:
+      case ContentsErrorCode.DONT_HAVE_GUILD:
         ProtoWriter.WriteInt32(79, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_UNABLE_TO_LOGIN_TO_ZONE_INSPECTION:
+      case ContentsErrorCode.DONT_HAVE_LAND:
         ProtoWriter.WriteInt32(80, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACCOUNT_RETRIEVEPASSWORD:
+      case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
         ProtoWriter.WriteInt32(81, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CMCC_NOT_BELONG_TO_THE_AREA:
+      case ContentsErrorCode.DUPLICATE_GUILD_NAME:
         ProtoWriter.WriteInt32(82, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CMCC_SYSTEM_ABNORMAL:
+      case ContentsErrorCode.END_EVENT_TIME:
         ProtoWriter.WriteInt32(83, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CMCC_FEE_POINT_IS_TOO_FEW:
+      case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
         ProtoWriter.WriteInt32(84, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CMCC_THE_NUMBER_NOT_EXISTS:
+      case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
         ProtoWriter.WriteInt32(85, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CMCC_SYSTEM_ERROR:
+      case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
         ProtoWriter.WriteInt32(86, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CMCC_NUMBER_IS_CLOSED:
+      case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
         ProtoWriter.WriteInt32(87, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_CHARACTER_SLOT_FULL:
+      case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
         ProtoWriter.WriteInt32(88, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_CHARACTER_DB_INFO:
+      case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
         ProtoWriter.WriteInt32(89, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DO_NOT_INIT_CHARACTER:
+      case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
         ProtoWriter.WriteInt32(90, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_VERSUSERVER:
+      case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
         ProtoWriter.WriteInt32(91, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_MOVE_SLOT:
+      case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
         ProtoWriter.WriteInt32(92, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_MOVE_DEST_SLOT:
+      case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
         ProtoWriter.WriteInt32(93, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_A_SQUADRAN_LEGINON:
+      case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
         ProtoWriter.WriteInt32(94, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_DISABLED_PERSON:
+      case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
         ProtoWriter.WriteInt32(95, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_ENOUGH_MONEY:
+      case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
         ProtoWriter.WriteInt32(96, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_SIMPLANT:
+      case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
         ProtoWriter.WriteInt32(97, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_PRODUCT_LINE_EMPTY:
+      case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
         ProtoWriter.WriteInt32(98, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OVER_MAXCOUNT:
+      case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
         ProtoWriter.WriteInt32(99, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_EXIST_DATA:
+      case ContentsErrorCode.FOOD_FULL:
         ProtoWriter.WriteInt32(100, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_RANKERS_NOT_EXIST_DATA:
+      case ContentsErrorCode.FOOD_RESOURCES_FULL:
         ProtoWriter.WriteInt32(101, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_PARAMETER:
+      case ContentsErrorCode.FRIEND_LIST_FULL:
         ProtoWriter.WriteInt32(102, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_HERO:
+      case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
         ProtoWriter.WriteInt32(103, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_HAVE_EQUIP:
+      case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
         ProtoWriter.WriteInt32(104, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_ENOUGH_STRATEGY_POINT:
+      case ContentsErrorCode.HAVE_TO_HARVEST:
         ProtoWriter.WriteInt32(105, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_HAVE_PAGE:
+      case ContentsErrorCode.INCLUDE_DEAD_NPC:
         ProtoWriter.WriteInt32(106, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_SET_HERO_EQUIP:
+      case ContentsErrorCode.INVALID_BUILDING_LEVEL:
         ProtoWriter.WriteInt32(107, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OVER_MAX_ECHELON_LIMIT:
+      case ContentsErrorCode.INVALID_CASHDATA:
         ProtoWriter.WriteInt32(108, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_HAVE_EQUIP_PAGE:
+      case ContentsErrorCode.INVALID_CASHITEM_DATA:
         ProtoWriter.WriteInt32(109, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_HAVE_MODIFY_RATE:
+      case ContentsErrorCode.INVALID_CASHITEM_ID:
         ProtoWriter.WriteInt32(110, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ASSIGNED:
+      case ContentsErrorCode.INVALID_CHANNEL:
         ProtoWriter.WriteInt32(111, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_IDENTITY:
+      case ContentsErrorCode.INVALID_CLEAR_LEVEL:
         ProtoWriter.WriteInt32(112, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_STATUS:
+      case ContentsErrorCode.INVALID_COST_TYPE:
         ProtoWriter.WriteInt32(113, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_RANK:
+      case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
         ProtoWriter.WriteInt32(114, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_LEVEL:
+      case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
         ProtoWriter.WriteInt32(115, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_EQUIP:
+      case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
         ProtoWriter.WriteInt32(116, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_HAVE_WORK:
+      case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
         ProtoWriter.WriteInt32(117, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_IS_MAXIMUM:
+      case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
         ProtoWriter.WriteInt32(118, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_ACHIEVEMENT:
+      case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
         ProtoWriter.WriteInt32(119, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_CASH_ITEMSHOP:
+      case ContentsErrorCode.INVALID_EQUIP_SLOT:
         ProtoWriter.WriteInt32(120, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_EXIST_SECRETEQUIPMENT:
+      case ContentsErrorCode.INVALID_EVENT_ID:
         ProtoWriter.WriteInt32(121, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_AMBIGUOUS_IDENTITY:
+      case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
         ProtoWriter.WriteInt32(122, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DEVELOPMENT_UP_OVER:
+      case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
         ProtoWriter.WriteInt32(123, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SELECT_SELECTION_INDEX_OVER_MINIVALUE:
+      case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
         ProtoWriter.WriteInt32(124, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SELECT_SELECTION_INDEX_OVER_MAXVALUE:
+      case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
         ProtoWriter.WriteInt32(125, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OVER_MAX_INVENTORY_SLOT:
+      case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
         ProtoWriter.WriteInt32(126, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OVERFILL_ADDITIONAL_QUEST_LIMITED:
+      case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
         ProtoWriter.WriteInt32(127, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ADDITIONAL_QUEST_CONDITION_WRONG:
+      case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
         // From 128 onward the varint needs two bytes. For example, 128 is sent as 0x80 0x01, the
         // low seven bits first with the continuation bit set.
         ProtoWriter.WriteInt32(128, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_EXPIRE_SOULQUEST:
+      case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
         ProtoWriter.WriteInt32(129, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ENCHANT_FAIL:
+      case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
         ProtoWriter.WriteInt32(130, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ENCHANT_TRANSCEND_FAIL:
+      case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
         ProtoWriter.WriteInt32(131, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_EQUIP:
+      case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
         ProtoWriter.WriteInt32(132, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_ITEM:
+      case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
         ProtoWriter.WriteInt32(133, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_LACK_OF_ITEM:
+      case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
         ProtoWriter.WriteInt32(134, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_OPENED_ADDITIONAL_QUEST:
+      case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
         ProtoWriter.WriteInt32(135, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CONDITION_NOT_FULFILLED:
+      case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
         ProtoWriter.WriteInt32(136, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ADDITIONAL_QUEST_STATUS_WRONG:
+      case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
         ProtoWriter.WriteInt32(137, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_RECEIVED_ADDITIONAL_QUEST_REWARD:
+      case ContentsErrorCode.INVALID_ITEM_AMOUNT:
         ProtoWriter.WriteInt32(138, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ADDITIONAL_QUEST_VALUES_DONT_EXIST:
+      case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
         ProtoWriter.WriteInt32(139, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_TOKEN:
+      case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
         ProtoWriter.WriteInt32(140, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_ENCHANTINVALID_EQUIP:
+      case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
         ProtoWriter.WriteInt32(141, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OVER_MAX_LEVEL:
+      case ContentsErrorCode.INVALID_ITEM_LEVEL:
         ProtoWriter.WriteInt32(142, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OVER_MAX_SOCKET:
+      case ContentsErrorCode.INVALID_ITEM_ID:
         ProtoWriter.WriteInt32(143, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OVER_MAX_SKILL:
+      case ContentsErrorCode.INVALID_INVASION_ATTACKER:
         ProtoWriter.WriteInt32(144, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OVER_MAX_DEFINE:
+      case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
         ProtoWriter.WriteInt32(145, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_REFUSAL_ACTION:
+      case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
         ProtoWriter.WriteInt32(146, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_LACK_OF_CORE:
+      case ContentsErrorCode.INVALID_LAND_INDEX:
         ProtoWriter.WriteInt32(147, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_CORE:
+      case ContentsErrorCode.INVALID_MAIL_ID:
         ProtoWriter.WriteInt32(148, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_GACHA:
+      case ContentsErrorCode.INVALID_MAIL_LENGTH:
         ProtoWriter.WriteInt32(149, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_APPEND_SELECTION:
+      case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
         ProtoWriter.WriteInt32(150, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_TARGET:
+      case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
         ProtoWriter.WriteInt32(151, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_STRATEGY_STRING_INDEX:
+      case ContentsErrorCode.INVALID_PC_CLASS:
         ProtoWriter.WriteInt32(152, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ENABLE_LOCK_TARGET_ONLY:
+      case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
         ProtoWriter.WriteInt32(153, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ENABLE_LOCK_COOLTIME:
+      case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
         ProtoWriter.WriteInt32(154, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_BLESSINVALID_EQUIP:
+      case ContentsErrorCode.INVALID_PCID:
         ProtoWriter.WriteInt32(155, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_LACK_OF_ENCHANT_SPIRIT:
+      case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
         ProtoWriter.WriteInt32(156, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_ENCHANT_STONE:
+      case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
         ProtoWriter.WriteInt32(157, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_SYNERGY:
+      case ContentsErrorCode.INVALID_SPAWN_DATA:
         ProtoWriter.WriteInt32(158, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_COMBINE:
+      case ContentsErrorCode.INVALID_SPOT_ID:
         ProtoWriter.WriteInt32(159, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_TREE:
+      case ContentsErrorCode.INVALID_STAGE_ID:
         ProtoWriter.WriteInt32(160, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ENABLE_NOT_LOCK_COOLTIME:
+      case ContentsErrorCode.INVALID_STAGE_REWARD:
         ProtoWriter.WriteInt32(161, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_SECRET_RATE:
+      case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
         ProtoWriter.WriteInt32(162, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_ENCHANT_STONE:
+      case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
         ProtoWriter.WriteInt32(163, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_AUTH_ENCHANT_STONE:
+      case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
         ProtoWriter.WriteInt32(164, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_ENCHANT_OPTIONKIND:
+      case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
         ProtoWriter.WriteInt32(165, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_EXIST_ENCHANT_OPTIONKIND:
+      case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
         ProtoWriter.WriteInt32(166, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_OPEN_VULCAN:
+      case ContentsErrorCode.INVALID_TUTORIAL_ID:
         ProtoWriter.WriteInt32(167, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ENABLE_LOCK_TARGET_LOCK:
+      case ContentsErrorCode.INVALID_VISITOR:
         ProtoWriter.WriteInt32(168, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_LACK_OF_TRANSIT:
+      case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
         ProtoWriter.WriteInt32(169, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ILLUSTRATED_BOOK_ALREADY_REWARD:
+      case ContentsErrorCode.INVALID_EXTEND_SIZE:
         ProtoWriter.WriteInt32(170, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_MY_ILLUSTRATED_BOOK_NO_SELECT:
+      case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
         ProtoWriter.WriteInt32(171, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_MY_ILLUSTRATED_BOOK_NO_CONDITION:
+      case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
         ProtoWriter.WriteInt32(172, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ILLUSTRATED_BOOK_REWARD_FAIL:
+      case ContentsErrorCode.INVALID_TOWN_LEVEL:
         ProtoWriter.WriteInt32(173, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ILLUSTRATED_BOOK_REWARD_NO_SLOT:
+      case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
         ProtoWriter.WriteInt32(174, writer);
         return;
-      case ContentsErrorCode.EVERRY_CODE_ILLUSTRATED_BOOK_REWARD_NO_MY_ILLUST:
+      case ContentsErrorCode.INVENTORY_FULL:
         ProtoWriter.WriteInt32(175, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_MODIFYWORK:
+      case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
         ProtoWriter.WriteInt32(176, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_MODIFYINPUT:
+      case ContentsErrorCode.LAND_FULL:
         ProtoWriter.WriteInt32(177, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_ITEMMALLCOST:
+      case ContentsErrorCode.LAND_NOT_EXISTS:
         ProtoWriter.WriteInt32(178, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OVER_MAXTIMELIMIT:
+      case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
         ProtoWriter.WriteInt32(179, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_MODIFYWORK_COIN:
+      case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
         ProtoWriter.WriteInt32(180, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_FULL_INVENTORY:
+      case ContentsErrorCode.MANAGEMENT_WORKING:
         ProtoWriter.WriteInt32(181, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OPENED_VOLCAN:
+      case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
         ProtoWriter.WriteInt32(182, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_PLAYED_TUTORIAL:
+      case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
         ProtoWriter.WriteInt32(183, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OVER_MAXFAVOR:
+      case ContentsErrorCode.MAX_GOLEM_COUNT:
         ProtoWriter.WriteInt32(184, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_FACILITY_INPUT_KEY:
+      case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
         ProtoWriter.WriteInt32(185, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_PUTOUT_MAXOBJ:
+      case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
         ProtoWriter.WriteInt32(186, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_EXIST_CORE:
+      case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
         ProtoWriter.WriteInt32(187, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DONT_MATCH_SUITE:
+      case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
         ProtoWriter.WriteInt32(188, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_EXIST_FAVOR_ACHIEVEMENT_IN_PENDING:
+      case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
         ProtoWriter.WriteInt32(189, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_EXIST_FAVOR_ACHIEVEMENT_IN_PROGRESS:
+      case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
         ProtoWriter.WriteInt32(190, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_FAVOR_ACHIEVEMENT_KIND:
+      case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
         ProtoWriter.WriteInt32(191, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_FAVOR_ACHIEVEMENT_INDEX:
+      case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
         ProtoWriter.WriteInt32(192, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_ACHIEVEMENT_REWARD_INDEX:
+      case ContentsErrorCode.NO_LAND_SUPPORTABLE:
         ProtoWriter.WriteInt32(193, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_EXIST_FAVOR_ACHIEVEMENT_REWARD:
+      case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
         ProtoWriter.WriteInt32(194, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ENOUGH_QUEST_EVENT_COUNT:
+      case ContentsErrorCode.NONE_LAND_DATATABLE:
         ProtoWriter.WriteInt32(195, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_EVENT_GACHA:
+      case ContentsErrorCode.NOT_ACQUIRED_CLASS:
         ProtoWriter.WriteInt32(196, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_DATA_EVENT_GACHA:
+      case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
         ProtoWriter.WriteInt32(197, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_ENOUGH_QUEST_EVENT_COUNT:
+      case ContentsErrorCode.NOT_COMPLETE_QUEST:
         ProtoWriter.WriteInt32(198, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_EVENT_EXP:
+      case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
         ProtoWriter.WriteInt32(199, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_EXIST_EVENT_EXP_ITEM:
+      case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
         ProtoWriter.WriteInt32(200, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_REGISTER_NEWS:
+      case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
         ProtoWriter.WriteInt32(201, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_LIMITED_NEWS:
+      case ContentsErrorCode.NOT_ENOUGH_AP:
         ProtoWriter.WriteInt32(202, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_NEWS_INDEX:
+      case ContentsErrorCode.NOT_ENOUGH_BOOK:
         ProtoWriter.WriteInt32(203, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_ATTENDANCE:
+      case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
         ProtoWriter.WriteInt32(204, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_ATTENDANCE:
+      case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
         ProtoWriter.WriteInt32(205, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_BAD_LUCKY_CHARGE_FAIL:
+      case ContentsErrorCode.NOT_ENOUGH_FOOD:
         ProtoWriter.WriteInt32(206, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_BAD_BUY_CHARGE_FAIL:
+      case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
         ProtoWriter.WriteInt32(207, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_OPEN_CONTENTS:
+      case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
         ProtoWriter.WriteInt32(208, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_UNIQUE_ITEM_OR_SKILL:
+      case ContentsErrorCode.NOT_ENOUGH_ITEM:
         ProtoWriter.WriteInt32(209, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_HAVE_NOT_UNIQUE_INVENTORY:
+      case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
         ProtoWriter.WriteInt32(210, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_MAX_UNIQUE_HERO_COUNT:
+      case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
         ProtoWriter.WriteInt32(211, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_MAX_UNIQUE_ITEM_COUNT:
+      case ContentsErrorCode.NOT_ENOUGH_PP:
         ProtoWriter.WriteInt32(212, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_MAX_UNIQUE_SKILL_COUNT:
+      case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
         ProtoWriter.WriteInt32(213, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_EXIST_RDB_QUEST:
+      case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
         ProtoWriter.WriteInt32(214, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_EXIST_RDB_QUEST_CHARACTER:
+      case ContentsErrorCode.NOT_ENOUGH_RUBIT:
         ProtoWriter.WriteInt32(215, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_RDB_QUEST_REWARD:
+      case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
         ProtoWriter.WriteInt32(216, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_UNKNOWN_ERROR:
+      case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
         ProtoWriter.WriteInt32(217, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_HEROSKIN_EXIST:
+      case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
         ProtoWriter.WriteInt32(218, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_HEROSKIN_NOT_EXIST:
+      case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
         ProtoWriter.WriteInt32(219, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_HEROSKIN_INFO_NOT_EXIST:
+      case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
         ProtoWriter.WriteInt32(220, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_HEROSKIN_TIME_EXPIRE:
+      case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
         ProtoWriter.WriteInt32(221, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_BUY_RUBY_NO_ENOUGH_GOLD:
+      case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
         ProtoWriter.WriteInt32(222, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_RD_QUEST_REWARD:
+      case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
         ProtoWriter.WriteInt32(223, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_RD_QUEST_EVENT_TIME_NOT_RIGHT:
+      case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
         ProtoWriter.WriteInt32(224, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CAN_NOT_REGISTER_CONCENTRATE:
+      case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
         ProtoWriter.WriteInt32(225, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_REGISTERED_CONCENTRATE:
+      case ContentsErrorCode.NOT_EQUAL_APPID:
         ProtoWriter.WriteInt32(226, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OUT_OF_LEVEL_RAGE:
+      case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
         ProtoWriter.WriteInt32(227, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_ECHELON_NUMBER:
+      case ContentsErrorCode.NOT_EQUIPITEM:
         ProtoWriter.WriteInt32(228, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OVER_MAX_LIMITED_TIME_ECHELON_COUNT:
+      case ContentsErrorCode.NOT_EXIST_ARMORY:
         ProtoWriter.WriteInt32(229, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_CUTIN_SCENARIO_INDEX:
+      case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
         ProtoWriter.WriteInt32(230, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ONE_TIME_BUY_INVALID_ADDRESS:
+      case ContentsErrorCode.NOT_EXIST_QUEST:
         ProtoWriter.WriteInt32(231, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ONE_TIME_BUY_NO_ENOUGH_ITEM:
+      case ContentsErrorCode.NOT_HAVE_EVENT_ID:
         ProtoWriter.WriteInt32(232, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_RANK_NO_EXIST_RECORD:
+      case ContentsErrorCode.NOT_IN_STAGE:
         ProtoWriter.WriteInt32(233, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SIMULATION_DB_UPDATE_ERROR:
+      case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
         ProtoWriter.WriteInt32(234, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SIMULATION_WRONG_DATA:
+      case ContentsErrorCode.NOT_OPENED_SITE:
         ProtoWriter.WriteInt32(235, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SIMULATION_ENCHANT_DATA_NOT_MATCHED:
+      case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
         ProtoWriter.WriteInt32(236, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_REGISTERED_SOUL:
+      case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
         ProtoWriter.WriteInt32(237, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ACTIVE_SOCKET_SOUL_NOT_EXIST:
+      case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
         ProtoWriter.WriteInt32(238, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_ACTIVE_SOCKET_SOUL:
+      case ContentsErrorCode.NPC_FULL:
         ProtoWriter.WriteInt32(239, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_HERO_LOCK_NOT_EXIST:
+      case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
         ProtoWriter.WriteInt32(240, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DEFENSE_TARGET_SERVER_MISS_MATCH:
+      case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
         ProtoWriter.WriteInt32(241, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DEFENSE_GUEST_SERVER_MISS_MATCH:
+      case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
         ProtoWriter.WriteInt32(242, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DEFENSE_SERVER_MISS_MATCH:
+      case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
         ProtoWriter.WriteInt32(243, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DEFENSE_TARGET_SERVER_DATA_ERROR:
+      case ContentsErrorCode.OVER_MAX_RESET_COUNT:
         ProtoWriter.WriteInt32(244, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DEFENSE_GUEST_SERVER_DATA_ERROR:
+      case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
         ProtoWriter.WriteInt32(245, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DEFENSE_POINT_SERVER_DATA_ERROR:
+      case ContentsErrorCode.PC_ALREADY_EXISTS:
         ProtoWriter.WriteInt32(246, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DEFENSE_RESULT_ERROR:
+      case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
         ProtoWriter.WriteInt32(247, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_PRESET_NAME:
+      case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
         ProtoWriter.WriteInt32(248, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_PRESETNAME_ALREADY_USE:
+      case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
         ProtoWriter.WriteInt32(249, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SEALED_CORE_ALREADY_RELEASE_TIME:
+      case ContentsErrorCode.RESOURCES_FULL:
         ProtoWriter.WriteInt32(250, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SEALED_CORE_NEED_HIGHER_GRADE_NECLACE:
+      case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
         ProtoWriter.WriteInt32(251, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_USE_CHARACTER_NAME:
+      case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
         ProtoWriter.WriteInt32(252, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CHANGE_CHARACTER_NAME_TICKET_NOT_ACQUIRED:
+      case ContentsErrorCode.RESTRICTION_USER:
         ProtoWriter.WriteInt32(253, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_ENOUGH_DEV_POINT:
+      case ContentsErrorCode.SAME_CHATTING_CHANNEL:
         ProtoWriter.WriteInt32(254, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SWEEPCOUNT_EXCEED_ECHELONLIMIT:
+      case ContentsErrorCode.SAME_PC:
         ProtoWriter.WriteInt32(255, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CANNOT_SWEEP_INFOLIMITED_QUEST:
+      case ContentsErrorCode.SAME_USER:
         ProtoWriter.WriteInt32(256, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVENTORY_NOT_ENOUGH_FOR_REWARD_SWEEP_ITEM:
+      case ContentsErrorCode.SERVER_FULL:
         ProtoWriter.WriteInt32(257, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_ALREADY_BUY_PACKAGE_PRODUCT:
+      case ContentsErrorCode.SHAREABLE_TIME_OVER:
         ProtoWriter.WriteInt32(258, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_GAMBLE_INDEX:
+      case ContentsErrorCode.SITE_FULL:
         ProtoWriter.WriteInt32(259, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_SELECT_GAMBLE:
+      case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
         ProtoWriter.WriteInt32(260, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_QUESTLOCK_TUTORIAL_NO_ENOUGH_PRE_STAGE:
+      case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
         ProtoWriter.WriteInt32(261, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_GACHA_ADVERT_TIME_IS_NOT_VALID:
+      case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
         ProtoWriter.WriteInt32(262, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_EXCEED_ADVERTISIMENT_DAY_LIMIT:
+      case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
         ProtoWriter.WriteInt32(263, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_EXCEED_ADVERTISIMENT_WEEK_LIMIT:
+      case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
         ProtoWriter.WriteInt32(264, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SEALED_INIT_STATE:
+      case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
         ProtoWriter.WriteInt32(265, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SEALED_LIMIT:
+      case ContentsErrorCode.TOO_MANY_SEND_MAIL:
         ProtoWriter.WriteInt32(266, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_WRONG_FREE_SEALED_USE:
+      case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
         ProtoWriter.WriteInt32(267, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_INVALID_REASON_LOGOUT:
+      case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
         ProtoWriter.WriteInt32(268, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SWEEPCOUNT_EXCEED_ENERGY:
+      case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
         ProtoWriter.WriteInt32(269, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_LIMITED_TIME_SALE_END:
+      case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
         ProtoWriter.WriteInt32(270, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_DISABLE_CREATE_SACRIFICEITEM:
+      case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
         ProtoWriter.WriteInt32(271, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_ASCENDING:
+      case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
         ProtoWriter.WriteInt32(272, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CAN_NOT_ASCENDING:
+      case ContentsErrorCode.SYSTEM_FAULT:
         ProtoWriter.WriteInt32(273, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NO_EXIST_ASCENDINGITEM:
+      case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
         ProtoWriter.WriteInt32(274, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_ENOUGH_ASCENDINGGOLD:
+      case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
         ProtoWriter.WriteInt32(275, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_MAX_COUNT_WORLDBOSSTICKET:
+      case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
         ProtoWriter.WriteInt32(276, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CORRECT_VERSION:
+      case ContentsErrorCode.UNUSUAL_PLAY:
         ProtoWriter.WriteInt32(277, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_PK_NOT_ENOUGH_TICKET:
+      case ContentsErrorCode.VERIFY_DAMAGE_OVER:
         ProtoWriter.WriteInt32(278, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CANNOT_RECEIVE_GEAR_FAIL_REWARD:
+      case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
         ProtoWriter.WriteInt32(279, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_CANNOT_RECEIVE_GEAR_SUCCESS_REWARD:
+      case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
         ProtoWriter.WriteInt32(280, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_ENOUGH_GEARGAME_MARBLE:
+      case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
         ProtoWriter.WriteInt32(281, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_PRESET_TOOLIP:
+      case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
         ProtoWriter.WriteInt32(282, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SWEEP_SLOT_CANCEL_NOT_ENOUGH_TIME:
+      case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
         ProtoWriter.WriteInt32(283, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_SWEEP_CANCEL_ALREADY_COMPLETED:
+      case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
         ProtoWriter.WriteInt32(284, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_EXIST_BLINDEQUIP:
+      case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
         ProtoWriter.WriteInt32(285, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OVERFILL_ADDITIONAL_QUEST_TYPE_LIMITED:
+      case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
         ProtoWriter.WriteInt32(286, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NEED_MORE_TIME:
+      case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
         ProtoWriter.WriteInt32(287, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_OVERFULL_ACHIEVEMENT_FAVOR_HERO_HAVE_LIMIT:
+      case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
         ProtoWriter.WriteInt32(288, writer);
         return;
-      case ContentsErrorCode.ERROR_CODE_NOT_OVERFULL_ACHIEVEMENT_FAVOR_HERO_REMAIN_COUNT:
+      case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
         ProtoWriter.WriteInt32(289, writer);
         return;
       // ERROR_CODE_MAX is mapped like any other member, so it is sent as 290 rather than rejected.
       // 290 still fits in two varint bytes: 0xA2 0x02.
-      case ContentsErrorCode.ERROR_CODE_MAX:
+      case ContentsErrorCode.RUBIT_FULL:
         ProtoWriter.WriteInt32(290, writer);
         return;
       }

@@ -30,7 +30,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ErrorCode errorCode = packet.ErrorCode;
         // ERR_OK is the default and is never written, so an absent field 1 reads back as success.
         // Because this guard excludes ERR_OK, the ERR_OK case inside the switch is never reached.
-        if (errorCode != ErrorCode.ERR_OK)
+        if (errorCode != ErrorCode.SUCCESS)
         {
             // The header is written before the value is checked. If the default branch throws, the
             // writer has already received this header.
@@ -43,1010 +43,1010 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 // ERR_UNKNOWN is written as -1. As a protobuf int32 varint, a negative value is
                 // sign-extended and takes ten bytes on the wire, while 0 to 127 take one byte.
-                case ErrorCode.ERR_UNKNOWN:
+                case ErrorCode.UNKNOWN:
                     ProtoWriter.WriteInt32(-1, writer);
                     break;
 
-                case ErrorCode.ERR_OK:
+                case ErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
 
-                case ErrorCode.ERR_PACKET_MALFORMED:
+                case ErrorCode.INVALID_GAME_SERVER_STATE:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
 
-                case ErrorCode.ERR_WRONG_STATE:
+                case ErrorCode.COMMON_CONTAINS_INVALID_WORD:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
 
-                case ErrorCode.ERR_FAILED:
+                case ErrorCode.COMMON_INVALID_VALUE:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
 
-                case ErrorCode.ERR_ALREADY_EXIST:
+                case ErrorCode.COMMON_INVALID_COMMAND:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
 
-                case ErrorCode.ERR_NOT_FOUND:
+                case ErrorCode.COMMON_TARGET_NOT_EXISTS:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
 
-                case ErrorCode.ERR_WRONG_USER_ID:
+                case ErrorCode.COMMON_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
 
-                case ErrorCode.ERR_INVALID_TOKEN:
+                case ErrorCode.COMMON_MAX_VALUE_OVER:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
 
-                case ErrorCode.ERR_PLAY_STILL_IN_PROGRESS:
+                case ErrorCode.COMMON_INVALID_TABLE_ID:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
 
-                case ErrorCode.ERR_LOGIN_SKIP_SUBSCREEN:
+                case ErrorCode.SPECIFIC_CODE_DELIMITER:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
 
-                case ErrorCode.ERR_LOGIN_SUBSCRIBER_SCREEN_NOT_EXIST:
+                case ErrorCode.ABYSSAL_SEASON_CHANGED:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
 
-                case ErrorCode.ERR_TICKET_ACCESS_FAIL:
+                case ErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
 
-                case ErrorCode.ERR_NOT_ENOUGH_JALBERIX_MONEY:
+                case ErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
 
-                case ErrorCode.ERR_NOT_VALID_REBUY_STATE:
+                case ErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
 
-                case ErrorCode.ERR_ALREADY_ADD_PRESENT:
+                case ErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
 
-                case ErrorCode.ERR_NOT_ADD_PRESENT_MAILID:
+                case ErrorCode.ALREADY_COMPLETE_TUTORIAL:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
 
-                case ErrorCode.ERR_NOT_SETTLE_TABLEID:
+                case ErrorCode.ALREADY_CONFIRM_NPC_QUEST:
                     ProtoWriter.WriteInt32(16, writer);
                     break;
 
-                case ErrorCode.ERR_NOT_CACING_GAMEPRESENT:
+                case ErrorCode.ALREADY_CONFIRM_STORY_QUEST:
                     ProtoWriter.WriteInt32(17, writer);
                     break;
 
-                case ErrorCode.ERR_NO_EXIST_TOURNAMENT:
+                case ErrorCode.ALREADY_CLEAR_TASTY_LAND:
                     ProtoWriter.WriteInt32(18, writer);
                     break;
 
-                case ErrorCode.ERR_REGIST_TOURNAMENT:
+                case ErrorCode.ALREADY_DELETE_FRIEND:
                     ProtoWriter.WriteInt32(19, writer);
                     break;
 
-                case ErrorCode.ERR_FRIEND_ALREADY_EXIST:
+                case ErrorCode.ALREADY_DISPATCHED_STAGE:
                     ProtoWriter.WriteInt32(20, writer);
                     break;
 
-                case ErrorCode.ERR_FRIEND_NOT_FOUND:
+                case ErrorCode.ALREADY_DISPATCHED_NPC:
                     ProtoWriter.WriteInt32(21, writer);
                     break;
 
-                case ErrorCode.ERR_FRIEND_TWO_USER_ID:
+                case ErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
                     ProtoWriter.WriteInt32(22, writer);
                     break;
 
-                case ErrorCode.ERR_FRIEND_IS_FAVOR_MAX:
+                case ErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                     ProtoWriter.WriteInt32(23, writer);
                     break;
 
-                case ErrorCode.ERR_FRIEND_IS_FAVOR_MIN:
+                case ErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                     ProtoWriter.WriteInt32(24, writer);
                     break;
 
-                case ErrorCode.ERR_ALREADY_COMPLETE:
+                case ErrorCode.ALREADY_ENTERED_BATTLE:
                     ProtoWriter.WriteInt32(25, writer);
                     break;
 
-                case ErrorCode.ERR_IS_PLEASE:
+                case ErrorCode.ALREADY_FRIEND:
                     ProtoWriter.WriteInt32(26, writer);
                     break;
 
-                case ErrorCode.ERR_NOT_REFERRER:
+                case ErrorCode.ALREADY_HAVE_GUILD:
                     ProtoWriter.WriteInt32(27, writer);
                     break;
 
-                case ErrorCode.ERR_FAILED_DONT_EXIST_GAMEPRESENT:
+                case ErrorCode.ALREADY_MAX_GRADE:
                     ProtoWriter.WriteInt32(28, writer);
                     break;
 
-                case ErrorCode.ERR_USER_DO_NOT_PLAYING:
+                case ErrorCode.ALREADY_MAX_LEVEL:
                     ProtoWriter.WriteInt32(29, writer);
                     break;
 
-                case ErrorCode.ERR_ALREADY_ATTENDANCE:
+                case ErrorCode.ALREADY_OPENED_SITE:
                     ProtoWriter.WriteInt32(30, writer);
                     break;
 
-                case ErrorCode.ERR_PICK_PRESENT:
+                case ErrorCode.ALREADY_PROCESSED:
                     ProtoWriter.WriteInt32(31, writer);
                     break;
 
-                case ErrorCode.ERR_PICK_PRESENT_AND_EVENT_ATTENDANCE:
+                case ErrorCode.ALREADY_READ_MAIL:
                     ProtoWriter.WriteInt32(32, writer);
                     break;
 
-                case ErrorCode.ERR_BAD_PASSWORD_TYPE:
+                case ErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
                     ProtoWriter.WriteInt32(33, writer);
                     break;
 
-                case ErrorCode.ERR_FAIL_PROMOTION:
+                case ErrorCode.ALREADY_STARTED_TUTORIAL:
                     ProtoWriter.WriteInt32(34, writer);
                     break;
 
-                case ErrorCode.ERR_BAD_CURRENCY_TYPE:
+                case ErrorCode.ALREADY_SUPPORTED:
                     ProtoWriter.WriteInt32(35, writer);
                     break;
 
-                case ErrorCode.ERR_WRONG_STATE_MINIGAME:
+                case ErrorCode.ALREADY_BUY_TOWN_DECORATION:
                     ProtoWriter.WriteInt32(36, writer);
                     break;
 
-                case ErrorCode.ERR_SLOT_MIDDLE_GAME_FAIL:
+                case ErrorCode.BOOK_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(37, writer);
                     break;
 
-                case ErrorCode.ERR_SLOT_WHEEL_GAME_FAIL:
+                case ErrorCode.BOOK_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(38, writer);
                     break;
 
-                case ErrorCode.ERR_SLOT_CARD_GAME_FAIL:
+                case ErrorCode.BUILDING_NOT_EXISTS:
                     ProtoWriter.WriteInt32(39, writer);
                     break;
 
-                case ErrorCode.ERR_POKER_CHANGE_CARD_FAIL:
+                case ErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
                     ProtoWriter.WriteInt32(40, writer);
                     break;
 
-                case ErrorCode.ERR_REBUY_NOT_ENOUGH_DIAMOND:
+                case ErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                     ProtoWriter.WriteInt32(41, writer);
                     break;
 
-                case ErrorCode.ERR_REBUY_IS_NOT_HAVE_USERDATA:
+                case ErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                     ProtoWriter.WriteInt32(42, writer);
                     break;
 
-                case ErrorCode.ERR_REBUY_IS_NOT_HAVE_PRESENT_INFO:
+                case ErrorCode.CANNOT_CONNECT_OLD_CLIENT:
                     ProtoWriter.WriteInt32(43, writer);
                     break;
 
-                case ErrorCode.ERR_REBUY_IS_NOT_HAVE_PRESENT_INFO_ITEM:
+                case ErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
                     ProtoWriter.WriteInt32(44, writer);
                     break;
 
-                case ErrorCode.ERR_REBUY_NOT_FIND_AUTO_CODE:
+                case ErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(45, writer);
                     break;
 
-                case ErrorCode.ERR_REBUY_NOT_FIND_GAME_PRESENT_INFO:
+                case ErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
                     ProtoWriter.WriteInt32(46, writer);
                     break;
 
-                case ErrorCode.ERR_REBUY_PRESENT_CODE_WRONG_STATE:
+                case ErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
                     ProtoWriter.WriteInt32(47, writer);
                     break;
 
-                case ErrorCode.ERR_REBUY_NOT_FIND_PRESENT_INFO:
+                case ErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(48, writer);
                     break;
 
-                case ErrorCode.ERR_REBUY_NOT_FIND_PRESENT_INFO_ITEM:
+                case ErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
                     ProtoWriter.WriteInt32(49, writer);
                     break;
 
-                case ErrorCode.ERR_SEND_POST_FAIL:
+                case ErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(50, writer);
                     break;
 
-                case ErrorCode.ERR_BAD_FACEBOOK_TYPE:
+                case ErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                     ProtoWriter.WriteInt32(51, writer);
                     break;
 
-                case ErrorCode.ERR_BAD_TAG_TYPE:
+                case ErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
                     ProtoWriter.WriteInt32(52, writer);
                     break;
 
-                case ErrorCode.ERR_BAD_LOGGING_TYPE:
+                case ErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
                     ProtoWriter.WriteInt32(53, writer);
                     break;
 
-                case ErrorCode.ERR_BAD_ACTION_RESULT_TYPE:
+                case ErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
                     ProtoWriter.WriteInt32(54, writer);
                     break;
 
-                case ErrorCode.ERR_BAD_PAT_SKILLTYPE:
+                case ErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                     ProtoWriter.WriteInt32(55, writer);
                     break;
 
-                case ErrorCode.ERR_BAD_PORTRAITTYPE:
+                case ErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
                     ProtoWriter.WriteInt32(56, writer);
                     break;
 
-                case ErrorCode.ERR_PATCARD_LOCK_TOO_MUCH:
+                case ErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
                     ProtoWriter.WriteInt32(57, writer);
                     break;
 
-                case ErrorCode.ERR_PATCARD_FISHING_FAILED:
+                case ErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
                     ProtoWriter.WriteInt32(58, writer);
                     break;
 
-                case ErrorCode.ERR_PATCARD_FISHING_PROCESSING:
+                case ErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
                     ProtoWriter.WriteInt32(59, writer);
                     break;
 
-                case ErrorCode.ERR_FRIEND_FLAG_ALREADY:
+                case ErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
                     ProtoWriter.WriteInt32(60, writer);
                     break;
 
-                case ErrorCode.ERR_SET_NICKNAME_INVALID_ERROR:
+                case ErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
                     ProtoWriter.WriteInt32(61, writer);
                     break;
 
-                case ErrorCode.ERR_SET_NICKNAME_BAD_WORD_ERROR:
+                case ErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
                     ProtoWriter.WriteInt32(62, writer);
                     break;
 
-                case ErrorCode.ERR_SET_NICKNAME_NULL_ERROR:
+                case ErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
                     ProtoWriter.WriteInt32(63, writer);
                     break;
 
-                case ErrorCode.ERR_SET_NICKNAME_DUPLICATE_ERROR:
+                case ErrorCode.CANNOT_SELL_LAND_LESS_ONE:
                     ProtoWriter.WriteInt32(64, writer);
                     break;
 
-                case ErrorCode.ERR_FRIEND_ALREADY_EXIST2:
+                case ErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
                     ProtoWriter.WriteInt32(65, writer);
                     break;
 
-                case ErrorCode.ERR_FRIEND_NOT_FOUND2:
+                case ErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
                     ProtoWriter.WriteInt32(66, writer);
                     break;
 
-                case ErrorCode.ERR_FRIEND_TWO_USER_ID2:
+                case ErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
                     ProtoWriter.WriteInt32(67, writer);
                     break;
 
-                case ErrorCode.ERR_IS_NOT_FLAG:
+                case ErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
                     ProtoWriter.WriteInt32(68, writer);
                     break;
 
-                case ErrorCode.ERR_TOURNAMENT_ALREADY_ENTER:
+                case ErrorCode.CANT_USE_SCRIPT:
                     ProtoWriter.WriteInt32(69, writer);
                     break;
 
-                case ErrorCode.ERR_TOURNAMENT_WRONG_STATE:
+                case ErrorCode.CHATTING_CHANNEL_FULL:
                     ProtoWriter.WriteInt32(70, writer);
                     break;
 
-                case ErrorCode.ERR_TOURNAMENT_NOT_ENOUGH_TIME:
+                case ErrorCode.CHATTING_MESSAGE_IS_INVALID:
                     ProtoWriter.WriteInt32(71, writer);
                     break;
 
-                case ErrorCode.ERR_IS_DISABLE_ENTER:
+                case ErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
                     ProtoWriter.WriteInt32(72, writer);
                     break;
 
-                case ErrorCode.ERR_NOT_VALID_DATA:
+                case ErrorCode.CREATED_CSV_FILE:
                     ProtoWriter.WriteInt32(73, writer);
                     break;
 
-                case ErrorCode.ERR_HERO_POCKET_NOT_FOUND:
+                case ErrorCode.DELETED_CHARACTER:
                     ProtoWriter.WriteInt32(74, writer);
                     break;
 
-                case ErrorCode.ERR_GAME_CHALLENGE_ALREADY_ENTER:
+                case ErrorCode.DEPOT_FULL:
                     ProtoWriter.WriteInt32(75, writer);
                     break;
 
-                case ErrorCode.ERR_GAME_CHALLENGE_BUFFITEM_FULL:
+                case ErrorCode.DIFFERENT_FACTION:
                     ProtoWriter.WriteInt32(76, writer);
                     break;
 
-                case ErrorCode.ERR_GAME_CHALLENGE_NEED_CLEAR_BEFORE:
+                case ErrorCode.DO_CREATE_PC:
                     ProtoWriter.WriteInt32(77, writer);
                     break;
 
-                case ErrorCode.ERR_GAME_CHALLENGE_NOT_FOUND_MISSION:
+                case ErrorCode.DO_NOT_CLEAR_STAGE:
                     ProtoWriter.WriteInt32(78, writer);
                     break;
 
-                case ErrorCode.ERR_GAME_MISSION_COMPLETED:
+                case ErrorCode.DONT_HAVE_GUILD:
                     ProtoWriter.WriteInt32(79, writer);
                     break;
 
-                case ErrorCode.ERR_GAME_MISSION_NOT_CLEAR:
+                case ErrorCode.DONT_HAVE_LAND:
                     ProtoWriter.WriteInt32(80, writer);
                     break;
 
-                case ErrorCode.ERR_GAME_MISSION_NOT_FOUND:
+                case ErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
                     ProtoWriter.WriteInt32(81, writer);
                     break;
 
-                case ErrorCode.ERR_GAME_CHALLENGE_NOT_SUCC_FAILED:
+                case ErrorCode.DUPLICATE_GUILD_NAME:
                     ProtoWriter.WriteInt32(82, writer);
                     break;
 
-                case ErrorCode.ERR_GAME_CHALLENGE_NOT_SUCC_TEN_CARD:
+                case ErrorCode.END_EVENT_TIME:
                     ProtoWriter.WriteInt32(83, writer);
                     break;
 
-                case ErrorCode.ERR_SKILL_NOT_FOUND:
+                case ErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
                     ProtoWriter.WriteInt32(84, writer);
                     break;
 
-                case ErrorCode.ERR_SKILL_NOT_FOUND_LINK:
+                case ErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
                     ProtoWriter.WriteInt32(85, writer);
                     break;
 
-                case ErrorCode.ERR_SKIL_EVENT_NOT_FOUND:
+                case ErrorCode.ESSENCE_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(86, writer);
                     break;
 
-                case ErrorCode.ERR_SYSTEM_ARGUMENT_EXCEPTION:
+                case ErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(87, writer);
                     break;
 
-                case ErrorCode.ERR_SKILL_SLOT_NOT_ENOUGH_MONEY:
+                case ErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(88, writer);
                     break;
 
-                case ErrorCode.ERR_SKILL_USE_PROCESSING:
+                case ErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(89, writer);
                     break;
 
-                case ErrorCode.ERR_SKILL_SLOT_COUNT_EXCESS:
+                case ErrorCode.EXCEPTION_VERIFY_CASHITEM:
                     ProtoWriter.WriteInt32(90, writer);
                     break;
 
-                case ErrorCode.ERR_FRIEND_REQUEST_MAX:
+                case ErrorCode.FAIL_MONGO_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(91, writer);
                     break;
 
-                case ErrorCode.ERR_FRIEND_MAX_COUNT:
+                case ErrorCode.FAIL_MONGO_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(92, writer);
                     break;
 
-                case ErrorCode.ERR_NOT_ENABLE_FRIENDREQUEST:
+                case ErrorCode.FAIL_MSSQL_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(93, writer);
                     break;
 
-                case ErrorCode.ERR_ALREADY_ENABLE_FRIENDREQUEST:
+                case ErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(94, writer);
                     break;
 
-                case ErrorCode.ERR_NOT_VALID_TABLE_TYPE:
+                case ErrorCode.FAIL_REDIS_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(95, writer);
                     break;
 
-                case ErrorCode.ERR_NOT_FOUND_USER_DEVICE:
+                case ErrorCode.FAIL_REDIS_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(96, writer);
                     break;
 
-                case ErrorCode.ERR_MISSMATCH_TABLE_TYPE:
+                case ErrorCode.FAIL_VERIFY_CASHITEM:
                     ProtoWriter.WriteInt32(97, writer);
                     break;
 
-                case ErrorCode.IERR_COMMAND_CAN_NOT:
+                case ErrorCode.FOOD_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(98, writer);
                     break;
 
-                case ErrorCode.ERR_ALREADY_USER_IN_CHANNEL:
+                case ErrorCode.FOOD_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(99, writer);
                     break;
 
-                case ErrorCode.ERR_TOO_MANY_ITEM_FOUND:
+                case ErrorCode.FOOD_FULL:
                     ProtoWriter.WriteInt32(100, writer);
                     break;
 
-                case ErrorCode.ERR_PET_NOT_FOUND:
+                case ErrorCode.FOOD_RESOURCES_FULL:
                     ProtoWriter.WriteInt32(101, writer);
                     break;
 
-                case ErrorCode.ERR_PET_ALREADY_USING:
+                case ErrorCode.FRIEND_LIST_FULL:
                     ProtoWriter.WriteInt32(102, writer);
                     break;
 
-                case ErrorCode.ERR_PET_NOT_ENOUGH_GRADE:
+                case ErrorCode.FRIEND_WAIT_LIST_FULL:
                     ProtoWriter.WriteInt32(103, writer);
                     break;
 
-                case ErrorCode.ERR_PET_NOT_ENOUGH_NURTURE_EXP_WAS_FULL_EVOLUTION_GRADE:
+                case ErrorCode.GUILD_MEMBER_IS_FULL:
                     ProtoWriter.WriteInt32(104, writer);
                     break;
 
-                case ErrorCode.ERR_PET_NOT_YET_EVOLUTION:
+                case ErrorCode.HAVE_TO_HARVEST:
                     ProtoWriter.WriteInt32(105, writer);
                     break;
 
-                case ErrorCode.ERR_PET_LINKED_IN_ITEM_NOT_EXIST:
+                case ErrorCode.INCLUDE_DEAD_NPC:
                     ProtoWriter.WriteInt32(106, writer);
                     break;
 
-                case ErrorCode.ERR_PET_INFORMATION_NOT_FOUND:
+                case ErrorCode.INVALID_BUILDING_LEVEL:
                     ProtoWriter.WriteInt32(107, writer);
                     break;
 
-                case ErrorCode.ERR_PET_ALREADY_HAVE:
+                case ErrorCode.INVALID_CASHDATA:
                     ProtoWriter.WriteInt32(108, writer);
                     break;
 
-                case ErrorCode.ERR_HERO_ALREADY_HAVE_HERO:
+                case ErrorCode.INVALID_CASHITEM_DATA:
                     ProtoWriter.WriteInt32(109, writer);
                     break;
 
-                case ErrorCode.ERR_HERO_REFINE_FAIL:
+                case ErrorCode.INVALID_CASHITEM_ID:
                     ProtoWriter.WriteInt32(110, writer);
                     break;
 
-                case ErrorCode.ERR_HERO_REFINE_ERROR:
+                case ErrorCode.INVALID_CHANNEL:
                     ProtoWriter.WriteInt32(111, writer);
                     break;
 
-                case ErrorCode.ERR_HERO_REFINE_NOT_FOUND:
+                case ErrorCode.INVALID_CLEAR_LEVEL:
                     ProtoWriter.WriteInt32(112, writer);
                     break;
 
-                case ErrorCode.ERR_HERO_REFINE_MAX_COUNT:
+                case ErrorCode.INVALID_COST_TYPE:
                     ProtoWriter.WriteInt32(113, writer);
                     break;
 
-                case ErrorCode.ERR_USER_CACHE_INDEX_NOT_FOUND:
+                case ErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
                     ProtoWriter.WriteInt32(114, writer);
                     break;
 
-                case ErrorCode.ERR_HUNTER_POINT_NOT_FOUND:
+                case ErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
                     ProtoWriter.WriteInt32(115, writer);
                     break;
 
-                case ErrorCode.ERR_ALREADY_HUNTING:
+                case ErrorCode.INVALID_EMBLEM_FORM_ID:
                     ProtoWriter.WriteInt32(116, writer);
                     break;
 
-                case ErrorCode.ERR_HUNTING_NOT_FOUND:
+                case ErrorCode.INVALID_EMBLEM_SYMBOL_ID:
                     ProtoWriter.WriteInt32(117, writer);
                     break;
 
-                case ErrorCode.ERR_COMPLETE_HUNTING_NOT_FOUND:
+                case ErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
                     ProtoWriter.WriteInt32(118, writer);
                     break;
 
-                case ErrorCode.ERR_COMPLETE_HUNTING_TIME_OVER:
+                case ErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
                     ProtoWriter.WriteInt32(119, writer);
                     break;
 
-                case ErrorCode.ERR_ABYSSAL_TOWER_CLEARED:
+                case ErrorCode.INVALID_EQUIP_SLOT:
                     ProtoWriter.WriteInt32(120, writer);
                     break;
 
-                case ErrorCode.ERR_ABYSSAL_CONFIG_DATA_NOT_FOUND:
+                case ErrorCode.INVALID_EVENT_ID:
                     ProtoWriter.WriteInt32(121, writer);
                     break;
 
-                case ErrorCode.ERR_ABYSSAL_TOWER_ENTERED:
+                case ErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
                     ProtoWriter.WriteInt32(122, writer);
                     break;
 
-                case ErrorCode.ERR_ABYSSAL_TOWER_NOT_CLEARED_PRE_FLOOR:
+                case ErrorCode.INVALID_GUILD_INTRO_FORMAT:
                     ProtoWriter.WriteInt32(123, writer);
                     break;
 
-                case ErrorCode.ERR_ABYSSAL_TICKET_START_ERROR:
+                case ErrorCode.INVALID_GUILD_INTRO_LENGTH:
                     ProtoWriter.WriteInt32(124, writer);
                     break;
 
-                case ErrorCode.ERR_ABYSSAL_TICKET_COMPLETE_ERROR:
+                case ErrorCode.INVALID_GUILD_NAME_FORMAT:
                     ProtoWriter.WriteInt32(125, writer);
                     break;
 
-                case ErrorCode.ERR_ABYSSAL_DISABLE:
+                case ErrorCode.INVALID_GUILD_NAME_LENGTH:
                     ProtoWriter.WriteInt32(126, writer);
                     break;
 
-                case ErrorCode.ERR_ABYSSAL_REWARD_ALREADY_COMPLETE:
+                case ErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                     ProtoWriter.WriteInt32(127, writer);
                     break;
-                case ErrorCode.ERR_ABYSSAL_REWARD_NOT_READY_GIVEN_DATE:
+                case ErrorCode.INVALID_INSTAGE_ACTION_TIME:
                     ProtoWriter.WriteInt32(128, writer);
                     break;
-                case ErrorCode.ERR_ABYSSAL_ALREADY_CHALLENGE_TODAY:
+                case ErrorCode.INVALID_INSTAGE_BURST_POINT:
                     ProtoWriter.WriteInt32(129, writer);
                     break;
-                case ErrorCode.ERR_ABYSSAL_NOT_COMPLETE_CURRENT_FLOOR:
+                case ErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
                     ProtoWriter.WriteInt32(130, writer);
                     break;
-                case ErrorCode.ERR_ABYSSAL_LIMITED_BATTLE:
+                case ErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
                     ProtoWriter.WriteInt32(131, writer);
                     break;
-                case ErrorCode.ERR_ABYSSAL_DATA_NOT_FOUND:
+                case ErrorCode.INVALID_INSTAGE_HP_REGEN:
                     ProtoWriter.WriteInt32(132, writer);
                     break;
-                case ErrorCode.ERR_ABYSSAL_BATTLE_ROOM_NOT_FOUND:
+                case ErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
                     ProtoWriter.WriteInt32(133, writer);
                     break;
-                case ErrorCode.ERR_ABYSSAL_BATTLE_ROOM_FULL:
+                case ErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
                     ProtoWriter.WriteInt32(134, writer);
                     break;
-                case ErrorCode.ERR_ABYSSAL_BATTLE_ALREADY_ENTER_ROOM:
+                case ErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
                     ProtoWriter.WriteInt32(135, writer);
                     break;
-                case ErrorCode.ERR_ABYSSAL_ALREADY_PLAY_START_BATTLE:
+                case ErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
                     ProtoWriter.WriteInt32(136, writer);
                     break;
-                case ErrorCode.ERR_CACHING_MAX_COUNT:
+                case ErrorCode.INVALID_INSTAGE_TARGET_KILLED:
                     ProtoWriter.WriteInt32(137, writer);
                     break;
-                case ErrorCode.ERR_POST_NOT_FOUND:
+                case ErrorCode.INVALID_ITEM_AMOUNT:
                     ProtoWriter.WriteInt32(138, writer);
                     break;
-                case ErrorCode.ERR_PRESENT_INFO_NOT_FOUND:
+                case ErrorCode.INVALID_ITEM_STAT_DATA:
                     ProtoWriter.WriteInt32(139, writer);
                     break;
-                case ErrorCode.ERR_PRODUCT_NOT_FOUND:
+                case ErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
                     ProtoWriter.WriteInt32(140, writer);
                     break;
-                case ErrorCode.ERR_QUEST_ALREADY_COMPLETED:
+                case ErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
                     ProtoWriter.WriteInt32(141, writer);
                     break;
-                case ErrorCode.ERR_INVALID_BET:
+                case ErrorCode.INVALID_ITEM_LEVEL:
                     ProtoWriter.WriteInt32(142, writer);
                     break;
-                case ErrorCode.ERR_SKILL_DATA_NOT_FOUND:
+                case ErrorCode.INVALID_ITEM_ID:
                     ProtoWriter.WriteInt32(143, writer);
                     break;
-                case ErrorCode.ERR_SKILL_NOT_IS_EQUIP:
+                case ErrorCode.INVALID_INVASION_ATTACKER:
                     ProtoWriter.WriteInt32(144, writer);
                     break;
-                case ErrorCode.ERR_MATCH_DISABLE:
+                case ErrorCode.INVALID_INVASION_LAND_STATE:
                     ProtoWriter.WriteInt32(145, writer);
                     break;
-                case ErrorCode.ERR_MATCH_NOT_JOIN:
+                case ErrorCode.INVALID_LAND_EVENT_STAGE:
                     ProtoWriter.WriteInt32(146, writer);
                     break;
-                case ErrorCode.ERR_MATCH_NOT_CHANGE_MODE:
+                case ErrorCode.INVALID_LAND_INDEX:
                     ProtoWriter.WriteInt32(147, writer);
                     break;
-                case ErrorCode.ERR_DOMINATION_INVASION_OTHER_DUNGEON:
+                case ErrorCode.INVALID_MAIL_ID:
                     ProtoWriter.WriteInt32(148, writer);
                     break;
-                case ErrorCode.ERR_DOMINATION_NOT_JOIN_USER:
+                case ErrorCode.INVALID_MAIL_LENGTH:
                     ProtoWriter.WriteInt32(149, writer);
                     break;
-                case ErrorCode.ERR_DOMINATION_NOT_SQUARD_SIZE:
+                case ErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
                     ProtoWriter.WriteInt32(150, writer);
                     break;
-                case ErrorCode.ERR_DOMINATION_ALREADY_ENTER_SERVER:
+                case ErrorCode.INVALID_MAX_SHOP_SLOT:
                     ProtoWriter.WriteInt32(151, writer);
                     break;
-                case ErrorCode.ERR_MATCH_TIMEOVER:
+                case ErrorCode.INVALID_PC_CLASS:
                     ProtoWriter.WriteInt32(152, writer);
                     break;
-                case ErrorCode.ERR_MATCH_TRANSFER_TIMEOVER:
+                case ErrorCode.INVALID_PC_NAME_LENGTH:
                     ProtoWriter.WriteInt32(153, writer);
                     break;
-                case ErrorCode.ERR_MATCH_EXIST_MATCH:
+                case ErrorCode.INVALID_PC_NAME_FORMAT:
                     ProtoWriter.WriteInt32(154, writer);
                     break;
-                case ErrorCode.ERR_USER_ALREADY_EXIST:
+                case ErrorCode.INVALID_PCID:
                     ProtoWriter.WriteInt32(155, writer);
                     break;
-                case ErrorCode.ERR_USER_DISCONNECTED:
+                case ErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
                     ProtoWriter.WriteInt32(156, writer);
                     break;
-                case ErrorCode.ERR_TOURNAMENT_NOT_WINNER:
+                case ErrorCode.INVALID_RANDOM_STORE_INDEX:
                     ProtoWriter.WriteInt32(157, writer);
                     break;
-                case ErrorCode.ERR_NO_EQUIPED_BLESSING:
+                case ErrorCode.INVALID_SPAWN_DATA:
                     ProtoWriter.WriteInt32(158, writer);
                     break;
-                case ErrorCode.ERR_NO_EQUIPED_CONTRACTOR:
+                case ErrorCode.INVALID_SPOT_ID:
                     ProtoWriter.WriteInt32(159, writer);
                     break;
-                case ErrorCode.ERR_NO_EQUIPED_PET:
+                case ErrorCode.INVALID_STAGE_ID:
                     ProtoWriter.WriteInt32(160, writer);
                     break;
-                case ErrorCode.ERR_NO_EQUIPED_BONUSKING:
+                case ErrorCode.INVALID_STAGE_REWARD:
                     ProtoWriter.WriteInt32(161, writer);
                     break;
-                case ErrorCode.ERR_NO_EQUIPED_OPERATORALTER:
+                case ErrorCode.INVALID_STAGE_OBJECT_CASTER:
                     ProtoWriter.WriteInt32(162, writer);
                     break;
-                case ErrorCode.ERR_NO_EQUIPED_SKILL:
+                case ErrorCode.INVALID_STAGE_OBJECT_TARGET:
                     ProtoWriter.WriteInt32(163, writer);
                     break;
-                case ErrorCode.ERR_FISHING_NOT_READY:
+                case ErrorCode.INVALID_SUB_CLASS_COUNT:
                     ProtoWriter.WriteInt32(164, writer);
                     break;
-                case ErrorCode.ERR_FISHING_NOT_READY_PROBABILITY_NOT_SETTING_COMPETE:
+                case ErrorCode.INVALID_TOWN_NAME_FORMAT:
                     ProtoWriter.WriteInt32(165, writer);
                     break;
-                case ErrorCode.ERR_FISHING_CANCEL_PROCESSING:
+                case ErrorCode.INVALID_TOWN_NAME_LENGTH:
                     ProtoWriter.WriteInt32(166, writer);
                     break;
-                case ErrorCode.ERR_FISHING_CANCEL_NOT_PROCESSING:
+                case ErrorCode.INVALID_TUTORIAL_ID:
                     ProtoWriter.WriteInt32(167, writer);
                     break;
-                case ErrorCode.ERR_FISHING_CANCEL_TIMEOVER:
+                case ErrorCode.INVALID_VISITOR:
                     ProtoWriter.WriteInt32(168, writer);
                     break;
-                case ErrorCode.ERR_FISHING_COMPLETE_FAIL:
+                case ErrorCode.INVALID_GIFT_COOL_TIME:
                     ProtoWriter.WriteInt32(169, writer);
                     break;
-                case ErrorCode.ERR_FISHING_COMPLETE_NOT_PROCESSING:
+                case ErrorCode.INVALID_EXTEND_SIZE:
                     ProtoWriter.WriteInt32(170, writer);
                     break;
-                case ErrorCode.ERR_FISHING_COMPLETE_TIMEOVER:
+                case ErrorCode.INVALID_TOWN_DECORATION_ID:
                     ProtoWriter.WriteInt32(171, writer);
                     break;
-                case ErrorCode.ERR_FISHING_START_FAIL:
+                case ErrorCode.INVALID_BUILDING_SITE_INDEX:
                     ProtoWriter.WriteInt32(172, writer);
                     break;
-                case ErrorCode.ERR_FISHING_SKIP_NOT_PROCESSING:
+                case ErrorCode.INVALID_TOWN_LEVEL:
                     ProtoWriter.WriteInt32(173, writer);
                     break;
-                case ErrorCode.ERR_FISHING_SKIP_TIMEOVER:
+                case ErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
                     ProtoWriter.WriteInt32(174, writer);
                     break;
-                case ErrorCode.ERR_FISHING_LEADTIME_NOT_PROCESSING:
+                case ErrorCode.INVENTORY_FULL:
                     ProtoWriter.WriteInt32(175, writer);
                     break;
-                case ErrorCode.ERR_FISHING_LEADTIME_GIVEN_TIME_NOT_DONE:
+                case ErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
                     ProtoWriter.WriteInt32(176, writer);
                     break;
-                case ErrorCode.ERR_FISHING_LEADTIME_TIMEOVER:
+                case ErrorCode.LAND_FULL:
                     ProtoWriter.WriteInt32(177, writer);
                     break;
-                case ErrorCode.ERR_FISHING_INTERRUPT_NOT_PROCESSING:
+                case ErrorCode.LAND_NOT_EXISTS:
                     ProtoWriter.WriteInt32(178, writer);
                     break;
-                case ErrorCode.ERR_START_TIME_NOT_STARTED_YET:
+                case ErrorCode.LAND_PRODUCE_COOL_TIME:
                     ProtoWriter.WriteInt32(179, writer);
                     break;
-                case ErrorCode.ERR_END_TIME_EXPIRED:
+                case ErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
                     ProtoWriter.WriteInt32(180, writer);
                     break;
-                case ErrorCode.ERR_RATELIMIT_REST_TIME_START_DATE:
+                case ErrorCode.MANAGEMENT_WORKING:
                     ProtoWriter.WriteInt32(181, writer);
                     break;
-                case ErrorCode.ERR_OVER_WEEK_PAY:
+                case ErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
                     ProtoWriter.WriteInt32(182, writer);
                     break;
-                case ErrorCode.ERR_OVER_MONTH_PAY:
+                case ErrorCode.MAX_FRIENDSHIP_POINT:
                     ProtoWriter.WriteInt32(183, writer);
                     break;
-                case ErrorCode.ERR_ASSETSTREAM_NOT_FOUND:
+                case ErrorCode.MAX_GOLEM_COUNT:
                     ProtoWriter.WriteInt32(184, writer);
                     break;
-                case ErrorCode.ERR_CASHSTORE_NOT_FOUND:
+                case ErrorCode.NETWORK_STATE_UNSTABLE:
                     ProtoWriter.WriteInt32(185, writer);
                     break;
-                case ErrorCode.ERR_CASHSTORE_TIMEOVER:
+                case ErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
                     ProtoWriter.WriteInt32(186, writer);
                     break;
-                case ErrorCode.ERR_CASHSTORE_TYPE_LIMIT_ONCE:
+                case ErrorCode.NO_AUTHORITY_DISMISS_GUILD:
                     ProtoWriter.WriteInt32(187, writer);
                     break;
-                case ErrorCode.ERR_CASHSTORE_TYPE_LIMIT_DAILY_BUYING:
+                case ErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
                     ProtoWriter.WriteInt32(188, writer);
                     break;
-                case ErrorCode.ERR_CASHSTORE_TYPE_LIMIT_ACCOUNT_BUYING_CNT:
+                case ErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                     ProtoWriter.WriteInt32(189, writer);
                     break;
-                case ErrorCode.ERR_CASHSTORE_TYPE_LIMIT_ACCOUNT_BUYING_AMT:
+                case ErrorCode.NO_AUTHORITY_KICK_MEMBER:
                     ProtoWriter.WriteInt32(190, writer);
                     break;
-                case ErrorCode.ERR_CASHSTORE_TYPE_LIMIT_ACCOUNT_BUYING_AMT_RENEW_OF_DATE:
+                case ErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
                     ProtoWriter.WriteInt32(191, writer);
                     break;
-                case ErrorCode.ERR_CASHSTORE_TYPE_LIMIT_ACCOUNT_BUYING_AMT_RENEW_OF_WEEK:
+                case ErrorCode.NO_FRIENDS_FOR_SHARING:
                     ProtoWriter.WriteInt32(192, writer);
                     break;
-                case ErrorCode.ERR_CASHSTORE_TYPE_LIMIT_ACCOUNT_BUYING_AMT_RENEW_OF_MONTH:
+                case ErrorCode.NO_LAND_SUPPORTABLE:
                     ProtoWriter.WriteInt32(193, writer);
                     break;
-                case ErrorCode.ERR_SKILL_OPTION_SLOT_FULL:
+                case ErrorCode.NONE_BATTLE_JOIN_RECORD:
                     ProtoWriter.WriteInt32(194, writer);
                     break;
-                case ErrorCode.ERR_SKILL_OPTION_SLOT_USABLE_ONLY_IN_ABYSSAL_TOWER:
+                case ErrorCode.NONE_LAND_DATATABLE:
                     ProtoWriter.WriteInt32(195, writer);
                     break;
-                case ErrorCode.ERR_SKILL_OPTION_NOT_EXIST:
+                case ErrorCode.NOT_ACQUIRED_CLASS:
                     ProtoWriter.WriteInt32(196, writer);
                     break;
-                case ErrorCode.ERR_ADDSKILL_OPTION_ALREADY_EXIST:
+                case ErrorCode.NOT_CLEARED_REQUIRED_STAGE:
                     ProtoWriter.WriteInt32(197, writer);
                     break;
-                case ErrorCode.ERR_BLESSING_NODE_NOT_RELEASED:
+                case ErrorCode.NOT_COMPLETE_QUEST:
                     ProtoWriter.WriteInt32(198, writer);
                     break;
-                case ErrorCode.ERR_BLESSING_NODE_SLOT_NOT_OPENED:
+                case ErrorCode.NOT_COMPLETE_ACHIEVEMENT:
                     ProtoWriter.WriteInt32(199, writer);
                     break;
-                case ErrorCode.ERR_BLESSING_NODE_LOCKED:
+                case ErrorCode.NOT_DIVIDE_SKILL_POINT:
                     ProtoWriter.WriteInt32(200, writer);
                     break;
-                case ErrorCode.ERR_BLESSING_SLOT_NUMBER_EXCEED_MAX:
+                case ErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
                     ProtoWriter.WriteInt32(201, writer);
                     break;
-                case ErrorCode.ERR_BLESSING_NODE_CONNECTION_FAIL:
+                case ErrorCode.NOT_ENOUGH_AP:
                     ProtoWriter.WriteInt32(202, writer);
                     break;
-                case ErrorCode.ERR_BLESSING_NODE_POINT_NOT_ENOUGH:
+                case ErrorCode.NOT_ENOUGH_BOOK:
                     ProtoWriter.WriteInt32(203, writer);
                     break;
-                case ErrorCode.ERR_BLESSING_NODE_INIT_FAIL:
+                case ErrorCode.NOT_ENOUGH_ESSENCE:
                     ProtoWriter.WriteInt32(204, writer);
                     break;
-                case ErrorCode.ERR_BLESSINGTREE_INIT_NOT_SUCCESS:
+                case ErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
                     ProtoWriter.WriteInt32(205, writer);
                     break;
-                case ErrorCode.ERR_BLESSING_NODE_NOT_EQUIPED:
+                case ErrorCode.NOT_ENOUGH_FOOD:
                     ProtoWriter.WriteInt32(206, writer);
                     break;
-                case ErrorCode.ERR_BLESSING_INFORMATION_NOT_FOUND:
+                case ErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
                     ProtoWriter.WriteInt32(207, writer);
                     break;
-                case ErrorCode.ERR_BLESSING_EQUIPED:
+                case ErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
                     ProtoWriter.WriteInt32(208, writer);
                     break;
-                case ErrorCode.ERR_HERO_PRESET_NOT_EQUIP:
+                case ErrorCode.NOT_ENOUGH_ITEM:
                     ProtoWriter.WriteInt32(209, writer);
                     break;
-                case ErrorCode.ERR_BLESSING_NODE_CONNECT_NOT_EXIST:
+                case ErrorCode.NOT_ENOUGH_ITEM_GRADE:
                     ProtoWriter.WriteInt32(210, writer);
                     break;
-                case ErrorCode.ERR_BLESSING_NODE_CONNECT_EXIST:
+                case ErrorCode.NOT_ENOUGH_MAGICSTONE:
                     ProtoWriter.WriteInt32(211, writer);
                     break;
-                case ErrorCode.ERR_BLESSING_NODE_CONNECT_NOT_POSSIBLE:
+                case ErrorCode.NOT_ENOUGH_PP:
                     ProtoWriter.WriteInt32(212, writer);
                     break;
-                case ErrorCode.ERR_OUTPOST_NOT_READY_DURABILITY:
+                case ErrorCode.NOT_ENOUGH_PROBE_LEVEL:
                     ProtoWriter.WriteInt32(213, writer);
                     break;
-                case ErrorCode.ERR_OUTPOST_ABLE_REDUCE_DURABILITY:
+                case ErrorCode.NOT_ENOUGH_RESOURCES:
                     ProtoWriter.WriteInt32(214, writer);
                     break;
-                case ErrorCode.ERR_OUTPOST_GUILD_OWNER:
+                case ErrorCode.NOT_ENOUGH_RUBIT:
                     ProtoWriter.WriteInt32(215, writer);
                     break;
-                case ErrorCode.ERR_EMERGENCY_BROADCAST_OCCUPY_SAME_GUILD:
+                case ErrorCode.NOT_ENOUGH_RUBIT_FOOD:
                     ProtoWriter.WriteInt32(216, writer);
                     break;
-                case ErrorCode.ERR_EMERGENCY_BROADCAST_OCCUPY_NO_GUILD:
+                case ErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                     ProtoWriter.WriteInt32(217, writer);
                     break;
-                case ErrorCode.ERR_EMERGENCY_BROADCAST_OCCUPY_ERROR_STATUS:
+                case ErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                     ProtoWriter.WriteInt32(218, writer);
                     break;
-                case ErrorCode.ERR_FULL_DURABILITY:
+                case ErrorCode.NOT_ENOUGH_SKILL_SHARD:
                     ProtoWriter.WriteInt32(219, writer);
                     break;
-                case ErrorCode.ERR_OUTPOST_THE_DAY_OF_PACKAGE:
+                case ErrorCode.NOT_ENOUGH_SKILLBOOK:
                     ProtoWriter.WriteInt32(220, writer);
                     break;
-                case ErrorCode.ERR_INSUFFICIENT_BATTLE_RESOURCES:
+                case ErrorCode.NOT_ENOUGH_SKILLPOINT:
                     ProtoWriter.WriteInt32(221, writer);
                     break;
-                case ErrorCode.ERR_INSUFFICIENT_DOMINATION_POINT:
+                case ErrorCode.NOT_ENOUGH_LAND_LEVEL:
                     ProtoWriter.WriteInt32(222, writer);
                     break;
-                case ErrorCode.ERR_DOMINATIONPOINT_REMAIN_OPENBOARD:
+                case ErrorCode.NOT_ENOUGH_PVP_POINT:
                     ProtoWriter.WriteInt32(223, writer);
                     break;
-                case ErrorCode.ERR_AVAILABLE_GUILD_ADMIN_CONDITION:
+                case ErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
                     ProtoWriter.WriteInt32(224, writer);
                     break;
-                case ErrorCode.ERR_OVERLAP_JOB_CLASS:
+                case ErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
                     ProtoWriter.WriteInt32(225, writer);
                     break;
-                case ErrorCode.ERR_EMERGENCY_BROADCAST_TIMEOVER:
+                case ErrorCode.NOT_EQUAL_APPID:
                     ProtoWriter.WriteInt32(226, writer);
                     break;
-                case ErrorCode.ERR_NOT_ENOUGH_DOMINATION_GUILD_POINT:
+                case ErrorCode.NOT_EQUAL_CASHITEM_NAME:
                     ProtoWriter.WriteInt32(227, writer);
                     break;
-                case ErrorCode.ERR_BLESSING_USED_OUTPOST:
+                case ErrorCode.NOT_EQUIPITEM:
                     ProtoWriter.WriteInt32(228, writer);
                     break;
-                case ErrorCode.ERR_FISHING_CANCEL_TIMEOVER_BREAKTIME:
+                case ErrorCode.NOT_EXIST_ARMORY:
                     ProtoWriter.WriteInt32(229, writer);
                     break;
-                case ErrorCode.ERR_FISHING_INSUFFICIENT_RESOURCE:
+                case ErrorCode.NOT_EXIST_NEW_MAIL:
                     ProtoWriter.WriteInt32(230, writer);
                     break;
-                case ErrorCode.ERR_HERO_POINTDATANOTFOUND:
+                case ErrorCode.NOT_EXIST_QUEST:
                     ProtoWriter.WriteInt32(231, writer);
                     break;
-                case ErrorCode.ERR_HERO_POCKETNOTFOUND:
+                case ErrorCode.NOT_HAVE_EVENT_ID:
                     ProtoWriter.WriteInt32(232, writer);
                     break;
-                case ErrorCode.ERR_HERO_ALREADY_EXIST_RESERVATION_REQUEST:
+                case ErrorCode.NOT_IN_STAGE:
                     ProtoWriter.WriteInt32(233, writer);
                     break;
-                case ErrorCode.ERR_FRIEND_TOO_MANY_REQUESTS_AT_ONCE:
+                case ErrorCode.NOT_INVASION_OPEN_TIME:
                     ProtoWriter.WriteInt32(234, writer);
                     break;
-                case ErrorCode.ERR_BAD_GUILD_GRADE:
+                case ErrorCode.NOT_OPENED_SITE:
                     ProtoWriter.WriteInt32(235, writer);
                     break;
-                case ErrorCode.ERR_HERO_WAIT_FORFOUND:
+                case ErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
                     ProtoWriter.WriteInt32(236, writer);
                     break;
-                case ErrorCode.ERR_EMERGENCYBROADCAST_NOT_ENOUGH_OUTPOST:
+                case ErrorCode.NOT_YET_REFRESH_CYCLE:
                     ProtoWriter.WriteInt32(237, writer);
                     break;
-                case ErrorCode.ERR_EMERGENCYBROADCAST_NOT_ENOUGH_PLAYER:
+                case ErrorCode.NOT_OPENED_STAGE_BUFF:
                     ProtoWriter.WriteInt32(238, writer);
                     break;
-                case ErrorCode.ERR_USERDATA_NOT_FOUND:
+                case ErrorCode.NPC_FULL:
                     ProtoWriter.WriteInt32(239, writer);
                     break;
-                case ErrorCode.ERR_USERJOB_NOT_FOUND:
+                case ErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
                     ProtoWriter.WriteInt32(240, writer);
                     break;
-                case ErrorCode.ERR_GUILD_NOT_FOUND:
+                case ErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(241, writer);
                     break;
-                case ErrorCode.ERR_GUILD_NOT_ADMIN_POSITION:
+                case ErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(242, writer);
                     break;
-                case ErrorCode.ERR_OUT_POST_NOT_FOUND:
+                case ErrorCode.OVER_DELETE_FRIEND_COUNT:
                     ProtoWriter.WriteInt32(243, writer);
                     break;
-                case ErrorCode.ERR_OUT_POST_ALREADY_IN_USE:
+                case ErrorCode.OVER_MAX_RESET_COUNT:
                     ProtoWriter.WriteInt32(244, writer);
                     break;
-                case ErrorCode.ERR_MEMBERUSER_IS_FULL:
+                case ErrorCode.OVER_PURCHASE_MAX_COUNT:
                     ProtoWriter.WriteInt32(245, writer);
                     break;
-                case ErrorCode.ERR_TOTALBATTLE_NOT_FOUND:
+                case ErrorCode.PC_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(246, writer);
                     break;
-                case ErrorCode.ERR_OUT_POST_GUILD_HAVE_NOT_BEEN_FOUND:
+                case ErrorCode.PC_NAME_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(247, writer);
                     break;
-                case ErrorCode.ERR_DUELMATCHINFO_NOT_FOUND:
+                case ErrorCode.REACH_UPPER_GRADE_LIMIT:
                     ProtoWriter.WriteInt32(248, writer);
                     break;
-                case ErrorCode.ERR_FISHINGINFO_NOT_FOUND:
+                case ErrorCode.REPEAT_COUNT_IS_ZERO:
                     ProtoWriter.WriteInt32(249, writer);
                     break;
-                case ErrorCode.ERR_FRIEND_REQUEST_BLOCK:
+                case ErrorCode.RESOURCES_FULL:
                     ProtoWriter.WriteInt32(250, writer);
                     break;
-                case ErrorCode.ERR_CONFIGDATA_NOTFOUND:
+                case ErrorCode.RESOURCES_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(251, writer);
                     break;
-                case ErrorCode.ERR_PATDATA_NOT_FOUND:
+                case ErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(252, writer);
                     break;
-                case ErrorCode.ERR_CONSTSKILL_ALREADY_EQUIP:
+                case ErrorCode.RESTRICTION_USER:
                     ProtoWriter.WriteInt32(253, writer);
                     break;
-                case ErrorCode.ERR_CONSTSKILL_CANNOT_EQUIP:
+                case ErrorCode.SAME_CHATTING_CHANNEL:
                     ProtoWriter.WriteInt32(254, writer);
                     break;
                 // This code is a separate member from ERR_SKILL_DATA_NOT_FOUND, which is written
                 // as 143, and it gets its own wire number.
-                case ErrorCode.ERR_SKILL_DATA_NOT_FOUND2:
+                case ErrorCode.SAME_PC:
                     ProtoWriter.WriteInt32(255, writer);
                     break;
-                case ErrorCode.ERR_MERCENARY_NOT_EXIST:
+                case ErrorCode.SAME_USER:
                     ProtoWriter.WriteInt32(256, writer);
                     break;
-                case ErrorCode.ERR_MERCENARY_NOT_ENOUGH_LEVEL:
+                case ErrorCode.SERVER_FULL:
                     ProtoWriter.WriteInt32(257, writer);
                     break;
-                case ErrorCode.ERR_COSTUME_NOT_PURCHASED:
+                case ErrorCode.SHAREABLE_TIME_OVER:
                     ProtoWriter.WriteInt32(258, writer);
                     break;
-                case ErrorCode.ERR_USER_DATA_EQUIP_COSTUME_DATA_NOT_EQUIP:
+                case ErrorCode.SITE_FULL:
                     ProtoWriter.WriteInt32(259, writer);
                     break;
-                case ErrorCode.ERR_ALREADY_EQUIP_SKILL_PAGE_SET:
+                case ErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(260, writer);
                     break;
-                case ErrorCode.ERR_COMPLETE_QUEST:
+                case ErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(261, writer);
                     break;
-                case ErrorCode.ERR_NOT_ENOUGH_QUEST_KEY:
+                case ErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(262, writer);
                     break;
-                case ErrorCode.ERR_INSUFFICIENT_WINCNT:
+                case ErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(263, writer);
                     break;
-                case ErrorCode.ERR_INSUFFICIENT_LOSECNT:
+                case ErrorCode.TARGET_FRIEND_LIST_FULL:
                     ProtoWriter.WriteInt32(264, writer);
                     break;
-                case ErrorCode.ERR_NOT_ENOUGH_FLOOR:
+                case ErrorCode.TARGET_FRIEND_NOT_EXIST:
                     ProtoWriter.WriteInt32(265, writer);
                     break;
-                case ErrorCode.ERR_KEYENTRYMEASUREMENT_END:
+                case ErrorCode.TOO_MANY_SEND_MAIL:
                     ProtoWriter.WriteInt32(266, writer);
                     break;
-                case ErrorCode.ERR_CASE_AND_GOOD_HAVE_TO_THE_SAME:
+                case ErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
                     ProtoWriter.WriteInt32(267, writer);
                     break;
-                case ErrorCode.ERR_ALREADY_RECEIVED:
+                case ErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
                     ProtoWriter.WriteInt32(268, writer);
                     break;
-                case ErrorCode.ERR_NOT_FOUND_HUNTINGQUEST_SLOT:
+                case ErrorCode.TOWN_NAME_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(269, writer);
                     break;
-                case ErrorCode.ERR_NOT_RESET_TIME:
+                case ErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
                     ProtoWriter.WriteInt32(270, writer);
                     break;
-                case ErrorCode.ERR_NOT_ENOUGH_MONEY:
+                case ErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
                     ProtoWriter.WriteInt32(271, writer);
                     break;
-                case ErrorCode.ERR_ALREADY_AUTOREPAIR_SET:
+                case ErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
                     ProtoWriter.WriteInt32(272, writer);
                     break;
-                case ErrorCode.ERR_ALREADY_AUTOREPAIR_OFF:
+                case ErrorCode.SYSTEM_FAULT:
                     ProtoWriter.WriteInt32(273, writer);
                     break;
-                case ErrorCode.ERR_DAILY_QUEST_NOT_FOUND:
+                case ErrorCode.CANNOT_PROMOTION_ANYMORE:
                     ProtoWriter.WriteInt32(274, writer);
                     break;
-                case ErrorCode.ERR_QUESTDATA_NOT_FOUND:
+                case ErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
                     ProtoWriter.WriteInt32(275, writer);
                     break;
-                case ErrorCode.ERR_ACHIEVE_NOT_COMPLETED:
+                case ErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
                     ProtoWriter.WriteInt32(276, writer);
                     break;
-                case ErrorCode.ERR_ACHIEVE_IS_COMPLETED:
+                case ErrorCode.UNUSUAL_PLAY:
                     ProtoWriter.WriteInt32(277, writer);
                     break;
-                case ErrorCode.ERR_USERDATA_CHOICE_LINE:
+                case ErrorCode.VERIFY_DAMAGE_OVER:
                     ProtoWriter.WriteInt32(278, writer);
                     break;
-                case ErrorCode.ERR_USERDATA_CONTRIBUTION:
+                case ErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
                     ProtoWriter.WriteInt32(279, writer);
                     break;
-                case ErrorCode.ERR_QUEST_QUANTITY_NOT_FOUND:
+                case ErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
                     ProtoWriter.WriteInt32(280, writer);
                     break;
-                case ErrorCode.ERR_NOT_EXIST_DIAMOND_PERCENT_OFFER:
+                case ErrorCode.ALREADY_EXIST_OTHER_INVASION:
                     ProtoWriter.WriteInt32(281, writer);
                     break;
-                case ErrorCode.ERR_ALREADY_COMPLETED_QUEST:
+                case ErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
                     ProtoWriter.WriteInt32(282, writer);
                     break;
-                case ErrorCode.ERR_QUEST_ENTRY_FAIL:
+                case ErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
                     ProtoWriter.WriteInt32(283, writer);
                     break;
-                case ErrorCode.ERR_QUEST_CANCEL_FAIL:
+                case ErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
                     ProtoWriter.WriteInt32(284, writer);
                     break;
-                case ErrorCode.ERR_CAN_USE_NOT_WARE_ITEM:
+                case ErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
                     ProtoWriter.WriteInt32(285, writer);
                     break;
-                case ErrorCode.ERR_RANDOM_STYLING_NOT_ENOUGH_LEVEL:
+                case ErrorCode.NOT_ENOUGH_CLASS_GRADE:
                     ProtoWriter.WriteInt32(286, writer);
                     break;
-                case ErrorCode.ERR_COSTUME_ALREADY_PURCHASED:
+                case ErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
                     ProtoWriter.WriteInt32(287, writer);
                     break;
-                case ErrorCode.ERR_PET_NOT_ENOUGH_NURTURE_EXP:
+                case ErrorCode.ALREADY_EXIST_DUNGEON_KEY:
                     ProtoWriter.WriteInt32(288, writer);
                     break;
-                case ErrorCode.ERR_INVALID_BET_MIN:
+                case ErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
                     ProtoWriter.WriteInt32(289, writer);
                     break;
-                case ErrorCode.ERR_INVALID_BET_MAX:
+                case ErrorCode.RUBIT_FULL:
                     ProtoWriter.WriteInt32(290, writer);
                     break;
                 // Any value with no case, such as a number cast into the enum or a member added

@@ -21,7 +21,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		}
 		ContentsErrorCode ErrorCode_ = instance.ErrorCode;
 		// NONE is never written, so a reader sees a missing field 2 as NONE.
-		if (ErrorCode_ != ContentsErrorCode.ErrorCode_NONE)
+		if (ErrorCode_ != ContentsErrorCode.SUCCESS)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, parentWriter);
 			int code = (int)ErrorCode_;

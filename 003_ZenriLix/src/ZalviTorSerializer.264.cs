@@ -57,886 +57,886 @@ private static ZenriLix.Packet.ZalviTor.GCEnterMarketAnsPacket Read(ZenriLix.Pac
 		// -1 is the only negative code accepted. Every other negative number is rejected by the
 		// default branch.
 		case -1:
-			errorCode = ZenriLix.ContentsErrorCode.cecNone;
+			errorCode = ZenriLix.ContentsErrorCode.UNKNOWN;
 			break;
 		// 0 maps to cecSuccess. Because the mapping is explicit, the wire numbers need not equal
 		// the numeric values of the enum members.
 		case 0:
-			errorCode = ZenriLix.ContentsErrorCode.cecSuccess;
+			errorCode = ZenriLix.ContentsErrorCode.SUCCESS;
 			break;
 		case 1:
-			errorCode = ZenriLix.ContentsErrorCode.cecFail;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
 			break;
 		case 2:
-			errorCode = ZenriLix.ContentsErrorCode.cecFull;
+			errorCode = ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
 			break;
 		case 3:
-			errorCode = ZenriLix.ContentsErrorCode.cecEmpty;
+			errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
 			break;
 		case 4:
-			errorCode = ZenriLix.ContentsErrorCode.cecExist;
+			errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
 			break;
 		case 5:
-			errorCode = ZenriLix.ContentsErrorCode.cecFindNot;
+			errorCode = ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
 			break;
 		case 6:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotExist;
+			errorCode = ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
 			break;
 		case 7:
-			errorCode = ZenriLix.ContentsErrorCode.cecIsMine;
+			errorCode = ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
 			break;
 		case 8:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotSelecteditem;
+			errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
 			break;
 		// 9 maps to cecEpmty, a member separate from cecEmpty at 3. The two wire numbers must stay
 		// distinct.
 		case 9:
-			errorCode = ZenriLix.ContentsErrorCode.cecEpmty;
+			errorCode = ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
 			break;
 		case 10:
-			errorCode = ZenriLix.ContentsErrorCode.cecServerBusy;
+			errorCode = ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
 			break;
 		case 11:
-			errorCode = ZenriLix.ContentsErrorCode.cecInputError;
+			errorCode = ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
 			break;
 		case 12:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotGrade;
+			errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
 			break;
 		case 13:
-			errorCode = ZenriLix.ContentsErrorCode.cecInvalidGrade;
+			errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
 			break;
 		case 14:
-			errorCode = ZenriLix.ContentsErrorCode.cecDuplicated;
+			errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
 			break;
 		case 15:
-			errorCode = ZenriLix.ContentsErrorCode.cecOverMaxCount;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
 			break;
 		case 16:
-			errorCode = ZenriLix.ContentsErrorCode.cecNameExist;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
 			break;
 		case 17:
-			errorCode = ZenriLix.ContentsErrorCode.cecNameNone;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
 			break;
 		case 18:
-			errorCode = ZenriLix.ContentsErrorCode.cecNameInvalid;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
 			break;
 		case 19:
-			errorCode = ZenriLix.ContentsErrorCode.cecMinLevel;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
 			break;
 		case 20:
-			errorCode = ZenriLix.ContentsErrorCode.cecMaxLevel;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
 			break;
 		case 21:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotSelectLevel;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
 			break;
 		case 22:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotSelectMap;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
 			break;
 		case 23:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotSelectMonster;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
 			break;
 		case 24:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotSelectState;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
 			break;
 		case 25:
-			errorCode = ZenriLix.ContentsErrorCode.cecoverSpawnRate;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
 			break;
 		case 26:
-			errorCode = ZenriLix.ContentsErrorCode.cecoverSpawnMaxcount;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
 			break;
 		case 27:
-			errorCode = ZenriLix.ContentsErrorCode.cecMinGenGroup;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
 			break;
 		case 28:
-			errorCode = ZenriLix.ContentsErrorCode.cecMaxGenGroup;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
 			break;
 		case 29:
-			errorCode = ZenriLix.ContentsErrorCode.cecMinSpawnRate;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
 			break;
 		case 30:
-			errorCode = ZenriLix.ContentsErrorCode.cecMaxSpawnRate;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
 			break;
 		case 31:
-			errorCode = ZenriLix.ContentsErrorCode.cecMinSpawnMaxCount;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
 			break;
 		case 32:
-			errorCode = ZenriLix.ContentsErrorCode.cecMaxSpawnMaxCount;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
 			break;
 		case 33:
-			errorCode = ZenriLix.ContentsErrorCode.cecMinNoRandomCount;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
 			break;
 		case 34:
-			errorCode = ZenriLix.ContentsErrorCode.cecMaxNoRandomCount;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
 			break;
 		case 35:
-			errorCode = ZenriLix.ContentsErrorCode.cecMinNoRandomTime;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
 			break;
 		case 36:
-			errorCode = ZenriLix.ContentsErrorCode.cecMaxNoRandomTime;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
 			break;
 		case 37:
-			errorCode = ZenriLix.ContentsErrorCode.cecMinNoRandomSecTime;
+			errorCode = ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
 			break;
 		case 38:
-			errorCode = ZenriLix.ContentsErrorCode.cecMaxNoRandomSecTime;
+			errorCode = ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
 			break;
 		case 39:
-			errorCode = ZenriLix.ContentsErrorCode.cecMinNoRandomMinTime;
+			errorCode = ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
 			break;
 		case 40:
-			errorCode = ZenriLix.ContentsErrorCode.cecMaxNoRandomMinTime;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
 			break;
 		case 41:
-			errorCode = ZenriLix.ContentsErrorCode.cecInvalidItemindex;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
 			break;
 		case 42:
-			errorCode = ZenriLix.ContentsErrorCode.cecInvalidMonsterindex;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
 			break;
 		case 43:
-			errorCode = ZenriLix.ContentsErrorCode.cecInvalidMapindex;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
 			break;
 		case 44:
-			errorCode = ZenriLix.ContentsErrorCode.cecErrorPrice;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
 			break;
 		case 45:
-			errorCode = ZenriLix.ContentsErrorCode.cecErrorCode;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
 			break;
 		case 46:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotStartDiscount;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
 			break;
 		case 47:
-			errorCode = ZenriLix.ContentsErrorCode.cecPreparing;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
 			break;
 		case 48:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotStart;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
 			break;
 		case 49:
-			errorCode = ZenriLix.ContentsErrorCode.cecFinished;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
 			break;
 		// Codes 50 to 55 map to members with the cce prefix. They belong to the same enum and
 		// follow the same rule as the other cases.
 		case 50:
-			errorCode = ZenriLix.ContentsErrorCode.cceOKExit;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
 			break;
 		case 51:
-			errorCode = ZenriLix.ContentsErrorCode.cceOKRestartMap;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
 			break;
 		case 52:
-			errorCode = ZenriLix.ContentsErrorCode.cceOKChangeLine;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
 			break;
 		case 53:
-			errorCode = ZenriLix.ContentsErrorCode.cceNotConnectedMarket;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
 			break;
 		case 54:
-			errorCode = ZenriLix.ContentsErrorCode.cceNotTrade;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
 			break;
 		case 55:
-			errorCode = ZenriLix.ContentsErrorCode.cceNotMovableMap;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
 			break;
 		case 56:
-			errorCode = ZenriLix.ContentsErrorCode.cecRegisterAlreadyRequestAnswer;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
 			break;
 		case 57:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotExistTrade;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
 			break;
 		case 58:
-			errorCode = ZenriLix.ContentsErrorCode.cecSucessBuyMerchandise;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
 			break;
 		case 59:
-			errorCode = ZenriLix.ContentsErrorCode.cecSucessSellMerchandise;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
 			break;
 		case 60:
-			errorCode = ZenriLix.ContentsErrorCode.cecSucessChangeCount;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
 			break;
 		case 61:
-			errorCode = ZenriLix.ContentsErrorCode.cecSucessCopyMerchandise;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
 			break;
 		case 62:
-			errorCode = ZenriLix.ContentsErrorCode.cecSucessChangeCopyMerchandise;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
 			break;
 		case 63:
-			errorCode = ZenriLix.ContentsErrorCode.cecSucessCancelMerchandise;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
 			break;
 		case 64:
-			errorCode = ZenriLix.ContentsErrorCode.cecSucessCalculate;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
 			break;
 		case 65:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotCategory;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
 			break;
 		case 66:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotName;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
 			break;
 		case 67:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotCount;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
 			break;
 		case 68:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotCopyCount;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
 			break;
 		case 69:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotCopy;
+			errorCode = ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
 			break;
 		case 70:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotCopyManager;
+			errorCode = ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
 			break;
 		case 71:
-			errorCode = ZenriLix.ContentsErrorCode.cecHaveMoneyCopy;
+			errorCode = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
 			break;
 		case 72:
-			errorCode = ZenriLix.ContentsErrorCode.cecHaveTimeCopy;
+			errorCode = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
 			break;
 		case 73:
-			errorCode = ZenriLix.ContentsErrorCode.cecWaitForLog;
+			errorCode = ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
 			break;
 		case 74:
-			errorCode = ZenriLix.ContentsErrorCode.cecHanHaveLog;
+			errorCode = ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
 			break;
 		case 75:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotCopyDrugType;
+			errorCode = ZenriLix.ContentsErrorCode.DEPOT_FULL;
 			break;
 		case 76:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotCopyDrug;
+			errorCode = ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
 			break;
 		case 77:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotMaxPurchaseCount;
+			errorCode = ZenriLix.ContentsErrorCode.DO_CREATE_PC;
 			break;
 		case 78:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotMinPurchaseCount;
+			errorCode = ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
 			break;
 		case 79:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotMaxEffectValue;
+			errorCode = ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
 			break;
 		case 80:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotMinEffectValue;
+			errorCode = ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
 			break;
 		case 81:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotMaxTime;
+			errorCode = ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
 			break;
 		case 82:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotMinTime;
+			errorCode = ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
 			break;
 		case 83:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotErrorTime;
+			errorCode = ZenriLix.ContentsErrorCode.END_EVENT_TIME;
 			break;
 		case 84:
-			errorCode = ZenriLix.ContentsErrorCode.cecStopSellDrugEvent;
+			errorCode = ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
 			break;
 		case 85:
-			errorCode = ZenriLix.ContentsErrorCode.cecWaitForClientSell;
+			errorCode = ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
 			break;
 		case 86:
-			errorCode = ZenriLix.ContentsErrorCode.cecWaitForClientBuy;
+			errorCode = ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
 			break;
 		case 87:
-			errorCode = ZenriLix.ContentsErrorCode.cecOverSearchMinLevel;
+			errorCode = ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
 			break;
 		case 88:
-			errorCode = ZenriLix.ContentsErrorCode.cecOverSearchMaxLevel;
+			errorCode = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
 			break;
 		case 89:
-			errorCode = ZenriLix.ContentsErrorCode.cecOverSearchMinPC;
+			errorCode = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
 			break;
 		case 90:
-			errorCode = ZenriLix.ContentsErrorCode.cecOverSearchMaxPC;
+			errorCode = ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
 			break;
 		case 91:
-			errorCode = ZenriLix.ContentsErrorCode.cecOverCalculateFactor;
+			errorCode = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
 			break;
 		case 92:
-			errorCode = ZenriLix.ContentsErrorCode.cecSucessSetMonsterTarget;
+			errorCode = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
 			break;
 		case 93:
-			errorCode = ZenriLix.ContentsErrorCode.cecFindMatch;
+			errorCode = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
 			break;
 		case 94:
-			errorCode = ZenriLix.ContentsErrorCode.cecPackDropped;
+			errorCode = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
 			break;
 		case 95:
-			errorCode = ZenriLix.ContentsErrorCode.cecMoveTarget;
+			errorCode = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
 			break;
 		case 96:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotEmptyMonsterSlot;
+			errorCode = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
 			break;
 		case 97:
-			errorCode = ZenriLix.ContentsErrorCode.cecExistAllocPoint;
+			errorCode = ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
 			break;
 		case 98:
-			errorCode = ZenriLix.ContentsErrorCode.cecSuccessAllocAbility;
+			errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
 			break;
 		case 99:
-			errorCode = ZenriLix.ContentsErrorCode.cecSucceedAccount;
+			errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
 			break;
 		case 100:
-			errorCode = ZenriLix.ContentsErrorCode.cecCannotSale;
+			errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL;
 			break;
 		case 101:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotLastDay;
+			errorCode = ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
 			break;
 		case 102:
-			errorCode = ZenriLix.ContentsErrorCode.cecSucceedCalcTime;
+			errorCode = ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
 			break;
 		case 103:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailCalcTime;
+			errorCode = ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
 			break;
 		case 104:
-			errorCode = ZenriLix.ContentsErrorCode.cecMinGamePoint;
+			errorCode = ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
 			break;
 		case 105:
-			errorCode = ZenriLix.ContentsErrorCode.cecMinBlockTime;
+			errorCode = ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
 			break;
 		case 106:
-			errorCode = ZenriLix.ContentsErrorCode.cecMinAccount;
+			errorCode = ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
 			break;
 		case 107:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotEnter;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
 			break;
 		case 108:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotJob;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
 			break;
 		case 109:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotSelect;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
 			break;
 		case 110:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotFoundSetting;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
 			break;
 		case 111:
-			errorCode = ZenriLix.ContentsErrorCode.cecOverMaxTotalCount;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
 			break;
 		case 112:
-			errorCode = ZenriLix.ContentsErrorCode.cecOverMaxPerAbility;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
 			break;
 		case 113:
-			errorCode = ZenriLix.ContentsErrorCode.cecMinDeadTime;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
 			break;
 		case 114:
-			errorCode = ZenriLix.ContentsErrorCode.cecMaxDeadTime;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
 			break;
 		case 115:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotOpenDay;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
 			break;
 		case 116:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotFoundItem;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
 			break;
 		case 117:
-			errorCode = ZenriLix.ContentsErrorCode.cecActorCannotRelife;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
 			break;
 		case 118:
-			errorCode = ZenriLix.ContentsErrorCode.cecDefaultFail;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
 			break;
 		case 119:
-			errorCode = ZenriLix.ContentsErrorCode.cecInvalidConditionForDestItem;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
 			break;
 		case 120:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotFoundDestItem;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
 			break;
 		case 121:
-			errorCode = ZenriLix.ContentsErrorCode.cecInsertErrorForPopupItemStatus;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
 			break;
 		case 122:
-			errorCode = ZenriLix.ContentsErrorCode.cecInvalidConditionForSourceItem;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
 			break;
 		case 123:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotFoundSourceItem;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
 			break;
 		case 124:
-			errorCode = ZenriLix.ContentsErrorCode.cecInvalidConditionForConvert;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
 			break;
 		case 125:
-			errorCode = ZenriLix.ContentsErrorCode.cecCantMeltingItemGrade;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
 			break;
 		case 126:
-			errorCode = ZenriLix.ContentsErrorCode.cecLackJadeStone;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
 			break;
 		case 127:
-			errorCode = ZenriLix.ContentsErrorCode.cecOverStoneCount;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
 			break;
 		case 128:
-			errorCode = ZenriLix.ContentsErrorCode.cecRemainItemInsert;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
 			break;
 		case 129:
-			errorCode = ZenriLix.ContentsErrorCode.cecDBError;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
 			break;
 		case 130:
-			errorCode = ZenriLix.ContentsErrorCode.cecDB_INVALID_ITEM_INDEX;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
 			break;
 		case 131:
-			errorCode = ZenriLix.ContentsErrorCode.cecDB_EMPTY_ITEM_SLOT;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
 			break;
 		case 132:
-			errorCode = ZenriLix.ContentsErrorCode.cecDB_MISMATCHED_SRC_SLOT_N_INDEX;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
 			break;
 		case 133:
-			errorCode = ZenriLix.ContentsErrorCode.cecDB_MISMATCHED_DEST_SLOT_N_INDEX;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
 			break;
 		case 134:
-			errorCode = ZenriLix.ContentsErrorCode.cecDB_INVALID_SRC_SLOT_N;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
 			break;
 		case 135:
-			errorCode = ZenriLix.ContentsErrorCode.cecDB_INVALID_DEST_SLOT_N;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
 			break;
 		case 136:
-			errorCode = ZenriLix.ContentsErrorCode.cecDB_NOT_EXIST_SRC_ITEM;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
 			break;
 		case 137:
-			errorCode = ZenriLix.ContentsErrorCode.cecDB_INVALID_WEIGHT_VALUE;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
 			break;
 		case 138:
-			errorCode = ZenriLix.ContentsErrorCode.cecDB_INVALID_SOURCE_ITEM_DURA;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
 			break;
 		case 139:
-			errorCode = ZenriLix.ContentsErrorCode.cecDB_WEIGHT_OVER_MAX_BAG_WEIGHT;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
 			break;
 		case 140:
-			errorCode = ZenriLix.ContentsErrorCode.cecLackConvertStone;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
 			break;
 		case 141:
-			errorCode = ZenriLix.ContentsErrorCode.cecLackSourceItem;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
 			break;
 		case 142:
-			errorCode = ZenriLix.ContentsErrorCode.cecLackMoney;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
 			break;
 		case 143:
-			errorCode = ZenriLix.ContentsErrorCode.cecItemWeightFullForBagWeLost;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
 			break;
 		case 144:
-			errorCode = ZenriLix.ContentsErrorCode.cecInvalidConditionForMeltingStone;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
 			break;
 		case 145:
-			errorCode = ZenriLix.ContentsErrorCode.cecOverMinusValueForMeltingStone;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
 			break;
 		case 146:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotFoundMeltingItem;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
 			break;
 		case 147:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotMatchedOpName;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
 			break;
 		case 148:
-			errorCode = ZenriLix.ContentsErrorCode.cecLackStdModeConversionStone;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
 			break;
 		case 149:
-			errorCode = ZenriLix.ContentsErrorCode.cecInsertErrorForRecycleItem;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
 			break;
 		case 150:
-			errorCode = ZenriLix.ContentsErrorCode.cecClearErrorForRecycleItem;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
 			break;
 		case 151:
-			errorCode = ZenriLix.ContentsErrorCode.cecInvalidConditionForSetRandomOption;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
 			break;
 		case 152:
-			errorCode = ZenriLix.ContentsErrorCode.cecLackRendomSetConversionStone;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
 			break;
 		case 153:
-			errorCode = ZenriLix.ContentsErrorCode.cecInvalidConditionForUKey;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
 			break;
 		case 154:
-			errorCode = ZenriLix.ContentsErrorCode.cecLackUKeyForConversion;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
 			break;
 		case 155:
-			errorCode = ZenriLix.ContentsErrorCode.cecLimitSyslopType;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_PCID;
 			break;
 		case 156:
-			errorCode = ZenriLix.ContentsErrorCode.cecLackGoldForSyslop;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
 			break;
 		case 157:
-			errorCode = ZenriLix.ContentsErrorCode.cecErrorForMeltingItem;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
 			break;
 		case 158:
-			errorCode = ZenriLix.ContentsErrorCode.cecLackMeltingStone;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
 			break;
 		case 159:
-			errorCode = ZenriLix.ContentsErrorCode.cecLowerMinMeltingValue;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
 			break;
 		case 160:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotFoundRecycleItemForSIDUpdate;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
 			break;
 		case 161:
-			errorCode = ZenriLix.ContentsErrorCode.cecMinTel;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
 			break;
 		case 162:
-			errorCode = ZenriLix.ContentsErrorCode.cecMaxTel;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
 			break;
 		case 163:
-			errorCode = ZenriLix.ContentsErrorCode.cecMinMobile;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
 			break;
 		case 164:
-			errorCode = ZenriLix.ContentsErrorCode.cecMaxMobile;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
 			break;
 		case 165:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotPhoneNumberFormat;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
 			break;
 		case 166:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotMobileNumberFormat;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
 			break;
 		case 167:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotMailFormat;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
 			break;
 		case 168:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotFoundPint;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_VISITOR;
 			break;
 		case 169:
-			errorCode = ZenriLix.ContentsErrorCode.cecExchangeLimitLevel;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
 			break;
 		case 170:
-			errorCode = ZenriLix.ContentsErrorCode.cecCannotChangeCommodityKind;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
 			break;
 		case 171:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotFoundPintInven;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
 			break;
 		case 172:
-			errorCode = ZenriLix.ContentsErrorCode.cecWaitForPacket;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
 			break;
 		case 173:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotComplete;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
 			break;
 		case 174:
-			errorCode = ZenriLix.ContentsErrorCode.cecIsIgnoreUser;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
 			break;
 		case 175:
-			errorCode = ZenriLix.ContentsErrorCode.cecOverGetPCListCount;
+			errorCode = ZenriLix.ContentsErrorCode.INVENTORY_FULL;
 			break;
 		case 176:
-			errorCode = ZenriLix.ContentsErrorCode.cecLACK_OF_PCBANG_POINT;
+			errorCode = ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
 			break;
 		case 177:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotFoundPCBangData;
+			errorCode = ZenriLix.ContentsErrorCode.LAND_FULL;
 			break;
 		case 178:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Make;
+			errorCode = ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
 			break;
 		case 179:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Level;
+			errorCode = ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
 			break;
 		case 180:
-			errorCode = ZenriLix.ContentsErrorCode.cecPackSetChatDisable;
+			errorCode = ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
 			break;
 		case 181:
-			errorCode = ZenriLix.ContentsErrorCode.cecPackSetChatEnable;
+			errorCode = ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
 			break;
 		case 182:
-			errorCode = ZenriLix.ContentsErrorCode.cecHaveTradeSystemItem;
+			errorCode = ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
 			break;
 		case 183:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Grade1;
+			errorCode = ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
 			break;
 		case 184:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Grade2;
+			errorCode = ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
 			break;
 		case 185:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Grade3;
+			errorCode = ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
 			break;
 		case 186:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Grade4;
+			errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
 			break;
 		case 187:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Grade5;
+			errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
 			break;
 		case 188:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Grade6;
+			errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
 			break;
 		case 189:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Grade7;
+			errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
 			break;
 		case 190:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Grade8;
+			errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
 			break;
 		case 191:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Type1;
+			errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
 			break;
 		case 192:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Type2;
+			errorCode = ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
 			break;
 		case 193:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Type3;
+			errorCode = ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
 			break;
 		case 194:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Type4;
+			errorCode = ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
 			break;
 		case 195:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Type5;
+			errorCode = ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
 			break;
 		case 196:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Type6;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
 			break;
 		case 197:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Type7;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
 			break;
 		case 198:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Type8;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
 			break;
 		case 199:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Type9;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
 			break;
 		case 200:
-			errorCode = ZenriLix.ContentsErrorCode.cecSetRecallItemFail_Type10;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
 			break;
 		case 201:
-			errorCode = ZenriLix.ContentsErrorCode.cecPendantSetting;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
 			break;
 		case 202:
-			errorCode = ZenriLix.ContentsErrorCode.cecPendantCoolTime;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
 			break;
 		case 203:
-			errorCode = ZenriLix.ContentsErrorCode.cecCannotReconnectJudgeGamePoint;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
 			break;
 		case 204:
-			errorCode = ZenriLix.ContentsErrorCode.cecCOSTUME_NOT_CHANGE_DAY;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
 			break;
 		case 205:
-			errorCode = ZenriLix.ContentsErrorCode.cecCOSTUME_NOT_CHANGE;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
 			break;
 		case 206:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotEnd;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
 			break;
 		case 207:
-			errorCode = ZenriLix.ContentsErrorCode.cecAlreadyChatBanned;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
 			break;
 		case 208:
-			errorCode = ZenriLix.ContentsErrorCode.cecDeadOnMap;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
 			break;
 		case 209:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotStartedServer;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
 			break;
 		case 210:
-			errorCode = ZenriLix.ContentsErrorCode.cecFullUserofMaxLv;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
 			break;
 		case 211:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotEnoughMoneyForPet;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
 			break;
 		case 212:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotEnoughMaruPet;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
 			break;
 		case 213:
-			errorCode = ZenriLix.ContentsErrorCode.cecPetLevelLimit;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
 			break;
 		case 214:
-			errorCode = ZenriLix.ContentsErrorCode.cecPetLimitLavel;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
 			break;
 		case 215:
-			errorCode = ZenriLix.ContentsErrorCode.cecPetEXP;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
 			break;
 		case 216:
-			errorCode = ZenriLix.ContentsErrorCode.cecPetMaxCount;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
 			break;
 		case 217:
-			errorCode = ZenriLix.ContentsErrorCode.cecCannotBlockPortal;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
 			break;
 		case 218:
-			errorCode = ZenriLix.ContentsErrorCode.cecMasangONOFF;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
 			break;
 		case 219:
-			errorCode = ZenriLix.ContentsErrorCode.cecNiguemONOFF;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
 			break;
 		case 220:
-			errorCode = ZenriLix.ContentsErrorCode.cecPetState;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
 			break;
 		case 221:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotServerActiveState;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
 			break;
 		case 222:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotDisconnectServer;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
 			break;
 		case 223:
-			errorCode = ZenriLix.ContentsErrorCode.cecTailONOFF;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
 			break;
 		case 224:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotTeleport;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
 			break;
 		case 225:
-			errorCode = ZenriLix.ContentsErrorCode.cecLowProcessThreadPriority;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
 			break;
 		case 226:
-			errorCode = ZenriLix.ContentsErrorCode.cecResultProcessThreadPriority;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
 			break;
 		case 227:
-			errorCode = ZenriLix.ContentsErrorCode.cecOverGetPrepareAuthCount;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
 			break;
 		case 228:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotMapEnter;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
 			break;
 		case 229:
-			errorCode = ZenriLix.ContentsErrorCode.cecLeftLockTime;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
 			break;
 		case 230:
-			errorCode = ZenriLix.ContentsErrorCode.cecPrivacyAuthKeyMatch;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
 			break;
 		case 231:
-			errorCode = ZenriLix.ContentsErrorCode.cecDifferentOpCode;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
 			break;
 		case 232:
-			errorCode = ZenriLix.ContentsErrorCode.cecAlreadyPasswordExist;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
 			break;
 		case 233:
-			errorCode = ZenriLix.ContentsErrorCode.cecOverFailTryCount;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
 			break;
 		case 234:
-			errorCode = ZenriLix.ContentsErrorCode.cecEnteredPassword;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
 			break;
 		case 235:
-			errorCode = ZenriLix.ContentsErrorCode.cecInterceptPackage;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
 			break;
 		case 236:
-			errorCode = ZenriLix.ContentsErrorCode.cecPackageFilterNameMin;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
 			break;
 		case 237:
-			errorCode = ZenriLix.ContentsErrorCode.cecPackageFilterNameMax;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
 			break;
 		case 238:
-			errorCode = ZenriLix.ContentsErrorCode.cecPackageFilterDescMin;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
 			break;
 		case 239:
-			errorCode = ZenriLix.ContentsErrorCode.cecPackageFilterDescMax;
+			errorCode = ZenriLix.ContentsErrorCode.NPC_FULL;
 			break;
 		case 240:
-			errorCode = ZenriLix.ContentsErrorCode.cecPackageFilterRuleMin;
+			errorCode = ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
 			break;
 		case 241:
-			errorCode = ZenriLix.ContentsErrorCode.cecPackageFilterRuleMax;
+			errorCode = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
 			break;
 		case 242:
-			errorCode = ZenriLix.ContentsErrorCode.cecPackageFilterMaxCount;
+			errorCode = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
 			break;
 		case 243:
-			errorCode = ZenriLix.ContentsErrorCode.cecPackageFilterTotalMaxLength;
+			errorCode = ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
 			break;
 		case 244:
-			errorCode = ZenriLix.ContentsErrorCode.cecExchangeLimitWearItemRefine;
+			errorCode = ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
 			break;
 		case 245:
-			errorCode = ZenriLix.ContentsErrorCode.cecExchangeLimitWearItemGoldEnv;
+			errorCode = ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
 			break;
 		case 246:
-			errorCode = ZenriLix.ContentsErrorCode.cecWaitUntilMaterializeRefineItem;
+			errorCode = ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
 			break;
 		case 247:
-			errorCode = ZenriLix.ContentsErrorCode.cecPrivacyKeyCountDown;
+			errorCode = ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
 			break;
 		case 248:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailDisconnectLastConnectInfo;
+			errorCode = ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
 			break;
 		case 249:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotDisconnectAccount;
+			errorCode = ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
 			break;
 		case 250:
-			errorCode = ZenriLix.ContentsErrorCode.cecTimeOutDisconnectLastConnectInfo;
+			errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL;
 			break;
 		case 251:
-			errorCode = ZenriLix.ContentsErrorCode.cecOverLimitAggroManagementSize;
+			errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
 			break;
 		case 252:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotIngMagic;
+			errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
 			break;
 		case 253:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailSendMaekKeyAnsTimeOver;
+			errorCode = ZenriLix.ContentsErrorCode.RESTRICTION_USER;
 			break;
 		case 254:
-			errorCode = ZenriLix.ContentsErrorCode.cecCancellationOrder;
+			errorCode = ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
 			break;
 		case 255:
-			errorCode = ZenriLix.ContentsErrorCode.cecCannotCompleteQuest;
+			errorCode = ZenriLix.ContentsErrorCode.SAME_PC;
 			break;
 		case 256:
-			errorCode = ZenriLix.ContentsErrorCode.cecSucceededTicketEvent;
+			errorCode = ZenriLix.ContentsErrorCode.SAME_USER;
 			break;
 		case 257:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotFoundTicket;
+			errorCode = ZenriLix.ContentsErrorCode.SERVER_FULL;
 			break;
 		case 258:
-			errorCode = ZenriLix.ContentsErrorCode.cecSucceededTicketNameEvent;
+			errorCode = ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
 			break;
 		case 259:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailedChatCommand;
+			errorCode = ZenriLix.ContentsErrorCode.SITE_FULL;
 			break;
 		case 260:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailedChatCommandCountOver;
+			errorCode = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
 			break;
 		case 261:
-			errorCode = ZenriLix.ContentsErrorCode.cecCanUseMaxComboAddValue;
+			errorCode = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
 			break;
 		case 262:
-			errorCode = ZenriLix.ContentsErrorCode.cecMonsterProcedDiffent;
+			errorCode = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
 			break;
 		case 263:
-			errorCode = ZenriLix.ContentsErrorCode.cecWorkCreateScript;
+			errorCode = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
 			break;
 		case 264:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailedCookedMenu;
+			errorCode = ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
 			break;
 		case 265:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailedCookedMenuRateUp;
+			errorCode = ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
 			break;
 		case 266:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailedCookedFail;
+			errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
 			break;
 		case 267:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailedCookedSmall;
+			errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
 			break;
 		case 268:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailedCookedMiddle;
+			errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
 			break;
 		case 269:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailedCookedBig;
+			errorCode = ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
 			break;
 		case 270:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailedCookedSuper;
+			errorCode = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
 			break;
 		case 271:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailedCookedNotFun;
+			errorCode = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
 			break;
 		case 272:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailedCookedNotExpire;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
 			break;
 		case 273:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailedCookedNotExpireTwo;
+			errorCode = ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
 			break;
 		case 274:
-			errorCode = ZenriLix.ContentsErrorCode.cecPetToMateChange;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
 			break;
 		case 275:
-			errorCode = ZenriLix.ContentsErrorCode.cecMateToPetChange;
+			errorCode = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
 			break;
 		case 276:
-			errorCode = ZenriLix.ContentsErrorCode.cecEncryptPincodeHistoryError;
+			errorCode = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
 			break;
 		case 277:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailedShopSale;
+			errorCode = ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
 			break;
 		case 278:
-			errorCode = ZenriLix.ContentsErrorCode.cecSucessObject;
+			errorCode = ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
 			break;
 		case 279:
-			errorCode = ZenriLix.ContentsErrorCode.cecChangeClass;
+			errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
 			break;
 		case 280:
-			errorCode = ZenriLix.ContentsErrorCode.cecFiringAllFirecracker;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
 			break;
 		case 281:
-			errorCode = ZenriLix.ContentsErrorCode.cecLackFirecracker;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
 			break;
 		case 282:
-			errorCode = ZenriLix.ContentsErrorCode.cecFirecrackerCoolTime;
+			errorCode = ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
 			break;
 		case 283:
-			errorCode = ZenriLix.ContentsErrorCode.cecFailedAuthPassword;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
 			break;
 		case 284:
-			errorCode = ZenriLix.ContentsErrorCode.cecFixAllDura;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
 			break;
 		case 285:
-			errorCode = ZenriLix.ContentsErrorCode.cecCanNotUseSkillForPetGroupMoveState;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
 			break;
 		case 286:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotExistGiveUPItemOwner;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
 			break;
 		case 287:
-			errorCode = ZenriLix.ContentsErrorCode.cecChangeElemental;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
 			break;
 		case 288:
-			errorCode = ZenriLix.ContentsErrorCode.cecSucessRandomTarget;
+			errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
 			break;
 		case 289:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotExistCaptain;
+			errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
 			break;
 		case 290:
-			errorCode = ZenriLix.ContentsErrorCode.cecNotSelectMissionType;
+			errorCode = ZenriLix.ContentsErrorCode.RUBIT_FULL;
 			break;
 		// A number outside -1..290 is reported through ThrowEnumException. That call throws, so
 		// the read stops here, this packet is not returned, and later fields are not read.

@@ -38,57 +38,57 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		ZenriLix.BuildingCategory buildingCategory = packet.Category;
 		// Normal is the default and is omitted from the wire, so the Normal case inside the switch
 		// is never reached from here. A reader recovers Normal from the absent field 1.
-		if (buildingCategory != ZenriLix.BuildingCategory.Normal)
+		if (buildingCategory != ZenriLix.BuildingCategory.NONE)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (buildingCategory)
 			{
-				case ZenriLix.BuildingCategory.Normal:
+				case ZenriLix.BuildingCategory.NONE:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer);
 				}
 					break;
-				case ZenriLix.BuildingCategory.Category1:
+				case ZenriLix.BuildingCategory.TOWN_HALL:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
 				}
 					break;
-				case ZenriLix.BuildingCategory.Category2:
+				case ZenriLix.BuildingCategory.INN:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
 				}
 					break;
-				case ZenriLix.BuildingCategory.Category3:
+				case ZenriLix.BuildingCategory.TEMPLE:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer);
 				}
 					break;
-				case ZenriLix.BuildingCategory.Category4:
+				case ZenriLix.BuildingCategory.MAGICTOWER:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer);
 				}
 					break;
-				case ZenriLix.BuildingCategory.Category5:
+				case ZenriLix.BuildingCategory.PROBE:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer);
 				}
 					break;
-				case ZenriLix.BuildingCategory.Category6:
+				case ZenriLix.BuildingCategory.GOLEM:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer);
 				}
 					break;
-				case ZenriLix.BuildingCategory.Category7:
+				case ZenriLix.BuildingCategory.MARKET:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer);
 				}
 					break;
-				case ZenriLix.BuildingCategory.Category8:
+				case ZenriLix.BuildingCategory.TRADER:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32((int)(8), writer);
 				}
 					break;
-				case ZenriLix.BuildingCategory.Category9:
+				case ZenriLix.BuildingCategory.ARMORY:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer);
 				}

@@ -50,885 +50,885 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 // This case writes 0 explicitly. It is reached only when this member's underlying
                 // value is non-zero, because a zero value is skipped by the test above.
-                case ZenriLix.ContentsErrorCode.kErrorCode_Success:
+                case ZenriLix.ContentsErrorCode.SUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_System:
+                case ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidDBData:
+                case ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidUserStatus:
+                case ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidItem:
+                case ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_WrongUserLevel:
+                case ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DoNotExitPetFromInventory:
+                case ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DoesntExistPetInUser:
+                case ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER:
                     ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_NotExitItemFromInventory:
+                case ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidPetData:
+                case ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
                     ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidItemData:
+                case ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
                     ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_ExistItemFromInventory:
+                case ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
                     ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidPetTableId:
+                case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCOde_Fail_LackOfRequireMentLevel:
+                case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
                     ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidRecordTime:
+                case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
                     ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidTargetLevel:
+                case ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_IfNotExistTownNoticeId:
+                case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_NotExistDestinationRecommendInfo:
+                case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_NotExistUserAutoveyorTownReserveInfo:
+                case ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
                     ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_UserItemInvalid:
+                case ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND:
                     ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_ShortageUserItemCount:
+                case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_IfUserItemTypeInvalid:
+                case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC:
                     ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidInvenPosition:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_IfUserItemListCountMismatch:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Inventory_EmptySpace:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_IfRealNameNotCompleted:
+                case ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE:
                     ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_UserDoesntApplyWorld:
+                case ZenriLix.ContentsErrorCode.ALREADY_FRIEND:
                     ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_NotExistItemFromInventory:
+                case ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD:
                     ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_IfUserChargeRuleInvalid:
+                case ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE:
                     ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_IfCostumeNotExist:
+                case ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_IfNotExistDestination:
+                case ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
                     ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_NotTutorialEventId:
+                case ZenriLix.ContentsErrorCode.ALREADY_PROCESSED:
                     ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_PvpBanLevelImpossivle:
+                case ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Already_Used:
+                case ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Shortage_Cash:
+                case ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidDoubleAttribute:
+                case ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED:
                     ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Unkown_Attribute:
+                case ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
                     ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_NotEnoughSeal:
+                case ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_NotAvailableStageDifficulty:
+                case ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_InventoryLessItemCount:
+                case ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_LimitedLevelCondition:
+                case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
                     ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_AlreadyWaitingRecordInRaidBattleSquare:
+                case ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                     ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_IsNotExistInRaidBattleSquareWaitingList:
+                case ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                     ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_IsWaitingForStartRaidBattle:
+                case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
                     ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_IsNotAvailableRaidBattleRewardItem:
+                case ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_LimitCouponMountCount:
+                case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
                     ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_IfFarmNotExistForamId:
+                case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
                     ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_IfReferenceNotExistFarmInfo:
+                case ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
                     ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_IfGuildSearchExpiredCategory:
+                case ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
                     ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_IfRecruitGuildExpiredMark:
+                case ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
                     ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_IfAlreadyExistSendupMail:
+                case ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                     ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_IfReferenceSendongMailIsOverflowSize:
+                case ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                     ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_IfNotReferenceSendingMailContent:
+                case ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
                     ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_IfExpireMailDelivery:
+                case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
                     ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_IfExpireMailFriendRequest:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_IfNicknameNotEquelGiftName:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_BreadBuffAttrNotExist:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_LimitedHaveDestroyItemCount:
+                case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
                     ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_WrongAttributeValue:
+                case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
                     ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_NotExist_NpcId:
+                case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
                     ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_NotExist_DungeonId:
+                case ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
                     ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_LimitedMinigameEnterCount:
+                case ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
                     ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_IfDoNotExistHouse:
+                case ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
                     ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_NotExist_ItemId:
+                case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
                     ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_EnteredShareLimit:
+                case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
                     ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_OverTradeApplyTodayLimit:
+                case ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
                     ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_OverGuildNameLimit:
+                case ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_WrongCharacterName:
+                case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
                     ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_EnteredShareLimitCount:
+                case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
                     ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_ExchangedShareLimitCount:
+                case ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT:
                     ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_NotExist_KeyName:
+                case ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Notexist_HuntapeGetListTableId:
+                case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_InvalidPetTranscendenceResultRewardTableId:
+                case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
                     ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCate_IfLackItemInDeation:
+                case ZenriLix.ContentsErrorCode.CREATED_CSV_FILE:
                     ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_IfNotExistItemInfo:
+                case ZenriLix.ContentsErrorCode.DELETED_CHARACTER:
                     ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_IfInvalidItemOption:
+                case ZenriLix.ContentsErrorCode.DEPOT_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_NotValid_EnchantTargetItem:
+                case ZenriLix.ContentsErrorCode.DIFFERENT_FACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_NotExist_EnchantSucceedItem:
+                case ZenriLix.ContentsErrorCode.DO_CREATE_PC:
                     ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_IllegalPcRoomState:
+                case ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_NotExist_SpecialContent:
+                case ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD:
                     ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_InvalidSealState:
+                case ZenriLix.ContentsErrorCode.DONT_HAVE_LAND:
                     ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_DoesntExist_CostumeItem:
+                case ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_DoesntExitst_ClassType:
+                case ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME:
                     ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_DungeonEventDoesntStart:
+                case ZenriLix.ContentsErrorCode.END_EVENT_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_MedalNotExist:
+                case ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_LimitedSilverMedalRank:
+                case ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_AlreadyExistUserCash:
+                case ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_MaximumExchangeAvailableItemAmount:
+                case ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_AccountLimitExchangeAvailableItemAmount:
+                case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_NotExistExchangeItemProductDefineId:
+                case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidAttributeUpItemAmount:
+                case ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_NotExistInfluenceItemDefineId:
+                case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
                     ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_NotExistExchangeTargetItemDefineId:
+                case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
                     ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_TargetItemIncorrectAttribute:
+                case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
                     ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidInfluenceItemAmount:
+                case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
                     ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_UseOriginItemToken:
+                case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
                     ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_HuntaholicMissionRewardInfoLoadFail:
+                case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
                     ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DungeonModeEvent_InvalidCount:
+                case ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DungeonModeEvent_SetFameList:
+                case ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DungeonModeEvent_RegisterNewRecord:
+                case ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DungeonModeEvent_UpdateCountInWorld:
+                case ZenriLix.ContentsErrorCode.FOOD_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DungeonModeEvent_FameListLimitOverFlow:
+                case ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_NotExistMediaInfo:
+                case ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fame_Whicth_DungeonModeEvent_NotExist:
+                case ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DungeonModeEvent_LoadIndexKeyList:
+                case ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DungeonModeEvent_FameData_NotEqualData:
+                case ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST:
                     ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DungeonModeEvent_MoreCheckForRefresh:
+                case ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC:
                     ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_NeedEtcItemForEnchant:
+                case ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_MailSend_DuplicateTitle:
+                case ZenriLix.ContentsErrorCode.INVALID_CASHDATA:
                     ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantStatSumLimitOver:
+                case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_BlessJewelTruelimit:
+                case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_BlessCrystalResetlimit:
+                case ZenriLix.ContentsErrorCode.INVALID_CHANNEL:
                     ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_CollectionAlreadyRewarded:
+                case ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(112, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_CollectionNotEnoughCollect:
+                case ZenriLix.ContentsErrorCode.INVALID_COST_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32(113, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_CollectionNotRewardable:
+                case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
                     ProtoBuf.ProtoWriter.WriteInt32(114, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidPetVisualUnlockCondition:
+                case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
                     ProtoBuf.ProtoWriter.WriteInt32(115, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_NotEnoughPetVisualUnlockCondition:
+                case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(116, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_PetNotTransCendencePet:
+                case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(117, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_ExchangeHistoryLogInvalid:
+                case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(118, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundPropertyIndexIsInvalid:
+                case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(119, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundSharedStack:
+                case ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT:
                     ProtoBuf.ProtoWriter.WriteInt32(120, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundCash:
+                case ZenriLix.ContentsErrorCode.INVALID_EVENT_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(121, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundFame:
+                case ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(122, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundFrog:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
                     ProtoBuf.ProtoWriter.WriteInt32(123, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundCritical:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
                     ProtoBuf.ProtoWriter.WriteInt32(124, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundDoubleDamage:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
                     ProtoBuf.ProtoWriter.WriteInt32(125, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundHitAccuracy:
+                case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
                     ProtoBuf.ProtoWriter.WriteInt32(126, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundAnyAccuracy:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                     ProtoBuf.ProtoWriter.WriteInt32(127, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundElementAttack:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(128, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundHpDefence:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
                     ProtoBuf.ProtoWriter.WriteInt32(129, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundMpDefence:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(130, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundHeal:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
                     ProtoBuf.ProtoWriter.WriteInt32(131, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundRegenHp:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
                     ProtoBuf.ProtoWriter.WriteInt32(132, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundRegenMp:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
                     ProtoBuf.ProtoWriter.WriteInt32(133, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundSplash:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(134, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundAccuracy:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(135, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundEvade:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(136, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundImmune:
+                case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
                     ProtoBuf.ProtoWriter.WriteInt32(137, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundSpeed:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(138, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundJump:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(139, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundAtackRange:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(140, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundSkillAttack:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(141, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundSkillDefence:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(142, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundHpResponse:
+                case ZenriLix.ContentsErrorCode.INVALID_ITEM_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(143, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundMpResponse:
+                case ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER:
                     ProtoBuf.ProtoWriter.WriteInt32(144, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundBlock:
+                case ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE:
                     ProtoBuf.ProtoWriter.WriteInt32(145, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundHeavyStrike:
+                case ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(146, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundWindSpeed:
+                case ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX:
                     ProtoBuf.ProtoWriter.WriteInt32(147, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundUnusable:
+                case ZenriLix.ContentsErrorCode.INVALID_MAIL_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(148, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundIndurance:
+                case ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH:
                     ProtoBuf.ProtoWriter.WriteInt32(149, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundIdentified:
+                case ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(150, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundBind:
+                case ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
                     ProtoBuf.ProtoWriter.WriteInt32(151, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundAntiKnockBack:
+                case ZenriLix.ContentsErrorCode.INVALID_PC_CLASS:
                     ProtoBuf.ProtoWriter.WriteInt32(152, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundAntiKnockBackRate:
+                case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH:
                     ProtoBuf.ProtoWriter.WriteInt32(153, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundAntiFaint:
+                case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT:
                     ProtoBuf.ProtoWriter.WriteInt32(154, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundAntiFaintRate:
+                case ZenriLix.ContentsErrorCode.INVALID_PCID:
                     ProtoBuf.ProtoWriter.WriteInt32(155, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundNonItemRandomMini:
+                case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(156, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundIgnoreBlock:
+                case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
                     ProtoBuf.ProtoWriter.WriteInt32(157, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundHpHeal:
+                case ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(158, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundMpHeal:
+                case ZenriLix.ContentsErrorCode.INVALID_SPOT_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(159, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundPverDamage:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(160, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundHide:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(161, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundStrong:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
                     ProtoBuf.ProtoWriter.WriteInt32(162, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundRerageDamage:
+                case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
                     ProtoBuf.ProtoWriter.WriteInt32(163, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_EnchantRefundRelaxation:
+                case ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(164, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_GradeProgressDone:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
                     ProtoBuf.ProtoWriter.WriteInt32(165, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_GradeProgressStepFrom:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
                     ProtoBuf.ProtoWriter.WriteInt32(166, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_GradeProgressStepTo:
+                case ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(167, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_GradeProgressIsLock:
+                case ZenriLix.ContentsErrorCode.INVALID_VISITOR:
                     ProtoBuf.ProtoWriter.WriteInt32(168, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_RewardCherryTreeStamp:
+                case ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(169, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_GotoGuildLeader:
+                case ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE:
                     ProtoBuf.ProtoWriter.WriteInt32(170, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_RejectMyGuildInvite:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(171, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Attendance:
+                case ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
                     ProtoBuf.ProtoWriter.WriteInt32(172, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_CharSlotUpDone:
+                case ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(173, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_ShareAchietementPoint:
+                case ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(174, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_NotExistShareAchievementType:
+                case ZenriLix.ContentsErrorCode.INVENTORY_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(175, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_PlayCount:
+                case ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
                     ProtoBuf.ProtoWriter.WriteInt32(176, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_YankeeCondition:
+                case ZenriLix.ContentsErrorCode.LAND_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(177, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_NotExistRandomReward:
+                case ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(178, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_MileageFreeZone:
+                case ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(179, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_AddItem_Charinven:
+                case ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
                     ProtoBuf.ProtoWriter.WriteInt32(180, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_InvalidCharSlotUpItemId:
+                case ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING:
                     ProtoBuf.ProtoWriter.WriteInt32(181, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_NotExist_SaveThemeListCount:
+                case ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(182, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DpsRankingStart:
+                case ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT:
                     ProtoBuf.ProtoWriter.WriteInt32(183, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DpsRankingEnd:
+                case ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(184, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Available_LogInCode:
+                case ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(185, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Available_ResetTimeCount:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
                     ProtoBuf.ProtoWriter.WriteInt32(186, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Available_ResetTimeRecvCount:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
                     ProtoBuf.ProtoWriter.WriteInt32(187, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Available_ResetChargeCount:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
                     ProtoBuf.ProtoWriter.WriteInt32(188, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Available_ResetCharge:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(189, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Available_HourCharge:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
                     ProtoBuf.ProtoWriter.WriteInt32(190, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Asking:
+                case ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
                     ProtoBuf.ProtoWriter.WriteInt32(191, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Asked:
+                case ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
                     ProtoBuf.ProtoWriter.WriteInt32(192, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Guild_NotCaptain:
+                case ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(193, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_ExpiredReceiveTime:
+                case ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
                     ProtoBuf.ProtoWriter.WriteInt32(194, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_ExpiredForwardTime:
+                case ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(195, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_has_NotCategory:
+                case ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS:
                     ProtoBuf.ProtoWriter.WriteInt32(196, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Mail_FriendRequestCount:
+                case ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(197, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_AlreayCaled_Gift:
+                case ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(198, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Fair_Limit_Count:
+                case ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
                     ProtoBuf.ProtoWriter.WriteInt32(199, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Fair_Limit_Count_User_Count:
+                case ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
                     ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Fair_Limit_User_EventCount:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
                     ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Fair_NotExist_EventId:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP:
                     ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Fair_NotReward_Info:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK:
                     ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Fair_NotExist_UserClientVer:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE:
                     ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Succes_InputParm:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
                     ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Error_InputParm:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD:
                     ProtoBuf.ProtoWriter.WriteInt32(206, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Guild_ClosedMark_Cloesed:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
                     ProtoBuf.ProtoWriter.WriteInt32(207, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Guild_IfNotCaptainOrElder:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
                     ProtoBuf.ProtoWriter.WriteInt32(208, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Guild_NotMyGuild:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(209, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Guild_NotApplyOrObserverStateUser:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
                     ProtoBuf.ProtoWriter.WriteInt32(210, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Copy_DefaultFashionItem:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
                     ProtoBuf.ProtoWriter.WriteInt32(211, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Copy_InvalideUserIdx:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP:
                     ProtoBuf.ProtoWriter.WriteInt32(212, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Copy_EquipItemSize:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(213, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Copy_Limit_InventoryEmpty:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES:
                     ProtoBuf.ProtoWriter.WriteInt32(214, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_GCTownFreeItemReqPacket:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT:
                     ProtoBuf.ProtoWriter.WriteInt32(215, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_GCTownFreeItemReqMailAttachFail:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
                     ProtoBuf.ProtoWriter.WriteInt32(216, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_GCTownFreeItemReqInvalideIdxInfo:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                     ProtoBuf.ProtoWriter.WriteInt32(217, dest);
                     break;
                 // Although the name says success, this code goes on the wire as 218. It is
                 // therefore always present in the output, unlike an omitted zero.
-                case ZenriLix.ContentsErrorCode.kErrorCode_Copy_Success:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                     ProtoBuf.ProtoWriter.WriteInt32(218, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_ChatMaxOverLimit:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
                     ProtoBuf.ProtoWriter.WriteInt32(219, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_ChatDevCommad_Invalid_Param:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
                     ProtoBuf.ProtoWriter.WriteInt32(220, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_ChatDevCommad_filterFowardTime:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
                     ProtoBuf.ProtoWriter.WriteInt32(221, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_ChatDevCommad_NotExists_User:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(222, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_ChatDevCommad_UnKown_Type:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
                     ProtoBuf.ProtoWriter.WriteInt32(223, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_ChatDevCommad_Update_Fail:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
                     ProtoBuf.ProtoWriter.WriteInt32(224, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_MinimapRecommend_Sending:
+                case ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(225, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_MinimapRecommend_NotForeignIP:
+                case ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID:
                     ProtoBuf.ProtoWriter.WriteInt32(226, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Guild_Save_LimitId:
+                case ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
                     ProtoBuf.ProtoWriter.WriteInt32(227, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Help_Message:
+                case ZenriLix.ContentsErrorCode.NOT_EQUIPITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(228, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_LINEAGE2_TOD_NOTIFY:
+                case ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
                     ProtoBuf.ProtoWriter.WriteInt32(229, dest);
                     break;
                 // This is likewise a success-named code with a non-zero wire number (230), so it
                 // is written like any failure code.
-                case ZenriLix.ContentsErrorCode.kErrorCode_Pet_Transcendence_Success:
+                case ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(230, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Pet_Transcendence_Own_Time_Count:
+                case ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(231, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_ETC_NotExist_Rank:
+                case ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(232, dest);
                     break;
                 // Codes 233 to 238 and 247 are the town decoration results, the ones this packet
                 // is most likely to carry. Their numbers must match the reader's table.
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_TownDecoration_NotExist_BufTarget:
+                case ZenriLix.ContentsErrorCode.NOT_IN_STAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(233, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_TownDecoration_NotExist_TableId:
+                case ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(234, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_TownDecoration_NotExist_Shop:
+                case ZenriLix.ContentsErrorCode.NOT_OPENED_SITE:
                     ProtoBuf.ProtoWriter.WriteInt32(235, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_TownDecoration_NotField:
+                case ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(236, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_TownDecoration_NotExist_BufInfo:
+                case ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
                     ProtoBuf.ProtoWriter.WriteInt32(237, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_TownDecoration_NotExist_EffectInfo:
+                case ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
                     ProtoBuf.ProtoWriter.WriteInt32(238, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_PopularNpcTitle_NotExist_Mark:
+                case ZenriLix.ContentsErrorCode.NPC_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(239, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_PopularNpcTitle_Duplicate_Mark:
+                case ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
                     ProtoBuf.ProtoWriter.WriteInt32(240, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_PopularNpcTitle_Wrong_Mark:
+                case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(241, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_PopularNpcTitle_Vote_Closed:
+                case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(242, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_PopularNpcTitle_Applied_IP:
+                case ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(243, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_PopularNpcTitle_Applied_LocalMachkineID:
+                case ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(244, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_PopularNpcTitle_Wrong_Ticket:
+                case ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(245, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_PopularNpcTitle_Wrong_Request:
+                case ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(246, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_TownDecoration_AlReady_Bought:
+                case ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(247, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_ExistUserHuntaholicMissionInfo:
+                case ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32(248, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_ExistSameRewardId:
+                case ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
                     ProtoBuf.ProtoWriter.WriteInt32(249, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidMissionLevel:
+                case ZenriLix.ContentsErrorCode.RESOURCES_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(250, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_RegisterLog:
+                case ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(251, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_NotExist:
+                case ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(252, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_AlreadyExist:
+                case ZenriLix.ContentsErrorCode.RESTRICTION_USER:
                     ProtoBuf.ProtoWriter.WriteInt32(253, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_SavingFailed:
+                case ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL:
                     ProtoBuf.ProtoWriter.WriteInt32(254, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_RewardProhibited:
+                case ZenriLix.ContentsErrorCode.SAME_PC:
                     ProtoBuf.ProtoWriter.WriteInt32(255, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_WarpListNotExist:
+                case ZenriLix.ContentsErrorCode.SAME_USER:
                     // From 256 upward the varint needs two bytes for the value. For example, 256
                     // is written as 0x80 0x02.
                     ProtoBuf.ProtoWriter.WriteInt32(256, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_RequestComplete:
+                case ZenriLix.ContentsErrorCode.SERVER_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(257, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_IPBlocked:
+                case ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
                     ProtoBuf.ProtoWriter.WriteInt32(258, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_AlreadyRequest:
+                case ZenriLix.ContentsErrorCode.SITE_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(259, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DataMissing:
+                case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(260, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_LinkedCharactor:
+                case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(261, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_NotlinkedCharactor:
+                case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(262, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_NotExistUser:
+                case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
                     ProtoBuf.ProtoWriter.WriteInt32(263, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_NotFindTreaxureEvent:
+                case ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(264, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_NotMiniGameMap:
+                case ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(265, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_CompleteTreaxureEvent:
+                case ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(266, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_NotFoundPlayer:
+                case ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
                     ProtoBuf.ProtoWriter.WriteInt32(267, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_AlreadyAcquiredTreasure:
+                case ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
                     ProtoBuf.ProtoWriter.WriteInt32(268, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_NotFoundTreasure:
+                case ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(269, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_eventTimeEnd:
+                case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(270, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_alreadyNomineeCompleted:
+                case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
                     ProtoBuf.ProtoWriter.WriteInt32(271, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCodeFail_NotExistMarble:
+                case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32(272, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_HeraldControlInit:
+                case ZenriLix.ContentsErrorCode.SYSTEM_FAULT:
                     ProtoBuf.ProtoWriter.WriteInt32(273, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_HeraldControlDPSInit:
+                case ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
                     ProtoBuf.ProtoWriter.WriteInt32(274, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Guild_OverMaxHolding:
+                case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
                     ProtoBuf.ProtoWriter.WriteInt32(275, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Guild_AlreadyInitHolding:
+                case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
                     ProtoBuf.ProtoWriter.WriteInt32(276, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Guild_Lock_Start:
+                case ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
                     ProtoBuf.ProtoWriter.WriteInt32(277, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Guild_Lock_End:
+                case ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER:
                     ProtoBuf.ProtoWriter.WriteInt32(278, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_Guild_Holding_Over:
+                case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(279, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_RaidQuickStart_AlreadyStarted:
+                case ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
                     ProtoBuf.ProtoWriter.WriteInt32(280, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_RaidQuickStart_Alone:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                     ProtoBuf.ProtoWriter.WriteInt32(281, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_RaidQuickStart_WaitTImeOver:
+                case ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32(282, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_OverVoteFriendOption:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(283, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_InvalidSelectFriendOption:
+                case ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
                     ProtoBuf.ProtoWriter.WriteInt32(284, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DoNotVoteSelectFriends:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
                     ProtoBuf.ProtoWriter.WriteInt32(285, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DoNotWBTourney:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
                     ProtoBuf.ProtoWriter.WriteInt32(286, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DoNotPermissionSvrAdmin:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
                     ProtoBuf.ProtoWriter.WriteInt32(287, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_DoNotTown:
+                case ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
                     ProtoBuf.ProtoWriter.WriteInt32(288, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_FarmAddFurnitureForceFail:
+                case ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(289, dest);
                     break;
-                case ZenriLix.ContentsErrorCode.kErrorCode_Fail_FarmAddFurnitureTryValueFail:
+                case ZenriLix.ContentsErrorCode.RUBIT_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(290, dest);
                     break;
             }

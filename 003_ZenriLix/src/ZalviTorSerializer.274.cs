@@ -47,882 +47,882 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// A wire value of -1 is the only negative value accepted. Any other negative
 				// number falls through to the default branch.
 				case -1:
-					errorCode = ZenriLix.ContentsErrorCode.UnknownError;
+					errorCode = ZenriLix.ContentsErrorCode.UNKNOWN;
 					break;
 				// A wire value of 0 maps to None. It matches the starting value of errorCode, but
 				// the assignment is still made so every case has the same shape.
 				case 0:
-					errorCode = ZenriLix.ContentsErrorCode.None;
+					errorCode = ZenriLix.ContentsErrorCode.SUCCESS;
 					break;
 				case 1:
-					errorCode = ZenriLix.ContentsErrorCode.DBReadFail;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
 					break;
 				case 2:
-					errorCode = ZenriLix.ContentsErrorCode.DBWriteFail;
+					errorCode = ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
 					break;
 				case 3:
-					errorCode = ZenriLix.ContentsErrorCode.InProgressCommand;
+					errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
 					break;
 				case 4:
-					errorCode = ZenriLix.ContentsErrorCode.ClientVersionMismatch;
+					errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
 					break;
 				case 5:
-					errorCode = ZenriLix.ContentsErrorCode.MasterServerNotConnected;
+					errorCode = ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
 					break;
 				case 6:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidUserPacket;
+					errorCode = ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
 					break;
 				case 7:
-					errorCode = ZenriLix.ContentsErrorCode.InstanceDungeonNotFound;
+					errorCode = ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
 					break;
 				case 8:
-					errorCode = ZenriLix.ContentsErrorCode.ObjectNotFound;
+					errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
 					break;
 				case 9:
-					errorCode = ZenriLix.ContentsErrorCode.NoAdminOperationPermission;
+					errorCode = ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
 					break;
 				case 10:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidParameter;
+					errorCode = ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
 					break;
 				case 11:
-					errorCode = ZenriLix.ContentsErrorCode.AttachByAnotherUser;
+					errorCode = ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
 					break;
 				case 12:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidUserState;
+					errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
 					break;
 				case 13:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidSessionUser;
+					errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
 					break;
 				case 14:
-					errorCode = ZenriLix.ContentsErrorCode.AccessFailedByWrongAccountId;
+					errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
 					break;
 				case 15:
-					errorCode = ZenriLix.ContentsErrorCode.AccessFailedByWrongEntityType;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
 					break;
 				case 16:
-					errorCode = ZenriLix.ContentsErrorCode.AccessFailedByWrongSessionKey;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
 					break;
 				case 17:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidPacketSequence;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
 					break;
 				case 18:
-					errorCode = ZenriLix.ContentsErrorCode.ItemInsertFailBySlotOccupied;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
 					break;
 				case 19:
-					errorCode = ZenriLix.ContentsErrorCode.ItemInsertFailByExpireTime;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
 					break;
 				case 20:
-					errorCode = ZenriLix.ContentsErrorCode.ItemDeleteNotCompleted;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
 					break;
 				case 21:
-					errorCode = ZenriLix.ContentsErrorCode.MoveItemFail;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
 					break;
 				case 22:
-					errorCode = ZenriLix.ContentsErrorCode.MaximumLevelAlreadyFull;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
 					break;
 				case 23:
-					errorCode = ZenriLix.ContentsErrorCode.MonsterBookDirectLearnOnlyMasteredCard;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
 					break;
 				case 24:
-					errorCode = ZenriLix.ContentsErrorCode.MonsterBookNoLearnInfo;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
 					break;
 				case 25:
-					errorCode = ZenriLix.ContentsErrorCode.MonsterBookCardMasterLevelDown;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
 					break;
 				case 26:
-					errorCode = ZenriLix.ContentsErrorCode.MasteryCardDirectLevelUpFail;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
 					break;
 				case 27:
-					errorCode = ZenriLix.ContentsErrorCode.MasteryCardConvertToTitlePointFail;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
 					break;
 				case 28:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidTitle;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
 					break;
 				case 29:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidTitlePoint;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
 					break;
 				case 30:
-					errorCode = ZenriLix.ContentsErrorCode.NotEnoughTitlePoint;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
 					break;
 				case 31:
-					errorCode = ZenriLix.ContentsErrorCode.LearingTitleFail;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
 					break;
 				case 32:
-					errorCode = ZenriLix.ContentsErrorCode.NotLearnedTitle;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
 					break;
 				case 33:
-					errorCode = ZenriLix.ContentsErrorCode.AchivementConditionNotMet;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
 					break;
 				case 34:
-					errorCode = ZenriLix.ContentsErrorCode.AchivementRewardAlready;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
 					break;
 				case 35:
-					errorCode = ZenriLix.ContentsErrorCode.MonsterBookLvlUpFail;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
 					break;
 				case 36:
-					errorCode = ZenriLix.ContentsErrorCode.IntParaValueRangeOver;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
 					break;
 				case 37:
-					errorCode = ZenriLix.ContentsErrorCode.FloatParaValueRangeOver;
+					errorCode = ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
 					break;
 				case 38:
-					errorCode = ZenriLix.ContentsErrorCode.InvaldRequestWebDataPacket;
+					errorCode = ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
 					break;
 				case 39:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidCalendarMonth;
+					errorCode = ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
 					break;
 				case 40:
-					errorCode = ZenriLix.ContentsErrorCode.NotExistTemplate;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
 					break;
 				case 41:
-					errorCode = ZenriLix.ContentsErrorCode.NotExistTemplateGroup;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
 					break;
 				case 42:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarGroupAddFail;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
 					break;
 				case 43:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarGroupModifyFail;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
 					break;
 				case 44:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarGroupCheckFail;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
 					break;
 				case 45:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidCalendarGroupId;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
 					break;
 				case 46:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarGroupAlreadyExistID;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
 					break;
 				case 47:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarAddFail;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
 					break;
 				case 48:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarModifyFail;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
 					break;
 				case 49:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarCheckFail;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
 					break;
 				case 50:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidCalendarId;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
 					break;
 				case 51:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarAlreadyExistID;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
 					break;
 				case 52:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarWebCmdFail;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
 					break;
 				case 53:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarInvalidTermType;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
 					break;
 				case 54:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarInvalidTimeCondition;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
 					break;
 				case 55:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarInvalidNumberCondition;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
 					break;
 				case 56:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarInvalidJobCondition;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
 					break;
 				case 57:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarInvalidTimeValue;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
 					break;
 				case 58:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarInvalidTimeType;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
 					break;
 				case 59:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarInvalidScheduleCount;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
 					break;
 				case 60:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarInvalidScheduleType;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
 					break;
 				case 61:
-					errorCode = ZenriLix.ContentsErrorCode.CalendarInvalidMailBoxType;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
 					break;
 				case 62:
-					errorCode = ZenriLix.ContentsErrorCode.NotExistTownDecorTemplateGroup;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
 					break;
 				case 63:
-					errorCode = ZenriLix.ContentsErrorCode.TownDecorTemplateGroupAddFail;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
 					break;
 				case 64:
-					errorCode = ZenriLix.ContentsErrorCode.TownDecorTemplateGroupModifyFail;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
 					break;
 				case 65:
-					errorCode = ZenriLix.ContentsErrorCode.TownDecorTemplateGroupCheckFail;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
 					break;
 				case 66:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidTownDecorTemplateGroupId;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
 					break;
 				case 67:
-					errorCode = ZenriLix.ContentsErrorCode.TownDecorTemplateGroupAlreadyExistID;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
 					break;
 				case 68:
-					errorCode = ZenriLix.ContentsErrorCode.TownDecorTemplateAddFail;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
 					break;
 				case 69:
-					errorCode = ZenriLix.ContentsErrorCode.TownDecorTemplateModifyFail;
+					errorCode = ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
 					break;
 				case 70:
-					errorCode = ZenriLix.ContentsErrorCode.TownDecorTemplateCheckFail;
+					errorCode = ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
 					break;
 				case 71:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidTownDecorTemplateId;
+					errorCode = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
 					break;
 				case 72:
-					errorCode = ZenriLix.ContentsErrorCode.TownDecorTemplateAlreadyExistID;
+					errorCode = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
 					break;
 				case 73:
-					errorCode = ZenriLix.ContentsErrorCode.IvalidTownDecorationWebRequest;
+					errorCode = ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
 					break;
 				case 74:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidSelectTownDecorationVersion;
+					errorCode = ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
 					break;
 				case 75:
-					errorCode = ZenriLix.ContentsErrorCode.ExistActiveDecorationEvent;
+					errorCode = ZenriLix.ContentsErrorCode.DEPOT_FULL;
 					break;
 				case 76:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidActiveDecorationEvent;
+					errorCode = ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
 					break;
 				case 77:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidDeactiveDecorationEvent;
+					errorCode = ZenriLix.ContentsErrorCode.DO_CREATE_PC;
 					break;
 				case 78:
-					errorCode = ZenriLix.ContentsErrorCode.BotCheckWrongMapNo;
+					errorCode = ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
 					break;
 				case 79:
-					errorCode = ZenriLix.ContentsErrorCode.BotCheckWrongMobNo;
+					errorCode = ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
 					break;
 				case 80:
-					errorCode = ZenriLix.ContentsErrorCode.BotCheckWrongMobHuntTime;
+					errorCode = ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
 					break;
 				case 81:
-					errorCode = ZenriLix.ContentsErrorCode.BotCheckWrongMobHuntCount;
+					errorCode = ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
 					break;
 				case 82:
-					errorCode = ZenriLix.ContentsErrorCode.BotCheckWrongMovePos;
+					errorCode = ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
 					break;
 				case 83:
-					errorCode = ZenriLix.ContentsErrorCode.BotCheckWrongMobStateChange;
+					errorCode = ZenriLix.ContentsErrorCode.END_EVENT_TIME;
 					break;
 				case 84:
-					errorCode = ZenriLix.ContentsErrorCode.BotHuntCheckTimeOut;
+					errorCode = ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
 					break;
 				case 85:
-					errorCode = ZenriLix.ContentsErrorCode.BotHuntCheckReply;
+					errorCode = ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
 					break;
 				case 86:
-					errorCode = ZenriLix.ContentsErrorCode.BotCheckNoProgress;
+					errorCode = ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
 					break;
 				case 87:
-					errorCode = ZenriLix.ContentsErrorCode.WrongMobHuntEnv;
+					errorCode = ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
 					break;
 				case 88:
-					errorCode = ZenriLix.ContentsErrorCode.NotBotCheckingState;
+					errorCode = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
 					break;
 				case 89:
-					errorCode = ZenriLix.ContentsErrorCode.GuildCreateFailed;
+					errorCode = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
 					break;
 				case 90:
-					errorCode = ZenriLix.ContentsErrorCode.GuildCreateNameTooSmall;
+					errorCode = ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
 					break;
 				case 91:
-					errorCode = ZenriLix.ContentsErrorCode.GuildCreateNameTooBig;
+					errorCode = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
 					break;
 				case 92:
-					errorCode = ZenriLix.ContentsErrorCode.GuildCreateContainsBannedString;
+					errorCode = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
 					break;
 				case 93:
-					errorCode = ZenriLix.ContentsErrorCode.GuildModifyNoticeFailed;
+					errorCode = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
 					break;
 				case 94:
-					errorCode = ZenriLix.ContentsErrorCode.GuildModifyIntroduceFailed;
+					errorCode = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
 					break;
 				case 95:
-					errorCode = ZenriLix.ContentsErrorCode.GuildDurationCountFailed;
+					errorCode = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
 					break;
 				case 96:
-					errorCode = ZenriLix.ContentsErrorCode.GuildInvitePlayerNotFound;
+					errorCode = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
 					break;
 				case 97:
-					errorCode = ZenriLix.ContentsErrorCode.GuildInvitePlayerAlreadyInGuild;
+					errorCode = ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
 					break;
 				case 98:
-					errorCode = ZenriLix.ContentsErrorCode.GuildInviteTooManyMembers;
+					errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
 					break;
 				case 99:
-					errorCode = ZenriLix.ContentsErrorCode.GuildInviteRequestDenied;
+					errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
 					break;
 				case 100:
-					errorCode = ZenriLix.ContentsErrorCode.GuildInviteInvalidAuthority;
+					errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL;
 					break;
 				case 101:
-					errorCode = ZenriLix.ContentsErrorCode.GuildJoinInvalidGuildId;
+					errorCode = ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
 					break;
 				case 102:
-					errorCode = ZenriLix.ContentsErrorCode.GuildJoinAlreadyJoined;
+					errorCode = ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
 					break;
 				case 103:
-					errorCode = ZenriLix.ContentsErrorCode.GuildJoinGuildNotFound;
+					errorCode = ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
 					break;
 				case 104:
-					errorCode = ZenriLix.ContentsErrorCode.GuildJoinAlreadyInGuild;
+					errorCode = ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
 					break;
 				case 105:
-					errorCode = ZenriLix.ContentsErrorCode.GuildJoinTooLowCorps;
+					errorCode = ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
 					break;
 				case 106:
-					errorCode = ZenriLix.ContentsErrorCode.GuildJoinNoInviteList;
+					errorCode = ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
 					break;
 				case 107:
-					errorCode = ZenriLix.ContentsErrorCode.GuildJoinInvalidTime;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
 					break;
 				case 108:
-					errorCode = ZenriLix.ContentsErrorCode.GuildLeaveNotFound;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
 					break;
 				case 109:
-					errorCode = ZenriLix.ContentsErrorCode.GuildKickInvalidUsername;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
 					break;
 				case 110:
-					errorCode = ZenriLix.ContentsErrorCode.GuildKickInvalidAuthority;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
 					break;
 				case 111:
-					errorCode = ZenriLix.ContentsErrorCode.GuildChangeMasterFailed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
 					break;
 				case 112:
-					errorCode = ZenriLix.ContentsErrorCode.GuildInfoPortFailed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
 					break;
 				case 113:
-					errorCode = ZenriLix.ContentsErrorCode.GuildEndJoinTooLowCorps;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
 					break;
 				case 114:
-					errorCode = ZenriLix.ContentsErrorCode.GuildEntryCantInsertData;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
 					break;
 				case 115:
-					errorCode = ZenriLix.ContentsErrorCode.GuildEntryAlreadyExist;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
 					break;
 				case 116:
-					errorCode = ZenriLix.ContentsErrorCode.GuildEntryEntryIndexInaccurate;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
 					break;
 				case 117:
-					errorCode = ZenriLix.ContentsErrorCode.GuildEntryIsNotInEntryList;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
 					break;
 				case 118:
-					errorCode = ZenriLix.ContentsErrorCode.EmblemDataLengthExceed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
 					break;
 				case 119:
-					errorCode = ZenriLix.ContentsErrorCode.EmblemDataUpdateFailed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
 					break;
 				case 120:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarForfeitCannotFindGuild;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
 					break;
 				case 121:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarForfeitInvalidInfo;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
 					break;
 				case 122:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarCancelForfeitCannotFinedGuild;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
 					break;
 				case 123:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarCancelForfeitInvalidInfo;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
 					break;
 				case 124:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarDeclareInvalidInfo;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
 					break;
 				case 125:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarInvalidGuild;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
 					break;
 				case 126:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarCannotDeclareWar;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
 					break;
 				case 127:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarAlreadyDeclared;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
 					break;
 				case 128:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarNotInDeclaredList;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
 					break;
 				case 129:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarInProgress;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
 					break;
 				case 130:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarEffectInconsistent;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
 					break;
 				case 131:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarPermissionDenied;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
 					break;
 				case 132:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarCannotReturnPoint;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
 					break;
 				case 133:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarQueryFailed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
 					break;
 				case 134:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarNoDeclareMe;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
 					break;
 				case 135:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarNotExistWarInfo;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
 					break;
 				case 136:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarInvalidDate;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
 					break;
 				case 137:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarInvalidAuthority;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
 					break;
 				case 138:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarNotEnoughGuildMarkCoin;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
 					break;
 				case 139:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarNotLivedGuildCorpsBattle;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
 					break;
 				case 140:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarCannotGetGuildMarkCoin;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
 					break;
 				case 141:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarAlreadyForfeitWar;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
 					break;
 				case 142:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarNotDeclaredWar;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
 					break;
 				case 143:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarSameWarAcceptDeclare;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
 					break;
 				case 144:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarGuildMarkChange;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
 					break;
 				case 145:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionTooLowSkill;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
 					break;
 				case 146:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionUnusable;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
 					break;
 				case 147:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarableCountNotQuery;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
 					break;
 				case 148:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarableCountZero;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
 					break;
 				case 149:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarableGiveupCountNotQuery;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
 					break;
 				case 150:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarableCountExcceded;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
 					break;
 				case 151:
-					errorCode = ZenriLix.ContentsErrorCode.GuildNotFound;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
 					break;
 				case 152:
-					errorCode = ZenriLix.ContentsErrorCode.GuildTooManyConstruction;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
 					break;
 				case 153:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionDBFailed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
 					break;
 				case 154:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionNotFound;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
 					break;
 				case 155:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionPrerequestionFailed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_PCID;
 					break;
 				case 156:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionNeedGuildMarkCoin;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
 					break;
 				case 157:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionCreateSucceed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
 					break;
 				case 158:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionNeedRemove;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
 					break;
 				case 159:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionDestroySucceed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
 					break;
 				case 160:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionUsed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
 					break;
 				case 161:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionConditionFailed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
 					break;
 				case 162:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionNotForWarMapNo;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
 					break;
 				case 163:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionNeedGuildMasterPosition;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
 					break;
 				case 164:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionDestroyFailed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
 					break;
 				case 165:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionInvalidCategory;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
 					break;
 				case 166:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionExpireEndtime;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
 					break;
 				case 167:
-					errorCode = ZenriLix.ContentsErrorCode.GuildGuardCreateFailed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
 					break;
 				case 168:
-					errorCode = ZenriLix.ContentsErrorCode.GuildGuardDestroyFailed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_VISITOR;
 					break;
 				case 169:
-					errorCode = ZenriLix.ContentsErrorCode.GuildGuardCreateFormatFailed;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
 					break;
 				case 170:
-					errorCode = ZenriLix.ContentsErrorCode.SuccessGuildConstructUpgrade;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
 					break;
 				case 171:
-					errorCode = ZenriLix.ContentsErrorCode.FailLoadGuildConstructUpgradeInfo;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
 					break;
 				case 172:
-					errorCode = ZenriLix.ContentsErrorCode.FailNoMatchingGuildUpgradeOnGuildConstruct;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
 					break;
 				case 173:
-					errorCode = ZenriLix.ContentsErrorCode.NotMatchRequirementForGuildUpgrade;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
 					break;
 				case 174:
-					errorCode = ZenriLix.ContentsErrorCode.FailAddGuildConstructUpgradeToFuncList;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
 					break;
 				case 175:
-					errorCode = ZenriLix.ContentsErrorCode.AlreadyLevelupGuildUpgrade;
+					errorCode = ZenriLix.ContentsErrorCode.INVENTORY_FULL;
 					break;
 				case 176:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidPacketList;
+					errorCode = ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
 					break;
 				case 177:
-					errorCode = ZenriLix.ContentsErrorCode.GetGuildStoneByGiveup;
+					errorCode = ZenriLix.ContentsErrorCode.LAND_FULL;
 					break;
 				case 178:
-					errorCode = ZenriLix.ContentsErrorCode.MissingGuildData;
+					errorCode = ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
 					break;
 				case 179:
-					errorCode = ZenriLix.ContentsErrorCode.MissingGuildWarData;
+					errorCode = ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
 					break;
 				case 180:
-					errorCode = ZenriLix.ContentsErrorCode.GiveupWarPointInfoWrong;
+					errorCode = ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
 					break;
 				case 181:
-					errorCode = ZenriLix.ContentsErrorCode.AlreadyGuildHide;
+					errorCode = ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
 					break;
 				case 182:
-					errorCode = ZenriLix.ContentsErrorCode.NotMatchTemplate;
+					errorCode = ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
 					break;
 				case 183:
-					errorCode = ZenriLix.ContentsErrorCode.NotMatchWarpoint;
+					errorCode = ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
 					break;
 				case 184:
-					errorCode = ZenriLix.ContentsErrorCode.NotMatchOccupyGuildID;
+					errorCode = ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
 					break;
 				case 185:
-					errorCode = ZenriLix.ContentsErrorCode.MissingGuildConstruct;
+					errorCode = ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
 					break;
 				case 186:
-					errorCode = ZenriLix.ContentsErrorCode.NotSupportDrawGuildEmblemInstance;
+					errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
 					break;
 				case 187:
-					errorCode = ZenriLix.ContentsErrorCode.NotEqualCheckFaceSum;
+					errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
 					break;
 				case 188:
-					errorCode = ZenriLix.ContentsErrorCode.SystemWarfare;
+					errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
 					break;
 				case 189:
-					errorCode = ZenriLix.ContentsErrorCode.NotEnoughWarFund;
+					errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
 					break;
 				case 190:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidWarPoint;
+					errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
 					break;
 				case 191:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarConstructRPCFail;
+					errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
 					break;
 				case 192:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarConstructRPCOwnerLost;
+					errorCode = ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
 					break;
 				case 193:
-					errorCode = ZenriLix.ContentsErrorCode.CheckCharacterMsg;
+					errorCode = ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
 					break;
 				case 194:
-					errorCode = ZenriLix.ContentsErrorCode.GuildConstructionMapMoveAllow;
+					errorCode = ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
 					break;
 				case 195:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarMasterlost;
+					errorCode = ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
 					break;
 				case 196:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarMasterlostInGuildMaster;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
 					break;
 				case 197:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarableCountNotQueryDB;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
 					break;
 				case 198:
-					errorCode = ZenriLix.ContentsErrorCode.GuildWarableCountNotCalculateTime;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
 					break;
 				case 199:
-					errorCode = ZenriLix.ContentsErrorCode.GuildCorpsUpgradeAlready;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
 					break;
 				case 200:
-					errorCode = ZenriLix.ContentsErrorCode.GuildCorpsUpgradeFailed;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
 					break;
 				case 201:
-					errorCode = ZenriLix.ContentsErrorCode.GuildCorpsUpgradeDBUpdateFailed;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
 					break;
 				case 202:
-					errorCode = ZenriLix.ContentsErrorCode.LabyrinthRankingAlreadyUpdated;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
 					break;
 				case 203:
-					errorCode = ZenriLix.ContentsErrorCode.LabyrinthRankingComputeFalied;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
 					break;
 				case 204:
-					errorCode = ZenriLix.ContentsErrorCode.LabyrinthRankingInstanceFalied;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
 					break;
 				case 205:
-					errorCode = ZenriLix.ContentsErrorCode.LabyrinthRankingUpdateFalied;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
 					break;
 				case 206:
-					errorCode = ZenriLix.ContentsErrorCode.LabyrinthRankingInvalidInstance;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
 					break;
 				case 207:
-					errorCode = ZenriLix.ContentsErrorCode.LabyrinthBossRuinsAlreadyExist;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
 					break;
 				case 208:
-					errorCode = ZenriLix.ContentsErrorCode.LabyrinthBossRuinsCreateFailed;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
 					break;
 				case 209:
-					errorCode = ZenriLix.ContentsErrorCode.StageChallengeHighLevelFailed;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
 					break;
 				case 210:
-					errorCode = ZenriLix.ContentsErrorCode.MasterySkillPageAlreadyLearned;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
 					break;
 				case 211:
-					errorCode = ZenriLix.ContentsErrorCode.MasterySkillPageNotOwner;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
 					break;
 				case 212:
-					errorCode = ZenriLix.ContentsErrorCode.MasterySkillPageNotLearned;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
 					break;
 				case 213:
-					errorCode = ZenriLix.ContentsErrorCode.MasterySkillPageInvalidLevel;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
 					break;
 				case 214:
-					errorCode = ZenriLix.ContentsErrorCode.MasterySkillPageActivated;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
 					break;
 				case 215:
-					errorCode = ZenriLix.ContentsErrorCode.WingNotEquiped;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
 					break;
 				case 216:
-					errorCode = ZenriLix.ContentsErrorCode.WingLevelMaxed;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
 					break;
 				case 217:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidWingItemID;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
 					break;
 				case 218:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidWingSubpartType;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
 					break;
 				case 219:
-					errorCode = ZenriLix.ContentsErrorCode.WingEquipedItemEmpty;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
 					break;
 				case 220:
-					errorCode = ZenriLix.ContentsErrorCode.WingAttachFailed;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
 					break;
 				case 221:
-					errorCode = ZenriLix.ContentsErrorCode.WingEnhanceFailed;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
 					break;
 				case 222:
-					errorCode = ZenriLix.ContentsErrorCode.WingEnhanceDeleteMaterialFailed;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
 					break;
 				case 223:
-					errorCode = ZenriLix.ContentsErrorCode.WingEnhanceMaterialNotFound;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
 					break;
 				case 224:
-					errorCode = ZenriLix.ContentsErrorCode.WingEnhanceInvalidMaterialType;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
 					break;
 				case 225:
-					errorCode = ZenriLix.ContentsErrorCode.WingEnhanceInSufficientMaterial;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
 					break;
 				case 226:
-					errorCode = ZenriLix.ContentsErrorCode.WingEnhanceNotEnoughLife;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
 					break;
 				case 227:
-					errorCode = ZenriLix.ContentsErrorCode.WingEnhanceAddLife;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
 					break;
 				case 228:
-					errorCode = ZenriLix.ContentsErrorCode.WingEnhanceRestoreLifeFailed;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
 					break;
 				case 229:
-					errorCode = ZenriLix.ContentsErrorCode.WingInitFailed;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
 					break;
 				case 230:
-					errorCode = ZenriLix.ContentsErrorCode.WingReassignFailed;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
 					break;
 				case 231:
-					errorCode = ZenriLix.ContentsErrorCode.WingInvalidStateList;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
 					break;
 				case 232:
-					errorCode = ZenriLix.ContentsErrorCode.WingStateListUpdateFailed;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
 					break;
 				case 233:
-					errorCode = ZenriLix.ContentsErrorCode.MasterySkillInvalidLevel;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
 					break;
 				case 234:
-					errorCode = ZenriLix.ContentsErrorCode.LabyRinthRankingNoInfo;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
 					break;
 				case 235:
-					errorCode = ZenriLix.ContentsErrorCode.DwarvesUsedCountFullered;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
 					break;
 				case 236:
-					errorCode = ZenriLix.ContentsErrorCode.FourSlotExpansionItemAlreadyUsed;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
 					break;
 				case 237:
-					errorCode = ZenriLix.ContentsErrorCode.BellatraFastEnterCancelDB;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
 					break;
 				case 238:
-					errorCode = ZenriLix.ContentsErrorCode.FailToFindBellatraInst;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
 					break;
 				case 239:
-					errorCode = ZenriLix.ContentsErrorCode.BellatraJustRecentlyShutdown;
+					errorCode = ZenriLix.ContentsErrorCode.NPC_FULL;
 					break;
 				case 240:
-					errorCode = ZenriLix.ContentsErrorCode.BellatraNotCandidate;
+					errorCode = ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
 					break;
 				case 241:
-					errorCode = ZenriLix.ContentsErrorCode.BellatraFastEnterAlreadyRegister;
+					errorCode = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
 					break;
 				case 242:
-					errorCode = ZenriLix.ContentsErrorCode.BellatraJustOpen;
+					errorCode = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
 					break;
 				case 243:
-					errorCode = ZenriLix.ContentsErrorCode.BellatraFastEnterNotUpdateDB;
+					errorCode = ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
 					break;
 				case 244:
-					errorCode = ZenriLix.ContentsErrorCode.BellatraSyncEnterUpdateFailedUnknownError;
+					errorCode = ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
 					break;
 				case 245:
-					errorCode = ZenriLix.ContentsErrorCode.ObtainPrivilegeFailMaxLvExceeded;
+					errorCode = ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
 					break;
 				case 246:
-					errorCode = ZenriLix.ContentsErrorCode.ObtainPrivilegeFailByItemInsert;
+					errorCode = ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
 					break;
 				case 247:
-					errorCode = ZenriLix.ContentsErrorCode.ObtainPrivilegeFailByDuplicatedTryObtain;
+					errorCode = ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
 					break;
 				case 248:
-					errorCode = ZenriLix.ContentsErrorCode.ObtainPrivilegeFailByGrowthEstimation;
+					errorCode = ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
 					break;
 				case 249:
-					errorCode = ZenriLix.ContentsErrorCode.InvalidFrameMapNo;
+					errorCode = ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
 					break;
 				case 250:
-					errorCode = ZenriLix.ContentsErrorCode.CashCouponPeriodEnd;
+					errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL;
 					break;
 				case 251:
-					errorCode = ZenriLix.ContentsErrorCode.SafeGuardWarpFailed;
+					errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
 					break;
 				case 252:
-					errorCode = ZenriLix.ContentsErrorCode.ObtainPrivilegeFailFindTryCharMax;
+					errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
 					break;
 				case 253:
-					errorCode = ZenriLix.ContentsErrorCode.ObtainedAlready;
+					errorCode = ZenriLix.ContentsErrorCode.RESTRICTION_USER;
 					break;
 				case 254:
-					errorCode = ZenriLix.ContentsErrorCode.ObtainPrivilegeUnexpectedFail;
+					errorCode = ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
 					break;
 				case 255:
-					errorCode = ZenriLix.ContentsErrorCode.MasteryCardLevelUpFailByInvalidType;
+					errorCode = ZenriLix.ContentsErrorCode.SAME_PC;
 					break;
 				case 256:
-					errorCode = ZenriLix.ContentsErrorCode.ItemRemainTimeExtendCannotFindItem;
+					errorCode = ZenriLix.ContentsErrorCode.SAME_USER;
 					break;
 				case 257:
-					errorCode = ZenriLix.ContentsErrorCode.ItemRemainTimeExtendInvalidDate;
+					errorCode = ZenriLix.ContentsErrorCode.SERVER_FULL;
 					break;
 				case 258:
-					errorCode = ZenriLix.ContentsErrorCode.ItemRemainTimeExtendInvalidTechPoint;
+					errorCode = ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
 					break;
 				case 259:
-					errorCode = ZenriLix.ContentsErrorCode.ItemDecomposeNotFoundInfo;
+					errorCode = ZenriLix.ContentsErrorCode.SITE_FULL;
 					break;
 				case 260:
-					errorCode = ZenriLix.ContentsErrorCode.ItemDecomposeItemDeleteFail;
+					errorCode = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
 					break;
 				case 261:
-					errorCode = ZenriLix.ContentsErrorCode.AdultMode;
+					errorCode = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
 					break;
 				case 262:
-					errorCode = ZenriLix.ContentsErrorCode.MapLevelLimit;
+					errorCode = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
 					break;
 				case 263:
-					errorCode = ZenriLix.ContentsErrorCode.FailedToCompleteTutorial;
+					errorCode = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
 					break;
 				case 264:
-					errorCode = ZenriLix.ContentsErrorCode.TutorialUserRouteFailed;
+					errorCode = ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
 					break;
 				case 265:
-					errorCode = ZenriLix.ContentsErrorCode.KeeperInitEquipment;
+					errorCode = ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
 					break;
 				case 266:
-					errorCode = ZenriLix.ContentsErrorCode.KeeperInitEquipmentUseMoney;
+					errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
 					break;
 				case 267:
-					errorCode = ZenriLix.ContentsErrorCode.ShowTutorialRollbackMaintenance;
+					errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
 					break;
 				case 268:
-					errorCode = ZenriLix.ContentsErrorCode.KeeperGetItemAlreadyAppliedUser;
+					errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
 					break;
 				case 269:
-					errorCode = ZenriLix.ContentsErrorCode.KeeperGetItemFailDBError;
+					errorCode = ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
 					break;
 				case 270:
-					errorCode = ZenriLix.ContentsErrorCode.CannotFindTidInfo;
+					errorCode = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
 					break;
 				case 271:
-					errorCode = ZenriLix.ContentsErrorCode.DBUpdateFailRollbackSafeKeyingTrigger;
+					errorCode = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
 					break;
 				case 272:
-					errorCode = ZenriLix.ContentsErrorCode.MasterTownemblemInvalidActionState;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
 					break;
 				case 273:
-					errorCode = ZenriLix.ContentsErrorCode.MasterTownemblemFailIssueCoop;
+					errorCode = ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
 					break;
 				case 274:
-					errorCode = ZenriLix.ContentsErrorCode.MasterTownemblemFailDBQuery;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
 					break;
 				case 275:
-					errorCode = ZenriLix.ContentsErrorCode.MasterTownemblemFailUpdateDB;
+					errorCode = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
 					break;
 				case 276:
-					errorCode = ZenriLix.ContentsErrorCode.MasterTownemblemExpired;
+					errorCode = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
 					break;
 				case 277:
-					errorCode = ZenriLix.ContentsErrorCode.MasterTownemblemAlreadyIssued;
+					errorCode = ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
 					break;
 				case 278:
-					errorCode = ZenriLix.ContentsErrorCode.MasterTownemblemNotEnough;
+					errorCode = ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
 					break;
 				case 279:
-					errorCode = ZenriLix.ContentsErrorCode.MasterTownemblemInvalidStateData;
+					errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
 					break;
 				case 280:
-					errorCode = ZenriLix.ContentsErrorCode.UndercoverSpecificOrganFunctionWork;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
 					break;
 				case 281:
-					errorCode = ZenriLix.ContentsErrorCode.UndercoverAlreadything;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
 					break;
 				case 282:
-					errorCode = ZenriLix.ContentsErrorCode.UndercoverItemNotFound;
+					errorCode = ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
 					break;
 				case 283:
-					errorCode = ZenriLix.ContentsErrorCode.UndercoverStateIsNotDoneTrade;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
 					break;
 				case 284:
-					errorCode = ZenriLix.ContentsErrorCode.UndercoverFinishedWithoutTrade;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
 					break;
 				case 285:
-					errorCode = ZenriLix.ContentsErrorCode.UndercoverWarn;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
 					break;
 				case 286:
-					errorCode = ZenriLix.ContentsErrorCode.HexaRuleChangeFailByStarCount;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
 					break;
 				case 287:
-					errorCode = ZenriLix.ContentsErrorCode.StageChallengeHighLevelFailed2;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
 					break;
 				case 288:
-					errorCode = ZenriLix.ContentsErrorCode.AccountBan;
+					errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
 					break;
 				case 289:
-					errorCode = ZenriLix.ContentsErrorCode.SuccessPrivilegeReset;
+					errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
 					break;
 				case 290:
-					errorCode = ZenriLix.ContentsErrorCode.FailHardResetShadowTime;
+					errorCode = ZenriLix.ContentsErrorCode.RUBIT_FULL;
 					break;
 				// An unrecognised code is not stored as a raw number. ThrowEnumException raises an
 				// error for the whole read, so the caller never gets a packet that holds an

@@ -17,7 +17,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCStartTutorialAnsPacket), obj.GetType());
         }
         ZenriLix.ContentsErrorCode errorCode = obj.ErrorCode;
-        if (errorCode != ZenriLix.ContentsErrorCode.SCE_SUCCESSFUL)
+        if (errorCode != ZenriLix.ContentsErrorCode.SUCCESS)
         {
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ZenriLix.ContentsErrorCode contentsErrorCode = errorCode;

@@ -77,877 +77,877 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // 0 maps to CEC_NONE. A message that omits field 1 entirely never enters this
                 // switch, so ErrorCode keeps whatever the packet held before the read.
                 case 0:
-                    errorCode = ContentsErrorCode.CEC_NONE;
+                    errorCode = ContentsErrorCode.SUCCESS;
                     break;
                 case 1:
-                    errorCode = ContentsErrorCode.CEC_NO_USER;
+                    errorCode = ContentsErrorCode.INVALID_GAME_SERVER_STATE;
                     break;
                 case 2:
-                    errorCode = ContentsErrorCode.CEC_CHAR_NAME_ALREADY_EXIST;
+                    errorCode = ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
                     break;
                 case 3:
-                    errorCode = ContentsErrorCode.CEC_INVALID_DB_ACCOUNT;
+                    errorCode = ContentsErrorCode.COMMON_INVALID_VALUE;
                     break;
                 case 4:
-                    errorCode = ContentsErrorCode.CEC_INVALID_PASSWORD;
+                    errorCode = ContentsErrorCode.COMMON_INVALID_COMMAND;
                     break;
                 case 5:
-                    errorCode = ContentsErrorCode.CEC_LOGINED_USER_NONE;
+                    errorCode = ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
                     break;
                 case 6:
-                    errorCode = ContentsErrorCode.CEC_LOGINED_USER;
+                    errorCode = ContentsErrorCode.COMMON_ALREADY_EXISTS;
                     break;
                 case 7:
-                    errorCode = ContentsErrorCode.CEC_LOGINED_CHARACTER;
+                    errorCode = ContentsErrorCode.COMMON_MAX_VALUE_OVER;
                     break;
                 case 8:
-                    errorCode = ContentsErrorCode.CEC_INVALID_MAP;
+                    errorCode = ContentsErrorCode.COMMON_INVALID_TABLE_ID;
                     break;
                 case 9:
-                    errorCode = ContentsErrorCode.CEC_INVALID_SESSIONKEY;
+                    errorCode = ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
                     break;
                 case 10:
-                    errorCode = ContentsErrorCode.CEC_INVALID_VERSION;
+                    errorCode = ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
                     break;
                 case 11:
-                    errorCode = ContentsErrorCode.CEC_SHOPLIST_LOAD_FAIL;
+                    errorCode = ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
                     break;
                 case 12:
-                    errorCode = ContentsErrorCode.CEC_SERVER_ERROR;
+                    errorCode = ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
                     break;
                 case 13:
-                    errorCode = ContentsErrorCode.CEC_INVALID_USER_GRADE;
+                    errorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
                     break;
                 case 14:
-                    errorCode = ContentsErrorCode.CEC_INVALID_CREDENTIALS;
+                    errorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
                     break;
                 case 15:
-                    errorCode = ContentsErrorCode.CEC_CERTIFICATE_EXPIRED;
+                    errorCode = ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
                     break;
                 case 16:
-                    errorCode = ContentsErrorCode.CEC_ACCESS_DENIED;
+                    errorCode = ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
                     break;
                 case 17:
-                    errorCode = ContentsErrorCode.CEC_INVALID_SESSION;
+                    errorCode = ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
                     break;
                 case 18:
-                    errorCode = ContentsErrorCode.CEC_NEED_BILLING_AUTH;
+                    errorCode = ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
                     break;
                 case 19:
-                    errorCode = ContentsErrorCode.CEC_KICK_CHR_BY_PRIVATE;
+                    errorCode = ContentsErrorCode.ALREADY_DELETE_FRIEND;
                     break;
                 case 20:
-                    errorCode = ContentsErrorCode.CEC_BANNED_CHR;
+                    errorCode = ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
                     break;
                 case 21:
-                    errorCode = ContentsErrorCode.CEC_CONNECTION_LIMITED_USER_EXIST;
+                    errorCode = ContentsErrorCode.ALREADY_DISPATCHED_NPC;
                     break;
                 case 22:
-                    errorCode = ContentsErrorCode.CEC_SESSION_KILL;
+                    errorCode = ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
                     break;
                 case 23:
-                    errorCode = ContentsErrorCode.CEC_TELEPORT_MOVE;
+                    errorCode = ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
                     break;
                 case 24:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_JOIN;
+                    errorCode = ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
                     break;
                 case 25:
-                    errorCode = ContentsErrorCode.CEC_INVALID_INFO;
+                    errorCode = ContentsErrorCode.ALREADY_ENTERED_BATTLE;
                     break;
                 case 26:
-                    errorCode = ContentsErrorCode.CEC_BANNED_ACCOUNT;
+                    errorCode = ContentsErrorCode.ALREADY_FRIEND;
                     break;
                 case 27:
-                    errorCode = ContentsErrorCode.CEC_BANNED_HARMFUL;
+                    errorCode = ContentsErrorCode.ALREADY_HAVE_GUILD;
                     break;
                 case 28:
-                    errorCode = ContentsErrorCode.CEC_INVALID_AUTH;
+                    errorCode = ContentsErrorCode.ALREADY_MAX_GRADE;
                     break;
                 case 29:
-                    errorCode = ContentsErrorCode.CEC_TOO_MANY_PRIVILEGED_USER;
+                    errorCode = ContentsErrorCode.ALREADY_MAX_LEVEL;
                     break;
                 case 30:
-                    errorCode = ContentsErrorCode.CEC_ALREADY_CHAR_LOGINED_BLOCKER;
+                    errorCode = ContentsErrorCode.ALREADY_OPENED_SITE;
                     break;
                 case 31:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_CHAR_NOT_FOUND;
+                    errorCode = ContentsErrorCode.ALREADY_PROCESSED;
                     break;
                 case 32:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_INVALID_ITEM_MOVE;
+                    errorCode = ContentsErrorCode.ALREADY_READ_MAIL;
                     break;
                 case 33:
-                    errorCode = ContentsErrorCode.CEC_PETITION_ALREADY_EXIST;
+                    errorCode = ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
                     break;
                 case 34:
-                    errorCode = ContentsErrorCode.CEC_PETITION_WRITING_SPAM;
+                    errorCode = ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
                     break;
                 case 35:
-                    errorCode = ContentsErrorCode.CEC_PETITION_QUEST_NOT_SANCTIONED;
+                    errorCode = ContentsErrorCode.ALREADY_SUPPORTED;
                     break;
                 case 36:
-                    errorCode = ContentsErrorCode.CEC_NOT_ALLOW_DEPTH;
+                    errorCode = ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
                     break;
                 case 37:
-                    errorCode = ContentsErrorCode.CEC_TOO_MANY_MAP_INSTANCE_;
+                    errorCode = ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
                     break;
                 case 38:
-                    errorCode = ContentsErrorCode.CEC_CAN_NOT_ENTER_MORE_PARTY_MEMBER;
+                    errorCode = ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
                     break;
                 case 39:
-                    errorCode = ContentsErrorCode.CEC_CAN_NOT_ENTER_MIN_LEVEL_CHARACTER;
+                    errorCode = ContentsErrorCode.BUILDING_NOT_EXISTS;
                     break;
                 case 40:
-                    errorCode = ContentsErrorCode.CEC_CAN_NOT_ENTER_MAX_LEVEL_CHARACTER;
+                    errorCode = ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
                     break;
                 case 41:
-                    errorCode = ContentsErrorCode.CEC_CAN_NOT_ENTER_NO_KEY_ITEM_CHARACTER;
+                    errorCode = ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
                     break;
                 case 42:
-                    errorCode = ContentsErrorCode.CEC_INVENTORY_IS_FULL;
+                    errorCode = ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
                     break;
                 case 43:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_NOT_ENOUGH_CONDITION;
+                    errorCode = ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
                     break;
                 case 44:
-                    errorCode = ContentsErrorCode.CEC_INVALID_SHOPITEM;
+                    errorCode = ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
                     break;
                 case 45:
-                    errorCode = ContentsErrorCode.CEC_SHOP_PAGEINDEX;
+                    errorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
                     break;
                 case 46:
-                    errorCode = ContentsErrorCode.CEC_BW_NOT_ENOUGH_BUDGETWALLET;
+                    errorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
                     break;
                 case 47:
-                    errorCode = ContentsErrorCode.CEC_FAIL_USE_ITEM;
+                    errorCode = ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
                     break;
                 case 48:
-                    errorCode = ContentsErrorCode.CEC_INVENTORY_POSINDEX;
+                    errorCode = ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
                     break;
                 case 49:
-                    errorCode = ContentsErrorCode.CEC_CHAR_CREATE_FAIL;
+                    errorCode = ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
                     break;
                 case 50:
-                    errorCode = ContentsErrorCode.CEC_CHAR_CREATE_NO_FREE_SLOT;
+                    errorCode = ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
                     break;
                 case 51:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_INVALID_ITEM;
+                    errorCode = ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
                     break;
                 case 52:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_INVALID_WALLET;
+                    errorCode = ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
                     break;
                 case 53:
-                    errorCode = ContentsErrorCode.CEC_CANNOT_TRADE_ITEM;
+                    errorCode = ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
                     break;
                 case 54:
-                    errorCode = ContentsErrorCode.CEC_TRADE_IN_PROGRESS;
+                    errorCode = ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
                     break;
                 case 55:
-                    errorCode = ContentsErrorCode.CEC_NOTICE_NOT_FOUND;
+                    errorCode = ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
                     break;
                 case 56:
-                    errorCode = ContentsErrorCode.CEC_INVALID_EFFECTINDEX;
+                    errorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
                     break;
                 case 57:
-                    errorCode = ContentsErrorCode.CEC_EMPTY_EFFECT_FIELD;
+                    errorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
                     break;
                 case 58:
-                    errorCode = ContentsErrorCode.CEC_USED_ALL_PROGPOINT;
+                    errorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
                     break;
                 case 59:
-                    errorCode = ContentsErrorCode.CEC_PETITION_WAIT_AFTER_RESOLVED;
+                    errorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
                     break;
                 case 60:
-                    errorCode = ContentsErrorCode.CEC_SKIP_TRADE_STEP;
+                    errorCode = ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
                     break;
                 case 61:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_CHAR_ALREADY_EXIST;
+                    errorCode = ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
                     break;
                 case 62:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_BW_NOT_FOUND;
+                    errorCode = ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
                     break;
                 case 63:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_INVALID_BUDGET_CURRENCY;
+                    errorCode = ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
                     break;
                 case 64:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_NOT_ALLOWED_ITEM;
+                    errorCode = ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
                     break;
                 case 65:
-                    errorCode = ContentsErrorCode.CEC_INVALID_ADDITEM;
+                    errorCode = ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
                     break;
                 case 66:
-                    errorCode = ContentsErrorCode.CEC_INVALID_REMOVEITEM;
+                    errorCode = ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
                     break;
                 case 67:
-                    errorCode = ContentsErrorCode.CEC_INVALID_GUILD;
+                    errorCode = ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
                     break;
                 case 68:
-                    errorCode = ContentsErrorCode.CEC_NOMORE_ITEM_IN_INVENTORY;
+                    errorCode = ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
                     break;
                 case 69:
-                    errorCode = ContentsErrorCode.CEC_NOMORE_ITEM_IN_STORAGE;
+                    errorCode = ContentsErrorCode.CANT_USE_SCRIPT;
                     break;
                 case 70:
-                    errorCode = ContentsErrorCode.CEC_NOT_ENOUGH_BULLET;
+                    errorCode = ContentsErrorCode.CHATTING_CHANNEL_FULL;
                     break;
                 case 71:
-                    errorCode = ContentsErrorCode.CEC_CHAR_CREATE_NAME_INCORRECT;
+                    errorCode = ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
                     break;
                 case 72:
-                    errorCode = ContentsErrorCode.CEC_CHAR_CREATE_NAME_POLICY_VIOLATED;
+                    errorCode = ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
                     break;
                 case 73:
-                    errorCode = ContentsErrorCode.CEC_EVENT_ITEM_NOT_ENOUGH_GMC;
+                    errorCode = ContentsErrorCode.CREATED_CSV_FILE;
                     break;
                 case 74:
-                    errorCode = ContentsErrorCode.CEC_EVENT_ITEM_EXCHANGE_ALREAY_FINISHED;
+                    errorCode = ContentsErrorCode.DELETED_CHARACTER;
                     break;
                 case 75:
-                    errorCode = ContentsErrorCode.CEC_EVENT_ITEM_EXCHANGE_STORAGE_FULL;
+                    errorCode = ContentsErrorCode.DEPOT_FULL;
                     break;
                 case 76:
-                    errorCode = ContentsErrorCode.CEC_EVENT_ITEM_INVALID_RECIPE;
+                    errorCode = ContentsErrorCode.DIFFERENT_FACTION;
                     break;
                 case 77:
-                    errorCode = ContentsErrorCode.CEC_EVENT_ITEM_FLAWLESS_EXCHANGE;
+                    errorCode = ContentsErrorCode.DO_CREATE_PC;
                     break;
                 case 78:
-                    errorCode = ContentsErrorCode.CEC_INVALID_BUDGETINDEX;
+                    errorCode = ContentsErrorCode.DO_NOT_CLEAR_STAGE;
                     break;
                 case 79:
-                    errorCode = ContentsErrorCode.CEC_INVALID_GPM_BALANCE_VALUE;
+                    errorCode = ContentsErrorCode.DONT_HAVE_GUILD;
                     break;
                 case 80:
-                    errorCode = ContentsErrorCode.CEC_BLACKLIST_ALREADY_EXIST;
+                    errorCode = ContentsErrorCode.DONT_HAVE_LAND;
                     break;
                 case 81:
-                    errorCode = ContentsErrorCode.CEC_BLACKLIST_NOT_FOUND;
+                    errorCode = ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
                     break;
                 case 82:
-                    errorCode = ContentsErrorCode.CEC_BLACKLIST_MAX_COUNT_REACHED;
+                    errorCode = ContentsErrorCode.DUPLICATE_GUILD_NAME;
                     break;
                 case 83:
-                    errorCode = ContentsErrorCode.CEC_WSUPPLY_NO_ITEM_FOUND;
+                    errorCode = ContentsErrorCode.END_EVENT_TIME;
                     break;
                 case 84:
-                    errorCode = ContentsErrorCode.CEC_WSUPPLYDONATION_NOT_FOUND;
+                    errorCode = ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
                     break;
                 case 85:
-                    errorCode = ContentsErrorCode.CEC_WSUPPLYDONATION_EXPIRED;
+                    errorCode = ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
                     break;
                 case 86:
-                    errorCode = ContentsErrorCode.CEC_WSUPPLYMONSTER_NONE_ALIVE;
+                    errorCode = ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
                     break;
                 case 87:
-                    errorCode = ContentsErrorCode.CEC_WSUPPLYMONSTER_INVALID_DAMAGERACE;
+                    errorCode = ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
                     break;
                 case 88:
-                    errorCode = ContentsErrorCode.CEC_PETITION_ANSWER_NOT_ALLOWED;
+                    errorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
                     break;
                 case 89:
-                    errorCode = ContentsErrorCode.CEC_PETITION_KEY_NOT_FOUND;
+                    errorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
                     break;
                 case 90:
-                    errorCode = ContentsErrorCode.CEC_WSUPPLYMONSTER_TOO_SMALL_ACCUMULATED_DAMAGE;
+                    errorCode = ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
                     break;
                 case 91:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_TEAMWORK_BUNDLE_REQUIRED_TIER_MISSING;
+                    errorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
                     break;
                 case 92:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_TEAMWORK_BUNDLE_REQUIRED_CONJUNCTION_ITEMS_MISSING;
+                    errorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
                     break;
                 case 93:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_TEAMWORK_INVALID_CONJUNCTION;
+                    errorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
                     break;
                 case 94:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_TEAMWORK_INVALID_PRECONJUNCTION;
+                    errorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
                     break;
                 case 95:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_TEAMWORK_MISSING_PRECONJUNCTION;
+                    errorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
                     break;
                 case 96:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_TEAMWORK_PRECONDITION_NOT_SATISFIED;
+                    errorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
                     break;
                 case 97:
-                    errorCode = ContentsErrorCode.CEC_MAIL_PERSISTENT_ERROR_UNKNOWN;
+                    errorCode = ContentsErrorCode.FAIL_VERIFY_CASHITEM;
                     break;
                 case 98:
-                    errorCode = ContentsErrorCode.CEC_MAIL_PERSISTENT_ERROR_NOT_FOUND;
+                    errorCode = ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
                     break;
                 case 99:
-                    errorCode = ContentsErrorCode.CEC_MONEY_NOT_ENOUGH;
+                    errorCode = ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
                     break;
                 case 100:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_WRONG_RESERVED_TIMESTAMP;
+                    errorCode = ContentsErrorCode.FOOD_FULL;
                     break;
                 case 101:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_TIMER_RESET_PENALTY_EXCEEDED;
+                    errorCode = ContentsErrorCode.FOOD_RESOURCES_FULL;
                     break;
                 case 102:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_TEAMWORK_TIER_LOWER_THAN_ONGOING;
+                    errorCode = ContentsErrorCode.FRIEND_LIST_FULL;
                     break;
                 case 103:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_CONJUNCTION_EXCHANGE_OUT_OF_STOCK;
+                    errorCode = ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
                     break;
                 case 104:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_CONJUNCTION_NONE_MATCHING_EXCHANGE;
+                    errorCode = ContentsErrorCode.GUILD_MEMBER_IS_FULL;
                     break;
                 case 105:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_CONJUNCTION_INVALID_RECIPE_DATA;
+                    errorCode = ContentsErrorCode.HAVE_TO_HARVEST;
                     break;
                 case 106:
-                    errorCode = ContentsErrorCode.CEC_MAIL_PERSISTENT_ERROR_RECEIVER_NOT_FOUND;
+                    errorCode = ContentsErrorCode.INCLUDE_DEAD_NPC;
                     break;
                 case 107:
-                    errorCode = ContentsErrorCode.CEC_MAIL_PERSISTENT_ERROR_WRONG_BUDGET_INDEX;
+                    errorCode = ContentsErrorCode.INVALID_BUILDING_LEVEL;
                     break;
                 case 108:
-                    errorCode = ContentsErrorCode.CEC_MAIL_PERSISTENT_ERROR_SENDER_NOT_FOUND;
+                    errorCode = ContentsErrorCode.INVALID_CASHDATA;
                     break;
                 case 109:
-                    errorCode = ContentsErrorCode.CEC_ACTIVITY_REQUEST_ALREADY_EXIST;
+                    errorCode = ContentsErrorCode.INVALID_CASHITEM_DATA;
                     break;
                 case 110:
-                    errorCode = ContentsErrorCode.CEC_MAIL_TABLE_IS_FULL;
+                    errorCode = ContentsErrorCode.INVALID_CASHITEM_ID;
                     break;
                 case 111:
-                    errorCode = ContentsErrorCode.CEC_MAIL_ATTACHMENT_IS_INCOMPLETE;
+                    errorCode = ContentsErrorCode.INVALID_CHANNEL;
                     break;
                 case 112:
-                    errorCode = ContentsErrorCode.CEC_GUILD_AVATAR_NOT_FOUND;
+                    errorCode = ContentsErrorCode.INVALID_CLEAR_LEVEL;
                     break;
                 case 113:
-                    errorCode = ContentsErrorCode.CEC_MAIL_RECIEVE_REJECT;
+                    errorCode = ContentsErrorCode.INVALID_COST_TYPE;
                     break;
                 case 114:
-                    errorCode = ContentsErrorCode.CEC_PETITION_QUESTION_NOT_FOUND;
+                    errorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
                     break;
                 case 115:
-                    errorCode = ContentsErrorCode.CEC_QUESTION_EXIST;
+                    errorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
                     break;
                 case 116:
-                    errorCode = ContentsErrorCode.CEC_QUESTION_NONE;
+                    errorCode = ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
                     break;
                 case 117:
-                    errorCode = ContentsErrorCode.CEC_QUESTION_ATTEMP_MAX;
+                    errorCode = ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
                     break;
                 case 118:
-                    errorCode = ContentsErrorCode.CEC_QUESTION_ANSWER_MISS_MATCH;
+                    errorCode = ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
                     break;
                 case 119:
-                    errorCode = ContentsErrorCode.CEC_PETITION_TOO_MANY_PENDING_PETITIONS_FOR_GM;
+                    errorCode = ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
                     break;
                 case 120:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_INVALID_PROPERTY_BUDGET;
+                    errorCode = ContentsErrorCode.INVALID_EQUIP_SLOT;
                     break;
                 case 121:
-                    errorCode = ContentsErrorCode.CEC_CHR_BLOCKING_CHARACTER_UPDATE;
+                    errorCode = ContentsErrorCode.INVALID_EVENT_ID;
                     break;
                 case 122:
-                    errorCode = ContentsErrorCode.CEC_INVALID_RANKING_CONDITION;
+                    errorCode = ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
                     break;
                 case 123:
-                    errorCode = ContentsErrorCode.CEC_EQUIPMENT_NOT_FULL;
+                    errorCode = ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
                     break;
                 case 124:
-                    errorCode = ContentsErrorCode.CEC_TEAMWORK_BUNDLE_INFO_EMPTY;
+                    errorCode = ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
                     break;
                 case 125:
-                    errorCode = ContentsErrorCode.CEC_PETITION_REPLY_NOT_FOUND;
+                    errorCode = ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
                     break;
                 case 126:
-                    errorCode = ContentsErrorCode.CEC_EVENT_ITEM_EXCHANGE_UNSATISFIED_CONDITION;
+                    errorCode = ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
                     break;
                 case 127:
-                    errorCode = ContentsErrorCode.CEC_PETITION_WAIT_TOO_LONG;
+                    errorCode = ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
                     break;
                 case 128:
-                    errorCode = ContentsErrorCode.CEC_PETITION_NOT_EXIST;
+                    errorCode = ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
                     break;
                 case 129:
-                    errorCode = ContentsErrorCode.CEC_SHOPLIST_NONCASH_ITEM_NOT_FOUND;
+                    errorCode = ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
                     break;
                 case 130:
-                    errorCode = ContentsErrorCode.CEC_SHOPLIST_NONCASH_WALLET_NOT_INITIALIZED;
+                    errorCode = ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
                     break;
                 case 131:
-                    errorCode = ContentsErrorCode.CEC_NEED_FURTHER_ACTION;
+                    errorCode = ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
                     break;
                 case 132:
-                    errorCode = ContentsErrorCode.CEC_INVALID_TELEPORT_ITEM;
+                    errorCode = ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
                     break;
                 case 133:
-                    errorCode = ContentsErrorCode.CEC_CAN_NOT_ENTER_CHARACTER_ALREADY_EXITED;
+                    errorCode = ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
                     break;
                 case 134:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_INVALID_ACCOUNT_BUDGET;
+                    errorCode = ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
                     break;
                 case 135:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_MAIL_ACCOUNT_MISMATCHED;
+                    errorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
                     break;
                 case 136:
-                    errorCode = ContentsErrorCode.CEC_NEED_BILLING_AUTH_KR;
+                    errorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
                     break;
                 case 137:
-                    errorCode = ContentsErrorCode.CEC_CANNOT_ENTER_BATTLE_WITH_PET;
+                    errorCode = ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
                     break;
                 case 138:
-                    errorCode = ContentsErrorCode.CEC_ATTEND_COUNT_NUMBER_MISSING_MATCH;
+                    errorCode = ContentsErrorCode.INVALID_ITEM_AMOUNT;
                     break;
                 case 139:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_MAIL_ACCEPT_ITEM_ACCOUNT_MISMATCHED;
+                    errorCode = ContentsErrorCode.INVALID_ITEM_STAT_DATA;
                     break;
                 case 140:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_MAIL_ACCEPT_MONEY_ACCOUNT_MISMATCHED;
+                    errorCode = ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
                     break;
                 case 141:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_MAIL_ACCEPT_WALLET_ACCOUNT_MISMATCHED;
+                    errorCode = ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
                     break;
                 case 142:
-                    errorCode = ContentsErrorCode.CEC_SERVER_CONFIG_ERROR;
+                    errorCode = ContentsErrorCode.INVALID_ITEM_LEVEL;
                     break;
                 case 143:
-                    errorCode = ContentsErrorCode.CEC_USER_TRAINING_OVERLAPPED;
+                    errorCode = ContentsErrorCode.INVALID_ITEM_ID;
                     break;
                 case 144:
-                    errorCode = ContentsErrorCode.CEC_USER_TRAINING_ALREADY_EXIST;
+                    errorCode = ContentsErrorCode.INVALID_INVASION_ATTACKER;
                     break;
                 case 145:
-                    errorCode = ContentsErrorCode.CEC_USER_TRAINING_CANCEL_REFUSED;
+                    errorCode = ContentsErrorCode.INVALID_INVASION_LAND_STATE;
                     break;
                 case 146:
-                    errorCode = ContentsErrorCode.CEC_USER_TRAINING_CANNOT_PERFORM_RIGHT_NOW;
+                    errorCode = ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
                     break;
                 case 147:
-                    errorCode = ContentsErrorCode.CEC_USER_TRAINING_CLIENT_TIME;
+                    errorCode = ContentsErrorCode.INVALID_LAND_INDEX;
                     break;
                 case 148:
-                    errorCode = ContentsErrorCode.CEC_USER_TRAINING_CLIENT_NUMBER_OF_SLOTS;
+                    errorCode = ContentsErrorCode.INVALID_MAIL_ID;
                     break;
                 case 149:
-                    errorCode = ContentsErrorCode.CEC_USER_TRAINING_ALL_SLOTS_ARE_IN_USE;
+                    errorCode = ContentsErrorCode.INVALID_MAIL_LENGTH;
                     break;
                 case 150:
-                    errorCode = ContentsErrorCode.CEC_CS_FLOOD_OVER;
+                    errorCode = ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
                     break;
                 case 151:
-                    errorCode = ContentsErrorCode.CEC_CS_SHOP_NOT_INITIALIZED;
+                    errorCode = ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
                     break;
                 case 152:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_CS_SHOPITEM_NOTENOUGH_COUNT;
+                    errorCode = ContentsErrorCode.INVALID_PC_CLASS;
                     break;
                 case 153:
-                    errorCode = ContentsErrorCode.CEC_CS_SHOP_INVALID_PARAMETER;
+                    errorCode = ContentsErrorCode.INVALID_PC_NAME_LENGTH;
                     break;
                 case 154:
-                    errorCode = ContentsErrorCode.CEC_CS_SHOP_NOT_ENOUGH_ACEORN;
+                    errorCode = ContentsErrorCode.INVALID_PC_NAME_FORMAT;
                     break;
                 case 155:
-                    errorCode = ContentsErrorCode.CEC_CS_SHOP_ACEORN_ALREADY_INITIALIZED;
+                    errorCode = ContentsErrorCode.INVALID_PCID;
                     break;
                 case 156:
-                    errorCode = ContentsErrorCode.CEC_WSUPPLY_CANNOT_CONCURRENT_USE;
+                    errorCode = ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
                     break;
                 case 157:
-                    errorCode = ContentsErrorCode.CEC_GUILD_SKILL_NOT_LEARNED;
+                    errorCode = ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
                     break;
                 case 158:
-                    errorCode = ContentsErrorCode.CEC_MAIL_ADVENTURE_REQUIREMENT_VIOLATION;
+                    errorCode = ContentsErrorCode.INVALID_SPAWN_DATA;
                     break;
                 case 159:
-                    errorCode = ContentsErrorCode.CEC_MAIL_ADVENTURE_NOT_ALLOWED_DELEGATION;
+                    errorCode = ContentsErrorCode.INVALID_SPOT_ID;
                     break;
                 case 160:
-                    errorCode = ContentsErrorCode.CEC_MAIL_ADVENTURE_NO_DELEGATE_SLOTS;
+                    errorCode = ContentsErrorCode.INVALID_STAGE_ID;
                     break;
                 case 161:
-                    errorCode = ContentsErrorCode.CEC_MAIL_ADVENTURE_ALREADY_DELEGATED;
+                    errorCode = ContentsErrorCode.INVALID_STAGE_REWARD;
                     break;
                 case 162:
-                    errorCode = ContentsErrorCode.CEC_MAIL_ADVENTURE_CANNOT_RECALL;
+                    errorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
                     break;
                 case 163:
-                    errorCode = ContentsErrorCode.CEC_MAIL_ADVENTURE_NOT_YET_RECALL;
+                    errorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
                     break;
                 case 164:
-                    errorCode = ContentsErrorCode.CEC_MAIL_ADVENTURE_SHOULD_WAIT_TO_RECALL_AFTER_DELEGATION;
+                    errorCode = ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
                     break;
                 case 165:
-                    errorCode = ContentsErrorCode.CEC_MAIL_ADVENTURE_NO_ACQUISITIONS_FOR_RECALL;
+                    errorCode = ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
                     break;
                 case 166:
-                    errorCode = ContentsErrorCode.CEC_COD_UNAVAILABLE_ITEM;
+                    errorCode = ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
                     break;
                 case 167:
-                    errorCode = ContentsErrorCode.CEC_COD_UNAVAILABLE_MONEY_COUNT;
+                    errorCode = ContentsErrorCode.INVALID_TUTORIAL_ID;
                     break;
                 case 168:
-                    errorCode = ContentsErrorCode.CEC_COD_UNAVAILABLE_BUDGET_COUNT;
+                    errorCode = ContentsErrorCode.INVALID_VISITOR;
                     break;
                 case 169:
-                    errorCode = ContentsErrorCode.CEC_TRADE_TARGET_EXCHANGE_CLOSED;
+                    errorCode = ContentsErrorCode.INVALID_GIFT_COOL_TIME;
                     break;
                 case 170:
-                    errorCode = ContentsErrorCode.CEC_GACHA_SINGLE_INVALID_TICKET;
+                    errorCode = ContentsErrorCode.INVALID_EXTEND_SIZE;
                     break;
                 case 171:
-                    errorCode = ContentsErrorCode.CEC_GACHA_MULTI_NOT_ENOUGH_TICKET;
+                    errorCode = ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
                     break;
                 case 172:
-                    errorCode = ContentsErrorCode.CEC_GACHA_MULTI_INVENTORY_INCOMPLETE;
+                    errorCode = ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
                     break;
                 case 173:
-                    errorCode = ContentsErrorCode.CEC_COD_PAYCOD_CHECK_EXCEED_MONEY_LIMIT;
+                    errorCode = ContentsErrorCode.INVALID_TOWN_LEVEL;
                     break;
                 case 174:
-                    errorCode = ContentsErrorCode.CEC_COD_PAYCOD_CHCEK_EXCEED_ITEM_LIMIT;
+                    errorCode = ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
                     break;
                 case 175:
-                    errorCode = ContentsErrorCode.CEC_GUILD_JOIN_CHANCE_OVER;
+                    errorCode = ContentsErrorCode.INVENTORY_FULL;
                     break;
                 case 176:
-                    errorCode = ContentsErrorCode.CEC_MAIL_OPERATION_ON_NON_RECEIVED_MAIL;
+                    errorCode = ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
                     break;
                 case 177:
-                    errorCode = ContentsErrorCode.CEC_MAIL_OPERATION_ON_DELETED_MAIL;
+                    errorCode = ContentsErrorCode.LAND_FULL;
                     break;
                 case 178:
-                    errorCode = ContentsErrorCode.CEC_GUILD_NOT_ENOUGH_GP;
+                    errorCode = ContentsErrorCode.LAND_NOT_EXISTS;
                     break;
                 case 179:
-                    errorCode = ContentsErrorCode.CEC_SHOP_IS_NOT_READY;
+                    errorCode = ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
                     break;
                 case 180:
-                    errorCode = ContentsErrorCode.CEC_GACHA_NO_RESERVED_ITEM;
+                    errorCode = ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
                     break;
                 case 181:
-                    errorCode = ContentsErrorCode.CEC_GACHA_STALE_INFO;
+                    errorCode = ContentsErrorCode.MANAGEMENT_WORKING;
                     break;
                 case 182:
-                    errorCode = ContentsErrorCode.CEC_BILLING_ANOTHER_PURCHASE_IN_PROCESS;
+                    errorCode = ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
                     break;
                 case 183:
-                    errorCode = ContentsErrorCode.CEC_BILLING_KR_PAYMENT_STATUS_ERROR;
+                    errorCode = ContentsErrorCode.MAX_FRIENDSHIP_POINT;
                     break;
                 case 184:
-                    errorCode = ContentsErrorCode.CEC_GUILD_SKILL_MAX_STEP_REACHED;
+                    errorCode = ContentsErrorCode.MAX_GOLEM_COUNT;
                     break;
                 case 185:
-                    errorCode = ContentsErrorCode.CEC_BILLING_STEAM_PURCHASE_EXCEED_QUANTITY_LIMITATION;
+                    errorCode = ContentsErrorCode.NETWORK_STATE_UNSTABLE;
                     break;
                 case 186:
-                    errorCode = ContentsErrorCode.CEC_BILLING_STEAM_PURCHASE_EXCEED_ABUSING_LIMITATION;
+                    errorCode = ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
                     break;
                 case 187:
-                    errorCode = ContentsErrorCode.CEC_PET_NOT_OWNED;
+                    errorCode = ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
                     break;
                 case 188:
-                    errorCode = ContentsErrorCode.CEC_PET_ALREADY_SUMMONED;
+                    errorCode = ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
                     break;
                 case 189:
-                    errorCode = ContentsErrorCode.CEC_TEAMWORK_BUNDLE_ALREADY_HAVE_ANOTHER_TIER_WITH_SAME_GROUPID;
+                    errorCode = ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
                     break;
                 case 190:
-                    errorCode = ContentsErrorCode.CEC_GM_NO_ACCESS_TO_CASH_SHOP;
+                    errorCode = ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
                     break;
                 case 191:
-                    errorCode = ContentsErrorCode.CEC_GM_CANNOT_ACCESS_TO_MAP;
+                    errorCode = ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
                     break;
                 case 192:
-                    errorCode = ContentsErrorCode.CEC_GM_CANNOT_ACCESS_TO_CHANNEL;
+                    errorCode = ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
                     break;
                 case 193:
-                    errorCode = ContentsErrorCode.CEC_GM_CANNOT_ACCESS_TO_OPERATOR;
+                    errorCode = ContentsErrorCode.NO_LAND_SUPPORTABLE;
                     break;
                 case 194:
-                    errorCode = ContentsErrorCode.CEC_GM_CANNOT_ACCESS_TO_SHOP;
+                    errorCode = ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
                     break;
                 case 195:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_PET_ALREADY_EXIST;
+                    errorCode = ContentsErrorCode.NONE_LAND_DATATABLE;
                     break;
                 case 196:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_TENANT_PET_NOT_ENOUGH_SLOT;
+                    errorCode = ContentsErrorCode.NOT_ACQUIRED_CLASS;
                     break;
                 case 197:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_PET_NOT_ENOUGH_SLOT;
+                    errorCode = ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
                     break;
                 case 198:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_PET_NOT_EXIST;
+                    errorCode = ContentsErrorCode.NOT_COMPLETE_QUEST;
                     break;
                 case 199:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_TENANT_ALREADY_CONTRACTED;
+                    errorCode = ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
                     break;
                 case 200:
-                    errorCode = ContentsErrorCode.CEC_GM_PERMISSION_DENIED;
+                    errorCode = ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
                     break;
                 case 201:
-                    errorCode = ContentsErrorCode.CEC_BILLING_NP_CHARGE_ALREADY_IN_PROGRESS;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
                     break;
                 case 202:
-                    errorCode = ContentsErrorCode.CEC_BILLING_NP_CHARGE_PENDING;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_AP;
                     break;
                 case 203:
-                    errorCode = ContentsErrorCode.CEC_BILLING_NP_PAYMENT_STATUS_ERROR;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_BOOK;
                     break;
                 case 204:
-                    errorCode = ContentsErrorCode.CEC_BILLING_PROCESSING_ALREADY;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_ESSENCE;
                     break;
                 case 205:
-                    errorCode = ContentsErrorCode.CEC_TRADE_TARGET_BEING_BLOCKED;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
                     break;
                 case 206:
-                    errorCode = ContentsErrorCode.CEC_INVALID_CALLBACK_URL;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_FOOD;
                     break;
                 case 207:
-                    errorCode = ContentsErrorCode.CEC_CASHSHOEPITEM_NOT_FOUND;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
                     break;
                 case 208:
-                    errorCode = ContentsErrorCode.CEC_GM_CANNOT_ACCESS_TO_PRIOPERM;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
                     break;
                 case 209:
-                    errorCode = ContentsErrorCode.CEC_GM_USER_ALREADY_DETACHED_FROM_STOREACCOUNT;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_ITEM;
                     break;
                 case 210:
-                    errorCode = ContentsErrorCode.CEC_DUNGEON_NOT_FOUND;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
                     break;
                 case 211:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_NOT_ALLOWED_TARGET_TEAM_FULL;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
                     break;
                 case 212:
-                    errorCode = ContentsErrorCode.CEC_BATTLE_NOT_ALLOWED_NOT_LEADER;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_PP;
                     break;
                 case 213:
-                    errorCode = ContentsErrorCode.CEC_MAIL_PUSH_RECEIVER_IS_SAME_WITH_SENDER;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
                     break;
                 case 214:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_WATS_NOT_AVAILABLE_DURING_EVENT;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_RESOURCES;
                     break;
                 case 215:
-                    errorCode = ContentsErrorCode.CEC_TELECONSOLE_GM_BIRTHDAY_MISMATCH;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT;
                     break;
                 case 216:
-                    errorCode = ContentsErrorCode.CEC_TELECONSOLE_GM_SNS_CODE_REQUIRED;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
                     break;
                 case 217:
-                    errorCode = ContentsErrorCode.CEC_TELECONSOLE_GM_SNS_CODE_TIMEOUT;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
                     break;
                 case 218:
-                    errorCode = ContentsErrorCode.CEC_TELECONSOLE_GM_SNS_CODE_NOT_FOUND;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
                     break;
                 case 219:
-                    errorCode = ContentsErrorCode.CEC_PUSH_ALREADY_PROCESSED_PUSH_ID;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
                     break;
                 case 220:
-                    errorCode = ContentsErrorCode.CEC_PUSH_SNS_CODE_REQUIRED;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
                     break;
                 case 221:
-                    errorCode = ContentsErrorCode.CEC_PUSH_SNS_CODE_MISMATCH;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
                     break;
                 case 222:
-                    errorCode = ContentsErrorCode.CEC_PUSH_TIMEOUT;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
                     break;
                 case 223:
-                    errorCode = ContentsErrorCode.CEC_PUSH_NOT_IMPLEMENTED;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
                     break;
                 case 224:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_COD_AWAY_FAILED_WRONG_TENANT_TYPE;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
                     break;
                 case 225:
-                    errorCode = ContentsErrorCode.CEC_HACKSHIELD_SECURITY_VIOLATION;
+                    errorCode = ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
                     break;
                 case 226:
-                    errorCode = ContentsErrorCode.CEC_MUE_ENCHANT_EXCEED_TIER_LIMIT;
+                    errorCode = ContentsErrorCode.NOT_EQUAL_APPID;
                     break;
                 case 227:
-                    errorCode = ContentsErrorCode.CEC_MUE_ENCHANT_REQUIRE_CORE;
+                    errorCode = ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
                     break;
                 case 228:
-                    errorCode = ContentsErrorCode.CEC_MUE_ENCHANT_EXCEED_FAIL_LIMIT;
+                    errorCode = ContentsErrorCode.NOT_EQUIPITEM;
                     break;
                 case 229:
-                    errorCode = ContentsErrorCode.CEC_MUE_ENCHANT_NOT_ENOUGH_ENCHANT_GAUGE;
+                    errorCode = ContentsErrorCode.NOT_EXIST_ARMORY;
                     break;
                 case 230:
-                    errorCode = ContentsErrorCode.CEC_MUE_INVALID_MASTERY_SKILLID;
+                    errorCode = ContentsErrorCode.NOT_EXIST_NEW_MAIL;
                     break;
                 case 231:
-                    errorCode = ContentsErrorCode.CEC_MUE_EQUIP_IS_ALRADY_EQUIPPED;
+                    errorCode = ContentsErrorCode.NOT_EXIST_QUEST;
                     break;
                 case 232:
-                    errorCode = ContentsErrorCode.CEC_MUE_INVALID_MASTERY_SKILL_TIER;
+                    errorCode = ContentsErrorCode.NOT_HAVE_EVENT_ID;
                     break;
                 case 233:
-                    errorCode = ContentsErrorCode.CEC_INVALID_CASHITEM_ID;
+                    errorCode = ContentsErrorCode.NOT_IN_STAGE;
                     break;
                 case 234:
-                    errorCode = ContentsErrorCode.CEC_SAME_BET_KIND_NOT_ALLOWED;
+                    errorCode = ContentsErrorCode.NOT_INVASION_OPEN_TIME;
                     break;
                 case 235:
-                    errorCode = ContentsErrorCode.CEC_BINGO_NOT_ENOUGH_WALLET;
+                    errorCode = ContentsErrorCode.NOT_OPENED_SITE;
                     break;
                 case 236:
-                    errorCode = ContentsErrorCode.CEC_BINGO_ALREADY_PLAYED;
+                    errorCode = ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
                     break;
                 case 237:
-                    errorCode = ContentsErrorCode.CEC_BINGO_EVENT_CLOSED;
+                    errorCode = ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
                     break;
                 case 238:
-                    errorCode = ContentsErrorCode.CEC_MUE_ENCHANT_INVALID_ITEM_LEVEL;
+                    errorCode = ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
                     break;
                 case 239:
-                    errorCode = ContentsErrorCode.CEC_BIG_BUG_PHYSICAL_OR_NETWORK_ERROR;
+                    errorCode = ContentsErrorCode.NPC_FULL;
                     break;
                 case 240:
-                    errorCode = ContentsErrorCode.CEC_ACCOUNT_CLOSED;
+                    errorCode = ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
                     break;
                 case 241:
-                    errorCode = ContentsErrorCode.CEC_BILLING_CANNOT_OPEN_BROWSER;
+                    errorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
                     break;
                 case 242:
-                    errorCode = ContentsErrorCode.CEC_BILLING_ITEM_NOT_ALLOWED;
+                    errorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
                     break;
                 case 243:
-                    errorCode = ContentsErrorCode.CEC_NOT_ENOUGH_LEVEL;
+                    errorCode = ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
                     break;
                 case 244:
-                    errorCode = ContentsErrorCode.CEC_SCRATCH_NOT_ENOUGH_WALLET;
+                    errorCode = ContentsErrorCode.OVER_MAX_RESET_COUNT;
                     break;
                 case 245:
-                    errorCode = ContentsErrorCode.CEC_SCRATCH_ALREADY_PLAYED;
+                    errorCode = ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
                     break;
                 case 246:
-                    errorCode = ContentsErrorCode.CEC_SCRATCH_EVENT_CLOSED;
+                    errorCode = ContentsErrorCode.PC_ALREADY_EXISTS;
                     break;
                 case 247:
-                    errorCode = ContentsErrorCode.CEC_BILLINGCOIN_CANCEL;
+                    errorCode = ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
                     break;
                 case 248:
-                    errorCode = ContentsErrorCode.CEC_QUESTIONNAIRE_ALREADY_POSTED;
+                    errorCode = ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
                     break;
                 case 249:
-                    errorCode = ContentsErrorCode.CEC_BILLINGCOIN_NOT_ALLOWED_PACKAGE;
+                    errorCode = ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
                     break;
                 case 250:
-                    errorCode = ContentsErrorCode.CEC_QUESTIONNAIRE_EVENT_CLOSED;
+                    errorCode = ContentsErrorCode.RESOURCES_FULL;
                     break;
                 case 251:
-                    errorCode = ContentsErrorCode.CEC_KPI_SENDING_FAIL;
+                    errorCode = ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
                     break;
                 case 252:
-                    errorCode = ContentsErrorCode.CEC_DB_ERROR;
+                    errorCode = ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
                     break;
                 case 253:
-                    errorCode = ContentsErrorCode.CEC_BILLING_NP_CHARGE_FRAUD;
+                    errorCode = ContentsErrorCode.RESTRICTION_USER;
                     break;
                 case 254:
-                    errorCode = ContentsErrorCode.CEC_BILLING_NP_CHARGE_RESTRICTED;
+                    errorCode = ContentsErrorCode.SAME_CHATTING_CHANNEL;
                     break;
                 case 255:
-                    errorCode = ContentsErrorCode.CEC_BILLING_NP_CHARGE_INELIGIBLE;
+                    errorCode = ContentsErrorCode.SAME_PC;
                     break;
                 case 256:
-                    errorCode = ContentsErrorCode.CEC_BILLING_CASH_CHARGE_FAIL;
+                    errorCode = ContentsErrorCode.SAME_USER;
                     break;
                 case 257:
-                    errorCode = ContentsErrorCode.CEC_BILLING_ITEM_CASH_NOT_ENOUGH;
+                    errorCode = ContentsErrorCode.SERVER_FULL;
                     break;
                 case 258:
-                    errorCode = ContentsErrorCode.CEC_BILLING_ITEM_RECEIPT_ID_NOT_FOUND;
+                    errorCode = ContentsErrorCode.SHAREABLE_TIME_OVER;
                     break;
                 case 259:
-                    errorCode = ContentsErrorCode.CEC_BILLING_ITEM_NOT_CONFIRMED;
+                    errorCode = ContentsErrorCode.SITE_FULL;
                     break;
                 case 260:
-                    errorCode = ContentsErrorCode.CEC_TIMETRIAL_PLAYER_DIED_NO_CONTINUE;
+                    errorCode = ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
                     break;
                 case 261:
-                    errorCode = ContentsErrorCode.CEC_BANNED_CHR_TP;
+                    errorCode = ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
                     break;
                 case 262:
-                    errorCode = ContentsErrorCode.CEC_EXPIRED_DATETIME_TP;
+                    errorCode = ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
                     break;
                 case 263:
-                    errorCode = ContentsErrorCode.CEC_USER_POST;
+                    errorCode = ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
                     break;
                 case 264:
-                    errorCode = ContentsErrorCode.CEC_MAXCOUNT_USER;
+                    errorCode = ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
                     break;
                 case 265:
-                    errorCode = ContentsErrorCode.CEC_USER_DRAW;
+                    errorCode = ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
                     break;
                 case 266:
-                    errorCode = ContentsErrorCode.CEC_MAXCOUNT_DRAW;
+                    errorCode = ContentsErrorCode.TOO_MANY_SEND_MAIL;
                     break;
                 case 267:
-                    errorCode = ContentsErrorCode.CEC_EVENT_CLOSED;
+                    errorCode = ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
                     break;
                 case 268:
-                    errorCode = ContentsErrorCode.CEC_NOT_DRAW_USER;
+                    errorCode = ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
                     break;
                 case 269:
-                    errorCode = ContentsErrorCode.CEC_DRAW_NUMBER_USER;
+                    errorCode = ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
                     break;
                 case 270:
-                    errorCode = ContentsErrorCode.CEC_URL;
+                    errorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
                     break;
                 case 271:
-                    errorCode = ContentsErrorCode.CEC_INVALID_RECEIPT_DATA;
+                    errorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
                     break;
                 case 272:
-                    errorCode = ContentsErrorCode.CEC_EMPTY_MAIL_TITLE;
+                    errorCode = ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
                     break;
                 case 273:
-                    errorCode = ContentsErrorCode.CEC_FRIEND_NOT_EXIST_APPROVAL;
+                    errorCode = ContentsErrorCode.SYSTEM_FAULT;
                     break;
                 case 274:
-                    errorCode = ContentsErrorCode.CEC_INVALID_FRIEND_APPROVAL_KEY;
+                    errorCode = ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
                     break;
                 case 275:
-                    errorCode = ContentsErrorCode.CEC_EXCEEDED_WHITELIST_USER_LIMIT;
+                    errorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
                     break;
                 case 276:
-                    errorCode = ContentsErrorCode.CEC_FACEBOOK_REFEREE_CONDITION_ERROR;
+                    errorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
                     break;
                 case 277:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_CRYSTAL_MONEY_INSUFFICIENT;
+                    errorCode = ContentsErrorCode.UNUSUAL_PLAY;
                     break;
                 case 278:
-                    errorCode = ContentsErrorCode.CEC_DB_PROCEDURE_ERROR_CS_SHOP_LOG_SEQUENCE_INVALID;
+                    errorCode = ContentsErrorCode.VERIFY_DAMAGE_OVER;
                     break;
                 case 279:
-                    errorCode = ContentsErrorCode.CEC_CASH_SHOP_BROWSER_SESSION_EXPIRED;
+                    errorCode = ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
                     break;
                 case 280:
-                    errorCode = ContentsErrorCode.CEC_BILLINGEX_WRONG_PACKAGE_INDEX;
+                    errorCode = ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
                     break;
                 case 281:
-                    errorCode = ContentsErrorCode.CEC_BILLINGEX_WRONG_SHOPITEM_INDEX;
+                    errorCode = ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
                     break;
                 case 282:
-                    errorCode = ContentsErrorCode.CEC_MAX_LEVEL_MARBLE_REQUEST_MAILS_REACHED;
+                    errorCode = ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
                     break;
                 case 283:
-                    errorCode = ContentsErrorCode.CEC_MAIL_ALREADY_REQUESTED_TO_SOMEONE_MARBLE;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
                     break;
                 case 284:
-                    errorCode = ContentsErrorCode.CEC_CASH_SHOP_SSL_AUTHENTICATION_FAIL;
+                    errorCode = ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
                     break;
                 case 285:
-                    errorCode = ContentsErrorCode.CEC_BILLING_STEAM_LOCKED_OR_BANNED_USER;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
                     break;
                 case 286:
-                    errorCode = ContentsErrorCode.CEC_BILLING_STEAM_TRADABLE_ITEM_IN_REPAIR;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
                     break;
                 case 287:
-                    errorCode = ContentsErrorCode.CEC_BILLING_STEAM_INVALID_EXCHANGE_INFO;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
                     break;
                 case 288:
-                    errorCode = ContentsErrorCode.CEC_BILLING_STEAM_INVALID_CONTRACT;
+                    errorCode = ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
                     break;
                 case 289:
-                    errorCode = ContentsErrorCode.CEC_BILLING_STEAM_SERVER_ERROR;
+                    errorCode = ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
                     break;
                 case 290:
-                    errorCode = ContentsErrorCode.CEC_BILLING_STEAM_CONNECTION_ERROR_ON_CASHSERVER;
+                    errorCode = ContentsErrorCode.RUBIT_FULL;
                     break;
                 // Any value without a case is rejected. ThrowEnumException raises a protobuf-net
                 // exception naming ContentsErrorCode and the bad value, so control does not return

@@ -76,25 +76,25 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (__key)
         {
-            case ZenriLix.AchievementGroup.character:
+            case ZenriLix.AchievementGroup.NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
               break;
-            case ZenriLix.AchievementGroup.hero:
+            case ZenriLix.AchievementGroup.BATTLE:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               break;
-            case ZenriLix.AchievementGroup.vip:
+            case ZenriLix.AchievementGroup.NPC:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
-            case ZenriLix.AchievementGroup.guild:
+            case ZenriLix.AchievementGroup.PC:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
               break;
-            case ZenriLix.AchievementGroup.ranking:
+            case ZenriLix.AchievementGroup.POWER:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
               break;
-            case ZenriLix.AchievementGroup.userguilde:
+            case ZenriLix.AchievementGroup.QUEST:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
               break;
-            case ZenriLix.AchievementGroup.my:
+            case ZenriLix.AchievementGroup.RESOURCES:
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
               break;
             default:
@@ -132,25 +132,25 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                   switch (___key)
                    {
                       case 0:
-                          __key = ZenriLix.AchievementGroup.character;
+                          __key = ZenriLix.AchievementGroup.NONE;
                           break;
                       case 1:
-                          __key = ZenriLix.AchievementGroup.hero;
+                          __key = ZenriLix.AchievementGroup.BATTLE;
                           break;
                       case 2:
-                          __key = ZenriLix.AchievementGroup.vip;
+                          __key = ZenriLix.AchievementGroup.NPC;
                           break;
                       case 3:
-                          __key = ZenriLix.AchievementGroup.guild;
+                          __key = ZenriLix.AchievementGroup.PC;
                           break;
                       case 4:
-                          __key = ZenriLix.AchievementGroup.ranking;
+                          __key = ZenriLix.AchievementGroup.POWER;
                           break;
                       case 5:
-                          __key = ZenriLix.AchievementGroup.userguilde;
+                          __key = ZenriLix.AchievementGroup.QUEST;
                           break;
                       case 6:
-                          __key = ZenriLix.AchievementGroup.my;
+                          __key = ZenriLix.AchievementGroup.RESOURCES;
                           break;
                       default:
                           // ThrowEnumException throws, so an unknown group number such as 7 never
@@ -472,13 +472,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case ZenriLix.Faction.newbie:
+            case ZenriLix.Faction.NEUTRAL:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
               break;
-            case ZenriLix.Faction.human:
+            case ZenriLix.Faction.CELESTIAL:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               break;
-            case ZenriLix.Faction.monster:
+            case ZenriLix.Faction.DEMONIC:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
             default:
@@ -496,11 +496,11 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
             case 0:
-                return ZenriLix.Faction.newbie;
+                return ZenriLix.Faction.NEUTRAL;
             case 1:
-                return ZenriLix.Faction.human;
+                return ZenriLix.Faction.CELESTIAL;
             case 2:
-                return ZenriLix.Faction.monster;
+                return ZenriLix.Faction.DEMONIC;
             default:
                 source.ThrowEnumException(typeof (ZenriLix.Faction), value);
                 return default;
@@ -516,13 +516,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case ZenriLix.Gender.male:
+            case ZenriLix.Gender.UNKNOWN:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
               break;
-            case ZenriLix.Gender.female:
+            case ZenriLix.Gender.MALE:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               break;
-            case ZenriLix.Gender.random:
+            case ZenriLix.Gender.FEMALE:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
             default:
@@ -536,11 +536,11 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
             case 0:
-                return ZenriLix.Gender.male;
+                return ZenriLix.Gender.UNKNOWN;
             case 1:
-                return ZenriLix.Gender.female;
+                return ZenriLix.Gender.MALE;
             case 2:
-                return ZenriLix.Gender.random;
+                return ZenriLix.Gender.FEMALE;
             default:
                 source.ThrowEnumException(typeof (ZenriLix.Gender), value);
                 return default;
@@ -556,16 +556,16 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case ZenriLix.GuildPosition.member:
+            case ZenriLix.GuildPosition.RELATIONLESS:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
               break;
-            case ZenriLix.GuildPosition.subMaster:
+            case ZenriLix.GuildPosition.APPLY_ADMISSION:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
-            case ZenriLix.GuildPosition.master:
+            case ZenriLix.GuildPosition.NORMAL:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
               break;
-            case ZenriLix.GuildPosition.applicant:
+            case ZenriLix.GuildPosition.MASTER:
                 ProtoBuf.ProtoWriter.WriteInt32(10, dest);
               break;
             default:
@@ -583,13 +583,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
             case 0:
-                return ZenriLix.GuildPosition.member;
+                return ZenriLix.GuildPosition.RELATIONLESS;
             case 2:
-                return ZenriLix.GuildPosition.subMaster;
+                return ZenriLix.GuildPosition.APPLY_ADMISSION;
             case 4:
-                return ZenriLix.GuildPosition.master;
+                return ZenriLix.GuildPosition.NORMAL;
             case 10:
-                return ZenriLix.GuildPosition.applicant;
+                return ZenriLix.GuildPosition.MASTER;
             default:
                 source.ThrowEnumException(typeof (ZenriLix.GuildPosition), value);
                 return default;
@@ -638,16 +638,16 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case ZenriLix.ClassAttribute.physical:
+            case ZenriLix.ClassAttribute.NEUTRAL:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
               break;
-            case ZenriLix.ClassAttribute.magic:
+            case ZenriLix.ClassAttribute.FIRE:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               break;
-            case ZenriLix.ClassAttribute.holy:
+            case ZenriLix.ClassAttribute.WATER:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
-            case ZenriLix.ClassAttribute.universal:
+            case ZenriLix.ClassAttribute.WOOD:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
               break;
             default:
@@ -661,13 +661,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
             case 0:
-                return ZenriLix.ClassAttribute.physical;
+                return ZenriLix.ClassAttribute.NEUTRAL;
             case 1:
-                return ZenriLix.ClassAttribute.magic;
+                return ZenriLix.ClassAttribute.FIRE;
             case 2:
-                return ZenriLix.ClassAttribute.holy;
+                return ZenriLix.ClassAttribute.WATER;
             case 3:
-                return ZenriLix.ClassAttribute.universal;
+                return ZenriLix.ClassAttribute.WOOD;
             default:
                 source.ThrowEnumException(typeof (ZenriLix.ClassAttribute), value);
                 return default;
@@ -730,19 +730,19 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case ZenriLix.EquipItemBoostType.None:
+            case ZenriLix.EquipItemBoostType.NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
               break;
-            case ZenriLix.EquipItemBoostType.Skill:
+            case ZenriLix.EquipItemBoostType.MODIFY_SKILL_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               break;
-            case ZenriLix.EquipItemBoostType.Abil:
+            case ZenriLix.EquipItemBoostType.MODIFY_SKILL_COOLTIME:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
-            case ZenriLix.EquipItemBoostType.AttackSpeed:
+            case ZenriLix.EquipItemBoostType.MODIFY_SKILL_EFFECT_VALUE_PERCENT:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
               break;
-            case ZenriLix.EquipItemBoostType.Echantment:
+            case ZenriLix.EquipItemBoostType.MODIFY_SKILL_ACC:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
               break;
             default:
@@ -756,15 +756,15 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
             case 0:
-                return ZenriLix.EquipItemBoostType.None;
+                return ZenriLix.EquipItemBoostType.NONE;
             case 1:
-                return ZenriLix.EquipItemBoostType.Skill;
+                return ZenriLix.EquipItemBoostType.MODIFY_SKILL_LEVEL;
             case 2:
-                return ZenriLix.EquipItemBoostType.Abil;
+                return ZenriLix.EquipItemBoostType.MODIFY_SKILL_COOLTIME;
             case 3:
-                return ZenriLix.EquipItemBoostType.AttackSpeed;
+                return ZenriLix.EquipItemBoostType.MODIFY_SKILL_EFFECT_VALUE_PERCENT;
             case 4:
-                return ZenriLix.EquipItemBoostType.Echantment;
+                return ZenriLix.EquipItemBoostType.MODIFY_SKILL_ACC;
             default:
                 source.ThrowEnumException(typeof (ZenriLix.EquipItemBoostType), value);
                 return default;
@@ -781,25 +781,25 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case ZenriLix.ItemRarity.Normal:
+            case ZenriLix.ItemRarity.NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
               break;
-            case ZenriLix.ItemRarity.Normal2:
+            case ZenriLix.ItemRarity.COMMON:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
               break;
-            case ZenriLix.ItemRarity.Good:
+            case ZenriLix.ItemRarity.RARE:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               break;
-            case ZenriLix.ItemRarity.Good2:
+            case ZenriLix.ItemRarity.MAGIC:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
-            case ZenriLix.ItemRarity.Touch:
+            case ZenriLix.ItemRarity.LEGEND:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
               break;
-            case ZenriLix.ItemRarity.Touch2:
+            case ZenriLix.ItemRarity.UNIQUE:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
               break;
-            case ZenriLix.ItemRarity.Touch3:
+            case ZenriLix.ItemRarity.MAX:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
               break;
             default:
@@ -817,19 +817,19 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
             case -1:
-                return ZenriLix.ItemRarity.Normal;
+                return ZenriLix.ItemRarity.NONE;
             case 0:
-                return ZenriLix.ItemRarity.Normal2;
+                return ZenriLix.ItemRarity.COMMON;
             case 1:
-                return ZenriLix.ItemRarity.Good;
+                return ZenriLix.ItemRarity.RARE;
             case 2:
-                return ZenriLix.ItemRarity.Good2;
+                return ZenriLix.ItemRarity.MAGIC;
             case 3:
-                return ZenriLix.ItemRarity.Touch;
+                return ZenriLix.ItemRarity.LEGEND;
             case 4:
-                return ZenriLix.ItemRarity.Touch2;
+                return ZenriLix.ItemRarity.UNIQUE;
             case 5:
-                return ZenriLix.ItemRarity.Touch3;
+                return ZenriLix.ItemRarity.MAX;
             default:
                 source.ThrowEnumException(typeof (ZenriLix.ItemRarity), value);
                 return default;
@@ -845,34 +845,34 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case ZenriLix.BuildingCategory.Warehouse:
+            case ZenriLix.BuildingCategory.NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
               break;
-            case ZenriLix.BuildingCategory.ItemStore:
+            case ZenriLix.BuildingCategory.TOWN_HALL:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
               break;
-            case ZenriLix.BuildingCategory.SmithingSupply:
+            case ZenriLix.BuildingCategory.INN:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
               break;
-            case ZenriLix.BuildingCategory.SkillStore:
+            case ZenriLix.BuildingCategory.TEMPLE:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
               break;
-            case ZenriLix.BuildingCategory.TrainingCenter:
+            case ZenriLix.BuildingCategory.MAGICTOWER:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
               break;
-            case ZenriLix.BuildingCategory.Smith:
+            case ZenriLix.BuildingCategory.PROBE:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
               break;
-            case ZenriLix.BuildingCategory.MaterialProcesses:
+            case ZenriLix.BuildingCategory.GOLEM:
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
               break;
-            case ZenriLix.BuildingCategory.LinkedSales:
+            case ZenriLix.BuildingCategory.MARKET:
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
               break;
-            case ZenriLix.BuildingCategory.Tent:
+            case ZenriLix.BuildingCategory.TRADER:
                 ProtoBuf.ProtoWriter.WriteInt32(8, dest);
               break;
-            case ZenriLix.BuildingCategory.PetDrugStore:
+            case ZenriLix.BuildingCategory.ARMORY:
                 ProtoBuf.ProtoWriter.WriteInt32(9, dest);
               break;
             default:

@@ -27,34 +27,34 @@ public sealed partial class ZalviTorSerializer : TypeModel
         source.ThrowEnumException(typeof(BuildingCategory), @val);
         break;
       case 0:
-        result = BuildingCategory.BS_BUILDERS;
+        result = BuildingCategory.NONE;
         break;
       case 1:
-        result = BuildingCategory.BS_GUARDS;
+        result = BuildingCategory.TOWN_HALL;
         break;
       case 2:
-        result = BuildingCategory.BS_WELLS;
+        result = BuildingCategory.INN;
         break;
       case 3:
-        result = BuildingCategory.BS_CROPS;
+        result = BuildingCategory.TEMPLE;
         break;
       case 4:
-        result = BuildingCategory.BS_MINES;
+        result = BuildingCategory.MAGICTOWER;
         break;
       case 5:
-        result = BuildingCategory.BS_DEPOT;
+        result = BuildingCategory.PROBE;
         break;
       case 6:
-        result = BuildingCategory.BS_WALLS;
+        result = BuildingCategory.GOLEM;
         break;
       case 7:
-        result = BuildingCategory.BS_TRAPS;
+        result = BuildingCategory.MARKET;
         break;
       case 8:
-        result = BuildingCategory.BS_GATES;
+        result = BuildingCategory.TRADER;
         break;
       case 9:
-        result = BuildingCategory.BS_TOWER;
+        result = BuildingCategory.ARMORY;
         break;
     }
     return result;
@@ -74,34 +74,34 @@ public sealed partial class ZalviTorSerializer : TypeModel
     BuildingCategory @enum = (BuildingCategory)(tmpKey);
     switch(@enum)
     {
-      case BuildingCategory.BS_BUILDERS:
+      case BuildingCategory.NONE:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
-      case BuildingCategory.BS_GUARDS:
+      case BuildingCategory.TOWN_HALL:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case BuildingCategory.BS_WELLS:
+      case BuildingCategory.INN:
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case BuildingCategory.BS_CROPS:
+      case BuildingCategory.TEMPLE:
         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-      case BuildingCategory.BS_MINES:
+      case BuildingCategory.MAGICTOWER:
         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-      case BuildingCategory.BS_DEPOT:
+      case BuildingCategory.PROBE:
         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
-      case BuildingCategory.BS_WALLS:
+      case BuildingCategory.GOLEM:
         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
         break;
-      case BuildingCategory.BS_TRAPS:
+      case BuildingCategory.MARKET:
         global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
         break;
-      case BuildingCategory.BS_GATES:
+      case BuildingCategory.TRADER:
         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
         break;
-      case BuildingCategory.BS_TOWER:
+      case BuildingCategory.ARMORY:
         global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
         break;
       // A category outside the named members throws after the field header has already been
@@ -149,34 +149,34 @@ public sealed partial class ZalviTorSerializer : TypeModel
               source.ThrowEnumException(typeof(BuildingCategory), @val);
               break;
             case 0:
-              @enum = BuildingCategory.BS_BUILDERS;
+              @enum = BuildingCategory.NONE;
               break;
             case 1:
-              @enum = BuildingCategory.BS_GUARDS;
+              @enum = BuildingCategory.TOWN_HALL;
               break;
             case 2:
-              @enum = BuildingCategory.BS_WELLS;
+              @enum = BuildingCategory.INN;
               break;
             case 3:
-              @enum = BuildingCategory.BS_CROPS;
+              @enum = BuildingCategory.TEMPLE;
               break;
             case 4:
-              @enum = BuildingCategory.BS_MINES;
+              @enum = BuildingCategory.MAGICTOWER;
               break;
             case 5:
-              @enum = BuildingCategory.BS_DEPOT;
+              @enum = BuildingCategory.PROBE;
               break;
             case 6:
-              @enum = BuildingCategory.BS_WALLS;
+              @enum = BuildingCategory.GOLEM;
               break;
             case 7:
-              @enum = BuildingCategory.BS_TRAPS;
+              @enum = BuildingCategory.MARKET;
               break;
             case 8:
-              @enum = BuildingCategory.BS_GATES;
+              @enum = BuildingCategory.TRADER;
               break;
             case 9:
-              @enum = BuildingCategory.BS_TOWER;
+              @enum = BuildingCategory.ARMORY;
               break;
           }
           tmpKey = (BuildingCategory)@enum;
@@ -312,31 +312,31 @@ public sealed partial class ZalviTorSerializer : TypeModel
     PcCoolTimeType @enum = (PcCoolTimeType)(value);
     switch(@enum)
     {
-      case PcCoolTimeType.DEF_MAKEUNIQUEITEMTIME:
+      case PcCoolTimeType.NPC_SEARCH:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
-      case PcCoolTimeType.DEF_SKILLATTACKTIME:
+      case PcCoolTimeType.LAND_SEARCH:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case PcCoolTimeType.DEF_ITEMATTACKTIME:
+      case PcCoolTimeType.TRADER_SELL_FOOD:
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case PcCoolTimeType.DEF_AXETIME:
+      case PcCoolTimeType.TRADER_SELL_RESOURCES:
         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-      case PcCoolTimeType.DEF_ATTACKSPEEDTIME:
+      case PcCoolTimeType.TRADE_RATE_CHANGE:
         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-      case PcCoolTimeType.DEF_SCULPMAKETIME:
+      case PcCoolTimeType.LAND_1_PRODUCE:
         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
-      case PcCoolTimeType.DEF_SCULPMAKEDELAYTIME:
+      case PcCoolTimeType.LAND_2_PRODUCE:
         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
         break;
-      case PcCoolTimeType.DEF_SENDMSGDELAYTIME:
+      case PcCoolTimeType.SHOP_GENERATE:
         global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
         break;
-      case PcCoolTimeType.DEF_GENDERDRAGON:
+      case PcCoolTimeType.MAKE_SKILL_BOOK:
         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
         break;
       // A cooldown value outside the nine named members throws after field 1's header is already
@@ -360,31 +360,31 @@ public sealed partial class ZalviTorSerializer : TypeModel
         source.ThrowEnumException(typeof(PcCoolTimeType), @val);
         break;
       case 0:
-        result = PcCoolTimeType.DEF_MAKEUNIQUEITEMTIME;
+        result = PcCoolTimeType.NPC_SEARCH;
         break;
       case 1:
-        result = PcCoolTimeType.DEF_SKILLATTACKTIME;
+        result = PcCoolTimeType.LAND_SEARCH;
         break;
       case 2:
-        result = PcCoolTimeType.DEF_ITEMATTACKTIME;
+        result = PcCoolTimeType.TRADER_SELL_FOOD;
         break;
       case 3:
-        result = PcCoolTimeType.DEF_AXETIME;
+        result = PcCoolTimeType.TRADER_SELL_RESOURCES;
         break;
       case 4:
-        result = PcCoolTimeType.DEF_ATTACKSPEEDTIME;
+        result = PcCoolTimeType.TRADE_RATE_CHANGE;
         break;
       case 5:
-        result = PcCoolTimeType.DEF_SCULPMAKETIME;
+        result = PcCoolTimeType.LAND_1_PRODUCE;
         break;
       case 6:
-        result = PcCoolTimeType.DEF_SCULPMAKEDELAYTIME;
+        result = PcCoolTimeType.LAND_2_PRODUCE;
         break;
       case 7:
-        result = PcCoolTimeType.DEF_SENDMSGDELAYTIME;
+        result = PcCoolTimeType.SHOP_GENERATE;
         break;
       case 8:
-        result = PcCoolTimeType.DEF_GENDERDRAGON;
+        result = PcCoolTimeType.MAKE_SKILL_BOOK;
         break;
     }
     return result;
@@ -399,52 +399,52 @@ public sealed partial class ZalviTorSerializer : TypeModel
     MailPurpose @enum = (MailPurpose)(value);
     switch(@enum)
     {
-      case MailPurpose.PURPOSE_MAILBOX:
+      case MailPurpose.AdminCommand:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
-      case MailPurpose.PURPOSE_GUILD_RECRUIT:
+      case MailPurpose.UserMessage:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case MailPurpose.PURPOSE_GUILD_DECLARE_WAR:
+      case MailPurpose.FriendShipPoint:
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case MailPurpose.PURPOSE_GUARD_RECRUIT:
+      case MailPurpose.QuestReward:
         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-      case MailPurpose.PURPOSE_MASTER_CONTRIBUTION:
+      case MailPurpose.LoginBonus:
         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-      case MailPurpose.PURPOSE_MASTER_BASE_REWARD:
+      case MailPurpose.InvasionReward:
         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
-      case MailPurpose.PURPOSE_BUILD_STATE_CHANGED:
+      case MailPurpose.LandEventReward:
         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
         break;
-      case MailPurpose.PURPOSE_MINE_FEE:
+      case MailPurpose.CashItem:
         global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
         break;
-      case MailPurpose.PURPOSE_BUILD_INCOME:
+      case MailPurpose.TraderSell:
         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
         break;
-      case MailPurpose.PURPOSE_GUARD_FEE:
+      case MailPurpose.MakeBuildingProduct:
         global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
         break;
-      case MailPurpose.PURPOSE_PAYING_GUARD_FEE:
+      case MailPurpose.FriendShipReward:
         global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
         break;
-      case MailPurpose.PURPOSE_MASTER_GOLD_COLLECT:
+      case MailPurpose.GuildDismiss:
         global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
         break;
-      case MailPurpose.PURPOSE_MASTER_GOLD_JOIN:
+      case MailPurpose.SpotConflictRankReward:
         global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
         break;
-      case MailPurpose.PURPOSE_NONMASTER_GOLD_COLLECT:
+      case MailPurpose.TutorialReward:
         global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
         break;
-      case MailPurpose.PURPOSE_NONMASTER_GOLD_JOIN:
+      case MailPurpose.PvpReward:
         global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
         break;
-      case MailPurpose.PURPOSE_HERO_RECRUIT:
+      case MailPurpose.Push:
         global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
         break;
       // An unlisted purpose throws instead of being written as its raw integer.
@@ -466,52 +466,52 @@ public sealed partial class ZalviTorSerializer : TypeModel
         source.ThrowEnumException(typeof(MailPurpose), @val);
         break;
       case 0:
-        result = MailPurpose.PURPOSE_MAILBOX;
+        result = MailPurpose.AdminCommand;
         break;
       case 1:
-        result = MailPurpose.PURPOSE_GUILD_RECRUIT;
+        result = MailPurpose.UserMessage;
         break;
       case 2:
-        result = MailPurpose.PURPOSE_GUILD_DECLARE_WAR;
+        result = MailPurpose.FriendShipPoint;
         break;
       case 3:
-        result = MailPurpose.PURPOSE_GUARD_RECRUIT;
+        result = MailPurpose.QuestReward;
         break;
       case 4:
-        result = MailPurpose.PURPOSE_MASTER_CONTRIBUTION;
+        result = MailPurpose.LoginBonus;
         break;
       case 5:
-        result = MailPurpose.PURPOSE_MASTER_BASE_REWARD;
+        result = MailPurpose.InvasionReward;
         break;
       case 6:
-        result = MailPurpose.PURPOSE_BUILD_STATE_CHANGED;
+        result = MailPurpose.LandEventReward;
         break;
       case 7:
-        result = MailPurpose.PURPOSE_MINE_FEE;
+        result = MailPurpose.CashItem;
         break;
       case 8:
-        result = MailPurpose.PURPOSE_BUILD_INCOME;
+        result = MailPurpose.TraderSell;
         break;
       case 9:
-        result = MailPurpose.PURPOSE_GUARD_FEE;
+        result = MailPurpose.MakeBuildingProduct;
         break;
       case 10:
-        result = MailPurpose.PURPOSE_PAYING_GUARD_FEE;
+        result = MailPurpose.FriendShipReward;
         break;
       case 11:
-        result = MailPurpose.PURPOSE_MASTER_GOLD_COLLECT;
+        result = MailPurpose.GuildDismiss;
         break;
       case 12:
-        result = MailPurpose.PURPOSE_MASTER_GOLD_JOIN;
+        result = MailPurpose.SpotConflictRankReward;
         break;
       case 13:
-        result = MailPurpose.PURPOSE_NONMASTER_GOLD_COLLECT;
+        result = MailPurpose.TutorialReward;
         break;
       case 14:
-        result = MailPurpose.PURPOSE_NONMASTER_GOLD_JOIN;
+        result = MailPurpose.PvpReward;
         break;
       case 15:
-        result = MailPurpose.PURPOSE_HERO_RECRUIT;
+        result = MailPurpose.Push;
         break;
     }
     return result;
@@ -529,247 +529,247 @@ public sealed partial class ZalviTorSerializer : TypeModel
     {
       // The unknown reason still has an explicit wire number of 0, so it is written like any other
       // member rather than treated as absent.
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_UNKNOWN:
+      case PropertyUpdateReason.AbyssalTowerLifeCountRefill:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_SYSTEM:
+      case PropertyUpdateReason.AchievementReward:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_PICKUP_GOLD:
+      case PropertyUpdateReason.ActivateLandBoost:
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_DROP_GOLD:
+      case PropertyUpdateReason.AddNewClass:
         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_MY_GOLD_PICKUP:
+      case PropertyUpdateReason.AdminCommand:
         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_NG_MY_GOLD_PICKUP:
+      case PropertyUpdateReason.BreakInEnemy:
         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_REFORM:
+      case PropertyUpdateReason.BuildingColoring:
         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_TRANSFORM_SUMMONED_HERO:
+      case PropertyUpdateReason.BuildingCost:
         global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_REENTRY:
+      case PropertyUpdateReason.BuyCashItem:
         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_LQITEM_USED:
+      case PropertyUpdateReason.BuyingSite:
         global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_EXIT_GUILD:
+      case PropertyUpdateReason.BuyTownDecoration:
         global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_EXIT_GROUP:
+      case PropertyUpdateReason.ComposeItemGet:
         global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_SIDE_CHANGE:
+      case PropertyUpdateReason.ConsumeItem:
         global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_GOLD_CHANGE:
+      case PropertyUpdateReason.CreateGuild:
         global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_HERO_REGISTRATION_CHANGE:
+      case PropertyUpdateReason.CubeGet:
         global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_NICKNAME_CHANGE:
+      case PropertyUpdateReason.DevelopClass:
         global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_NG_SERVER_ENERGY_BLOCK_CLEAR:
+      case PropertyUpdateReason.DevelopNpc:
         global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_GUILD_DISSOLUTION:
+      case PropertyUpdateReason.DevelopSkill:
         global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_SEND_GOLD:
+      case PropertyUpdateReason.Dispatch:
         global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_BOOTH_CANCELED:
+      case PropertyUpdateReason.ExtendInventory:
         global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_BOOTH_SELL_CANCELED:
+      case PropertyUpdateReason.FriendShipPoint:
         global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_CHAT:
+      case PropertyUpdateReason.GainClass:
         global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_TAKEOFF_ITEM:
+      case PropertyUpdateReason.Gathering:
         global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_WEIGHT_LIMIT:
+      case PropertyUpdateReason.InstantHarvest:
         global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_ACCOUNT_LOCKED:
+      case PropertyUpdateReason.InvasionRefresh:
         global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_SELLOFF_NPC_BUYBACK:
+      case PropertyUpdateReason.InvasionReward:
         global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_GOLD_CHANGED:
+      case PropertyUpdateReason.InvasionShare:
         global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_SERVER_CHANGED:
+      case PropertyUpdateReason.InvasionSpot:
         global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_SUICIDE:
+      case PropertyUpdateReason.InvasionSpotShare:
         global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_ADD_CHAR_BUFFER:
+      case PropertyUpdateReason.Inventory:
         global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_PAYMENT:
+      case PropertyUpdateReason.ItemLevelUp:
         global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_STUDY_MAGIC:
+      case PropertyUpdateReason.ItemSellPrice:
         global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_INITIALIZE_BATTLE_SETTINGS:
+      case PropertyUpdateReason.ItemSkillBoost:
         global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_TARGET_CHANGE:
+      case PropertyUpdateReason.ItemUpgrade:
         global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_DUEL_STARTED:
+      case PropertyUpdateReason.LandBless:
         global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_DUEL_ENDED:
+      case PropertyUpdateReason.LandDevelopment:
         global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_SWEEP_PICKUP:
+      case PropertyUpdateReason.LandDisassemble:
         global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_CHANGE_HERO_CHARACTER:
+      case PropertyUpdateReason.LandEventReward:
         global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_FAME_RESET:
+      case PropertyUpdateReason.LandGradeUp:
         global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_EQUIP_ITEM:
+      case PropertyUpdateReason.LandProduct:
         global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_BIND_ITEM:
+      case PropertyUpdateReason.LandSearchGet:
         global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_UNBIND_ITEM:
+      case PropertyUpdateReason.LandSearchCost:
         global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_SET_COST_GOLD:
+      case PropertyUpdateReason.LandSellPrice:
         global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_USE_ITEM:
+      case PropertyUpdateReason.LandStageEnterCountReset:
         global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_SOCIALIZE:
+      case PropertyUpdateReason.LoginBonus:
         global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_RANGEMOVE:
+      case PropertyUpdateReason.MakeBuildingProduct:
         global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_CHANGE_STATUS:
+      case PropertyUpdateReason.MarketSale:
         global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_BUY_ALL_TIME_OPTION:
+      case PropertyUpdateReason.MoveToDepot:
         global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_SERVANT_MAKE_ITEM:
+      case PropertyUpdateReason.NpcSearchCost:
         global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_TREASURE_CHEST_OPEN:
+      case PropertyUpdateReason.NpcSearchGet:
         global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_BLOCK_AREA_ENTRY:
+      case PropertyUpdateReason.ProbeSearch:
         global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_ADMIN_USER:
+      case PropertyUpdateReason.PromotionClass:
         global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_EQUIP_RESET:
+      case PropertyUpdateReason.PromotionNpc:
         global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_DROP_ITEM:
+      case PropertyUpdateReason.QuestReward:
         global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_CYCLIC_FORMATION_REWARD:
+      case PropertyUpdateReason.RandomStoreAddSlot:
         global::ProtoBuf.ProtoWriter.WriteInt32(54, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_CHARACTER_UPDATE:
+      case PropertyUpdateReason.RandomStoreBuy:
         global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_AUTO_TURN_RESET:
+      case PropertyUpdateReason.RandomStoreCost:
         global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_GAME_SERVER_DISABLED:
+      case PropertyUpdateReason.RandomStoreGenerate:
         global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_DOUBLE_CRITICAL_HIT_START:
+      case PropertyUpdateReason.RemoveEquipItem:
         global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_START_TELEPORT_SCROLL:
+      case PropertyUpdateReason.ReplaceItemSet:
         global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_INVENTORY_OVERFLOW:
+      case PropertyUpdateReason.ResetEventEnterCount:
         global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_DAILY_QUEST_REWARD:
+      case PropertyUpdateReason.ResetMarketTradeCount:
         global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_DEMON_SLAYER_QUEST_REWARD:
+      case PropertyUpdateReason.ResetSkillPoint:
         global::ProtoBuf.ProtoWriter.WriteInt32(62, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_CYCLIC_QUEST_DONATION:
+      case PropertyUpdateReason.RetireNpc:
         global::ProtoBuf.ProtoWriter.WriteInt32(63, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_TICKETING:
+      case PropertyUpdateReason.StageReward:
         global::ProtoBuf.ProtoWriter.WriteInt32(64, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_MOVED_TO_NG_SERVER:
+      case PropertyUpdateReason.TownVisitorGift:
         global::ProtoBuf.ProtoWriter.WriteInt32(65, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_REMOVED_FROM_NG_SERVER:
+      case PropertyUpdateReason.Tutorial:
         global::ProtoBuf.ProtoWriter.WriteInt32(66, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_EQUIP_DURA_PENALTY:
+      case PropertyUpdateReason.UseSkillBookItem:
         global::ProtoBuf.ProtoWriter.WriteInt32(67, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_DUPLICATE_PICK_UP:
+      case PropertyUpdateReason.UsingStageBuff:
         global::ProtoBuf.ProtoWriter.WriteInt32(68, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_DUPLICATE_DROP:
+      case PropertyUpdateReason.EtherealBox:
         global::ProtoBuf.ProtoWriter.WriteInt32(69, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_CHANGE_INTO_CHAR:
+      case PropertyUpdateReason.ItemLevelUpRollBack:
         global::ProtoBuf.ProtoWriter.WriteInt32(70, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_CHANGE_INTO_DGN_MINIMAP:
+      case PropertyUpdateReason.Etc:
         global::ProtoBuf.ProtoWriter.WriteInt32(71, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_INIT_TURNON_DAY:
+      case PropertyUpdateReason.EquipItem:
         global::ProtoBuf.ProtoWriter.WriteInt32(72, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_GRANT_TURN_ON:
+      case PropertyUpdateReason.UnequipItem:
         global::ProtoBuf.ProtoWriter.WriteInt32(73, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_RESTORE_TURN_ON:
+      case PropertyUpdateReason.GradeupPcClassAttribute:
         global::ProtoBuf.ProtoWriter.WriteInt32(74, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_DAILY_TURN_ON:
+      case PropertyUpdateReason.GradeupNpcClassAttribute:
         global::ProtoBuf.ProtoWriter.WriteInt32(75, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_WORLD_MONEY_CHANGE:
+      case PropertyUpdateReason.ResetPcClassAttribute:
         global::ProtoBuf.ProtoWriter.WriteInt32(76, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_BM_APPEAR_BEGIN:
+      case PropertyUpdateReason.EnterEventStageCost:
         global::ProtoBuf.ProtoWriter.WriteInt32(77, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_SMAP_RAID_BEGIN:
+      case PropertyUpdateReason.DailyRefillAttrybuteKey:
         global::ProtoBuf.ProtoWriter.WriteInt32(78, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_TRANSFORM_SUMMON_END:
+      case PropertyUpdateReason.CombinePropertyReward:
         global::ProtoBuf.ProtoWriter.WriteInt32(79, dest);
         break;
-      case PropertyUpdateReason.PROPERTY_UPDATE_REASON_OBOS_COMMAND:
+      case PropertyUpdateReason.MagicstoneRefill:
         global::ProtoBuf.ProtoWriter.WriteInt32(80, dest);
         break;
       // Values without a listed case throw, so a reason added to the enum cannot be sent until a

@@ -12,11 +12,11 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     switch (value)
     {
       case 0:
-        return ZenriLix.Enterable.Reject;
+        return ZenriLix.Enterable.YES;
       case 1:
-        return ZenriLix.Enterable.Accept;
+        return ZenriLix.Enterable.NO_ALREADY_ENTERED;
       case 2:
-        return ZenriLix.Enterable.Queue;
+        return ZenriLix.Enterable.NO_NOT_FRIEND;
       default:
         // ThrowEnumException is expected to raise; the return below only satisfies the compiler
         // and hands back the caller's value unchanged if it ever returns.
@@ -58,11 +58,11 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     switch (value)
     {
       case 0:
-        return ZenriLix.LandEventStageType.None;
+        return ZenriLix.LandEventStageType.MONSTER;
       case 1:
-        return ZenriLix.LandEventStageType.Activating;
+        return ZenriLix.LandEventStageType.DRACONIAN;
       case 2:
-        return ZenriLix.LandEventStageType.ActivateEnd;
+        return ZenriLix.LandEventStageType.HARVEST;
       default:
         source.ThrowEnumException(typeof (ZenriLix.LandEventStageType), value);
         // Same rule as the other readers: an unknown number such as 3 raises the enum error
@@ -98,9 +98,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     switch (value)
     {
       case 0:
-        return ZenriLix.LandEventNotifyType.NotifyAdd;
+        return ZenriLix.LandEventNotifyType.LAND_EVENT;
       case 1:
-        return ZenriLix.LandEventNotifyType.NotifyRemove;
+        return ZenriLix.LandEventNotifyType.INVASION_SHIELD;
       default:
         source.ThrowEnumException(typeof (ZenriLix.LandEventNotifyType), value);
         return x;
@@ -131,9 +131,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     switch (value)
     {
       case 0:
-        return ZenriLix.ShareType.PlayerHonor;
+        return ZenriLix.ShareType.SPOT;
       case 1:
-        return ZenriLix.ShareType.PlayerStatus;
+        return ZenriLix.ShareType.LANDEVENT;
       default:
         source.ThrowEnumException(typeof (ZenriLix.ShareType), value);
         return x;
@@ -165,9 +165,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     switch (value)
     {
       case 0:
-        return ZenriLix.SpotConflictState.Rejected;
+        return ZenriLix.SpotConflictState.ON_RACE;
       case 1:
-        return ZenriLix.SpotConflictState.Agreed;
+        return ZenriLix.SpotConflictState.CLOSED;
       default:
         source.ThrowEnumException(typeof (ZenriLix.SpotConflictState), value);
         return x;
@@ -213,21 +213,21 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     switch (value)
     {
       case 0:
-        return ZenriLix.StagePlayType.PlayStop;
+        return ZenriLix.StagePlayType.NORMAL;
       case 1:
-        return ZenriLix.StagePlayType.PlayPrev;
+        return ZenriLix.StagePlayType.INVASION_SPOT;
       case 2:
-        return ZenriLix.StagePlayType.Play;
+        return ZenriLix.StagePlayType.INVASION_REVENGE;
       case 3:
-        return ZenriLix.StagePlayType.PlayNext;
+        return ZenriLix.StagePlayType.INVASION_SPOT_SHARE;
       case 4:
-        return ZenriLix.StagePlayType.PlayPause;
+        return ZenriLix.StagePlayType.LAND_EVENT;
       case 5:
-        return ZenriLix.StagePlayType.PlayGoToThe;
+        return ZenriLix.StagePlayType.LAND_EVENT_SHARE;
       case 6:
-        return ZenriLix.StagePlayType.PlayFast;
+        return ZenriLix.StagePlayType.EVENT;
       case 7:
-        return ZenriLix.StagePlayType.PlayStopImme;
+        return ZenriLix.StagePlayType.ABYSSAL_TOWER;
       default:
         source.ThrowEnumException(typeof (ZenriLix.StagePlayType), value);
         return x;
@@ -267,17 +267,17 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     switch (value)
     {
       case 0:
-        return ZenriLix.SpawnEventType.SpawnIn;
+        return ZenriLix.SpawnEventType.STAGE;
       case 1:
-        return ZenriLix.SpawnEventType.SpawnLocation;
+        return ZenriLix.SpawnEventType.MONSTER;
       case 2:
-        return ZenriLix.SpawnEventType.SpawnHanding;
+        return ZenriLix.SpawnEventType.DRACONIAN;
       case 3:
-        return ZenriLix.SpawnEventType.SpawnRebirth;
+        return ZenriLix.SpawnEventType.ENEMY;
       case 4:
-        return ZenriLix.SpawnEventType.SpawnEnterMap;
+        return ZenriLix.SpawnEventType.HARVEST;
       case 5:
-        return ZenriLix.SpawnEventType.SpawnMoveMap;
+        return ZenriLix.SpawnEventType.BREAK_IN;
       default:
         source.ThrowEnumException(typeof (ZenriLix.SpawnEventType), value);
         return x;

@@ -21,94 +21,94 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num = r.ReadInt32();
         switch (num)
         {
-            case 0: result = global::ZenriLix.QuestObjectiveType.killMonsterCountWithName; break;
-            case 1: result = global::ZenriLix.QuestObjectiveType.killMonsterCountWithCharName; break;
-            case 2: result = global::ZenriLix.QuestObjectiveType.killSummonedCountWithCharName; break;
-            case 3: result = global::ZenriLix.QuestObjectiveType.killHumanStickCountWithCharName; break;
-            case 4: result = global::ZenriLix.QuestObjectiveType.levelMonsterCountWithName; break;
-            case 5: result = global::ZenriLix.QuestObjectiveType.killPlayerCountWithPKPoint; break;
-            case 6: result = global::ZenriLix.QuestObjectiveType.killPlayerCountWithPKLevel; break;
-            case 7: result = global::ZenriLix.QuestObjectiveType.levelPlayerCountWithPKPoint; break;
-            case 8: result = global::ZenriLix.QuestObjectiveType.levelPlayerCountWithPKLevel; break;
-            case 9: result = global::ZenriLix.QuestObjectiveType.castSkillCount; break;
-            case 10: result = global::ZenriLix.QuestObjectiveType.getItemCount; break;
-            case 11: result = global::ZenriLix.QuestObjectiveType.getItemCountWithoutSuperPosItem; break;
-            case 12: result = global::ZenriLix.QuestObjectiveType.getItemCountWithStdMode; break;
-            case 13: result = global::ZenriLix.QuestObjectiveType.getGoldCount; break;
-            case 14: result = global::ZenriLix.QuestObjectiveType.howUseItemInBody; break;
-            case 15: result = global::ZenriLix.QuestObjectiveType.survivalTime; break;
-            case 16: result = global::ZenriLix.QuestObjectiveType.getSkillLevel; break;
-            case 17: result = global::ZenriLix.QuestObjectiveType.killOtherCampMonsterCount; break;
-            case 18: result = global::ZenriLix.QuestObjectiveType.entryBattleCount; break;
-            case 19: result = global::ZenriLix.QuestObjectiveType.mapMoveCount; break;
-            case 20: result = global::ZenriLix.QuestObjectiveType.getItemSetCount; break;
-            case 21: result = global::ZenriLix.QuestObjectiveType.makeGuild; break;
-            case 22: result = global::ZenriLix.QuestObjectiveType.increaseDurability; break;
-            case 23: result = global::ZenriLix.QuestObjectiveType.makeItem; break;
-            case 24: result = global::ZenriLix.QuestObjectiveType.upgradeItem; break;
-            case 25: result = global::ZenriLix.QuestObjectiveType.useItemTemper; break;
-            case 26: result = global::ZenriLix.QuestObjectiveType.killBossLevelMonsterCountWithCharName; break;
-            case 27: result = global::ZenriLix.QuestObjectiveType.mixItem; break;
-            case 28: result = global::ZenriLix.QuestObjectiveType.getLevel; break;
-            case 29: result = global::ZenriLix.QuestObjectiveType.getPoint; break;
-            case 30: result = global::ZenriLix.QuestObjectiveType.getPKPoint; break;
-            case 31: result = global::ZenriLix.QuestObjectiveType.getItemGrade; break;
-            case 32: result = global::ZenriLix.QuestObjectiveType.getMachineItemGrade; break;
-            case 33: result = global::ZenriLix.QuestObjectiveType.getItemName; break;
-            case 34: result = global::ZenriLix.QuestObjectiveType.useCount; break;
-            case 35: result = global::ZenriLix.QuestObjectiveType.getMapCode; break;
-            case 36: result = global::ZenriLix.QuestObjectiveType.refineWeapon; break;
-            case 37: result = global::ZenriLix.QuestObjectiveType.getMonsterCount; break;
-            case 38: result = global::ZenriLix.QuestObjectiveType.changeJob; break;
-            case 39: result = global::ZenriLix.QuestObjectiveType.getAuthKind; break;
-            case 40: result = global::ZenriLix.QuestObjectiveType.getHasUseItemName; break;
-            case 41: result = global::ZenriLix.QuestObjectiveType.getDateTime; break;
-            case 42: result = global::ZenriLix.QuestObjectiveType.getLoginCount; break;
-            case 43: result = global::ZenriLix.QuestObjectiveType.getServerID; break;
-            case 44: result = global::ZenriLix.QuestObjectiveType.getUserGuid; break;
-            case 45: result = global::ZenriLix.QuestObjectiveType.randomCreateMonsterCount; break;
-            case 46: result = global::ZenriLix.QuestObjectiveType.changeBodyWeapon; break;
-            case 47: result = global::ZenriLix.QuestObjectiveType.discardItem; break;
-            case 48: result = global::ZenriLix.QuestObjectiveType.buyShopItem; break;
-            case 49: result = global::ZenriLix.QuestObjectiveType.getHPPercent; break;
-            case 50: result = global::ZenriLix.QuestObjectiveType.getMPPercent; break;
-            case 51: result = global::ZenriLix.QuestObjectiveType.DC; break;
-            case 52: result = global::ZenriLix.QuestObjectiveType.DCMax; break;
-            case 53: result = global::ZenriLix.QuestObjectiveType.MC; break;
-            case 54: result = global::ZenriLix.QuestObjectiveType.MCMax; break;
-            case 55: result = global::ZenriLix.QuestObjectiveType.SC; break;
-            case 56: result = global::ZenriLix.QuestObjectiveType.SCMax; break;
-            case 57: result = global::ZenriLix.QuestObjectiveType.HP; break;
-            case 58: result = global::ZenriLix.QuestObjectiveType.MP; break;
-            case 59: result = global::ZenriLix.QuestObjectiveType.maxHP; break;
-            case 60: result = global::ZenriLix.QuestObjectiveType.maxMP; break;
-            case 61: result = global::ZenriLix.QuestObjectiveType.AC; break;
-            case 62: result = global::ZenriLix.QuestObjectiveType.ACMax; break;
-            case 63: result = global::ZenriLix.QuestObjectiveType.castPoison; break;
-            case 64: result = global::ZenriLix.QuestObjectiveType.castFreezing; break;
-            case 65: result = global::ZenriLix.QuestObjectiveType.castStone; break;
-            case 66: result = global::ZenriLix.QuestObjectiveType.castDontMove; break;
-            case 67: result = global::ZenriLix.QuestObjectiveType.castDelay; break;
-            case 68: result = global::ZenriLix.QuestObjectiveType.castRedThunder; break;
-            case 69: result = global::ZenriLix.QuestObjectiveType.castHolyStone; break;
-            case 70: result = global::ZenriLix.QuestObjectiveType.getItemOrTogetherMakeItem; break;
-            case 71: result = global::ZenriLix.QuestObjectiveType.castCrazyPoison; break;
-            case 72: result = global::ZenriLix.QuestObjectiveType.castCrazyPoisonParalysis; break;
-            case 73: result = global::ZenriLix.QuestObjectiveType.castPowerPincers; break;
-            case 74: result = global::ZenriLix.QuestObjectiveType.castStigma; break;
-            case 75: result = global::ZenriLix.QuestObjectiveType.castFirePower; break;
-            case 76: result = global::ZenriLix.QuestObjectiveType.castFire; break;
-            case 77: result = global::ZenriLix.QuestObjectiveType.castFireWind; break;
-            case 78: result = global::ZenriLix.QuestObjectiveType.castFireStorm; break;
-            case 79: result = global::ZenriLix.QuestObjectiveType.castMonRedThunder; break;
-            case 80: result = global::ZenriLix.QuestObjectiveType.castGroupShoulderHit; break;
-            case 81: result = global::ZenriLix.QuestObjectiveType.castGroupElecBlizzard; break;
-            case 82: result = global::ZenriLix.QuestObjectiveType.castGroupMagWindStorm; break;
-            case 83: result = global::ZenriLix.QuestObjectiveType.castGroupMeteorShower; break;
-            case 84: result = global::ZenriLix.QuestObjectiveType.castGroupMeteorStrike; break;
-            case 85: result = global::ZenriLix.QuestObjectiveType.castGroupIceStorm; break;
-            case 86: result = global::ZenriLix.QuestObjectiveType.castGroupFireBurn; break;
-            case 87: result = global::ZenriLix.QuestObjectiveType.castFlameField; break;
+            case 0: result = global::ZenriLix.QuestObjectiveType.STAGE_CLEAR_COUNT; break;
+            case 1: result = global::ZenriLix.QuestObjectiveType.GET_FOOD; break;
+            case 2: result = global::ZenriLix.QuestObjectiveType.GET_RESOURCE; break;
+            case 3: result = global::ZenriLix.QuestObjectiveType.NPC_SEARCH; break;
+            case 4: result = global::ZenriLix.QuestObjectiveType.DAILY_CLEAR; break;
+            case 5: result = global::ZenriLix.QuestObjectiveType.NPC_QUEST_CLEAR; break;
+            case 6: result = global::ZenriLix.QuestObjectiveType.STAGE_CLEAR_COUNT_BY_LEVEL; break;
+            case 7: result = global::ZenriLix.QuestObjectiveType.ITEM_POWERUP_COUNT; break;
+            case 8: result = global::ZenriLix.QuestObjectiveType.USE_CUBE_COUNT; break;
+            case 9: result = global::ZenriLix.QuestObjectiveType.SPOT_CLEAR_COUNT; break;
+            case 10: result = global::ZenriLix.QuestObjectiveType.FRIEND_GIVE_POINT; break;
+            case 11: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_LEVEL; break;
+            case 12: result = global::ZenriLix.QuestObjectiveType.ENEMY_EVENT_COUNT; break;
+            case 13: result = global::ZenriLix.QuestObjectiveType.GROUP_ACCOMPLISH; break;
+            case 14: result = global::ZenriLix.QuestObjectiveType.GAIN_RUBIT_COUNT; break;
+            case 15: result = global::ZenriLix.QuestObjectiveType.GAIN_GATHER_STAR1_COUNT; break;
+            case 16: result = global::ZenriLix.QuestObjectiveType.GAIN_GATHER_STAR2_COUNT; break;
+            case 17: result = global::ZenriLix.QuestObjectiveType.GAIN_GATHER_STAR3_COUNT; break;
+            case 18: result = global::ZenriLix.QuestObjectiveType.GAIN_GATHER_STAR4_COUNT; break;
+            case 19: result = global::ZenriLix.QuestObjectiveType.GAIN_GATHER_STAR5_COUNT; break;
+            case 20: result = global::ZenriLix.QuestObjectiveType.GAIN_GATHER_STAR6_COUNT; break;
+            case 21: result = global::ZenriLix.QuestObjectiveType.GAIN_GATHER_STAR7_COUNT; break;
+            case 22: result = global::ZenriLix.QuestObjectiveType.BUILDING_COUNT; break;
+            case 23: result = global::ZenriLix.QuestObjectiveType.GAIN_NPC_COUNT; break;
+            case 24: result = global::ZenriLix.QuestObjectiveType.GAIN_JOB_COUNT; break;
+            case 25: result = global::ZenriLix.QuestObjectiveType.RETIRE_NPC_COUNT; break;
+            case 26: result = global::ZenriLix.QuestObjectiveType.GAIN_NPC_STAR1_COUNT; break;
+            case 27: result = global::ZenriLix.QuestObjectiveType.GAIN_NPC_STAR2_COUNT; break;
+            case 28: result = global::ZenriLix.QuestObjectiveType.GAIN_NPC_STAR3_COUNT; break;
+            case 29: result = global::ZenriLix.QuestObjectiveType.GAIN_NPC_STAR4_COUNT; break;
+            case 30: result = global::ZenriLix.QuestObjectiveType.GAIN_NPC_STAR5_COUNT; break;
+            case 31: result = global::ZenriLix.QuestObjectiveType.GAIN_NPC_STAR6_COUNT; break;
+            case 32: result = global::ZenriLix.QuestObjectiveType.GAIN_NPC_STAR7_COUNT; break;
+            case 33: result = global::ZenriLix.QuestObjectiveType.GAIN_BOOKS_COUNT; break;
+            case 34: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_LEVEL_JOB_NPC; break;
+            case 35: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_LEVEL_JOB_PC; break;
+            case 36: result = global::ZenriLix.QuestObjectiveType.STAGE_MONSTER_KILL_COUNT; break;
+            case 37: result = global::ZenriLix.QuestObjectiveType.GAIN_STAGE_STAR_COUNT; break;
+            case 38: result = global::ZenriLix.QuestObjectiveType.GAIN_ITEM_COUNT; break;
+            case 39: result = global::ZenriLix.QuestObjectiveType.NPC_WEAR_COUNT; break;
+            case 40: result = global::ZenriLix.QuestObjectiveType.ITEM_POWERUP_FAIL_COUNT; break;
+            case 41: result = global::ZenriLix.QuestObjectiveType.TRADER_COUNT; break;
+            case 42: result = global::ZenriLix.QuestObjectiveType.MARKET_COUNT; break;
+            case 43: result = global::ZenriLix.QuestObjectiveType.PROBE_COUNT; break;
+            case 44: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_ACCOMPLISH_COUNT; break;
+            case 45: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_LEVEL_LAND; break;
+            case 46: result = global::ZenriLix.QuestObjectiveType.TOWN_LEVEL; break;
+            case 47: result = global::ZenriLix.QuestObjectiveType.LAND_HARVEST_COUNT; break;
+            case 48: result = global::ZenriLix.QuestObjectiveType.ITEM_GRADE_UP_COUNT; break;
+            case 49: result = global::ZenriLix.QuestObjectiveType.ITEM_SKILL_POWER_UP_COUNT; break;
+            case 50: result = global::ZenriLix.QuestObjectiveType.GAIN_ESSENCE_COUNT; break;
+            case 51: result = global::ZenriLix.QuestObjectiveType.CLEAR_SPOT_STAR3_COUNT; break;
+            case 52: result = global::ZenriLix.QuestObjectiveType.CLEAR_INVASION_STAGE_COUNT; break;
+            case 53: result = global::ZenriLix.QuestObjectiveType.SHARE_INVASION_STAGE_COUNT; break;
+            case 54: result = global::ZenriLix.QuestObjectiveType.CAPTURE_INVASION_STAGE_COUNT; break;
+            case 55: result = global::ZenriLix.QuestObjectiveType.RESTORE_INVASION_STAGE_COUNT; break;
+            case 56: result = global::ZenriLix.QuestObjectiveType.HELP_INVASION_STAGE_COUNT; break;
+            case 57: result = global::ZenriLix.QuestObjectiveType.CLEAR_LAND_STAGE_COUNT; break;
+            case 58: result = global::ZenriLix.QuestObjectiveType.ENTER_LAND_EVENTSTAGE_COUNT; break;
+            case 59: result = global::ZenriLix.QuestObjectiveType.SUCCESS_LAND_EVENT_COUNT; break;
+            case 60: result = global::ZenriLix.QuestObjectiveType.HELP_LAND_EVENT_COUNT; break;
+            case 61: result = global::ZenriLix.QuestObjectiveType.SEND_BLESS_COUNT; break;
+            case 62: result = global::ZenriLix.QuestObjectiveType.GAIN_PC_SKILLPOINT_COUNT; break;
+            case 63: result = global::ZenriLix.QuestObjectiveType.GAIN_ITEM_STAR1_COUNT; break;
+            case 64: result = global::ZenriLix.QuestObjectiveType.GAIN_ITEM_STAR2_COUNT; break;
+            case 65: result = global::ZenriLix.QuestObjectiveType.GAIN_ITEM_STAR3_COUNT; break;
+            case 66: result = global::ZenriLix.QuestObjectiveType.GAIN_ITEM_STAR4_COUNT; break;
+            case 67: result = global::ZenriLix.QuestObjectiveType.GAIN_ITEM_STAR5_COUNT; break;
+            case 68: result = global::ZenriLix.QuestObjectiveType.GAIN_ITEM_STAR6_COUNT; break;
+            case 69: result = global::ZenriLix.QuestObjectiveType.GAIN_ITEM_STAR7_COUNT; break;
+            case 70: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_LEVEL_TOWN_HALL; break;
+            case 71: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_LEVEL_INN; break;
+            case 72: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_LEVEL_TRADER; break;
+            case 73: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_LEVEL_PROBE; break;
+            case 74: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_LEVEL_TEMPLE; break;
+            case 75: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_LEVEL_MARKET; break;
+            case 76: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_LEVEL_ARMORY; break;
+            case 77: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_LEVEL_MAGICTOWER; break;
+            case 78: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_LEVEL_GOLEM; break;
+            case 79: result = global::ZenriLix.QuestObjectiveType.GET_FRIEND_POINT_COUNT; break;
+            case 80: result = global::ZenriLix.QuestObjectiveType.FRIEND_COUNT; break;
+            case 81: result = global::ZenriLix.QuestObjectiveType.ACHIEVE_LAND_COUNT; break;
+            case 82: result = global::ZenriLix.QuestObjectiveType.AP_COUNT; break;
+            case 83: result = global::ZenriLix.QuestObjectiveType.PP_COUNT; break;
+            case 84: result = global::ZenriLix.QuestObjectiveType.EVENT_SPOT_CLEAR_COUNT; break;
+            case 85: result = global::ZenriLix.QuestObjectiveType.NORMAL_SPOT_CLEAR_COUNT; break;
+            case 86: result = global::ZenriLix.QuestObjectiveType.RUBIT_COUNT; break;
+            case 87: result = global::ZenriLix.QuestObjectiveType.QUEST_NOTICE_COMPLETE_COUNT; break;
             // The wire number is not a known objective, so reading stops with an enum error
             // instead of returning a made-up value.
             default:
@@ -131,13 +131,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
         switch (value)
         {
-            case global::ZenriLix.AchievementGroup.ageTitle: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.AchievementGroup.titlePoint: ProtoWriter.WriteInt32(1, w); break;
-            case global::ZenriLix.AchievementGroup.exp: ProtoWriter.WriteInt32(2, w); break;
-            case global::ZenriLix.AchievementGroup.level: ProtoWriter.WriteInt32(3, w); break;
-            case global::ZenriLix.AchievementGroup.pkPoint: ProtoWriter.WriteInt32(4, w); break;
-            case global::ZenriLix.AchievementGroup.store: ProtoWriter.WriteInt32(5, w); break;
-            case global::ZenriLix.AchievementGroup.useItem: ProtoWriter.WriteInt32(6, w); break;
+            case global::ZenriLix.AchievementGroup.NONE: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.AchievementGroup.BATTLE: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.AchievementGroup.NPC: ProtoWriter.WriteInt32(2, w); break;
+            case global::ZenriLix.AchievementGroup.PC: ProtoWriter.WriteInt32(3, w); break;
+            case global::ZenriLix.AchievementGroup.POWER: ProtoWriter.WriteInt32(4, w); break;
+            case global::ZenriLix.AchievementGroup.QUEST: ProtoWriter.WriteInt32(5, w); break;
+            case global::ZenriLix.AchievementGroup.RESOURCES: ProtoWriter.WriteInt32(6, w); break;
             // An enum value outside the listed members, for example one cast from an arbitrary
             // int, is refused instead of being sent as a raw number.
             default:
@@ -155,13 +155,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num = r.ReadInt32();
         switch (num)
         {
-            case 0: result = global::ZenriLix.AchievementGroup.ageTitle; break;
-            case 1: result = global::ZenriLix.AchievementGroup.titlePoint; break;
-            case 2: result = global::ZenriLix.AchievementGroup.exp; break;
-            case 3: result = global::ZenriLix.AchievementGroup.level; break;
-            case 4: result = global::ZenriLix.AchievementGroup.pkPoint; break;
-            case 5: result = global::ZenriLix.AchievementGroup.store; break;
-            case 6: result = global::ZenriLix.AchievementGroup.useItem; break;
+            case 0: result = global::ZenriLix.AchievementGroup.NONE; break;
+            case 1: result = global::ZenriLix.AchievementGroup.BATTLE; break;
+            case 2: result = global::ZenriLix.AchievementGroup.NPC; break;
+            case 3: result = global::ZenriLix.AchievementGroup.PC; break;
+            case 4: result = global::ZenriLix.AchievementGroup.POWER; break;
+            case 5: result = global::ZenriLix.AchievementGroup.QUEST; break;
+            case 6: result = global::ZenriLix.AchievementGroup.RESOURCES; break;
             default:
                 r.ThrowEnumException(typeof(global::ZenriLix.AchievementGroup), num);
                 break;
@@ -177,9 +177,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
         switch (value)
         {
-            case global::ZenriLix.CheckValidSpaceType.csNone: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.CheckValidSpaceType.csMove: ProtoWriter.WriteInt32(1, w); break;
-            case global::ZenriLix.CheckValidSpaceType.csMine: ProtoWriter.WriteInt32(2, w); break;
+            case global::ZenriLix.CheckValidSpaceType.ALLOW: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.CheckValidSpaceType.ALLOW_ONLY_MIDDLE: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.CheckValidSpaceType.DO_NOT_ALLOW: ProtoWriter.WriteInt32(2, w); break;
             default:
                 ProtoWriter.ThrowEnumException(w, value);
                 break;
@@ -194,9 +194,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num = r.ReadInt32();
         switch (num)
         {
-            case 0: result = global::ZenriLix.CheckValidSpaceType.csNone; break;
-            case 1: result = global::ZenriLix.CheckValidSpaceType.csMove; break;
-            case 2: result = global::ZenriLix.CheckValidSpaceType.csMine; break;
+            case 0: result = global::ZenriLix.CheckValidSpaceType.ALLOW; break;
+            case 1: result = global::ZenriLix.CheckValidSpaceType.ALLOW_ONLY_MIDDLE; break;
+            case 2: result = global::ZenriLix.CheckValidSpaceType.DO_NOT_ALLOW; break;
             default:
                 r.ThrowEnumException(typeof(global::ZenriLix.CheckValidSpaceType), num);
                 break;
@@ -279,8 +279,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
         switch (value)
         {
-            case global::ZenriLix.AnnoucementMessageKind.chat: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.AnnoucementMessageKind.obs: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.AnnoucementMessageKind.CHAT: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.AnnoucementMessageKind.WEB: ProtoWriter.WriteInt32(1, w); break;
             default:
                 ProtoWriter.ThrowEnumException(w, value);
                 break;
@@ -292,8 +292,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num = r.ReadInt32();
         switch (num)
         {
-            case 0: result = global::ZenriLix.AnnoucementMessageKind.chat; break;
-            case 1: result = global::ZenriLix.AnnoucementMessageKind.obs; break;
+            case 0: result = global::ZenriLix.AnnoucementMessageKind.CHAT; break;
+            case 1: result = global::ZenriLix.AnnoucementMessageKind.WEB; break;
             default:
                 r.ThrowEnumException(typeof(global::ZenriLix.AnnoucementMessageKind), num);
                 break;
@@ -309,8 +309,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
         switch (value)
         {
-            case global::ZenriLix.BroadCastObjectType.human: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.BroadCastObjectType.monster: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.BroadCastObjectType.REWARD_OBJECT: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.BroadCastObjectType.LAND_EVENT: ProtoWriter.WriteInt32(1, w); break;
             default:
                 ProtoWriter.ThrowEnumException(w, value);
                 break;
@@ -322,8 +322,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num = r.ReadInt32();
         switch (num)
         {
-            case 0: result = global::ZenriLix.BroadCastObjectType.human; break;
-            case 1: result = global::ZenriLix.BroadCastObjectType.monster; break;
+            case 0: result = global::ZenriLix.BroadCastObjectType.REWARD_OBJECT; break;
+            case 1: result = global::ZenriLix.BroadCastObjectType.LAND_EVENT; break;
             default:
                 r.ThrowEnumException(typeof(global::ZenriLix.BroadCastObjectType), num);
                 break;
@@ -383,10 +383,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
         switch (value)
         {
-            case global::ZenriLix.SaleCashPurchaseCountType.Enable: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.SaleCashPurchaseCountType.Day: ProtoWriter.WriteInt32(1, w); break;
-            case global::ZenriLix.SaleCashPurchaseCountType.Week: ProtoWriter.WriteInt32(2, w); break;
-            case global::ZenriLix.SaleCashPurchaseCountType.Month: ProtoWriter.WriteInt32(3, w); break;
+            case global::ZenriLix.SaleCashPurchaseCountType.NONE: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.SaleCashPurchaseCountType.ACCOUNT: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.SaleCashPurchaseCountType.MONTHLY: ProtoWriter.WriteInt32(2, w); break;
+            case global::ZenriLix.SaleCashPurchaseCountType.WEEKLY: ProtoWriter.WriteInt32(3, w); break;
             default:
                 ProtoWriter.ThrowEnumException(w, value);
                 break;
@@ -401,10 +401,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num = r.ReadInt32();
         switch (num)
         {
-            case 0: result = global::ZenriLix.SaleCashPurchaseCountType.Enable; break;
-            case 1: result = global::ZenriLix.SaleCashPurchaseCountType.Day; break;
-            case 2: result = global::ZenriLix.SaleCashPurchaseCountType.Week; break;
-            case 3: result = global::ZenriLix.SaleCashPurchaseCountType.Month; break;
+            case 0: result = global::ZenriLix.SaleCashPurchaseCountType.NONE; break;
+            case 1: result = global::ZenriLix.SaleCashPurchaseCountType.ACCOUNT; break;
+            case 2: result = global::ZenriLix.SaleCashPurchaseCountType.MONTHLY; break;
+            case 3: result = global::ZenriLix.SaleCashPurchaseCountType.WEEKLY; break;
             default:
                 r.ThrowEnumException(typeof(global::ZenriLix.SaleCashPurchaseCountType), num);
                 break;
@@ -471,10 +471,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
         switch (value)
         {
-            case global::ZenriLix.InvasionTab.basicInfo: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.InvasionTab.invasionProgress: ProtoWriter.WriteInt32(1, w); break;
-            case global::ZenriLix.InvasionTab.appearInfo: ProtoWriter.WriteInt32(2, w); break;
-            case global::ZenriLix.InvasionTab.rewardInfo: ProtoWriter.WriteInt32(3, w); break;
+            case global::ZenriLix.InvasionTab.TARGET: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.InvasionTab.REVENGE: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.InvasionTab.SHARE: ProtoWriter.WriteInt32(2, w); break;
+            case global::ZenriLix.InvasionTab.MAX: ProtoWriter.WriteInt32(3, w); break;
             default:
                 ProtoWriter.ThrowEnumException(w, value);
                 break;
@@ -489,10 +489,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num = r.ReadInt32();
         switch (num)
         {
-            case 0: result = global::ZenriLix.InvasionTab.basicInfo; break;
-            case 1: result = global::ZenriLix.InvasionTab.invasionProgress; break;
-            case 2: result = global::ZenriLix.InvasionTab.appearInfo; break;
-            case 3: result = global::ZenriLix.InvasionTab.rewardInfo; break;
+            case 0: result = global::ZenriLix.InvasionTab.TARGET; break;
+            case 1: result = global::ZenriLix.InvasionTab.REVENGE; break;
+            case 2: result = global::ZenriLix.InvasionTab.SHARE; break;
+            case 3: result = global::ZenriLix.InvasionTab.MAX; break;
             default:
                 r.ThrowEnumException(typeof(global::ZenriLix.InvasionTab), num);
                 break;
@@ -508,8 +508,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
         switch (value)
         {
-            case global::ZenriLix.InvasionProgressType.stand: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.InvasionProgressType.defence: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.InvasionProgressType.FREE: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.InvasionProgressType.USE_MAGIC_STONE: ProtoWriter.WriteInt32(1, w); break;
             default:
                 ProtoWriter.ThrowEnumException(w, value);
                 break;
@@ -521,8 +521,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num = r.ReadInt32();
         switch (num)
         {
-            case 0: result = global::ZenriLix.InvasionProgressType.stand; break;
-            case 1: result = global::ZenriLix.InvasionProgressType.defence; break;
+            case 0: result = global::ZenriLix.InvasionProgressType.FREE; break;
+            case 1: result = global::ZenriLix.InvasionProgressType.USE_MAGIC_STONE; break;
             default:
                 r.ThrowEnumException(typeof(global::ZenriLix.InvasionProgressType), num);
                 break;
@@ -538,8 +538,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
         switch (value)
         {
-            case global::ZenriLix.StorageType.active: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.StorageType.backup: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.StorageType.INVENTORY: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.StorageType.STORAGE: ProtoWriter.WriteInt32(1, w); break;
             default:
                 ProtoWriter.ThrowEnumException(w, value);
                 break;
@@ -554,8 +554,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num = r.ReadInt32();
         switch (num)
         {
-            case 0: result = global::ZenriLix.StorageType.active; break;
-            case 1: result = global::ZenriLix.StorageType.backup; break;
+            case 0: result = global::ZenriLix.StorageType.INVENTORY; break;
+            case 1: result = global::ZenriLix.StorageType.STORAGE; break;
             default:
                 r.ThrowEnumException(typeof(global::ZenriLix.StorageType), num);
                 break;
@@ -575,12 +575,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // none goes out as -1 and comes back through case -1 in Read. A negative Int32 is
             // sign-extended to a 64-bit varint, so this one value takes ten bytes on the wire
             // while the others take one.
-            case global::ZenriLix.LanguageType.none: ProtoWriter.WriteInt32(-1, w); break;
-            case global::ZenriLix.LanguageType.eng: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.LanguageType.ko: ProtoWriter.WriteInt32(1, w); break;
-            case global::ZenriLix.LanguageType.tw: ProtoWriter.WriteInt32(2, w); break;
-            case global::ZenriLix.LanguageType.all: ProtoWriter.WriteInt32(3, w); break;
-            case global::ZenriLix.LanguageType.thai: ProtoWriter.WriteInt32(4, w); break;
+            case global::ZenriLix.LanguageType.INVALID: ProtoWriter.WriteInt32(-1, w); break;
+            case global::ZenriLix.LanguageType.KR: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.LanguageType.EN: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.LanguageType.ZH: ProtoWriter.WriteInt32(2, w); break;
+            case global::ZenriLix.LanguageType.JP: ProtoWriter.WriteInt32(3, w); break;
+            case global::ZenriLix.LanguageType.MAXCOUNT: ProtoWriter.WriteInt32(4, w); break;
             default:
                 ProtoWriter.ThrowEnumException(w, value);
                 break;
@@ -598,12 +598,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
         {
             // This accepts -1, which is what Write emits for none. Any other negative number is
             // rejected like any unknown value.
-            case -1: result = global::ZenriLix.LanguageType.none; break;
-            case 0: result = global::ZenriLix.LanguageType.eng; break;
-            case 1: result = global::ZenriLix.LanguageType.ko; break;
-            case 2: result = global::ZenriLix.LanguageType.tw; break;
-            case 3: result = global::ZenriLix.LanguageType.all; break;
-            case 4: result = global::ZenriLix.LanguageType.thai; break;
+            case -1: result = global::ZenriLix.LanguageType.INVALID; break;
+            case 0: result = global::ZenriLix.LanguageType.KR; break;
+            case 1: result = global::ZenriLix.LanguageType.EN; break;
+            case 2: result = global::ZenriLix.LanguageType.ZH; break;
+            case 3: result = global::ZenriLix.LanguageType.JP; break;
+            case 4: result = global::ZenriLix.LanguageType.MAXCOUNT; break;
             default:
                 r.ThrowEnumException(typeof(global::ZenriLix.LanguageType), num);
                 break;
@@ -619,11 +619,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
         switch (value)
         {
-            case global::ZenriLix.PlatformType.none: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.PlatformType.commom: ProtoWriter.WriteInt32(1, w); break;
-            case global::ZenriLix.PlatformType.watermelon: ProtoWriter.WriteInt32(2, w); break;
-            case global::ZenriLix.PlatformType.kakao: ProtoWriter.WriteInt32(3, w); break;
-            case global::ZenriLix.PlatformType.line: ProtoWriter.WriteInt32(4, w); break;
+            case global::ZenriLix.PlatformType.ANDROID: ProtoWriter.WriteInt32(0, w); break;
+            case global::ZenriLix.PlatformType.IOS: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.PlatformType.PC_WINDOWS: ProtoWriter.WriteInt32(2, w); break;
+            case global::ZenriLix.PlatformType.MOBILE_WINDOWS: ProtoWriter.WriteInt32(3, w); break;
+            case global::ZenriLix.PlatformType.ETC: ProtoWriter.WriteInt32(4, w); break;
             default:
                 ProtoWriter.ThrowEnumException(w, value);
                 break;
@@ -639,11 +639,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num = r.ReadInt32();
         switch (num)
         {
-            case 0: result = global::ZenriLix.PlatformType.none; break;
-            case 1: result = global::ZenriLix.PlatformType.commom; break;
-            case 2: result = global::ZenriLix.PlatformType.watermelon; break;
-            case 3: result = global::ZenriLix.PlatformType.kakao; break;
-            case 4: result = global::ZenriLix.PlatformType.line; break;
+            case 0: result = global::ZenriLix.PlatformType.ANDROID; break;
+            case 1: result = global::ZenriLix.PlatformType.IOS; break;
+            case 2: result = global::ZenriLix.PlatformType.PC_WINDOWS; break;
+            case 3: result = global::ZenriLix.PlatformType.MOBILE_WINDOWS; break;
+            case 4: result = global::ZenriLix.PlatformType.ETC; break;
             default:
                 r.ThrowEnumException(typeof(global::ZenriLix.PlatformType), num);
                 break;

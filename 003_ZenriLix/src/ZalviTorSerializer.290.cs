@@ -15,10 +15,10 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::ZenriLix.VendorType value, global::ProtoBuf.ProtoWriter writer) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    if (value == global::ZenriLix.VendorType.None) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-    else if (value == global::ZenriLix.VendorType.WeGame) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-    else if (value == global::ZenriLix.VendorType.PingAn6Dian) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-    else if (value == global::ZenriLix.VendorType.MiGu32) global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+    if (value == global::ZenriLix.VendorType.GUEST) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+    else if (value == global::ZenriLix.VendorType.GOOGLE) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+    else if (value == global::ZenriLix.VendorType.FACEBOOK) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+    else if (value == global::ZenriLix.VendorType.PHEONIX) global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
     else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
   }
 
@@ -32,10 +32,10 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
     // the unknown path throws, so this zero is never returned.
     global::ZenriLix.VendorType result = 0;
     int raw = reader.ReadInt32();
-    if (raw == 0) result=global::ZenriLix.VendorType.None;
-    else if (raw == 1) result=global::ZenriLix.VendorType.WeGame;
-    else if (raw == 2) result=global::ZenriLix.VendorType.PingAn6Dian;
-    else if (raw == 3) result=global::ZenriLix.VendorType.MiGu32;
+    if (raw == 0) result=global::ZenriLix.VendorType.GUEST;
+    else if (raw == 1) result=global::ZenriLix.VendorType.GOOGLE;
+    else if (raw == 2) result=global::ZenriLix.VendorType.FACEBOOK;
+    else if (raw == 3) result=global::ZenriLix.VendorType.PHEONIX;
     else reader.ThrowEnumException(typeof(global::ZenriLix.VendorType), raw);
     return result;
   }
@@ -45,8 +45,8 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::ZenriLix.UserDeleteType value, global::ProtoBuf.ProtoWriter writer) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    if (value == global::ZenriLix.UserDeleteType.Normal) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-    else if (value == global::ZenriLix.UserDeleteType.Deleting) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+    if (value == global::ZenriLix.UserDeleteType.IN_MENU) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+    else if (value == global::ZenriLix.UserDeleteType.CHANGE_VENDOR) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
     else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
   }
 
@@ -56,8 +56,8 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   private static global::ZenriLix.UserDeleteType Read(global::ZenriLix.UserDeleteType value, global::ProtoBuf.ProtoReader reader) {
     global::ZenriLix.UserDeleteType result = 0;
     int raw = reader.ReadInt32();
-    if (raw == 0) result=global::ZenriLix.UserDeleteType.Normal;
-    else if (raw == 1) result=global::ZenriLix.UserDeleteType.Deleting;
+    if (raw == 0) result=global::ZenriLix.UserDeleteType.IN_MENU;
+    else if (raw == 1) result=global::ZenriLix.UserDeleteType.CHANGE_VENDOR;
     else reader.ThrowEnumException(typeof(global::ZenriLix.UserDeleteType), raw);
     return result;
   }
@@ -68,10 +68,10 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::ZenriLix.QuestType value, global::ProtoBuf.ProtoWriter writer) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    if (value == global::ZenriLix.QuestType.NonRepeateAfterPropertyClear) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-    else if (value == global::ZenriLix.QuestType.NonRepeateAfterPropertyNoClear) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-    else if (value == global::ZenriLix.QuestType.Others) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-    else if (value == global::ZenriLix.QuestType.NoComplete) global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+    if (value == global::ZenriLix.QuestType.DAILY) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+    else if (value == global::ZenriLix.QuestType.NPC) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+    else if (value == global::ZenriLix.QuestType.ACHIEVEMENT) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+    else if (value == global::ZenriLix.QuestType.STORY) global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
     else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
   }
 
@@ -81,10 +81,10 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   private static global::ZenriLix.QuestType Read(global::ZenriLix.QuestType value, global::ProtoBuf.ProtoReader reader) {
     global::ZenriLix.QuestType result = 0;
     int raw = reader.ReadInt32();
-    if (raw == 0) result=global::ZenriLix.QuestType.NonRepeateAfterPropertyClear;
-    else if (raw == 1) result=global::ZenriLix.QuestType.NonRepeateAfterPropertyNoClear;
-    else if (raw == 2) result=global::ZenriLix.QuestType.Others;
-    else if (raw == 3) result=global::ZenriLix.QuestType.NoComplete;
+    if (raw == 0) result=global::ZenriLix.QuestType.DAILY;
+    else if (raw == 1) result=global::ZenriLix.QuestType.NPC;
+    else if (raw == 2) result=global::ZenriLix.QuestType.ACHIEVEMENT;
+    else if (raw == 3) result=global::ZenriLix.QuestType.STORY;
     else reader.ThrowEnumException(typeof(global::ZenriLix.QuestType), raw);
     return result;
   }
@@ -95,12 +95,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::ZenriLix.UserRankType value, global::ProtoBuf.ProtoWriter writer) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    if (value == global::ZenriLix.UserRankType.World) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-    else if (value == global::ZenriLix.UserRankType.Legion) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-    else if (value == global::ZenriLix.UserRankType.RedName) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-    else if (value == global::ZenriLix.UserRankType.Killer) global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
-    else if (value == global::ZenriLix.UserRankType.Good) global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
-    else if (value == global::ZenriLix.UserRankType.Evil) global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+    if (value == global::ZenriLix.UserRankType.SPOT_CONFLICT) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+    else if (value == global::ZenriLix.UserRankType.FRIEND_SHIP_POINT) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+    else if (value == global::ZenriLix.UserRankType.GUILD_ACTIVITY_POINT_CELESTIAL) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+    else if (value == global::ZenriLix.UserRankType.GUILD_ACTIVITY_POINT_DEMONIC) global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+    else if (value == global::ZenriLix.UserRankType.WEEK_PVP_POINT) global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+    else if (value == global::ZenriLix.UserRankType.MAX) global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
     else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
   }
 
@@ -110,12 +110,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   private static global::ZenriLix.UserRankType Read(global::ZenriLix.UserRankType value, global::ProtoBuf.ProtoReader reader) {
     global::ZenriLix.UserRankType result = 0;
     int raw = reader.ReadInt32();
-    if (raw == 0) result=global::ZenriLix.UserRankType.World;
-    else if (raw == 1) result=global::ZenriLix.UserRankType.Legion;
-    else if (raw == 2) result=global::ZenriLix.UserRankType.RedName;
-    else if (raw == 3) result=global::ZenriLix.UserRankType.Killer;
-    else if (raw == 4) result=global::ZenriLix.UserRankType.Good;
-    else if (raw == 5) result=global::ZenriLix.UserRankType.Evil;
+    if (raw == 0) result=global::ZenriLix.UserRankType.SPOT_CONFLICT;
+    else if (raw == 1) result=global::ZenriLix.UserRankType.FRIEND_SHIP_POINT;
+    else if (raw == 2) result=global::ZenriLix.UserRankType.GUILD_ACTIVITY_POINT_CELESTIAL;
+    else if (raw == 3) result=global::ZenriLix.UserRankType.GUILD_ACTIVITY_POINT_DEMONIC;
+    else if (raw == 4) result=global::ZenriLix.UserRankType.WEEK_PVP_POINT;
+    else if (raw == 5) result=global::ZenriLix.UserRankType.MAX;
     else reader.ThrowEnumException(typeof(global::ZenriLix.UserRankType), raw);
     return result;
   }
@@ -125,16 +125,16 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::ZenriLix.StageBuffType value, global::ProtoBuf.ProtoWriter writer) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    if (value == global::ZenriLix.StageBuffType.Time) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-    else if (value == global::ZenriLix.StageBuffType.Point) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+    if (value == global::ZenriLix.StageBuffType.NORMAL) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+    else if (value == global::ZenriLix.StageBuffType.ARMORY) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
     else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
   }
 
   private static global::ZenriLix.StageBuffType Read(global::ZenriLix.StageBuffType value, global::ProtoBuf.ProtoReader reader) {
     global::ZenriLix.StageBuffType result = 0;
     int raw = reader.ReadInt32();
-    if (raw == 0) result=global::ZenriLix.StageBuffType.Time;
-    else if (raw == 1) result=global::ZenriLix.StageBuffType.Point;
+    if (raw == 0) result=global::ZenriLix.StageBuffType.NORMAL;
+    else if (raw == 1) result=global::ZenriLix.StageBuffType.ARMORY;
     else reader.ThrowEnumException(typeof(global::ZenriLix.StageBuffType), raw);
     return result;
   }
@@ -144,11 +144,11 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::ZenriLix.StageFinishReason value, global::ProtoBuf.ProtoWriter writer) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    if (value == global::ZenriLix.StageFinishReason.StageTimeUp) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-    else if (value == global::ZenriLix.StageFinishReason.StageInFailedPlay) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-    else if (value == global::ZenriLix.StageFinishReason.StageInSucceedPlay) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-    else if (value == global::ZenriLix.StageFinishReason.StageInThurPlay) global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
-    else if (value == global::ZenriLix.StageFinishReason.StageTimeUpInQuest) global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+    if (value == global::ZenriLix.StageFinishReason.GIVE_UP) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+    else if (value == global::ZenriLix.StageFinishReason.DEFEATED) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+    else if (value == global::ZenriLix.StageFinishReason.CLEAR) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+    else if (value == global::ZenriLix.StageFinishReason.ONTIMER) global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+    else if (value == global::ZenriLix.StageFinishReason.SYSTEM_FAULT) global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
     else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
   }
 
@@ -158,11 +158,11 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   private static global::ZenriLix.StageFinishReason Read(global::ZenriLix.StageFinishReason value, global::ProtoBuf.ProtoReader reader) {
     global::ZenriLix.StageFinishReason result = 0;
     int raw = reader.ReadInt32();
-    if (raw == 0) result=global::ZenriLix.StageFinishReason.StageTimeUp;
-    else if (raw == 1) result=global::ZenriLix.StageFinishReason.StageInFailedPlay;
-    else if (raw == 2) result=global::ZenriLix.StageFinishReason.StageInSucceedPlay;
-    else if (raw == 3) result=global::ZenriLix.StageFinishReason.StageInThurPlay;
-    else if (raw == 4) result=global::ZenriLix.StageFinishReason.StageTimeUpInQuest;
+    if (raw == 0) result=global::ZenriLix.StageFinishReason.GIVE_UP;
+    else if (raw == 1) result=global::ZenriLix.StageFinishReason.DEFEATED;
+    else if (raw == 2) result=global::ZenriLix.StageFinishReason.CLEAR;
+    else if (raw == 3) result=global::ZenriLix.StageFinishReason.ONTIMER;
+    else if (raw == 4) result=global::ZenriLix.StageFinishReason.SYSTEM_FAULT;
     else reader.ThrowEnumException(typeof(global::ZenriLix.StageFinishReason), raw);
     return result;
   }
@@ -172,7 +172,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::ZenriLix.VisitorInteractionType value, global::ProtoBuf.ProtoWriter writer) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    if (value == global::ZenriLix.VisitorInteractionType.GuideVisit) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+    if (value == global::ZenriLix.VisitorInteractionType.GIFT) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
     else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
   }
 
@@ -182,7 +182,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   private static global::ZenriLix.VisitorInteractionType Read(global::ZenriLix.VisitorInteractionType value, global::ProtoBuf.ProtoReader reader) {
     global::ZenriLix.VisitorInteractionType result = 0;
     int raw = reader.ReadInt32();
-    if (raw == 0) result=global::ZenriLix.VisitorInteractionType.GuideVisit;
+    if (raw == 0) result=global::ZenriLix.VisitorInteractionType.GIFT;
     else reader.ThrowEnumException(typeof(global::ZenriLix.VisitorInteractionType), raw);
     return result;
   }
@@ -404,11 +404,11 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::ZenriLix.DispatchMode value, global::ProtoBuf.ProtoWriter writer) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    if (value == global::ZenriLix.DispatchMode.Default) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
-    else if (value == global::ZenriLix.DispatchMode.KeepZero) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
-    else if (value == global::ZenriLix.DispatchMode.CloseZero) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
-    else if (value == global::ZenriLix.DispatchMode.SameDisperse) global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
-    else if (value == global::ZenriLix.DispatchMode.AverageArray) global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+    if (value == global::ZenriLix.DispatchMode.NONE) global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+    else if (value == global::ZenriLix.DispatchMode.STAGE) global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+    else if (value == global::ZenriLix.DispatchMode.EVENT) global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+    else if (value == global::ZenriLix.DispatchMode.LANDSTAGE) global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+    else if (value == global::ZenriLix.DispatchMode.LANDEVENT) global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
     else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
   }
 
@@ -418,11 +418,11 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   private static global::ZenriLix.DispatchMode Read(global::ZenriLix.DispatchMode value, global::ProtoBuf.ProtoReader reader) {
     global::ZenriLix.DispatchMode result = 0;
     int raw = reader.ReadInt32();
-    if (raw == 0) result=global::ZenriLix.DispatchMode.Default;
-    else if (raw == 1) result=global::ZenriLix.DispatchMode.KeepZero;
-    else if (raw == 2) result=global::ZenriLix.DispatchMode.CloseZero;
-    else if (raw == 3) result=global::ZenriLix.DispatchMode.SameDisperse;
-    else if (raw == 4) result=global::ZenriLix.DispatchMode.AverageArray;
+    if (raw == 0) result=global::ZenriLix.DispatchMode.NONE;
+    else if (raw == 1) result=global::ZenriLix.DispatchMode.STAGE;
+    else if (raw == 2) result=global::ZenriLix.DispatchMode.EVENT;
+    else if (raw == 3) result=global::ZenriLix.DispatchMode.LANDSTAGE;
+    else if (raw == 4) result=global::ZenriLix.DispatchMode.LANDEVENT;
     else reader.ThrowEnumException(typeof(global::ZenriLix.DispatchMode), raw);
     return result;
   }

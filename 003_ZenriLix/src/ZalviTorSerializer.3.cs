@@ -62,17 +62,17 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             switch (attrType)
             {
-                case global::ZenriLix.ClassAttribute.Balance:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)global::ZenriLix.ClassAttribute.Balance, writer);
+                case global::ZenriLix.ClassAttribute.NEUTRAL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)global::ZenriLix.ClassAttribute.NEUTRAL, writer);
                     break;
-                case global::ZenriLix.ClassAttribute.Atk:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)global::ZenriLix.ClassAttribute.Atk, writer);
+                case global::ZenriLix.ClassAttribute.FIRE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)global::ZenriLix.ClassAttribute.FIRE, writer);
                     break;
-                case global::ZenriLix.ClassAttribute.Def:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)global::ZenriLix.ClassAttribute.Def, writer);
+                case global::ZenriLix.ClassAttribute.WATER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)global::ZenriLix.ClassAttribute.WATER, writer);
                     break;
-                case global::ZenriLix.ClassAttribute.MatkMdef:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)global::ZenriLix.ClassAttribute.MatkMdef, writer);
+                case global::ZenriLix.ClassAttribute.WOOD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)global::ZenriLix.ClassAttribute.WOOD, writer);
                     break;
                 // Only the four listed members can be encoded. Any other numeric value cast into
                 // ClassAttribute throws here rather than going out as an unknown integer.
@@ -160,17 +160,17 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     int attrTypeValue = reader.ReadInt32();
                     switch (attrTypeValue)
                     {
-                        case (int)global::ZenriLix.ClassAttribute.Balance:
-                            attrType = global::ZenriLix.ClassAttribute.Balance;
+                        case (int)global::ZenriLix.ClassAttribute.NEUTRAL:
+                            attrType = global::ZenriLix.ClassAttribute.NEUTRAL;
                             break;
-                        case (int)global::ZenriLix.ClassAttribute.Atk:
-                            attrType = global::ZenriLix.ClassAttribute.Atk;
+                        case (int)global::ZenriLix.ClassAttribute.FIRE:
+                            attrType = global::ZenriLix.ClassAttribute.FIRE;
                             break;
-                        case (int)global::ZenriLix.ClassAttribute.Def:
-                            attrType = global::ZenriLix.ClassAttribute.Def;
+                        case (int)global::ZenriLix.ClassAttribute.WATER:
+                            attrType = global::ZenriLix.ClassAttribute.WATER;
                             break;
-                        case (int)global::ZenriLix.ClassAttribute.MatkMdef:
-                            attrType = global::ZenriLix.ClassAttribute.MatkMdef;
+                        case (int)global::ZenriLix.ClassAttribute.WOOD:
+                            attrType = global::ZenriLix.ClassAttribute.WOOD;
                             break;
                         // An integer that is not one of the four known members throws instead of
                         // being stored as an undefined enum value.

@@ -51,7 +51,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         // own default for the field, so None must remain the value a reader assumes when the field
         // is absent. Changing which member is None changes what a missing field means on the other
         // side.
-        if (value64!= ZenriLix.ContentsErrorCode.None) {
+        if (value64!= ZenriLix.ContentsErrorCode.SUCCESS) {
             // Field 2 uses the Variant wire type, which matches the WriteInt32 calls below.
             // Writing the enum with any other wire type would make the reader misparse the rest of
             // the message.

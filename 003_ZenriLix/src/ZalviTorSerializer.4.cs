@@ -47,24 +47,24 @@ public sealed partial class ZalviTorSerializer : TypeModel
       // renumbering the enum in code does not change the format; an undefined value throws after
       // the field header has already been written.
       EquipItemBoostType equipItemBoostType = obj.BoostType;
-      if (equipItemBoostType != EquipItemBoostType.None)
+      if (equipItemBoostType != EquipItemBoostType.NONE)
       {
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         switch (equipItemBoostType)
         {
-          case EquipItemBoostType.None:
+          case EquipItemBoostType.NONE:
             ProtoWriter.WriteInt32(0, writer);
             break;
-          case EquipItemBoostType.Head:
+          case EquipItemBoostType.MODIFY_SKILL_LEVEL:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case EquipItemBoostType.MainStat:
+          case EquipItemBoostType.MODIFY_SKILL_COOLTIME:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case EquipItemBoostType.SubStat:
+          case EquipItemBoostType.MODIFY_SKILL_EFFECT_VALUE_PERCENT:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case EquipItemBoostType.Skill:
+          case EquipItemBoostType.MODIFY_SKILL_ACC:
             ProtoWriter.WriteInt32(4, writer);
             break;
           default:
@@ -141,27 +141,27 @@ public sealed partial class ZalviTorSerializer : TypeModel
       ItemRarity itemRarity = obj.Rarity;
       // Common, wire value 0, is the omitted default, not None. None is still written explicitly
       // as -1, so it survives a round trip as distinct from Common.
-      if (itemRarity != ItemRarity.Common)
+      if (itemRarity != ItemRarity.COMMON)
       {
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         switch (itemRarity)
         {
-          case ItemRarity.None:
+          case ItemRarity.NONE:
             ProtoWriter.WriteInt32(-1, writer);
             break;
-          case ItemRarity.Common:
+          case ItemRarity.COMMON:
             ProtoWriter.WriteInt32(0, writer);
             break;
-          case ItemRarity.Uncommon:
+          case ItemRarity.RARE:
             ProtoWriter.WriteInt32(1, writer);
             break;
-          case ItemRarity.Rare:
+          case ItemRarity.MAGIC:
             ProtoWriter.WriteInt32(2, writer);
             break;
-          case ItemRarity.Epic:
+          case ItemRarity.LEGEND:
             ProtoWriter.WriteInt32(3, writer);
             break;
-          case ItemRarity.Legendary:
+          case ItemRarity.UNIQUE:
             ProtoWriter.WriteInt32(4, writer);
             break;
           case ItemRarity.MAX:
@@ -273,19 +273,19 @@ public sealed partial class ZalviTorSerializer : TypeModel
             switch (boostTypeValue)
             {
               case 0:
-                equipItemBoostType = EquipItemBoostType.None;
+                equipItemBoostType = EquipItemBoostType.NONE;
                 break;
               case 1:
-                equipItemBoostType = EquipItemBoostType.Head;
+                equipItemBoostType = EquipItemBoostType.MODIFY_SKILL_LEVEL;
                 break;
               case 2:
-                equipItemBoostType = EquipItemBoostType.MainStat;
+                equipItemBoostType = EquipItemBoostType.MODIFY_SKILL_COOLTIME;
                 break;
               case 3:
-                equipItemBoostType = EquipItemBoostType.SubStat;
+                equipItemBoostType = EquipItemBoostType.MODIFY_SKILL_EFFECT_VALUE_PERCENT;
                 break;
               case 4:
-                equipItemBoostType = EquipItemBoostType.Skill;
+                equipItemBoostType = EquipItemBoostType.MODIFY_SKILL_ACC;
                 break;
               default:
                 reader.ThrowEnumException(typeof (EquipItemBoostType), boostTypeValue);
@@ -416,22 +416,22 @@ public sealed partial class ZalviTorSerializer : TypeModel
             switch (rarityValue)
             {
               case -1:
-                itemRarity = ItemRarity.None;
+                itemRarity = ItemRarity.NONE;
                 break;
               case 0:
-                itemRarity = ItemRarity.Common;
+                itemRarity = ItemRarity.COMMON;
                 break;
               case 1:
-                itemRarity = ItemRarity.Uncommon;
+                itemRarity = ItemRarity.RARE;
                 break;
               case 2:
-                itemRarity = ItemRarity.Rare;
+                itemRarity = ItemRarity.MAGIC;
                 break;
               case 3:
-                itemRarity = ItemRarity.Epic;
+                itemRarity = ItemRarity.LEGEND;
                 break;
               case 4:
-                itemRarity = ItemRarity.Legendary;
+                itemRarity = ItemRarity.UNIQUE;
                 break;
               case 5:
                 itemRarity = ItemRarity.MAX;

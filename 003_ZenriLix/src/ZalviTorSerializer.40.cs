@@ -30,887 +30,887 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 			// This is the only negative wire value. A negative int32 varint is sign-extended to 64
 			// bits, so -1 takes ten bytes where most codes take one or two.
-			case ZenriLix.ContentsErrorCode.Unknown:
+			case ZenriLix.ContentsErrorCode.UNKNOWN:
 				ProtoWriter.WriteInt32(-1, dest);
 				break;
 			// The remaining cases write a run with no gaps, from 0 up to 290, in declaration
 			// order. For example, None1 writes 1 and PROTECT_NPC_MAP writes 290.
-			case ZenriLix.ContentsErrorCode.None:
+			case ZenriLix.ContentsErrorCode.SUCCESS:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.None1:
+			case ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidInputPassword:
+			case ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.DifferentPassword:
+			case ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.UserInfoFormatError:
+			case ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidServerStatus:
+			case ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.NotFoundUser:
+			case ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(6, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.InvalidDBResult:
+			case ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER:
 				ProtoWriter.WriteInt32(7, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.CreatePcMaxError:
+			case ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
 				ProtoWriter.WriteInt32(8, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.VersionFail:
+			case ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
 				ProtoWriter.WriteInt32(9, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.InfoNotFoundUser:
+			case ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
 				ProtoWriter.WriteInt32(10, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.InfoInvalidDB:
+			case ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
 				ProtoWriter.WriteInt32(11, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.dbErrorOver:
+			case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
 				ProtoWriter.WriteInt32(12, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ESERVICEDOWN:
+			case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
 				ProtoWriter.WriteInt32(13, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EWRONGVERSION:
+			case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
 				ProtoWriter.WriteInt32(14, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EWRONGPROTOCOL:
+			case ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
 				ProtoWriter.WriteInt32(15, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EINVALIDID:
+			case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
 				ProtoWriter.WriteInt32(16, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EDISALLOWPLAYER:
+			case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
 				ProtoWriter.WriteInt32(17, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EDISALLOWIP:
+			case ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
 				ProtoWriter.WriteInt32(18, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EALREADYEXISTNAME:
+			case ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND:
 				ProtoWriter.WriteInt32(19, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EFULLUSER:
+			case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
 				ProtoWriter.WriteInt32(20, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EFULLCHANNEL:
+			case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC:
 				ProtoWriter.WriteInt32(21, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTTRYSERVICE:
+			case ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
 				ProtoWriter.WriteInt32(22, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENODELUSER:
+			case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
 				ProtoWriter.WriteInt32(23, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EREGISTERTRYAGAIN:
+			case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
 				ProtoWriter.WriteInt32(24, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ELIVEACCOUNT:
+			case ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE:
 				ProtoWriter.WriteInt32(25, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EINVALIDGD:
+			case ZenriLix.ContentsErrorCode.ALREADY_FRIEND:
 				ProtoWriter.WriteInt32(26, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EINVALIDGAMEROOM:
+			case ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD:
 				ProtoWriter.WriteInt32(27, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EINVALIDGROUPIP:
+			case ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE:
 				ProtoWriter.WriteInt32(28, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EINVALIDTOWNIP:
+			case ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
 				ProtoWriter.WriteInt32(29, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTCLAN:
+			case ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
 				ProtoWriter.WriteInt32(30, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTCLANKING:
+			case ZenriLix.ContentsErrorCode.ALREADY_PROCESSED:
 				ProtoWriter.WriteInt32(31, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTCLANNAME:
+			case ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL:
 				ProtoWriter.WriteInt32(32, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EINVALIDCLANNAME:
+			case ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
 				ProtoWriter.WriteInt32(33, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EALREADYCLAN:
+			case ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
 				ProtoWriter.WriteInt32(34, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EEXISTCLANNAME:
+			case ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED:
 				ProtoWriter.WriteInt32(35, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTCLANNUMBER:
+			case ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
 				ProtoWriter.WriteInt32(36, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ECLANINVITEREJECT:
+			case ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(37, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ECLANINVITEBUSY:
+			case ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(38, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ECLANINVITETIMEOUT:
+			case ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS:
 				ProtoWriter.WriteInt32(39, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EALREADYCLANMEMBER:
+			case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
 				ProtoWriter.WriteInt32(40, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EUNDIVIDABLECLAN:
+			case ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
 				ProtoWriter.WriteInt32(41, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTMOVECLANMEMBER:
+			case ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
 				ProtoWriter.WriteInt32(42, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTASSIGNCLAN:
+			case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
 				ProtoWriter.WriteInt32(43, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ECLANWAREHOUSEERROR:
+			case ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
 				ProtoWriter.WriteInt32(44, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMAKECLANITEMERROR:
+			case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(45, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EEXISTCLANITEM:
+			case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
 				ProtoWriter.WriteInt32(46, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EFULLCLANMEMBER:
+			case ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
 				ProtoWriter.WriteInt32(47, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTCLANITEMCOST:
+			case ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(48, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTDROPPINGITEM:
+			case ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
 				ProtoWriter.WriteInt32(49, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EKILLMONSTER1:
+			case ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(50, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EKILLMONSTER2:
+			case ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
 				ProtoWriter.WriteInt32(51, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EKILLMONSTER3:
+			case ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
 				ProtoWriter.WriteInt32(52, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EKILLMONSTER4:
+			case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
 				ProtoWriter.WriteInt32(53, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EKILLMONSTER5:
+			case ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
 				ProtoWriter.WriteInt32(54, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EKILLMONSTER6:
+			case ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
 				ProtoWriter.WriteInt32(55, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EKILLMONSTER7:
+			case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
 				ProtoWriter.WriteInt32(56, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EKILLMONSTER8:
+			case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
 				ProtoWriter.WriteInt32(57, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EKILLMONSTER9:
+			case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
 				ProtoWriter.WriteInt32(58, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EKILLMONSTER10:
+			case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
 				ProtoWriter.WriteInt32(59, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EKILLMONSTER11:
+			case ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
 				ProtoWriter.WriteInt32(60, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EKILLMONSTER12:
+			case ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
 				ProtoWriter.WriteInt32(61, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EKILLMONSTER13:
+			case ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
 				ProtoWriter.WriteInt32(62, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EHUNTERQUIZ1:
+			case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
 				ProtoWriter.WriteInt32(63, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EHUNTERQUIZ2:
+			case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
 				ProtoWriter.WriteInt32(64, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EHUNTERQUIZ3:
+			case ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
 				ProtoWriter.WriteInt32(65, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EHUNTERQUIZ4:
+			case ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
 				ProtoWriter.WriteInt32(66, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EHUNTERQUIZ5:
+			case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
 				ProtoWriter.WriteInt32(67, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EEXCHANGEITEM:
+			case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
 				ProtoWriter.WriteInt32(68, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTEXCHANGEITEMINFO:
+			case ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT:
 				ProtoWriter.WriteInt32(69, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTEXCHANGEPICK:
+			case ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL:
 				ProtoWriter.WriteInt32(70, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTEXCHANGEGOLD:
+			case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
 				ProtoWriter.WriteInt32(71, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EFULLMAGIC:
+			case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
 				ProtoWriter.WriteInt32(72, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ERIDE:
+			case ZenriLix.ContentsErrorCode.CREATED_CSV_FILE:
 				ProtoWriter.WriteInt32(73, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ERIDE2:
+			case ZenriLix.ContentsErrorCode.DELETED_CHARACTER:
 				ProtoWriter.WriteInt32(74, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ERIDE3:
+			case ZenriLix.ContentsErrorCode.DEPOT_FULL:
 				ProtoWriter.WriteInt32(75, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EBINDITEM:
+			case ZenriLix.ContentsErrorCode.DIFFERENT_FACTION:
 				ProtoWriter.WriteInt32(76, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMAKEITEM:
+			case ZenriLix.ContentsErrorCode.DO_CREATE_PC:
 				ProtoWriter.WriteInt32(77, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMAKEITEM_INNERHAND:
+			case ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE:
 				ProtoWriter.WriteInt32(78, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTLOCKITEM:
+			case ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD:
 				ProtoWriter.WriteInt32(79, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTBELT:
+			case ZenriLix.ContentsErrorCode.DONT_HAVE_LAND:
 				ProtoWriter.WriteInt32(80, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EBOXCALLCASH:
+			case ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
 				ProtoWriter.WriteInt32(81, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EFULLPET:
+			case ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME:
 				ProtoWriter.WriteInt32(82, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOSLAVEPOINT:
+			case ZenriLix.ContentsErrorCode.END_EVENT_TIME:
 				ProtoWriter.WriteInt32(83, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTCARRIER:
+			case ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
 				ProtoWriter.WriteInt32(84, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMOVETOWN:
+			case ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
 				ProtoWriter.WriteInt32(85, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ETANSKILL:
+			case ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(86, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTEQUIPWEAPON:
+			case ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(87, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTBOWWEAPON:
+			case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(88, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMOVEITEMINHOOK:
+			case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(89, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMOVEITEMINAUTOHOOK:
+			case ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
 				ProtoWriter.WriteInt32(90, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMOVEITEMINTYPE:
+			case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(91, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EFULLFRIEND:
+			case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(92, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EDISALLOWFRIEND:
+			case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(93, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EBLOCKFRIEND:
+			case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(94, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EADDFRIEND:
+			case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(95, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EBIGMAP:
+			case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(96, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EDIEPLACE:
+			case ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM:
 				ProtoWriter.WriteInt32(97, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EENERGYSKILL:
+			case ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(98, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EATTACKTYPE:
+			case ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(99, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EAUTOMOJIRI:
+			case ZenriLix.ContentsErrorCode.FOOD_FULL:
 				ProtoWriter.WriteInt32(100, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EBLOCKITEM:
+			case ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL:
 				ProtoWriter.WriteInt32(101, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EADDROLLINGMAP:
+			case ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL:
 				ProtoWriter.WriteInt32(102, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EDELAYADDMONSTER:
+			case ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
 				ProtoWriter.WriteInt32(103, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EDELAYADDMONSTERMUCH:
+			case ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL:
 				ProtoWriter.WriteInt32(104, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMOVENORMAPITEM:
+			case ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST:
 				ProtoWriter.WriteInt32(105, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMOVEITEM:
+			case ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC:
 				ProtoWriter.WriteInt32(106, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ETRANSACTIONMODE:
+			case ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL:
 				ProtoWriter.WriteInt32(107, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EATTACKPACKET:
+			case ZenriLix.ContentsErrorCode.INVALID_CASHDATA:
 				ProtoWriter.WriteInt32(108, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ESENDITEM:
+			case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA:
 				ProtoWriter.WriteInt32(109, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ERECVSERVICELOG:
+			case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID:
 				ProtoWriter.WriteInt32(110, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobCount:
+			case ZenriLix.ContentsErrorCode.INVALID_CHANNEL:
 				ProtoWriter.WriteInt32(111, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobNoUnion:
+			case ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL:
 				ProtoWriter.WriteInt32(112, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobSameJob:
+			case ZenriLix.ContentsErrorCode.INVALID_COST_TYPE:
 				ProtoWriter.WriteInt32(113, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobCon1:
+			case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
 				ProtoWriter.WriteInt32(114, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobCon2:
+			case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
 				ProtoWriter.WriteInt32(115, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobCon3:
+			case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
 				ProtoWriter.WriteInt32(116, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobCon4:
+			case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
 				ProtoWriter.WriteInt32(117, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobCon5:
+			case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
 				ProtoWriter.WriteInt32(118, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobCon6:
+			case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
 				ProtoWriter.WriteInt32(119, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobCon7:
+			case ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT:
 				ProtoWriter.WriteInt32(120, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobCon8:
+			case ZenriLix.ContentsErrorCode.INVALID_EVENT_ID:
 				ProtoWriter.WriteInt32(121, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobCon9:
+			case ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
 				ProtoWriter.WriteInt32(122, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobCon10:
+			case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
 				ProtoWriter.WriteInt32(123, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobCon11:
+			case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
 				ProtoWriter.WriteInt32(124, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobMoney:
+			case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
 				ProtoWriter.WriteInt32(125, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChangeJobInitItem:
+			case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
 				ProtoWriter.WriteInt32(126, dest);
 				break;
 			// 127 is the largest value that fits in a one-byte varint. From here on each code
 			// takes two bytes.
-			case ZenriLix.ContentsErrorCode.EBangUseCash:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
 				ProtoWriter.WriteInt32(127, dest);
 				break;
 			// 128 is the first two-byte varint value, written as bytes 0x80 0x01.
-			case ZenriLix.ContentsErrorCode.EBangItemTime:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
 				ProtoWriter.WriteInt32(128, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EBangRewardTime:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
 				ProtoWriter.WriteInt32(129, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EBangUseItem1:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
 				ProtoWriter.WriteInt32(130, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EBangUseItem2:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
 				ProtoWriter.WriteInt32(131, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ELastServer:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
 				ProtoWriter.WriteInt32(132, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EAttackMotion:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
 				ProtoWriter.WriteInt32(133, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENotLogin:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
 				ProtoWriter.WriteInt32(134, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EErrorRight:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
 				ProtoWriter.WriteInt32(135, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EAlreadyTrade:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
 				ProtoWriter.WriteInt32(136, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMaxDistance:
+			case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
 				ProtoWriter.WriteInt32(137, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMonComFlag:
+			case ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT:
 				ProtoWriter.WriteInt32(138, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EChanceExp:
+			case ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA:
 				ProtoWriter.WriteInt32(139, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ETrainingExp:
+			case ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
 				ProtoWriter.WriteInt32(140, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ETrainProc:
+			case ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
 				ProtoWriter.WriteInt32(141, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EWaitTrain:
+			case ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL:
 				ProtoWriter.WriteInt32(142, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENotTrainUser:
+			case ZenriLix.ContentsErrorCode.INVALID_ITEM_ID:
 				ProtoWriter.WriteInt32(143, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENotExistPcInfo:
+			case ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER:
 				ProtoWriter.WriteInt32(144, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENotExistInMap:
+			case ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE:
 				ProtoWriter.WriteInt32(145, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENotChangeWarpCount:
+			case ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
 				ProtoWriter.WriteInt32(146, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENotChangeWarpMap:
+			case ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX:
 				ProtoWriter.WriteInt32(147, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENotEvented:
+			case ZenriLix.ContentsErrorCode.INVALID_MAIL_ID:
 				ProtoWriter.WriteInt32(148, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENotChangeNationWarpCount:
+			case ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH:
 				ProtoWriter.WriteInt32(149, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENotChangeNationMap:
+			case ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
 				ProtoWriter.WriteInt32(150, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTEQUIPTITLE:
+			case ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
 				ProtoWriter.WriteInt32(151, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTFUNCTION:
+			case ZenriLix.ContentsErrorCode.INVALID_PC_CLASS:
 				ProtoWriter.WriteInt32(152, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTOPEN:
+			case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH:
 				ProtoWriter.WriteInt32(153, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTCOUNT:
+			case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT:
 				ProtoWriter.WriteInt32(154, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTINFO:
+			case ZenriLix.ContentsErrorCode.INVALID_PCID:
 				ProtoWriter.WriteInt32(155, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTSELITEM:
+			case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
 				ProtoWriter.WriteInt32(156, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTSELCASH:
+			case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
 				ProtoWriter.WriteInt32(157, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTCASH:
+			case ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA:
 				ProtoWriter.WriteInt32(158, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTSERVICELOG:
+			case ZenriLix.ContentsErrorCode.INVALID_SPOT_ID:
 				ProtoWriter.WriteInt32(159, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTUSELOG:
+			case ZenriLix.ContentsErrorCode.INVALID_STAGE_ID:
 				ProtoWriter.WriteInt32(160, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTINSERTITEM:
+			case ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD:
 				ProtoWriter.WriteInt32(161, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTUPDATEITEM:
+			case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
 				ProtoWriter.WriteInt32(162, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTBUYLOG:
+			case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
 				ProtoWriter.WriteInt32(163, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTITEMINFO:
+			case ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
 				ProtoWriter.WriteInt32(164, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTITEMCASH:
+			case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
 				ProtoWriter.WriteInt32(165, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTGOODS:
+			case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
 				ProtoWriter.WriteInt32(166, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTUSERLOG:
+			case ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID:
 				ProtoWriter.WriteInt32(167, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTADD:
+			case ZenriLix.ContentsErrorCode.INVALID_VISITOR:
 				ProtoWriter.WriteInt32(168, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTSEARCHEND:
+			case ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME:
 				ProtoWriter.WriteInt32(169, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMERCHENTSEARCHONE:
+			case ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE:
 				ProtoWriter.WriteInt32(170, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EEXPHORSE:
+			case ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
 				ProtoWriter.WriteInt32(171, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EGGHORSE:
+			case ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
 				ProtoWriter.WriteInt32(172, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMANHORSE:
+			case ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL:
 				ProtoWriter.WriteInt32(173, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EMANFARM:
+			case ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
 				ProtoWriter.WriteInt32(174, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ENOTHORSE:
+			case ZenriLix.ContentsErrorCode.INVENTORY_FULL:
 				ProtoWriter.WriteInt32(175, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EULTMATE:
+			case ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
 				ProtoWriter.WriteInt32(176, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ECHANGETICKET:
+			case ZenriLix.ContentsErrorCode.LAND_FULL:
 				ProtoWriter.WriteInt32(177, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EAVISMONAGAIN:
+			case ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS:
 				ProtoWriter.WriteInt32(178, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ECHANGEPWD:
+			case ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
 				ProtoWriter.WriteInt32(179, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ELASTTIME:
+			case ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
 				ProtoWriter.WriteInt32(180, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EBAG_MAKE:
+			case ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING:
 				ProtoWriter.WriteInt32(181, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EBAG_DELETE:
+			case ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
 				ProtoWriter.WriteInt32(182, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_ITEMLOG:
+			case ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT:
 				ProtoWriter.WriteInt32(183, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_TAGERRORLOG:
+			case ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT:
 				ProtoWriter.WriteInt32(184, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_CHKUTILLOG:
+			case ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE:
 				ProtoWriter.WriteInt32(185, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_ITEMTYPELOG:
+			case ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
 				ProtoWriter.WriteInt32(186, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_ITEMTYPEADDLOG:
+			case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
 				ProtoWriter.WriteInt32(187, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_ITEMFAIL:
+			case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
 				ProtoWriter.WriteInt32(188, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_LOGOUTCHAR:
+			case ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
 				ProtoWriter.WriteInt32(189, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_ITEMEVENTONTIME:
+			case ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
 				ProtoWriter.WriteInt32(190, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_ITEMKIND:
+			case ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
 				ProtoWriter.WriteInt32(191, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_SETEVENT:
+			case ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
 				ProtoWriter.WriteInt32(192, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_USEITEM:
+			case ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE:
 				ProtoWriter.WriteInt32(193, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_CANTUSEITEM:
+			case ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
 				ProtoWriter.WriteInt32(194, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NOTENOUGHGOLD:
+			case ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE:
 				ProtoWriter.WriteInt32(195, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_SENDTOSERVER:
+			case ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS:
 				ProtoWriter.WriteInt32(196, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_SENDFAIL:
+			case ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
 				ProtoWriter.WriteInt32(197, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_DROPITEM:
+			case ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST:
 				ProtoWriter.WriteInt32(198, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_DELETE:
+			case ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
 				ProtoWriter.WriteInt32(199, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NOTMARKUSEITEM:
+			case ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
 				ProtoWriter.WriteInt32(200, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NOTUSEITEM:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
 				ProtoWriter.WriteInt32(201, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NOWTHE_ONLY:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP:
 				ProtoWriter.WriteInt32(202, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_GETMEMBERITEM:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK:
 				ProtoWriter.WriteInt32(203, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_GOLD:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE:
 				ProtoWriter.WriteInt32(204, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_MAKEITEM:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
 				ProtoWriter.WriteInt32(205, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_FAILUSE:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD:
 				ProtoWriter.WriteInt32(206, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_UPDATECHAR:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
 				ProtoWriter.WriteInt32(207, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWAR:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
 				ProtoWriter.WriteInt32(208, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_WAR:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM:
 				ProtoWriter.WriteInt32(209, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWARGETGD:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
 				ProtoWriter.WriteInt32(210, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWARGETGDNAME:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
 				ProtoWriter.WriteInt32(211, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWARLOST:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP:
 				ProtoWriter.WriteInt32(212, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWARWIN:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
 				ProtoWriter.WriteInt32(213, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWARDRAW:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES:
 				ProtoWriter.WriteInt32(214, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWARPOINT:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT:
 				ProtoWriter.WriteInt32(215, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWARKILL:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
 				ProtoWriter.WriteInt32(216, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWARDEAD:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
 				ProtoWriter.WriteInt32(217, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_RESETWAR:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
 				ProtoWriter.WriteInt32(218, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_INTOWAR:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
 				ProtoWriter.WriteInt32(219, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_BAGITEMTAKEOFF:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
 				ProtoWriter.WriteInt32(220, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_UPDATEMAGIC:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
 				ProtoWriter.WriteInt32(221, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_USEITEM_DATA:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
 				ProtoWriter.WriteInt32(222, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_MOVENORMAPITEM:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
 				ProtoWriter.WriteInt32(223, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_KINGOFWAR:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
 				ProtoWriter.WriteInt32(224, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NONEEDWAR:
+			case ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
 				ProtoWriter.WriteInt32(225, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_TENSIONS:
+			case ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID:
 				ProtoWriter.WriteInt32(226, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_LOWLEVEL:
+			case ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
 				ProtoWriter.WriteInt32(227, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_HIGHLEVEL:
+			case ZenriLix.ContentsErrorCode.NOT_EQUIPITEM:
 				ProtoWriter.WriteInt32(228, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTREWARD:
+			case ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
 				ProtoWriter.WriteInt32(229, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTRANKING:
+			case ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
 				ProtoWriter.WriteInt32(230, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTDOWNLEVEL:
+			case ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST:
 				ProtoWriter.WriteInt32(231, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_FULLHUNGER:
+			case ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID:
 				ProtoWriter.WriteInt32(232, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTENOUGHHUNGER:
+			case ZenriLix.ContentsErrorCode.NOT_IN_STAGE:
 				ProtoWriter.WriteInt32(233, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTMANAY_WARNING:
+			case ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME:
 				ProtoWriter.WriteInt32(234, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTCANTPICKUP:
+			case ZenriLix.ContentsErrorCode.NOT_OPENED_SITE:
 				ProtoWriter.WriteInt32(235, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWARBET:
+			case ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
 				ProtoWriter.WriteInt32(236, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_WEAPONNOTLOGOUT:
+			case ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
 				ProtoWriter.WriteInt32(237, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_CONFIRM:
+			case ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
 				ProtoWriter.WriteInt32(238, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NOBINDITEM:
+			case ZenriLix.ContentsErrorCode.NPC_FULL:
 				ProtoWriter.WriteInt32(239, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_ERRORWEAPON:
+			case ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
 				ProtoWriter.WriteInt32(240, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NOWCANTDOSOONAFTERRILOGOUT:
+			case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(241, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_TRUSTZONE:
+			case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(242, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_CONVERT_NPC:
+			case ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
 				ProtoWriter.WriteInt32(243, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_DID_NOT_FIND:
+			case ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT:
 				ProtoWriter.WriteInt32(244, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_ALREADY_EXIST_ITEM:
+			case ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
 				ProtoWriter.WriteInt32(245, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_ENOUGH_STACK:
+			case ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(246, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NOLEFTSTACK:
+			case ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(247, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_RIDE_WEAPONNOTLOGOUT:
+			case ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
 				ProtoWriter.WriteInt32(248, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OVERLAP_BIND:
+			case ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
 				ProtoWriter.WriteInt32(249, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_WANTTOCHANGEITEM:
+			case ZenriLix.ContentsErrorCode.RESOURCES_FULL:
 				ProtoWriter.WriteInt32(250, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_WANTTODELETEITEM:
+			case ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(251, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EDBCONN:
+			case ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(252, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EDBRESULT:
+			case ZenriLix.ContentsErrorCode.RESTRICTION_USER:
 				ProtoWriter.WriteInt32(253, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EDBERROR:
+			case ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL:
 				ProtoWriter.WriteInt32(254, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ERECVSOCKET:
+			case ZenriLix.ContentsErrorCode.SAME_PC:
 				ProtoWriter.WriteInt32(255, dest);
 				break;
 			// 256 is still two varint bytes (0x80 0x02). The top value, 290, also fits in two
 			// bytes.
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTPURSE:
+			case ZenriLix.ContentsErrorCode.SAME_USER:
 				ProtoWriter.WriteInt32(256, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.ECHECKITEMLIST:
+			case ZenriLix.ContentsErrorCode.SERVER_FULL:
 				ProtoWriter.WriteInt32(257, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_PAYITEM:
+			case ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
 				ProtoWriter.WriteInt32(258, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OPENITEMLIST:
+			case ZenriLix.ContentsErrorCode.SITE_FULL:
 				ProtoWriter.WriteInt32(259, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_CHECKITEM:
+			case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(260, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_REPAIRITEM:
+			case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(261, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_DONLOADITEMLIST:
+			case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(262, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_DOWNLOADITEM:
+			case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(263, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_UPDATEITEMLIST:
+			case ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
 				ProtoWriter.WriteInt32(264, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_UPDATEITEM:
+			case ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
 				ProtoWriter.WriteInt32(265, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_ITEMLIST:
+			case ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL:
 				ProtoWriter.WriteInt32(266, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_UPGRADEITEM:
+			case ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
 				ProtoWriter.WriteInt32(267, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_LIMITLEVEL:
+			case ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
 				ProtoWriter.WriteInt32(268, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_LIMITDAMAGE:
+			case ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(269, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OVERCASH:
+			case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
 				ProtoWriter.WriteInt32(270, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OVERGOLD:
+			case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
 				ProtoWriter.WriteInt32(271, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OVERITEMCOUNT:
+			case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
 				ProtoWriter.WriteInt32(272, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_WANTUSEITEM:
+			case ZenriLix.ContentsErrorCode.SYSTEM_FAULT:
 				ProtoWriter.WriteInt32(273, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NOTFIREWORKZONE:
+			case ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
 				ProtoWriter.WriteInt32(274, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NOTSEARCHEDJOB1:
+			case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
 				ProtoWriter.WriteInt32(275, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NOTSEARCHEDJOB2:
+			case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
 				ProtoWriter.WriteInt32(276, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NOTSEARCHEDMAKE1:
+			case ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
 				ProtoWriter.WriteInt32(277, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NOTSEARCHEDMAKE2:
+			case ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER:
 				ProtoWriter.WriteInt32(278, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NOTSEARCHEDVENDOR1:
+			case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
 				ProtoWriter.WriteInt32(279, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_NOTSEARCHEDVENDOR2:
+			case ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
 				ProtoWriter.WriteInt32(280, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWANTGATEMSG1:
+			case ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
 				ProtoWriter.WriteInt32(281, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWANTGATEMSG2:
+			case ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
 				ProtoWriter.WriteInt32(282, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWANTGATEMSG3:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
 				ProtoWriter.WriteInt32(283, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWANTGATEMSG4:
+			case ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
 				ProtoWriter.WriteInt32(284, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWANTGATEMSG5:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
 				ProtoWriter.WriteInt32(285, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWANTREGISTERGATEMSG1:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
 				ProtoWriter.WriteInt32(286, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.EITEM_OUTPUTWANTREGISTERGATEMSG2:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
 				ProtoWriter.WriteInt32(287, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.REMAINED_SEARCH_TIME:
+			case ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
 				ProtoWriter.WriteInt32(288, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.PROTECT_QUEST_STATUES:
+			case ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
 				ProtoWriter.WriteInt32(289, dest);
 				break;
-			case ZenriLix.ContentsErrorCode.PROTECT_NPC_MAP:
+			case ZenriLix.ContentsErrorCode.RUBIT_FULL:
 				ProtoWriter.WriteInt32(290, dest);
 				break;
 			// A value with no case here throws, including any value cast from an integer that no

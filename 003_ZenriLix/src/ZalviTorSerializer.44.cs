@@ -62,880 +62,880 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                         // -1 comes through as a negative int32. On the wire that is a ten-byte
                         // varint, and ReadInt32 turns it back into -1.
                         case -1:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.UnknownError;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.UNKNOWN;
                             break;
                         case 0:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.Success;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.SUCCESS;
                             break;
                         case 1:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DBGameDataReadFailded;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
                             break;
                         case 2:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.AlreadyInSameDesk;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
                             break;
                         case 3:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.MoveHallTimeTooShort;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
                             break;
                         case 4:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NotApplicable;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
                             break;
                         case 5:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.AppliedRequestInfoFailed;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
                             break;
                         case 6:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DenyUserExistAtDB;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
                             break;
                         case 7:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NotEnoughGold;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
                             break;
                         case 8:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.AlreadyHaveCoin;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
                             break;
                         case 9:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.RequestChangeCoinFailed;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
                             break;
                         case 10:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.VersionMissMatch;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
                             break;
                         case 11:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DBhasError;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
                             break;
                         case 12:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.GmSessionCode;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
                             break;
                         case 13:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.SlotIsFull;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
                             break;
                         case 14:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NotFoundNetRoute;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
                             break;
                         case 15:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.SocketProgramEixt;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
                             break;
                         case 16:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.MoveServerNetError;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
                             break;
                         case 17:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.TimeOutProcssError;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
                             break;
                         case 18:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NotFindThisAccount;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
                             break;
                         case 19:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.AccountUserLockState;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
                             break;
                         case 20:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.FindAccountTimeOut;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
                             break;
                         case 21:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.PacketError;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
                             break;
                         case 22:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DBLockCheckError;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
                             break;
                         case 23:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.SocketProcegramForceClose;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
                             break;
                         case 24:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.PermitFindUser;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
                             break;
                         case 25:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NICKNAME_IS_ALREADY_EXIST;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
                             break;
                         case 26:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.UPDATE_DB_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
                             break;
                         case 27:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INSERT_DB_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
                             break;
                         case 28:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_DIRECTORY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
                             break;
                         case 29:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_USER_ACCOUNT_INFO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
                             break;
                         case 30:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_USER_INFO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
                             break;
                         case 31:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.COMMAND_FORMAT_IS_INCORRECT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
                             break;
                         case 32:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.THE_CHARACTER_SLOT_IS_ALREADY_ALLOCATED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
                             break;
                         case 33:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAILED_ALLOCATION_CHARACTER_SLOT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
                             break;
                         case 34:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ACCOUNT_IS_NOT_EXIST;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
                             break;
                         case 35:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.THE_NICKNAME_IS_NOT_EXIST;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
                             break;
                         case 36:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CREATE_OBJECT_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
                             break;
                         case 37:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_HUMAN_ACTOR_NAME;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
                             break;
                         case 38:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_ASSIGNED_INDEX;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
                             break;
                         case 39:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_ASSIGNED_DATA;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
                             break;
                         case 40:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.HUMAN_ACTOR_NAME_IS_ALREADY_EXIST;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
                             break;
                         case 41:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.SEND_PACKET_AMOUNT_EXCEPTION_ERROR;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
                             break;
                         case 42:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_APGREE_DATA;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
                             break;
                         case 43:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.IS_NOT_THE_ZERO_AMOUNT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
                             break;
                         case 44:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DIFFERENT_EACH_DATA;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
                             break;
                         case 45:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.STAT_ADD_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
                             break;
                         case 46:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.PLAN_ADD_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
                             break;
                         case 47:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.TBAL_ITEM_ADD_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
                             break;
                         case 48:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.TBAL_BASE_ADD_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
                             break;
                         case 49:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.TBAL_STATUS_ADD_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
                             break;
                         case 50:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.TBAL_APPEARANCE_ADD_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
                             break;
                         case 51:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.MAX_FRIEND_LIMIT_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
                             break;
                         case 52:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.MAX_BLACKLIST_LIMIT_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
                             break;
                         case 53:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_IN_SHOPPING_BASKET;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
                             break;
                         case 54:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.FULL_OF_SHOPPING_BASKET;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
                             break;
                         case 55:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.EXIST_CURRENT_ITEMTYPE_AGAIN;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
                             break;
                         case 56:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_CURRENT_ITEMTYPE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
                             break;
                         case 57:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_ITEM_IN_CART;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
                             break;
                         case 58:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.THERE_IS_NOT_ITEM_IN_CART;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
                             break;
                         case 59:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_SAME_CONTENT_SERVICE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
                             break;
                         case 60:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_SEARCH_USER_STATE_INFO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
                             break;
                         case 61:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CASH_ITEM_LIST_IS_EMPTY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
                             break;
                         case 62:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_NEKCASH;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
                             break;
                         case 63:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DENY_BY_INVENTORY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
                             break;
                         case 64:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DENY_SELL_OVERWEIGHT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
                             break;
                         case 65:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_STORAGE_OBJECT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
                             break;
                         case 66:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_STORAGE_HASBEEN_OPENED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
                             break;
                         case 67:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DENY_DEPOSIT_OVERWEIGHT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
                             break;
                         case 68:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DUPLICATE_ITEM_UID;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
                             break;
                         case 69:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_ITEM;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
                             break;
                         case 70:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_ITEM_IN_INVENTORY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
                             break;
                         case 71:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANT_DROP_ITEM;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
                             break;
                         case 72:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANT_USE_ITEM;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
                             break;
                         case 73:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.LIMIT_LEVEL_GENDER_REPUTATION;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
                             break;
                         case 74:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_USE_WINDOWS_SLOT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
                             break;
                         case 75:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.TAKE_ITEM_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.DEPOT_FULL;
                             break;
                         case 76:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.THERE_IS_NOT_ITEM_TO_TAKE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
                             break;
                         case 77:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_USE_WINDOWS_SLOT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.DO_CREATE_PC;
                             break;
                         case 78:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.THERE_IS_NOT_WEAPON_TO_TAKE_OFF;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
                             break;
                         case 79:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.TAKE_OFF_ITEM_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
                             break;
                         case 80:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_USE_ITEM;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
                             break;
                         case 81:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_REBIRTH_LEVEL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
                             break;
                         case 82:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_HAS_GUILD;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
                             break;
                         case 83:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ERROR_ONE_MOMTH_JOIN_GUILD;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.END_EVENT_TIME;
                             break;
                         case 84:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_LEVEL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
                             break;
                         case 85:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_GENDER;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
                             break;
                         case 86:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_CHANNEL_INDEX;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
                             break;
                         case 87:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_GUILD_RIGHT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
                             break;
                         case 88:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_CONTAIN_GUILD_RIGHT_NUMBER;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
                             break;
                         case 89:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_CORRECT_CONTAIN_GRIGHT_VALUE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
                             break;
                         case 90:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_GUILD_RIGHT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
                             break;
                         case 91:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_RIGHT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
                             break;
                         case 92:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.LACK_CONTENTS_DATA;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
                             break;
                         case 93:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_CORRECTION_VALUE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
                             break;
                         case 94:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.LEVEL_REWARD_ALREADY_X;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
                             break;
                         case 95:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.LEVEL_REWARD_LACK_AMOUNT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
                             break;
                         case 96:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.LISTWARP_LACK_CONDITION;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
                             break;
                         case 97:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.LISTWARP_INVALID;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
                             break;
                         case 98:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_RIDING_TARGET;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
                             break;
                         case 99:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NO_RIDING_TARGET;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
                             break;
                         case 100:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_REQUSET_PLAYER;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.FOOD_FULL;
                             break;
                         case 101:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_LEGNDCARD_IS_USED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
                             break;
                         case 102:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CHANGE_CHANNEL_CANCEL_REMAIN_TOWNPORTAL_COUNT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
                             break;
                         case 103:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_HOME_POINT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
                             break;
                         case 104:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_GOLD;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
                             break;
                         case 105:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANT_CREATE_GUILD_LACK_LEVEL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
                             break;
                         case 106:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.HUMAN_IS_MOVING_GUILD;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
                             break;
                         case 107:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.AS_CHARGE_NOT_ENOUGH_CASH;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
                             break;
                         case 108:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.AS_CANT_DETERMINE_REASON;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
                             break;
                         case 109:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.IS_ALREADY_AUTOSERVICER;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
                             break;
                         case 110:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.IN_AUTOSERVICING;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
                             break;
                         case 111:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.IS_TAX_AVOIDANCE_MAP;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
                             break;
                         case 112:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DOESNT_ENOUGH_TAX_MONEY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
                             break;
                         case 113:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DOESNT_ENOUGH_INCOMETAX_MONEY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
                             break;
                         case 114:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAILED_TO_PAY_INCOMETAX;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
                             break;
                         case 115:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CHAR_CREATE_FAILED_MAX_CHARACTER_CREATED_ON_A_ACCOUNT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
                             break;
                         case 116:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.AS_CANT_DETERMINE_FEE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
                             break;
                         case 117:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.SILVERTRADE_TICKET_OVERTIME;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
                             break;
                         case 118:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ILLEGAL_TRADE_MONEY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
                             break;
                         case 119:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.PKLIMIT_MAP;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
                             break;
                         case 120:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.SAFEZONE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
                             break;
                         case 121:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.PK_ZERO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
                             break;
                         case 122:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.SERVICE_NOT_READY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
                             break;
                         case 123:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.GM_FORBIDDEN;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
                             break;
                         case 124:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.TRADE_BLOCK;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
                             break;
                         case 125:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.PK_STOP;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
                             break;
                         case 126:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.AS_AUTOPAYMENT_ENOUGH_CASH;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
                             break;
                         case 127:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NO_REVIVALPLACE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
                             break;
                         case 128:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CASHBUY_FAIL_ALREADY_HAS_LEVEL_X;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
                             break;
                         case 129:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CASHBUY_FAIL_UNSATISFY_CONDITION;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
                             break;
                         case 130:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CASHBUY_FAIL_EXPIRE_DATE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
                             break;
                         case 131:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_WALKING;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
                             break;
                         case 132:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANT_DETERMINE_ITEM_WEIGHT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
                             break;
                         case 133:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INTERPLAY_EXCEPTION;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
                             break;
                         case 134:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CASHBUY_FAIL_CANT_PARTY_GIFT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
                             break;
                         case 135:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CASHBUY_FAIL_CANT_GIFT_OTHERSEX;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
                             break;
                         case 136:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CASHBUY_FAIL_CANT_GIFT_LACK_LEVEL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
                             break;
                         case 137:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CASHBUY_FAIL_CANT_USE_MULTI_SAME_CATEGORY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
                             break;
                         case 138:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.MISMATCH_INPUTDATA_EXIST_JOBTICKET;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
                             break;
                         case 139:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ISUSED_JOBTICKET_EXIST_STATUS;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
                             break;
                         case 140:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_USED_BIG_SLOTITEM;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
                             break;
                         case 141:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CASH_ITEM_MAKE_FAIL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
                             break;
                         case 142:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.HACKSCAM_IDENTIFY_EXCEPTION;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
                             break;
                         case 143:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.LIFE_EXHAUSTION;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
                             break;
                         case 144:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.WAIT_AND_TRY_AGAIN;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
                             break;
                         case 145:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANT_USE_ITEM_UNDER_LEVEL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
                             break;
                         case 146:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANT_USE_ITEM_UNDER_LIFE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
                             break;
                         case 147:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_MERCHANT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
                             break;
                         case 148:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ITEMBOX_ALREADY_OPENED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
                             break;
                         case 149:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_FRIEND;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
                             break;
                         case 150:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.SEAL_ITEM_OVER_PERLIMITE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
                             break;
                         case 151:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.MAX_TEAM_LIMIT_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
                             break;
                         case 152:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.VARIABLE_ISNOT_META;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
                             break;
                         case 153:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.QUEST_VARIABLE_ISNOT_USE_HUMAN_VALUE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
                             break;
                         case 154:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ITEM_COMBINE_FIAL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
                             break;
                         case 155:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.BIG_ITEM_UID_NOT_FOUND;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_PCID;
                             break;
                         case 156:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_USED_ITEMMALL_SLOT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
                             break;
                         case 157:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANT_MOVE_AREA_BY_SLAVE_EQUIPMENT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
                             break;
                         case 158:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.SYNCPOINT_NOT_ENOUGH;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
                             break;
                         case 159:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.EMPLOYLIST_FULL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
                             break;
                         case 160:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.RENTED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
                             break;
                         case 161:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_TARGET;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
                             break;
                         case 162:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_SITUATION;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
                             break;
                         case 163:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_TARGET;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
                             break;
                         case 164:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DONTTAKE_RENTFEE_OVERLIMIT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
                             break;
                         case 165:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANT_RENT_OWNITEM;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
                             break;
                         case 166:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.OVERWEIGHT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
                             break;
                         case 167:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANT_WITH_INVENTORYITEM;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
                             break;
                         case 168:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.VITAL_FULL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_VISITOR;
                             break;
                         case 169:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_MASTER;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
                             break;
                         case 170:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FULL_MASTER_SAVE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
                             break;
                         case 171:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_CHANGABLE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
                             break;
                         case 172:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAIL_RAPAID;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
                             break;
                         case 173:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.UNDER_LIMIT_MIN_MONEY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
                             break;
                         case 174:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.OVER_LIMIT_MAX_MONEY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
                             break;
                         case 175:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_MONEY_SOURCE_INFO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVENTORY_FULL;
                             break;
                         case 176:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_GUILDMASTER;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
                             break;
                         case 177:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.OUT_OF_RANGE_SALE_PRICE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.LAND_FULL;
                             break;
                         case 178:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.OUT_OF_RANGE_UG_SALE_PRICE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
                             break;
                         case 179:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.OUT_OF_RANGE_BIGGAMBLE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
                             break;
                         case 180:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INGRDIENT_QUANTITY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
                             break;
                         case 181:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANT_NOW_MELTS;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
                             break;
                         case 182:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.USING_SLOT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
                             break;
                         case 183:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_USABLE_ONBATTLE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
                             break;
                         case 184:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_POSSIBLE_EMPTY_INGREDIENTS;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
                             break;
                         case 185:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DUPLICATED_ITEMUID;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
                             break;
                         case 186:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DUPLICATED_ITEMINDEX;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
                             break;
                         case 187:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_REPAIRABLE_ITEM;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
                             break;
                         case 188:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPAIRPRICE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
                             break;
                         case 189:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_REPAIRPRICE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
                             break;
                         case 190:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.REPAIR_FAIL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
                             break;
                         case 191:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_REQUIRE_REPAIR;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
                             break;
                         case 192:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.EXIST_RANKING_FAIL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
                             break;
                         case 193:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.EXIST_CURRENT_RANKINGTYPE_AGAIN;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
                             break;
                         case 194:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_CURRENT_RANKINGTYPE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
                             break;
                         case 195:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.EXIST_CURRENT_RANKINGTYPE_SLOT_AGAIN;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
                             break;
                         case 196:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_RANKING;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
                             break;
                         case 197:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SPACE_FOR_RANKING_SLOT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
                             break;
                         case 198:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.PACKET_THROTTLE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
                             break;
                         case 199:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.SAME_USER_LOGIN;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
                             break;
                         case 200:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.TARGET_SAME_USER_LOGIN;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
                             break;
                         case 201:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.IMMOVABLE_ITEM_ATREPAIR;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
                             break;
                         case 202:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_GIFTCON;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
                             break;
                         case 203:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_PARAMETER;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
                             break;
                         case 204:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_SELL_ITEM_BINDED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
                             break;
                         case 205:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.HASNT_JOBTICKET;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
                             break;
                         case 206:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.WRONG_BATTLE_STATUS;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
                             break;
                         case 207:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.BATTLE_STATUS_MISMATCH;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
                             break;
                         case 208:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_MASTER_HAS_BATTLESTATUS;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
                             break;
                         case 209:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_MASTER_HAS_PARTY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
                             break;
                         case 210:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EMPTY_AT_BATTLEROOM;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
                             break;
                         case 211:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.MEMBER_NOT_GATHERED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
                             break;
                         case 212:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.EXIST_WORLDBOSSSESSION_AGAIN;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
                             break;
                         case 213:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_WORLDBOSSSESSION;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
                             break;
                         case 214:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.WORLDBOSSSESSION_IS_FULL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
                             break;
                         case 215:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_WORLDBOSSSESSION_USER;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
                             break;
                         case 216:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.LACK_OF_ITEM;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
                             break;
                         case 217:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.LACK_DAY_OF_ITEM;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
                             break;
                         case 218:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.EXIST_CASH_USE_REPUTATIONPOINT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
                             break;
                         case 219:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MIN_REPUTATIONPOINT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
                             break;
                         case 220:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.OVER_MAX_REPUTATIONPOINT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
                             break;
                         case 221:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DAY_DURATION_LIMIT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
                             break;
                         case 222:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_ENCOUNTERITEM_INDEX;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
                             break;
                         case 223:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_SLOTATTR_ACTION;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
                             break;
                         case 224:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.EXIST_SEARCHCONDITION_AGAIN;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
                             break;
                         case 225:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_SEARCHCONDITION;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
                             break;
                         case 226:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.EXIST_SEARCHFRIENDLIST_AGAIN;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
                             break;
                         case 227:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_SEARCHFRIENDLIST;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
                             break;
                         case 228:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_LEVEL_TO_CREATE_GUILD;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
                             break;
                         case 229:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.LACK_DAY_DURATION_LIMIT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
                             break;
                         case 230:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ALLOW_MAP;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
                             break;
                         case 231:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_SENDITEM_PARAMETER;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
                             break;
                         case 232:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.SENDITEM_PERIOD_DOESNT_PASS;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
                             break;
                         case 233:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_USER_SEARCHED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
                             break;
                         case 234:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.SAME_TRIBEUID_WHEN_MERGERD_ITEM;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
                             break;
                         case 235:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_MATCHED_TRIBEUID_WHEN_MERGED_ITEM;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
                             break;
                         case 236:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.SERVER_NOTLOAD_HOTSPOT_TABLE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
                             break;
                         case 237:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.MONSTERCAPTURE_DONT_CONDITION_TARGET;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
                             break;
                         case 238:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.MONSTERCAPTURE_USEITEM_IS_NOT_POSSIBLE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
                             break;
                         case 239:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_ADMISSION_TICKET;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NPC_FULL;
                             break;
                         case 240:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_ADMISSION_INFO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
                             break;
                         case 241:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_ORG_ADMISSION_INFO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
                             break;
                         case 242:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_LIMIT_USER_COUNT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
                             break;
                         case 243:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_HUNTINGQUEUE_INFO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
                             break;
                         case 244:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_QUEUE_NUMBER;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
                             break;
                         case 245:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_DELIVERED_CALL_INFO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
                             break;
                         case 246:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.TICKET_INCLUDE_ADIMISSION_INFO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
                             break;
                         case 247:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.REENTRANCE_PERIOD_ARE_NOT_PASS;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
                             break;
                         case 248:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_ATTR_INFO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
                             break;
                         case 249:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_EVENT_WITH_GIFTCODE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
                             break;
                         case 250:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.LACK_DAY_GIFTCODE_EXPIRED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.RESOURCES_FULL;
                             break;
                         case 251:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SPACE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
                             break;
                         case 252:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAIL_TO_DELETE_DATA;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
                             break;
                         case 253:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.MULTI_INSTIZONE_JOIN_FAIL_HAS_INST_USER;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.RESTRICTION_USER;
                             break;
                         case 254:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.MULTI_INSTIZONE_JOIN_FAIL_HAS_PARTY_CHIEF;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
                             break;
                         case 255:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_INVALID_EVENTGIFTCODE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.SAME_PC;
                             break;
                         case 256:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_INST_INFO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.SAME_USER;
                             break;
                         case 257:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAIL_TO_CREATE_INSTANCEZONE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.SERVER_FULL;
                             break;
                         case 258:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAIL_TO_JOIN_INSTANCEZONE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
                             break;
                         case 259:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAIL_TO_LEAVE_INSTANCEZONE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.SITE_FULL;
                             break;
                         case 260:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.EXPIRED_WAITTIME_JOIN;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
                             break;
                         case 261:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DIVIDED_SENDITEM_QSNAME;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
                             break;
                         case 262:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_VALID_PASSKEY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
                             break;
                         case 263:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_HAS_BATTLEMODE_STATUS;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
                             break;
                         case 264:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DALY_ACCOUNT_EXCEPTION;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
                             break;
                         case 265:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DONATION_FAILED;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
                             break;
                         case 266:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.DONATION_MONEY_IS_NOT_EXIST;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
                             break;
                         case 267:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.TOWN_PC_DATA_LIST_IS_NOT_EXIST;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
                             break;
                         case 268:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.TARGET_PCDATA_IS_FULL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
                             break;
                         case 269:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_HOME_CHANNEL_PARTY_DATA;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
                             break;
                         case 270:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_TOWN_PERSONAL_DATA_LIST;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
                             break;
                         case 271:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.FULL_OF_TOWN_PERSONAL_DATA;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
                             break;
                         case 272:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_DEPOSITED_TODAY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
                             break;
                         case 273:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_MOVEMAP_INFO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
                             break;
                         case 274:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_PRIORITY_PETINDEX_WHEN_TAKEONOFF_AUTOSUPPLY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
                             break;
                         case 275:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_PACKET_PHASE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
                             break;
                         case 276:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.COMPOSEMAIL_INCLUDE_CHECKTIME;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
                             break;
                         case 277:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_COMPOSE_MAIL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
                             break;
                         case 278:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAIL_CERTIFICATE_COMPOSE_MAIL;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
                             break;
                         case 279:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.COMPOSE_MEMO_COUNT_MAX_OVER;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
                             break;
                         case 280:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.COMPOSE_MEMO_COUNT_0;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
                             break;
                         case 281:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.PC_RESULT_ERROR;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
                             break;
                         case 282:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.WAITINGPARTY_NOT_EXIST;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
                             break;
                         case 283:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.INSTMAP_NOT_FOUND;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
                             break;
                         case 284:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.PARTYSTATE_NOT_REJECT_STATE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
                             break;
                         case 285:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.PARTYREQ_CLOSE_ONMEMBERINFO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
                             break;
                         case 286:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.PARTYREQ_REMOVE_PARTYUSERINFO;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
                             break;
                         case 287:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.FAIL_REDIS_QUERY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
                             break;
                         case 288:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.AD_BALANCE;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
                             break;
                         case 289:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.AD_PAY;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
                             break;
                         case 290:
-                            oErrorCode = global::ZenriLix.ContentsErrorCode.AD_EVENT;
+                            oErrorCode = global::ZenriLix.ContentsErrorCode.RUBIT_FULL;
                             break;
                         // Any number outside the mapped set throws through ThrowEnumException. A
                         // code the enum does not list fails the whole read, and is never stored as

@@ -17,7 +17,7 @@ public sealed partial class ZalviTorSerializer: TypeModel {
       ThrowUnexpectedSubtype(typeof (GCFriendRecommendListAnsPacket), ((object) obj).GetType());
     ContentsErrorCode errorCode = obj.ErrorCode;
     // CE_UNKNOWN is never written, so a reader sees the field as absent.
-    if ((errorCode) != ContentsErrorCode.CE_UNKNOWN) {
+    if ((errorCode) != ContentsErrorCode.SUCCESS) {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       int value = (int) errorCode;
       // Values outside -1..290 throw instead of being written.

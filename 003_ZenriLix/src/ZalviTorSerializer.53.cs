@@ -53,880 +53,880 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					source.ThrowEnumException(typeof(ContentsErrorCode), num);
 					break;
 				case -1:
-					contentsErrorCode = ContentsErrorCode.상대방길드에길드넘있음;
+					contentsErrorCode = ContentsErrorCode.UNKNOWN;
 					break;
 				case 0:
-					contentsErrorCode = ContentsErrorCode.성공;
+					contentsErrorCode = ContentsErrorCode.SUCCESS;
 					break;
 				case 1:
-					contentsErrorCode = ContentsErrorCode.리더길드있음;
+					contentsErrorCode = ContentsErrorCode.INVALID_GAME_SERVER_STATE;
 					break;
 				case 2:
-					contentsErrorCode = ContentsErrorCode.길드리더아님;
+					contentsErrorCode = ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
 					break;
 				case 3:
-					contentsErrorCode = ContentsErrorCode.기여도가모자람;
+					contentsErrorCode = ContentsErrorCode.COMMON_INVALID_VALUE;
 					break;
 				case 4:
-					contentsErrorCode = ContentsErrorCode.길드마스터가아님;
+					contentsErrorCode = ContentsErrorCode.COMMON_INVALID_COMMAND;
 					break;
 				case 5:
-					contentsErrorCode = ContentsErrorCode.길드를찾지못함;
+					contentsErrorCode = ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
 					break;
 				case 6:
-					contentsErrorCode = ContentsErrorCode.길드가없음;
+					contentsErrorCode = ContentsErrorCode.COMMON_ALREADY_EXISTS;
 					break;
 				case 7:
-					contentsErrorCode = ContentsErrorCode.소속길드가없음;
+					contentsErrorCode = ContentsErrorCode.COMMON_MAX_VALUE_OVER;
 					break;
 				case 8:
-					contentsErrorCode = ContentsErrorCode.길드이름이정확하지않음;
+					contentsErrorCode = ContentsErrorCode.COMMON_INVALID_TABLE_ID;
 					break;
 				case 9:
-					contentsErrorCode = ContentsErrorCode.길드리더가없음;
+					contentsErrorCode = ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
 					break;
 				case 10:
-					contentsErrorCode = ContentsErrorCode.리더가길드에가입해있음;
+					contentsErrorCode = ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
 					break;
 				case 11:
-					contentsErrorCode = ContentsErrorCode.가입신청이중복됨;
+					contentsErrorCode = ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
 					break;
 				case 12:
-					contentsErrorCode = ContentsErrorCode.멤버가맥스치를찼음;
+					contentsErrorCode = ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
 					break;
 				case 13:
-					contentsErrorCode = ContentsErrorCode.멤버가눈팅이길드에가입중;
+					contentsErrorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
 					break;
 				case 14:
-					contentsErrorCode = ContentsErrorCode.리더가길드설정할레벨이작음;
+					contentsErrorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
 					break;
 				case 15:
-					contentsErrorCode = ContentsErrorCode.인원부족;
+					contentsErrorCode = ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
 					break;
 				case 16:
-					contentsErrorCode = ContentsErrorCode.레벨부족;
+					contentsErrorCode = ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
 					break;
 				case 17:
-					contentsErrorCode = ContentsErrorCode.가입기록이없음;
+					contentsErrorCode = ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
 					break;
 				case 18:
-					contentsErrorCode = ContentsErrorCode.거절메시지없음;
+					contentsErrorCode = ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
 					break;
 				case 19:
-					contentsErrorCode = ContentsErrorCode.가입신청한유저가없음;
+					contentsErrorCode = ContentsErrorCode.ALREADY_DELETE_FRIEND;
 					break;
 				case 20:
-					contentsErrorCode = ContentsErrorCode.길드탈퇴신청상태가아님;
+					contentsErrorCode = ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
 					break;
 				case 21:
-					contentsErrorCode = ContentsErrorCode.길드탈퇴신청중;
+					contentsErrorCode = ContentsErrorCode.ALREADY_DISPATCHED_NPC;
 					break;
 				case 22:
-					contentsErrorCode = ContentsErrorCode.가입신청중;
+					contentsErrorCode = ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
 					break;
 				case 23:
-					contentsErrorCode = ContentsErrorCode.이전길드가입신청기간이지남;
+					contentsErrorCode = ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
 					break;
 				case 24:
-					contentsErrorCode = ContentsErrorCode.글을쓸권한이없음;
+					contentsErrorCode = ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
 					break;
 				case 25:
-					contentsErrorCode = ContentsErrorCode.횟수초과;
+					contentsErrorCode = ContentsErrorCode.ALREADY_ENTERED_BATTLE;
 					break;
 				case 26:
-					contentsErrorCode = ContentsErrorCode.소속길드가멤버가아님;
+					contentsErrorCode = ContentsErrorCode.ALREADY_FRIEND;
 					break;
 				case 27:
-					contentsErrorCode = ContentsErrorCode.소속길드가상대길드에게전쟁중;
+					contentsErrorCode = ContentsErrorCode.ALREADY_HAVE_GUILD;
 					break;
 				case 28:
-					contentsErrorCode = ContentsErrorCode.소속길드가상대길드에게전쟁신청중;
+					contentsErrorCode = ContentsErrorCode.ALREADY_MAX_GRADE;
 					break;
 				case 29:
-					contentsErrorCode = ContentsErrorCode.전쟁길드인원없음;
+					contentsErrorCode = ContentsErrorCode.ALREADY_MAX_LEVEL;
 					break;
 				case 30:
-					contentsErrorCode = ContentsErrorCode.최대길드인원12명체크실패;
+					contentsErrorCode = ContentsErrorCode.ALREADY_OPENED_SITE;
 					break;
 				case 31:
-					contentsErrorCode = ContentsErrorCode.전쟁신청시간이아님;
+					contentsErrorCode = ContentsErrorCode.ALREADY_PROCESSED;
 					break;
 				case 32:
-					contentsErrorCode = ContentsErrorCode.전쟁에참전중인길드;
+					contentsErrorCode = ContentsErrorCode.ALREADY_READ_MAIL;
 					break;
 				case 33:
-					contentsErrorCode = ContentsErrorCode.상대방길드가전쟁참가불능;
+					contentsErrorCode = ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
 					break;
 				case 34:
-					contentsErrorCode = ContentsErrorCode.전쟁신청길드수초과;
+					contentsErrorCode = ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
 					break;
 				case 35:
-					contentsErrorCode = ContentsErrorCode.길드꿈씨에게가입신청중;
+					contentsErrorCode = ContentsErrorCode.ALREADY_SUPPORTED;
 					break;
 				case 36:
-					contentsErrorCode = ContentsErrorCode.쿨타임이다;
+					contentsErrorCode = ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
 					break;
 				case 37:
-					contentsErrorCode = ContentsErrorCode.공개된공지가너무길다;
+					contentsErrorCode = ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
 					break;
 				case 38:
-					contentsErrorCode = ContentsErrorCode.운영자권한;
+					contentsErrorCode = ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
 					break;
 				case 39:
-					contentsErrorCode = ContentsErrorCode.비공개된공지가너무길다;
+					contentsErrorCode = ContentsErrorCode.BUILDING_NOT_EXISTS;
 					break;
 				case 40:
-					contentsErrorCode = ContentsErrorCode.가맹요청은1길드에1일최대7;
+					contentsErrorCode = ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
 					break;
 				case 41:
-					contentsErrorCode = ContentsErrorCode.가맹길드수초과;
+					contentsErrorCode = ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
 					break;
 				case 42:
-					contentsErrorCode = ContentsErrorCode.대응전쟁은1길드에1일최대7;
+					contentsErrorCode = ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
 					break;
 				case 43:
-					contentsErrorCode = ContentsErrorCode.대응전쟁수초과;
+					contentsErrorCode = ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
 					break;
 				case 44:
-					contentsErrorCode = ContentsErrorCode.자신의길드에게는선포지원불가;
+					contentsErrorCode = ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
 					break;
 				case 45:
-					contentsErrorCode = ContentsErrorCode.다른길드공성중;
+					contentsErrorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
 					break;
 				case 46:
-					contentsErrorCode = ContentsErrorCode.지원길드문주테스트실행중;
+					contentsErrorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
 					break;
 				case 47:
-					contentsErrorCode = ContentsErrorCode.문주테스트실행중;
+					contentsErrorCode = ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
 					break;
 				case 48:
-					contentsErrorCode = ContentsErrorCode.신청한상대가길드에가입되어있지않음;
+					contentsErrorCode = ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
 					break;
 				case 49:
-					contentsErrorCode = ContentsErrorCode.설명이너무김;
+					contentsErrorCode = ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
 					break;
 				case 50:
-					contentsErrorCode = ContentsErrorCode.전투길드;
+					contentsErrorCode = ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
 					break;
 				case 51:
-					contentsErrorCode = ContentsErrorCode.현재선포없음;
+					contentsErrorCode = ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
 					break;
 				case 52:
-					contentsErrorCode = ContentsErrorCode.가맹길드가아님;
+					contentsErrorCode = ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
 					break;
 				case 53:
-					contentsErrorCode = ContentsErrorCode.대응전쟁가능조건안맞음;
+					contentsErrorCode = ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
 					break;
 				case 54:
-					contentsErrorCode = ContentsErrorCode.가맹길드는전쟁신청불가;
+					contentsErrorCode = ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
 					break;
 				case 55:
-					contentsErrorCode = ContentsErrorCode.이미선포중임;
+					contentsErrorCode = ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
 					break;
 				case 56:
-					contentsErrorCode = ContentsErrorCode.이미지원중임;
+					contentsErrorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
 					break;
 				case 57:
-					contentsErrorCode = ContentsErrorCode.최대인원30;
+					contentsErrorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
 					break;
 				case 58:
-					contentsErrorCode = ContentsErrorCode.치트유저;
+					contentsErrorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
 					break;
 				case 59:
-					contentsErrorCode = ContentsErrorCode.기여도모자람;
+					contentsErrorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
 					break;
 				case 60:
-					contentsErrorCode = ContentsErrorCode.다른길드가문파전이벤트신청중;
+					contentsErrorCode = ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
 					break;
 				case 61:
-					contentsErrorCode = ContentsErrorCode.다른길드가문파전이벤트승인받음;
+					contentsErrorCode = ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
 					break;
 				case 62:
-					contentsErrorCode = ContentsErrorCode.다른길드가문파전이벤트입장중;
+					contentsErrorCode = ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
 					break;
 				case 63:
-					contentsErrorCode = ContentsErrorCode.이벤트신청시간이아님;
+					contentsErrorCode = ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
 					break;
 				case 64:
-					contentsErrorCode = ContentsErrorCode.이벤트신청이중복됨;
+					contentsErrorCode = ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
 					break;
 				case 65:
-					contentsErrorCode = ContentsErrorCode.이벤트신청이너무빠름;
+					contentsErrorCode = ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
 					break;
 				case 66:
-					contentsErrorCode = ContentsErrorCode.상대방길드수초과;
+					contentsErrorCode = ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
 					break;
 				case 67:
-					contentsErrorCode = ContentsErrorCode.승인된신청이없음;
+					contentsErrorCode = ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
 					break;
 				case 68:
-					contentsErrorCode = ContentsErrorCode.전쟁신청되지않음;
+					contentsErrorCode = ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
 					break;
 				case 69:
-					contentsErrorCode = ContentsErrorCode.승인된전쟁이없음;
+					contentsErrorCode = ContentsErrorCode.CANT_USE_SCRIPT;
 					break;
 				case 70:
-					contentsErrorCode = ContentsErrorCode.이렌이에게이미가입함;
+					contentsErrorCode = ContentsErrorCode.CHATTING_CHANNEL_FULL;
 					break;
 				case 71:
-					contentsErrorCode = ContentsErrorCode.가맹길드가등록중임;
+					contentsErrorCode = ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
 					break;
 				case 72:
-					contentsErrorCode = ContentsErrorCode.승인된가맹이없음;
+					contentsErrorCode = ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
 					break;
 				case 73:
-					contentsErrorCode = ContentsErrorCode.이미가맹중임;
+					contentsErrorCode = ContentsErrorCode.CREATED_CSV_FILE;
 					break;
 				case 74:
-					contentsErrorCode = ContentsErrorCode.상대방길드가선포중임;
+					contentsErrorCode = ContentsErrorCode.DELETED_CHARACTER;
 					break;
 				case 75:
-					contentsErrorCode = ContentsErrorCode.문선맵에서는길드이용불가;
+					contentsErrorCode = ContentsErrorCode.DEPOT_FULL;
 					break;
 				case 76:
-					contentsErrorCode = ContentsErrorCode.리더확인필요;
+					contentsErrorCode = ContentsErrorCode.DIFFERENT_FACTION;
 					break;
 				case 77:
-					contentsErrorCode = ContentsErrorCode.강퇴이름을확인해라;
+					contentsErrorCode = ContentsErrorCode.DO_CREATE_PC;
 					break;
 				case 78:
-					contentsErrorCode = ContentsErrorCode.리더는아빠할수없음;
+					contentsErrorCode = ContentsErrorCode.DO_NOT_CLEAR_STAGE;
 					break;
 				case 79:
-					contentsErrorCode = ContentsErrorCode.아빠할길드이름확인필;
+					contentsErrorCode = ContentsErrorCode.DONT_HAVE_GUILD;
 					break;
 				case 80:
-					contentsErrorCode = ContentsErrorCode.아빠할사람이리더가아님;
+					contentsErrorCode = ContentsErrorCode.DONT_HAVE_LAND;
 					break;
 				case 81:
-					contentsErrorCode = ContentsErrorCode.리더아니므로지정불가;
+					contentsErrorCode = ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
 					break;
 				case 82:
-					contentsErrorCode = ContentsErrorCode.리더교체전에닉넴확인;
+					contentsErrorCode = ContentsErrorCode.DUPLICATE_GUILD_NAME;
 					break;
 				case 83:
-					contentsErrorCode = ContentsErrorCode.리더교체후에닉넴확인;
+					contentsErrorCode = ContentsErrorCode.END_EVENT_TIME;
 					break;
 				case 84:
-					contentsErrorCode = ContentsErrorCode.지원대상길드이름오류;
+					contentsErrorCode = ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
 					break;
 				case 85:
-					contentsErrorCode = ContentsErrorCode.지원대상길드를찾지못함;
+					contentsErrorCode = ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
 					break;
 				case 86:
-					contentsErrorCode = ContentsErrorCode.선포된길드아님;
+					contentsErrorCode = ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
 					break;
 				case 87:
-					contentsErrorCode = ContentsErrorCode.잘못된지원자;
+					contentsErrorCode = ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
 					break;
 				case 88:
-					contentsErrorCode = ContentsErrorCode.리더길드가없음;
+					contentsErrorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
 					break;
 				case 89:
-					contentsErrorCode = ContentsErrorCode.선포길드가게시판6일경과;
+					contentsErrorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
 					break;
 				case 90:
-					contentsErrorCode = ContentsErrorCode.지원길드아님;
+					contentsErrorCode = ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
 					break;
 				case 91:
-					contentsErrorCode = ContentsErrorCode.선포시간이아님;
+					contentsErrorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
 					break;
 				case 92:
-					contentsErrorCode = ContentsErrorCode.철회시간이아님;
+					contentsErrorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
 					break;
 				case 93:
-					contentsErrorCode = ContentsErrorCode.철회취소시간이아님;
+					contentsErrorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
 					break;
 				case 94:
-					contentsErrorCode = ContentsErrorCode.리더가맥스치6을초과;
+					contentsErrorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
 					break;
 				case 95:
-					contentsErrorCode = ContentsErrorCode.강퇴취소시간이아님;
+					contentsErrorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
 					break;
 				case 96:
-					contentsErrorCode = ContentsErrorCode.강퇴당한길드가아님;
+					contentsErrorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
 					break;
 				case 97:
-					contentsErrorCode = ContentsErrorCode.강퇴길드의문원아님;
+					contentsErrorCode = ContentsErrorCode.FAIL_VERIFY_CASHITEM;
 					break;
 				case 98:
-					contentsErrorCode = ContentsErrorCode.대응전쟁철회신청중;
+					contentsErrorCode = ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
 					break;
 				case 99:
-					contentsErrorCode = ContentsErrorCode.대응전쟁철회신청가능한조건아님;
+					contentsErrorCode = ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
 					break;
 				case 100:
-					contentsErrorCode = ContentsErrorCode.대응전쟁철회취소가능한조건아님;
+					contentsErrorCode = ContentsErrorCode.FOOD_FULL;
 					break;
 				case 101:
-					contentsErrorCode = ContentsErrorCode.대응전쟁철회시간이아님;
+					contentsErrorCode = ContentsErrorCode.FOOD_RESOURCES_FULL;
 					break;
 				case 102:
-					contentsErrorCode = ContentsErrorCode.대응전쟁철회취소시간이아님;
+					contentsErrorCode = ContentsErrorCode.FRIEND_LIST_FULL;
 					break;
 				case 103:
-					contentsErrorCode = ContentsErrorCode.선포전쟁시간이아님;
+					contentsErrorCode = ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
 					break;
 				case 104:
-					contentsErrorCode = ContentsErrorCode.지원길드상태이상;
+					contentsErrorCode = ContentsErrorCode.GUILD_MEMBER_IS_FULL;
 					break;
 				case 105:
-					contentsErrorCode = ContentsErrorCode.리더가바로전날30시이전에가입;
+					contentsErrorCode = ContentsErrorCode.HAVE_TO_HARVEST;
 					break;
 				case 106:
-					contentsErrorCode = ContentsErrorCode.리더가바로전날30시이후에가입;
+					contentsErrorCode = ContentsErrorCode.INCLUDE_DEAD_NPC;
 					break;
 				case 107:
-					contentsErrorCode = ContentsErrorCode.선포가능시간이아님;
+					contentsErrorCode = ContentsErrorCode.INVALID_BUILDING_LEVEL;
 					break;
 				case 108:
-					contentsErrorCode = ContentsErrorCode.짝꿍길드어덕;
+					contentsErrorCode = ContentsErrorCode.INVALID_CASHDATA;
 					break;
 				case 109:
-					contentsErrorCode = ContentsErrorCode.이웃길드쿨타임중;
+					contentsErrorCode = ContentsErrorCode.INVALID_CASHITEM_DATA;
 					break;
 				case 110:
-					contentsErrorCode = ContentsErrorCode.대표가맹길드이름이틀림;
+					contentsErrorCode = ContentsErrorCode.INVALID_CASHITEM_ID;
 					break;
 				case 111:
-					contentsErrorCode = ContentsErrorCode.승인된길드가없음;
+					contentsErrorCode = ContentsErrorCode.INVALID_CHANNEL;
 					break;
 				case 112:
-					contentsErrorCode = ContentsErrorCode.마스터확인필요;
+					contentsErrorCode = ContentsErrorCode.INVALID_CLEAR_LEVEL;
 					break;
 				case 113:
-					contentsErrorCode = ContentsErrorCode.초기화시간이아님;
+					contentsErrorCode = ContentsErrorCode.INVALID_COST_TYPE;
 					break;
 				case 114:
-					contentsErrorCode = ContentsErrorCode.접속해있는길드원이아님;
+					contentsErrorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
 					break;
 				case 115:
-					contentsErrorCode = ContentsErrorCode.파티신청을받았을때같은길드원아님;
+					contentsErrorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
 					break;
 				case 116:
-					contentsErrorCode = ContentsErrorCode.보상시간은26일까지;
+					contentsErrorCode = ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
 					break;
 				case 117:
-					contentsErrorCode = ContentsErrorCode.신청한사람이길드에가입되어있지않음;
+					contentsErrorCode = ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
 					break;
 				case 118:
-					contentsErrorCode = ContentsErrorCode.전쟁길드점수미달;
+					contentsErrorCode = ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
 					break;
 				case 119:
-					contentsErrorCode = ContentsErrorCode.측면대로신청한곳이길드인원충족못해서취소처리됨;
+					contentsErrorCode = ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
 					break;
 				case 120:
-					contentsErrorCode = ContentsErrorCode.정면대로신청한곳이길드점수미달로취소처리됨;
+					contentsErrorCode = ContentsErrorCode.INVALID_EQUIP_SLOT;
 					break;
 				case 121:
-					contentsErrorCode = ContentsErrorCode.준비시간이라승급불가능;
+					contentsErrorCode = ContentsErrorCode.INVALID_EVENT_ID;
 					break;
 				case 122:
-					contentsErrorCode = ContentsErrorCode.오리보낸문파가0인길드우선;
+					contentsErrorCode = ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
 					break;
 				case 123:
-					contentsErrorCode = ContentsErrorCode.점수가높은길드우선;
+					contentsErrorCode = ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
 					break;
 				case 124:
-					contentsErrorCode = ContentsErrorCode.신청인원이가득찬길드우선;
+					contentsErrorCode = ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
 					break;
 				case 125:
-					contentsErrorCode = ContentsErrorCode.길드신청유저수가가득찬길드;
+					contentsErrorCode = ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
 					break;
 				case 126:
-					contentsErrorCode = ContentsErrorCode.하급길드준전쟁승자;
+					contentsErrorCode = ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
 					break;
 				case 127:
-					contentsErrorCode = ContentsErrorCode.보라파티신청못함;
+					contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
 					break;
 				case 128:
-					contentsErrorCode = ContentsErrorCode.강제파티해체실시함;
+					contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
 					break;
 				case 129:
-					contentsErrorCode = ContentsErrorCode.보라맵에서파티신청못함;
+					contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
 					break;
 				case 130:
-					contentsErrorCode = ContentsErrorCode.전날의명부가없음;
+					contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
 					break;
 				case 131:
-					contentsErrorCode = ContentsErrorCode.문파전대표길드가아님;
+					contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
 					break;
 				case 132:
-					contentsErrorCode = ContentsErrorCode.대응전쟁을할수있는길드상태가아님;
+					contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
 					break;
 				case 133:
-					contentsErrorCode = ContentsErrorCode.다른길드와짝꿍이돼있음;
+					contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
 					break;
 				case 134:
-					contentsErrorCode = ContentsErrorCode.잘못된보라룸번호;
+					contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
 					break;
 				case 135:
-					contentsErrorCode = ContentsErrorCode.보라룸없음;
+					contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
 					break;
 				case 136:
-					contentsErrorCode = ContentsErrorCode.보라룸비밀번호보냄;
+					contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
 					break;
 				case 137:
-					contentsErrorCode = ContentsErrorCode.비밀번호는6자이하;
+					contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
 					break;
 				case 138:
-					contentsErrorCode = ContentsErrorCode.보라룸입장신청이없음;
+					contentsErrorCode = ContentsErrorCode.INVALID_ITEM_AMOUNT;
 					break;
 				case 139:
-					contentsErrorCode = ContentsErrorCode.방장만보라룸허용가능;
+					contentsErrorCode = ContentsErrorCode.INVALID_ITEM_STAT_DATA;
 					break;
 				case 140:
-					contentsErrorCode = ContentsErrorCode.마스터는꿈씨가입신청불가;
+					contentsErrorCode = ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
 					break;
 				case 141:
-					contentsErrorCode = ContentsErrorCode.아이디를잘못입력하셨습니다;
+					contentsErrorCode = ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
 					break;
 				case 142:
-					contentsErrorCode = ContentsErrorCode.신청이0인곳은준보라선정안함;
+					contentsErrorCode = ContentsErrorCode.INVALID_ITEM_LEVEL;
 					break;
 				case 143:
-					contentsErrorCode = ContentsErrorCode.전날에전쟁신청안함;
+					contentsErrorCode = ContentsErrorCode.INVALID_ITEM_ID;
 					break;
 				case 144:
-					contentsErrorCode = ContentsErrorCode.경계대건설신청오류;
+					contentsErrorCode = ContentsErrorCode.INVALID_INVASION_ATTACKER;
 					break;
 				case 145:
-					contentsErrorCode = ContentsErrorCode.건설이제한된영지;
+					contentsErrorCode = ContentsErrorCode.INVALID_INVASION_LAND_STATE;
 					break;
 				case 146:
-					contentsErrorCode = ContentsErrorCode.건설불가임시중립국10레벨이하;
+					contentsErrorCode = ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
 					break;
 				case 147:
-					contentsErrorCode = ContentsErrorCode.건설기간이지남;
+					contentsErrorCode = ContentsErrorCode.INVALID_LAND_INDEX;
 					break;
 				case 148:
-					contentsErrorCode = ContentsErrorCode.건설기간이아님;
+					contentsErrorCode = ContentsErrorCode.INVALID_MAIL_ID;
 					break;
 				case 149:
-					contentsErrorCode = ContentsErrorCode.건설옵션혀재활성화되어있음;
+					contentsErrorCode = ContentsErrorCode.INVALID_MAIL_LENGTH;
 					break;
 				case 150:
-					contentsErrorCode = ContentsErrorCode.건설이습득되어있지않음;
+					contentsErrorCode = ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
 					break;
 				case 151:
-					contentsErrorCode = ContentsErrorCode.건설레벨미달;
+					contentsErrorCode = ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
 					break;
 				case 152:
-					contentsErrorCode = ContentsErrorCode.건설재료부족;
+					contentsErrorCode = ContentsErrorCode.INVALID_PC_CLASS;
 					break;
 				case 153:
-					contentsErrorCode = ContentsErrorCode.리더교체없이주인비우지않음;
+					contentsErrorCode = ContentsErrorCode.INVALID_PC_NAME_LENGTH;
 					break;
 				case 154:
-					contentsErrorCode = ContentsErrorCode.건물생성에러;
+					contentsErrorCode = ContentsErrorCode.INVALID_PC_NAME_FORMAT;
 					break;
 				case 155:
-					contentsErrorCode = ContentsErrorCode.비활성건물에명령;
+					contentsErrorCode = ContentsErrorCode.INVALID_PCID;
 					break;
 				case 156:
-					contentsErrorCode = ContentsErrorCode.그런스킬없음;
+					contentsErrorCode = ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
 					break;
 				case 157:
-					contentsErrorCode = ContentsErrorCode.영지전쟁기간타길드수도선포;
+					contentsErrorCode = ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
 					break;
 				case 158:
-					contentsErrorCode = ContentsErrorCode.영지전쟁기간중내중립성포기;
+					contentsErrorCode = ContentsErrorCode.INVALID_SPAWN_DATA;
 					break;
 				case 159:
-					contentsErrorCode = ContentsErrorCode.건물만수함;
+					contentsErrorCode = ContentsErrorCode.INVALID_SPOT_ID;
 					break;
 				case 160:
-					contentsErrorCode = ContentsErrorCode.길드문을닫음;
+					contentsErrorCode = ContentsErrorCode.INVALID_STAGE_ID;
 					break;
 				case 161:
-					contentsErrorCode = ContentsErrorCode.길드문을이미닫음;
+					contentsErrorCode = ContentsErrorCode.INVALID_STAGE_REWARD;
 					break;
 				case 162:
-					contentsErrorCode = ContentsErrorCode.길드문을이미닫은길드;
+					contentsErrorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
 					break;
 				case 163:
-					contentsErrorCode = ContentsErrorCode.외성문이닫혀임;
+					contentsErrorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
 					break;
 				case 164:
-					contentsErrorCode = ContentsErrorCode.중성문이닫혀임;
+					contentsErrorCode = ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
 					break;
 				case 165:
-					contentsErrorCode = ContentsErrorCode.영지전쟁시간이아님;
+					contentsErrorCode = ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
 					break;
 				case 166:
-					contentsErrorCode = ContentsErrorCode.해당맵은길드마스터가아님;
+					contentsErrorCode = ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
 					break;
 				case 167:
-					contentsErrorCode = ContentsErrorCode.중요오브젝없음;
+					contentsErrorCode = ContentsErrorCode.INVALID_TUTORIAL_ID;
 					break;
 				case 168:
-					contentsErrorCode = ContentsErrorCode.숙분개중;
+					contentsErrorCode = ContentsErrorCode.INVALID_VISITOR;
 					break;
 				case 169:
-					contentsErrorCode = ContentsErrorCode.숙분모드변경오류;
+					contentsErrorCode = ContentsErrorCode.INVALID_GIFT_COOL_TIME;
 					break;
 				case 170:
-					contentsErrorCode = ContentsErrorCode.숙분이아님;
+					contentsErrorCode = ContentsErrorCode.INVALID_EXTEND_SIZE;
 					break;
 				case 171:
-					contentsErrorCode = ContentsErrorCode.숙분씨도에서만가능;
+					contentsErrorCode = ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
 					break;
 				case 172:
-					contentsErrorCode = ContentsErrorCode.화염개중;
+					contentsErrorCode = ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
 					break;
 				case 173:
-					contentsErrorCode = ContentsErrorCode.화염심개중;
+					contentsErrorCode = ContentsErrorCode.INVALID_TOWN_LEVEL;
 					break;
 				case 174:
-					contentsErrorCode = ContentsErrorCode.화염심심개중;
+					contentsErrorCode = ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
 					break;
 				case 175:
-					contentsErrorCode = ContentsErrorCode.이미모든화염개it;
+					contentsErrorCode = ContentsErrorCode.INVENTORY_FULL;
 					break;
 				case 176:
-					contentsErrorCode = ContentsErrorCode.홀드가능시간아님;
+					contentsErrorCode = ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
 					break;
 				case 177:
-					contentsErrorCode = ContentsErrorCode.금고가185레벨미만;
+					contentsErrorCode = ContentsErrorCode.LAND_FULL;
 					break;
 				case 178:
-					contentsErrorCode = ContentsErrorCode.총성공개수부족;
+					contentsErrorCode = ContentsErrorCode.LAND_NOT_EXISTS;
 					break;
 				case 179:
-					contentsErrorCode = ContentsErrorCode.칸성공개수부족;
+					contentsErrorCode = ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
 					break;
 				case 180:
-					contentsErrorCode = ContentsErrorCode.전날정문돌파문파보다성공칸개수가적음;
+					contentsErrorCode = ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
 					break;
 				case 181:
-					contentsErrorCode = ContentsErrorCode.돌파구열린너무적음;
+					contentsErrorCode = ContentsErrorCode.MANAGEMENT_WORKING;
 					break;
 				case 182:
-					contentsErrorCode = ContentsErrorCode.문갼은정문후정밖에없음;
+					contentsErrorCode = ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
 					break;
 				case 183:
-					contentsErrorCode = ContentsErrorCode.정문이잠김;
+					contentsErrorCode = ContentsErrorCode.MAX_FRIENDSHIP_POINT;
 					break;
 				case 184:
-					contentsErrorCode = ContentsErrorCode.문갼은정문후정에만최대7명;
+					contentsErrorCode = ContentsErrorCode.MAX_GOLEM_COUNT;
 					break;
 				case 185:
-					contentsErrorCode = ContentsErrorCode.잘못된아이템이용시도;
+					contentsErrorCode = ContentsErrorCode.NETWORK_STATE_UNSTABLE;
 					break;
 				case 186:
-					contentsErrorCode = ContentsErrorCode.리더가거절함;
+					contentsErrorCode = ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
 					break;
 				case 187:
-					contentsErrorCode = ContentsErrorCode.비공개로전환하려면맹주로전환해앚마;
+					contentsErrorCode = ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
 					break;
 				case 188:
-					contentsErrorCode = ContentsErrorCode.필요한해시키정보없음;
+					contentsErrorCode = ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
 					break;
 				case 189:
-					contentsErrorCode = ContentsErrorCode.접속중인자를차기함;
+					contentsErrorCode = ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
 					break;
 				case 190:
-					contentsErrorCode = ContentsErrorCode.스킬이없음;
+					contentsErrorCode = ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
 					break;
 				case 191:
-					contentsErrorCode = ContentsErrorCode.여기서사용불가;
+					contentsErrorCode = ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
 					break;
 				case 192:
-					contentsErrorCode = ContentsErrorCode.금고잠김;
+					contentsErrorCode = ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
 					break;
 				case 193:
-					contentsErrorCode = ContentsErrorCode.금고열림;
+					contentsErrorCode = ContentsErrorCode.NO_LAND_SUPPORTABLE;
 					break;
 				case 194:
-					contentsErrorCode = ContentsErrorCode.전쟁을아직승인하지않아잠김;
+					contentsErrorCode = ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
 					break;
 				case 195:
-					contentsErrorCode = ContentsErrorCode.CH게임중;
+					contentsErrorCode = ContentsErrorCode.NONE_LAND_DATATABLE;
 					break;
 				case 196:
-					contentsErrorCode = ContentsErrorCode.수도는선포불가;
+					contentsErrorCode = ContentsErrorCode.NOT_ACQUIRED_CLASS;
 					break;
 				case 197:
-					contentsErrorCode = ContentsErrorCode.영지전쟁이아님;
+					contentsErrorCode = ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
 					break;
 				case 198:
-					contentsErrorCode = ContentsErrorCode.우선수도아님;
+					contentsErrorCode = ContentsErrorCode.NOT_COMPLETE_QUEST;
 					break;
 				case 199:
-					contentsErrorCode = ContentsErrorCode.현재보관비지급불가;
+					contentsErrorCode = ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
 					break;
 				case 200:
-					contentsErrorCode = ContentsErrorCode.이미지급받음;
+					contentsErrorCode = ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
 					break;
 				case 201:
-					contentsErrorCode = ContentsErrorCode.보관비지급오류;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
 					break;
 				case 202:
-					contentsErrorCode = ContentsErrorCode.길드보관비없음;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_AP;
 					break;
 				case 203:
-					contentsErrorCode = ContentsErrorCode.멤버보관비없음;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_BOOK;
 					break;
 				case 204:
-					contentsErrorCode = ContentsErrorCode.비공개길드는선포불가;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_ESSENCE;
 					break;
 				case 205:
-					contentsErrorCode = ContentsErrorCode.보관비가없어최대인원유지못함;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
 					break;
 				case 206:
-					contentsErrorCode = ContentsErrorCode.민란이벤트;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_FOOD;
 					break;
 				case 207:
-					contentsErrorCode = ContentsErrorCode.아케인조각부족;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
 					break;
 				case 208:
-					contentsErrorCode = ContentsErrorCode.보관비상납오류;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
 					break;
 				case 209:
-					contentsErrorCode = ContentsErrorCode.결성인원오류;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_ITEM;
 					break;
 				case 210:
-					contentsErrorCode = ContentsErrorCode.소속정파다름;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
 					break;
 				case 211:
-					contentsErrorCode = ContentsErrorCode.거래상대방이교환창을염;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
 					break;
 				case 212:
-					contentsErrorCode = ContentsErrorCode.교환창이이미열려있음;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_PP;
 					break;
 				case 213:
-					contentsErrorCode = ContentsErrorCode.닫기할수없는위치;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
 					break;
 				case 214:
-					contentsErrorCode = ContentsErrorCode.육성시도오류;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_RESOURCES;
 					break;
 				case 215:
-					contentsErrorCode = ContentsErrorCode.각성시도오류;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT;
 					break;
 				case 216:
-					contentsErrorCode = ContentsErrorCode.서버점검이어서센양불가;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
 					break;
 				case 217:
-					contentsErrorCode = ContentsErrorCode.잘못된유물아이템;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
 					break;
 				case 218:
-					contentsErrorCode = ContentsErrorCode.나타날자리에사람이있다;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
 					break;
 				case 219:
-					contentsErrorCode = ContentsErrorCode.도감이꽉참;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
 					break;
 				case 220:
-					contentsErrorCode = ContentsErrorCode.도감보상완료;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
 					break;
 				case 221:
-					contentsErrorCode = ContentsErrorCode.아이템갯수부족;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
 					break;
 				case 222:
-					contentsErrorCode = ContentsErrorCode.소속문파전선포자가아님오류;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
 					break;
 				case 223:
-					contentsErrorCode = ContentsErrorCode.자신의문파문파전랭킹3위까지가능;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
 					break;
 				case 224:
-					contentsErrorCode = ContentsErrorCode.공백의밤검보유자와대련불가;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
 					break;
 				case 225:
-					contentsErrorCode = ContentsErrorCode.대련불가생성지역;
+					contentsErrorCode = ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
 					break;
 				case 226:
-					contentsErrorCode = ContentsErrorCode.보병전신청시간이아님;
+					contentsErrorCode = ContentsErrorCode.NOT_EQUAL_APPID;
 					break;
 				case 227:
-					contentsErrorCode = ContentsErrorCode.게시물멤버아님;
+					contentsErrorCode = ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
 					break;
 				case 228:
-					contentsErrorCode = ContentsErrorCode.권한리스트에없음;
+					contentsErrorCode = ContentsErrorCode.NOT_EQUIPITEM;
 					break;
 				case 229:
-					contentsErrorCode = ContentsErrorCode.권한승인리스트에없음;
+					contentsErrorCode = ContentsErrorCode.NOT_EXIST_ARMORY;
 					break;
 				case 230:
-					contentsErrorCode = ContentsErrorCode.군주는보병전신청못함;
+					contentsErrorCode = ContentsErrorCode.NOT_EXIST_NEW_MAIL;
 					break;
 				case 231:
-					contentsErrorCode = ContentsErrorCode.보병경비는부길드장만선포가능;
+					contentsErrorCode = ContentsErrorCode.NOT_EXIST_QUEST;
 					break;
 				case 232:
-					contentsErrorCode = ContentsErrorCode.보병경비는배틀길드만선포가능;
+					contentsErrorCode = ContentsErrorCode.NOT_HAVE_EVENT_ID;
 					break;
 				case 233:
-					contentsErrorCode = ContentsErrorCode.지역보병전이설치되지않은영지;
+					contentsErrorCode = ContentsErrorCode.NOT_IN_STAGE;
 					break;
 				case 234:
-					contentsErrorCode = ContentsErrorCode.보병전10문파이하;
+					contentsErrorCode = ContentsErrorCode.NOT_INVASION_OPEN_TIME;
 					break;
 				case 235:
-					contentsErrorCode = ContentsErrorCode.플래그리더및부길드장만가능;
+					contentsErrorCode = ContentsErrorCode.NOT_OPENED_SITE;
 					break;
 				case 236:
-					contentsErrorCode = ContentsErrorCode.보병전개최기간이지남;
+					contentsErrorCode = ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
 					break;
 				case 237:
-					contentsErrorCode = ContentsErrorCode.보병경비는영지전선포불가능;
+					contentsErrorCode = ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
 					break;
 				case 238:
-					contentsErrorCode = ContentsErrorCode.영지전중인문파는보병경비선포불가;
+					contentsErrorCode = ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
 					break;
 				case 239:
-					contentsErrorCode = ContentsErrorCode.리더쿨타임;
+					contentsErrorCode = ContentsErrorCode.NPC_FULL;
 					break;
 				case 240:
-					contentsErrorCode = ContentsErrorCode.길드원육성쿨타임;
+					contentsErrorCode = ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
 					break;
 				case 241:
-					contentsErrorCode = ContentsErrorCode.통합전이벤트10문넘었음;
+					contentsErrorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
 					break;
 				case 242:
-					contentsErrorCode = ContentsErrorCode.문파전참가권한없음;
+					contentsErrorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
 					break;
 				case 243:
-					contentsErrorCode = ContentsErrorCode.공식1자는선포금지;
+					contentsErrorCode = ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
 					break;
 				case 244:
-					contentsErrorCode = ContentsErrorCode.선포권한오류;
+					contentsErrorCode = ContentsErrorCode.OVER_MAX_RESET_COUNT;
 					break;
 				case 245:
-					contentsErrorCode = ContentsErrorCode.화염전조직원이름다름;
+					contentsErrorCode = ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
 					break;
 				case 246:
-					contentsErrorCode = ContentsErrorCode.최전선건물전에명령한문파아님;
+					contentsErrorCode = ContentsErrorCode.PC_ALREADY_EXISTS;
 					break;
 				case 247:
-					contentsErrorCode = ContentsErrorCode.최전선보조무기버그;
+					contentsErrorCode = ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
 					break;
 				case 248:
-					contentsErrorCode = ContentsErrorCode.통합전레벨제한;
+					contentsErrorCode = ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
 					break;
 				case 249:
-					contentsErrorCode = ContentsErrorCode.통합전된곳은출입불가;
+					contentsErrorCode = ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
 					break;
 				case 250:
-					contentsErrorCode = ContentsErrorCode.통합전이_선포_풀_레벨정배15;
+					contentsErrorCode = ContentsErrorCode.RESOURCES_FULL;
 					break;
 				case 251:
-					contentsErrorCode = ContentsErrorCode.통합전이_선포_확장_레벨발패165;
+					contentsErrorCode = ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
 					break;
 				case 252:
-					contentsErrorCode = ContentsErrorCode.통합전이_참전_신청_풀_레벨정배15;
+					contentsErrorCode = ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
 					break;
 				case 253:
-					contentsErrorCode = ContentsErrorCode.통합전_신청_확장_레벨발패165;
+					contentsErrorCode = ContentsErrorCode.RESTRICTION_USER;
 					break;
 				case 254:
-					contentsErrorCode = ContentsErrorCode.가맹전_선포_확장_레벨발패165;
+					contentsErrorCode = ContentsErrorCode.SAME_CHATTING_CHANNEL;
 					break;
 				case 255:
-					contentsErrorCode = ContentsErrorCode.방해물_선포_확장_레벨발패165;
+					contentsErrorCode = ContentsErrorCode.SAME_PC;
 					break;
 				case 256:
-					contentsErrorCode = ContentsErrorCode.길드전이벤트문파인원보다작은숫자입력;
+					contentsErrorCode = ContentsErrorCode.SAME_USER;
 					break;
 				case 257:
-					contentsErrorCode = ContentsErrorCode.MGR서버에연결되지않음;
+					contentsErrorCode = ContentsErrorCode.SERVER_FULL;
 					break;
 				case 258:
-					contentsErrorCode = ContentsErrorCode.AM신청을받지않음;
+					contentsErrorCode = ContentsErrorCode.SHAREABLE_TIME_OVER;
 					break;
 				case 259:
-					contentsErrorCode = ContentsErrorCode.배틀서버에연결되지않음;
+					contentsErrorCode = ContentsErrorCode.SITE_FULL;
 					break;
 				case 260:
-					contentsErrorCode = ContentsErrorCode.대련판정불가길드;
+					contentsErrorCode = ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
 					break;
 				case 261:
-					contentsErrorCode = ContentsErrorCode.가맹전_참전_신청_확장_레벨발패165;
+					contentsErrorCode = ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
 					break;
 				case 262:
-					contentsErrorCode = ContentsErrorCode.방해물전_참전_신청_확장_레벨발패165;
+					contentsErrorCode = ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
 					break;
 				case 263:
-					contentsErrorCode = ContentsErrorCode.통합전레벨제한검증실패;
+					contentsErrorCode = ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
 					break;
 				case 264:
-					contentsErrorCode = ContentsErrorCode.선포인원부족;
+					contentsErrorCode = ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
 					break;
 				case 265:
-					contentsErrorCode = ContentsErrorCode.군주는참여불가;
+					contentsErrorCode = ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
 					break;
 				case 266:
-					contentsErrorCode = ContentsErrorCode.튜토리얼맵에서는파티신청불가;
+					contentsErrorCode = ContentsErrorCode.TOO_MANY_SEND_MAIL;
 					break;
 				case 267:
-					contentsErrorCode = ContentsErrorCode.이미참전한문파;
+					contentsErrorCode = ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
 					break;
 				case 268:
-					contentsErrorCode = ContentsErrorCode.권한만료;
+					contentsErrorCode = ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
 					break;
 				case 269:
-					contentsErrorCode = ContentsErrorCode.그룹후원이미사용안함;
+					contentsErrorCode = ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
 					break;
 				case 270:
-					contentsErrorCode = ContentsErrorCode.정문맵레벨제한;
+					contentsErrorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
 					break;
 				case 271:
-					contentsErrorCode = ContentsErrorCode.설명너무긺;
+					contentsErrorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
 					break;
 				case 272:
-					contentsErrorCode = ContentsErrorCode.가맹전_선포_풀_레벨정배15;
+					contentsErrorCode = ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
 					break;
 				case 273:
-					contentsErrorCode = ContentsErrorCode.방해물_선포_풀_레벨정배15;
+					contentsErrorCode = ContentsErrorCode.SYSTEM_FAULT;
 					break;
 				case 274:
-					contentsErrorCode = ContentsErrorCode.가맹전_참전_신청_풀_레벨정배15;
+					contentsErrorCode = ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
 					break;
 				case 275:
-					contentsErrorCode = ContentsErrorCode.방해물전_참전_신청_풀_레벨정배15;
+					contentsErrorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
 					break;
 				case 276:
-					contentsErrorCode = ContentsErrorCode.참전신청권한이없음;
+					contentsErrorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
 					break;
 				case 277:
-					contentsErrorCode = ContentsErrorCode.감시자모집시간이잘못됨;
+					contentsErrorCode = ContentsErrorCode.UNUSUAL_PLAY;
 					break;
 				case 278:
-					contentsErrorCode = ContentsErrorCode.감시자모집문파수가잘못됨;
+					contentsErrorCode = ContentsErrorCode.VERIFY_DAMAGE_OVER;
 					break;
 				case 279:
-					contentsErrorCode = ContentsErrorCode.감시자모집문파수가넘침;
+					contentsErrorCode = ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
 					break;
 				case 280:
-					contentsErrorCode = ContentsErrorCode.감시자가모잘라겠음;
+					contentsErrorCode = ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
 					break;
 				case 281:
-					contentsErrorCode = ContentsErrorCode.감시자지원서가중복됨;
+					contentsErrorCode = ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
 					break;
 				case 282:
-					contentsErrorCode = ContentsErrorCode.중앙궁레벨제한;
+					contentsErrorCode = ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
 					break;
 				case 283:
-					contentsErrorCode = ContentsErrorCode.가공레벨제한;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
 					break;
 				case 284:
-					contentsErrorCode = ContentsErrorCode.신청인원충족불가;
+					contentsErrorCode = ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
 					break;
 				case 285:
-					contentsErrorCode = ContentsErrorCode.측면신청시간초과;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
 					break;
 				case 286:
-					contentsErrorCode = ContentsErrorCode.잘못된존_또는_대표문파_인덱스;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
 					break;
 				case 287:
-					contentsErrorCode = ContentsErrorCode.대련판정불가명성대평원;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
 					break;
 				case 288:
-					contentsErrorCode = ContentsErrorCode.리더는깃발가질레벨아님;
+					contentsErrorCode = ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
 					break;
 				case 289:
-					contentsErrorCode = ContentsErrorCode.이미부맹주가임명돼있음;
+					contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
 					break;
 				case 290:
-					contentsErrorCode = ContentsErrorCode.최소문파원수가부족함;
+					contentsErrorCode = ContentsErrorCode.RUBIT_FULL;
 					break;
 				}
 				// A later field 1 in the same message overwrites this value.

@@ -24,7 +24,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // A NoError result writes no field 1 at all, so the reader falls back to its default for
         // the field. The code therefore relies on the reading side treating a missing field 1 as
         // success.
-        if (errorCode != ContentsErrorCode.NoError)
+        if (errorCode != ContentsErrorCode.SUCCESS)
         {
             // The field 1 header is written only on this path. Every branch of the switch below
             // must then either write a value or throw, or the stream would hold a header with
@@ -38,884 +38,884 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 // ServerBusy is the only negative code. A negative Int32 is written as a ten-byte
                 // varint, so -1 takes ten bytes where the code 7 takes one.
-                case ContentsErrorCode.ServerBusy:
+                case ContentsErrorCode.UNKNOWN:
                     ProtoWriter.WriteInt32(-1, dest);
                     break;
-                case ContentsErrorCode.NoError:
+                case ContentsErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case ContentsErrorCode.InvalidParam:
+                case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case ContentsErrorCode.InvalidCommand:
+                case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case ContentsErrorCode.NotAllowedCommand:
+                case ContentsErrorCode.COMMON_INVALID_VALUE:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case ContentsErrorCode.SystemFail:
+                case ContentsErrorCode.COMMON_INVALID_COMMAND:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case ContentsErrorCode.DatabaseFail:
+                case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case ContentsErrorCode.NotExistUser:
+                case ContentsErrorCode.COMMON_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
                 // A worked encoding for NotExistGuild: the header byte 0x08 is followed by the
                 // value byte 0x07.
-                case ContentsErrorCode.NotExistGuild:
+                case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case ContentsErrorCode.AlreadyCreateGuild:
+                case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case ContentsErrorCode.NotExistGuildAtFile:
+                case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case ContentsErrorCode.JoinToEnemyGuild:
+                case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case ContentsErrorCode.AddGuildMemberFail:
+                case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case ContentsErrorCode.NotExistGuildMember:
+                case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case ContentsErrorCode.InvalidJoinUser:
+                case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case ContentsErrorCode.InvalidLoginUser:
+                case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case ContentsErrorCode.TimeOut:
+                case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
-                case ContentsErrorCode.NotHaveAuthority:
+                case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
                     ProtoWriter.WriteInt32(16, dest);
                     break;
-                case ContentsErrorCode.DBMissMatchData:
+                case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
                     ProtoWriter.WriteInt32(17, dest);
                     break;
-                case ContentsErrorCode.NotExistGuildData:
+                case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
                     ProtoWriter.WriteInt32(18, dest);
                     break;
-                case ContentsErrorCode.DuplecatedGuildName:
+                case ContentsErrorCode.ALREADY_DELETE_FRIEND:
                     ProtoWriter.WriteInt32(19, dest);
                     break;
-                case ContentsErrorCode.DuplecatedCharName:
+                case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
                     ProtoWriter.WriteInt32(20, dest);
                     break;
-                case ContentsErrorCode.DuplecatedLoginID:
+                case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
                     ProtoWriter.WriteInt32(21, dest);
                     break;
-                case ContentsErrorCode.AlreadyGuildMember:
+                case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
                     ProtoWriter.WriteInt32(22, dest);
                     break;
-                case ContentsErrorCode.OutOfRangeStringLength:
+                case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                     ProtoWriter.WriteInt32(23, dest);
                     break;
-                case ContentsErrorCode.NotExistArenaGameInfo:
+                case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                     ProtoWriter.WriteInt32(24, dest);
                     break;
-                case ContentsErrorCode.NotExistArenaGameLobby:
+                case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
                     ProtoWriter.WriteInt32(25, dest);
                     break;
-                case ContentsErrorCode.ExistArenaGameLobby:
+                case ContentsErrorCode.ALREADY_FRIEND:
                     ProtoWriter.WriteInt32(26, dest);
                     break;
-                case ContentsErrorCode.InvalidGamePlayerState:
+                case ContentsErrorCode.ALREADY_HAVE_GUILD:
                     ProtoWriter.WriteInt32(27, dest);
                     break;
-                case ContentsErrorCode.InvalidGameState:
+                case ContentsErrorCode.ALREADY_MAX_GRADE:
                     ProtoWriter.WriteInt32(28, dest);
                     break;
-                case ContentsErrorCode.OutOfRangeLobbyCount:
+                case ContentsErrorCode.ALREADY_MAX_LEVEL:
                     ProtoWriter.WriteInt32(29, dest);
                     break;
-                case ContentsErrorCode.OutOfRangePlayerCount:
+                case ContentsErrorCode.ALREADY_OPENED_SITE:
                     ProtoWriter.WriteInt32(30, dest);
                     break;
-                case ContentsErrorCode.OutOfRangeGameLevel:
+                case ContentsErrorCode.ALREADY_PROCESSED:
                     ProtoWriter.WriteInt32(31, dest);
                     break;
-                case ContentsErrorCode.OutOfRangePlayerLevel:
+                case ContentsErrorCode.ALREADY_READ_MAIL:
                     ProtoWriter.WriteInt32(32, dest);
                     break;
-                case ContentsErrorCode.OutOfRangePlayerJob:
+                case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
                     ProtoWriter.WriteInt32(33, dest);
                     break;
-                case ContentsErrorCode.AlreadyCreateLobby:
+                case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
                     ProtoWriter.WriteInt32(34, dest);
                     break;
-                case ContentsErrorCode.AlreadyDeleteLobby:
+                case ContentsErrorCode.ALREADY_SUPPORTED:
                     ProtoWriter.WriteInt32(35, dest);
                     break;
-                case ContentsErrorCode.MismatchUserPassword:
+                case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
                     ProtoWriter.WriteInt32(36, dest);
                     break;
-                case ContentsErrorCode.OutOfRangeChannel:
+                case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(37, dest);
                     break;
-                case ContentsErrorCode.FailUpdateGuildMember:
+                case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(38, dest);
                     break;
-                case ContentsErrorCode.FailDeleteGuildMember:
+                case ContentsErrorCode.BUILDING_NOT_EXISTS:
                     ProtoWriter.WriteInt32(39, dest);
                     break;
-                case ContentsErrorCode.FailUpdateGuildMemberStatus:
+                case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
                     ProtoWriter.WriteInt32(40, dest);
                     break;
-                case ContentsErrorCode.NotExistLobbyInfo:
+                case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                     ProtoWriter.WriteInt32(41, dest);
                     break;
-                case ContentsErrorCode.DuplecatedSessionID:
+                case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                     ProtoWriter.WriteInt32(42, dest);
                     break;
-                case ContentsErrorCode.OutOfRangeMemberCount:
+                case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
                     ProtoWriter.WriteInt32(43, dest);
                     break;
-                case ContentsErrorCode.NotExistGuildPotion:
+                case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
                     ProtoWriter.WriteInt32(44, dest);
                     break;
-                case ContentsErrorCode.FailSendZoneResultPacket:
+                case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(45, dest);
                     break;
-                case ContentsErrorCode.ReadOnlyServer:
+                case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
                     ProtoWriter.WriteInt32(46, dest);
                     break;
-                case ContentsErrorCode.FailJoinGuild:
+                case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
                     ProtoWriter.WriteInt32(47, dest);
                     break;
-                case ContentsErrorCode.ExistPlayerGuild:
+                case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(48, dest);
                     break;
-                case ContentsErrorCode.NotAllowedGuildType:
+                case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
                     ProtoWriter.WriteInt32(49, dest);
                     break;
-                case ContentsErrorCode.NotAllowedMode:
+                case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                     ProtoWriter.WriteInt32(50, dest);
                     break;
-                case ContentsErrorCode.AlreadyExistMember:
+                case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                     ProtoWriter.WriteInt32(51, dest);
                     break;
-                case ContentsErrorCode.NotExistMember:
+                case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
                     ProtoWriter.WriteInt32(52, dest);
                     break;
-                case ContentsErrorCode.NotFoundData:
+                case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
                     ProtoWriter.WriteInt32(53, dest);
                     break;
-                case ContentsErrorCode.NotValidData:
+                case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
                     ProtoWriter.WriteInt32(54, dest);
                     break;
-                case ContentsErrorCode.NotAllowedLowLevel:
+                case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                     ProtoWriter.WriteInt32(55, dest);
                     break;
-                case ContentsErrorCode.NotAllowedLowGrade:
+                case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
                     ProtoWriter.WriteInt32(56, dest);
                     break;
-                case ContentsErrorCode.NotAllowedLowQuestValue:
+                case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
                     ProtoWriter.WriteInt32(57, dest);
                     break;
-                case ContentsErrorCode.NotAllowedLowMember:
+                case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
                     ProtoWriter.WriteInt32(58, dest);
                     break;
-                case ContentsErrorCode.NotAllowedLowExp:
+                case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
                     ProtoWriter.WriteInt32(59, dest);
                     break;
-                case ContentsErrorCode.IsNotHirerPermit:
+                case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
                     ProtoWriter.WriteInt32(60, dest);
                     break;
-                case ContentsErrorCode.IsNotGuildOwner:
+                case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
                     ProtoWriter.WriteInt32(61, dest);
                     break;
-                case ContentsErrorCode.NotAllowedGuildName:
+                case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
                     ProtoWriter.WriteInt32(62, dest);
                     break;
-                case ContentsErrorCode.AlreadyExistGuildName:
+                case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
                     ProtoWriter.WriteInt32(63, dest);
                     break;
-                case ContentsErrorCode.NotExistGuildName:
+                case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
                     ProtoWriter.WriteInt32(64, dest);
                     break;
-                case ContentsErrorCode.NotAllowedWar:
+                case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
                     ProtoWriter.WriteInt32(65, dest);
                     break;
-                case ContentsErrorCode.NotAllowedPlayLevel:
+                case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
                     ProtoWriter.WriteInt32(66, dest);
                     break;
-                case ContentsErrorCode.OverMaxMember:
+                case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
                     ProtoWriter.WriteInt32(67, dest);
                     break;
-                case ContentsErrorCode.OverMaxSellItem:
+                case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
                     ProtoWriter.WriteInt32(68, dest);
                     break;
-                case ContentsErrorCode.FailNotExistRepository:
+                case ContentsErrorCode.CANT_USE_SCRIPT:
                     ProtoWriter.WriteInt32(69, dest);
                     break;
-                case ContentsErrorCode.NotFoundSuccessEntry:
+                case ContentsErrorCode.CHATTING_CHANNEL_FULL:
                     ProtoWriter.WriteInt32(70, dest);
                     break;
-                case ContentsErrorCode.FailAppendHostile:
+                case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
                     ProtoWriter.WriteInt32(71, dest);
                     break;
-                case ContentsErrorCode.FailCreateGuild:
+                case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
                     ProtoWriter.WriteInt32(72, dest);
                     break;
-                case ContentsErrorCode.FailCreateZone:
+                case ContentsErrorCode.CREATED_CSV_FILE:
                     ProtoWriter.WriteInt32(73, dest);
                     break;
-                case ContentsErrorCode.FailCloseZone:
+                case ContentsErrorCode.DELETED_CHARACTER:
                     ProtoWriter.WriteInt32(74, dest);
                     break;
-                case ContentsErrorCode.FailSendGuildEvent:
+                case ContentsErrorCode.DEPOT_FULL:
                     ProtoWriter.WriteInt32(75, dest);
                     break;
-                case ContentsErrorCode.FailSendGuildChat:
+                case ContentsErrorCode.DIFFERENT_FACTION:
                     ProtoWriter.WriteInt32(76, dest);
                     break;
-                case ContentsErrorCode.FailUpdateGuildFile:
+                case ContentsErrorCode.DO_CREATE_PC:
                     ProtoWriter.WriteInt32(77, dest);
                     break;
-                case ContentsErrorCode.FailSendGuildAppendFile:
+                case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
                     ProtoWriter.WriteInt32(78, dest);
                     break;
-                case ContentsErrorCode.FailJoinGuildMember:
+                case ContentsErrorCode.DONT_HAVE_GUILD:
                     ProtoWriter.WriteInt32(79, dest);
                     break;
-                case ContentsErrorCode.FailCallingGuildPosition:
+                case ContentsErrorCode.DONT_HAVE_LAND:
                     ProtoWriter.WriteInt32(80, dest);
                     break;
-                case ContentsErrorCode.FailMessageDataLength:
+                case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
                     ProtoWriter.WriteInt32(81, dest);
                     break;
-                case ContentsErrorCode.NotDefineGuildType:
+                case ContentsErrorCode.DUPLICATE_GUILD_NAME:
                     ProtoWriter.WriteInt32(82, dest);
                     break;
-                case ContentsErrorCode.NotDefineGuildPost:
+                case ContentsErrorCode.END_EVENT_TIME:
                     ProtoWriter.WriteInt32(83, dest);
                     break;
-                case ContentsErrorCode.NotDefineGuildPosition:
+                case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
                     ProtoWriter.WriteInt32(84, dest);
                     break;
-                case ContentsErrorCode.NotDefineGuildSort:
+                case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
                     ProtoWriter.WriteInt32(85, dest);
                     break;
-                case ContentsErrorCode.NotDefineGuildPathType:
+                case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(86, dest);
                     break;
-                case ContentsErrorCode.NotDefineGuildKind:
+                case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(87, dest);
                     break;
-                case ContentsErrorCode.FailGuildOwnerLogin:
+                case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(88, dest);
                     break;
-                case ContentsErrorCode.FailGuildMemberLogin:
+                case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(89, dest);
                     break;
-                case ContentsErrorCode.NotAllowedInsertGuildAlliance:
+                case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
                     ProtoWriter.WriteInt32(90, dest);
                     break;
-                case ContentsErrorCode.NotAllowedInsertGuildWar:
+                case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(91, dest);
                     break;
-                case ContentsErrorCode.CloneGuildAll:
+                case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(92, dest);
                     break;
-                case ContentsErrorCode.FailExitGuild:
+                case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(93, dest);
                     break;
-                case ContentsErrorCode.NotAllowedBan:
+                case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(94, dest);
                     break;
-                case ContentsErrorCode.FailSendGuildCancelBan:
+                case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
                     ProtoWriter.WriteInt32(95, dest);
                     break;
-                case ContentsErrorCode.FailSendGuildPointUp:
+                case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
                     ProtoWriter.WriteInt32(96, dest);
                     break;
-                case ContentsErrorCode.FailSendGuildPointDown:
+                case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
                     ProtoWriter.WriteInt32(97, dest);
                     break;
-                case ContentsErrorCode.FailSendGuildCriminal:
+                case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(98, dest);
                     break;
-                case ContentsErrorCode.FailSendGuildKillMember:
+                case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(99, dest);
                     break;
-                case ContentsErrorCode.FailSendAppendPosition:
+                case ContentsErrorCode.FOOD_FULL:
                     ProtoWriter.WriteInt32(100, dest);
                     break;
-                case ContentsErrorCode.IsNotGuildOwnerCheck:
+                case ContentsErrorCode.FOOD_RESOURCES_FULL:
                     ProtoWriter.WriteInt32(101, dest);
                     break;
-                case ContentsErrorCode.NotGuildOwner:
+                case ContentsErrorCode.FRIEND_LIST_FULL:
                     ProtoWriter.WriteInt32(102, dest);
                     break;
-                case ContentsErrorCode.NotAppendPosition:
+                case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
                     ProtoWriter.WriteInt32(103, dest);
                     break;
-                case ContentsErrorCode.IsNotPossibleCreateJunior:
+                case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
                     ProtoWriter.WriteInt32(104, dest);
                     break;
-                case ContentsErrorCode.NotExistMemberAtFile:
+                case ContentsErrorCode.HAVE_TO_HARVEST:
                     ProtoWriter.WriteInt32(105, dest);
                     break;
-                case ContentsErrorCode.NotExistMemberAtGuild:
+                case ContentsErrorCode.INCLUDE_DEAD_NPC:
                     ProtoWriter.WriteInt32(106, dest);
                     break;
-                case ContentsErrorCode.NeedJuniorGuild:
+                case ContentsErrorCode.INVALID_BUILDING_LEVEL:
                     ProtoWriter.WriteInt32(107, dest);
                     break;
-                case ContentsErrorCode.NotAvailable:
+                case ContentsErrorCode.INVALID_CASHDATA:
                     ProtoWriter.WriteInt32(108, dest);
                     break;
-                case ContentsErrorCode.FailPasswordUpdate:
+                case ContentsErrorCode.INVALID_CASHITEM_DATA:
                     ProtoWriter.WriteInt32(109, dest);
                     break;
-                case ContentsErrorCode.FailUpdateGuildRank:
+                case ContentsErrorCode.INVALID_CASHITEM_ID:
                     ProtoWriter.WriteInt32(110, dest);
                     break;
-                case ContentsErrorCode.NotBindZone:
+                case ContentsErrorCode.INVALID_CHANNEL:
                     ProtoWriter.WriteInt32(111, dest);
                     break;
-                case ContentsErrorCode.NotExistGuildBindZone:
+                case ContentsErrorCode.INVALID_CLEAR_LEVEL:
                     ProtoWriter.WriteInt32(112, dest);
                     break;
-                case ContentsErrorCode.NotGuildMemberLogin:
+                case ContentsErrorCode.INVALID_COST_TYPE:
                     ProtoWriter.WriteInt32(113, dest);
                     break;
-                case ContentsErrorCode.NotAllowedLv:
+                case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
                     ProtoWriter.WriteInt32(114, dest);
                     break;
-                case ContentsErrorCode.IsNotAuthority:
+                case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
                     ProtoWriter.WriteInt32(115, dest);
                     break;
-                case ContentsErrorCode.PlayerHasGuild:
+                case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
                     ProtoWriter.WriteInt32(116, dest);
                     break;
-                case ContentsErrorCode.ExistJuniorGuild:
+                case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
                     ProtoWriter.WriteInt32(117, dest);
                     break;
-                case ContentsErrorCode.Authorized:
+                case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
                     ProtoWriter.WriteInt32(118, dest);
                     break;
-                case ContentsErrorCode.NotAuthorized:
+                case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
                     ProtoWriter.WriteInt32(119, dest);
                     break;
-                case ContentsErrorCode.ExistUserGuild:
+                case ContentsErrorCode.INVALID_EQUIP_SLOT:
                     ProtoWriter.WriteInt32(120, dest);
                     break;
-                case ContentsErrorCode.NotUserGuild:
+                case ContentsErrorCode.INVALID_EVENT_ID:
                     ProtoWriter.WriteInt32(121, dest);
                     break;
-                case ContentsErrorCode.HasMember:
+                case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
                     ProtoWriter.WriteInt32(122, dest);
                     break;
-                case ContentsErrorCode.NotExistTaxStats:
+                case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
                     ProtoWriter.WriteInt32(123, dest);
                     break;
-                case ContentsErrorCode.ExceededGuildLife:
+                case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
                     ProtoWriter.WriteInt32(124, dest);
                     break;
-                case ContentsErrorCode.AlreadyClosedGuild:
+                case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
                     ProtoWriter.WriteInt32(125, dest);
                     break;
-                case ContentsErrorCode.IsNotCrimeGuild:
+                case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
                     ProtoWriter.WriteInt32(126, dest);
                     break;
-                case ContentsErrorCode.NotPossibleJoinGuild:
+                case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                     ProtoWriter.WriteInt32(127, dest);
                     break;
                 // From 128 upward the varint takes two bytes. For example, 128 is written as 0x80
                 // 0x01 and 290 as 0xA2 0x02.
-                case ContentsErrorCode.FailChangeGuildMaster:
+                case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
                     ProtoWriter.WriteInt32(128, dest);
                     break;
-                case ContentsErrorCode.Unknown:
+                case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
                     ProtoWriter.WriteInt32(129, dest);
                     break;
-                case ContentsErrorCode.ChangeGuildNameInvalidGuildName:
+                case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
                     ProtoWriter.WriteInt32(130, dest);
                     break;
-                case ContentsErrorCode.ChangeGuildNameDuplecateGuildName:
+                case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
                     ProtoWriter.WriteInt32(131, dest);
                     break;
-                case ContentsErrorCode.ChangeGuildNameIvalidItemQnt:
+                case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
                     ProtoWriter.WriteInt32(132, dest);
                     break;
-                case ContentsErrorCode.ChangeGuildNameUnknown:
+                case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
                     ProtoWriter.WriteInt32(133, dest);
                     break;
-                case ContentsErrorCode.ChangeGuildNameSuccess:
+                case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
                     ProtoWriter.WriteInt32(134, dest);
                     break;
-                case ContentsErrorCode.AlreadyCreateMakeChangeGuildNameFlag:
+                case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
                     ProtoWriter.WriteInt32(135, dest);
                     break;
-                case ContentsErrorCode.InvalidPosition:
+                case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
                     ProtoWriter.WriteInt32(136, dest);
                     break;
-                case ContentsErrorCode.FileMissMatch:
+                case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
                     ProtoWriter.WriteInt32(137, dest);
                     break;
-                case ContentsErrorCode.NotFoundArenaClubList:
+                case ContentsErrorCode.INVALID_ITEM_AMOUNT:
                     ProtoWriter.WriteInt32(138, dest);
                     break;
-                case ContentsErrorCode.AlreadyExistCharacterName:
+                case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
                     ProtoWriter.WriteInt32(139, dest);
                     break;
-                case ContentsErrorCode.ReceiveMemberDeleteGuildProc:
+                case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
                     ProtoWriter.WriteInt32(140, dest);
                     break;
-                case ContentsErrorCode.ReceiveCreateGuildProc:
+                case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
                     ProtoWriter.WriteInt32(141, dest);
                     break;
-                case ContentsErrorCode.ReceiveMemberInfo:
+                case ContentsErrorCode.INVALID_ITEM_LEVEL:
                     ProtoWriter.WriteInt32(142, dest);
                     break;
-                case ContentsErrorCode.ReceiveDeleteGuildMemberProc:
+                case ContentsErrorCode.INVALID_ITEM_ID:
                     ProtoWriter.WriteInt32(143, dest);
                     break;
-                case ContentsErrorCode.NotValidChar:
+                case ContentsErrorCode.INVALID_INVASION_ATTACKER:
                     ProtoWriter.WriteInt32(144, dest);
                     break;
-                case ContentsErrorCode.NotFoundPlayer:
+                case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
                     ProtoWriter.WriteInt32(145, dest);
                     break;
-                case ContentsErrorCode.NotFoundCharName:
+                case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
                     ProtoWriter.WriteInt32(146, dest);
                     break;
-                case ContentsErrorCode.NotFoundLoginID:
+                case ContentsErrorCode.INVALID_LAND_INDEX:
                     ProtoWriter.WriteInt32(147, dest);
                     break;
-                case ContentsErrorCode.NotFoundItem:
+                case ContentsErrorCode.INVALID_MAIL_ID:
                     ProtoWriter.WriteInt32(148, dest);
                     break;
-                case ContentsErrorCode.NotFoundUserItem:
+                case ContentsErrorCode.INVALID_MAIL_LENGTH:
                     ProtoWriter.WriteInt32(149, dest);
                     break;
-                case ContentsErrorCode.NotValidItemmakeName:
+                case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
                     ProtoWriter.WriteInt32(150, dest);
                     break;
-                case ContentsErrorCode.NotValidItemmakeItemName:
+                case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
                     ProtoWriter.WriteInt32(151, dest);
                     break;
-                case ContentsErrorCode.NotValidItemmakeItemGroupName:
+                case ContentsErrorCode.INVALID_PC_CLASS:
                     ProtoWriter.WriteInt32(152, dest);
                     break;
-                case ContentsErrorCode.NotValidItemmakeMaterial:
+                case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
                     ProtoWriter.WriteInt32(153, dest);
                     break;
-                case ContentsErrorCode.NotValidGuildFileData:
+                case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
                     ProtoWriter.WriteInt32(154, dest);
                     break;
-                case ContentsErrorCode.NotValidGuildOwnerEntryData:
+                case ContentsErrorCode.INVALID_PCID:
                     ProtoWriter.WriteInt32(155, dest);
                     break;
-                case ContentsErrorCode.NotValidGuildName:
+                case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
                     ProtoWriter.WriteInt32(156, dest);
                     break;
-                case ContentsErrorCode.OutOfRange:
+                case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
                     ProtoWriter.WriteInt32(157, dest);
                     break;
-                case ContentsErrorCode.NotAllowedGuildOwner:
+                case ContentsErrorCode.INVALID_SPAWN_DATA:
                     ProtoWriter.WriteInt32(158, dest);
                     break;
-                case ContentsErrorCode.NotAllowedJoin:
+                case ContentsErrorCode.INVALID_SPOT_ID:
                     ProtoWriter.WriteInt32(159, dest);
                     break;
-                case ContentsErrorCode.DoNotExistGuildMemberOnlyDB_ID:
+                case ContentsErrorCode.INVALID_STAGE_ID:
                     ProtoWriter.WriteInt32(160, dest);
                     break;
-                case ContentsErrorCode.AlreadyExistGuild:
+                case ContentsErrorCode.INVALID_STAGE_REWARD:
                     ProtoWriter.WriteInt32(161, dest);
                     break;
-                case ContentsErrorCode.InvalidGuildName:
+                case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
                     ProtoWriter.WriteInt32(162, dest);
                     break;
-                case ContentsErrorCode.CriticalDBVersionMissmatch:
+                case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
                     ProtoWriter.WriteInt32(163, dest);
                     break;
-                case ContentsErrorCode.NotAllowedReceivetypeByGuildKaemyun:
+                case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
                     ProtoWriter.WriteInt32(164, dest);
                     break;
-                case ContentsErrorCode.NotAllowedReceivetype:
+                case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
                     ProtoWriter.WriteInt32(165, dest);
                     break;
-                case ContentsErrorCode.NotExistAgitConfig:
+                case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
                     ProtoWriter.WriteInt32(166, dest);
                     break;
-                case ContentsErrorCode.NotExistChature:
+                case ContentsErrorCode.INVALID_TUTORIAL_ID:
                     ProtoWriter.WriteInt32(167, dest);
                     break;
-                case ContentsErrorCode.ExistAgitMailbox:
+                case ContentsErrorCode.INVALID_VISITOR:
                     ProtoWriter.WriteInt32(168, dest);
                     break;
-                case ContentsErrorCode.NotExistAgitMailbox:
+                case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
                     ProtoWriter.WriteInt32(169, dest);
                     break;
-                case ContentsErrorCode.NotFoundUserData:
+                case ContentsErrorCode.INVALID_EXTEND_SIZE:
                     ProtoWriter.WriteInt32(170, dest);
                     break;
-                case ContentsErrorCode.IsNotGuildLeader:
+                case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
                     ProtoWriter.WriteInt32(171, dest);
                     break;
-                case ContentsErrorCode.IsMemberBossMember:
+                case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
                     ProtoWriter.WriteInt32(172, dest);
                     break;
-                case ContentsErrorCode.NotExistTreasury:
+                case ContentsErrorCode.INVALID_TOWN_LEVEL:
                     ProtoWriter.WriteInt32(173, dest);
                     break;
-                case ContentsErrorCode.PackFull:
+                case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
                     ProtoWriter.WriteInt32(174, dest);
                     break;
-                case ContentsErrorCode.UpdateItemFailed:
+                case ContentsErrorCode.INVENTORY_FULL:
                     ProtoWriter.WriteInt32(175, dest);
                     break;
-                case ContentsErrorCode.NoHaveItem:
+                case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
                     ProtoWriter.WriteInt32(176, dest);
                     break;
-                case ContentsErrorCode.NotAllowedHopeStorage:
+                case ContentsErrorCode.LAND_FULL:
                     ProtoWriter.WriteInt32(177, dest);
                     break;
-                case ContentsErrorCode.ExistReserveMaster:
+                case ContentsErrorCode.LAND_NOT_EXISTS:
                     ProtoWriter.WriteInt32(178, dest);
                     break;
-                case ContentsErrorCode.UnReserveMaster:
+                case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
                     ProtoWriter.WriteInt32(179, dest);
                     break;
-                case ContentsErrorCode.NotAllowedUnReserve:
+                case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
                     ProtoWriter.WriteInt32(180, dest);
                     break;
-                case ContentsErrorCode.NotAllowedReserveMaster:
+                case ContentsErrorCode.MANAGEMENT_WORKING:
                     ProtoWriter.WriteInt32(181, dest);
                     break;
-                case ContentsErrorCode.NotExistReserveWarInGuild:
+                case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
                     ProtoWriter.WriteInt32(182, dest);
                     break;
-                case ContentsErrorCode.NotReserveGuildFromEntry:
+                case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
                     ProtoWriter.WriteInt32(183, dest);
                     break;
-                case ContentsErrorCode.NotExistWarInGuild:
+                case ContentsErrorCode.MAX_GOLEM_COUNT:
                     ProtoWriter.WriteInt32(184, dest);
                     break;
-                case ContentsErrorCode.ExistWarInGuild:
+                case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
                     ProtoWriter.WriteInt32(185, dest);
                     break;
-                case ContentsErrorCode.NotReserveSelfGuild:
+                case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
                     ProtoWriter.WriteInt32(186, dest);
                     break;
-                case ContentsErrorCode.NotAllowedStore:
+                case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
                     ProtoWriter.WriteInt32(187, dest);
                     break;
-                case ContentsErrorCode.NotExistPrivateStoreAtFile:
+                case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
                     ProtoWriter.WriteInt32(188, dest);
                     break;
-                case ContentsErrorCode.AlreadyEntryMaster:
+                case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                     ProtoWriter.WriteInt32(189, dest);
                     break;
-                case ContentsErrorCode.NotAllowedEntryMaster:
+                case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
                     ProtoWriter.WriteInt32(190, dest);
                     break;
-                case ContentsErrorCode.NotAllowedUnEntryMaster:
+                case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
                     ProtoWriter.WriteInt32(191, dest);
                     break;
-                case ContentsErrorCode.InvalidNpcData:
+                case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
                     ProtoWriter.WriteInt32(192, dest);
                     break;
-                case ContentsErrorCode.NotAllowedEntryStore:
+                case ContentsErrorCode.NO_LAND_SUPPORTABLE:
                     ProtoWriter.WriteInt32(193, dest);
                     break;
-                case ContentsErrorCode.NotAllowedUnEntryStore:
+                case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
                     ProtoWriter.WriteInt32(194, dest);
                     break;
-                case ContentsErrorCode.AlreadyUnEntryStore:
+                case ContentsErrorCode.NONE_LAND_DATATABLE:
                     ProtoWriter.WriteInt32(195, dest);
                     break;
-                case ContentsErrorCode.ErrorApplyAccSp:
+                case ContentsErrorCode.NOT_ACQUIRED_CLASS:
                     ProtoWriter.WriteInt32(196, dest);
                     break;
-                case ContentsErrorCode.ApplyAccSpFail:
+                case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
                     ProtoWriter.WriteInt32(197, dest);
                     break;
-                case ContentsErrorCode.ExistQuest:
+                case ContentsErrorCode.NOT_COMPLETE_QUEST:
                     ProtoWriter.WriteInt32(198, dest);
                     break;
-                case ContentsErrorCode.NotExistDeleteQuest:
+                case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
                     ProtoWriter.WriteInt32(199, dest);
                     break;
-                case ContentsErrorCode.ExistNotStartQuest:
+                case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
                     ProtoWriter.WriteInt32(200, dest);
                     break;
-                case ContentsErrorCode.ExistSucessCompleteQuest:
+                case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
                     ProtoWriter.WriteInt32(201, dest);
                     break;
-                case ContentsErrorCode.NotExistCompleteQuest:
+                case ContentsErrorCode.NOT_ENOUGH_AP:
                     ProtoWriter.WriteInt32(202, dest);
                     break;
-                case ContentsErrorCode.NotAllowedLowLV:
+                case ContentsErrorCode.NOT_ENOUGH_BOOK:
                     ProtoWriter.WriteInt32(203, dest);
                     break;
-                case ContentsErrorCode.NotAllowedOverLV:
+                case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
                     ProtoWriter.WriteInt32(204, dest);
                     break;
-                case ContentsErrorCode.ExistNotStartComebackQuest:
+                case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
                     ProtoWriter.WriteInt32(205, dest);
                     break;
-                case ContentsErrorCode.ExistSuccessCompleteComebackQuest:
+                case ContentsErrorCode.NOT_ENOUGH_FOOD:
                     ProtoWriter.WriteInt32(206, dest);
                     break;
-                case ContentsErrorCode.ExistPlayingSubQuest:
+                case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
                     ProtoWriter.WriteInt32(207, dest);
                     break;
-                case ContentsErrorCode.NotExistOpenSubQuest:
+                case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
                     ProtoWriter.WriteInt32(208, dest);
                     break;
-                case ContentsErrorCode.ExistSuccessOpenSubQuest:
+                case ContentsErrorCode.NOT_ENOUGH_ITEM:
                     ProtoWriter.WriteInt32(209, dest);
                     break;
-                case ContentsErrorCode.ExistPlayingMainQuest:
+                case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
                     ProtoWriter.WriteInt32(210, dest);
                     break;
-                case ContentsErrorCode.NotExistPlayingMainQuest:
+                case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
                     ProtoWriter.WriteInt32(211, dest);
                     break;
-                case ContentsErrorCode.NotAllowedCompeleteMainQuest:
+                case ContentsErrorCode.NOT_ENOUGH_PP:
                     ProtoWriter.WriteInt32(212, dest);
                     break;
-                case ContentsErrorCode.NotExistCompleteSubQuest:
+                case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
                     ProtoWriter.WriteInt32(213, dest);
                     break;
-                case ContentsErrorCode.ExistDailyQuest:
+                case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
                     ProtoWriter.WriteInt32(214, dest);
                     break;
-                case ContentsErrorCode.AlreadyExistComebackQuest:
+                case ContentsErrorCode.NOT_ENOUGH_RUBIT:
                     ProtoWriter.WriteInt32(215, dest);
                     break;
-                case ContentsErrorCode.NotExistOpenComebackQuest:
+                case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
                     ProtoWriter.WriteInt32(216, dest);
                     break;
-                case ContentsErrorCode.ExistComebackSucessQuest:
+                case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                     ProtoWriter.WriteInt32(217, dest);
                     break;
-                case ContentsErrorCode.NotExistComplete:
+                case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                     ProtoWriter.WriteInt32(218, dest);
                     break;
-                case ContentsErrorCode.PrincipleLostItem:
+                case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
                     ProtoWriter.WriteInt32(219, dest);
                     break;
-                case ContentsErrorCode.NotAllowStore:
+                case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
                     ProtoWriter.WriteInt32(220, dest);
                     break;
-                case ContentsErrorCode.DoNotExistReviveMap:
+                case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
                     ProtoWriter.WriteInt32(221, dest);
                     break;
-                case ContentsErrorCode.DoNotExistReviveCoord:
+                case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
                     ProtoWriter.WriteInt32(222, dest);
                     break;
-                case ContentsErrorCode.AlreadyExistHero:
+                case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
                     ProtoWriter.WriteInt32(223, dest);
                     break;
-                case ContentsErrorCode.NotExistHero:
+                case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
                     ProtoWriter.WriteInt32(224, dest);
                     break;
-                case ContentsErrorCode.NotHeroActive:
+                case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
                     ProtoWriter.WriteInt32(225, dest);
                     break;
-                case ContentsErrorCode.IsNotAuthority2:
+                case ContentsErrorCode.NOT_EQUAL_APPID:
                     ProtoWriter.WriteInt32(226, dest);
                     break;
-                case ContentsErrorCode.PoliceConstraintSource:
+                case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
                     ProtoWriter.WriteInt32(227, dest);
                     break;
-                case ContentsErrorCode.AlreadyExistLordKnights:
+                case ContentsErrorCode.NOT_EQUIPITEM:
                     ProtoWriter.WriteInt32(228, dest);
                     break;
-                case ContentsErrorCode.AlreadyEndKnight1stAccessGroup:
+                case ContentsErrorCode.NOT_EXIST_ARMORY:
                     ProtoWriter.WriteInt32(229, dest);
                     break;
-                case ContentsErrorCode.NotEnough:
+                case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
                     ProtoWriter.WriteInt32(230, dest);
                     break;
-                case ContentsErrorCode.AlreadyMaxUpgrade:
+                case ContentsErrorCode.NOT_EXIST_QUEST:
                     ProtoWriter.WriteInt32(231, dest);
                     break;
-                case ContentsErrorCode.NotExistLordKnights:
+                case ContentsErrorCode.NOT_HAVE_EVENT_ID:
                     ProtoWriter.WriteInt32(232, dest);
                     break;
-                case ContentsErrorCode.TooManyRank1:
+                case ContentsErrorCode.NOT_IN_STAGE:
                     ProtoWriter.WriteInt32(233, dest);
                     break;
-                case ContentsErrorCode.MemberIsSameBoss:
+                case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
                     ProtoWriter.WriteInt32(234, dest);
                     break;
-                case ContentsErrorCode.NotAllowedLowRankGuild:
+                case ContentsErrorCode.NOT_OPENED_SITE:
                     ProtoWriter.WriteInt32(235, dest);
                     break;
-                case ContentsErrorCode.ApplyTime:
+                case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
                     ProtoWriter.WriteInt32(236, dest);
                     break;
-                case ContentsErrorCode.IsNotKnightMemberBossMember:
+                case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
                     ProtoWriter.WriteInt32(237, dest);
                     break;
-                case ContentsErrorCode.CriticalErrorMemberBossMember:
+                case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
                     ProtoWriter.WriteInt32(238, dest);
                     break;
-                case ContentsErrorCode.AlreadyKnightMemberBossMember:
+                case ContentsErrorCode.NPC_FULL:
                     ProtoWriter.WriteInt32(239, dest);
                     break;
-                case ContentsErrorCode.NotExistBoardList:
+                case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
                     ProtoWriter.WriteInt32(240, dest);
                     break;
-                case ContentsErrorCode.PleaseCheckGuildHome:
+                case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(241, dest);
                     break;
-                case ContentsErrorCode.OverCapacity:
+                case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(242, dest);
                     break;
-                case ContentsErrorCode.ExistKnights:
+                case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
                     ProtoWriter.WriteInt32(243, dest);
                     break;
-                case ContentsErrorCode.NotSet:
+                case ContentsErrorCode.OVER_MAX_RESET_COUNT:
                     ProtoWriter.WriteInt32(244, dest);
                     break;
-                case ContentsErrorCode.FailInsertKnights:
+                case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
                     ProtoWriter.WriteInt32(245, dest);
                     break;
-                case ContentsErrorCode.FailDeleteKnights:
+                case ContentsErrorCode.PC_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(246, dest);
                     break;
-                case ContentsErrorCode.FailDeleteKnightsAtFile:
+                case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(247, dest);
                     break;
-                case ContentsErrorCode.FailInsertMember:
+                case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
                     ProtoWriter.WriteInt32(248, dest);
                     break;
-                case ContentsErrorCode.FailDeleteMember:
+                case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
                     ProtoWriter.WriteInt32(249, dest);
                     break;
-                case ContentsErrorCode.ExistMember:
+                case ContentsErrorCode.RESOURCES_FULL:
                     ProtoWriter.WriteInt32(250, dest);
                     break;
-                case ContentsErrorCode.NotExistChunaikun:
+                case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(251, dest);
                     break;
-                case ContentsErrorCode.ExistChunaikun:
+                case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(252, dest);
                     break;
-                case ContentsErrorCode.FailInsertChunaikun:
+                case ContentsErrorCode.RESTRICTION_USER:
                     ProtoWriter.WriteInt32(253, dest);
                     break;
-                case ContentsErrorCode.FailDeleteChunaikun:
+                case ContentsErrorCode.SAME_CHATTING_CHANNEL:
                     ProtoWriter.WriteInt32(254, dest);
                     break;
-                case ContentsErrorCode.FailInsertServantMember:
+                case ContentsErrorCode.SAME_PC:
                     ProtoWriter.WriteInt32(255, dest);
                     break;
-                case ContentsErrorCode.FailDeleteServantMember:
+                case ContentsErrorCode.SAME_USER:
                     ProtoWriter.WriteInt32(256, dest);
                     break;
-                case ContentsErrorCode.FailUpdateGuild:
+                case ContentsErrorCode.SERVER_FULL:
                     ProtoWriter.WriteInt32(257, dest);
                     break;
-                case ContentsErrorCode.Unknow:
+                case ContentsErrorCode.SHAREABLE_TIME_OVER:
                     ProtoWriter.WriteInt32(258, dest);
                     break;
-                case ContentsErrorCode.BattleError:
+                case ContentsErrorCode.SITE_FULL:
                     ProtoWriter.WriteInt32(259, dest);
                     break;
-                case ContentsErrorCode.CastleNameError:
+                case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(260, dest);
                     break;
-                case ContentsErrorCode.NotExistData:
+                case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(261, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKnightsMemberUpdate:
+                case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(262, dest);
                     break;
-                case ContentsErrorCode.DetailCriticalError:
+                case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(263, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone:
+                case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
                     ProtoWriter.WriteInt32(264, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone2:
+                case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
                     ProtoWriter.WriteInt32(265, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone3:
+                case ContentsErrorCode.TOO_MANY_SEND_MAIL:
                     ProtoWriter.WriteInt32(266, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone4:
+                case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
                     ProtoWriter.WriteInt32(267, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone5:
+                case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
                     ProtoWriter.WriteInt32(268, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone6:
+                case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(269, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone7:
+                case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
                     ProtoWriter.WriteInt32(270, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone8:
+                case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
                     ProtoWriter.WriteInt32(271, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone9:
+                case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
                     ProtoWriter.WriteInt32(272, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone10:
+                case ContentsErrorCode.SYSTEM_FAULT:
                     ProtoWriter.WriteInt32(273, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone11:
+                case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
                     ProtoWriter.WriteInt32(274, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone12:
+                case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
                     ProtoWriter.WriteInt32(275, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone13:
+                case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
                     ProtoWriter.WriteInt32(276, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone14:
+                case ContentsErrorCode.UNUSUAL_PLAY:
                     ProtoWriter.WriteInt32(277, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone15:
+                case ContentsErrorCode.VERIFY_DAMAGE_OVER:
                     ProtoWriter.WriteInt32(278, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone16:
+                case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
                     ProtoWriter.WriteInt32(279, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone17:
+                case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
                     ProtoWriter.WriteInt32(280, dest);
                     break;
-                case ContentsErrorCode.NotAllowedKingStone18:
+                case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                     ProtoWriter.WriteInt32(281, dest);
                     break;
-                case ContentsErrorCode.NotAllowedBattleLength:
+                case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
                     ProtoWriter.WriteInt32(282, dest);
                     break;
-                case ContentsErrorCode.NotAllowedMyCastlePos:
+                case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
                     ProtoWriter.WriteInt32(283, dest);
                     break;
-                case ContentsErrorCode.NotAllowedCastlenameLength:
+                case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
                     ProtoWriter.WriteInt32(284, dest);
                     break;
-                case ContentsErrorCode.NotAllowedXPosion:
+                case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
                     ProtoWriter.WriteInt32(285, dest);
                     break;
-                case ContentsErrorCode.NotAllowedYPosion:
+                case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
                     ProtoWriter.WriteInt32(286, dest);
                     break;
-                case ContentsErrorCode.NotAllowedPositionCount:
+                case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
                     ProtoWriter.WriteInt32(287, dest);
                     break;
-                case ContentsErrorCode.NotPossibleSetProblem:
+                case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
                     ProtoWriter.WriteInt32(288, dest);
                     break;
-                case ContentsErrorCode.NotPossibleRequestFile:
+                case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
                     ProtoWriter.WriteInt32(289, dest);
                     break;
-                case ContentsErrorCode.NotPossibleRequestData:
+                case ContentsErrorCode.RUBIT_FULL:
                     ProtoWriter.WriteInt32(290, dest);
                     break;
                 // Any value without a case lands here, including new enum members and integers

@@ -159,15 +159,15 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     // A value with no case, such as an integer cast to the enum, throws instead of
                     // writing an undefined number.
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmpM3); break;
-                case global::ZenriLix.PcCoolTimeType.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case global::ZenriLix.PcCoolTimeType.SiteRepair: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case global::ZenriLix.PcCoolTimeType.GatherNode: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case global::ZenriLix.PcCoolTimeType.ResourceCollect: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                case global::ZenriLix.PcCoolTimeType.StageLodging: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                case global::ZenriLix.PcCoolTimeType.TwoHandWeapon: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-                case global::ZenriLix.PcCoolTimeType.SpecialAbility: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-                case global::ZenriLix.PcCoolTimeType.Charge: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-                case global::ZenriLix.PcCoolTimeType.Null: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+                case global::ZenriLix.PcCoolTimeType.NPC_SEARCH: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::ZenriLix.PcCoolTimeType.LAND_SEARCH: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::ZenriLix.PcCoolTimeType.TRADER_SELL_FOOD: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::ZenriLix.PcCoolTimeType.TRADER_SELL_RESOURCES: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case global::ZenriLix.PcCoolTimeType.TRADE_RATE_CHANGE: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                case global::ZenriLix.PcCoolTimeType.LAND_1_PRODUCE: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                case global::ZenriLix.PcCoolTimeType.LAND_2_PRODUCE: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                case global::ZenriLix.PcCoolTimeType.SHOP_GENERATE: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+                case global::ZenriLix.PcCoolTimeType.MAKE_SKILL_BOOK: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
             }
         }
     }
@@ -199,15 +199,15 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     default:
                         source.ThrowEnumException(typeof(global::ZenriLix.PcCoolTimeType), rawM3); break;
-                    case 0: tmpM3 = global::ZenriLix.PcCoolTimeType.None; break;
-                    case 1: tmpM3 = global::ZenriLix.PcCoolTimeType.SiteRepair; break;
-                    case 2: tmpM3 = global::ZenriLix.PcCoolTimeType.GatherNode; break;
-                    case 3: tmpM3 = global::ZenriLix.PcCoolTimeType.ResourceCollect; break;
-                    case 4: tmpM3 = global::ZenriLix.PcCoolTimeType.StageLodging; break;
-                    case 5: tmpM3 = global::ZenriLix.PcCoolTimeType.TwoHandWeapon; break;
-                    case 6: tmpM3 = global::ZenriLix.PcCoolTimeType.SpecialAbility; break;
-                    case 7: tmpM3 = global::ZenriLix.PcCoolTimeType.Charge; break;
-                    case 8: tmpM3 = global::ZenriLix.PcCoolTimeType.Null; break;
+                    case 0: tmpM3 = global::ZenriLix.PcCoolTimeType.NPC_SEARCH; break;
+                    case 1: tmpM3 = global::ZenriLix.PcCoolTimeType.LAND_SEARCH; break;
+                    case 2: tmpM3 = global::ZenriLix.PcCoolTimeType.TRADER_SELL_FOOD; break;
+                    case 3: tmpM3 = global::ZenriLix.PcCoolTimeType.TRADER_SELL_RESOURCES; break;
+                    case 4: tmpM3 = global::ZenriLix.PcCoolTimeType.TRADE_RATE_CHANGE; break;
+                    case 5: tmpM3 = global::ZenriLix.PcCoolTimeType.LAND_1_PRODUCE; break;
+                    case 6: tmpM3 = global::ZenriLix.PcCoolTimeType.LAND_2_PRODUCE; break;
+                    case 7: tmpM3 = global::ZenriLix.PcCoolTimeType.SHOP_GENERATE; break;
+                    case 8: tmpM3 = global::ZenriLix.PcCoolTimeType.MAKE_SKILL_BOOK; break;
                 }
                 value.Type = tmpM3;
                 break;
@@ -273,10 +273,10 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmpM4); break;
-                case global::ZenriLix.ClassAttribute.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case global::ZenriLix.ClassAttribute.LIGHT: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case global::ZenriLix.ClassAttribute.MIND: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case global::ZenriLix.ClassAttribute.DARK: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case global::ZenriLix.ClassAttribute.NEUTRAL: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::ZenriLix.ClassAttribute.FIRE: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::ZenriLix.ClassAttribute.WATER: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::ZenriLix.ClassAttribute.WOOD: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
             }
         }
         int tmpM5 = value.CombatPower;
@@ -291,9 +291,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmpM6); break;
-                case global::ZenriLix.Faction.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case global::ZenriLix.Faction.A: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case global::ZenriLix.Faction.B: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::ZenriLix.Faction.NEUTRAL: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::ZenriLix.Faction.CELESTIAL: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::ZenriLix.Faction.DEMONIC: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
             }
         }
         global::ZenriLix.Gender tmpM7 = value.Gender;
@@ -303,9 +303,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmpM7); break;
-                case global::ZenriLix.Gender.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                case global::ZenriLix.Gender.Male: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case global::ZenriLix.Gender.Female: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::ZenriLix.Gender.UNKNOWN: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::ZenriLix.Gender.MALE: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::ZenriLix.Gender.FEMALE: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
             }
         }
         long tmpM8 = value.GuildId;
@@ -387,10 +387,10 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     default:
                         source.ThrowEnumException(typeof(global::ZenriLix.ClassAttribute), rawM2); break;
-                    case 0: tmpM2 = global::ZenriLix.ClassAttribute.None; break;
-                    case 1: tmpM2 = global::ZenriLix.ClassAttribute.LIGHT; break;
-                    case 2: tmpM2 = global::ZenriLix.ClassAttribute.MIND; break;
-                    case 3: tmpM2 = global::ZenriLix.ClassAttribute.DARK; break;
+                    case 0: tmpM2 = global::ZenriLix.ClassAttribute.NEUTRAL; break;
+                    case 1: tmpM2 = global::ZenriLix.ClassAttribute.FIRE; break;
+                    case 2: tmpM2 = global::ZenriLix.ClassAttribute.WATER; break;
+                    case 3: tmpM2 = global::ZenriLix.ClassAttribute.WOOD; break;
                 }
                 value.AttrType = tmpM2;
                 break;
@@ -407,9 +407,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     default:
                         source.ThrowEnumException(typeof(global::ZenriLix.Faction), rawM4); break;
-                    case 0: tmpM4 = global::ZenriLix.Faction.None; break;
-                    case 1: tmpM4 = global::ZenriLix.Faction.A; break;
-                    case 2: tmpM4 = global::ZenriLix.Faction.B; break;
+                    case 0: tmpM4 = global::ZenriLix.Faction.NEUTRAL; break;
+                    case 1: tmpM4 = global::ZenriLix.Faction.CELESTIAL; break;
+                    case 2: tmpM4 = global::ZenriLix.Faction.DEMONIC; break;
                 }
                 value.Faction = tmpM4;
                 break;
@@ -421,9 +421,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     default:
                         source.ThrowEnumException(typeof(global::ZenriLix.Gender), rawM5); break;
-                    case 0: tmpM5 = global::ZenriLix.Gender.None; break;
-                    case 1: tmpM5 = global::ZenriLix.Gender.Male; break;
-                    case 2: tmpM5 = global::ZenriLix.Gender.Female; break;
+                    case 0: tmpM5 = global::ZenriLix.Gender.UNKNOWN; break;
+                    case 1: tmpM5 = global::ZenriLix.Gender.MALE; break;
+                    case 2: tmpM5 = global::ZenriLix.Gender.FEMALE; break;
                 }
                 value.Gender = tmpM5;
                 break;

@@ -27,7 +27,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// ResType_Error is the member that maps to wire value 0, the protobuf default. Leaving the
 		// field out saves the header and payload bytes, and a reader that finds no field 1 falls
 		// back to that default.
-		if (ErrorCode != ZenriLix.ContentsErrorCode.ResType_Error)
+		if (ErrorCode != ZenriLix.ContentsErrorCode.SUCCESS)
 		{
 			// The header must be written before the value. Field 1 with the varint wire type means
 			// the value that follows is a plain varint-encoded integer.
@@ -41,7 +41,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				// SucceedCode goes out as -1, so a success answer is never skipped by the zero
 				// check above.
-				case ZenriLix.ContentsErrorCode.SucceedCode:
+				case ZenriLix.ContentsErrorCode.UNKNOWN:
 					{
 						// A negative Int32 written as a varint is sign-extended to 64 bits, so
 						// this value takes ten bytes on the wire, while the codes 1 to 127 take
@@ -52,13 +52,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
 				// This case maps ResType_Error to wire value 0, matching the value the check above
 				// treats as the default.
-				case ZenriLix.ContentsErrorCode.ResType_Error:
+				case ZenriLix.ContentsErrorCode.SUCCESS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.FailedCode:
+				case ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
@@ -67,1735 +67,1735 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// The codes from here on continue the shared numbering in one sequence across all
 				// areas (login, item, walk, magic), so a single enum decodes every answer type
 				// that uses this field.
-				case ZenriLix.ContentsErrorCode.Login_Success:
+				case ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_Username:
+				case ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_Password:
+				case ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_Banned:
+				case ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_Connect:
+				case ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_DeleteCheat:
+				case ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_DeleteLessLevel:
+				case ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_DeleteSuccess:
+				case ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_AddSuccess:
+				case ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_FullAccount:
+				case ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NameError:
+				case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_StartPlay:
+				case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_Selserver:
+				case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.DropItem_NotExistItem:
+				case ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.DropItem_NotIdenticalItem:
+				case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.TakeOffItem_NotExistItem:
+				case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.TakeOffItem_NotExistEmptySpaceInBag:
+				case ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_FullBag:
+				case ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_YouAreDead:
+				case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_ItemUpgrade:
+				case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NotSelServer:
+				case ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(22, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NoServerIndex:
+				case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(23, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_StartError:
+				case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(24, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_MaxChrCount:
+				case ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(25, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_OtherServerAccount:
+				case ZenriLix.ContentsErrorCode.ALREADY_FRIEND:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(26, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_ReConnect:
+				case ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(27, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_ZeroSpeed:
+				case ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(28, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NotAssinged:
+				case ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(29, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_Received:
+				case ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(30, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NotIdentical:
+				case ZenriLix.ContentsErrorCode.ALREADY_PROCESSED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(31, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NotExit:
+				case ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_FullItem:
+				case ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(33, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NotIdenticalCharacter:
+				case ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(34, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_RemainUpgrade:
+				case ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(35, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_CannotPickUpLightItem:
+				case ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(36, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.TakeOffItem_InvalidShotWay:
+				case ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(37, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.TakeOffItem_NotOpen:
+				case ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(38, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.TakeOffItem_YouAreDead:
+				case ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(39, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.TakeOffItem_ExistItem:
+				case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(40, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_NotExistItem:
+				case ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(41, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulSubType:
+				case ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(42, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMinSC:
+				case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(43, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_RemainDurability:
+				case ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(44, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulSex:
+				case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(45, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulVocation:
+				case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(46, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMinReqlevel:
+				case ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(47, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMaxReqlevel:
+				case ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(48, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_ExistItem:
+				case ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(49, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_AlreadyPutonItemInDisRight:
+				case ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(50, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMinDC:
+				case ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(51, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMaxDC:
+				case ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(52, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMinMC:
+				case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(53, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMaxMC:
+				case ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(54, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMinSC2:
+				case ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(55, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMaxSC:
+				case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(56, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_NotExistEmptyPlaceInDisRight:
+				case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(57, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMinAC:
+				case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(58, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMinMAC:
+				case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(59, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMaxAC:
+				case ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(60, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMaxMAC:
+				case ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(61, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMinACC:
+				case ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(62, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMaxACC:
+				case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(63, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_Domination:
+				case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(64, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulUseFlag:
+				case ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(65, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulUseIndex:
+				case ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(66, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulCheckTimeLimit:
+				case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(67, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulCheckIdent:
+				case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(68, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulCheckUpgradeTimeLimit:
+				case ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(69, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_ExistItemInPutonSpace:
+				case ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(70, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_SlaveCanNotEquipStructureItem:
+				case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(71, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.EquipItem_NotOpen:
+				case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(72, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.EquipItem_IndexOutofBagSize:
+				case ZenriLix.ContentsErrorCode.CREATED_CSV_FILE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(73, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.EquipItem_DoNotMoveToTheBag:
+				case ZenriLix.ContentsErrorCode.DELETED_CHARACTER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(74, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_Fail:
+				case ZenriLix.ContentsErrorCode.DEPOT_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(75, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewAccountFail:
+				case ZenriLix.ContentsErrorCode.DIFFERENT_FACTION:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(76, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewAccountSuccess:
+				case ZenriLix.ContentsErrorCode.DO_CREATE_PC:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(77, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewAccountLengthError:
+				case ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(78, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewAccountAlreadyExist:
+				case ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(79, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewAccountResisterSpace:
+				case ZenriLix.ContentsErrorCode.DONT_HAVE_LAND:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(80, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewAccountNotMailAddress:
+				case ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(81, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewCharacterFail:
+				case ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(82, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewCharacterSuccess:
+				case ZenriLix.ContentsErrorCode.END_EVENT_TIME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(83, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewCharacterIsNotEmptySlot:
+				case ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(84, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewCharacterLengthError:
+				case ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(85, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewCharacterNameAlreadyExist:
+				case ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(86, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewCharacterNameFobiddenWord:
+				case ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(87, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewCharacterIsNotEmptyAccount:
+				case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(88, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewCharacterExcessMaxChrCount:
+				case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(89, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_DeleteCharacterFail:
+				case ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(90, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_DeleteCharacterSuccess:
+				case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(91, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_DeleteCharacterIsNotEmptyAccount:
+				case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(92, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_DeleteCharacterNotExistChr:
+				case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(93, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_DeleteCharacterNameNotSame:
+				case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(94, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_AlreadPlay:
+				case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(95, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_CallControlPanel:
+				case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(96, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_OtherLocalAccount:
+				case ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(97, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_OtherUseIpAccount:
+				case ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(98, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_ExcludeRaceServer:
+				case ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(99, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NotReadyServer:
+				case ZenriLix.ContentsErrorCode.FOOD_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(100, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NotFinedServerName:
+				case ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(101, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_TimeOver:
+				case ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(102, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_WrongCert:
+				case ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(103, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_ClosedByManager:
+				case ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(104, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_NotPutonHumor:
+				case ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(105, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_NotWalkMode:
+				case ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(106, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_IllealMongMu:
+				case ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(107, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_NotPoto:
+				case ZenriLix.ContentsErrorCode.INVALID_CASHDATA:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(108, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_NotGhoeyPoto:
+				case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(109, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_NotFound:
+				case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(110, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_YouAreDead:
+				case ZenriLix.ContentsErrorCode.INVALID_CHANNEL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(111, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_YouWereIced:
+				case ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(112, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_InvsalidCharMotion:
+				case ZenriLix.ContentsErrorCode.INVALID_COST_TYPE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(113, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_AlreadyMoveToReq:
+				case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(114, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_TryOverRandomCount:
+				case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(115, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_CharSallySafeArea:
+				case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(116, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_IllealChrInfo:
+				case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(117, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_ExcessCharBaseSpeed:
+				case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(118, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_IllealSendTime:
+				case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(119, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_NotMove:
+				case ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(120, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_CharHaveNotWalkingAbility:
+				case ZenriLix.ContentsErrorCode.INVALID_EVENT_ID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(121, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_DoNotMovePointAndCreatureMiddle:
+				case ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(122, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_DoNotMovePointAndItemMiddle:
+				case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(123, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_IllealConfrontMove:
+				case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(124, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewAccountNameFobiddenWord:
+				case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(125, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_DeleteCharacterDonotDeleteClassMatser:
+				case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(126, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NewAccountDisableLetter:
+				case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(127, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NotShow:
+				case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(128, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_RemainCoinUpgrade:
+				case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(129, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_GuildWarNotEnemyTaxItem:
+				case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(130, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulPackageType:
+				case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(131, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMinVitalRate:
+				case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(132, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_NotExistEmptyPlaceInBag:
+				case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(133, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_NotExistItem:
+				case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(134, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulCheckIdent:
+				case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(135, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulCheckIndex:
+				case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(136, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMinSC:
+				case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(137, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulSex:
+				case ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(138, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulVocation:
+				case ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(139, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMinReqlevel:
+				case ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(140, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMaxReqlevel:
+				case ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(141, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_ExistItem:
+				case ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(142, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMinDC:
+				case ZenriLix.ContentsErrorCode.INVALID_ITEM_ID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(143, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMaxDC:
+				case ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(144, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMinMC:
+				case ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(145, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMaxMC:
+				case ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(146, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMinSC2:
+				case ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(147, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMaxSC:
+				case ZenriLix.ContentsErrorCode.INVALID_MAIL_ID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(148, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_NotExistEmptyPlaceInDisRight:
+				case ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(149, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMinAC:
+				case ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(150, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMinMAC:
+				case ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(151, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMaxAC:
+				case ZenriLix.ContentsErrorCode.INVALID_PC_CLASS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(152, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMaxMAC:
+				case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(153, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMinACC:
+				case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(154, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMaxACC:
+				case ZenriLix.ContentsErrorCode.INVALID_PCID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(155, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_Domination:
+				case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(156, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulUseFlag:
+				case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(157, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulUseIndex:
+				case ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(158, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulCheckTimeLimit:
+				case ZenriLix.ContentsErrorCode.INVALID_SPOT_ID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(159, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_ExistItemInPutonSpace:
+				case ZenriLix.ContentsErrorCode.INVALID_STAGE_ID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(160, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.EtcItemAffterTime_CheckApplyItemValue:
+				case ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(161, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMinAbil:
+				case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(162, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMaxAbil:
+				case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(163, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMinTotalAbil:
+				case ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(164, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMaxTotalAbil:
+				case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(165, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMinAbil:
+				case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(166, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMaxAbil:
+				case ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(167, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMinTotalAbil:
+				case ZenriLix.ContentsErrorCode.INVALID_VISITOR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(168, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMaxTotalAbil:
+				case ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(169, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_ConfigError:
+				case ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(170, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulCheckCurseTime:
+				case ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(171, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulCheckPkFlag:
+				case ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(172, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.EquipItem_FailfulClass:
+				case ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(173, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulClass:
+				case ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(174, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulCheckWinLosePoint:
+				case ZenriLix.ContentsErrorCode.INVENTORY_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(175, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulCheckCurseTime:
+				case ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(176, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulCheckPkFlag:
+				case ZenriLix.ContentsErrorCode.LAND_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(177, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulCheckWinLosePoint:
+				case ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(178, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.TakeOffItem_NotExistEmptySpaceInBelt:
+				case ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(179, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.ClientFileCheck:
+				case ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(180, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_WeaponHidden:
+				case ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(181, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_WeaponHidden:
+				case ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(182, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_LimitPetUpgrade:
+				case ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(183, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMinLevel:
+				case ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(184, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMaxLevel:
+				case ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(185, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMinLevel:
+				case ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(186, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMaxLevel:
+				case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(187, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulRank:
+				case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(188, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulRank:
+				case ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(189, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_FullGuildMember:
+				case ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(190, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutoffItem_FailFulCheckIdent:
+				case ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(191, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Open_NotBelt:
+				case ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(192, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Clinet_UsingDeleteItem:
+				case ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(193, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_LimitHorseUpgrade:
+				case ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(194, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.TakeOffItem_NotExistEmptySpaceInSpace:
+				case ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(195, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMasterGuild:
+				case ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(196, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_ItemStructureError:
+				case ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(197, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_ItemStructureError:
+				case ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(198, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.EtcItemAffterTime_ItemStructureError:
+				case ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(199, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.TakeOffItem_ItemStructureError:
+				case ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(200, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_ItemStructureError:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(201, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutoffItem_ItemStructureError:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(202, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.DropItem_ItemStructureError:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(203, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_YearEvent2005:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(204, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulEventItem:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(205, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulEventItem:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(206, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_Handle:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(207, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NotShowAdultServer:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(208, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_LimitedScrolUpgrade:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(209, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulDCDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(210, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMCDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(211, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulSCDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(212, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulDCDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(213, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMCDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(214, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulSCDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(215, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulLevelDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(216, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulLevelDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(217, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulRankDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(218, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulRankDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(219, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulACDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(220, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMACDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(221, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulACDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(222, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMACDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(223, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulACCDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(224, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulACCDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(225, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMinLevelDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(226, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMaxLevelDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(227, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMinLevelDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_EQUIPITEM:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(228, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMaxLevelDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(229, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulDominationDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(230, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulDominationDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(231, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_UserMac:
+				case ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(232, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_UserMacBlockIP:
+				case ZenriLix.ContentsErrorCode.NOT_IN_STAGE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(233, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulAbilityDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(234, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulTotalAbilityDisableToolTip:
+				case ZenriLix.ContentsErrorCode.NOT_OPENED_SITE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(235, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_NoSpaceAccount:
+				case ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(236, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_SSOWorldFull:
+				case ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(237, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_SSOFullCharacter:
+				case ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(238, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_SSOAddSuccess:
+				case ZenriLix.ContentsErrorCode.NPC_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(239, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_SSOLanguageError:
+				case ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(240, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulLogoutCatch:
+				case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(241, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulLogoutWarehouse:
+				case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(242, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulLogoutCatch:
+				case ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(243, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulLogoutWarehouse:
+				case ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(244, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Clinet_FailUsingDeleteItem:
+				case ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(245, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_RemainMonsterWeaponUpgrade:
+				case ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(246, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Magic_IncorrectUserCoordiantion:
+				case ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(247, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulZenCashItem:
+				case ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(248, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulZenCashItem:
+				case ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(249, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulZenCashItemDisableToolTip:
+				case ZenriLix.ContentsErrorCode.RESOURCES_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(250, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulZenCashItemDisableToolTip:
+				case ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(251, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Magic_IncorrectDirection:
+				case ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(252, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Magic_IncorrectTargetJob:
+				case ZenriLix.ContentsErrorCode.RESTRICTION_USER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(253, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Magic_IncorrectCreature:
+				case ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(254, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Magic_IncorrectReq:
+				case ZenriLix.ContentsErrorCode.SAME_PC:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(255, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Magic_IncorrectID:
+				case ZenriLix.ContentsErrorCode.SAME_USER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(256, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Magic_AlreadyMagicUsingState:
+				case ZenriLix.ContentsErrorCode.SERVER_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(257, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Magic_ExcessCaptainJudgementTime:
+				case ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(258, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_FailfulAuthTimeCheck:
+				case ZenriLix.ContentsErrorCode.SITE_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(259, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_ExcessUpgradeForAuthTime:
+				case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(260, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_ExcessUpgradeForAuthTime:
+				case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(261, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_FailfulAuthTimeItemDisableToolTip:
+				case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(262, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulAuthTimeItemDisableToolTip:
+				case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(263, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulAuthTimeItemDisableToolTip:
+				case ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(264, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_FailfulAuthTimeItem:
+				case ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(265, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulAuthTimeItem:
+				case ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(266, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulAuthTimeItem:
+				case ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(267, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulAuthTimeCheck:
+				case ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(268, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_ExceededRunCount:
+				case ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(269, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.WalkXY_FailfulCheckLast300:
+				case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(270, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.FailSelMachineType:
+				case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(271, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_CashSelServer:
+				case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(272, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_CashConfigError:
+				case ZenriLix.ContentsErrorCode.SYSTEM_FAULT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(273, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_FailGuildWorldExpCheck:
+				case ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(274, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.NewCharacter_CheckBanServerName:
+				case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(275, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_SecureCardError:
+				case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(276, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_SecureCardNotCorrectError:
+				case ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(277, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_SecureCardOverWrongNumError:
+				case ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(278, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_SecureCardFreeIconError:
+				case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(279, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_FailFatigueBlock:
+				case ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(280, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.Login_FailUserMacBlockIP:
+				case ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(281, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PickupItem_TooMuchForTradeWarehouseItem:
+				case ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(282, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_TooMuchForTradeWarehouseItem:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(283, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_TooMuchForTradeWarehouseItem:
+				case ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(284, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulDCDisableToolTipDWORD:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(285, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulMCDisableToolTipDWORD:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(286, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItem_FailfulSCDisableToolTipDWORD:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(287, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulDCDisableToolTipDWORD:
+				case ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(288, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulMCDisableToolTipDWORD:
+				case ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(289, dest);
 						break;
 					}
 
-				case ZenriLix.ContentsErrorCode.PutonItemBand_FailfulSCDisableToolTipDWORD:
+				case ZenriLix.ContentsErrorCode.RUBIT_FULL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(290, dest);
 						break;

@@ -144,7 +144,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			ZenriLix.MailPurpose purpose = data.Purpose;
 			// Message is the omitted default, so a mail with that purpose carries no field 8. The
 			// reader then keeps the constructor's Purpose value.
-			if (purpose != ZenriLix.MailPurpose.Message)
+			if (purpose != ZenriLix.MailPurpose.AdminCommand)
 			{
 				ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 				
@@ -153,52 +153,52 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// rather than writing an unknown number.
 				switch (purpose)
 				{
-				case ZenriLix.MailPurpose.Message:
+				case ZenriLix.MailPurpose.AdminCommand:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case ZenriLix.MailPurpose.AdminMail:
+				case ZenriLix.MailPurpose.UserMessage:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case ZenriLix.MailPurpose.PersonalShop:
+				case ZenriLix.MailPurpose.FriendShipPoint:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case ZenriLix.MailPurpose.Auction:
+				case ZenriLix.MailPurpose.QuestReward:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case ZenriLix.MailPurpose.Elementalism:
+				case ZenriLix.MailPurpose.LoginBonus:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case ZenriLix.MailPurpose.Challenge:
+				case ZenriLix.MailPurpose.InvasionReward:
 					ProtoWriter.WriteInt32(5, dest);
 					break;
-				case ZenriLix.MailPurpose.WorldTournament:
+				case ZenriLix.MailPurpose.LandEventReward:
 					ProtoWriter.WriteInt32(6, dest);
 					break;
-				case ZenriLix.MailPurpose.SoulCoinCharge:
+				case ZenriLix.MailPurpose.CashItem:
 					ProtoWriter.WriteInt32(7, dest);
 					break;
-				case ZenriLix.MailPurpose.Master:
+				case ZenriLix.MailPurpose.TraderSell:
 					ProtoWriter.WriteInt32(8, dest);
 					break;
-				case ZenriLix.MailPurpose.SelfMessage:
+				case ZenriLix.MailPurpose.MakeBuildingProduct:
 					ProtoWriter.WriteInt32(9, dest);
 					break;
-				case ZenriLix.MailPurpose.TamedMonsterBackToStables:
+				case ZenriLix.MailPurpose.FriendShipReward:
 					ProtoWriter.WriteInt32(10, dest);
 					break;
-				case ZenriLix.MailPurpose.Waypoint:
+				case ZenriLix.MailPurpose.GuildDismiss:
 					ProtoWriter.WriteInt32(11, dest);
 					break;
-				case ZenriLix.MailPurpose.EventNotice:
+				case ZenriLix.MailPurpose.SpotConflictRankReward:
 					ProtoWriter.WriteInt32(12, dest);
 					break;
-				case ZenriLix.MailPurpose.Naru:
+				case ZenriLix.MailPurpose.TutorialReward:
 					ProtoWriter.WriteInt32(13, dest);
 					break;
-				case ZenriLix.MailPurpose.GiftForSystem:
+				case ZenriLix.MailPurpose.PvpReward:
 					ProtoWriter.WriteInt32(14, dest);
 					break;
-				case ZenriLix.MailPurpose.Max:
+				case ZenriLix.MailPurpose.Push:
 					ProtoWriter.WriteInt32(15, dest);
 					break;
 				default:
@@ -232,19 +232,19 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			BclHelpers.WriteDateTime(data.SendTime, dest);
 			ZenriLix.Faction senderFaction = data.SenderFaction;
 			// None is omitted. Order and Chaos are written as 1 and 2, and any other value throws.
-			if (senderFaction != ZenriLix.Faction.None)
+			if (senderFaction != ZenriLix.Faction.NEUTRAL)
 			{
 				ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 
 				switch (senderFaction)
 				{
-				case ZenriLix.Faction.None:
+				case ZenriLix.Faction.NEUTRAL:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case ZenriLix.Faction.Order:
+				case ZenriLix.Faction.CELESTIAL:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case ZenriLix.Faction.Chaos:
+				case ZenriLix.Faction.DEMONIC:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:
@@ -254,19 +254,19 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			}
 			ZenriLix.Gender senderGender = data.SenderGender;
 			// Male is omitted. Female and Max are written as 1 and 2.
-			if (senderGender != ZenriLix.Gender.Male)
+			if (senderGender != ZenriLix.Gender.UNKNOWN)
 			{
 				ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
 
 				switch (senderGender)
 				{
-				case ZenriLix.Gender.Male:
+				case ZenriLix.Gender.UNKNOWN:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case ZenriLix.Gender.Female:
+				case ZenriLix.Gender.MALE:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case ZenriLix.Gender.Max:
+				case ZenriLix.Gender.FEMALE:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
 				default:
@@ -411,56 +411,56 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					// other number throws, so an unknown purpose from a newer writer fails the
 					// whole read.
 					int num = source.ReadInt32();
-					ZenriLix.MailPurpose purpose = ZenriLix.MailPurpose.Message;
+					ZenriLix.MailPurpose purpose = ZenriLix.MailPurpose.AdminCommand;
 					switch (num)
 					{
 					case 0:
-						purpose = ZenriLix.MailPurpose.Message;
+						purpose = ZenriLix.MailPurpose.AdminCommand;
 						break;
 					case 1:
-						purpose = ZenriLix.MailPurpose.AdminMail;
+						purpose = ZenriLix.MailPurpose.UserMessage;
 						break;
 					case 2:
-						purpose = ZenriLix.MailPurpose.PersonalShop;
+						purpose = ZenriLix.MailPurpose.FriendShipPoint;
 						break;
 					case 3:
-						purpose = ZenriLix.MailPurpose.Auction;
+						purpose = ZenriLix.MailPurpose.QuestReward;
 						break;
 					case 4:
-						purpose = ZenriLix.MailPurpose.Elementalism;
+						purpose = ZenriLix.MailPurpose.LoginBonus;
 						break;
 					case 5:
-						purpose = ZenriLix.MailPurpose.Challenge;
+						purpose = ZenriLix.MailPurpose.InvasionReward;
 						break;
 					case 6:
-						purpose = ZenriLix.MailPurpose.WorldTournament;
+						purpose = ZenriLix.MailPurpose.LandEventReward;
 						break;
 					case 7:
-						purpose = ZenriLix.MailPurpose.SoulCoinCharge;
+						purpose = ZenriLix.MailPurpose.CashItem;
 						break;
 					case 8:
-						purpose = ZenriLix.MailPurpose.Master;
+						purpose = ZenriLix.MailPurpose.TraderSell;
 						break;
 					case 9:
-						purpose = ZenriLix.MailPurpose.SelfMessage;
+						purpose = ZenriLix.MailPurpose.MakeBuildingProduct;
 						break;
 					case 10:
-						purpose = ZenriLix.MailPurpose.TamedMonsterBackToStables;
+						purpose = ZenriLix.MailPurpose.FriendShipReward;
 						break;
 					case 11:
-						purpose = ZenriLix.MailPurpose.Waypoint;
+						purpose = ZenriLix.MailPurpose.GuildDismiss;
 						break;
 					case 12:
-						purpose = ZenriLix.MailPurpose.EventNotice;
+						purpose = ZenriLix.MailPurpose.SpotConflictRankReward;
 						break;
 					case 13:
-						purpose = ZenriLix.MailPurpose.Naru;
+						purpose = ZenriLix.MailPurpose.TutorialReward;
 						break;
 					case 14:
-						purpose = ZenriLix.MailPurpose.GiftForSystem;
+						purpose = ZenriLix.MailPurpose.PvpReward;
 						break;
 					case 15:
-						purpose = ZenriLix.MailPurpose.Max;
+						purpose = ZenriLix.MailPurpose.Push;
 						break;
 					default:
 						source.ThrowEnumException(typeof(ZenriLix.MailPurpose), num);
@@ -538,17 +538,17 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						data = row13;
 					}
 					int num2 = source.ReadInt32();
-					ZenriLix.Faction senderFaction = ZenriLix.Faction.None;
+					ZenriLix.Faction senderFaction = ZenriLix.Faction.NEUTRAL;
 					switch (num2)
 					{
 					case 0:
-						senderFaction = ZenriLix.Faction.None;
+						senderFaction = ZenriLix.Faction.NEUTRAL;
 						break;
 					case 1:
-						senderFaction = ZenriLix.Faction.Order;
+						senderFaction = ZenriLix.Faction.CELESTIAL;
 						break;
 					case 2:
-						senderFaction = ZenriLix.Faction.Chaos;
+						senderFaction = ZenriLix.Faction.DEMONIC;
 						break;
 					default:
 						// An unknown faction number throws here rather than falling back to None.
@@ -567,17 +567,17 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						data = row14;
 					}
 					int num3 = source.ReadInt32();
-					ZenriLix.Gender senderGender = ZenriLix.Gender.Male;
+					ZenriLix.Gender senderGender = ZenriLix.Gender.UNKNOWN;
 					switch (num3)
 					{
 					case 0:
-						senderGender = ZenriLix.Gender.Male;
+						senderGender = ZenriLix.Gender.UNKNOWN;
 						break;
 					case 1:
-						senderGender = ZenriLix.Gender.Female;
+						senderGender = ZenriLix.Gender.MALE;
 						break;
 					case 2:
-						senderGender = ZenriLix.Gender.Max;
+						senderGender = ZenriLix.Gender.FEMALE;
 						break;
 					default:
 						source.ThrowEnumException(typeof(ZenriLix.Gender), num3);

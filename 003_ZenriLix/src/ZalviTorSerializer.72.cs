@@ -12,7 +12,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		ContentsErrorCode errorCode = packet.ErrorCode;
 		// NONE is the default and is skipped, so a reply with no error writes no bytes; a reader
 		// sees field 1 absent and takes NONE.
-		if (errorCode != ContentsErrorCode.NONE) {
+		if (errorCode != ContentsErrorCode.SUCCESS) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			int value = (int)errorCode;
 			// Only codes -1 through 290 are written; any other cast value throws after the header.

@@ -34,7 +34,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // Field 2 is left out when the code is ok, so a reader that finds no field 2 takes the
         // default, which is wire value 0.
         ContentsErrorCode h = a.ErrorCode;
-        if (h != ContentsErrorCode.ok)
+        if (h != ContentsErrorCode.SUCCESS)
         {
             // Header byte is (2 << 3) | 0 = 0x10. For example, not_enough_gold is written as 0x10
             // 0x05.
@@ -51,1169 +51,1169 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 ProtoWriter.WriteInt32((int)(-1), b);
             }
-            else if (c == ContentsErrorCode.ok)
+            else if (c == ContentsErrorCode.SUCCESS)
             {
                 ProtoWriter.WriteInt32(0, b);
             }
-            else if (c == ContentsErrorCode.Fail)
+            else if (c == ContentsErrorCode.INVALID_GAME_SERVER_STATE)
             {
                 ProtoWriter.WriteInt32(1, b);
             }
-            else if (c == ContentsErrorCode.invalid_character)
+            else if (c == ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD)
             {
                 ProtoWriter.WriteInt32(2, b);
             }
-            else if (c == ContentsErrorCode.invalid_query_info)
+            else if (c == ContentsErrorCode.COMMON_INVALID_VALUE)
             {
                 ProtoWriter.WriteInt32(3, b);
             }
-            else if (c == ContentsErrorCode.disable_used_item)
+            else if (c == ContentsErrorCode.COMMON_INVALID_COMMAND)
             {
                 ProtoWriter.WriteInt32(4, b);
             }
-            else if (c == ContentsErrorCode.not_enough_gold)
+            else if (c == ContentsErrorCode.COMMON_TARGET_NOT_EXISTS)
             {
                 ProtoWriter.WriteInt32(5, b);
             }
-            else if (c == ContentsErrorCode.not_enough_gameGold)
+            else if (c == ContentsErrorCode.COMMON_ALREADY_EXISTS)
             {
                 ProtoWriter.WriteInt32(6, b);
             }
-            else if (c == ContentsErrorCode.over_gamegold)
+            else if (c == ContentsErrorCode.COMMON_MAX_VALUE_OVER)
             {
                 ProtoWriter.WriteInt32(7, b);
             }
-            else if (c == ContentsErrorCode.over_my_carrying_weight)
+            else if (c == ContentsErrorCode.COMMON_INVALID_TABLE_ID)
             {
                 ProtoWriter.WriteInt32(8, b);
             }
-            else if (c == ContentsErrorCode.target_carrying_weight_over)
+            else if (c == ContentsErrorCode.SPECIFIC_CODE_DELIMITER)
             {
                 ProtoWriter.WriteInt32(9, b);
             }
-            else if (c == ContentsErrorCode.not_found_owneritem)
+            else if (c == ContentsErrorCode.ABYSSAL_SEASON_CHANGED)
             {
                 ProtoWriter.WriteInt32(10, b);
             }
-            else if (c == ContentsErrorCode.not_found_targetitem)
+            else if (c == ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED)
             {
                 ProtoWriter.WriteInt32(11, b);
             }
-            else if (c == ContentsErrorCode.not_found_inventory)
+            else if (c == ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE)
             {
                 ProtoWriter.WriteInt32(12, b);
             }
-            else if (c == ContentsErrorCode.not_found_element)
+            else if (c == ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH)
             {
                 ProtoWriter.WriteInt32(13, b);
             }
-            else if (c == ContentsErrorCode.not_supportItemType)
+            else if (c == ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW)
             {
                 ProtoWriter.WriteInt32(14, b);
             }
-            else if (c == ContentsErrorCode.not_proper_itemtype)
+            else if (c == ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL)
             {
                 ProtoWriter.WriteInt32(15, b);
             }
-            else if (c == ContentsErrorCode.not_proper_container)
+            else if (c == ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST)
             {
                 ProtoWriter.WriteInt32(16, b);
             }
-            else if (c == ContentsErrorCode.not_movable_on)
+            else if (c == ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST)
             {
                 ProtoWriter.WriteInt32(17, b);
             }
-            else if (c == ContentsErrorCode.not_movable)
+            else if (c == ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND)
             {
                 ProtoWriter.WriteInt32(18, b);
             }
-            else if (c == ContentsErrorCode.duplicate_serialize)
+            else if (c == ContentsErrorCode.ALREADY_DELETE_FRIEND)
             {
                 ProtoWriter.WriteInt32(19, b);
             }
-            else if (c == ContentsErrorCode.already_exist_items)
+            else if (c == ContentsErrorCode.ALREADY_DISPATCHED_STAGE)
             {
                 ProtoWriter.WriteInt32(20, b);
             }
-            else if (c == ContentsErrorCode.too_many_request)
+            else if (c == ContentsErrorCode.ALREADY_DISPATCHED_NPC)
             {
                 ProtoWriter.WriteInt32(21, b);
             }
-            else if (c == ContentsErrorCode.found_locker_from_storage)
+            else if (c == ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT)
             {
                 ProtoWriter.WriteInt32(22, b);
             }
-            else if (c == ContentsErrorCode.OverFlow_DBStorage)
+            else if (c == ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT)
             {
                 ProtoWriter.WriteInt32(23, b);
             }
-            else if (c == ContentsErrorCode.OverFlow_ItemObject)
+            else if (c == ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST)
             {
                 ProtoWriter.WriteInt32(24, b);
             }
-            else if (c == ContentsErrorCode.OverFlow_ItemObjectSpace)
+            else if (c == ContentsErrorCode.ALREADY_ENTERED_BATTLE)
             {
                 ProtoWriter.WriteInt32(25, b);
             }
-            else if (c == ContentsErrorCode.EmptyRandomTable)
+            else if (c == ContentsErrorCode.ALREADY_FRIEND)
             {
                 ProtoWriter.WriteInt32(26, b);
             }
-            else if (c == ContentsErrorCode.Fail_MakeNewHero)
+            else if (c == ContentsErrorCode.ALREADY_HAVE_GUILD)
             {
                 ProtoWriter.WriteInt32(27, b);
             }
-            else if (c == ContentsErrorCode.Fail_HeroGenderError)
+            else if (c == ContentsErrorCode.ALREADY_MAX_GRADE)
             {
                 ProtoWriter.WriteInt32(28, b);
             }
-            else if (c == ContentsErrorCode.Fail_Hair_Index)
+            else if (c == ContentsErrorCode.ALREADY_MAX_LEVEL)
             {
                 ProtoWriter.WriteInt32(29, b);
             }
-            else if (c == ContentsErrorCode.Fail_Hair_Max_Index)
+            else if (c == ContentsErrorCode.ALREADY_OPENED_SITE)
             {
                 ProtoWriter.WriteInt32(30, b);
             }
-            else if (c == ContentsErrorCode.Fail_Face_Index)
+            else if (c == ContentsErrorCode.ALREADY_PROCESSED)
             {
                 ProtoWriter.WriteInt32(31, b);
             }
-            else if (c == ContentsErrorCode.Fail_Face_Max_Index)
+            else if (c == ContentsErrorCode.ALREADY_READ_MAIL)
             {
                 ProtoWriter.WriteInt32(32, b);
             }
-            else if (c == ContentsErrorCode.Fail_Outfit_Index)
+            else if (c == ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD)
             {
                 ProtoWriter.WriteInt32(33, b);
             }
-            else if (c == ContentsErrorCode.Fail_Outfit_Max_Index)
+            else if (c == ContentsErrorCode.ALREADY_STARTED_TUTORIAL)
             {
                 ProtoWriter.WriteInt32(34, b);
             }
-            else if (c == ContentsErrorCode.Fail_HeroDefaultStat_Index)
+            else if (c == ContentsErrorCode.ALREADY_SUPPORTED)
             {
                 ProtoWriter.WriteInt32(35, b);
             }
-            else if (c == ContentsErrorCode.Fail_HeroDefaultStat_Job)
+            else if (c == ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION)
             {
                 ProtoWriter.WriteInt32(36, b);
             }
-            else if (c == ContentsErrorCode.Fail_HeroDefaultStat_UserCreate)
+            else if (c == ContentsErrorCode.BOOK_FULL_CANNOT_GAIN)
             {
                 ProtoWriter.WriteInt32(37, b);
             }
-            else if (c == ContentsErrorCode.Fail_Pos_X)
+            else if (c == ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL)
             {
                 ProtoWriter.WriteInt32(38, b);
             }
-            else if (c == ContentsErrorCode.Fail_Pos_Y)
+            else if (c == ContentsErrorCode.BUILDING_NOT_EXISTS)
             {
                 ProtoWriter.WriteInt32(39, b);
             }
-            else if (c == ContentsErrorCode.no_definition_auction)
+            else if (c == ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY)
             {
                 ProtoWriter.WriteInt32(40, b);
             }
-            else if (c == ContentsErrorCode.no_enough_item)
+            else if (c == ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED)
             {
                 ProtoWriter.WriteInt32(41, b);
             }
-            else if (c == ContentsErrorCode.already_session_type)
+            else if (c == ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME)
             {
                 ProtoWriter.WriteInt32(42, b);
             }
-            else if (c == ContentsErrorCode.over_mail_count)
+            else if (c == ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT)
             {
                 ProtoWriter.WriteInt32(43, b);
             }
-            else if (c == ContentsErrorCode.invalid_send_mail_info)
+            else if (c == ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST)
             {
                 ProtoWriter.WriteInt32(44, b);
             }
-            else if (c == ContentsErrorCode.already_auction_sec)
+            else if (c == ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED)
             {
                 ProtoWriter.WriteInt32(45, b);
             }
-            else if (c == ContentsErrorCode.ClanIdGreaterZero)
+            else if (c == ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING)
             {
                 ProtoWriter.WriteInt32(46, b);
             }
-            else if (c == ContentsErrorCode.AlreadyUsingClanName)
+            else if (c == ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT)
             {
                 ProtoWriter.WriteInt32(47, b);
             }
-            else if (c == ContentsErrorCode.alreadyHaveJob)
+            else if (c == ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED)
             {
                 ProtoWriter.WriteInt32(48, b);
             }
-            else if (c == ContentsErrorCode.notFoundData)
+            else if (c == ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND)
             {
                 ProtoWriter.WriteInt32(49, b);
             }
-            else if (c == ContentsErrorCode.punishedForever)
+            else if (c == ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED)
             {
                 ProtoWriter.WriteInt32(50, b);
             }
-            else if (c == ContentsErrorCode.punishedLimit)
+            else if (c == ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD)
             {
                 ProtoWriter.WriteInt32(51, b);
             }
-            else if (c == ContentsErrorCode.AlreadyHaveBlockAuth)
+            else if (c == ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE)
             {
                 ProtoWriter.WriteInt32(52, b);
             }
-            else if (c == ContentsErrorCode.Already_Have_Child)
+            else if (c == ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE)
             {
                 ProtoWriter.WriteInt32(53, b);
             }
-            else if (c == ContentsErrorCode.Alraedy_Child)
+            else if (c == ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST)
             {
                 ProtoWriter.WriteInt32(54, b);
             }
-            else if (c == ContentsErrorCode.OverMaxHaveChildCount)
+            else if (c == ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST)
             {
                 ProtoWriter.WriteInt32(55, b);
             }
-            else if (c == ContentsErrorCode.AlreadyHaveMaster)
+            else if (c == ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL)
             {
                 ProtoWriter.WriteInt32(56, b);
             }
-            else if (c == ContentsErrorCode.OverPupiledTime)
+            else if (c == ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO)
             {
                 ProtoWriter.WriteInt32(57, b);
             }
-            else if (c == ContentsErrorCode.OverLimitedLevel)
+            else if (c == ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER)
             {
                 ProtoWriter.WriteInt32(58, b);
             }
-            else if (c == ContentsErrorCode.Remained_Time)
+            else if (c == ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER)
             {
                 ProtoWriter.WriteInt32(59, b);
             }
-            else if (c == ContentsErrorCode.not_data_have_child)
+            else if (c == ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE)
             {
                 ProtoWriter.WriteInt32(60, b);
             }
-            else if (c == ContentsErrorCode.not_data_releated_relationship)
+            else if (c == ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS)
             {
                 ProtoWriter.WriteInt32(61, b);
             }
-            else if (c == ContentsErrorCode.not_castle_owner_guild)
+            else if (c == ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP)
             {
                 ProtoWriter.WriteInt32(62, b);
             }
-            else if (c == ContentsErrorCode.invalid_construction_Info)
+            else if (c == ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING)
             {
                 ProtoWriter.WriteInt32(63, b);
             }
-            else if (c == ContentsErrorCode.already_used_name)
+            else if (c == ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE)
             {
                 ProtoWriter.WriteInt32(64, b);
             }
-            else if (c == ContentsErrorCode.isnot_authority)
+            else if (c == ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE)
             {
                 ProtoWriter.WriteInt32(65, b);
             }
-            else if (c == ContentsErrorCode.invalid_make_condition)
+            else if (c == ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT)
             {
                 ProtoWriter.WriteInt32(66, b);
             }
-            else if (c == ContentsErrorCode.not_found_mercenary)
+            else if (c == ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY)
             {
                 ProtoWriter.WriteInt32(67, b);
             }
-            else if (c == ContentsErrorCode.invalid_mercenary_index)
+            else if (c == ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP)
             {
                 ProtoWriter.WriteInt32(68, b);
             }
-            else if (c == ContentsErrorCode.alreay_hired_mercenary)
+            else if (c == ContentsErrorCode.CANT_USE_SCRIPT)
             {
                 ProtoWriter.WriteInt32(69, b);
             }
-            else if (c == ContentsErrorCode.not_enough_gold_to_hire)
+            else if (c == ContentsErrorCode.CHATTING_CHANNEL_FULL)
             {
                 ProtoWriter.WriteInt32(70, b);
             }
-            else if (c == ContentsErrorCode.not_enough_gamegold_to_hire)
+            else if (c == ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID)
             {
                 ProtoWriter.WriteInt32(71, b);
             }
-            else if (c == ContentsErrorCode.invalid_user_level)
+            else if (c == ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER)
             {
                 ProtoWriter.WriteInt32(72, b);
             }
-            else if (c == ContentsErrorCode.not_exist_this_job)
+            else if (c == ContentsErrorCode.CREATED_CSV_FILE)
             {
                 ProtoWriter.WriteInt32(73, b);
             }
-            else if (c == ContentsErrorCode.check_job_min_max_value)
+            else if (c == ContentsErrorCode.DELETED_CHARACTER)
             {
                 ProtoWriter.WriteInt32(74, b);
             }
-            else if (c == ContentsErrorCode.failed_NetSend)
+            else if (c == ContentsErrorCode.DEPOT_FULL)
             {
                 ProtoWriter.WriteInt32(75, b);
             }
-            else if (c == ContentsErrorCode.invalid_min_max_Money)
+            else if (c == ContentsErrorCode.DIFFERENT_FACTION)
             {
                 ProtoWriter.WriteInt32(76, b);
             }
-            else if (c == ContentsErrorCode.not_enough_myMoney_to_hire)
+            else if (c == ContentsErrorCode.DO_CREATE_PC)
             {
                 ProtoWriter.WriteInt32(77, b);
             }
-            else if (c == ContentsErrorCode.invalid_tax_rate)
+            else if (c == ContentsErrorCode.DO_NOT_CLEAR_STAGE)
             {
                 ProtoWriter.WriteInt32(78, b);
             }
-            else if (c == ContentsErrorCode.castle_already_have_owner)
+            else if (c == ContentsErrorCode.DONT_HAVE_GUILD)
             {
                 ProtoWriter.WriteInt32(79, b);
             }
-            else if (c == ContentsErrorCode.invalid_use_skill)
+            else if (c == ContentsErrorCode.DONT_HAVE_LAND)
             {
                 ProtoWriter.WriteInt32(80, b);
             }
-            else if (c == ContentsErrorCode.invalid_question_info)
+            else if (c == ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA)
             {
                 ProtoWriter.WriteInt32(81, b);
             }
-            else if (c == ContentsErrorCode.already_finish_test_date)
+            else if (c == ContentsErrorCode.DUPLICATE_GUILD_NAME)
             {
                 ProtoWriter.WriteInt32(82, b);
             }
-            else if (c == ContentsErrorCode.not_exist_session)
+            else if (c == ContentsErrorCode.END_EVENT_TIME)
             {
                 ProtoWriter.WriteInt32(83, b);
             }
-            else if (c == ContentsErrorCode.invalid_join_state_query)
+            else if (c == ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL)
             {
                 ProtoWriter.WriteInt32(84, b);
             }
-            else if (c == ContentsErrorCode.not_found_serialize_info)
+            else if (c == ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL)
             {
                 ProtoWriter.WriteInt32(85, b);
             }
-            else if (c == ContentsErrorCode.exist_guild_hall_user)
+            else if (c == ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN)
             {
                 ProtoWriter.WriteInt32(86, b);
             }
-            else if (c == ContentsErrorCode.not_use_user)
+            else if (c == ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL)
             {
                 ProtoWriter.WriteInt32(87, b);
             }
-            else if (c == ContentsErrorCode.apply_teleport_user)
+            else if (c == ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN)
             {
                 ProtoWriter.WriteInt32(88, b);
             }
-            else if (c == ContentsErrorCode.wait_apply_teleport)
+            else if (c == ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL)
             {
                 ProtoWriter.WriteInt32(89, b);
             }
-            else if (c == ContentsErrorCode.invalid_tax)
+            else if (c == ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM)
             {
                 ProtoWriter.WriteInt32(90, b);
             }
-            else if (c == ContentsErrorCode.already_apply_enter_hall)
+            else if (c == ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD)
             {
                 ProtoWriter.WriteInt32(91, b);
             }
-            else if (c == ContentsErrorCode.not_guild_hall_exist_user)
+            else if (c == ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE)
             {
                 ProtoWriter.WriteInt32(92, b);
             }
-            else if (c == ContentsErrorCode.already_start_guild_hall)
+            else if (c == ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD)
             {
                 ProtoWriter.WriteInt32(93, b);
             }
-            else if (c == ContentsErrorCode.already_stop_guild_hall)
+            else if (c == ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE)
             {
                 ProtoWriter.WriteInt32(94, b);
             }
-            else if (c == ContentsErrorCode.not_found_base_script)
+            else if (c == ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD)
             {
                 ProtoWriter.WriteInt32(95, b);
             }
-            else if (c == ContentsErrorCode.not_compare_user_level)
+            else if (c == ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE)
             {
                 ProtoWriter.WriteInt32(96, b);
             }
-            else if (c == ContentsErrorCode.already_bid)
+            else if (c == ContentsErrorCode.FAIL_VERIFY_CASHITEM)
             {
                 ProtoWriter.WriteInt32(97, b);
             }
-            else if (c == ContentsErrorCode.already_warcon_on)
+            else if (c == ContentsErrorCode.FOOD_FULL_CANNOT_GAIN)
             {
                 ProtoWriter.WriteInt32(98, b);
             }
-            else if (c == ContentsErrorCode.not_open_manor)
+            else if (c == ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL)
             {
                 ProtoWriter.WriteInt32(99, b);
             }
-            else if (c == ContentsErrorCode.invalid_user_info_for_enter_manor)
+            else if (c == ContentsErrorCode.FOOD_FULL)
             {
                 ProtoWriter.WriteInt32(100, b);
             }
-            else if (c == ContentsErrorCode.already_manor_started)
+            else if (c == ContentsErrorCode.FOOD_RESOURCES_FULL)
             {
                 ProtoWriter.WriteInt32(101, b);
             }
-            else if (c == ContentsErrorCode.cannot_find_manor_channel)
+            else if (c == ContentsErrorCode.FRIEND_LIST_FULL)
             {
                 ProtoWriter.WriteInt32(102, b);
             }
-            else if (c == ContentsErrorCode.cannot_support_manor_monster_Oid)
+            else if (c == ContentsErrorCode.FRIEND_WAIT_LIST_FULL)
             {
                 ProtoWriter.WriteInt32(103, b);
             }
-            else if (c == ContentsErrorCode.invalid_removal_master_validate)
+            else if (c == ContentsErrorCode.GUILD_MEMBER_IS_FULL)
             {
                 ProtoWriter.WriteInt32(104, b);
             }
-            else if (c == ContentsErrorCode.too_many_use_special_stamp)
+            else if (c == ContentsErrorCode.HAVE_TO_HARVEST)
             {
                 ProtoWriter.WriteInt32(105, b);
             }
-            else if (c == ContentsErrorCode.invalid_special_stamp_apply_spell)
+            else if (c == ContentsErrorCode.INCLUDE_DEAD_NPC)
             {
                 ProtoWriter.WriteInt32(106, b);
             }
-            else if (c == ContentsErrorCode.notExistGuildData)
+            else if (c == ContentsErrorCode.INVALID_BUILDING_LEVEL)
             {
                 ProtoWriter.WriteInt32(107, b);
             }
-            else if (c == ContentsErrorCode.overFlowMaximumScript)
+            else if (c == ContentsErrorCode.INVALID_CASHDATA)
             {
                 ProtoWriter.WriteInt32(108, b);
             }
-            else if (c == ContentsErrorCode.invalidInfomation)
+            else if (c == ContentsErrorCode.INVALID_CASHITEM_DATA)
             {
                 ProtoWriter.WriteInt32(109, b);
             }
-            else if (c == ContentsErrorCode.Not_empty_search_name_list)
+            else if (c == ContentsErrorCode.INVALID_CASHITEM_ID)
             {
                 ProtoWriter.WriteInt32(110, b);
             }
-            else if (c == ContentsErrorCode.not_found_begin_apply)
+            else if (c == ContentsErrorCode.INVALID_CHANNEL)
             {
                 ProtoWriter.WriteInt32(111, b);
             }
-            else if (c == ContentsErrorCode.castle_Not_open_start_time)
+            else if (c == ContentsErrorCode.INVALID_CLEAR_LEVEL)
             {
                 ProtoWriter.WriteInt32(112, b);
             }
-            else if (c == ContentsErrorCode.castle_Not_open_start_week)
+            else if (c == ContentsErrorCode.INVALID_COST_TYPE)
             {
                 ProtoWriter.WriteInt32(113, b);
             }
-            else if (c == ContentsErrorCode.not_exist_fromUser)
+            else if (c == ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT)
             {
                 ProtoWriter.WriteInt32(114, b);
             }
-            else if (c == ContentsErrorCode.wasnot_find_beQuestUser)
+            else if (c == ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH)
             {
                 ProtoWriter.WriteInt32(115, b);
             }
-            else if (c == ContentsErrorCode.was_cleared_manorMaintain)
+            else if (c == ContentsErrorCode.INVALID_EMBLEM_FORM_ID)
             {
                 ProtoWriter.WriteInt32(116, b);
             }
-            else if (c == ContentsErrorCode.previous_apply_check)
+            else if (c == ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID)
             {
                 ProtoWriter.WriteInt32(117, b);
             }
-            else if (c == ContentsErrorCode.not_found_territory_info)
+            else if (c == ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT)
             {
                 ProtoWriter.WriteInt32(118, b);
             }
-            else if (c == ContentsErrorCode.not_found_applyWar_info)
+            else if (c == ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME)
             {
                 ProtoWriter.WriteInt32(119, b);
             }
-            else if (c == ContentsErrorCode.already_finish_applyWar_info)
+            else if (c == ContentsErrorCode.INVALID_EQUIP_SLOT)
             {
                 ProtoWriter.WriteInt32(120, b);
             }
-            else if (c == ContentsErrorCode.not_enough_remain_time)
+            else if (c == ContentsErrorCode.INVALID_EVENT_ID)
             {
                 ProtoWriter.WriteInt32(121, b);
             }
-            else if (c == ContentsErrorCode.cannot_find_enemyGuild)
+            else if (c == ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME)
             {
                 ProtoWriter.WriteInt32(122, b);
             }
-            else if (c == ContentsErrorCode.cannot_find_allyGuild)
+            else if (c == ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT)
             {
                 ProtoWriter.WriteInt32(123, b);
             }
-            else if (c == ContentsErrorCode.insert_guild_territory_error)
+            else if (c == ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH)
             {
                 ProtoWriter.WriteInt32(124, b);
             }
-            else if (c == ContentsErrorCode.update_guild_territory_error)
+            else if (c == ContentsErrorCode.INVALID_GUILD_NAME_FORMAT)
             {
                 ProtoWriter.WriteInt32(125, b);
             }
-            else if (c == ContentsErrorCode.delete_guild_territory_error)
+            else if (c == ContentsErrorCode.INVALID_GUILD_NAME_LENGTH)
             {
                 ProtoWriter.WriteInt32(126, b);
             }
-            else if (c == ContentsErrorCode.coalition_request_LogHistory)
+            else if (c == ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED)
             {
                 ProtoWriter.WriteInt32(127, b);
             }
-            else if (c == ContentsErrorCode.coalition_request_Alliance)
+            else if (c == ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME)
             {
                 ProtoWriter.WriteInt32(128, b);
             }
-            else if (c == ContentsErrorCode.guild_hostilityRelation_validate)
+            else if (c == ContentsErrorCode.INVALID_INSTAGE_BURST_POINT)
             {
                 ProtoWriter.WriteInt32(129, b);
             }
-            else if (c == ContentsErrorCode.already_guild_hostilityRelation)
+            else if (c == ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION)
             {
                 ProtoWriter.WriteInt32(130, b);
             }
-            else if (c == ContentsErrorCode.over_my_storage_weight)
+            else if (c == ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM)
             {
                 ProtoWriter.WriteInt32(131, b);
             }
-            else if (c == ContentsErrorCode.not_parasit_guild)
+            else if (c == ContentsErrorCode.INVALID_INSTAGE_HP_REGEN)
             {
                 ProtoWriter.WriteInt32(132, b);
             }
-            else if (c == ContentsErrorCode.cannot_move_job_castle_owner_guild)
+            else if (c == ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL)
             {
                 ProtoWriter.WriteInt32(133, b);
             }
-            else if (c == ContentsErrorCode.did_not_find_recv_nick_name)
+            else if (c == ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME)
             {
                 ProtoWriter.WriteInt32(134, b);
             }
-            else if (c == ContentsErrorCode.did_not_castle_battle_onoff)
+            else if (c == ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME)
             {
                 ProtoWriter.WriteInt32(135, b);
             }
-            else if (c == ContentsErrorCode.already_apply_castle_battle_cancel)
+            else if (c == ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE)
             {
                 ProtoWriter.WriteInt32(136, b);
             }
-            else if (c == ContentsErrorCode.already_apply_castle_battle_right)
+            else if (c == ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED)
             {
                 ProtoWriter.WriteInt32(137, b);
             }
-            else if (c == ContentsErrorCode.refusal_initialize_data)
+            else if (c == ContentsErrorCode.INVALID_ITEM_AMOUNT)
             {
                 ProtoWriter.WriteInt32(138, b);
             }
-            else if (c == ContentsErrorCode.over_object_permit_securityNum)
+            else if (c == ContentsErrorCode.INVALID_ITEM_STAT_DATA)
             {
                 ProtoWriter.WriteInt32(139, b);
             }
-            else if (c == ContentsErrorCode.intense_request_loadCharList)
+            else if (c == ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA)
             {
                 ProtoWriter.WriteInt32(140, b);
             }
-            else if (c == ContentsErrorCode.over_guild_rank)
+            else if (c == ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA)
             {
                 ProtoWriter.WriteInt32(141, b);
             }
-            else if (c == ContentsErrorCode.illegal_auction_commission_result)
+            else if (c == ContentsErrorCode.INVALID_ITEM_LEVEL)
             {
                 ProtoWriter.WriteInt32(142, b);
             }
-            else if (c == ContentsErrorCode.not_found_mapxy)
+            else if (c == ContentsErrorCode.INVALID_ITEM_ID)
             {
                 ProtoWriter.WriteInt32(143, b);
             }
-            else if (c == ContentsErrorCode.invalid_transfer_user)
+            else if (c == ContentsErrorCode.INVALID_INVASION_ATTACKER)
             {
                 ProtoWriter.WriteInt32(144, b);
             }
-            else if (c == ContentsErrorCode.user_transfer_disconnect_from_pool)
+            else if (c == ContentsErrorCode.INVALID_INVASION_LAND_STATE)
             {
                 ProtoWriter.WriteInt32(145, b);
             }
-            else if (c == ContentsErrorCode.cannot_request_clearRelation)
+            else if (c == ContentsErrorCode.INVALID_LAND_EVENT_STAGE)
             {
                 ProtoWriter.WriteInt32(146, b);
             }
-            else if (c == ContentsErrorCode.did_not_guild_parasit)
+            else if (c == ContentsErrorCode.INVALID_LAND_INDEX)
             {
                 ProtoWriter.WriteInt32(147, b);
             }
-            else if (c == ContentsErrorCode.not_castle_apply_guild)
+            else if (c == ContentsErrorCode.INVALID_MAIL_ID)
             {
                 ProtoWriter.WriteInt32(148, b);
             }
-            else if (c == ContentsErrorCode.cannot_requestAndRelease)
+            else if (c == ContentsErrorCode.INVALID_MAIL_LENGTH)
             {
                 ProtoWriter.WriteInt32(149, b);
             }
-            else if (c == ContentsErrorCode.cannot_requestAndRelease_serialinfo)
+            else if (c == ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME)
             {
                 ProtoWriter.WriteInt32(150, b);
             }
-            else if (c == ContentsErrorCode.cannot_findObject_uLoc)
+            else if (c == ContentsErrorCode.INVALID_MAX_SHOP_SLOT)
             {
                 ProtoWriter.WriteInt32(151, b);
             }
-            else if (c == ContentsErrorCode.cannot_find_slaveObject)
+            else if (c == ContentsErrorCode.INVALID_PC_CLASS)
             {
                 ProtoWriter.WriteInt32(152, b);
             }
-            else if (c == ContentsErrorCode.cannot_direct_enter)
+            else if (c == ContentsErrorCode.INVALID_PC_NAME_LENGTH)
             {
                 ProtoWriter.WriteInt32(153, b);
             }
-            else if (c == ContentsErrorCode.cannot_direct_release)
+            else if (c == ContentsErrorCode.INVALID_PC_NAME_FORMAT)
             {
                 ProtoWriter.WriteInt32(154, b);
             }
-            else if (c == ContentsErrorCode.over_object_drag_securityNum)
+            else if (c == ContentsErrorCode.INVALID_PCID)
             {
                 ProtoWriter.WriteInt32(155, b);
             }
-            else if (c == ContentsErrorCode.invalid_request_object)
+            else if (c == ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME)
             {
                 ProtoWriter.WriteInt32(156, b);
             }
-            else if (c == ContentsErrorCode.target_is_partyMember)
+            else if (c == ContentsErrorCode.INVALID_RANDOM_STORE_INDEX)
             {
                 ProtoWriter.WriteInt32(157, b);
             }
-            else if (c == ContentsErrorCode.Not_Enough_Needed_Level)
+            else if (c == ContentsErrorCode.INVALID_SPAWN_DATA)
             {
                 ProtoWriter.WriteInt32(158, b);
             }
-            else if (c == ContentsErrorCode.not_exist_requestGuildData)
+            else if (c == ContentsErrorCode.INVALID_SPOT_ID)
             {
                 ProtoWriter.WriteInt32(159, b);
             }
-            else if (c == ContentsErrorCode.already_bidding_guild)
+            else if (c == ContentsErrorCode.INVALID_STAGE_ID)
             {
                 ProtoWriter.WriteInt32(160, b);
             }
-            else if (c == ContentsErrorCode.not_exist_CastleData)
+            else if (c == ContentsErrorCode.INVALID_STAGE_REWARD)
             {
                 ProtoWriter.WriteInt32(161, b);
             }
-            else if (c == ContentsErrorCode.invalid_Mirr_map_info)
+            else if (c == ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER)
             {
                 ProtoWriter.WriteInt32(162, b);
             }
-            else if (c == ContentsErrorCode.already_have_clanGroup)
+            else if (c == ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET)
             {
                 ProtoWriter.WriteInt32(163, b);
             }
-            else if (c == ContentsErrorCode.cannot_betting_guild)
+            else if (c == ContentsErrorCode.INVALID_SUB_CLASS_COUNT)
             {
                 ProtoWriter.WriteInt32(164, b);
             }
-            else if (c == ContentsErrorCode.already_request_enterSafeZone)
+            else if (c == ContentsErrorCode.INVALID_TOWN_NAME_FORMAT)
             {
                 ProtoWriter.WriteInt32(165, b);
             }
-            else if (c == ContentsErrorCode.board_game_fail_nonexistent)
+            else if (c == ContentsErrorCode.INVALID_TOWN_NAME_LENGTH)
             {
                 ProtoWriter.WriteInt32(166, b);
             }
-            else if (c == ContentsErrorCode.board_game_fail_ticket_less)
+            else if (c == ContentsErrorCode.INVALID_TUTORIAL_ID)
             {
                 ProtoWriter.WriteInt32(167, b);
             }
-            else if (c == ContentsErrorCode.board_game_fail_progress)
+            else if (c == ContentsErrorCode.INVALID_VISITOR)
             {
                 ProtoWriter.WriteInt32(168, b);
             }
-            else if (c == ContentsErrorCode.FAIL_GUILD_REDISTRIBUTE)
+            else if (c == ContentsErrorCode.INVALID_GIFT_COOL_TIME)
             {
                 ProtoWriter.WriteInt32(169, b);
             }
-            else if (c == ContentsErrorCode.Fail_BusinessErr)
+            else if (c == ContentsErrorCode.INVALID_EXTEND_SIZE)
             {
                 ProtoWriter.WriteInt32(170, b);
             }
-            else if (c == ContentsErrorCode.Fail_DoNotMimicFunc)
+            else if (c == ContentsErrorCode.INVALID_TOWN_DECORATION_ID)
             {
                 ProtoWriter.WriteInt32(171, b);
             }
-            else if (c == ContentsErrorCode.Fail_CallAgreeDenyRule)
+            else if (c == ContentsErrorCode.INVALID_BUILDING_SITE_INDEX)
             {
                 ProtoWriter.WriteInt32(172, b);
             }
-            else if (c == ContentsErrorCode.Fail_AddIden_NameDuplicate)
+            else if (c == ContentsErrorCode.INVALID_TOWN_LEVEL)
             {
                 ProtoWriter.WriteInt32(173, b);
             }
-            else if (c == ContentsErrorCode.Fail_AddIden_CountMaximum)
+            else if (c == ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME)
             {
                 ProtoWriter.WriteInt32(174, b);
             }
-            else if (c == ContentsErrorCode.Fail_AddIden_NoneInClan)
+            else if (c == ContentsErrorCode.INVENTORY_FULL)
             {
                 ProtoWriter.WriteInt32(175, b);
             }
-            else if (c == ContentsErrorCode.Fail_AddIden_NoneInTreasIden)
+            else if (c == ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC)
             {
                 ProtoWriter.WriteInt32(176, b);
             }
-            else if (c == ContentsErrorCode.Fail_SubIden_NoneInClan)
+            else if (c == ContentsErrorCode.LAND_FULL)
             {
                 ProtoWriter.WriteInt32(177, b);
             }
-            else if (c == ContentsErrorCode.Fail_SubIden_NoneInTreasIden)
+            else if (c == ContentsErrorCode.LAND_NOT_EXISTS)
             {
                 ProtoWriter.WriteInt32(178, b);
             }
-            else if (c == ContentsErrorCode.Fail_IriDescr_CountMaximum)
+            else if (c == ContentsErrorCode.LAND_PRODUCE_COOL_TIME)
             {
                 ProtoWriter.WriteInt32(179, b);
             }
-            else if (c == ContentsErrorCode.Fail_IriDescr_ImproperNickName)
+            else if (c == ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED)
             {
                 ProtoWriter.WriteInt32(180, b);
             }
-            else if (c == ContentsErrorCode.Fail_ExDescr_PostFormImproper)
+            else if (c == ContentsErrorCode.MANAGEMENT_WORKING)
             {
                 ProtoWriter.WriteInt32(181, b);
             }
-            else if (c == ContentsErrorCode.Fail_ExDescr_Unauthorized)
+            else if (c == ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL)
             {
                 ProtoWriter.WriteInt32(182, b);
             }
-            else if (c == ContentsErrorCode.Fail_ExDescr_NoneInClan)
+            else if (c == ContentsErrorCode.MAX_FRIENDSHIP_POINT)
             {
                 ProtoWriter.WriteInt32(183, b);
             }
-            else if (c == ContentsErrorCode.Fail_ExDescr_NoneInTreasDescr)
+            else if (c == ContentsErrorCode.MAX_GOLEM_COUNT)
             {
                 ProtoWriter.WriteInt32(184, b);
             }
-            else if (c == ContentsErrorCode.Fail_DonateDescr_CountMaximum)
+            else if (c == ContentsErrorCode.NETWORK_STATE_UNSTABLE)
             {
                 ProtoWriter.WriteInt32(185, b);
             }
-            else if (c == ContentsErrorCode.Fail_DonateDescr_FormImproper)
+            else if (c == ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER)
             {
                 ProtoWriter.WriteInt32(186, b);
             }
-            else if (c == ContentsErrorCode.Fail_AppointmentIden_DoNotSameClan)
+            else if (c == ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD)
             {
                 ProtoWriter.WriteInt32(187, b);
             }
-            else if (c == ContentsErrorCode.Fail_AppointmentIden_NoneInClan)
+            else if (c == ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN)
             {
                 ProtoWriter.WriteInt32(188, b);
             }
-            else if (c == ContentsErrorCode.Fail_AppointmentIden_CannotEntrustGftGld)
+            else if (c == ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST)
             {
                 ProtoWriter.WriteInt32(189, b);
             }
-            else if (c == ContentsErrorCode.Fail_ExecAppointment_DoNotSameClan)
+            else if (c == ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER)
             {
                 ProtoWriter.WriteInt32(190, b);
             }
-            else if (c == ContentsErrorCode.Fail_ExecAppointment_NoneInClan)
+            else if (c == ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO)
             {
                 ProtoWriter.WriteInt32(191, b);
             }
-            else if (c == ContentsErrorCode.Fail_ExecAppointment_DoNotSelf)
+            else if (c == ContentsErrorCode.NO_FRIENDS_FOR_SHARING)
             {
                 ProtoWriter.WriteInt32(192, b);
             }
-            else if (c == ContentsErrorCode.Fail_Appointment_MinimumIden)
+            else if (c == ContentsErrorCode.NO_LAND_SUPPORTABLE)
             {
                 ProtoWriter.WriteInt32(193, b);
             }
-            else if (c == ContentsErrorCode.Fail_Appointment_SysopNotAccepted)
+            else if (c == ContentsErrorCode.NONE_BATTLE_JOIN_RECORD)
             {
                 ProtoWriter.WriteInt32(194, b);
             }
-            else if (c == ContentsErrorCode.Fail_NotExist_ClanInfo)
+            else if (c == ContentsErrorCode.NONE_LAND_DATATABLE)
             {
                 ProtoWriter.WriteInt32(195, b);
             }
-            else if (c == ContentsErrorCode.Fail_ExecAppointment_NoneGftSendCon)
+            else if (c == ContentsErrorCode.NOT_ACQUIRED_CLASS)
             {
                 ProtoWriter.WriteInt32(196, b);
             }
-            else if (c == ContentsErrorCode.Fail_Begin_Request_AppointmentCon)
+            else if (c == ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE)
             {
                 ProtoWriter.WriteInt32(197, b);
             }
-            else if (c == ContentsErrorCode.Fail_PostoffID_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_COMPLETE_QUEST)
             {
                 ProtoWriter.WriteInt32(198, b);
             }
-            else if (c == ContentsErrorCode.Fail_InqireID_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT)
             {
                 ProtoWriter.WriteInt32(199, b);
             }
-            else if (c == ContentsErrorCode.Fail_ExDescrAuthor_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_DIVIDE_SKILL_POINT)
             {
                 ProtoWriter.WriteInt32(200, b);
             }
-            else if (c == ContentsErrorCode.Fail_WithdrawID_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE)
             {
                 ProtoWriter.WriteInt32(201, b);
             }
-            else if (c == ContentsErrorCode.Fail_AddIden_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_AP)
             {
                 ProtoWriter.WriteInt32(202, b);
             }
-            else if (c == ContentsErrorCode.Fail_ChangeClass_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_BOOK)
             {
                 ProtoWriter.WriteInt32(203, b);
             }
-            else if (c == ContentsErrorCode.Fail_TreasChange_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_ESSENCE)
             {
                 ProtoWriter.WriteInt32(204, b);
             }
-            else if (c == ContentsErrorCode.Fail_TreasInquire_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET)
             {
                 ProtoWriter.WriteInt32(205, b);
             }
-            else if (c == ContentsErrorCode.Fail_IriDescr_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_FOOD)
             {
                 ProtoWriter.WriteInt32(206, b);
             }
-            else if (c == ContentsErrorCode.Fail_TreasDescr_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE)
             {
                 ProtoWriter.WriteInt32(207, b);
             }
-            else if (c == ContentsErrorCode.Fail_Appointment_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT)
             {
                 ProtoWriter.WriteInt32(208, b);
             }
-            else if (c == ContentsErrorCode.Fail_GiftGold_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_ITEM)
             {
                 ProtoWriter.WriteInt32(209, b);
             }
-            else if (c == ContentsErrorCode.Fail_BeginAppointment_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE)
             {
                 ProtoWriter.WriteInt32(210, b);
             }
-            else if (c == ContentsErrorCode.Fail_BeginAppointment_ChrNotXY)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_MAGICSTONE)
             {
                 ProtoWriter.WriteInt32(211, b);
             }
-            else if (c == ContentsErrorCode.Fail_ExecAppointment_ChrNotXY)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_PP)
             {
                 ProtoWriter.WriteInt32(212, b);
             }
-            else if (c == ContentsErrorCode.Fail_Appointment_TimeOut)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL)
             {
                 ProtoWriter.WriteInt32(213, b);
             }
-            else if (c == ContentsErrorCode.Fail_AgreeRule_ChrNotXY)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_RESOURCES)
             {
                 ProtoWriter.WriteInt32(214, b);
             }
-            else if (c == ContentsErrorCode.Fail_DenyRule_ChrNotXY)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_RUBIT)
             {
                 ProtoWriter.WriteInt32(215, b);
             }
-            else if (c == ContentsErrorCode.Fail_BreakAppointment_ChrNotXY)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD)
             {
                 ProtoWriter.WriteInt32(216, b);
             }
-            else if (c == ContentsErrorCode.Fail_GiftGold_ChrNotXY)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE)
             {
                 ProtoWriter.WriteInt32(217, b);
             }
-            else if (c == ContentsErrorCode.Fail_InqStockAssets_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE)
             {
                 ProtoWriter.WriteInt32(218, b);
             }
-            else if (c == ContentsErrorCode.FailStockBlock_NoneAccredit)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD)
             {
                 ProtoWriter.WriteInt32(219, b);
             }
-            else if (c == ContentsErrorCode.Fail_SubIden_ChrNotExist)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_SKILLBOOK)
             {
                 ProtoWriter.WriteInt32(220, b);
             }
-            else if (c == ContentsErrorCode.Fail_LoadCharInfo_RedisSession)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_SKILLPOINT)
             {
                 ProtoWriter.WriteInt32(221, b);
             }
-            else if (c == ContentsErrorCode.Fail_LoadCharInfo_UserDBSession)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL)
             {
                 ProtoWriter.WriteInt32(222, b);
             }
-            else if (c == ContentsErrorCode.FAIL_GUILD_REGUILD)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_PVP_POINT)
             {
                 ProtoWriter.WriteInt32(223, b);
             }
-            else if (c == ContentsErrorCode.FAIL_CHTYPE_PRE_USER)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL)
             {
                 ProtoWriter.WriteInt32(224, b);
             }
-            else if (c == ContentsErrorCode.FAIL_NTFTERMINATION_MONSTER_KILL)
+            else if (c == ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT)
             {
                 ProtoWriter.WriteInt32(225, b);
             }
-            else if (c == ContentsErrorCode.Fail_SubCreateClan_PreUser)
+            else if (c == ContentsErrorCode.NOT_EQUAL_APPID)
             {
                 ProtoWriter.WriteInt32(226, b);
             }
-            else if (c == ContentsErrorCode.Fail_SubCreateClan_PreGuild)
+            else if (c == ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME)
             {
                 ProtoWriter.WriteInt32(227, b);
             }
-            else if (c == ContentsErrorCode.FAIL_CASTLELEVELGREATER_BOARDGAME)
+            else if (c == ContentsErrorCode.NOT_EQUIPITEM)
             {
                 ProtoWriter.WriteInt32(228, b);
             }
-            else if (c == ContentsErrorCode.FAIL_ACTIVATED_BOARDGAME)
+            else if (c == ContentsErrorCode.NOT_EXIST_ARMORY)
             {
                 ProtoWriter.WriteInt32(229, b);
             }
-            else if (c == ContentsErrorCode.FAIL_USERLEVELGREATER_BOARDGAME)
+            else if (c == ContentsErrorCode.NOT_EXIST_NEW_MAIL)
             {
                 ProtoWriter.WriteInt32(230, b);
             }
-            else if (c == ContentsErrorCode.FAIL_CONDITIONNOT_ENOUGH_BOARDGAME)
+            else if (c == ContentsErrorCode.NOT_EXIST_QUEST)
             {
                 ProtoWriter.WriteInt32(231, b);
             }
-            else if (c == ContentsErrorCode.invalidRestoreItemData)
+            else if (c == ContentsErrorCode.NOT_HAVE_EVENT_ID)
             {
                 ProtoWriter.WriteInt32(232, b);
             }
-            else if (c == ContentsErrorCode.notEnoughCarryOver_Gold)
+            else if (c == ContentsErrorCode.NOT_IN_STAGE)
             {
                 ProtoWriter.WriteInt32(233, b);
             }
-            else if (c == ContentsErrorCode.cannotChat_guildMaster)
+            else if (c == ContentsErrorCode.NOT_INVASION_OPEN_TIME)
             {
                 ProtoWriter.WriteInt32(234, b);
             }
-            else if (c == ContentsErrorCode.notReward_NoServerInfo)
+            else if (c == ContentsErrorCode.NOT_OPENED_SITE)
             {
                 ProtoWriter.WriteInt32(235, b);
             }
-            else if (c == ContentsErrorCode.notReward_NoJob)
+            else if (c == ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE)
             {
                 ProtoWriter.WriteInt32(236, b);
             }
-            else if (c == ContentsErrorCode.notReward_Reward_L_Log)
+            else if (c == ContentsErrorCode.NOT_YET_REFRESH_CYCLE)
             {
                 ProtoWriter.WriteInt32(237, b);
             }
-            else if (c == ContentsErrorCode.notReward_Reward_P_Log)
+            else if (c == ContentsErrorCode.NOT_OPENED_STAGE_BUFF)
             {
                 ProtoWriter.WriteInt32(238, b);
             }
-            else if (c == ContentsErrorCode.notReward_Reward_C_Log)
+            else if (c == ContentsErrorCode.NPC_FULL)
             {
                 ProtoWriter.WriteInt32(239, b);
             }
-            else if (c == ContentsErrorCode.notReward_Duplicated)
+            else if (c == ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED)
             {
                 ProtoWriter.WriteInt32(240, b);
             }
-            else if (c == ContentsErrorCode.notReward_Duplicated_Same_Account)
+            else if (c == ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN)
             {
                 ProtoWriter.WriteInt32(241, b);
             }
-            else if (c == ContentsErrorCode.notReward_ZeroAccount)
+            else if (c == ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL)
             {
                 ProtoWriter.WriteInt32(242, b);
             }
-            else if (c == ContentsErrorCode.notReward_UserLevel_Reward_F)
+            else if (c == ContentsErrorCode.OVER_DELETE_FRIEND_COUNT)
             {
                 ProtoWriter.WriteInt32(243, b);
             }
-            else if (c == ContentsErrorCode.notReward_UserLevel_Reward_BF)
+            else if (c == ContentsErrorCode.OVER_MAX_RESET_COUNT)
             {
                 ProtoWriter.WriteInt32(244, b);
             }
-            else if (c == ContentsErrorCode.notFind_ServerInfo)
+            else if (c == ContentsErrorCode.OVER_PURCHASE_MAX_COUNT)
             {
                 ProtoWriter.WriteInt32(245, b);
             }
-            else if (c == ContentsErrorCode.OverFlow_MarketLine)
+            else if (c == ContentsErrorCode.PC_ALREADY_EXISTS)
             {
                 ProtoWriter.WriteInt32(246, b);
             }
-            else if (c == ContentsErrorCode.notReward_EnemyConnector)
+            else if (c == ContentsErrorCode.PC_NAME_ALREADY_EXISTS)
             {
                 ProtoWriter.WriteInt32(247, b);
             }
-            else if (c == ContentsErrorCode.Overflow_JOB_LEVEL)
+            else if (c == ContentsErrorCode.REACH_UPPER_GRADE_LIMIT)
             {
                 ProtoWriter.WriteInt32(248, b);
             }
-            else if (c == ContentsErrorCode.notEvent_RatioUp)
+            else if (c == ContentsErrorCode.REPEAT_COUNT_IS_ZERO)
             {
                 ProtoWriter.WriteInt32(249, b);
             }
-            else if (c == ContentsErrorCode.FailBeginEventResult)
+            else if (c == ContentsErrorCode.RESOURCES_FULL)
             {
                 ProtoWriter.WriteInt32(250, b);
             }
-            else if (c == ContentsErrorCode.over_job_rank)
+            else if (c == ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN)
             {
                 ProtoWriter.WriteInt32(251, b);
             }
-            else if (c == ContentsErrorCode.Fail_Train_Attack)
+            else if (c == ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL)
             {
                 ProtoWriter.WriteInt32(252, b);
             }
-            else if (c == ContentsErrorCode.Fail_Train_Heal)
+            else if (c == ContentsErrorCode.RESTRICTION_USER)
             {
                 ProtoWriter.WriteInt32(253, b);
             }
-            else if (c == ContentsErrorCode.Fail_Train_ALL)
+            else if (c == ContentsErrorCode.SAME_CHATTING_CHANNEL)
             {
                 ProtoWriter.WriteInt32(254, b);
             }
-            else if (c == ContentsErrorCode.Fail_Train_Add)
+            else if (c == ContentsErrorCode.SAME_PC)
             {
                 // Wire numbers from 128 up take two varint bytes. For example, 290 is written as
                 // 0xA2 0x02 after the 0x10 header.
                 ProtoWriter.WriteInt32(255, b);
             }
-            else if (c == ContentsErrorCode.Fail_Job_ReceiveApollData)
+            else if (c == ContentsErrorCode.SAME_USER)
             {
                 ProtoWriter.WriteInt32(256, b);
             }
-            else if (c == ContentsErrorCode.Fail_Job_CancelApollData)
+            else if (c == ContentsErrorCode.SERVER_FULL)
             {
                 ProtoWriter.WriteInt32(257, b);
             }
-            else if (c == ContentsErrorCode.Fail_Job_AddGold)
+            else if (c == ContentsErrorCode.SHAREABLE_TIME_OVER)
             {
                 ProtoWriter.WriteInt32(258, b);
             }
-            else if (c == ContentsErrorCode.Fail_Job_AddGamegold)
+            else if (c == ContentsErrorCode.SITE_FULL)
             {
                 ProtoWriter.WriteInt32(259, b);
             }
-            else if (c == ContentsErrorCode.Fail_Job_CreateJob)
+            else if (c == ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN)
             {
                 ProtoWriter.WriteInt32(260, b);
             }
-            else if (c == ContentsErrorCode.Fail_Job_TransferRune)
+            else if (c == ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL)
             {
                 ProtoWriter.WriteInt32(261, b);
             }
-            else if (c == ContentsErrorCode.Fail_Job_DebugSkipTrain)
+            else if (c == ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN)
             {
                 ProtoWriter.WriteInt32(262, b);
             }
-            else if (c == ContentsErrorCode.Fail_Job_Daily)
+            else if (c == ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL)
             {
                 ProtoWriter.WriteInt32(263, b);
             }
-            else if (c == ContentsErrorCode.Fail_Training_No_Candidate)
+            else if (c == ContentsErrorCode.TARGET_FRIEND_LIST_FULL)
             {
                 ProtoWriter.WriteInt32(264, b);
             }
-            else if (c == ContentsErrorCode.Fail_Apoll_Did_Not_Participate_IN_to_Job)
+            else if (c == ContentsErrorCode.TARGET_FRIEND_NOT_EXIST)
             {
                 ProtoWriter.WriteInt32(265, b);
             }
-            else if (c == ContentsErrorCode.notFoundNodeManageInfo)
+            else if (c == ContentsErrorCode.TOO_MANY_SEND_MAIL)
             {
                 ProtoWriter.WriteInt32(266, b);
             }
-            else if (c == ContentsErrorCode.FAIL_NotifyTradeServer_BESTANSWER)
+            else if (c == ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY)
             {
                 ProtoWriter.WriteInt32(267, b);
             }
-            else if (c == ContentsErrorCode.FAIL_NotifyTradeServer_USERLEVEL)
+            else if (c == ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY)
             {
                 ProtoWriter.WriteInt32(268, b);
             }
-            else if (c == ContentsErrorCode.FAIL_NotifyTradeServer_RANK)
+            else if (c == ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS)
             {
                 ProtoWriter.WriteInt32(269, b);
             }
-            else if (c == ContentsErrorCode.FAIL_NotifyTradeServer_BETRESULT)
+            else if (c == ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM)
             {
                 ProtoWriter.WriteInt32(270, b);
             }
-            else if (c == ContentsErrorCode.FAIL_NotifyTradeServer_RANKAWARD)
+            else if (c == ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL)
             {
                 ProtoWriter.WriteInt32(271, b);
             }
-            else if (c == ContentsErrorCode.FAIL_ADD_GRAND_SEIGNIOR_RAISING_LIST)
+            else if (c == ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT)
             {
                 ProtoWriter.WriteInt32(272, b);
             }
-            else if (c == ContentsErrorCode.FAIL_UPDATE_GRAND_SEIGNIOR_RAISING_LIST)
+            else if (c == ContentsErrorCode.SYSTEM_FAULT)
             {
                 ProtoWriter.WriteInt32(273, b);
             }
-            else if (c == ContentsErrorCode.FAIL_DELETE_CARRYOVER_LIST_BETMONEY)
+            else if (c == ContentsErrorCode.CANNOT_PROMOTION_ANYMORE)
             {
                 ProtoWriter.WriteInt32(274, b);
             }
-            else if (c == ContentsErrorCode.FAIL_NET_ERROR_TRADESERVER)
+            else if (c == ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT)
             {
                 ProtoWriter.WriteInt32(275, b);
             }
-            else if (c == ContentsErrorCode.FAIL_GRAND_SEIGNIOR_USER_NOT_SET)
+            else if (c == ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED)
             {
                 ProtoWriter.WriteInt32(276, b);
             }
-            else if (c == ContentsErrorCode.FAIL_TRANSFER_RUNE_MIN_RANK)
+            else if (c == ContentsErrorCode.UNUSUAL_PLAY)
             {
                 ProtoWriter.WriteInt32(277, b);
             }
-            else if (c == ContentsErrorCode.NotProperServerStay)
+            else if (c == ContentsErrorCode.VERIFY_DAMAGE_OVER)
             {
                 ProtoWriter.WriteInt32(278, b);
             }
-            else if (c == ContentsErrorCode.OnlyForJoinThePNI)
+            else if (c == ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE)
             {
                 ProtoWriter.WriteInt32(279, b);
             }
-            else if (c == ContentsErrorCode.OnlyInUseThePartyCmd)
+            else if (c == ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET)
             {
                 ProtoWriter.WriteInt32(280, b);
             }
-            else if (c == ContentsErrorCode.OnlyInUseTheForcePartyCmd)
+            else if (c == ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION)
             {
                 ProtoWriter.WriteInt32(281, b);
             }
-            else if (c == ContentsErrorCode.ThereTheSameNameParty)
+            else if (c == ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE)
             {
                 ProtoWriter.WriteInt32(282, b);
             }
-            else if (c == ContentsErrorCode.TherAlreadyPartyName)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM)
             {
                 ProtoWriter.WriteInt32(283, b);
             }
-            else if (c == ContentsErrorCode.PleaseTryItLater)
+            else if (c == ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE)
             {
                 ProtoWriter.WriteInt32(284, b);
             }
-            else if (c == ContentsErrorCode.ANotExistSubject)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE)
             {
                 ProtoWriter.WriteInt32(285, b);
             }
-            else if (c == ContentsErrorCode.NotFoundSendMail)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE)
             {
                 ProtoWriter.WriteInt32(286, b);
             }
-            else if (c == ContentsErrorCode.NotFoundTakeMail)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY)
             {
                 ProtoWriter.WriteInt32(287, b);
             }
-            else if (c == ContentsErrorCode.OverFlowMailRewardData)
+            else if (c == ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY)
             {
                 ProtoWriter.WriteInt32(288, b);
             }
-            else if (c == ContentsErrorCode.NotBeFoundCharName)
+            else if (c == ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT)
             {
                 ProtoWriter.WriteInt32(289, b);
             }
-            else if (c == ContentsErrorCode.InvalidSendMailGameGold)
+            else if (c == ContentsErrorCode.RUBIT_FULL)
             {
                 ProtoWriter.WriteInt32(290, b);
             }

@@ -24,7 +24,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // Ok is treated as the default and field 1 is left out entirely. A reader that finds no
         // field 1 has to take that as Ok, so the value Ok writes, 0, must stay the reader's
         // default for this field.
-        if((tmp142 != ZenriLix.ContentsErrorCode.Ok))
+        if((tmp142 != ZenriLix.ContentsErrorCode.SUCCESS))
         { 
             // The field header must be written before the value. ProtoWriter pairs each header
             // with the next write, so an early return or throw between the two leaves the stream
@@ -39,880 +39,880 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // out as -1, and a negative int32 written as a varint takes ten bytes on the wire. Any
             // value not listed falls to the final else and throws, so a new ContentsErrorCode
             // member must get its own branch here before it can be serialized.
-            if(tmp132 == ZenriLix.ContentsErrorCode.Max)
+            if(tmp132 == ZenriLix.ContentsErrorCode.UNKNOWN)
                 ProtoWriter.WriteInt32((int)-1, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.Ok)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.SUCCESS)
                 ProtoWriter.WriteInt32((int)0, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.SlowDown)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE)
                 ProtoWriter.WriteInt32((int)1, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.GeneralError)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD)
                 ProtoWriter.WriteInt32((int)2, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidAction)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE)
                 ProtoWriter.WriteInt32((int)3, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NeedCorrectPosition)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND)
                 ProtoWriter.WriteInt32((int)4, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.ClientCommandMismatch)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS)
                 ProtoWriter.WriteInt32((int)5, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NeedAuthentification)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS)
                 ProtoWriter.WriteInt32((int)6, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.MustJoinGuild)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER)
                 ProtoWriter.WriteInt32((int)7, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.MustMakeGuild)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID)
                 ProtoWriter.WriteInt32((int)8, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.TooHighItemLevel)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER)
                 ProtoWriter.WriteInt32((int)9, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotWeddingMap)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED)
                 ProtoWriter.WriteInt32((int)10, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailSpaceMove)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED)
                 ProtoWriter.WriteInt32((int)11, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidCharacter)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE)
                 ProtoWriter.WriteInt32((int)12, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.SystemError)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH)
                 ProtoWriter.WriteInt32((int)13, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotPKServerChar)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW)
                 ProtoWriter.WriteInt32((int)14, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotDeleteState)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL)
                 ProtoWriter.WriteInt32((int)15, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotDeleteLevelZero)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST)
                 ProtoWriter.WriteInt32((int)16, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotCreateMoreChar)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST)
                 ProtoWriter.WriteInt32((int)17, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InfoExist)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND)
                 ProtoWriter.WriteInt32((int)18, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AddInfoFail)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND)
                 ProtoWriter.WriteInt32((int)19, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.OpenChunkFail)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE)
                 ProtoWriter.WriteInt32((int)20, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.ReadChunkFail)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC)
                 ProtoWriter.WriteInt32((int)21, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.WriteChunkFail)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT)
                 ProtoWriter.WriteInt32((int)22, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidDailyQuestState)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT)
                 ProtoWriter.WriteInt32((int)23, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidQuestItem)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST)
                 ProtoWriter.WriteInt32((int)24, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.QuestItemSlotIsEmpty)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE)
                 ProtoWriter.WriteInt32((int)25, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidQuestItemSource)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_FRIEND)
                 ProtoWriter.WriteInt32((int)26, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotAddQuestItem)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD)
                 ProtoWriter.WriteInt32((int)27, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotGiveUpQuestItem)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE)
                 ProtoWriter.WriteInt32((int)28, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotCompleteMonsters)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL)
                 ProtoWriter.WriteInt32((int)29, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotEnoughExperience)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE)
                 ProtoWriter.WriteInt32((int)30, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NameExist)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_PROCESSED)
                 ProtoWriter.WriteInt32((int)31, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidKingBangNameLength)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL)
                 ProtoWriter.WriteInt32((int)32, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidKingBangNameChar)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD)
                 ProtoWriter.WriteInt32((int)33, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.HaveKingBangName)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL)
                 ProtoWriter.WriteInt32((int)34, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.HaveSameKingBangName)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED)
                 ProtoWriter.WriteInt32((int)35, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotEnoughGameGold)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION)
                 ProtoWriter.WriteInt32((int)36, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NeedMasterOrAdministrator)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN)
                 ProtoWriter.WriteInt32((int)37, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AlreadyHaveKingBangMembership)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL)
                 ProtoWriter.WriteInt32((int)38, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotJoinMoreKingBang)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS)
                 ProtoWriter.WriteInt32((int)39, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotJoinWaitingUser)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY)
                 ProtoWriter.WriteInt32((int)40, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotKingBangMaster)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED)
                 ProtoWriter.WriteInt32((int)41, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidKingBangMembership)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME)
                 ProtoWriter.WriteInt32((int)42, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.RejectedByKingBang)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT)
                 ProtoWriter.WriteInt32((int)43, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidKingBangMemberLevel)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST)
                 ProtoWriter.WriteInt32((int)44, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidKingBangMemberState)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED)
                 ProtoWriter.WriteInt32((int)45, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.KingBangMasterCanNotLeave)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING)
                 ProtoWriter.WriteInt32((int)46, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidTiKbang)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT)
                 ProtoWriter.WriteInt32((int)47, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.KingBangNotifyMessageLocked)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED)
                 ProtoWriter.WriteInt32((int)48, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.JoinKingBangFlagLocked)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND)
                 ProtoWriter.WriteInt32((int)49, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailedToLeave)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED)
                 ProtoWriter.WriteInt32((int)50, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailedToKick)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD)
                 ProtoWriter.WriteInt32((int)51, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.KingBangMasterCanLeaveKingBang)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE)
                 ProtoWriter.WriteInt32((int)52, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotInKingBang)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE)
                 ProtoWriter.WriteInt32((int)53, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.BlockedKingBang)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST)
                 ProtoWriter.WriteInt32((int)54, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotDeclareHostilityKingBang)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST)
                 ProtoWriter.WriteInt32((int)55, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AlreadyDeclaredHostilityKingBang)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL)
                 ProtoWriter.WriteInt32((int)56, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotDeclareHostilityLeaveKingBang)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO)
                 ProtoWriter.WriteInt32((int)57, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotDeclareHostilityInBattle)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER)
                 ProtoWriter.WriteInt32((int)58, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotRequestDeclareHostilityMyself)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER)
                 ProtoWriter.WriteInt32((int)59, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotDeclaredHostilityKingBang)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE)
                 ProtoWriter.WriteInt32((int)60, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotDeclareHostilityNoDays)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS)
                 ProtoWriter.WriteInt32((int)61, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotDeclareHostilityNoMemberCount)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP)
                 ProtoWriter.WriteInt32((int)62, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DeclaredHostilityKingBang)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING)
                 ProtoWriter.WriteInt32((int)63, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotEditNotifyMessageInBattle)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE)
                 ProtoWriter.WriteInt32((int)64, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotEditNotifyMessageLocked)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE)
                 ProtoWriter.WriteInt32((int)65, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotEditNotifyMessageMasterOnly)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT)
                 ProtoWriter.WriteInt32((int)66, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotEditJoinKingBangFlagInBattle)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY)
                 ProtoWriter.WriteInt32((int)67, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotEditJoinKingBangFlagLocked)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP)
                 ProtoWriter.WriteInt32((int)68, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotEditJoinKingBangFlagMasterOnly)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT)
                 ProtoWriter.WriteInt32((int)69, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotKingBangMemberStatePending)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL)
                 ProtoWriter.WriteInt32((int)70, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CanNotJoinKingBangRequestQueueMaxLimit)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID)
                 ProtoWriter.WriteInt32((int)71, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.TooManyKingBangMembers)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER)
                 ProtoWriter.WriteInt32((int)72, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.TooManyMasterChar)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CREATED_CSV_FILE)
                 ProtoWriter.WriteInt32((int)73, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidMember)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.DELETED_CHARACTER)
                 ProtoWriter.WriteInt32((int)74, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DuplicateMember)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.DEPOT_FULL)
                 ProtoWriter.WriteInt32((int)75, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DuplicateName)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.DIFFERENT_FACTION)
                 ProtoWriter.WriteInt32((int)76, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.MemberNotFound)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.DO_CREATE_PC)
                 ProtoWriter.WriteInt32((int)77, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CharacterNotFound)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE)
                 ProtoWriter.WriteInt32((int)78, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AlreadyMakeGuild)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD)
                 ProtoWriter.WriteInt32((int)79, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidGuildName)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.DONT_HAVE_LAND)
                 ProtoWriter.WriteInt32((int)80, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotGuildmaster)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA)
                 ProtoWriter.WriteInt32((int)81, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.TooManyMember)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME)
                 ProtoWriter.WriteInt32((int)82, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NameExists)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.END_EVENT_TIME)
                 ProtoWriter.WriteInt32((int)83, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailToChangeGuildMaster)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL)
                 ProtoWriter.WriteInt32((int)84, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AlreadyRequestDispatch)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL)
                 ProtoWriter.WriteInt32((int)85, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotUsableName)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN)
                 ProtoWriter.WriteInt32((int)86, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AlreadyMember)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL)
                 ProtoWriter.WriteInt32((int)87, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotInMyGuild)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN)
                 ProtoWriter.WriteInt32((int)88, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotAdmittenceState)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL)
                 ProtoWriter.WriteInt32((int)89, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailToLeaveGuild)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM)
                 ProtoWriter.WriteInt32((int)90, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.GuildRankNameTooLong)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD)
                 ProtoWriter.WriteInt32((int)91, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailChangeGuildRankName)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE)
                 ProtoWriter.WriteInt32((int)92, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.TooManyBullentin)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD)
                 ProtoWriter.WriteInt32((int)93, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailToRegistEmblem)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE)
                 ProtoWriter.WriteInt32((int)94, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotRequestorGuildmaster)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD)
                 ProtoWriter.WriteInt32((int)95, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.GuildEmblemMissing)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE)
                 ProtoWriter.WriteInt32((int)96, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InsufficientTargetGuildGold)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM)
                 ProtoWriter.WriteInt32((int)97, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.RejectedByTargetGuild)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN)
                 ProtoWriter.WriteInt32((int)98, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AllianceExists)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL)
                 ProtoWriter.WriteInt32((int)99, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.WarAlreadyDeclared)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.FOOD_FULL)
                 ProtoWriter.WriteInt32((int)100, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailToDeclare)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL)
                 ProtoWriter.WriteInt32((int)101, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.StructureExists)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL)
                 ProtoWriter.WriteInt32((int)102, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotEnoughGuildGold)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL)
                 ProtoWriter.WriteInt32((int)103, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.TooManyGuildUnit)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL)
                 ProtoWriter.WriteInt32((int)104, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotEnoughMember)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST)
                 ProtoWriter.WriteInt32((int)105, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.OnlyGuildmasterAuthorized)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC)
                 ProtoWriter.WriteInt32((int)106, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NeedMoreMemberForDeclaration)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL)
                 ProtoWriter.WriteInt32((int)107, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AlreadyMakeGuildhouse)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_CASHDATA)
                 ProtoWriter.WriteInt32((int)108, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.GuildhouseWallExists)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA)
                 ProtoWriter.WriteInt32((int)109, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.LocatedOutOfGuildhouseArea)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID)
                 ProtoWriter.WriteInt32((int)110, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.GuildhouseWallDestroyed)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_CHANNEL)
                 ProtoWriter.WriteInt32((int)111, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.GuildhouseGateDestroyed)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL)
                 ProtoWriter.WriteInt32((int)112, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.GuildhouseInvalidFront)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_COST_TYPE)
                 ProtoWriter.WriteInt32((int)113, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AlreadyZeroLife)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT)
                 ProtoWriter.WriteInt32((int)114, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotEnoughPoints)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH)
                 ProtoWriter.WriteInt32((int)115, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.OverDirectionFlag)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID)
                 ProtoWriter.WriteInt32((int)116, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.ResendRequest)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID)
                 ProtoWriter.WriteInt32((int)117, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannotInGame)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT)
                 ProtoWriter.WriteInt32((int)118, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidAccount)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME)
                 ProtoWriter.WriteInt32((int)119, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotEnoughGoldOfAccount)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT)
                 ProtoWriter.WriteInt32((int)120, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannotInMapMove)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_EVENT_ID)
                 ProtoWriter.WriteInt32((int)121, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailedToCertified)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME)
                 ProtoWriter.WriteInt32((int)122, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotExistAccount)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT)
                 ProtoWriter.WriteInt32((int)123, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannotBuyAugment)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH)
                 ProtoWriter.WriteInt32((int)124, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DiscountInfoNotAvaliable)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT)
                 ProtoWriter.WriteInt32((int)125, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.ClientInfoCorrupt)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH)
                 ProtoWriter.WriteInt32((int)126, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannotConnectServerChannel)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED)
                 ProtoWriter.WriteInt32((int)127, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.LocalIDExist)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME)
                 ProtoWriter.WriteInt32((int)128, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.SubPasswordNotCorrect)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT)
                 ProtoWriter.WriteInt32((int)129, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NewInvenToOldChar)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION)
                 ProtoWriter.WriteInt32((int)130, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.IsWrongVersionClient)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM)
                 ProtoWriter.WriteInt32((int)131, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DenyConnectBattleServer)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN)
                 ProtoWriter.WriteInt32((int)132, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotSameServerGroup)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL)
                 ProtoWriter.WriteInt32((int)133, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailSubmitCard)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME)
                 ProtoWriter.WriteInt32((int)134, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotMatchDepository)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME)
                 ProtoWriter.WriteInt32((int)135, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailMatchDepository)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE)
                 ProtoWriter.WriteInt32((int)136, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotEnoughRequireLevel)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED)
                 ProtoWriter.WriteInt32((int)137, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotToDayEventID)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT)
                 ProtoWriter.WriteInt32((int)138, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AlreadyTimeOut)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA)
                 ProtoWriter.WriteInt32((int)139, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.VerifyJumin)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA)
                 ProtoWriter.WriteInt32((int)140, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotExistEvent)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA)
                 ProtoWriter.WriteInt32((int)141, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotExistItem)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL)
                 ProtoWriter.WriteInt32((int)142, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailPresent)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_ITEM_ID)
                 ProtoWriter.WriteInt32((int)143, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.RemainBlockTime)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER)
                 ProtoWriter.WriteInt32((int)144, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AlreadyPostOffice)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE)
                 ProtoWriter.WriteInt32((int)145, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DataInvalid)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE)
                 ProtoWriter.WriteInt32((int)146, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.MindOver)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX)
                 ProtoWriter.WriteInt32((int)147, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.MapGroupsWeightsNotEqualOne)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_MAIL_ID)
                 ProtoWriter.WriteInt32((int)148, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AddedInformation)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH)
                 ProtoWriter.WriteInt32((int)149, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.EditInformation)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME)
                 ProtoWriter.WriteInt32((int)150, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.PresentItem)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT)
                 ProtoWriter.WriteInt32((int)151, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.Timeout)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_PC_CLASS)
                 ProtoWriter.WriteInt32((int)152, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.PftReferenceNotFound)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH)
                 ProtoWriter.WriteInt32((int)153, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotSalesArrangement)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT)
                 ProtoWriter.WriteInt32((int)154, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DontUseCashItem)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_PCID)
                 ProtoWriter.WriteInt32((int)155, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.RefuseBuyCeraItem)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME)
                 ProtoWriter.WriteInt32((int)156, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotEnoughCera)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX)
                 ProtoWriter.WriteInt32((int)157, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailByPayment)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA)
                 ProtoWriter.WriteInt32((int)158, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailDeposit)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_SPOT_ID)
                 ProtoWriter.WriteInt32((int)159, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotSellBilling)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_STAGE_ID)
                 ProtoWriter.WriteInt32((int)160, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AccountVipUser)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD)
                 ProtoWriter.WriteInt32((int)161, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotPrisonState)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER)
                 ProtoWriter.WriteInt32((int)162, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.SysopReserveEventNone)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET)
                 ProtoWriter.WriteInt32((int)163, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.SysopReserveInvalidTime)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT)
                 ProtoWriter.WriteInt32((int)164, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.SysopReserveLettersFilltered)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT)
                 ProtoWriter.WriteInt32((int)165, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.SysopReserveInvalidParameter)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH)
                 ProtoWriter.WriteInt32((int)166, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.SysopReserveInvalidReceiver)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID)
                 ProtoWriter.WriteInt32((int)167, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.SysopReserveEventFull)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_VISITOR)
                 ProtoWriter.WriteInt32((int)168, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AbuserCanNotWhisperToNormalUser)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME)
                 ProtoWriter.WriteInt32((int)169, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.UseGotItemOnly)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE)
                 ProtoWriter.WriteInt32((int)170, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.ToonPresentLevelLower)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID)
                 ProtoWriter.WriteInt32((int)171, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CombinLockKindNotCorrect)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX)
                 ProtoWriter.WriteInt32((int)172, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CombinLockItemNotCorrect)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL)
                 ProtoWriter.WriteInt32((int)173, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CombinLockCheckItemTypeNot)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME)
                 ProtoWriter.WriteInt32((int)174, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CombinLockCheckItemIndexNotCorrect)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVENTORY_FULL)
                 ProtoWriter.WriteInt32((int)175, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CombinLockCheckItemMaterialNot)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC)
                 ProtoWriter.WriteInt32((int)176, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CombinLockCheckLocationWrong)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.LAND_FULL)
                 ProtoWriter.WriteInt32((int)177, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CombinLockCheckGoldIsNotEnough)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS)
                 ProtoWriter.WriteInt32((int)178, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CombinLockCheckItemCountIsNotEnough)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME)
                 ProtoWriter.WriteInt32((int)179, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailCombineItem)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED)
                 ProtoWriter.WriteInt32((int)180, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.LockingSlowOnly)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING)
                 ProtoWriter.WriteInt32((int)181, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.LockingDrugOnly)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL)
                 ProtoWriter.WriteInt32((int)182, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.LockingOnlyOne)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT)
                 ProtoWriter.WriteInt32((int)183, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailofTooHeavyItem)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT)
                 ProtoWriter.WriteInt32((int)184, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.YouHaveItemOfRainbows)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE)
                 ProtoWriter.WriteInt32((int)185, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidDoubleCheckTarget)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER)
                 ProtoWriter.WriteInt32((int)186, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.ProductionIsEnrolledBeforehand)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD)
                 ProtoWriter.WriteInt32((int)187, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.ExpiredProductionType)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN)
                 ProtoWriter.WriteInt32((int)188, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.StealthModeCannotState)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST)
                 ProtoWriter.WriteInt32((int)189, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotUsedInGM)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER)
                 ProtoWriter.WriteInt32((int)190, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.IdentifyCheckTimeIsNotTimeToBan)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO)
                 ProtoWriter.WriteInt32((int)191, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.IdentifyCheckedChar)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING)
                 ProtoWriter.WriteInt32((int)192, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.HasNotOwnMark)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE)
                 ProtoWriter.WriteInt32((int)193, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.HasDuplicateOwnMark)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD)
                 ProtoWriter.WriteInt32((int)194, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannotApplyMarkCount)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE)
                 ProtoWriter.WriteInt32((int)195, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.ResetAccountPasswordQaInvalidResponse)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS)
                 ProtoWriter.WriteInt32((int)196, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.BattleServerHaveNotRight)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE)
                 ProtoWriter.WriteInt32((int)197, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InvalidExgDeal)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST)
                 ProtoWriter.WriteInt32((int)198, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotCorrectLevel)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT)
                 ProtoWriter.WriteInt32((int)199, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DontReuseItem)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT)
                 ProtoWriter.WriteInt32((int)200, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.SetToonAutoLootFail)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE)
                 ProtoWriter.WriteInt32((int)201, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.ValueDiffer)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP)
                 ProtoWriter.WriteInt32((int)202, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.ResetAcceptAccount)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK)
                 ProtoWriter.WriteInt32((int)203, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CancelAcceptAccount)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE)
                 ProtoWriter.WriteInt32((int)204, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.InsufficientInventoryFreeSpace)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET)
                 ProtoWriter.WriteInt32((int)205, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailedRelease)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD)
                 ProtoWriter.WriteInt32((int)206, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NobChangeUseFail)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE)
                 ProtoWriter.WriteInt32((int)207, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.QuestInventoryIsFull)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT)
                 ProtoWriter.WriteInt32((int)208, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CombineLookSlotFull)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM)
                 ProtoWriter.WriteInt32((int)209, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CombineLookCostIsNotSame)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE)
                 ProtoWriter.WriteInt32((int)210, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailCombineLook)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE)
                 ProtoWriter.WriteInt32((int)211, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CombineLockCheckCanNotUseItem)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP)
                 ProtoWriter.WriteInt32((int)212, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.ItemGrowth)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL)
                 ProtoWriter.WriteInt32((int)213, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.SetNoticeString)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES)
                 ProtoWriter.WriteInt32((int)214, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.ValueTruncated)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT)
                 ProtoWriter.WriteInt32((int)215, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotAdmittenceLevel)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD)
                 ProtoWriter.WriteInt32((int)216, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeNotCreate)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE)
                 ProtoWriter.WriteInt32((int)217, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeAlreadyCreate)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE)
                 ProtoWriter.WriteInt32((int)218, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeNotCreateMaster)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD)
                 ProtoWriter.WriteInt32((int)219, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeWarIslandWar)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK)
                 ProtoWriter.WriteInt32((int)220, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeCreateAndSetKingdom)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT)
                 ProtoWriter.WriteInt32((int)221, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeInvalid)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL)
                 ProtoWriter.WriteInt32((int)222, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeAskedSelfKing)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT)
                 ProtoWriter.WriteInt32((int)223, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeAskedAlreadyKing)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL)
                 ProtoWriter.WriteInt32((int)224, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeAskedMonthlyNotElasped)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT)
                 ProtoWriter.WriteInt32((int)225, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeAskedCertainDayNotElasped)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID)
                 ProtoWriter.WriteInt32((int)226, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.KingdomAlreadyStart)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME)
                 ProtoWriter.WriteInt32((int)227, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.IslandAlreadyStart)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_EQUIPITEM)
                 ProtoWriter.WriteInt32((int)228, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.IsNotCh)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY)
                 ProtoWriter.WriteInt32((int)229, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeIslandNotCreateDup)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL)
                 ProtoWriter.WriteInt32((int)230, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeIslandNotCreate)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST)
                 ProtoWriter.WriteInt32((int)231, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeIslandAlreadyCreate)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID)
                 ProtoWriter.WriteInt32((int)232, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeIslandNotCreateMaster)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_IN_STAGE)
                 ProtoWriter.WriteInt32((int)233, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeIslandNotInKingdomWar)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME)
                 ProtoWriter.WriteInt32((int)234, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeIslandNotDeclareWar)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_OPENED_SITE)
                 ProtoWriter.WriteInt32((int)235, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeIslandDeclarer)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE)
                 ProtoWriter.WriteInt32((int)236, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeIslandKingdomSameBoss)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE)
                 ProtoWriter.WriteInt32((int)237, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.IslandAskedAlreadyKing)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF)
                 ProtoWriter.WriteInt32((int)238, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeIslandOccupationTax)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NPC_FULL)
                 ProtoWriter.WriteInt32((int)239, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeIslandCommercialTax)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED)
                 ProtoWriter.WriteInt32((int)240, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeIslandServiceCharge)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN)
                 ProtoWriter.WriteInt32((int)241, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeIslandTaxInvalid)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL)
                 ProtoWriter.WriteInt32((int)242, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeIslandTaxWithdrawInvalid)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT)
                 ProtoWriter.WriteInt32((int)243, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DisputeIslandCommunityTax)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT)
                 ProtoWriter.WriteInt32((int)244, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.IsNormalUser)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT)
                 ProtoWriter.WriteInt32((int)245, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.IsAdminTool)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS)
                 ProtoWriter.WriteInt32((int)246, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.IsNotBillingIP)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS)
                 ProtoWriter.WriteInt32((int)247, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotLogin)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT)
                 ProtoWriter.WriteInt32((int)248, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.IsBlockIP)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO)
                 ProtoWriter.WriteInt32((int)249, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.IsRefuseOIDSeed)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.RESOURCES_FULL)
                 ProtoWriter.WriteInt32((int)250, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotUsedInChallengeMap)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN)
                 ProtoWriter.WriteInt32((int)251, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName1)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL)
                 ProtoWriter.WriteInt32((int)252, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName2)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.RESTRICTION_USER)
                 ProtoWriter.WriteInt32((int)253, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName3)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL)
                 ProtoWriter.WriteInt32((int)254, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName4)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.SAME_PC)
                 ProtoWriter.WriteInt32((int)255, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName5)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.SAME_USER)
                 ProtoWriter.WriteInt32((int)256, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName6)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.SERVER_FULL)
                 ProtoWriter.WriteInt32((int)257, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName7)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER)
                 ProtoWriter.WriteInt32((int)258, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName8)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.SITE_FULL)
                 ProtoWriter.WriteInt32((int)259, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName9)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN)
                 ProtoWriter.WriteInt32((int)260, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName10)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL)
                 ProtoWriter.WriteInt32((int)261, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName11)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN)
                 ProtoWriter.WriteInt32((int)262, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName12)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL)
                 ProtoWriter.WriteInt32((int)263, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName13)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL)
                 ProtoWriter.WriteInt32((int)264, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName14)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST)
                 ProtoWriter.WriteInt32((int)265, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName15)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL)
                 ProtoWriter.WriteInt32((int)266, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName16)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY)
                 ProtoWriter.WriteInt32((int)267, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName17)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY)
                 ProtoWriter.WriteInt32((int)268, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName18)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS)
                 ProtoWriter.WriteInt32((int)269, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName19)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM)
                 ProtoWriter.WriteInt32((int)270, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CannedName20)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL)
                 ProtoWriter.WriteInt32((int)271, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotPlaceholderName)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT)
                 ProtoWriter.WriteInt32((int)272, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.BreakSynthesize)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.SYSTEM_FAULT)
                 ProtoWriter.WriteInt32((int)273, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotWeaponForStone)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE)
                 ProtoWriter.WriteInt32((int)274, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.AlreadyIngredientOfStatus)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT)
                 ProtoWriter.WriteInt32((int)275, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotEnoughBonus)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED)
                 ProtoWriter.WriteInt32((int)276, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.FailedToCreate)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.UNUSUAL_PLAY)
                 ProtoWriter.WriteInt32((int)277, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.CheckForUseThePremiumMove)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER)
                 ProtoWriter.WriteInt32((int)278, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotEnoughAP)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE)
                 ProtoWriter.WriteInt32((int)279, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DissidenceNotCreate)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET)
                 ProtoWriter.WriteInt32((int)280, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DissidenceAlreadyCreate)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION)
                 ProtoWriter.WriteInt32((int)281, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DissidenceNotCreateMaster)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE)
                 ProtoWriter.WriteInt32((int)282, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DissidenceAskedSelfKing)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM)
                 ProtoWriter.WriteInt32((int)283, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DissidenceAskedAlreadyKing)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE)
                 ProtoWriter.WriteInt32((int)284, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DissidenceAskedWarSide)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE)
                 ProtoWriter.WriteInt32((int)285, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DissidenceWarNotStart)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE)
                 ProtoWriter.WriteInt32((int)286, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.DissidenceNotExist)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY)
                 ProtoWriter.WriteInt32((int)287, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.ExpiredInvitationDelegateRequest)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY)
                 ProtoWriter.WriteInt32((int)288, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotEnoughSilver)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT)
                 ProtoWriter.WriteInt32((int)289, dest);
             
-            else if(tmp132 == ZenriLix.ContentsErrorCode.NotUsableNameHeroNPC)
+            else if(tmp132 == ZenriLix.ContentsErrorCode.RUBIT_FULL)
                 ProtoWriter.WriteInt32((int)290, dest);
             
             else

@@ -183,7 +183,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         GuildPosition newPosition = a.NewPosition;
         // None is the default and is left off the wire entirely, so a reader that sees no field 1
         // keeps NewPosition at its default.
-        if (newPosition != GuildPosition.None)
+        if (newPosition != GuildPosition.RELATIONLESS)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             // The wire values are sparse (2, 4, 10), not a running count: Master goes out as the
@@ -191,18 +191,18 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // or older peers will reject or misread the rank.
             switch (newPosition)
             {
-                case GuildPosition.None:
+                case GuildPosition.RELATIONLESS:
                     ProtoWriter.WriteInt32(0, b);
                     return;
-                case GuildPosition.Member:
+                case GuildPosition.APPLY_ADMISSION:
                     ProtoWriter.WriteInt32(2, b);
                     return;
 
-                case GuildPosition.ViceMaster:
+                case GuildPosition.NORMAL:
                     ProtoWriter.WriteInt32(4, b);
                     return;
 
-                case GuildPosition.Master:
+                case GuildPosition.MASTER:
                     ProtoWriter.WriteInt32(10, b);
                     return;
             }
@@ -238,16 +238,16 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 switch (value)
                 {
                     case 0:
-                        newPosition = GuildPosition.None;
+                        newPosition = GuildPosition.RELATIONLESS;
                         break;
                     case 2:
-                        newPosition = GuildPosition.Member;
+                        newPosition = GuildPosition.APPLY_ADMISSION;
                         break;
                     case 4:
-                        newPosition = GuildPosition.ViceMaster;
+                        newPosition = GuildPosition.NORMAL;
                         break;
                     case 10:
-                        newPosition = GuildPosition.Master;
+                        newPosition = GuildPosition.MASTER;
                         break;
                     default:
                         b.ThrowEnumException(typeof(GuildPosition), value);
@@ -301,23 +301,23 @@ public sealed partial class ZalviTorSerializer : TypeModel
         NewGuildMark newGuildMark = a.NewGuildMark;
         // NoRequest is the default and is never sent. The remaining states use the consecutive
         // wire values 1 to 3.
-        if (newGuildMark != NewGuildMark.NoRequest)
+        if (newGuildMark != NewGuildMark.NONE)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (newGuildMark)
             {
-                case NewGuildMark.NoRequest:
+                case NewGuildMark.NONE:
                     ProtoWriter.WriteInt32(0, b);
                     return;
-                case NewGuildMark.Accepted:
+                case NewGuildMark.JOIN_REQUEST:
                     ProtoWriter.WriteInt32(1, b);
                     return;
 
-                case NewGuildMark.Refused:
+                case NewGuildMark.HELP_REQUEST:
                     ProtoWriter.WriteInt32(2, b);
                     return;
 
-                case NewGuildMark.InProgress:
+                case NewGuildMark.JOIN_HELP_REQUEST:
                     ProtoWriter.WriteInt32(3, b);
                     return;
             }
@@ -351,16 +351,16 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 switch (value)
                 {
                     case 0:
-                        newGuildMark = NewGuildMark.NoRequest;
+                        newGuildMark = NewGuildMark.NONE;
                         break;
                     case 1:
-                        newGuildMark = NewGuildMark.Accepted;
+                        newGuildMark = NewGuildMark.JOIN_REQUEST;
                         break;
                     case 2:
-                        newGuildMark = NewGuildMark.Refused;
+                        newGuildMark = NewGuildMark.HELP_REQUEST;
                         break;
                     case 3:
-                        newGuildMark = NewGuildMark.InProgress;
+                        newGuildMark = NewGuildMark.JOIN_HELP_REQUEST;
                         break;
                     default:
                         b.ThrowEnumException(typeof(NewGuildMark), value);
@@ -384,23 +384,23 @@ public sealed partial class ZalviTorSerializer : TypeModel
         InvasionTab tab = a.Tab;
         // All is the default tab and is never written, so a request for All arrives as an empty
         // message.
-        if (tab != InvasionTab.All)
+        if (tab != InvasionTab.TARGET)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (tab)
             {
-                case InvasionTab.All:
+                case InvasionTab.TARGET:
                     ProtoWriter.WriteInt32(0, b);
                     return;
-                case InvasionTab.Fighting:
+                case InvasionTab.REVENGE:
                     ProtoWriter.WriteInt32(1, b);
                     return;
 
-                case InvasionTab.Defending:
+                case InvasionTab.SHARE:
                     ProtoWriter.WriteInt32(2, b);
                     return;
 
-                case InvasionTab.Peace:
+                case InvasionTab.MAX:
                     ProtoWriter.WriteInt32(3, b);
                     return;
             }
@@ -433,16 +433,16 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 switch (value)
                 {
                     case 0:
-                        tab = InvasionTab.All;
+                        tab = InvasionTab.TARGET;
                         break;
                     case 1:
-                        tab = InvasionTab.Fighting;
+                        tab = InvasionTab.REVENGE;
                         break;
                     case 2:
-                        tab = InvasionTab.Defending;
+                        tab = InvasionTab.SHARE;
                         break;
                     case 3:
-                        tab = InvasionTab.Peace;
+                        tab = InvasionTab.MAX;
                         break;
                     default:
                         b.ThrowEnumException(typeof(InvasionTab), value);

@@ -170,13 +170,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
             switch(___item_rarity) {
                 // A negative Int32 varint takes ten bytes on the wire, so Bottom costs more to
                 // send than the other rarities.
-                case ItemRarity.Bottom: ProtoWriter.WriteInt32((Int32)(-1), dest); break;
-                case ItemRarity.Unknown: ProtoWriter.WriteInt32((Int32)(0), dest); break;
-                case ItemRarity.Common: ProtoWriter.WriteInt32((Int32)(1), dest); break;
-                case ItemRarity.Medium: ProtoWriter.WriteInt32((Int32)(2), dest); break;
-                case ItemRarity.Rare: ProtoWriter.WriteInt32((Int32)(3), dest); break;
-                case ItemRarity.Super: ProtoWriter.WriteInt32((Int32)(4), dest); break;
-                case ItemRarity.Top: ProtoWriter.WriteInt32((Int32)(5), dest); break;
+                case ItemRarity.NONE: ProtoWriter.WriteInt32((Int32)(-1), dest); break;
+                case ItemRarity.COMMON: ProtoWriter.WriteInt32((Int32)(0), dest); break;
+                case ItemRarity.RARE: ProtoWriter.WriteInt32((Int32)(1), dest); break;
+                case ItemRarity.MAGIC: ProtoWriter.WriteInt32((Int32)(2), dest); break;
+                case ItemRarity.LEGEND: ProtoWriter.WriteInt32((Int32)(3), dest); break;
+                case ItemRarity.UNIQUE: ProtoWriter.WriteInt32((Int32)(4), dest); break;
+                case ItemRarity.MAX: ProtoWriter.WriteInt32((Int32)(5), dest); break;
                 // Any value outside the listed members throws instead of sending a number the
                 // reader's range check would reject.
                 default: ProtoWriter.ThrowEnumException(dest, ___item_rarity); break;
@@ -279,10 +279,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
         if (__attr_type != default(ClassAttribute)) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch(__attr_type) {
-                case ClassAttribute.None: ProtoWriter.WriteInt32((Int32)(0), dest); break;
-                case ClassAttribute.TheWarrior: ProtoWriter.WriteInt32((Int32)(1), dest); break;
-                case ClassAttribute.TheWizard: ProtoWriter.WriteInt32((Int32)(2), dest); break;
-                case ClassAttribute.TheTaoist: ProtoWriter.WriteInt32((Int32)(3), dest); break;
+                case ClassAttribute.NEUTRAL: ProtoWriter.WriteInt32((Int32)(0), dest); break;
+                case ClassAttribute.FIRE: ProtoWriter.WriteInt32((Int32)(1), dest); break;
+                case ClassAttribute.WATER: ProtoWriter.WriteInt32((Int32)(2), dest); break;
+                case ClassAttribute.WOOD: ProtoWriter.WriteInt32((Int32)(3), dest); break;
                 // Values outside None through TheTaoist throw rather than being written as raw
                 // integers.
                 default: ProtoWriter.ThrowEnumException(dest, __attr_type); break;

@@ -21,7 +21,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // overwrites it before it is stored, so UNKNOWN_ERROR here is never what gets written for
         // a valid input. If field 1 is absent, ErrorCode keeps whatever the packet already had. It
         // does not fall back to this value.
-        ContentsErrorCode contentsErrorCode = ContentsErrorCode.UNKNOWN_ERROR;
+        ContentsErrorCode contentsErrorCode = ContentsErrorCode.UNKNOWN;
         int num1;
         // ReadFieldHeader returns 0 at the end of the message, or at the end of the current
         // sub-item when this is called nested. That ends the loop. Fields can arrive in any order
@@ -48,881 +48,881 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         // -1 is the only negative value accepted. Any other negative value goes to
                         // the default branch and throws.
                         case -1:
-                            contentsErrorCode = ContentsErrorCode.UNKNOWN_ERROR;
+                            contentsErrorCode = ContentsErrorCode.UNKNOWN;
                             break;
                         // 0 means success. It is the only wire value that maps to NON_ERROR.
                         case 0:
-                            contentsErrorCode = ContentsErrorCode.NON_ERROR;
+                            contentsErrorCode = ContentsErrorCode.SUCCESS;
                             break;
                         case 1:
-                            contentsErrorCode = ContentsErrorCode.INVALID_AUTHORITY;
+                            contentsErrorCode = ContentsErrorCode.INVALID_GAME_SERVER_STATE;
                             break;
                         case 2:
-                            contentsErrorCode = ContentsErrorCode.INVALID_STATE;
+                            contentsErrorCode = ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
                             break;
                         case 3:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ARG;
+                            contentsErrorCode = ContentsErrorCode.COMMON_INVALID_VALUE;
                             break;
                         case 4:
-                            contentsErrorCode = ContentsErrorCode.NOT_SATISFIED;
+                            contentsErrorCode = ContentsErrorCode.COMMON_INVALID_COMMAND;
                             break;
                         case 5:
-                            contentsErrorCode = ContentsErrorCode.INVALID_STRING;
+                            contentsErrorCode = ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
                             break;
                         case 6:
-                            contentsErrorCode = ContentsErrorCode.INVALID_PROPERTY_STATE;
+                            contentsErrorCode = ContentsErrorCode.COMMON_ALREADY_EXISTS;
                             break;
                         case 7:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ITEM_INDEX;
+                            contentsErrorCode = ContentsErrorCode.COMMON_MAX_VALUE_OVER;
                             break;
                         case 8:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ITEM_PROPERTY_TYPE;
+                            contentsErrorCode = ContentsErrorCode.COMMON_INVALID_TABLE_ID;
                             break;
                         case 9:
-                            contentsErrorCode = ContentsErrorCode.INVALID_USER;
+                            contentsErrorCode = ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
                             break;
                         case 10:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ACTION;
+                            contentsErrorCode = ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
                             break;
                         case 11:
-                            contentsErrorCode = ContentsErrorCode.INVALID_JOB;
+                            contentsErrorCode = ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
                             break;
                         case 12:
-                            contentsErrorCode = ContentsErrorCode.INVALID_PACKET;
+                            contentsErrorCode = ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
                             break;
                         case 13:
-                            contentsErrorCode = ContentsErrorCode.INVALID_DATA;
+                            contentsErrorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
                             break;
                         case 14:
-                            contentsErrorCode = ContentsErrorCode.INVALID_LICENSE;
+                            contentsErrorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
                             break;
                         case 15:
-                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_INVITE_COUNT;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
                             break;
                         case 16:
-                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_GUILD_CONTRIBUTION;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
                             break;
                         case 17:
-                            contentsErrorCode = ContentsErrorCode.USED_ALLGUILD_SKILL;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
                             break;
                         case 18:
-                            contentsErrorCode = ContentsErrorCode.ALREADY_USED_ALLGUILD_SKILL;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
                             break;
                         case 19:
-                            contentsErrorCode = ContentsErrorCode.GUILD_SKILL_MAP_JUST_FIRE_WALL;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_DELETE_FRIEND;
                             break;
                         case 20:
-                            contentsErrorCode = ContentsErrorCode.GUILD_SKILL_MAP_DO_NOT_USE_TRAP_1;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
                             break;
                         case 21:
-                            contentsErrorCode = ContentsErrorCode.GUILD_SKILL_MAP_GROUP_DO_NOT_ASSEMBLE_1;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_DISPATCHED_NPC;
                             break;
                         case 22:
-                            contentsErrorCode = ContentsErrorCode.GUILD_SKILL_MAP_GROUP_DO_NOT_ASSEMBLE_2;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
                             break;
                         case 23:
-                            contentsErrorCode = ContentsErrorCode.GUILD_SKILL_MAP_GROUP_DO_NOT_ASSEMBLE_3;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
                             break;
                         case 24:
-                            contentsErrorCode = ContentsErrorCode.GUILD_SKILL_MAP_GROUP_DO_NOT_ASSEMBLE_4;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
                             break;
                         case 25:
-                            contentsErrorCode = ContentsErrorCode.GUILD_SKILL_MAP_DO_NOT_USE_ALLGUILD_SKILL;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_ENTERED_BATTLE;
                             break;
                         case 26:
-                            contentsErrorCode = ContentsErrorCode.GUILD_SKILL_MAP_DO_NOT_USE_INVASION_SKILL;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_FRIEND;
                             break;
                         case 27:
-                            contentsErrorCode = ContentsErrorCode.GUILD_SKILL_MAP_ONLY_CASTLE_TELEPORT;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_HAVE_GUILD;
                             break;
                         case 28:
-                            contentsErrorCode = ContentsErrorCode.INVALID_SIEGEDEFENSE_MONSTERINDEX;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_MAX_GRADE;
                             break;
                         case 29:
-                            contentsErrorCode = ContentsErrorCode.INVALID_NPCID;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_MAX_LEVEL;
                             break;
                         case 30:
-                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_GUILD_GOLD;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_OPENED_SITE;
                             break;
                         case 31:
-                            contentsErrorCode = ContentsErrorCode.NOT_BUILD_SIEGEDEFENSE;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_PROCESSED;
                             break;
                         case 32:
-                            contentsErrorCode = ContentsErrorCode.INVALID_MINING_GUILD;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_READ_MAIL;
                             break;
                         case 33:
-                            contentsErrorCode = ContentsErrorCode.INVALID_MAPINDEX;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
                             break;
                         case 34:
-                            contentsErrorCode = ContentsErrorCode.NOT_EXIST_GUILDMINING;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
                             break;
                         case 35:
-                            contentsErrorCode = ContentsErrorCode.INVALID_USE_STATE;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_SUPPORTED;
                             break;
                         case 36:
-                            contentsErrorCode = ContentsErrorCode.INVALID_SIEGEMASTER_STATE;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
                             break;
                         case 37:
-                            contentsErrorCode = ContentsErrorCode.INVALID_EXIST_CASTLEINFO;
+                            contentsErrorCode = ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
                             break;
                         case 38:
-                            contentsErrorCode = ContentsErrorCode.INVALID_CASTLESCORE;
+                            contentsErrorCode = ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
                             break;
                         case 39:
-                            contentsErrorCode = ContentsErrorCode.INVALID_INVASIONSTATE;
+                            contentsErrorCode = ContentsErrorCode.BUILDING_NOT_EXISTS;
                             break;
                         case 40:
-                            contentsErrorCode = ContentsErrorCode.INVALID_GUILDNAME;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
                             break;
                         case 41:
-                            contentsErrorCode = ContentsErrorCode.INVALID_INVECOUNT;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
                             break;
                         case 42:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_PREVTIME;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
                             break;
                         case 43:
-                            contentsErrorCode = ContentsErrorCode.INVALID_GUILDGOLD;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
                             break;
                         case 44:
-                            contentsErrorCode = ContentsErrorCode.EXIST_INFOMATION;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
                             break;
                         case 45:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_MASTERGUILD;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
                             break;
                         case 46:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_CASTLEGUILD;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
                             break;
                         case 47:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_MASTER;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
                             break;
                         case 48:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_INVI;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
                             break;
                         case 49:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_INVAMAGIC;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
                             break;
                         case 50:
-                            contentsErrorCode = ContentsErrorCode.NOT_SATISFIED_TOPLEVELUSER;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
                             break;
                         case 51:
-                            contentsErrorCode = ContentsErrorCode.NOT_SATISFIED_PROTECTIONTIME;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
                             break;
                         case 52:
-                            contentsErrorCode = ContentsErrorCode.INVALID_REGISTRATIONFEE;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
                             break;
                         case 53:
-                            contentsErrorCode = ContentsErrorCode.INVALID_COMPENSATION;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
                             break;
                         case 54:
-                            contentsErrorCode = ContentsErrorCode.INVALID_MININGSTATE;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
                             break;
                         case 55:
-                            contentsErrorCode = ContentsErrorCode.INVALID_MININGTIME;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
                             break;
                         case 56:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_PRODUCTLIST;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
                             break;
                         case 57:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_PRODUCTITEM;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
                             break;
                         case 58:
-                            contentsErrorCode = ContentsErrorCode.FULL_BUFFCOUNT;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
                             break;
                         case 59:
-                            contentsErrorCode = ContentsErrorCode.CHECK_GUILDGOLD;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
                             break;
                         case 60:
-                            contentsErrorCode = ContentsErrorCode.INVALID_TITLE;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
                             break;
                         case 61:
-                            contentsErrorCode = ContentsErrorCode.INVALID_EVENT_TOTAL_QUANTITY;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
                             break;
                         case 62:
-                            contentsErrorCode = ContentsErrorCode.INVALID_EVENT_PERIOD;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
                             break;
                         case 63:
-                            contentsErrorCode = ContentsErrorCode.OVER_INVITED_MEMBERCOUNT;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
                             break;
                         case 64:
-                            contentsErrorCode = ContentsErrorCode.INVALID_EVENT_STATE;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
                             break;
                         case 65:
-                            contentsErrorCode = ContentsErrorCode.OVER_EVENT_JOIN_COUNT;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
                             break;
                         case 66:
-                            contentsErrorCode = ContentsErrorCode.OVER_EVENT_TOTAL_JOIN_COUNT;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
                             break;
                         case 67:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_EVENT_MONSTER;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
                             break;
                         case 68:
-                            contentsErrorCode = ContentsErrorCode.INVALID_EVENT_VALUE_TYPE;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
                             break;
                         case 69:
-                            contentsErrorCode = ContentsErrorCode.INVALID_INVASIONMASTERITEM;
+                            contentsErrorCode = ContentsErrorCode.CANT_USE_SCRIPT;
                             break;
                         case 70:
-                            contentsErrorCode = ContentsErrorCode.INVALID_SPOTINDEX;
+                            contentsErrorCode = ContentsErrorCode.CHATTING_CHANNEL_FULL;
                             break;
                         case 71:
-                            contentsErrorCode = ContentsErrorCode.COMMON_INVALIDUSTATE;
+                            contentsErrorCode = ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
                             break;
                         case 72:
-                            contentsErrorCode = ContentsErrorCode.COMMON_NOTENOUGHMONEY;
+                            contentsErrorCode = ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
                             break;
                         case 73:
-                            contentsErrorCode = ContentsErrorCode.COMMON_INVALIDPARAMETER;
+                            contentsErrorCode = ContentsErrorCode.CREATED_CSV_FILE;
                             break;
                         case 74:
-                            contentsErrorCode = ContentsErrorCode.INVALID_RECRUITING_STATE;
+                            contentsErrorCode = ContentsErrorCode.DELETED_CHARACTER;
                             break;
                         case 75:
-                            contentsErrorCode = ContentsErrorCode.INVALID_RECRUITING_TITLE;
+                            contentsErrorCode = ContentsErrorCode.DEPOT_FULL;
                             break;
                         case 76:
-                            contentsErrorCode = ContentsErrorCode.INVALID_PARTY_TYPE;
+                            contentsErrorCode = ContentsErrorCode.DIFFERENT_FACTION;
                             break;
                         case 77:
-                            contentsErrorCode = ContentsErrorCode.INVALID_INIT_MONEY;
+                            contentsErrorCode = ContentsErrorCode.DO_CREATE_PC;
                             break;
                         case 78:
-                            contentsErrorCode = ContentsErrorCode.INVALID_USE_TIME;
+                            contentsErrorCode = ContentsErrorCode.DO_NOT_CLEAR_STAGE;
                             break;
                         case 79:
-                            contentsErrorCode = ContentsErrorCode.INVALID_USE_MONEY;
+                            contentsErrorCode = ContentsErrorCode.DONT_HAVE_GUILD;
                             break;
                         case 80:
-                            contentsErrorCode = ContentsErrorCode.INVALID_TRAINING_MONEY;
+                            contentsErrorCode = ContentsErrorCode.DONT_HAVE_LAND;
                             break;
                         case 81:
-                            contentsErrorCode = ContentsErrorCode.INVALID_AWARD_MONEY;
+                            contentsErrorCode = ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
                             break;
                         case 82:
-                            contentsErrorCode = ContentsErrorCode.INVALID_REFUND_MONEY;
+                            contentsErrorCode = ContentsErrorCode.DUPLICATE_GUILD_NAME;
                             break;
                         case 83:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ENTRY_PARTY;
+                            contentsErrorCode = ContentsErrorCode.END_EVENT_TIME;
                             break;
                         case 84:
-                            contentsErrorCode = ContentsErrorCode.INVALID_PARTY_STATE;
+                            contentsErrorCode = ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
                             break;
                         case 85:
-                            contentsErrorCode = ContentsErrorCode.EXPIRED_PARTY_REQUEST;
+                            contentsErrorCode = ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
                             break;
                         case 86:
-                            contentsErrorCode = ContentsErrorCode.INVALID_REDY_USER_STATE;
+                            contentsErrorCode = ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
                             break;
                         case 87:
-                            contentsErrorCode = ContentsErrorCode.INVALID_RECRUIT_USER_STATE;
+                            contentsErrorCode = ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
                             break;
                         case 88:
-                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_USER;
+                            contentsErrorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
                             break;
                         case 89:
-                            contentsErrorCode = ContentsErrorCode.INVALID_TRAININGROOM;
+                            contentsErrorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
                             break;
                         case 90:
-                            contentsErrorCode = ContentsErrorCode.INVALID_TRAINING_USER_STATE;
+                            contentsErrorCode = ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
                             break;
                         case 91:
-                            contentsErrorCode = ContentsErrorCode.EXPIRED_PARTY_INVITE;
+                            contentsErrorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
                             break;
                         case 92:
-                            contentsErrorCode = ContentsErrorCode.INVALID_INVITED_USER_LEVEL;
+                            contentsErrorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
                             break;
                         case 93:
-                            contentsErrorCode = ContentsErrorCode.INVALID_INVITED_USER_PARTY;
+                            contentsErrorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
                             break;
                         case 94:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_TARGETUSER;
+                            contentsErrorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
                             break;
                         case 95:
-                            contentsErrorCode = ContentsErrorCode.NOT_EXIST_PARTY_USER;
+                            contentsErrorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
                             break;
                         case 96:
-                            contentsErrorCode = ContentsErrorCode.NOT_EXIST_TRAINICGROOM;
+                            contentsErrorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
                             break;
                         case 97:
-                            contentsErrorCode = ContentsErrorCode.INVALID_TRAININGTYPE;
+                            contentsErrorCode = ContentsErrorCode.FAIL_VERIFY_CASHITEM;
                             break;
                         case 98:
-                            contentsErrorCode = ContentsErrorCode.INVALID_EXIST_CASTLE;
+                            contentsErrorCode = ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
                             break;
                         case 99:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_SIEGEDOOR;
+                            contentsErrorCode = ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
                             break;
                         case 100:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ENTERANCE_STATE;
+                            contentsErrorCode = ContentsErrorCode.FOOD_FULL;
                             break;
                         case 101:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ATTACKABLE_STATE;
+                            contentsErrorCode = ContentsErrorCode.FOOD_RESOURCES_FULL;
                             break;
                         case 102:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_ITEM;
+                            contentsErrorCode = ContentsErrorCode.FRIEND_LIST_FULL;
                             break;
                         case 103:
-                            contentsErrorCode = ContentsErrorCode.EXPIRED_ITEM;
+                            contentsErrorCode = ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
                             break;
                         case 104:
-                            contentsErrorCode = ContentsErrorCode.INVALID_EXIST_GUILD;
+                            contentsErrorCode = ContentsErrorCode.GUILD_MEMBER_IS_FULL;
                             break;
                         case 105:
-                            contentsErrorCode = ContentsErrorCode.SIEGE_DEFENSE_INSTALL_COUNT;
+                            contentsErrorCode = ContentsErrorCode.HAVE_TO_HARVEST;
                             break;
                         case 106:
-                            contentsErrorCode = ContentsErrorCode.SIEGEMASTER_USING_ITEM;
+                            contentsErrorCode = ContentsErrorCode.INCLUDE_DEAD_NPC;
                             break;
                         case 107:
-                            contentsErrorCode = ContentsErrorCode.NOT_SIEGEMASTER;
+                            contentsErrorCode = ContentsErrorCode.INVALID_BUILDING_LEVEL;
                             break;
                         case 108:
-                            contentsErrorCode = ContentsErrorCode.NOT_USE_PORTAL;
+                            contentsErrorCode = ContentsErrorCode.INVALID_CASHDATA;
                             break;
                         case 109:
-                            contentsErrorCode = ContentsErrorCode.INVALID_AFFILIATED_DEFENSE_GUILD_MEMBER_COUNT;
+                            contentsErrorCode = ContentsErrorCode.INVALID_CASHITEM_DATA;
                             break;
                         case 110:
-                            contentsErrorCode = ContentsErrorCode.INVALID_AFFILIATED_ATTACK_GUILD_MEMBER_COUNT;
+                            contentsErrorCode = ContentsErrorCode.INVALID_CASHITEM_ID;
                             break;
                         case 111:
-                            contentsErrorCode = ContentsErrorCode.INVALID_NOTPERMITTED_REGISTRATION_TYPE;
+                            contentsErrorCode = ContentsErrorCode.INVALID_CHANNEL;
                             break;
                         case 112:
-                            contentsErrorCode = ContentsErrorCode.NOT_OCCUPIED_GUILD;
+                            contentsErrorCode = ContentsErrorCode.INVALID_CLEAR_LEVEL;
                             break;
                         case 113:
-                            contentsErrorCode = ContentsErrorCode.INVALID_SKILL_INDEX;
+                            contentsErrorCode = ContentsErrorCode.INVALID_COST_TYPE;
                             break;
                         case 114:
-                            contentsErrorCode = ContentsErrorCode.INVALID_SKILL_LEVEL;
+                            contentsErrorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
                             break;
                         case 115:
-                            contentsErrorCode = ContentsErrorCode.NO_SATISFY_CONDITION;
+                            contentsErrorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
                             break;
                         case 116:
-                            contentsErrorCode = ContentsErrorCode.IVALID_ACTION_MP;
+                            contentsErrorCode = ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
                             break;
                         case 117:
-                            contentsErrorCode = ContentsErrorCode.INVALID_REQUIRE_ITEM;
+                            contentsErrorCode = ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
                             break;
                         case 118:
-                            contentsErrorCode = ContentsErrorCode.NOT_USABLE_SKILL;
+                            contentsErrorCode = ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
                             break;
                         case 119:
-                            contentsErrorCode = ContentsErrorCode.INVALID_REQUIRE_WEAPON;
+                            contentsErrorCode = ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
                             break;
                         case 120:
-                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_CHARGE;
+                            contentsErrorCode = ContentsErrorCode.INVALID_EQUIP_SLOT;
                             break;
                         case 121:
-                            contentsErrorCode = ContentsErrorCode.COOLDONW_SKILL;
+                            contentsErrorCode = ContentsErrorCode.INVALID_EVENT_ID;
                             break;
                         case 122:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_SKILL;
+                            contentsErrorCode = ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
                             break;
                         case 123:
-                            contentsErrorCode = ContentsErrorCode.CANT_ATTACK_FRIEND;
+                            contentsErrorCode = ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
                             break;
                         case 124:
-                            contentsErrorCode = ContentsErrorCode.CANT_ATTACK_OWNER;
+                            contentsErrorCode = ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
                             break;
                         case 125:
-                            contentsErrorCode = ContentsErrorCode.OWNER_CHARACTERINDEX;
+                            contentsErrorCode = ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
                             break;
                         case 126:
-                            contentsErrorCode = ContentsErrorCode.INVALID_CHARACTER_STATE;
+                            contentsErrorCode = ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
                             break;
                         case 127:
-                            contentsErrorCode = ContentsErrorCode.SHORT_DISTANCE;
+                            contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
                             break;
                         case 128:
-                            contentsErrorCode = ContentsErrorCode.FAR_DISTANCE;
+                            contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
                             break;
                         case 129:
-                            contentsErrorCode = ContentsErrorCode.INVALID_WSP_ITEM_REQUEST;
+                            contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
                             break;
                         case 130:
-                            contentsErrorCode = ContentsErrorCode.INVALID_WSP_ITEM_STATE;
+                            contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
                             break;
                         case 131:
-                            contentsErrorCode = ContentsErrorCode.INVALID_MAP;
+                            contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
                             break;
                         case 132:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_MAP;
+                            contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
                             break;
                         case 133:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_EVENT;
+                            contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
                             break;
                         case 134:
-                            contentsErrorCode = ContentsErrorCode.INVALID_EVENT_ENTER_TYPE;
+                            contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
                             break;
                         case 135:
-                            contentsErrorCode = ContentsErrorCode.LIMITED_TIME_FROM_LAST_ENTRY;
+                            contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
                             break;
                         case 136:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_RANDOM_SPOT;
+                            contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
                             break;
                         case 137:
-                            contentsErrorCode = ContentsErrorCode.DIFFERENT_GUILD_LEADER;
+                            contentsErrorCode = ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
                             break;
                         case 138:
-                            contentsErrorCode = ContentsErrorCode.DIFFERENT_MY_GUILD_LEADER;
+                            contentsErrorCode = ContentsErrorCode.INVALID_ITEM_AMOUNT;
                             break;
                         case 139:
-                            contentsErrorCode = ContentsErrorCode.DIFFERENT_CURRENT_MAP;
+                            contentsErrorCode = ContentsErrorCode.INVALID_ITEM_STAT_DATA;
                             break;
                         case 140:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_MASTER_CHARACTER;
+                            contentsErrorCode = ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
                             break;
                         case 141:
-                            contentsErrorCode = ContentsErrorCode.INVALID_REQUIRED_JOB;
+                            contentsErrorCode = ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
                             break;
                         case 142:
-                            contentsErrorCode = ContentsErrorCode.INVALID_REQUIRED_LEVEL;
-                            break;
-                        case 143:
-                            contentsErrorCode = ContentsErrorCode.REQUIRE_MORE_THAN_5_MEMBER;
-                            break;
-                        case 144:
-                            contentsErrorCode = ContentsErrorCode.REQUIRE_MORE_THAN_3_MEMBER;
-                            break;
-                        case 145:
-                            contentsErrorCode = ContentsErrorCode.INVALID_PREVMAP_TIME;
-                            break;
-                        case 146:
-                            contentsErrorCode = ContentsErrorCode.INVALID_EVENT_MAP_ACTION;
-                            break;
-                        case 147:
-                            contentsErrorCode = ContentsErrorCode.SKILL_NOT_ACCEPTABLE_EVENT_MAP;
-                            break;
-                        case 148:
-                            contentsErrorCode = ContentsErrorCode.NOT_ENTERED_ARENA_TOWER_PARTY;
-                            break;
-                        case 149:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_TOWER_INDEX;
-                            break;
-                        case 150:
-                            contentsErrorCode = ContentsErrorCode.INVALID_BOSS_NOTICE_STATUS;
-                            break;
-                        case 151:
-                            contentsErrorCode = ContentsErrorCode.LIMITED_TIME_FROM_LAST_TOWERENTRY;
-                            break;
-                        case 152:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_BOX_STATUS;
-                            break;
-                        case 153:
-                            contentsErrorCode = ContentsErrorCode.INVALID_BOX_USER_COUNT;
-                            break;
-                        case 154:
-                            contentsErrorCode = ContentsErrorCode.NOT_SEALED_ITEM;
-                            break;
-                        case 155:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_REQUIRED_ITEM;
-                            break;
-                        case 156:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_REWARD_BASE_ITEM;
-                            break;
-                        case 157:
-                            contentsErrorCode = ContentsErrorCode.INVALID_OUTBOX_STATUS;
-                            break;
-                        case 158:
-                            contentsErrorCode = ContentsErrorCode.NEED_TO_LEAVE_GUILD;
-                            break;
-                        case 159:
-                            contentsErrorCode = ContentsErrorCode.NEED_TO_LEAVE_PARTY;
-                            break;
-                        case 160:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_BOSSMONSTER;
-                            break;
-                        case 161:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_PARTY_INFO;
-                            break;
-                        case 162:
-                            contentsErrorCode = ContentsErrorCode.NOT_IN_THE_CHANNEL;
-                            break;
-                        case 163:
-                            contentsErrorCode = ContentsErrorCode.NOT_SAME_OWNER;
-                            break;
-                        case 164:
-                            contentsErrorCode = ContentsErrorCode.ALREADY_GIVEUP;
-                            break;
-                        case 165:
-                            contentsErrorCode = ContentsErrorCode.ALREADY_ASSIGNED;
-                            break;
-                        case 166:
-                            contentsErrorCode = ContentsErrorCode.EXCEED_MAX_GIVEUP;
-                            break;
-                        case 167:
-                            contentsErrorCode = ContentsErrorCode.NOT_EXIST_MONSTER;
-                            break;
-                        case 168:
-                            contentsErrorCode = ContentsErrorCode.INVALID_QUEST_INDEX;
-                            break;
-                        case 169:
-                            contentsErrorCode = ContentsErrorCode.INVALID_QUEST_STATUS;
-                            break;
-                        case 170:
-                            contentsErrorCode = ContentsErrorCode.INVALID_QUEST_INFO;
-                            break;
-                        case 171:
-                            contentsErrorCode = ContentsErrorCode.INVALID_QUEST_ITEM;
-                            break;
-                        case 172:
-                            contentsErrorCode = ContentsErrorCode.INVALID_TELEPORTITEM_INDEX;
-                            break;
-                        case 173:
-                            contentsErrorCode = ContentsErrorCode.INVALID_MAP_INDEX;
-                            break;
-                        case 174:
-                            contentsErrorCode = ContentsErrorCode.INVALID_RETURN_POINT;
-                            break;
-                        case 175:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ITEM_NUM;
-                            break;
-                        case 176:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ITEM_TYPE;
-                            break;
-                        case 177:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ITEM_WHERE;
-                            break;
-                        case 178:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ITEM_COUNT;
-                            break;
-                        case 179:
-                            contentsErrorCode = ContentsErrorCode.INVALID_RECIPE_INDEX;
-                            break;
-                        case 180:
                             contentsErrorCode = ContentsErrorCode.INVALID_ITEM_LEVEL;
                             break;
+                        case 143:
+                            contentsErrorCode = ContentsErrorCode.INVALID_ITEM_ID;
+                            break;
+                        case 144:
+                            contentsErrorCode = ContentsErrorCode.INVALID_INVASION_ATTACKER;
+                            break;
+                        case 145:
+                            contentsErrorCode = ContentsErrorCode.INVALID_INVASION_LAND_STATE;
+                            break;
+                        case 146:
+                            contentsErrorCode = ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
+                            break;
+                        case 147:
+                            contentsErrorCode = ContentsErrorCode.INVALID_LAND_INDEX;
+                            break;
+                        case 148:
+                            contentsErrorCode = ContentsErrorCode.INVALID_MAIL_ID;
+                            break;
+                        case 149:
+                            contentsErrorCode = ContentsErrorCode.INVALID_MAIL_LENGTH;
+                            break;
+                        case 150:
+                            contentsErrorCode = ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
+                            break;
+                        case 151:
+                            contentsErrorCode = ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
+                            break;
+                        case 152:
+                            contentsErrorCode = ContentsErrorCode.INVALID_PC_CLASS;
+                            break;
+                        case 153:
+                            contentsErrorCode = ContentsErrorCode.INVALID_PC_NAME_LENGTH;
+                            break;
+                        case 154:
+                            contentsErrorCode = ContentsErrorCode.INVALID_PC_NAME_FORMAT;
+                            break;
+                        case 155:
+                            contentsErrorCode = ContentsErrorCode.INVALID_PCID;
+                            break;
+                        case 156:
+                            contentsErrorCode = ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
+                            break;
+                        case 157:
+                            contentsErrorCode = ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
+                            break;
+                        case 158:
+                            contentsErrorCode = ContentsErrorCode.INVALID_SPAWN_DATA;
+                            break;
+                        case 159:
+                            contentsErrorCode = ContentsErrorCode.INVALID_SPOT_ID;
+                            break;
+                        case 160:
+                            contentsErrorCode = ContentsErrorCode.INVALID_STAGE_ID;
+                            break;
+                        case 161:
+                            contentsErrorCode = ContentsErrorCode.INVALID_STAGE_REWARD;
+                            break;
+                        case 162:
+                            contentsErrorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
+                            break;
+                        case 163:
+                            contentsErrorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
+                            break;
+                        case 164:
+                            contentsErrorCode = ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
+                            break;
+                        case 165:
+                            contentsErrorCode = ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
+                            break;
+                        case 166:
+                            contentsErrorCode = ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
+                            break;
+                        case 167:
+                            contentsErrorCode = ContentsErrorCode.INVALID_TUTORIAL_ID;
+                            break;
+                        case 168:
+                            contentsErrorCode = ContentsErrorCode.INVALID_VISITOR;
+                            break;
+                        case 169:
+                            contentsErrorCode = ContentsErrorCode.INVALID_GIFT_COOL_TIME;
+                            break;
+                        case 170:
+                            contentsErrorCode = ContentsErrorCode.INVALID_EXTEND_SIZE;
+                            break;
+                        case 171:
+                            contentsErrorCode = ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
+                            break;
+                        case 172:
+                            contentsErrorCode = ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
+                            break;
+                        case 173:
+                            contentsErrorCode = ContentsErrorCode.INVALID_TOWN_LEVEL;
+                            break;
+                        case 174:
+                            contentsErrorCode = ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
+                            break;
+                        case 175:
+                            contentsErrorCode = ContentsErrorCode.INVENTORY_FULL;
+                            break;
+                        case 176:
+                            contentsErrorCode = ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
+                            break;
+                        case 177:
+                            contentsErrorCode = ContentsErrorCode.LAND_FULL;
+                            break;
+                        case 178:
+                            contentsErrorCode = ContentsErrorCode.LAND_NOT_EXISTS;
+                            break;
+                        case 179:
+                            contentsErrorCode = ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
+                            break;
+                        case 180:
+                            contentsErrorCode = ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
+                            break;
                         case 181:
-                            contentsErrorCode = ContentsErrorCode.INVALID_WSP_ITEM_CATEGORY;
+                            contentsErrorCode = ContentsErrorCode.MANAGEMENT_WORKING;
                             break;
                         case 182:
-                            contentsErrorCode = ContentsErrorCode.INVALID_WSP_ITEM_PRODUCT;
+                            contentsErrorCode = ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
                             break;
                         case 183:
-                            contentsErrorCode = ContentsErrorCode.INVALID_WSP_ITEM_ENTITY;
+                            contentsErrorCode = ContentsErrorCode.MAX_FRIENDSHIP_POINT;
                             break;
                         case 184:
-                            contentsErrorCode = ContentsErrorCode.INVALID_REPAIR_STATE;
+                            contentsErrorCode = ContentsErrorCode.MAX_GOLEM_COUNT;
                             break;
                         case 185:
-                            contentsErrorCode = ContentsErrorCode.INVALID_REINFORCE_ITEMINDEX;
+                            contentsErrorCode = ContentsErrorCode.NETWORK_STATE_UNSTABLE;
                             break;
                         case 186:
-                            contentsErrorCode = ContentsErrorCode.INVALID_REINFORCE_MATERIAL;
+                            contentsErrorCode = ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
                             break;
                         case 187:
-                            contentsErrorCode = ContentsErrorCode.INVALID_REINFORCE_CLEVEL;
+                            contentsErrorCode = ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
                             break;
                         case 188:
-                            contentsErrorCode = ContentsErrorCode.FULL_REINFORCE_LEVEL;
+                            contentsErrorCode = ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
                             break;
                         case 189:
-                            contentsErrorCode = ContentsErrorCode.SUCCESS_REINFORCED;
+                            contentsErrorCode = ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
                             break;
                         case 190:
-                            contentsErrorCode = ContentsErrorCode.NOT_USE_REMOVE_PROPERTYTYPE;
+                            contentsErrorCode = ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
                             break;
                         case 191:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ITEM_PROPERTYTYPE;
+                            contentsErrorCode = ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
                             break;
                         case 192:
-                            contentsErrorCode = ContentsErrorCode.INVALID_PLUSITEM;
+                            contentsErrorCode = ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
                             break;
                         case 193:
-                            contentsErrorCode = ContentsErrorCode.INVALID_WORKINGSKILL_ACT_STATE;
+                            contentsErrorCode = ContentsErrorCode.NO_LAND_SUPPORTABLE;
                             break;
                         case 194:
-                            contentsErrorCode = ContentsErrorCode.NO_ITEM_TYPE;
+                            contentsErrorCode = ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
                             break;
                         case 195:
-                            contentsErrorCode = ContentsErrorCode.NO_ITEM_WHERE;
+                            contentsErrorCode = ContentsErrorCode.NONE_LAND_DATATABLE;
                             break;
                         case 196:
-                            contentsErrorCode = ContentsErrorCode.NO_ITEM_COUNT;
+                            contentsErrorCode = ContentsErrorCode.NOT_ACQUIRED_CLASS;
                             break;
                         case 197:
-                            contentsErrorCode = ContentsErrorCode.INVALID_CREATEGUILD_ITEM;
+                            contentsErrorCode = ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
                             break;
                         case 198:
-                            contentsErrorCode = ContentsErrorCode.INVALID_MAKETITLE_ITEM;
+                            contentsErrorCode = ContentsErrorCode.NOT_COMPLETE_QUEST;
                             break;
                         case 199:
-                            contentsErrorCode = ContentsErrorCode.INVALID_CREATEGUILD_GOLD;
+                            contentsErrorCode = ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
                             break;
                         case 200:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_RECIPE;
+                            contentsErrorCode = ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
                             break;
                         case 201:
-                            contentsErrorCode = ContentsErrorCode.INVALID_EVENTITEM_TYPE;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
                             break;
                         case 202:
-                            contentsErrorCode = ContentsErrorCode.INVALID_MYGUILD;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_AP;
                             break;
                         case 203:
-                            contentsErrorCode = ContentsErrorCode.REDAY_CREATE_GUILD;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_BOOK;
                             break;
                         case 204:
-                            contentsErrorCode = ContentsErrorCode.FULL_GUILDMEMBER_COUNT;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_ESSENCE;
                             break;
                         case 205:
-                            contentsErrorCode = ContentsErrorCode.INVALID_UPGRADE_GUILD_GOLD;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
                             break;
                         case 206:
-                            contentsErrorCode = ContentsErrorCode.INVALID_MYGUILD_RANK;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_FOOD;
                             break;
                         case 207:
-                            contentsErrorCode = ContentsErrorCode.INVALID_MEMBER_RANK;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
                             break;
                         case 208:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_MYGUILD;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
                             break;
                         case 209:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_GUILD;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_ITEM;
                             break;
                         case 210:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_ITEM_TYPE;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
                             break;
                         case 211:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_ITEM_WHERE;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
                             break;
                         case 212:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ITEM_WEIGHT;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_PP;
                             break;
                         case 213:
-                            contentsErrorCode = ContentsErrorCode.INVALID_WSP_ITEM_PRODUCT_ID;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
                             break;
                         case 214:
-                            contentsErrorCode = ContentsErrorCode.INVALID_WSP_CATEGORY_ID;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_RESOURCES;
                             break;
                         case 215:
-                            contentsErrorCode = ContentsErrorCode.INVALID_GUILD_NAME;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT;
                             break;
                         case 216:
-                            contentsErrorCode = ContentsErrorCode.INVALID_GUILD_NUMBER;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
                             break;
                         case 217:
-                            contentsErrorCode = ContentsErrorCode.NOT_CHANGE_CELLALL;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
                             break;
                         case 218:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ITEMMARK;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
                             break;
                         case 219:
-                            contentsErrorCode = ContentsErrorCode.CANT_TRADING_MYSELF;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
                             break;
                         case 220:
-                            contentsErrorCode = ContentsErrorCode.INVALID_EVENT_ITEM_STATE;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
                             break;
                         case 221:
-                            contentsErrorCode = ContentsErrorCode.NOT_RANKER;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
                             break;
                         case 222:
-                            contentsErrorCode = ContentsErrorCode.INVALID_MINING_ITEM_USER;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
                             break;
                         case 223:
-                            contentsErrorCode = ContentsErrorCode.FULL_EXP_STATE;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
                             break;
                         case 224:
-                            contentsErrorCode = ContentsErrorCode.GIVE_EXP_TO_PARTY;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
                             break;
                         case 225:
-                            contentsErrorCode = ContentsErrorCode.FULL_BONUSPOINT_STATE;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
                             break;
                         case 226:
-                            contentsErrorCode = ContentsErrorCode.USE_BONUSPOINT_STATE;
+                            contentsErrorCode = ContentsErrorCode.NOT_EQUAL_APPID;
                             break;
                         case 227:
-                            contentsErrorCode = ContentsErrorCode.APPLY_ATTACKPOINT_STATE;
+                            contentsErrorCode = ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
                             break;
                         case 228:
-                            contentsErrorCode = ContentsErrorCode.REMAIN_BONUSPOINT_STATE;
+                            contentsErrorCode = ContentsErrorCode.NOT_EQUIPITEM;
                             break;
                         case 229:
-                            contentsErrorCode = ContentsErrorCode.INVALID_STAT_TYPE;
+                            contentsErrorCode = ContentsErrorCode.NOT_EXIST_ARMORY;
                             break;
                         case 230:
-                            contentsErrorCode = ContentsErrorCode.EVENTITEM_NOT_ACTIVATIONMAP;
+                            contentsErrorCode = ContentsErrorCode.NOT_EXIST_NEW_MAIL;
                             break;
                         case 231:
-                            contentsErrorCode = ContentsErrorCode.EVENTITEM_NOT_EMPTY_COUNT;
+                            contentsErrorCode = ContentsErrorCode.NOT_EXIST_QUEST;
                             break;
                         case 232:
-                            contentsErrorCode = ContentsErrorCode.INVALID_GUILD_USER_STATE;
+                            contentsErrorCode = ContentsErrorCode.NOT_HAVE_EVENT_ID;
                             break;
                         case 233:
-                            contentsErrorCode = ContentsErrorCode.INVALID_GUILD_RELATION;
+                            contentsErrorCode = ContentsErrorCode.NOT_IN_STAGE;
                             break;
                         case 234:
-                            contentsErrorCode = ContentsErrorCode.NOTEXIST_NOTICE;
+                            contentsErrorCode = ContentsErrorCode.NOT_INVASION_OPEN_TIME;
                             break;
                         case 235:
-                            contentsErrorCode = ContentsErrorCode.INVALID_LAST_INVITE_TIME;
+                            contentsErrorCode = ContentsErrorCode.NOT_OPENED_SITE;
                             break;
                         case 236:
-                            contentsErrorCode = ContentsErrorCode.NOT_USER_ALLOC_POINT;
+                            contentsErrorCode = ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
                             break;
                         case 237:
-                            contentsErrorCode = ContentsErrorCode.INVALID_PVPPOINT;
+                            contentsErrorCode = ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
                             break;
                         case 238:
-                            contentsErrorCode = ContentsErrorCode.INVALID_GUILD_SAFETY_ZONE;
+                            contentsErrorCode = ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
                             break;
                         case 239:
-                            contentsErrorCode = ContentsErrorCode.INVALID_VOTE_STATUS;
+                            contentsErrorCode = ContentsErrorCode.NPC_FULL;
                             break;
                         case 240:
-                            contentsErrorCode = ContentsErrorCode.INVALID_CONTRIBUTION_TYPE;
+                            contentsErrorCode = ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
                             break;
                         case 241:
-                            contentsErrorCode = ContentsErrorCode.EXHAUST_GIFTCOUNT;
+                            contentsErrorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
                             break;
                         case 242:
-                            contentsErrorCode = ContentsErrorCode.EXHAUST_GIFTSKILLCOUNT;
+                            contentsErrorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
                             break;
                         case 243:
-                            contentsErrorCode = ContentsErrorCode.INVALID_SHOUT_COUNT;
+                            contentsErrorCode = ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
                             break;
                         case 244:
-                            contentsErrorCode = ContentsErrorCode.INVALID_GUILD_SKILL_LIST;
+                            contentsErrorCode = ContentsErrorCode.OVER_MAX_RESET_COUNT;
                             break;
                         case 245:
-                            contentsErrorCode = ContentsErrorCode.WRONG_BUFPOINT_VALUE;
+                            contentsErrorCode = ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
                             break;
                         case 246:
-                            contentsErrorCode = ContentsErrorCode.RANKER_MASK;
+                            contentsErrorCode = ContentsErrorCode.PC_ALREADY_EXISTS;
                             break;
                         case 247:
-                            contentsErrorCode = ContentsErrorCode.LIMITED_USE_EVENT;
+                            contentsErrorCode = ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
                             break;
                         case 248:
-                            contentsErrorCode = ContentsErrorCode.EVENT_SKILL_GIVE;
+                            contentsErrorCode = ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
                             break;
                         case 249:
-                            contentsErrorCode = ContentsErrorCode.GUILD_API_COMMON_ERROR;
+                            contentsErrorCode = ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
                             break;
                         case 250:
-                            contentsErrorCode = ContentsErrorCode.USER_NOT_FOUND_FAIL;
+                            contentsErrorCode = ContentsErrorCode.RESOURCES_FULL;
                             break;
                         case 251:
-                            contentsErrorCode = ContentsErrorCode.INVALID_GUILD_API_PACKET;
+                            contentsErrorCode = ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
                             break;
                         case 252:
-                            contentsErrorCode = ContentsErrorCode.GUILD_MANAGE_API_COMMON_ERROR;
+                            contentsErrorCode = ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
                             break;
                         case 253:
-                            contentsErrorCode = ContentsErrorCode.INVALID_RANKER;
+                            contentsErrorCode = ContentsErrorCode.RESTRICTION_USER;
                             break;
                         case 254:
-                            contentsErrorCode = ContentsErrorCode.INVALID_RUNUP_JOB;
+                            contentsErrorCode = ContentsErrorCode.SAME_CHATTING_CHANNEL;
                             break;
                         case 255:
-                            contentsErrorCode = ContentsErrorCode.INVALID_RUNUP_LEVEL;
+                            contentsErrorCode = ContentsErrorCode.SAME_PC;
                             break;
                         case 256:
-                            contentsErrorCode = ContentsErrorCode.INVALID_USED_RUNUP_ITEM;
+                            contentsErrorCode = ContentsErrorCode.SAME_USER;
                             break;
                         case 257:
-                            contentsErrorCode = ContentsErrorCode.EXHAUST_STAMPCOUNT;
+                            contentsErrorCode = ContentsErrorCode.SERVER_FULL;
                             break;
                         case 258:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_REWARD;
+                            contentsErrorCode = ContentsErrorCode.SHAREABLE_TIME_OVER;
                             break;
                         case 259:
-                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_RESET;
+                            contentsErrorCode = ContentsErrorCode.SITE_FULL;
                             break;
                         case 260:
-                            contentsErrorCode = ContentsErrorCode.NON_SELECT_TYPE;
+                            contentsErrorCode = ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
                             break;
                         case 261:
-                            contentsErrorCode = ContentsErrorCode.ALREADY_SELECT_TYPE;
+                            contentsErrorCode = ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
                             break;
                         case 262:
-                            contentsErrorCode = ContentsErrorCode.VIPTICKET_SOLDOUT;
+                            contentsErrorCode = ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
                             break;
                         case 263:
-                            contentsErrorCode = ContentsErrorCode.VIPTICKET_USERCOUNTOVER;
+                            contentsErrorCode = ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
                             break;
                         case 264:
-                            contentsErrorCode = ContentsErrorCode.VIPTICKET_BUYCOUNTOVER;
+                            contentsErrorCode = ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
                             break;
                         case 265:
-                            contentsErrorCode = ContentsErrorCode.VIPTICKET_BONUSOVER;
+                            contentsErrorCode = ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
                             break;
                         case 266:
-                            contentsErrorCode = ContentsErrorCode.USED_BASE_TICKET_NOT_SEALED;
+                            contentsErrorCode = ContentsErrorCode.TOO_MANY_SEND_MAIL;
                             break;
                         case 267:
-                            contentsErrorCode = ContentsErrorCode.INVALID_BASE_TICKET_TYPE;
+                            contentsErrorCode = ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
                             break;
                         case 268:
-                            contentsErrorCode = ContentsErrorCode.TOWER_MAINTENANCE_TOTALGOLD;
+                            contentsErrorCode = ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
                             break;
                         case 269:
-                            contentsErrorCode = ContentsErrorCode.TOWER_MAINTENANCE_GUILDGOLD;
+                            contentsErrorCode = ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
                             break;
                         case 270:
-                            contentsErrorCode = ContentsErrorCode.TOWER_MAINTENANCE_INPUTGOLD;
+                            contentsErrorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
                             break;
                         case 271:
-                            contentsErrorCode = ContentsErrorCode.NOT_IN_NPC;
+                            contentsErrorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
                             break;
                         case 272:
-                            contentsErrorCode = ContentsErrorCode.ONE_HUNDRED_PERCENT;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
                             break;
                         case 273:
-                            contentsErrorCode = ContentsErrorCode.INVALID_ATTACK_TARGET;
+                            contentsErrorCode = ContentsErrorCode.SYSTEM_FAULT;
                             break;
                         case 274:
-                            contentsErrorCode = ContentsErrorCode.OVER_TIME_ATTACK_TARGET;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
                             break;
                         case 275:
-                            contentsErrorCode = ContentsErrorCode.INVALID_JOINED_MAINTENANCE_SHOP;
+                            contentsErrorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
                             break;
                         case 276:
-                            contentsErrorCode = ContentsErrorCode.INVALID_GUILD_JOIN_PRECONDITION;
+                            contentsErrorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
                             break;
                         case 277:
-                            contentsErrorCode = ContentsErrorCode.ALREADY_OPEN_GUILD;
+                            contentsErrorCode = ContentsErrorCode.UNUSUAL_PLAY;
                             break;
                         case 278:
-                            contentsErrorCode = ContentsErrorCode.NO_EXIST_SHARING_INVITE;
+                            contentsErrorCode = ContentsErrorCode.VERIFY_DAMAGE_OVER;
                             break;
                         case 279:
-                            contentsErrorCode = ContentsErrorCode.CANT_GUILD_ITEMCOLLECT;
+                            contentsErrorCode = ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
                             break;
                         case 280:
-                            contentsErrorCode = ContentsErrorCode.CANT_ADD_GUILD_ITEM_HISTORY;
+                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
                             break;
                         case 281:
-                            contentsErrorCode = ContentsErrorCode.CANT_ADD_GUILD_RESCLEVELUP_HISTORY;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
                             break;
                         case 282:
-                            contentsErrorCode = ContentsErrorCode.INVALID_DIRECTPAYMENWEBZEN;
+                            contentsErrorCode = ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
                             break;
                         case 283:
-                            contentsErrorCode = ContentsErrorCode.INVALID_PRODUCT_NO;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
                             break;
                         case 284:
-                            contentsErrorCode = ContentsErrorCode.USER_DONTSAVE_BEFORE_LOGOUTCOMMAND;
+                            contentsErrorCode = ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
                             break;
                         case 285:
-                            contentsErrorCode = ContentsErrorCode.USER_BUSY_IN_LOGOUT;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
                             break;
                         case 286:
-                            contentsErrorCode = ContentsErrorCode.USER_NOT_EXIST;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
                             break;
                         case 287:
-                            contentsErrorCode = ContentsErrorCode.GAMESERVER_DONTRESPONSE;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
                             break;
                         case 288:
-                            contentsErrorCode = ContentsErrorCode.ADULT_BLOCK_TIME;
+                            contentsErrorCode = ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
                             break;
                         case 289:
-                            contentsErrorCode = ContentsErrorCode.OVER_LIMIT_PLAY_COUNT;
+                            contentsErrorCode = ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
                             break;
                         case 290:
-                            contentsErrorCode = ContentsErrorCode.COMPENSATION_CODE_FAILED;
+                            contentsErrorCode = ContentsErrorCode.RUBIT_FULL;
                             break;
                         // Any number outside -1..290 throws from the reader here. It is not kept
                         // as a raw enum value, and the rest of the message is not read. A newer

@@ -17,15 +17,15 @@ public sealed partial class ZalviTorSerializer : TypeModel
             InvasionProgressType invasionProgressType = packet.SpendResource;
             // Troops is skipped because it is the wire default (0). An absent field 1 then leaves
             // SpendResource as the constructor set it, so Troops costs no bytes.
-            if (invasionProgressType != InvasionProgressType.Troops)
+            if (invasionProgressType != InvasionProgressType.FREE)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (invasionProgressType)
                 {
-                    case InvasionProgressType.Troops:
+                    case InvasionProgressType.FREE:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case InvasionProgressType.Food:
+                    case InvasionProgressType.USE_MAGIC_STONE:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     default:
@@ -53,10 +53,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         switch (enumValue)
                         {
                             case 0:
-                                invasionProgressType = InvasionProgressType.Troops;
+                                invasionProgressType = InvasionProgressType.FREE;
                                 break;
                             case 1:
-                                invasionProgressType = InvasionProgressType.Food;
+                                invasionProgressType = InvasionProgressType.USE_MAGIC_STONE;
                                 break;
                             default:
                                 // Unknown wire values throw instead of becoming an undefined enum

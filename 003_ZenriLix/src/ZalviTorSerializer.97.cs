@@ -35,7 +35,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// Success is never written. A protobuf reader that finds no field 1 falls back to the
 		// default enum value. The switch below maps Success to wire value 0, so an absent field
 		// and Success decode the same way. Every other code costs a header plus a varint.
-		if (errorCode != ContentsErrorCode.Success)
+		if (errorCode != ContentsErrorCode.SUCCESS)
 		{
 			// The header goes out before the value is chosen. If the switch reaches the default
 			// branch and throws, field 1's header is already in `dest` without a value, and the
@@ -54,877 +54,877 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			case (ContentsErrorCode)(-1):
 				ProtoWriter.WriteInt32(-1, dest);
 				break;
-			case ContentsErrorCode.Success:
+			case ContentsErrorCode.SUCCESS:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case ContentsErrorCode.CantFindCharacter:
+			case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case ContentsErrorCode.ContentNotEnabled:
+			case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case ContentsErrorCode.ContentAlreadyEnabled:
+			case ContentsErrorCode.COMMON_INVALID_VALUE:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case ContentsErrorCode.NotEnoughLevel:
+			case ContentsErrorCode.COMMON_INVALID_COMMAND:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case ContentsErrorCode.NotEnoughGold:
+			case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
-			case ContentsErrorCode.NotEnoughMoney:
+			case ContentsErrorCode.COMMON_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(6, dest);
 				break;
-			case ContentsErrorCode.NotEnoughMemberCount:
+			case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
 				ProtoWriter.WriteInt32(7, dest);
 				break;
-			case ContentsErrorCode.AlreadyEnteredContents:
+			case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
 				ProtoWriter.WriteInt32(8, dest);
 				break;
-			case ContentsErrorCode.NotExistGate:
+			case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
 				ProtoWriter.WriteInt32(9, dest);
 				break;
-			case ContentsErrorCode.ChangedGate:
+			case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
 				ProtoWriter.WriteInt32(10, dest);
 				break;
-			case ContentsErrorCode.UnknownOuterNetMsg:
+			case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
 				ProtoWriter.WriteInt32(11, dest);
 				break;
-			case ContentsErrorCode.DirtyWord:
+			case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
 				ProtoWriter.WriteInt32(12, dest);
 				break;
-			case ContentsErrorCode.AcceptedPartyQuest:
+			case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
 				ProtoWriter.WriteInt32(13, dest);
 				break;
-			case ContentsErrorCode.ErrorPartyQuestID:
+			case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
 				ProtoWriter.WriteInt32(14, dest);
 				break;
-			case ContentsErrorCode.ErrorPartyQuestDifficult:
+			case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
 				ProtoWriter.WriteInt32(15, dest);
 				break;
-			case ContentsErrorCode.SelectedPartyQuest:
+			case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
 				ProtoWriter.WriteInt32(16, dest);
 				break;
-			case ContentsErrorCode.NotTimePartyQuestType:
+			case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
 				ProtoWriter.WriteInt32(17, dest);
 				break;
-			case ContentsErrorCode.AcceptedGroupQuest:
+			case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
 				ProtoWriter.WriteInt32(18, dest);
 				break;
-			case ContentsErrorCode.AlreadyEnteredArena:
+			case ContentsErrorCode.ALREADY_DELETE_FRIEND:
 				ProtoWriter.WriteInt32(19, dest);
 				break;
-			case ContentsErrorCode.NotEnoughMoneyInTheSafe:
+			case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
 				ProtoWriter.WriteInt32(20, dest);
 				break;
-			case ContentsErrorCode.SameName:
+			case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
 				ProtoWriter.WriteInt32(21, dest);
 				break;
-			case ContentsErrorCode.TooShortName:
+			case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
 				ProtoWriter.WriteInt32(22, dest);
 				break;
-			case ContentsErrorCode.TooLongName:
+			case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
 				ProtoWriter.WriteInt32(23, dest);
 				break;
-			case ContentsErrorCode.InvalidGuildID:
+			case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
 				ProtoWriter.WriteInt32(24, dest);
 				break;
-			case ContentsErrorCode.InvalidGuildName:
+			case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
 				ProtoWriter.WriteInt32(25, dest);
 				break;
-			case ContentsErrorCode.UnknownProtocol:
+			case ContentsErrorCode.ALREADY_FRIEND:
 				ProtoWriter.WriteInt32(26, dest);
 				break;
-			case ContentsErrorCode.OutOfDate:
+			case ContentsErrorCode.ALREADY_HAVE_GUILD:
 				ProtoWriter.WriteInt32(27, dest);
 				break;
-			case ContentsErrorCode.NotEnoughItem:
+			case ContentsErrorCode.ALREADY_MAX_GRADE:
 				ProtoWriter.WriteInt32(28, dest);
 				break;
-			case ContentsErrorCode.InvalidCharacter:
+			case ContentsErrorCode.ALREADY_MAX_LEVEL:
 				ProtoWriter.WriteInt32(29, dest);
 				break;
-			case ContentsErrorCode.DBWorkfail:
+			case ContentsErrorCode.ALREADY_OPENED_SITE:
 				ProtoWriter.WriteInt32(30, dest);
 				break;
-			case ContentsErrorCode.MaintenanceStatus:
+			case ContentsErrorCode.ALREADY_PROCESSED:
 				ProtoWriter.WriteInt32(31, dest);
 				break;
-			case ContentsErrorCode.MaintenanceStatusAccountLocked:
+			case ContentsErrorCode.ALREADY_READ_MAIL:
 				ProtoWriter.WriteInt32(32, dest);
 				break;
-			case ContentsErrorCode.MaintenanceStatusChatLocked:
+			case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
 				ProtoWriter.WriteInt32(33, dest);
 				break;
-			case ContentsErrorCode.SevereExternalBugException:
+			case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
 				ProtoWriter.WriteInt32(34, dest);
 				break;
-			case ContentsErrorCode.AlreadyJoinedChatServer:
+			case ContentsErrorCode.ALREADY_SUPPORTED:
 				ProtoWriter.WriteInt32(35, dest);
 				break;
-			case ContentsErrorCode.ReservedItemListFull:
+			case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
 				ProtoWriter.WriteInt32(36, dest);
 				break;
-			case ContentsErrorCode.EmptyInventory:
+			case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(37, dest);
 				break;
-			case ContentsErrorCode.UnknownReservedID:
+			case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(38, dest);
 				break;
-			case ContentsErrorCode.InvalidReservedID:
+			case ContentsErrorCode.BUILDING_NOT_EXISTS:
 				ProtoWriter.WriteInt32(39, dest);
 				break;
-			case ContentsErrorCode.ProhibitedByTheContents:
+			case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
 				ProtoWriter.WriteInt32(40, dest);
 				break;
-			case ContentsErrorCode.InvalidReservedTime:
+			case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
 				ProtoWriter.WriteInt32(41, dest);
 				break;
-			case ContentsErrorCode.UnknownScriptName:
+			case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
 				ProtoWriter.WriteInt32(42, dest);
 				break;
-			case ContentsErrorCode.NotAlreadyJoinedChatServer:
+			case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
 				ProtoWriter.WriteInt32(43, dest);
 				break;
-			case ContentsErrorCode.NotHaveStepUpInfo:
+			case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
 				ProtoWriter.WriteInt32(44, dest);
 				break;
-			case ContentsErrorCode.CantSummonMonster:
+			case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(45, dest);
 				break;
-			case ContentsErrorCode.NotEnoughLevelByPVPMode:
+			case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
 				ProtoWriter.WriteInt32(46, dest);
 				break;
-			case ContentsErrorCode.InvalidState:
+			case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
 				ProtoWriter.WriteInt32(47, dest);
 				break;
-			case ContentsErrorCode.RollbackFail:
+			case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(48, dest);
 				break;
-			case ContentsErrorCode.CaptchaDuplicated:
+			case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
 				ProtoWriter.WriteInt32(49, dest);
 				break;
-			case ContentsErrorCode.CaptchaFailed:
+			case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
 				ProtoWriter.WriteInt32(50, dest);
 				break;
-			case ContentsErrorCode.CaptchaLocked:
+			case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
 				ProtoWriter.WriteInt32(51, dest);
 				break;
-			case ContentsErrorCode.CaptchaInvalidKey:
+			case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
 				ProtoWriter.WriteInt32(52, dest);
 				break;
-			case ContentsErrorCode.CaptchaErrorStringIsExist:
+			case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
 				ProtoWriter.WriteInt32(53, dest);
 				break;
-			case ContentsErrorCode.CaptchaErrorStringLengthIsZero:
+			case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
 				ProtoWriter.WriteInt32(54, dest);
 				break;
-			case ContentsErrorCode.CaptchaNotFound:
+			case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
 				ProtoWriter.WriteInt32(55, dest);
 				break;
-			case ContentsErrorCode.NotEnoughDonation:
+			case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
 				ProtoWriter.WriteInt32(56, dest);
 				break;
-			case ContentsErrorCode.CaptchaIncorrect:
+			case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
 				ProtoWriter.WriteInt32(57, dest);
 				break;
-			case ContentsErrorCode.ParseJsonFailed:
+			case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
 				ProtoWriter.WriteInt32(58, dest);
 				break;
-			case ContentsErrorCode.OtherSide:
+			case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
 				ProtoWriter.WriteInt32(59, dest);
 				break;
-			case ContentsErrorCode.WrongParams:
+			case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
 				ProtoWriter.WriteInt32(60, dest);
 				break;
-			case ContentsErrorCode.GameGoldIsLocked:
+			case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
 				ProtoWriter.WriteInt32(61, dest);
 				break;
-			case ContentsErrorCode.CantChangeSafetyMode:
+			case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
 				ProtoWriter.WriteInt32(62, dest);
 				break;
-			case ContentsErrorCode.NotEnoughCurrencyType:
+			case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
 				ProtoWriter.WriteInt32(63, dest);
 				break;
-			case ContentsErrorCode.FullInventory:
+			case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
 				ProtoWriter.WriteInt32(64, dest);
 				break;
-			case ContentsErrorCode.CantOpBoxItem:
+			case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
 				ProtoWriter.WriteInt32(65, dest);
 				break;
-			case ContentsErrorCode.NotFoundBoxItem:
+			case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
 				ProtoWriter.WriteInt32(66, dest);
 				break;
-			case ContentsErrorCode.DontSaveGameEventMap:
+			case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
 				ProtoWriter.WriteInt32(67, dest);
 				break;
-			case ContentsErrorCode.NotEnoughUseItemCount:
+			case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
 				ProtoWriter.WriteInt32(68, dest);
 				break;
-			case ContentsErrorCode.NoUser:
+			case ContentsErrorCode.CANT_USE_SCRIPT:
 				ProtoWriter.WriteInt32(69, dest);
 				break;
-			case ContentsErrorCode.InvalidPassword:
+			case ContentsErrorCode.CHATTING_CHANNEL_FULL:
 				ProtoWriter.WriteInt32(70, dest);
 				break;
-			case ContentsErrorCode.NotExistStartIndex:
+			case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
 				ProtoWriter.WriteInt32(71, dest);
 				break;
-			case ContentsErrorCode.BlockedWord_S:
+			case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
 				ProtoWriter.WriteInt32(72, dest);
 				break;
-			case ContentsErrorCode.BlockedWord_W:
+			case ContentsErrorCode.CREATED_CSV_FILE:
 				ProtoWriter.WriteInt32(73, dest);
 				break;
-			case ContentsErrorCode.BlockedWord_L:
+			case ContentsErrorCode.DELETED_CHARACTER:
 				ProtoWriter.WriteInt32(74, dest);
 				break;
-			case ContentsErrorCode.BlockedWord_Ac:
+			case ContentsErrorCode.DEPOT_FULL:
 				ProtoWriter.WriteInt32(75, dest);
 				break;
-			case ContentsErrorCode.NullProduct:
+			case ContentsErrorCode.DIFFERENT_FACTION:
 				ProtoWriter.WriteInt32(76, dest);
 				break;
-			case ContentsErrorCode.SoldOut:
+			case ContentsErrorCode.DO_CREATE_PC:
 				ProtoWriter.WriteInt32(77, dest);
 				break;
-			case ContentsErrorCode.InvalidUniqueID:
+			case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
 				ProtoWriter.WriteInt32(78, dest);
 				break;
-			case ContentsErrorCode.Fullstack:
+			case ContentsErrorCode.DONT_HAVE_GUILD:
 				ProtoWriter.WriteInt32(79, dest);
 				break;
-			case ContentsErrorCode.ApiAsyncLogNotExist:
+			case ContentsErrorCode.DONT_HAVE_LAND:
 				ProtoWriter.WriteInt32(80, dest);
 				break;
-			case ContentsErrorCode.ApiShakeHandNotMatching_Nouce:
+			case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
 				ProtoWriter.WriteInt32(81, dest);
 				break;
-			case ContentsErrorCode.ApiShakeHandNotMatching_SimpleToken:
+			case ContentsErrorCode.DUPLICATE_GUILD_NAME:
 				ProtoWriter.WriteInt32(82, dest);
 				break;
-			case ContentsErrorCode.ApiAccountNotFound:
+			case ContentsErrorCode.END_EVENT_TIME:
 				ProtoWriter.WriteInt32(83, dest);
 				break;
-			case ContentsErrorCode.ApiBlockPurchasePeriod:
+			case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
 				ProtoWriter.WriteInt32(84, dest);
 				break;
-			case ContentsErrorCode.MacroInputCountExceeded:
+			case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
 				ProtoWriter.WriteInt32(85, dest);
 				break;
-			case ContentsErrorCode.MacroInvalidUserInfo:
+			case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(86, dest);
 				break;
-			case ContentsErrorCode.MacroInvalidWidth:
+			case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(87, dest);
 				break;
-			case ContentsErrorCode.MacroInvalidHeight:
+			case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(88, dest);
 				break;
-			case ContentsErrorCode.MacroInvalidLocationX:
+			case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(89, dest);
 				break;
-			case ContentsErrorCode.MacroInvalidLocationY:
+			case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
 				ProtoWriter.WriteInt32(90, dest);
 				break;
-			case ContentsErrorCode.MacroTooBigImageWidth:
+			case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(91, dest);
 				break;
-			case ContentsErrorCode.MacroTooBigImageHeight:
+			case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(92, dest);
 				break;
-			case ContentsErrorCode.MacroNotAvailableState:
+			case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(93, dest);
 				break;
-			case ContentsErrorCode.GMClientShutdownFailed:
+			case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(94, dest);
 				break;
-			case ContentsErrorCode.GMEventTimeoutFailed:
+			case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
 				ProtoWriter.WriteInt32(95, dest);
 				break;
-			case ContentsErrorCode.GMOpenofflinetrading:
+			case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
 				ProtoWriter.WriteInt32(96, dest);
 				break;
-			case ContentsErrorCode.GMOffTradingGlobalStateIsOn:
+			case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
 				ProtoWriter.WriteInt32(97, dest);
 				break;
-			case ContentsErrorCode.EuropeNotEnoughPlayerLevel:
+			case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(98, dest);
 				break;
-			case ContentsErrorCode.AlreadyAttendance:
+			case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(99, dest);
 				break;
-			case ContentsErrorCode.DoubleNameIsNotCorrect:
+			case ContentsErrorCode.FOOD_FULL:
 				ProtoWriter.WriteInt32(100, dest);
 				break;
-			case ContentsErrorCode.TryingSimpleCaptchaOver:
+			case ContentsErrorCode.FOOD_RESOURCES_FULL:
 				ProtoWriter.WriteInt32(101, dest);
 				break;
-			case ContentsErrorCode.NotEnoughLevelTradeGold:
+			case ContentsErrorCode.FRIEND_LIST_FULL:
 				ProtoWriter.WriteInt32(102, dest);
 				break;
-			case ContentsErrorCode.IncorrectAttendance:
+			case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
 				ProtoWriter.WriteInt32(103, dest);
 				break;
-			case ContentsErrorCode.AttendanceNotCheck:
+			case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
 				ProtoWriter.WriteInt32(104, dest);
 				break;
-			case ContentsErrorCode.NotInvalidRandomboxUID:
+			case ContentsErrorCode.HAVE_TO_HARVEST:
 				ProtoWriter.WriteInt32(105, dest);
 				break;
-			case ContentsErrorCode.NoPossibilityRandomBox:
+			case ContentsErrorCode.INCLUDE_DEAD_NPC:
 				ProtoWriter.WriteInt32(106, dest);
 				break;
-			case ContentsErrorCode.EmptyInventorySpace:
+			case ContentsErrorCode.INVALID_BUILDING_LEVEL:
 				ProtoWriter.WriteInt32(107, dest);
 				break;
-			case ContentsErrorCode.InvalidItem:
+			case ContentsErrorCode.INVALID_CASHDATA:
 				ProtoWriter.WriteInt32(108, dest);
 				break;
-			case ContentsErrorCode.NotEnoughGP:
+			case ContentsErrorCode.INVALID_CASHITEM_DATA:
 				ProtoWriter.WriteInt32(109, dest);
 				break;
-			case ContentsErrorCode.NotJoinedGuild:
+			case ContentsErrorCode.INVALID_CASHITEM_ID:
 				ProtoWriter.WriteInt32(110, dest);
 				break;
-			case ContentsErrorCode.InDirectArmingPoison:
+			case ContentsErrorCode.INVALID_CHANNEL:
 				ProtoWriter.WriteInt32(111, dest);
 				break;
-			case ContentsErrorCode.InvalidGuildLevel:
+			case ContentsErrorCode.INVALID_CLEAR_LEVEL:
 				ProtoWriter.WriteInt32(112, dest);
 				break;
-			case ContentsErrorCode.NotAlreadyPanaltyTime:
+			case ContentsErrorCode.INVALID_COST_TYPE:
 				ProtoWriter.WriteInt32(113, dest);
 				break;
-			case ContentsErrorCode.SameServerTodayEntercountoOver:
+			case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
 				ProtoWriter.WriteInt32(114, dest);
 				break;
-			case ContentsErrorCode.NotExecuteCheckAttendance:
+			case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
 				ProtoWriter.WriteInt32(115, dest);
 				break;
-			case ContentsErrorCode.HasFamily:
+			case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
 				ProtoWriter.WriteInt32(116, dest);
 				break;
-			case ContentsErrorCode.HasNotFamily:
+			case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
 				ProtoWriter.WriteInt32(117, dest);
 				break;
-			case ContentsErrorCode.CanNotInvite:
+			case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
 				ProtoWriter.WriteInt32(118, dest);
 				break;
-			case ContentsErrorCode.DoesNotMatchUID:
+			case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
 				ProtoWriter.WriteInt32(119, dest);
 				break;
-			case ContentsErrorCode.DailyGiftBoxWaitPeriod:
+			case ContentsErrorCode.INVALID_EQUIP_SLOT:
 				ProtoWriter.WriteInt32(120, dest);
 				break;
-			case ContentsErrorCode.CompensateReceiveCountIsZero:
+			case ContentsErrorCode.INVALID_EVENT_ID:
 				ProtoWriter.WriteInt32(121, dest);
 				break;
-			case ContentsErrorCode.Suspension:
+			case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
 				ProtoWriter.WriteInt32(122, dest);
 				break;
-			case ContentsErrorCode.InDirectArmingBuff:
+			case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
 				ProtoWriter.WriteInt32(123, dest);
 				break;
-			case ContentsErrorCode.ServerIsShutDown:
+			case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
 				ProtoWriter.WriteInt32(124, dest);
 				break;
-			case ContentsErrorCode.SameMapIndex:
+			case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
 				ProtoWriter.WriteInt32(125, dest);
 				break;
-			case ContentsErrorCode.MapSizeNotMatch:
+			case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
 				ProtoWriter.WriteInt32(126, dest);
 				break;
-			case ContentsErrorCode.MapDataIsNull:
+			case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
 				ProtoWriter.WriteInt32(127, dest);
 				break;
-			case ContentsErrorCode.IncorrectMinuteValue:
+			case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
 				ProtoWriter.WriteInt32(128, dest);
 				break;
-			case ContentsErrorCode.SimpleCaptchaKeyIsEmpty:
+			case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
 				ProtoWriter.WriteInt32(129, dest);
 				break;
-			case ContentsErrorCode.RefineItemCountisNO:
+			case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
 				ProtoWriter.WriteInt32(130, dest);
 				break;
-			case ContentsErrorCode.NotFoundItemTemplate:
+			case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
 				ProtoWriter.WriteInt32(131, dest);
 				break;
-			case ContentsErrorCode.WrongExtraSlot:
+			case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
 				ProtoWriter.WriteInt32(132, dest);
 				break;
-			case ContentsErrorCode.WrongSlottedItem:
+			case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
 				ProtoWriter.WriteInt32(133, dest);
 				break;
-			case ContentsErrorCode.WrongMateria:
+			case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
 				ProtoWriter.WriteInt32(134, dest);
 				break;
-			case ContentsErrorCode.NotFoundPerpectiveView:
+			case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
 				ProtoWriter.WriteInt32(135, dest);
 				break;
-			case ContentsErrorCode.NotEnoughMoneyForDebug:
+			case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
 				ProtoWriter.WriteInt32(136, dest);
 				break;
-			case ContentsErrorCode.NoTicketDevice:
+			case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
 				ProtoWriter.WriteInt32(137, dest);
 				break;
-			case ContentsErrorCode.NoteEnoughMoneyForx10:
+			case ContentsErrorCode.INVALID_ITEM_AMOUNT:
 				ProtoWriter.WriteInt32(138, dest);
 				break;
-			case ContentsErrorCode.IncorrectBreakingSimpleCaptcha:
+			case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
 				ProtoWriter.WriteInt32(139, dest);
 				break;
-			case ContentsErrorCode.EmptyRefalCharacterInRefal:
+			case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
 				ProtoWriter.WriteInt32(140, dest);
 				break;
-			case ContentsErrorCode.AWSDBError:
+			case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
 				ProtoWriter.WriteInt32(141, dest);
 				break;
-			case ContentsErrorCode.AWSConnectionError:
+			case ContentsErrorCode.INVALID_ITEM_LEVEL:
 				ProtoWriter.WriteInt32(142, dest);
 				break;
-			case ContentsErrorCode.AWSNoExistError:
+			case ContentsErrorCode.INVALID_ITEM_ID:
 				ProtoWriter.WriteInt32(143, dest);
 				break;
-			case ContentsErrorCode.AWSInvalidCharacterUID:
+			case ContentsErrorCode.INVALID_INVASION_ATTACKER:
 				ProtoWriter.WriteInt32(144, dest);
 				break;
-			case ContentsErrorCode.AWSInvalidUserUID:
+			case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
 				ProtoWriter.WriteInt32(145, dest);
 				break;
-			case ContentsErrorCode.AWSConnectionQueryError:
+			case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
 				ProtoWriter.WriteInt32(146, dest);
 				break;
-			case ContentsErrorCode.AWSEmptyCharacterInfo:
+			case ContentsErrorCode.INVALID_LAND_INDEX:
 				ProtoWriter.WriteInt32(147, dest);
 				break;
-			case ContentsErrorCode.AWSEmptyRefalCharacterInfo:
+			case ContentsErrorCode.INVALID_MAIL_ID:
 				ProtoWriter.WriteInt32(148, dest);
 				break;
-			case ContentsErrorCode.AWSEmptyQuestLogInfo:
+			case ContentsErrorCode.INVALID_MAIL_LENGTH:
 				ProtoWriter.WriteInt32(149, dest);
 				break;
-			case ContentsErrorCode.AWSEmptyAttendanceInfo:
+			case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
 				ProtoWriter.WriteInt32(150, dest);
 				break;
-			case ContentsErrorCode.AWSInvalidUserID:
+			case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
 				ProtoWriter.WriteInt32(151, dest);
 				break;
-			case ContentsErrorCode.AWSInvalidLoginKey:
+			case ContentsErrorCode.INVALID_PC_CLASS:
 				ProtoWriter.WriteInt32(152, dest);
 				break;
-			case ContentsErrorCode.AWSInvalidLoginKeyForRefal:
+			case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
 				ProtoWriter.WriteInt32(153, dest);
 				break;
-			case ContentsErrorCode.AWSDeleteFailed:
+			case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
 				ProtoWriter.WriteInt32(154, dest);
 				break;
-			case ContentsErrorCode.AWSInvalidCharacterName:
+			case ContentsErrorCode.INVALID_PCID:
 				ProtoWriter.WriteInt32(155, dest);
 				break;
-			case ContentsErrorCode.AWSUnknownError:
+			case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
 				ProtoWriter.WriteInt32(156, dest);
 				break;
-			case ContentsErrorCode.AWSEmptyCharacterItemInfo:
+			case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
 				ProtoWriter.WriteInt32(157, dest);
 				break;
-			case ContentsErrorCode.AWSEmptyCharacterSkillInfo:
+			case ContentsErrorCode.INVALID_SPAWN_DATA:
 				ProtoWriter.WriteInt32(158, dest);
 				break;
-			case ContentsErrorCode.AWSFailedToJoin:
+			case ContentsErrorCode.INVALID_SPOT_ID:
 				ProtoWriter.WriteInt32(159, dest);
 				break;
-			case ContentsErrorCode.SocialIDSystem_UnSupportSocialID:
+			case ContentsErrorCode.INVALID_STAGE_ID:
 				ProtoWriter.WriteInt32(160, dest);
 				break;
-			case ContentsErrorCode.SocialIDSystem_NomoreSocialID:
+			case ContentsErrorCode.INVALID_STAGE_REWARD:
 				ProtoWriter.WriteInt32(161, dest);
 				break;
-			case ContentsErrorCode.SocialIDSystem_NotfoundSocialID:
+			case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
 				ProtoWriter.WriteInt32(162, dest);
 				break;
-			case ContentsErrorCode.SocialIDSystem_AlreadyExistSocialID:
+			case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
 				ProtoWriter.WriteInt32(163, dest);
 				break;
-			case ContentsErrorCode.SocialIDSystem_CertifySocialIDDeadline:
+			case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
 				ProtoWriter.WriteInt32(164, dest);
 				break;
-			case ContentsErrorCode.SocialIDSystem_CertifySocialIDAreadyProcessed:
+			case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
 				ProtoWriter.WriteInt32(165, dest);
 				break;
-			case ContentsErrorCode.AlreadyEditName:
+			case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
 				ProtoWriter.WriteInt32(166, dest);
 				break;
-			case ContentsErrorCode.InvalidUseItemType:
+			case ContentsErrorCode.INVALID_TUTORIAL_ID:
 				ProtoWriter.WriteInt32(167, dest);
 				break;
-			case ContentsErrorCode.CanNotFindMonster:
+			case ContentsErrorCode.INVALID_VISITOR:
 				ProtoWriter.WriteInt32(168, dest);
 				break;
-			case ContentsErrorCode.EsCodeDBWorkFail:
+			case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
 				ProtoWriter.WriteInt32(169, dest);
 				break;
-			case ContentsErrorCode.EsCodeInValidAccountCode:
+			case ContentsErrorCode.INVALID_EXTEND_SIZE:
 				ProtoWriter.WriteInt32(170, dest);
 				break;
-			case ContentsErrorCode.EsCodeSystemWorkFail:
+			case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
 				ProtoWriter.WriteInt32(171, dest);
 				break;
-			case ContentsErrorCode.EsCodeTempFail:
+			case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
 				ProtoWriter.WriteInt32(172, dest);
 				break;
-			case ContentsErrorCode.EsCodeUseFail:
+			case ContentsErrorCode.INVALID_TOWN_LEVEL:
 				ProtoWriter.WriteInt32(173, dest);
 				break;
-			case ContentsErrorCode.SafeLockCodeDBWorkFail:
+			case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
 				ProtoWriter.WriteInt32(174, dest);
 				break;
-			case ContentsErrorCode.SafeLockCodeInValidAccountCode:
+			case ContentsErrorCode.INVENTORY_FULL:
 				ProtoWriter.WriteInt32(175, dest);
 				break;
-			case ContentsErrorCode.SafeLockCodeSystemWorkFail:
+			case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
 				ProtoWriter.WriteInt32(176, dest);
 				break;
-			case ContentsErrorCode.SafeLockCodeTempFail:
+			case ContentsErrorCode.LAND_FULL:
 				ProtoWriter.WriteInt32(177, dest);
 				break;
-			case ContentsErrorCode.SafeLockCodeUseFail:
+			case ContentsErrorCode.LAND_NOT_EXISTS:
 				ProtoWriter.WriteInt32(178, dest);
 				break;
-			case ContentsErrorCode.SafeLockCodeAddMinute:
+			case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
 				ProtoWriter.WriteInt32(179, dest);
 				break;
-			case ContentsErrorCode.SafeLockCodeAlreadyUse:
+			case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
 				ProtoWriter.WriteInt32(180, dest);
 				break;
-			case ContentsErrorCode.SafeLockCodeTimeDecrease:
+			case ContentsErrorCode.MANAGEMENT_WORKING:
 				ProtoWriter.WriteInt32(181, dest);
 				break;
-			case ContentsErrorCode.Waittime:
+			case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
 				ProtoWriter.WriteInt32(182, dest);
 				break;
-			case ContentsErrorCode.NotEnoughLevelForRaid:
+			case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
 				ProtoWriter.WriteInt32(183, dest);
 				break;
-			case ContentsErrorCode.PlayerIsBan:
+			case ContentsErrorCode.MAX_GOLEM_COUNT:
 				ProtoWriter.WriteInt32(184, dest);
 				break;
-			case ContentsErrorCode.ChatNotUseRefal:
+			case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
 				ProtoWriter.WriteInt32(185, dest);
 				break;
-			case ContentsErrorCode.InvalidRefalLevel:
+			case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
 				ProtoWriter.WriteInt32(186, dest);
 				break;
-			case ContentsErrorCode.NotMatchRefalPlan:
+			case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
 				ProtoWriter.WriteInt32(187, dest);
 				break;
-			case ContentsErrorCode.NotDBLoadAttendanceTable:
+			case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
 				ProtoWriter.WriteInt32(188, dest);
 				break;
-			case ContentsErrorCode.InvalidParameter:
+			case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
 				ProtoWriter.WriteInt32(189, dest);
 				break;
-			case ContentsErrorCode.EsCodeEnoughRemainTime:
+			case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
 				ProtoWriter.WriteInt32(190, dest);
 				break;
-			case ContentsErrorCode.SafeLockCodeEnoughRemainTime:
+			case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
 				ProtoWriter.WriteInt32(191, dest);
 				break;
-			case ContentsErrorCode.Aleardy_worldboss_reward:
+			case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
 				ProtoWriter.WriteInt32(192, dest);
 				break;
-			case ContentsErrorCode.ArrivedMaxPCRoomIP:
+			case ContentsErrorCode.NO_LAND_SUPPORTABLE:
 				ProtoWriter.WriteInt32(193, dest);
 				break;
-			case ContentsErrorCode.OverCreateCount:
+			case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
 				ProtoWriter.WriteInt32(194, dest);
 				break;
-			case ContentsErrorCode.NotEnoughGuildMoney:
+			case ContentsErrorCode.NONE_LAND_DATATABLE:
 				ProtoWriter.WriteInt32(195, dest);
 				break;
-			case ContentsErrorCode.NotEnoughDuraMax:
+			case ContentsErrorCode.NOT_ACQUIRED_CLASS:
 				ProtoWriter.WriteInt32(196, dest);
 				break;
-			case ContentsErrorCode.NotEnoughBlessOil:
+			case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
 				ProtoWriter.WriteInt32(197, dest);
 				break;
-			case ContentsErrorCode.ExpireTime:
+			case ContentsErrorCode.NOT_COMPLETE_QUEST:
 				ProtoWriter.WriteInt32(198, dest);
 				break;
-			case ContentsErrorCode.DeletePassFailByCharWarInfo:
+			case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
 				ProtoWriter.WriteInt32(199, dest);
 				break;
-			case ContentsErrorCode.NotEnoughLevelUseExpPotion:
+			case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
 				ProtoWriter.WriteInt32(200, dest);
 				break;
-			case ContentsErrorCode.NotEnoughLevelFury:
+			case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
 				ProtoWriter.WriteInt32(201, dest);
 				break;
-			case ContentsErrorCode.Invalid_PromoContents:
+			case ContentsErrorCode.NOT_ENOUGH_AP:
 				ProtoWriter.WriteInt32(202, dest);
 				break;
-			case ContentsErrorCode.Invalid_PromoDate:
+			case ContentsErrorCode.NOT_ENOUGH_BOOK:
 				ProtoWriter.WriteInt32(203, dest);
 				break;
-			case ContentsErrorCode.Particpated_Promo:
+			case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
 				ProtoWriter.WriteInt32(204, dest);
 				break;
-			case ContentsErrorCode.NotEnoughCurrency:
+			case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
 				ProtoWriter.WriteInt32(205, dest);
 				break;
-			case ContentsErrorCode.NotEnoughKillCount:
+			case ContentsErrorCode.NOT_ENOUGH_FOOD:
 				ProtoWriter.WriteInt32(206, dest);
 				break;
-			case ContentsErrorCode.Over_PromoMailCount:
+			case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
 				ProtoWriter.WriteInt32(207, dest);
 				break;
-			case ContentsErrorCode.Invalid_PromoMail_ByNotSmallPacket:
+			case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
 				ProtoWriter.WriteInt32(208, dest);
 				break;
-			case ContentsErrorCode.AlreadySendPromoMail:
+			case ContentsErrorCode.NOT_ENOUGH_ITEM:
 				ProtoWriter.WriteInt32(209, dest);
 				break;
-			case ContentsErrorCode.AllMemberNotExist:
+			case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
 				ProtoWriter.WriteInt32(210, dest);
 				break;
-			case ContentsErrorCode.HasNotSupportGivingBuffItem:
+			case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
 				ProtoWriter.WriteInt32(211, dest);
 				break;
-			case ContentsErrorCode.HasNotSupportGivingShapeChangeItem:
+			case ContentsErrorCode.NOT_ENOUGH_PP:
 				ProtoWriter.WriteInt32(212, dest);
 				break;
-			case ContentsErrorCode.RemainedSlotIsNo:
+			case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
 				ProtoWriter.WriteInt32(213, dest);
 				break;
-			case ContentsErrorCode.DeathPenalty:
+			case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
 				ProtoWriter.WriteInt32(214, dest);
 				break;
-			case ContentsErrorCode.AlreadyPickLightning:
+			case ContentsErrorCode.NOT_ENOUGH_RUBIT:
 				ProtoWriter.WriteInt32(215, dest);
 				break;
-			case ContentsErrorCode.AlreadyResetTime:
+			case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
 				ProtoWriter.WriteInt32(216, dest);
 				break;
-			case ContentsErrorCode.OwnerIsNotOnline:
+			case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
 				ProtoWriter.WriteInt32(217, dest);
 				break;
-			case ContentsErrorCode.NotFoundItem:
+			case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
 				ProtoWriter.WriteInt32(218, dest);
 				break;
-			case ContentsErrorCode.NotEnoughMaxAccelerationRate:
+			case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
 				ProtoWriter.WriteInt32(219, dest);
 				break;
-			case ContentsErrorCode.NotEnoughItemEventCount:
+			case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
 				ProtoWriter.WriteInt32(220, dest);
 				break;
-			case ContentsErrorCode.NotEnoughMileage:
+			case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
 				ProtoWriter.WriteInt32(221, dest);
 				break;
-			case ContentsErrorCode.NotEnoughPolicyLevel:
+			case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
 				ProtoWriter.WriteInt32(222, dest);
 				break;
-			case ContentsErrorCode.NotBeAgreeMent:
+			case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
 				ProtoWriter.WriteInt32(223, dest);
 				break;
-			case ContentsErrorCode.CannotProceedItemForMileage:
+			case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
 				ProtoWriter.WriteInt32(224, dest);
 				break;
-			case ContentsErrorCode.IsNotMapAttributeMountAllowMap:
+			case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
 				ProtoWriter.WriteInt32(225, dest);
 				break;
-			case ContentsErrorCode.NotEnoughRefalRankForMileage:
+			case ContentsErrorCode.NOT_EQUAL_APPID:
 				ProtoWriter.WriteInt32(226, dest);
 				break;
-			case ContentsErrorCode.NotEnoughActivityValue:
+			case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
 				ProtoWriter.WriteInt32(227, dest);
 				break;
-			case ContentsErrorCode.InvalidLoginkey:
+			case ContentsErrorCode.NOT_EQUIPITEM:
 				ProtoWriter.WriteInt32(228, dest);
 				break;
-			case ContentsErrorCode.NotEnoughType:
+			case ContentsErrorCode.NOT_EXIST_ARMORY:
 				ProtoWriter.WriteInt32(229, dest);
 				break;
-			case ContentsErrorCode.NotEnoughStatus:
+			case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
 				ProtoWriter.WriteInt32(230, dest);
 				break;
-			case ContentsErrorCode.NotFoundBellatraMapInfo:
+			case ContentsErrorCode.NOT_EXIST_QUEST:
 				ProtoWriter.WriteInt32(231, dest);
 				break;
-			case ContentsErrorCode.IsNotSafeArea:
+			case ContentsErrorCode.NOT_HAVE_EVENT_ID:
 				ProtoWriter.WriteInt32(232, dest);
 				break;
-			case ContentsErrorCode.NotEnoughRanking:
+			case ContentsErrorCode.NOT_IN_STAGE:
 				ProtoWriter.WriteInt32(233, dest);
 				break;
-			case ContentsErrorCode.ConfirmItemStack:
+			case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
 				ProtoWriter.WriteInt32(234, dest);
 				break;
-			case ContentsErrorCode.NotFoundGuild:
+			case ContentsErrorCode.NOT_OPENED_SITE:
 				ProtoWriter.WriteInt32(235, dest);
 				break;
-			case ContentsErrorCode.AlreadyAppliedGuild:
+			case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
 				ProtoWriter.WriteInt32(236, dest);
 				break;
-			case ContentsErrorCode.FailedAppliedGuild:
+			case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
 				ProtoWriter.WriteInt32(237, dest);
 				break;
-			case ContentsErrorCode.OverCreateLimits:
+			case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
 				ProtoWriter.WriteInt32(238, dest);
 				break;
-			case ContentsErrorCode.NotFoundFireCracker:
+			case ContentsErrorCode.NPC_FULL:
 				ProtoWriter.WriteInt32(239, dest);
 				break;
-			case ContentsErrorCode.NotRewardGuide:
+			case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
 				ProtoWriter.WriteInt32(240, dest);
 				break;
-			case ContentsErrorCode.NotRewardFromPrivate:
+			case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(241, dest);
 				break;
-			case ContentsErrorCode.NotRewardCompany:
+			case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(242, dest);
 				break;
-			case ContentsErrorCode.NotFoundCharacter:
+			case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
 				ProtoWriter.WriteInt32(243, dest);
 				break;
-			case ContentsErrorCode.NotFoundDataServer:
+			case ContentsErrorCode.OVER_MAX_RESET_COUNT:
 				ProtoWriter.WriteInt32(244, dest);
 				break;
-			case ContentsErrorCode.OverPlayDay:
+			case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
 				ProtoWriter.WriteInt32(245, dest);
 				break;
-			case ContentsErrorCode.AlreadyHaveGradeRank:
+			case ContentsErrorCode.PC_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(246, dest);
 				break;
-			case ContentsErrorCode.IsMonopolyMap:
+			case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(247, dest);
 				break;
-			case ContentsErrorCode.NotMonopolyPlayer:
+			case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
 				ProtoWriter.WriteInt32(248, dest);
 				break;
-			case ContentsErrorCode.OverRateLoyaltyPerDay:
+			case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
 				ProtoWriter.WriteInt32(249, dest);
 				break;
-			case ContentsErrorCode.OverRateLoyaltyPerHour:
+			case ContentsErrorCode.RESOURCES_FULL:
 				ProtoWriter.WriteInt32(250, dest);
 				break;
-			case ContentsErrorCode.NotFoundActivityType:
+			case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(251, dest);
 				break;
-			case ContentsErrorCode.OverMileageConditionPerDay:
+			case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(252, dest);
 				break;
-			case ContentsErrorCode.AlreadyAgreed:
+			case ContentsErrorCode.RESTRICTION_USER:
 				ProtoWriter.WriteInt32(253, dest);
 				break;
-			case ContentsErrorCode.OverReceiveDailyCount:
+			case ContentsErrorCode.SAME_CHATTING_CHANNEL:
 				ProtoWriter.WriteInt32(254, dest);
 				break;
-			case ContentsErrorCode.MaxAttributeValue:
+			case ContentsErrorCode.SAME_PC:
 				ProtoWriter.WriteInt32(255, dest);
 				break;
-			case ContentsErrorCode.NoMoreNGameExj:
+			case ContentsErrorCode.SAME_USER:
 				ProtoWriter.WriteInt32(256, dest);
 				break;
-			case ContentsErrorCode.NotEnoughDuraAllMax:
+			case ContentsErrorCode.SERVER_FULL:
 				ProtoWriter.WriteInt32(257, dest);
 				break;
-			case ContentsErrorCode.NotEnoughMaxGuildSkillAbility:
+			case ContentsErrorCode.SHAREABLE_TIME_OVER:
 				ProtoWriter.WriteInt32(258, dest);
 				break;
-			case ContentsErrorCode.DuplicatedGuildSkillType:
+			case ContentsErrorCode.SITE_FULL:
 				ProtoWriter.WriteInt32(259, dest);
 				break;
-			case ContentsErrorCode.AlreadyGetOnBird:
+			case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(260, dest);
 				break;
-			case ContentsErrorCode.NotArrivedEndPos:
+			case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(261, dest);
 				break;
-			case ContentsErrorCode.NotFoundTransferMap:
+			case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
 				ProtoWriter.WriteInt32(262, dest);
 				break;
-			case ContentsErrorCode.NotEnoughMileageSystemRank:
+			case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
 				ProtoWriter.WriteInt32(263, dest);
 				break;
-			case ContentsErrorCode.InvalidCommand:
+			case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
 				ProtoWriter.WriteInt32(264, dest);
 				break;
-			case ContentsErrorCode.PasswordNotConfirm:
+			case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
 				ProtoWriter.WriteInt32(265, dest);
 				break;
-			case ContentsErrorCode.IsNotChangeType:
+			case ContentsErrorCode.TOO_MANY_SEND_MAIL:
 				ProtoWriter.WriteInt32(266, dest);
 				break;
-			case ContentsErrorCode.MaxPassSlot:
+			case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
 				ProtoWriter.WriteInt32(267, dest);
 				break;
-			case ContentsErrorCode.NotFoundToken:
+			case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
 				ProtoWriter.WriteInt32(268, dest);
 				break;
-			case ContentsErrorCode.IsNotSpecialItem:
+			case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(269, dest);
 				break;
-			case ContentsErrorCode.NotGetForgeCorrection:
+			case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
 				ProtoWriter.WriteInt32(270, dest);
 				break;
-			case ContentsErrorCode.NotEnoughScrapOfPaper:
+			case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
 				ProtoWriter.WriteInt32(271, dest);
 				break;
-			case ContentsErrorCode.NotFoundItemMaterial:
+			case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
 				ProtoWriter.WriteInt32(272, dest);
 				break;
-			case ContentsErrorCode.NotGotSubGrade:
+			case ContentsErrorCode.SYSTEM_FAULT:
 				ProtoWriter.WriteInt32(273, dest);
 				break;
-			case ContentsErrorCode.OverSubGrade:
+			case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
 				ProtoWriter.WriteInt32(274, dest);
 				break;
-			case ContentsErrorCode.IsNotMagicHumpMap:
+			case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
 				ProtoWriter.WriteInt32(275, dest);
 				break;
-			case ContentsErrorCode.NotReadyToMagicHump:
+			case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
 				ProtoWriter.WriteInt32(276, dest);
 				break;
-			case ContentsErrorCode.OverflowGuildGradingList:
+			case ContentsErrorCode.UNUSUAL_PLAY:
 				ProtoWriter.WriteInt32(277, dest);
 				break;
-			case ContentsErrorCode.NotMyGuild:
+			case ContentsErrorCode.VERIFY_DAMAGE_OVER:
 				ProtoWriter.WriteInt32(278, dest);
 				break;
-			case ContentsErrorCode.InvalidSpecialItemCombination:
+			case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
 				ProtoWriter.WriteInt32(279, dest);
 				break;
-			case ContentsErrorCode.NotReceivedGift:
+			case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
 				ProtoWriter.WriteInt32(280, dest);
 				break;
-			case ContentsErrorCode.InvalidGuildMemberPosition:
+			case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
 				ProtoWriter.WriteInt32(281, dest);
 				break;
-			case ContentsErrorCode.NotCreateTimeMachineMapEntrance:
+			case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
 				ProtoWriter.WriteInt32(282, dest);
 				break;
-			case ContentsErrorCode.NotOpenTimeMachineMap:
+			case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
 				ProtoWriter.WriteInt32(283, dest);
 				break;
-			case ContentsErrorCode.NotReadyToOpenTimeMachineMap:
+			case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
 				ProtoWriter.WriteInt32(284, dest);
 				break;
-			case ContentsErrorCode.NotExistsAlchemistState:
+			case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
 				ProtoWriter.WriteInt32(285, dest);
 				break;
-			case ContentsErrorCode.NotEnoughAlchemistLevel:
+			case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
 				ProtoWriter.WriteInt32(286, dest);
 				break;
-			case ContentsErrorCode.CannotUseWhileAlchemistState:
+			case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
 				ProtoWriter.WriteInt32(287, dest);
 				break;
-			case ContentsErrorCode.InvalidAlchemistState:
+			case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
 				ProtoWriter.WriteInt32(288, dest);
 				break;
-			case ContentsErrorCode.NotEnoughAlchemistPoint:
+			case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
 				ProtoWriter.WriteInt32(289, dest);
 				break;
-			case ContentsErrorCode.AlchemistStateAlreadyAcquired:
+			case ContentsErrorCode.RUBIT_FULL:
 				ProtoWriter.WriteInt32(290, dest);
 				break;
 			default:

@@ -39,1298 +39,881 @@ public sealed partial class ZalviTorSerializer: TypeModel
           int enumValue = source.ReadInt32();
           switch (enumValue)
           {
-            case (int)ZenriLix.ContentsErrorCode.InvalidSpecialChar:
-              variant_ = ZenriLix.ContentsErrorCode.InvalidSpecialChar;
+            case (int)ZenriLix.ContentsErrorCode.UNKNOWN:
+              variant_ = ZenriLix.ContentsErrorCode.UNKNOWN;
               break;
-            case (int)ZenriLix.ContentsErrorCode.Success:
-              variant_ = ZenriLix.ContentsErrorCode.Success;
+            case (int)ZenriLix.ContentsErrorCode.SUCCESS:
+              variant_ = ZenriLix.ContentsErrorCode.SUCCESS;
               break;
-            case (int)ZenriLix.ContentsErrorCode.Fail:
-              variant_ = ZenriLix.ContentsErrorCode.Fail;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.Module:
-              variant_ = ZenriLix.ContentsErrorCode.Module;
+            case (int)ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
+              variant_ = ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
               break;
-            case (int)ZenriLix.ContentsErrorCode.DeactivatedContents:
-              variant_ = ZenriLix.ContentsErrorCode.DeactivatedContents;
+            case (int)ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE:
+              variant_ = ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.TimeOut:
-              variant_ = ZenriLix.ContentsErrorCode.TimeOut;
+            case (int)ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND:
+              variant_ = ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
               break;
-            case (int)ZenriLix.ContentsErrorCode.Param:
-              variant_ = ZenriLix.ContentsErrorCode.Param;
+            case (int)ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
+              variant_ = ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
               break;
-            case (int)ZenriLix.ContentsErrorCode.Id:
-              variant_ = ZenriLix.ContentsErrorCode.Id;
+            case (int)ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
+              variant_ = ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
               break;
-            case (int)ZenriLix.ContentsErrorCode.NoData:
-              variant_ = ZenriLix.ContentsErrorCode.NoData;
+            case (int)ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER:
+              variant_ = ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
               break;
-            case (int)ZenriLix.ContentsErrorCode.InValidChannel:
-              variant_ = ZenriLix.ContentsErrorCode.InValidChannel;
+            case (int)ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
+              variant_ = ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.SameChannelTransfer:
-              variant_ = ZenriLix.ContentsErrorCode.SameChannelTransfer;
+            case (int)ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
+              variant_ = ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ChatNotSupportedMessageType:
-              variant_ = ZenriLix.ContentsErrorCode.ChatNotSupportedMessageType;
+            case (int)ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
+              variant_ = ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ChatTooLongMessage:
-              variant_ = ZenriLix.ContentsErrorCode.ChatTooLongMessage;
+            case (int)ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
+              variant_ = ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ChatNotExistChatGuildID:
-              variant_ = ZenriLix.ContentsErrorCode.ChatNotExistChatGuildID;
+            case (int)ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
+              variant_ = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ChatHackMessage:
-              variant_ = ZenriLix.ContentsErrorCode.ChatHackMessage;
+            case (int)ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
+              variant_ = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AvatarInvalidSlotPos:
-              variant_ = ZenriLix.ContentsErrorCode.AvatarInvalidSlotPos;
+            case (int)ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
+              variant_ = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AvatarInvalidAvatarType:
-              variant_ = ZenriLix.ContentsErrorCode.AvatarInvalidAvatarType;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AvatarInvalidAvatarCGOType:
-              variant_ = ZenriLix.ContentsErrorCode.AvatarInvalidAvatarCGOType;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AvatarInvalidCharJob:
-              variant_ = ZenriLix.ContentsErrorCode.AvatarInvalidCharJob;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ArtifactInvalidArtifactId:
-              variant_ = ZenriLix.ContentsErrorCode.ArtifactInvalidArtifactId;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ArtifactInvalidSlotPos:
-              variant_ = ZenriLix.ContentsErrorCode.ArtifactInvalidSlotPos;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ArtifactInvalidType:
-              variant_ = ZenriLix.ContentsErrorCode.ArtifactInvalidType;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ArtifactNotFound:
-              variant_ = ZenriLix.ContentsErrorCode.ArtifactNotFound;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AttendanceNotInit:
-              variant_ = ZenriLix.ContentsErrorCode.AttendanceNotInit;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AttendanceInvalidMonth:
-              variant_ = ZenriLix.ContentsErrorCode.AttendanceInvalidMonth;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AttendanceNotRegistedMail:
-              variant_ = ZenriLix.ContentsErrorCode.AttendanceNotRegistedMail;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AttendanceInvalidReward:
-              variant_ = ZenriLix.ContentsErrorCode.AttendanceInvalidReward;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionNotExistPage:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionNotExistPage;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_FRIEND:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionNotExistSearchItem:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionNotExistSearchItem;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionMyAuctionExist:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionMyAuctionExist;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionMyAuctionNotExist:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionMyAuctionNotExist;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionNotExistPage_:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionNotExistPage_;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionInvalidBidIndex:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionInvalidBidIndex;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_PROCESSED:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionItemAlreadyRegisteredSale:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionItemAlreadyRegisteredSale;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionItemAlreadyRegisteredGabageQueue:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionItemAlreadyRegisteredGabageQueue;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionItemInvalidIconIndex:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionItemInvalidIconIndex;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionMyLastPageNotRegisterd:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionMyLastPageNotRegisterd;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionRegisterdDifferentAuction:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionRegisterdDifferentAuction;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionAlreadyBidOwnAuction:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionAlreadyBidOwnAuction;
+            case (int)ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
+              variant_ = ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionAlreadyBidAuction:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionAlreadyBidAuction;
+            case (int)ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
+              variant_ = ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionInvalidItemCount:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionInvalidItemCount;
+            case (int)ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS:
+              variant_ = ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionInvalidItemIndex:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionInvalidItemIndex;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionInvalidAvatarIndex:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionInvalidAvatarIndex;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionInvalidEquipmentIndex:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionInvalidEquipmentIndex;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionInvalidArtifactIndex:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionInvalidArtifactIndex;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionInvalidMonsterCardIndex:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionInvalidMonsterCardIndex;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionInvalidCredit:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionInvalidCredit;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
               break;
-            case (int)ZenriLix.ContentsErrorCode.AuctionInvalidRegistrationFee:
-              variant_ = ZenriLix.ContentsErrorCode.AuctionInvalidRegistrationFee;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
               break;
-            case (int)ZenriLix.ContentsErrorCode.FriendPendingPermitted:
-              variant_ = ZenriLix.ContentsErrorCode.FriendPendingPermitted;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.FriendPendingRefused:
-              variant_ = ZenriLix.ContentsErrorCode.FriendPendingRefused;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
               break;
-            case (int)ZenriLix.ContentsErrorCode.FriendCodeIsMe:
-              variant_ = ZenriLix.ContentsErrorCode.FriendCodeIsMe;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
               break;
-            case (int)ZenriLix.ContentsErrorCode.FriendMsgIsMe:
-              variant_ = ZenriLix.ContentsErrorCode.FriendMsgIsMe;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
               break;
-            case (int)ZenriLix.ContentsErrorCode.FriendFacebookIdInEmpty:
-              variant_ = ZenriLix.ContentsErrorCode.FriendFacebookIdInEmpty;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
               break;
-            case (int)ZenriLix.ContentsErrorCode.FriendAlreadyPending:
-              variant_ = ZenriLix.ContentsErrorCode.FriendAlreadyPending;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.FriendAlreadyFriend:
-              variant_ = ZenriLix.ContentsErrorCode.FriendAlreadyFriend;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.FriendOverFriendSize:
-              variant_ = ZenriLix.ContentsErrorCode.FriendOverFriendSize;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
               break;
-            case (int)ZenriLix.ContentsErrorCode.FriendAlreadyPresent:
-              variant_ = ZenriLix.ContentsErrorCode.FriendAlreadyPresent;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
               break;
-            case (int)ZenriLix.ContentsErrorCode.FriendNotExistFriendInfo:
-              variant_ = ZenriLix.ContentsErrorCode.FriendNotExistFriendInfo;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.FriendIsRecvPrsent:
-              variant_ = ZenriLix.ContentsErrorCode.FriendIsRecvPrsent;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
               break;
-            case (int)ZenriLix.ContentsErrorCode.FriendNotExistPendingUser:
-              variant_ = ZenriLix.ContentsErrorCode.FriendNotExistPendingUser;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRegisterInvalidGuildName:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRegisterInvalidGuildName;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRegisterNotExistRequiredReuqestItem:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRegisterNotExistRequiredReuqestItem;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRegisterNotExistRankInvestigateDungeonClearLog:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRegisterNotExistRankInvestigateDungeonClearLog;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRegisterNotEnoughSGoldForBuildCost:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRegisterNotEnoughSGoldForBuildCost;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildLeaveNotExistGuildMember:
-              variant_ = ZenriLix.ContentsErrorCode.GuildLeaveNotExistGuildMember;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildLeaveNotClearGuildResource:
-              variant_ = ZenriLix.ContentsErrorCode.GuildLeaveNotClearGuildResource;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildLeaveNotPermitted:
-              variant_ = ZenriLix.ContentsErrorCode.GuildLeaveNotPermitted;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildLeaveNotOwner:
-              variant_ = ZenriLix.ContentsErrorCode.GuildLeaveNotOwner;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildInfoInvalidGuildId:
-              variant_ = ZenriLix.ContentsErrorCode.GuildInfoInvalidGuildId;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildInfoNotExistGuildMemberAvatar:
-              variant_ = ZenriLix.ContentsErrorCode.GuildInfoNotExistGuildMemberAvatar;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberPromoteNotExistGuildRank:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberPromoteNotExistGuildRank;
+            case (int)ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT:
+              variant_ = ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberPromoteNotEindtGuildInfo:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberPromoteNotEindtGuildInfo;
+            case (int)ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberPromoteOnlyMasterTransferGuildMaster:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberPromoteOnlyMasterTransferGuildMaster;
+            case (int)ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
+              variant_ = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberPromoteYouAreNotGuildMaster:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberPromoteYouAreNotGuildMaster;
+            case (int)ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
+              variant_ = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberPromoteHaveNotRankEditAccessRight:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberPromoteHaveNotRankEditAccessRight;
+            case (int)ZenriLix.ContentsErrorCode.CREATED_CSV_FILE:
+              variant_ = ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberPromoteBeMemberToSubMaster:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberPromoteBeMemberToSubMaster;
+            case (int)ZenriLix.ContentsErrorCode.DELETED_CHARACTER:
+              variant_ = ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberPromoteBeMemberToMaster:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberPromoteBeMemberToMaster;
+            case (int)ZenriLix.ContentsErrorCode.DEPOT_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.DEPOT_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberPromoteBeSubMasterToMember:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberPromoteBeSubMasterToMember;
+            case (int)ZenriLix.ContentsErrorCode.DIFFERENT_FACTION:
+              variant_ = ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberPromoteBeSubMasterToMaster:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberPromoteBeSubMasterToMaster;
+            case (int)ZenriLix.ContentsErrorCode.DO_CREATE_PC:
+              variant_ = ZenriLix.ContentsErrorCode.DO_CREATE_PC;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberPromoteBeMasterToMember:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberPromoteBeMasterToMember;
+            case (int)ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE:
+              variant_ = ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberPromoteBeMasterToSubMaster:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberPromoteBeMasterToSubMaster;
+            case (int)ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD:
+              variant_ = ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberRejectJoinUserInfoEmpty:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberRejectJoinUserInfoEmpty;
+            case (int)ZenriLix.ContentsErrorCode.DONT_HAVE_LAND:
+              variant_ = ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberExpelLogStringTooShort:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberExpelLogStringTooShort;
+            case (int)ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
+              variant_ = ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberExpelNotExistTargetGuildMemberInfo:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberExpelNotExistTargetGuildMemberInfo;
+            case (int)ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME:
+              variant_ = ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberExpelYouAreNotGuildMaster:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberExpelYouAreNotGuildMaster;
+            case (int)ZenriLix.ContentsErrorCode.END_EVENT_TIME:
+              variant_ = ZenriLix.ContentsErrorCode.END_EVENT_TIME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberExpelTargetAreGuildMaster:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberExpelTargetAreGuildMaster;
+            case (int)ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
+              variant_ = ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildMemberExpelLowMasterCantExpelHighOne:
-              variant_ = ZenriLix.ContentsErrorCode.GuildMemberExpelLowMasterCantExpelHighOne;
+            case (int)ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
+              variant_ = ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildJoinInvalidProposalStatus:
-              variant_ = ZenriLix.ContentsErrorCode.GuildJoinInvalidProposalStatus;
+            case (int)ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
+              variant_ = ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildJoinInvalidMemberCount:
-              variant_ = ZenriLix.ContentsErrorCode.GuildJoinInvalidMemberCount;
+            case (int)ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
+              variant_ = ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildJoinUserAlreadyExistProposalQueue:
-              variant_ = ZenriLix.ContentsErrorCode.GuildJoinUserAlreadyExistProposalQueue;
+            case (int)ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
+              variant_ = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildCancelJoinQueueNotExist:
-              variant_ = ZenriLix.ContentsErrorCode.GuildCancelJoinQueueNotExist;
+            case (int)ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
+              variant_ = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildResourceDonateNotExistResourceInfo:
-              variant_ = ZenriLix.ContentsErrorCode.GuildResourceDonateNotExistResourceInfo;
+            case (int)ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
+              variant_ = ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildResourceDonateDontHaveResource:
-              variant_ = ZenriLix.ContentsErrorCode.GuildResourceDonateDontHaveResource;
+            case (int)ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
+              variant_ = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildBuildStructListNotExistTargetGuildId:
-              variant_ = ZenriLix.ContentsErrorCode.GuildBuildStructListNotExistTargetGuildId;
+            case (int)ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
+              variant_ = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRecipeOpenPermitInvalidBuildingType:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRecipeOpenPermitInvalidBuildingType;
+            case (int)ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
+              variant_ = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRecipeOpenPermitInvalidRecipeId:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRecipeOpenPermitInvalidRecipeId;
+            case (int)ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
+              variant_ = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRecipeOpenPermitYouRankHasNoEditAccessRight:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRecipeOpenPermitYouRankHasNoEditAccessRight;
+            case (int)ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
+              variant_ = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildWaitResourceBuildStructExistBuildStructDB:
-              variant_ = ZenriLix.ContentsErrorCode.GuildWaitResourceBuildStructExistBuildStructDB;
+            case (int)ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
+              variant_ = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildWaitResourceBuildStructExceedResourceAndInventory:
-              variant_ = ZenriLix.ContentsErrorCode.GuildWaitResourceBuildStructExceedResourceAndInventory;
+            case (int)ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM:
+              variant_ = ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRequestStructBuildNotExistGuildID:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRequestStructBuildNotExistGuildID;
+            case (int)ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
+              variant_ = ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRequestStructBuildExistBuildStructDBData:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRequestStructBuildExistBuildStructDBData;
+            case (int)ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
+              variant_ = ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRequestStructBuildYouRankHaveNotBuildAccessRight:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRequestStructBuildYouRankHaveNotBuildAccessRight;
+            case (int)ZenriLix.ContentsErrorCode.FOOD_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.FOOD_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRequestStructBuildNotExistCurrentBuildLvInfo:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRequestStructBuildNotExistCurrentBuildLvInfo;
+            case (int)ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRequestStructBuildNotExistNextBuildLvInfo:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRequestStructBuildNotExistNextBuildLvInfo;
+            case (int)ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRequestStructBuildExceedBuildPossibleGuildSize:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRequestStructBuildExceedBuildPossibleGuildSize;
+            case (int)ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRequestStructBuildHaveLessExperince:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRequestStructBuildHaveLessExperince;
+            case (int)ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRequestStructBuildExistAnotherChangeLevelProcess:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRequestStructBuildExistAnotherChangeLevelProcess;
+            case (int)ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST:
+              variant_ = ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRequestStructBuildNotExistExpToInsert:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRequestStructBuildNotExistExpToInsert;
+            case (int)ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC:
+              variant_ = ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRequestStructBuildNotExistResourceCost:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRequestStructBuildNotExistResourceCost;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRequestStructBuildNotEnoughResourceCost:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRequestStructBuildNotEnoughResourceCost;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_CASHDATA:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildRequestStructBuildAlreadyMaximumLv:
-              variant_ = ZenriLix.ContentsErrorCode.GuildRequestStructBuildAlreadyMaximumLv;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildChangeMaxGuildMemberSizeInvalidGuildMemberSize:
-              variant_ = ZenriLix.ContentsErrorCode.GuildChangeMaxGuildMemberSizeInvalidGuildMemberSize;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildChangeMaxGuildMemberSizeExceedApprovedSize:
-              variant_ = ZenriLix.ContentsErrorCode.GuildChangeMaxGuildMemberSizeExceedApprovedSize;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_CHANNEL:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildChangeMaxGuildMemberSizeAlreadyApprovedSameRequest:
-              variant_ = ZenriLix.ContentsErrorCode.GuildChangeMaxGuildMemberSizeAlreadyApprovedSameRequest;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildApprovalChangeMaxMemberSizeAlreadyHaveEqualMaxGuildMemberSize:
-              variant_ = ZenriLix.ContentsErrorCode.GuildApprovalChangeMaxMemberSizeAlreadyHaveEqualMaxGuildMemberSize;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_COST_TYPE:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildCreateNotHeaveRequiredBuilding:
-              variant_ = ZenriLix.ContentsErrorCode.GuildCreateNotHeaveRequiredBuilding;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildCreateInvalidCharInfo:
-              variant_ = ZenriLix.ContentsErrorCode.GuildCreateInvalidCharInfo;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildCreateInvalidSGold:
-              variant_ = ZenriLix.ContentsErrorCode.GuildCreateInvalidSGold;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildCreateAlreadyCreateAnotherGuild:
-              variant_ = ZenriLix.ContentsErrorCode.GuildCreateAlreadyCreateAnotherGuild;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildCreateDuplicateGuildName:
-              variant_ = ZenriLix.ContentsErrorCode.GuildCreateDuplicateGuildName;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildCreateCreateLockFail:
-              variant_ = ZenriLix.ContentsErrorCode.GuildCreateCreateLockFail;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildCreateCreateUnLockFail:
-              variant_ = ZenriLix.ContentsErrorCode.GuildCreateCreateUnLockFail;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildCreateInsufficientLevelRequirements:
-              variant_ = ZenriLix.ContentsErrorCode.GuildCreateInsufficientLevelRequirements;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_EVENT_ID:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildDependingLeaveInsuffcientMinimemberSize:
-              variant_ = ZenriLix.ContentsErrorCode.GuildDependingLeaveInsuffcientMinimemberSize;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildDependingLeaveInsuffcientMinimemberSizeInSession:
-              variant_ = ZenriLix.ContentsErrorCode.GuildDependingLeaveInsuffcientMinimemberSizeInSession;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildTransferInvalidProposalStatus:
-              variant_ = ZenriLix.ContentsErrorCode.GuildTransferInvalidProposalStatus;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildTransferAlreadyExistProposalQueue:
-              variant_ = ZenriLix.ContentsErrorCode.GuildTransferAlreadyExistProposalQueue;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildTransferAlreadyExistProposalQueue_:
-              variant_ = ZenriLix.ContentsErrorCode.GuildTransferAlreadyExistProposalQueue_;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildTransferNotExistProposalQueue:
-              variant_ = ZenriLix.ContentsErrorCode.GuildTransferNotExistProposalQueue;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildTransferNotExistGuilds:
-              variant_ = ZenriLix.ContentsErrorCode.GuildTransferNotExistGuilds;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildTransferInsufficientGuildSGold:
-              variant_ = ZenriLix.ContentsErrorCode.GuildTransferInsufficientGuildSGold;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildInfallRushArrayInvalidCondition:
-              variant_ = ZenriLix.ContentsErrorCode.GuildInfallRushArrayInvalidCondition;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildInfallRushArrayExceedBuildLv:
-              variant_ = ZenriLix.ContentsErrorCode.GuildInfallRushArrayExceedBuildLv;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildInfallRushArrayExceedRedBuildLv:
-              variant_ = ZenriLix.ContentsErrorCode.GuildInfallRushArrayExceedRedBuildLv;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildInfallRushArrayAlreadyExistBuildDBdata:
-              variant_ = ZenriLix.ContentsErrorCode.GuildInfallRushArrayAlreadyExistBuildDBdata;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildInfallRushArrayRushLockFail:
-              variant_ = ZenriLix.ContentsErrorCode.GuildInfallRushArrayRushLockFail;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildInfallRushArrayRushUnLockFail:
-              variant_ = ZenriLix.ContentsErrorCode.GuildInfallRushArrayRushUnLockFail;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildInfallRushArrayAlreadyInOtherProcess:
-              variant_ = ZenriLix.ContentsErrorCode.GuildInfallRushArrayAlreadyInOtherProcess;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildInfallRushArrayInsufficientInventorySlot:
-              variant_ = ZenriLix.ContentsErrorCode.GuildInfallRushArrayInsufficientInventorySlot;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildInfallRushArrayInvalidBuildType:
-              variant_ = ZenriLix.ContentsErrorCode.GuildInfallRushArrayInvalidBuildType;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.GuildInfallRushArrayInvalidBuildLv:
-              variant_ = ZenriLix.ContentsErrorCode.GuildInfallRushArrayInvalidBuildLv;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx01:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx01;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx02:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx02;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx03:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx03;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx04:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx04;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_ITEM_ID:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx05:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx05;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx06:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx06;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx07:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx07;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx08:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx08;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx09:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx09;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_MAIL_ID:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx10:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx10;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx11:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx11;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx12:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx12;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx13:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx13;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_PC_CLASS:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx14:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx14;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx15:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx15;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx16:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx16;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_PCID:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_PCID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx17:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx17;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx18:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx18;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx19:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx19;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx20:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx20;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_SPOT_ID:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx21:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx21;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_STAGE_ID:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx22:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx22;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx23:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx23;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx24:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx24;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx25:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx25;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx26:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx26;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx27:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx27;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx28:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx28;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx29:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx29;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_VISITOR:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_VISITOR;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx30:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx30;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx31:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx31;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx32:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx32;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx33:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx33;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx34:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx34;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx35:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx35;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx36:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx36;
+            case (int)ZenriLix.ContentsErrorCode.INVENTORY_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.INVENTORY_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx37:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx37;
+            case (int)ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
+              variant_ = ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx38:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx38;
+            case (int)ZenriLix.ContentsErrorCode.LAND_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.LAND_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx39:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx39;
+            case (int)ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS:
+              variant_ = ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx40:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx40;
+            case (int)ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
+              variant_ = ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx41:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx41;
+            case (int)ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
+              variant_ = ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx42:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx42;
+            case (int)ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING:
+              variant_ = ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx43:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx43;
+            case (int)ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
+              variant_ = ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx44:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx44;
+            case (int)ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT:
+              variant_ = ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx45:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx45;
+            case (int)ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT:
+              variant_ = ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx46:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx46;
+            case (int)ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE:
+              variant_ = ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx47:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx47;
+            case (int)ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
+              variant_ = ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx48:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx48;
+            case (int)ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
+              variant_ = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx49:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx49;
+            case (int)ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
+              variant_ = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx50:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx50;
+            case (int)ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
+              variant_ = ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx51:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx51;
+            case (int)ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
+              variant_ = ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx52:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx52;
+            case (int)ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
+              variant_ = ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx53:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx53;
+            case (int)ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
+              variant_ = ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx54:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx54;
+            case (int)ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE:
+              variant_ = ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx55:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx55;
+            case (int)ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
+              variant_ = ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx56:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx56;
+            case (int)ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE:
+              variant_ = ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx57:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx57;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx58:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx58;
+            case (int)ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx59:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx59;
+            case (int)ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx60:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx60;
+            case (int)ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx61:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx61;
+            case (int)ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx62:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx62;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx63:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx63;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx64:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx64;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx65:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx65;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx66:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx66;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx67:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx67;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx68:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx68;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx69:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx69;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx70:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx70;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx71:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx71;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx72:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx72;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx73:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx73;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx74:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx74;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx75:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx75;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx76:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx76;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx77:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx77;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx78:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx78;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx79:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx79;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx80:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx80;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx81:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx81;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx82:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx82;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx83:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx83;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx84:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx84;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx85:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx85;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx86:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx86;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx87:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx87;
+            case (int)ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx88:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx88;
+            case (int)ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx89:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx89;
+            case (int)ZenriLix.ContentsErrorCode.NOT_EQUIPITEM:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx90:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx90;
+            case (int)ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx91:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx91;
+            case (int)ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx92:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx92;
+            case (int)ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx93:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx93;
+            case (int)ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx94:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx94;
+            case (int)ZenriLix.ContentsErrorCode.NOT_IN_STAGE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx95:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx95;
+            case (int)ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx96:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx96;
+            case (int)ZenriLix.ContentsErrorCode.NOT_OPENED_SITE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx97:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx97;
+            case (int)ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx98:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx98;
+            case (int)ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx99:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx99;
+            case (int)ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx100:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx100;
+            case (int)ZenriLix.ContentsErrorCode.NPC_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.NPC_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx101:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx101;
+            case (int)ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
+              variant_ = ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx102:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx102;
+            case (int)ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
+              variant_ = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx103:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx103;
+            case (int)ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
+              variant_ = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx104:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx104;
+            case (int)ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
+              variant_ = ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx105:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx105;
+            case (int)ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT:
+              variant_ = ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx106:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx106;
+            case (int)ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
+              variant_ = ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx107:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx107;
+            case (int)ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS:
+              variant_ = ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx108:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx108;
+            case (int)ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
+              variant_ = ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx109:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx109;
+            case (int)ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
+              variant_ = ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx110:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx110;
+            case (int)ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
+              variant_ = ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx111:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx111;
+            case (int)ZenriLix.ContentsErrorCode.RESOURCES_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.RESOURCES_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx112:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx112;
+            case (int)ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
+              variant_ = ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx113:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx113;
+            case (int)ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
+              variant_ = ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx114:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx114;
+            case (int)ZenriLix.ContentsErrorCode.RESTRICTION_USER:
+              variant_ = ZenriLix.ContentsErrorCode.RESTRICTION_USER;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx115:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx115;
+            case (int)ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL:
+              variant_ = ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx116:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx116;
+            case (int)ZenriLix.ContentsErrorCode.SAME_PC:
+              variant_ = ZenriLix.ContentsErrorCode.SAME_PC;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx117:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx117;
+            case (int)ZenriLix.ContentsErrorCode.SAME_USER:
+              variant_ = ZenriLix.ContentsErrorCode.SAME_USER;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx118:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx118;
+            case (int)ZenriLix.ContentsErrorCode.SERVER_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.SERVER_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx119:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx119;
+            case (int)ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
+              variant_ = ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx120:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx120;
+            case (int)ZenriLix.ContentsErrorCode.SITE_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.SITE_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx121:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx121;
+            case (int)ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
+              variant_ = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx122:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx122;
+            case (int)ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
+              variant_ = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx123:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx123;
+            case (int)ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
+              variant_ = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx124:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx124;
+            case (int)ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
+              variant_ = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx125:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx125;
+            case (int)ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx126:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx126;
+            case (int)ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
+              variant_ = ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx127:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx127;
+            case (int)ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL:
+              variant_ = ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx128:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx128;
+            case (int)ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
+              variant_ = ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx129:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx129;
+            case (int)ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
+              variant_ = ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx130:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx130;
+            case (int)ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
+              variant_ = ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx131:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx131;
+            case (int)ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
+              variant_ = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx132:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx132;
+            case (int)ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
+              variant_ = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx133:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx133;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx134:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx134;
+            case (int)ZenriLix.ContentsErrorCode.SYSTEM_FAULT:
+              variant_ = ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx135:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx135;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx136:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx136;
+            case (int)ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
+              variant_ = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx137:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx137;
+            case (int)ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
+              variant_ = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx138:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx138;
+            case (int)ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
+              variant_ = ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx139:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx139;
+            case (int)ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER:
+              variant_ = ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx140:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx140;
+            case (int)ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
+              variant_ = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx141:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx141;
+            case (int)ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx142:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx142;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx143:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx143;
+            case (int)ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
+              variant_ = ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx144:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx144;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx145:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx145;
+            case (int)ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx146:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx146;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx147:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx147;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx148:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx148;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx149:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx149;
+            case (int)ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
+              variant_ = ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx150:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx150;
+            case (int)ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
+              variant_ = ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
               break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx151:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx151;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx152:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx152;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx153:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx153;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx154:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx154;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx155:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx155;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx156:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx156;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx157:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx157;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx158:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx158;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx159:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx159;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx160:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx160;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx161:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx161;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx162:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx162;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx163:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx163;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx164:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx164;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx165:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx165;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx166:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx166;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx167:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx167;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx168:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx168;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx169:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx169;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx170:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx170;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx171:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx171;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx172:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx172;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx173:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx173;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx174:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx174;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx175:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx175;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx176:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx176;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx177:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx177;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx178:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx178;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx179:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx179;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx180:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx180;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx181:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx181;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx182:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx182;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx183:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx183;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx184:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx184;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx185:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx185;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx186:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx186;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx187:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx187;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx188:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx188;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx189:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx189;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx190:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx190;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx191:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx191;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx192:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx192;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx193:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx193;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx194:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx194;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx195:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx195;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx196:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx196;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx197:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx197;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx198:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx198;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx199:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx199;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx200:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx200;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx201:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx201;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx202:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx202;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx203:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx203;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx204:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx204;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx205:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx205;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx206:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx206;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx207:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx207;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx208:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx208;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx209:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx209;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx210:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx210;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx211:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx211;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx212:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx212;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx213:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx213;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx214:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx214;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx215:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx215;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx216:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx216;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx217:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx217;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx218:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx218;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx219:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx219;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx220:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx220;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx221:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx221;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx222:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx222;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx223:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx223;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx224:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx224;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx225:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx225;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx226:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx226;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx227:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx227;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx228:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx228;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx229:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx229;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx230:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx230;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx231:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx231;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx232:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx232;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx233:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx233;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx234:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx234;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx235:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx235;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx236:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx236;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx237:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx237;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx238:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx238;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx239:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx239;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx240:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx240;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx241:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx241;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx242:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx242;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx243:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx243;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx244:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx244;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx245:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx245;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx246:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx246;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx247:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx247;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx248:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx248;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx249:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx249;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx250:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx250;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx251:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx251;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx252:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx252;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx253:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx253;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx254:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx254;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx255:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx255;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx256:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx256;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx257:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx257;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx258:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx258;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx259:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx259;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx260:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx260;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx261:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx261;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx262:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx262;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx263:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx263;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx264:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx264;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx265:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx265;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx266:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx266;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx267:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx267;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx268:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx268;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx269:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx269;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx270:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx270;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx271:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx271;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx272:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx272;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx273:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx273;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx274:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx274;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx275:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx275;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx276:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx276;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx277:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx277;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx278:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx278;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx279:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx279;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx280:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx280;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx281:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx281;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx282:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx282;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx283:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx283;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx284:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx284;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx285:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx285;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx286:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx286;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx287:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx287;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx288:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx288;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx289:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx289;
-              break;
-            case (int)ZenriLix.ContentsErrorCode.ExchangeExchangeIdx290:
-              variant_ = ZenriLix.ContentsErrorCode.ExchangeExchangeIdx290;
+            case (int)ZenriLix.ContentsErrorCode.RUBIT_FULL:
+              variant_ = ZenriLix.ContentsErrorCode.RUBIT_FULL;
               break;
             // Any code not listed throws here, so ErrorCode never holds an unknown value. When a
             // member is added to ContentsErrorCode, it needs its own case, or answers that carry

@@ -44,882 +44,882 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// -1 is the only negative code accepted. Any other negative number falls through
 				// to the default case and throws.
 				case -1:
-					errorCode = ContentsErrorCode.SqlError;
+					errorCode = ContentsErrorCode.UNKNOWN;
 					break;
 				case 0:
-					errorCode = ContentsErrorCode.Failed;
+					errorCode = ContentsErrorCode.SUCCESS;
 					break;
 				// Only 1 means success; 0 is a failure code. A reply whose field 1 is absent keeps
 				// the instance's own ErrorCode, which this method never sets in that case.
 				case 1:
-					errorCode = ContentsErrorCode.Success;
+					errorCode = ContentsErrorCode.INVALID_GAME_SERVER_STATE;
 					break;
 				case 2:
-					errorCode = ContentsErrorCode.NotEnoughAp;
+					errorCode = ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
 					break;
 				case 3:
-					errorCode = ContentsErrorCode.AlreadyOpened;
+					errorCode = ContentsErrorCode.COMMON_INVALID_VALUE;
 					break;
 				case 4:
-					errorCode = ContentsErrorCode.NotInCombat;
+					errorCode = ContentsErrorCode.COMMON_INVALID_COMMAND;
 					break;
 				case 5:
-					errorCode = ContentsErrorCode.NotEnoughWood;
+					errorCode = ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
 					break;
 				case 6:
-					errorCode = ContentsErrorCode.WrongRequest;
+					errorCode = ContentsErrorCode.COMMON_ALREADY_EXISTS;
 					break;
 				case 7:
-					errorCode = ContentsErrorCode.InvalidScehdule;
+					errorCode = ContentsErrorCode.COMMON_MAX_VALUE_OVER;
 					break;
 				case 8:
-					errorCode = ContentsErrorCode.NoItemNeeds;
+					errorCode = ContentsErrorCode.COMMON_INVALID_TABLE_ID;
 					break;
 				case 9:
-					errorCode = ContentsErrorCode.NotEnoughFunds;
+					errorCode = ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
 					break;
 				case 10:
-					errorCode = ContentsErrorCode.InvalidVersion;
+					errorCode = ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
 					break;
 				case 11:
-					errorCode = ContentsErrorCode.InvalidRequest;
+					errorCode = ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
 					break;
 				case 12:
-					errorCode = ContentsErrorCode.InvalidStage;
+					errorCode = ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
 					break;
 				case 13:
-					errorCode = ContentsErrorCode.FailInAmazonItemBuyProcess;
+					errorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
 					break;
 				case 14:
-					errorCode = ContentsErrorCode.AlreadyExistName;
+					errorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
 					break;
 				case 15:
-					errorCode = ContentsErrorCode.WrongCategory;
+					errorCode = ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
 					break;
 				case 16:
-					errorCode = ContentsErrorCode.WrongName;
+					errorCode = ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
 					break;
 				case 17:
-					errorCode = ContentsErrorCode.EmptyMaterial;
+					errorCode = ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
 					break;
 				case 18:
-					errorCode = ContentsErrorCode.WrongNum;
+					errorCode = ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
 					break;
 				case 19:
-					errorCode = ContentsErrorCode.AlreadyExtracted;
+					errorCode = ContentsErrorCode.ALREADY_DELETE_FRIEND;
 					break;
 				case 20:
-					errorCode = ContentsErrorCode.WrongContent;
+					errorCode = ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
 					break;
 				case 21:
-					errorCode = ContentsErrorCode.WrongPeriod;
+					errorCode = ContentsErrorCode.ALREADY_DISPATCHED_NPC;
 					break;
 				case 22:
-					errorCode = ContentsErrorCode.ERROR;
+					errorCode = ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
 					break;
 				case 23:
-					errorCode = ContentsErrorCode.WrongDevice;
+					errorCode = ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
 					break;
 				case 24:
-					errorCode = ContentsErrorCode.InvalidStatus;
+					errorCode = ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
 					break;
 				case 25:
-					errorCode = ContentsErrorCode.MarketMessage;
+					errorCode = ContentsErrorCode.ALREADY_ENTERED_BATTLE;
 					break;
 				case 26:
-					errorCode = ContentsErrorCode.InvalidCallback;
+					errorCode = ContentsErrorCode.ALREADY_FRIEND;
 					break;
 				case 27:
-					errorCode = ContentsErrorCode.AlreadyExistNick;
+					errorCode = ContentsErrorCode.ALREADY_HAVE_GUILD;
 					break;
 				case 28:
-					errorCode = ContentsErrorCode.InvalidFilename;
+					errorCode = ContentsErrorCode.ALREADY_MAX_GRADE;
 					break;
 				case 29:
-					errorCode = ContentsErrorCode.WrongItemId;
+					errorCode = ContentsErrorCode.ALREADY_MAX_LEVEL;
 					break;
 				case 30:
-					errorCode = ContentsErrorCode.VersionIsLower;
+					errorCode = ContentsErrorCode.ALREADY_OPENED_SITE;
 					break;
 				case 31:
-					errorCode = ContentsErrorCode.InCombat;
+					errorCode = ContentsErrorCode.ALREADY_PROCESSED;
 					break;
 				case 32:
-					errorCode = ContentsErrorCode.InvalidParam;
+					errorCode = ContentsErrorCode.ALREADY_READ_MAIL;
 					break;
 				case 33:
-					errorCode = ContentsErrorCode.AlreadyOverlapped;
+					errorCode = ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
 					break;
 				case 34:
-					errorCode = ContentsErrorCode.NotCorrectCode;
+					errorCode = ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
 					break;
 				case 35:
-					errorCode = ContentsErrorCode.AlreadyInit;
+					errorCode = ContentsErrorCode.ALREADY_SUPPORTED;
 					break;
 				case 36:
-					errorCode = ContentsErrorCode.FailedInConfirm;
+					errorCode = ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
 					break;
 				case 37:
-					errorCode = ContentsErrorCode.FailedToInit;
+					errorCode = ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
 					break;
 				case 38:
-					errorCode = ContentsErrorCode.ResponseisNull;
+					errorCode = ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
 					break;
 				case 39:
-					errorCode = ContentsErrorCode.FailedInRefund;
+					errorCode = ContentsErrorCode.BUILDING_NOT_EXISTS;
 					break;
 				case 40:
-					errorCode = ContentsErrorCode.MaximumDataLimit;
+					errorCode = ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
 					break;
 				case 41:
-					errorCode = ContentsErrorCode.IsNotResetable;
+					errorCode = ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
 					break;
 				case 42:
-					errorCode = ContentsErrorCode.AlreadyClosed;
+					errorCode = ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
 					break;
 				case 43:
-					errorCode = ContentsErrorCode.MarketDown;
+					errorCode = ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
 					break;
 				case 44:
-					errorCode = ContentsErrorCode.MaintenanceAhead;
+					errorCode = ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
 					break;
 				case 45:
-					errorCode = ContentsErrorCode.VersionConfict;
+					errorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
 					break;
 				case 46:
-					errorCode = ContentsErrorCode.VersionConfictUnreset;
+					errorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
 					break;
 				case 47:
-					errorCode = ContentsErrorCode.AlreadyInProcess;
+					errorCode = ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
 					break;
 				case 48:
-					errorCode = ContentsErrorCode.InvalidMarket;
+					errorCode = ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
 					break;
 				case 49:
-					errorCode = ContentsErrorCode.ServiceLimit;
+					errorCode = ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
 					break;
 				case 50:
-					errorCode = ContentsErrorCode.UseridLimit;
+					errorCode = ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
 					break;
 				case 51:
-					errorCode = ContentsErrorCode.GetaccountingInfoFailed;
+					errorCode = ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
 					break;
 				case 52:
-					errorCode = ContentsErrorCode.ExceptionOccured;
+					errorCode = ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
 					break;
 				case 53:
-					errorCode = ContentsErrorCode.FailedInConsume;
+					errorCode = ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
 					break;
 				case 54:
-					errorCode = ContentsErrorCode.FailedInPreGift;
+					errorCode = ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
 					break;
 				case 55:
-					errorCode = ContentsErrorCode.FailedInPreGiftConfirm;
+					errorCode = ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
 					break;
 				case 56:
-					errorCode = ContentsErrorCode.AlreadyClosedInPreGift;
+					errorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
 					break;
 				case 57:
-					errorCode = ContentsErrorCode.WasteSize;
+					errorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
 					break;
 				case 58:
-					errorCode = ContentsErrorCode.FailedInPreRefund;
+					errorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
 					break;
 				case 59:
-					errorCode = ContentsErrorCode.FailedInPreRefundConfirm;
+					errorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
 					break;
 				case 60:
-					errorCode = ContentsErrorCode.MarketClosedInPreRefund;
+					errorCode = ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
 					break;
 				case 61:
-					errorCode = ContentsErrorCode.AlreadyClosedInPreRefund;
+					errorCode = ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
 					break;
 				case 62:
-					errorCode = ContentsErrorCode.FailedInPreReserve;
+					errorCode = ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
 					break;
 				case 63:
-					errorCode = ContentsErrorCode.FailedInPreReserveConfirm;
+					errorCode = ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
 					break;
 				case 64:
-					errorCode = ContentsErrorCode.CalculationError;
+					errorCode = ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
 					break;
 				case 65:
-					errorCode = ContentsErrorCode.FailedInAdd;
+					errorCode = ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
 					break;
 				case 66:
-					errorCode = ContentsErrorCode.PolicyLimit;
+					errorCode = ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
 					break;
 				case 67:
-					errorCode = ContentsErrorCode.FailedInPreUpdate;
+					errorCode = ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
 					break;
 				case 68:
-					errorCode = ContentsErrorCode.NotFoundInPrePayment;
+					errorCode = ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
 					break;
 				case 69:
-					errorCode = ContentsErrorCode.CanceledInPrePayment;
+					errorCode = ContentsErrorCode.CANT_USE_SCRIPT;
 					break;
 				case 70:
-					errorCode = ContentsErrorCode.NameIsEmpty;
+					errorCode = ContentsErrorCode.CHATTING_CHANNEL_FULL;
 					break;
 				case 71:
-					errorCode = ContentsErrorCode.CategoryIsEmpty;
+					errorCode = ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
 					break;
 				case 72:
-					errorCode = ContentsErrorCode.TypeIsEmpty;
+					errorCode = ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
 					break;
 				case 73:
-					errorCode = ContentsErrorCode.InstallmentIllegal;
+					errorCode = ContentsErrorCode.CREATED_CSV_FILE;
 					break;
 				case 74:
-					errorCode = ContentsErrorCode.PointIllegal;
+					errorCode = ContentsErrorCode.DELETED_CHARACTER;
 					break;
 				case 75:
-					errorCode = ContentsErrorCode.IsDeveloping;
+					errorCode = ContentsErrorCode.DEPOT_FULL;
 					break;
 				case 76:
-					errorCode = ContentsErrorCode.IsNotConfirmed;
+					errorCode = ContentsErrorCode.DIFFERENT_FACTION;
 					break;
 				case 77:
-					errorCode = ContentsErrorCode.FailedUserCredentialVerifying;
+					errorCode = ContentsErrorCode.DO_CREATE_PC;
 					break;
 				case 78:
-					errorCode = ContentsErrorCode.FailedInGiftConfirm;
+					errorCode = ContentsErrorCode.DO_NOT_CLEAR_STAGE;
 					break;
 				case 79:
-					errorCode = ContentsErrorCode.PortOneAlreadyDone;
+					errorCode = ContentsErrorCode.DONT_HAVE_GUILD;
 					break;
 				case 80:
-					errorCode = ContentsErrorCode.PortOneAlreadyCanceled;
+					errorCode = ContentsErrorCode.DONT_HAVE_LAND;
 					break;
 				case 81:
-					errorCode = ContentsErrorCode.BiddingLimited;
+					errorCode = ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
 					break;
 				case 82:
-					errorCode = ContentsErrorCode.InvalidBiddingAmount;
+					errorCode = ContentsErrorCode.DUPLICATE_GUILD_NAME;
 					break;
 				case 83:
-					errorCode = ContentsErrorCode.IsBidder;
+					errorCode = ContentsErrorCode.END_EVENT_TIME;
 					break;
 				case 84:
-					errorCode = ContentsErrorCode.MarketCash;
+					errorCode = ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
 					break;
 				case 85:
-					errorCode = ContentsErrorCode.MarketGiftPoint;
+					errorCode = ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
 					break;
 				case 86:
-					errorCode = ContentsErrorCode.AlreadyExistNotice;
+					errorCode = ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
 					break;
 				case 87:
-					errorCode = ContentsErrorCode.ApplicationFeeLimitError;
+					errorCode = ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
 					break;
 				case 88:
-					errorCode = ContentsErrorCode.ApplicationFeeMinDurationError;
+					errorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
 					break;
 				case 89:
-					errorCode = ContentsErrorCode.ApplicationFeeDurationLimitError;
+					errorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
 					break;
 				case 90:
-					errorCode = ContentsErrorCode.NotBidder;
+					errorCode = ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
 					break;
 				case 91:
-					errorCode = ContentsErrorCode.IsSeller;
+					errorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
 					break;
 				case 92:
-					errorCode = ContentsErrorCode.IsNotSeller;
+					errorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
 					break;
 				case 93:
-					errorCode = ContentsErrorCode.NotAbleToUse;
+					errorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
 					break;
 				case 94:
-					errorCode = ContentsErrorCode.NotConfirmedRealName;
+					errorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
 					break;
 				case 95:
-					errorCode = ContentsErrorCode.ItsBookmarkAlreadyMadeThumbnail;
+					errorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
 					break;
 				case 96:
-					errorCode = ContentsErrorCode.NotMakeThumbnail;
+					errorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
 					break;
 				case 97:
-					errorCode = ContentsErrorCode.SearchMaterialEmpty;
+					errorCode = ContentsErrorCode.FAIL_VERIFY_CASHITEM;
 					break;
 				case 98:
-					errorCode = ContentsErrorCode.WrongCommand;
+					errorCode = ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
 					break;
 				case 99:
-					errorCode = ContentsErrorCode.NotEnoughBuyCount;
+					errorCode = ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
 					break;
 				case 100:
-					errorCode = ContentsErrorCode.NotEnoughUserId;
+					errorCode = ContentsErrorCode.FOOD_FULL;
 					break;
 				case 101:
-					errorCode = ContentsErrorCode.NotEnoughMemId;
+					errorCode = ContentsErrorCode.FOOD_RESOURCES_FULL;
 					break;
 				case 102:
-					errorCode = ContentsErrorCode.NotEnoughIp;
+					errorCode = ContentsErrorCode.FRIEND_LIST_FULL;
 					break;
 				case 103:
-					errorCode = ContentsErrorCode.NotEnoughHour;
+					errorCode = ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
 					break;
 				case 104:
-					errorCode = ContentsErrorCode.NotEnoughDay;
+					errorCode = ContentsErrorCode.GUILD_MEMBER_IS_FULL;
 					break;
 				case 105:
-					errorCode = ContentsErrorCode.NotEnoughWeek;
+					errorCode = ContentsErrorCode.HAVE_TO_HARVEST;
 					break;
 				case 106:
-					errorCode = ContentsErrorCode.NotEnoughCountLimit;
+					errorCode = ContentsErrorCode.INCLUDE_DEAD_NPC;
 					break;
 				case 107:
-					errorCode = ContentsErrorCode.InvalidFlatRatePromotionTerm;
+					errorCode = ContentsErrorCode.INVALID_BUILDING_LEVEL;
 					break;
 				case 108:
-					errorCode = ContentsErrorCode.AlreadyEnteredFlatRatePromotionTerm;
+					errorCode = ContentsErrorCode.INVALID_CASHDATA;
 					break;
 				case 109:
-					errorCode = ContentsErrorCode.DuplicatedPage;
+					errorCode = ContentsErrorCode.INVALID_CASHITEM_DATA;
 					break;
 				case 110:
-					errorCode = ContentsErrorCode.FailedToEnqueueNotice;
+					errorCode = ContentsErrorCode.INVALID_CASHITEM_ID;
 					break;
 				case 111:
-					errorCode = ContentsErrorCode.NeedMembership;
+					errorCode = ContentsErrorCode.INVALID_CHANNEL;
 					break;
 				case 112:
-					errorCode = ContentsErrorCode.CTK_EXPIRE;
+					errorCode = ContentsErrorCode.INVALID_CLEAR_LEVEL;
 					break;
 				case 113:
-					errorCode = ContentsErrorCode.CTK_USERID;
+					errorCode = ContentsErrorCode.INVALID_COST_TYPE;
 					break;
 				case 114:
-					errorCode = ContentsErrorCode.NotEnoughResource;
+					errorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
 					break;
 				case 115:
-					errorCode = ContentsErrorCode.CTK_PRODUCT_ID;
+					errorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
 					break;
 				case 116:
-					errorCode = ContentsErrorCode.CTK_PRODUCT_PRICE;
+					errorCode = ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
 					break;
 				case 117:
-					errorCode = ContentsErrorCode.CTK_MAKE_DATE;
+					errorCode = ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
 					break;
 				case 118:
-					errorCode = ContentsErrorCode.CTK_SIGBODY_FORMAT;
+					errorCode = ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
 					break;
 				case 119:
-					errorCode = ContentsErrorCode.CTK_VERIFY;
+					errorCode = ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
 					break;
 				case 120:
-					errorCode = ContentsErrorCode.CTK_VERIFICATION_FAILED;
+					errorCode = ContentsErrorCode.INVALID_EQUIP_SLOT;
 					break;
 				case 121:
-					errorCode = ContentsErrorCode.INVALID_BIRTHDAY;
+					errorCode = ContentsErrorCode.INVALID_EVENT_ID;
 					break;
 				case 122:
-					errorCode = ContentsErrorCode.SHUTDOWN_INTIME;
+					errorCode = ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
 					break;
 				case 123:
-					errorCode = ContentsErrorCode.INVALID_BUY_LIMIT;
+					errorCode = ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
 					break;
 				case 124:
-					errorCode = ContentsErrorCode.NEGATIVE_ORDER_ID;
+					errorCode = ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
 					break;
 				case 125:
-					errorCode = ContentsErrorCode.BIRTHDAY_HASH_NULL;
+					errorCode = ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
 					break;
 				case 126:
-					errorCode = ContentsErrorCode.CERTIFY_TYPE_IS_NULL;
+					errorCode = ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
 					break;
 				case 127:
-					errorCode = ContentsErrorCode.INVALID_CERTIFY_TYPE;
+					errorCode = ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
 					break;
 				case 128:
-					errorCode = ContentsErrorCode.NUM_OF_MINUTES_IS_NULL;
+					errorCode = ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
 					break;
 				case 129:
-					errorCode = ContentsErrorCode.PARENT_NICK_IS_NULL;
+					errorCode = ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
 					break;
 				case 130:
-					errorCode = ContentsErrorCode.ALREADY_CANCELED_COMPLETED;
+					errorCode = ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
 					break;
 				case 131:
-					errorCode = ContentsErrorCode.GIFT_USERID_IS_NULL;
+					errorCode = ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
 					break;
 				case 132:
-					errorCode = ContentsErrorCode.PARENT_NICK_DOES_NOT_MATCH;
+					errorCode = ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
 					break;
 				case 133:
-					errorCode = ContentsErrorCode.ALREADY_PURCHASED_THE_COUPON;
+					errorCode = ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
 					break;
 				case 134:
-					errorCode = ContentsErrorCode.GIFT_COUPON_ONLY;
+					errorCode = ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
 					break;
 				case 135:
-					errorCode = ContentsErrorCode.NOT_GIFTABLE;
+					errorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
 					break;
 				case 136:
-					errorCode = ContentsErrorCode.ALREADY_USED;
+					errorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
 					break;
 				case 137:
-					errorCode = ContentsErrorCode.SCHEDULER_OWNER;
+					errorCode = ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
 					break;
 				case 138:
-					errorCode = ContentsErrorCode.MASTER_SERVER;
+					errorCode = ContentsErrorCode.INVALID_ITEM_AMOUNT;
 					break;
 				case 139:
-					errorCode = ContentsErrorCode.SCHEDULER_EVENT_NOT_FOUND;
+					errorCode = ContentsErrorCode.INVALID_ITEM_STAT_DATA;
 					break;
 				case 140:
-					errorCode = ContentsErrorCode.INVALID_READ_PACKET;
+					errorCode = ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
 					break;
 				case 141:
-					errorCode = ContentsErrorCode.MISSING_FROM_SCHEDULER;
+					errorCode = ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
 					break;
 				case 142:
-					errorCode = ContentsErrorCode.GIFT_USER_BIRTHDAY_HASH_NULL;
+					errorCode = ContentsErrorCode.INVALID_ITEM_LEVEL;
 					break;
 				case 143:
-					errorCode = ContentsErrorCode.INVALID_SCHEDULER_EVENT_ID;
+					errorCode = ContentsErrorCode.INVALID_ITEM_ID;
 					break;
 				case 144:
-					errorCode = ContentsErrorCode.INVALID_CHARGE_GLOBAL;
+					errorCode = ContentsErrorCode.INVALID_INVASION_ATTACKER;
 					break;
 				case 145:
-					errorCode = ContentsErrorCode.INVALID_DURATION_COUPON;
+					errorCode = ContentsErrorCode.INVALID_INVASION_LAND_STATE;
 					break;
 				case 146:
-					errorCode = ContentsErrorCode.INVALID_QUANTITY_COUPON;
+					errorCode = ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
 					break;
 				case 147:
-					errorCode = ContentsErrorCode.INVALID_AMOUNT_COUPON;
+					errorCode = ContentsErrorCode.INVALID_LAND_INDEX;
 					break;
 				case 148:
-					errorCode = ContentsErrorCode.INVALID_COUPON_CHARGE;
+					errorCode = ContentsErrorCode.INVALID_MAIL_ID;
 					break;
 				case 149:
-					errorCode = ContentsErrorCode.COUPON_NOT_FOUND;
+					errorCode = ContentsErrorCode.INVALID_MAIL_LENGTH;
 					break;
 				case 150:
-					errorCode = ContentsErrorCode.CANCEL_COUPON_FAIL;
+					errorCode = ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
 					break;
 				case 151:
-					errorCode = ContentsErrorCode.ALREADY_CANCELED_COUPON;
+					errorCode = ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
 					break;
 				case 152:
-					errorCode = ContentsErrorCode.GIFT_USER_COOKIE_IS_NULL;
+					errorCode = ContentsErrorCode.INVALID_PC_CLASS;
 					break;
 				case 153:
-					errorCode = ContentsErrorCode.COUPON_TYPE_IS_INVALID;
+					errorCode = ContentsErrorCode.INVALID_PC_NAME_LENGTH;
 					break;
 				case 154:
-					errorCode = ContentsErrorCode.QUOTA_FAIL;
+					errorCode = ContentsErrorCode.INVALID_PC_NAME_FORMAT;
 					break;
 				case 155:
-					errorCode = ContentsErrorCode.ALREADY_SHUTDOWN;
+					errorCode = ContentsErrorCode.INVALID_PCID;
 					break;
 				case 156:
-					errorCode = ContentsErrorCode.INVALID_BIRTHDAY_E;
+					errorCode = ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
 					break;
 				case 157:
-					errorCode = ContentsErrorCode.SHUTDOWNTIMELIMIT_25PM;
+					errorCode = ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
 					break;
 				case 158:
-					errorCode = ContentsErrorCode.INVALID_ORDER_STATUS;
+					errorCode = ContentsErrorCode.INVALID_SPAWN_DATA;
 					break;
 				case 159:
-					errorCode = ContentsErrorCode.NOT_APPLICABLE_GAME;
+					errorCode = ContentsErrorCode.INVALID_SPOT_ID;
 					break;
 				case 160:
-					errorCode = ContentsErrorCode.INVALID_COUPON_CODE;
+					errorCode = ContentsErrorCode.INVALID_STAGE_ID;
 					break;
 				case 161:
-					errorCode = ContentsErrorCode.DUPLICATED_COUPON_CODE;
+					errorCode = ContentsErrorCode.INVALID_STAGE_REWARD;
 					break;
 				case 162:
-					errorCode = ContentsErrorCode.MODIF_QUOP_FAIL;
+					errorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
 					break;
 				case 163:
-					errorCode = ContentsErrorCode.INCOMPILE_SQL;
+					errorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
 					break;
 				case 164:
-					errorCode = ContentsErrorCode.MAKE_QUERY_FAILED;
+					errorCode = ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
 					break;
 				case 165:
-					errorCode = ContentsErrorCode.NOMORE_PURCHASE;
+					errorCode = ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
 					break;
 				case 166:
-					errorCode = ContentsErrorCode.INS_SCDL_FAIL;
+					errorCode = ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
 					break;
 				case 167:
-					errorCode = ContentsErrorCode.INCOMPILE_MSG;
+					errorCode = ContentsErrorCode.INVALID_TUTORIAL_ID;
 					break;
 				case 168:
-					errorCode = ContentsErrorCode.INVALID_STTL_TYPE;
+					errorCode = ContentsErrorCode.INVALID_VISITOR;
 					break;
 				case 169:
-					errorCode = ContentsErrorCode.INCOMPILE_PUB;
+					errorCode = ContentsErrorCode.INVALID_GIFT_COOL_TIME;
 					break;
 				case 170:
-					errorCode = ContentsErrorCode.INVALID_PUB_AMOUNT;
+					errorCode = ContentsErrorCode.INVALID_EXTEND_SIZE;
 					break;
 				case 171:
-					errorCode = ContentsErrorCode.INVALIE_EVENT_TYPE;
+					errorCode = ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
 					break;
 				case 172:
-					errorCode = ContentsErrorCode.INVALID_USER;
+					errorCode = ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
 					break;
 				case 173:
-					errorCode = ContentsErrorCode.INVALID_GIFT_USER;
+					errorCode = ContentsErrorCode.INVALID_TOWN_LEVEL;
 					break;
 				case 174:
-					errorCode = ContentsErrorCode.FAILED_IN_VALIDATION;
+					errorCode = ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
 					break;
 				case 175:
-					errorCode = ContentsErrorCode.FAILED_IN_ADD_OF_COOKIE;
+					errorCode = ContentsErrorCode.INVENTORY_FULL;
 					break;
 				case 176:
-					errorCode = ContentsErrorCode.SHOP_SYSTEM_ERR;
+					errorCode = ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
 					break;
 				case 177:
-					errorCode = ContentsErrorCode.INVALID_QUANTITY;
+					errorCode = ContentsErrorCode.LAND_FULL;
 					break;
 				case 178:
-					errorCode = ContentsErrorCode.INVALID_CLIENT_TYPE;
+					errorCode = ContentsErrorCode.LAND_NOT_EXISTS;
 					break;
 				case 179:
-					errorCode = ContentsErrorCode.ALREADY_REQUESTED;
+					errorCode = ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
 					break;
 				case 180:
-					errorCode = ContentsErrorCode.NOT_ENOUGH_QUANTITY;
+					errorCode = ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
 					break;
 				case 181:
-					errorCode = ContentsErrorCode.ALREADY_ALLOC_TICKET;
+					errorCode = ContentsErrorCode.MANAGEMENT_WORKING;
 					break;
 				case 182:
-					errorCode = ContentsErrorCode.INVALID_PAYMENT_EVENT;
+					errorCode = ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
 					break;
 				case 183:
-					errorCode = ContentsErrorCode.INCOMPLETE_ALLOC_QUERY;
+					errorCode = ContentsErrorCode.MAX_FRIENDSHIP_POINT;
 					break;
 				case 184:
-					errorCode = ContentsErrorCode.UNSYNC_TIME;
+					errorCode = ContentsErrorCode.MAX_GOLEM_COUNT;
 					break;
 				case 185:
-					errorCode = ContentsErrorCode.INVALID_QUANTITY_OG;
+					errorCode = ContentsErrorCode.NETWORK_STATE_UNSTABLE;
 					break;
 				case 186:
-					errorCode = ContentsErrorCode.INVALID_DAY;
+					errorCode = ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
 					break;
 				case 187:
-					errorCode = ContentsErrorCode.NOT_ENOUGH_IP;
+					errorCode = ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
 					break;
 				case 188:
-					errorCode = ContentsErrorCode.STRESS_TEST;
+					errorCode = ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
 					break;
 				case 189:
-					errorCode = ContentsErrorCode.ENDED_EVENT;
+					errorCode = ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
 					break;
 				case 190:
-					errorCode = ContentsErrorCode.INVALID_PAYMENT;
+					errorCode = ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
 					break;
 				case 191:
-					errorCode = ContentsErrorCode.USER_IS_NOT_FOR_NEW;
+					errorCode = ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
 					break;
 				case 192:
-					errorCode = ContentsErrorCode.INVALID_SNDR_TYPE;
+					errorCode = ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
 					break;
 				case 193:
-					errorCode = ContentsErrorCode.INVALID_SNDR;
+					errorCode = ContentsErrorCode.NO_LAND_SUPPORTABLE;
 					break;
 				case 194:
-					errorCode = ContentsErrorCode.ALREADY_EXIST_USER;
+					errorCode = ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
 					break;
 				case 195:
-					errorCode = ContentsErrorCode.NOT_ENOUGH_ID;
+					errorCode = ContentsErrorCode.NONE_LAND_DATATABLE;
 					break;
 				case 196:
-					errorCode = ContentsErrorCode.INCOMPILE_UPDATE;
+					errorCode = ContentsErrorCode.NOT_ACQUIRED_CLASS;
 					break;
 				case 197:
-					errorCode = ContentsErrorCode.SHUTDOWNCHECK_FAILED;
+					errorCode = ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
 					break;
 				case 198:
-					errorCode = ContentsErrorCode.NOT_CERTIFIED_USER;
+					errorCode = ContentsErrorCode.NOT_COMPLETE_QUEST;
 					break;
 				case 199:
-					errorCode = ContentsErrorCode.NOTILLEGALRECEIVER;
+					errorCode = ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
 					break;
 				case 200:
-					errorCode = ContentsErrorCode.NOTILLEGALSENDER;
+					errorCode = ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
 					break;
 				case 201:
-					errorCode = ContentsErrorCode.NOTSUPPORTRENTALITEM;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
 					break;
 				case 202:
-					errorCode = ContentsErrorCode.NOTSUPPORTGIFTRENTALITEM;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_AP;
 					break;
 				case 203:
-					errorCode = ContentsErrorCode.COUPON_EXPIRED;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_BOOK;
 					break;
 				case 204:
-					errorCode = ContentsErrorCode.COUPON_INVALID_USER;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_ESSENCE;
 					break;
 				case 205:
-					errorCode = ContentsErrorCode.COUPON_QUANTITY_0;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
 					break;
 				case 206:
-					errorCode = ContentsErrorCode.COUPON_INVALIDOWNERID;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_FOOD;
 					break;
 				case 207:
-					errorCode = ContentsErrorCode.COUPON_NOTSUPPORT_DISCOUNT;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
 					break;
 				case 208:
-					errorCode = ContentsErrorCode.COUPON_PRODUCTCODE_IS_NULL;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
 					break;
 				case 209:
-					errorCode = ContentsErrorCode.COUPON_INVALID_ID;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_ITEM;
 					break;
 				case 210:
-					errorCode = ContentsErrorCode.COUPON_ALREADY_USED;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
 					break;
 				case 211:
-					errorCode = ContentsErrorCode.COUPON_REDEEM_FAIL;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
 					break;
 				case 212:
-					errorCode = ContentsErrorCode.COUPON_CANCEL_REDEEM_FAIL;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_PP;
 					break;
 				case 213:
-					errorCode = ContentsErrorCode.COUPON_INSUFFICIENT_CURRENCY;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
 					break;
 				case 214:
-					errorCode = ContentsErrorCode.COUPON_INVALID_AMOUNT;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_RESOURCES;
 					break;
 				case 215:
-					errorCode = ContentsErrorCode.INVALID_USE_PLACE;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT;
 					break;
 				case 216:
-					errorCode = ContentsErrorCode.INVALID_RECEIPT;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
 					break;
 				case 217:
-					errorCode = ContentsErrorCode.EMPTY_PAGENUM;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
 					break;
 				case 218:
-					errorCode = ContentsErrorCode.NOTVALID_CATEGORY;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
 					break;
 				case 219:
-					errorCode = ContentsErrorCode.NOTVALID_PAGENUM;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
 					break;
 				case 220:
-					errorCode = ContentsErrorCode.REDEFT_INSERT;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
 					break;
 				case 221:
-					errorCode = ContentsErrorCode.BUY_LIMIT_OVER;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
 					break;
 				case 222:
-					errorCode = ContentsErrorCode.PROMOTION_NOT_FOUND;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
 					break;
 				case 223:
-					errorCode = ContentsErrorCode.PROMOTION_INVALID_DATE;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
 					break;
 				case 224:
-					errorCode = ContentsErrorCode.PROMOTION_INSERT_FAIL;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
 					break;
 				case 225:
-					errorCode = ContentsErrorCode.PROMOTION_DELETE_FAIL;
+					errorCode = ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
 					break;
 				case 226:
-					errorCode = ContentsErrorCode.PROMOTION_ALREADY_EXIST;
+					errorCode = ContentsErrorCode.NOT_EQUAL_APPID;
 					break;
 				case 227:
-					errorCode = ContentsErrorCode.PROMOTION_CATEGORY_IS_NULL;
+					errorCode = ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
 					break;
 				case 228:
-					errorCode = ContentsErrorCode.PROMOTION_BUYCOUNT_IZ_NULL;
+					errorCode = ContentsErrorCode.NOT_EQUIPITEM;
 					break;
 				case 229:
-					errorCode = ContentsErrorCode.INVALID_COUPON_RECEIPT;
+					errorCode = ContentsErrorCode.NOT_EXIST_ARMORY;
 					break;
 				case 230:
-					errorCode = ContentsErrorCode.INVALID_COUPON_QUANTITY;
+					errorCode = ContentsErrorCode.NOT_EXIST_NEW_MAIL;
 					break;
 				case 231:
-					errorCode = ContentsErrorCode.NOT_SIGN_SAME_USER;
+					errorCode = ContentsErrorCode.NOT_EXIST_QUEST;
 					break;
 				case 232:
-					errorCode = ContentsErrorCode.COUPON_NOT_EXIST;
+					errorCode = ContentsErrorCode.NOT_HAVE_EVENT_ID;
 					break;
 				case 233:
-					errorCode = ContentsErrorCode.COUPON_BARCODE_DELETE_FAIL;
+					errorCode = ContentsErrorCode.NOT_IN_STAGE;
 					break;
 				case 234:
-					errorCode = ContentsErrorCode.COUPON_BARCODE_CANCEL_FAIL;
+					errorCode = ContentsErrorCode.NOT_INVASION_OPEN_TIME;
 					break;
 				case 235:
-					errorCode = ContentsErrorCode.COUPON_REFUND_EXIST;
+					errorCode = ContentsErrorCode.NOT_OPENED_SITE;
 					break;
 				case 236:
-					errorCode = ContentsErrorCode.COUPON_NOT_SPECIFIED_USER;
+					errorCode = ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
 					break;
 				case 237:
-					errorCode = ContentsErrorCode.COUPON_RELEASE_FAIL;
+					errorCode = ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
 					break;
 				case 238:
-					errorCode = ContentsErrorCode.COUPON_LOCK_FAIL;
+					errorCode = ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
 					break;
 				case 239:
-					errorCode = ContentsErrorCode.COUPON_RECEIPT_EXIST;
+					errorCode = ContentsErrorCode.NPC_FULL;
 					break;
 				case 240:
-					errorCode = ContentsErrorCode.COUPON_PURCHASE_FAIL;
+					errorCode = ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
 					break;
 				case 241:
-					errorCode = ContentsErrorCode.COUPON_PUBLISH_FAIL;
+					errorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
 					break;
 				case 242:
-					errorCode = ContentsErrorCode.COUPON_ALREADY_CANCED;
+					errorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
 					break;
 				case 243:
-					errorCode = ContentsErrorCode.COUPON_INVALID_PRICE;
+					errorCode = ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
 					break;
 				case 244:
-					errorCode = ContentsErrorCode.COUPON_OVER_AMOUNT_PROMOTION_LIMIT;
+					errorCode = ContentsErrorCode.OVER_MAX_RESET_COUNT;
 					break;
 				case 245:
-					errorCode = ContentsErrorCode.SAME_RETURN_RECEIPT;
+					errorCode = ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
 					break;
 				case 246:
-					errorCode = ContentsErrorCode.COUPON_NO_POSSESSION;
+					errorCode = ContentsErrorCode.PC_ALREADY_EXISTS;
 					break;
 				case 247:
-					errorCode = ContentsErrorCode.INVALID_CARD_NO;
+					errorCode = ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
 					break;
 				case 248:
-					errorCode = ContentsErrorCode.NOTMOBILE_LOGIN;
+					errorCode = ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
 					break;
 				case 249:
-					errorCode = ContentsErrorCode.COUPON_NO_DISCOUNT;
+					errorCode = ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
 					break;
 				case 250:
-					errorCode = ContentsErrorCode.COUPON_TAKE_FAIL;
+					errorCode = ContentsErrorCode.RESOURCES_FULL;
 					break;
 				case 251:
-					errorCode = ContentsErrorCode.INVALID_PIN;
+					errorCode = ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
 					break;
 				case 252:
-					errorCode = ContentsErrorCode.NOT_BE_PLUSED;
+					errorCode = ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
 					break;
 				case 253:
-					errorCode = ContentsErrorCode.PLUS_QUANTITY_MINUS;
+					errorCode = ContentsErrorCode.RESTRICTION_USER;
 					break;
 				case 254:
-					errorCode = ContentsErrorCode.PLUS_QUANTITY_OVERFLOW;
+					errorCode = ContentsErrorCode.SAME_CHATTING_CHANNEL;
 					break;
 				case 255:
-					errorCode = ContentsErrorCode.ALREADY_OPENED_MOBILECASH;
+					errorCode = ContentsErrorCode.SAME_PC;
 					break;
 				case 256:
-					errorCode = ContentsErrorCode.MOBILECASH_NOT_OPENED;
+					errorCode = ContentsErrorCode.SAME_USER;
 					break;
 				case 257:
-					errorCode = ContentsErrorCode.ALREADY_USED_MOBILECASH_PIN;
+					errorCode = ContentsErrorCode.SERVER_FULL;
 					break;
 				case 258:
-					errorCode = ContentsErrorCode.EXPIRED_MOBILECASH_PIN;
+					errorCode = ContentsErrorCode.SHAREABLE_TIME_OVER;
 					break;
 				case 259:
-					errorCode = ContentsErrorCode.USAGE_DENIED;
+					errorCode = ContentsErrorCode.SITE_FULL;
 					break;
 				case 260:
-					errorCode = ContentsErrorCode.ALREADY_USED_PIN;
+					errorCode = ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
 					break;
 				case 261:
-					errorCode = ContentsErrorCode.ALlREADY_STARTED_MOBILECASH;
+					errorCode = ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
 					break;
 				case 262:
-					errorCode = ContentsErrorCode.MOBILECASH_TIMEOUT;
+					errorCode = ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
 					break;
 				case 263:
-					errorCode = ContentsErrorCode.MOBILECASH_SMS_ERROR;
+					errorCode = ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
 					break;
 				case 264:
-					errorCode = ContentsErrorCode.OG_TIMEOUT;
+					errorCode = ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
 					break;
 				case 265:
-					errorCode = ContentsErrorCode.OG_CYCLEPERIOD_INVALID;
+					errorCode = ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
 					break;
 				case 266:
-					errorCode = ContentsErrorCode.OG_EXPIRED_DATE;
+					errorCode = ContentsErrorCode.TOO_MANY_SEND_MAIL;
 					break;
 				case 267:
-					errorCode = ContentsErrorCode.OG_LOSS_CALC_DELIVERY;
+					errorCode = ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
 					break;
 				case 268:
-					errorCode = ContentsErrorCode.OG_ALREADY_DELIVERED;
+					errorCode = ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
 					break;
 				case 269:
-					errorCode = ContentsErrorCode.OG_INVALID_FIRST_DELIVERY_DATE;
+					errorCode = ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
 					break;
 				case 270:
-					errorCode = ContentsErrorCode.OG_NOT_ALREADY_DELIVERED;
+					errorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
 					break;
 				case 271:
-					errorCode = ContentsErrorCode.OG_EXPIRED;
+					errorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
 					break;
 				case 272:
-					errorCode = ContentsErrorCode.OG_QUANTITY_ERROR;
+					errorCode = ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
 					break;
 				case 273:
-					errorCode = ContentsErrorCode.NOT_ENOUGH_IP_RANGE;
+					errorCode = ContentsErrorCode.SYSTEM_FAULT;
 					break;
 				case 274:
-					errorCode = ContentsErrorCode.DISCOUNT_RECEIPT_EXIST;
+					errorCode = ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
 					break;
 				case 275:
-					errorCode = ContentsErrorCode.INVALID_DISCOUNT_AMOUNT;
+					errorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
 					break;
 				case 276:
-					errorCode = ContentsErrorCode.AMOUNT_PRICE_NOT_MATCH;
+					errorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
 					break;
 				case 277:
-					errorCode = ContentsErrorCode.DISCOUNT_COUPON_ALREADY_USED;
+					errorCode = ContentsErrorCode.UNUSUAL_PLAY;
 					break;
 				case 278:
-					errorCode = ContentsErrorCode.FAILED_IN_RECEIPT_LOGGING;
+					errorCode = ContentsErrorCode.VERIFY_DAMAGE_OVER;
 					break;
 				case 279:
-					errorCode = ContentsErrorCode.MAX_COMPLETE_BUY;
+					errorCode = ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
 					break;
 				case 280:
-					errorCode = ContentsErrorCode.FULL_COUPON_LIST;
+					errorCode = ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
 					break;
 				case 281:
-					errorCode = ContentsErrorCode.CANCELING_ONCE_MORE;
+					errorCode = ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
 					break;
 				case 282:
-					errorCode = ContentsErrorCode.CANCEL_ERROR_ONCE_MORE;
+					errorCode = ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
 					break;
 				case 283:
-					errorCode = ContentsErrorCode.USER_NOT_EXIST;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
 					break;
 				case 284:
-					errorCode = ContentsErrorCode.CONFIRM_POINT_SUCCESS;
+					errorCode = ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
 					break;
 				case 285:
-					errorCode = ContentsErrorCode.CONFIRM_POINT_FAIL;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
 					break;
 				case 286:
-					errorCode = ContentsErrorCode.EXPIRED_RECEIPT;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
 					break;
 				case 287:
-					errorCode = ContentsErrorCode.ALREADY_RESERVED_PURCHASE_FAIL;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
 					break;
 				case 288:
-					errorCode = ContentsErrorCode.RESERVE_FAIL_ON_PUBLISH_PERIOD;
+					errorCode = ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
 					break;
 				case 289:
-					errorCode = ContentsErrorCode.INVALID_CHARGE_COUPON_CODE;
+					errorCode = ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
 					break;
 				case 290:
-					errorCode = ContentsErrorCode.ALREADY_EXPIRED_PURCHASE_FAIL;
+					errorCode = ContentsErrorCode.RUBIT_FULL;
 					break;
 				default:
 					// An unknown code is reported through protobuf-net's enum exception rather

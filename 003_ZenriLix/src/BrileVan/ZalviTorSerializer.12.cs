@@ -138,28 +138,28 @@ namespace ZenriLix.Packet.ZalviTor {
                         // write side, or older readers will reject it.
                         switch (stagePlayTypeValue) {
                             case 0:
-                                _StagePlayType = global::ZenriLix.StagePlayType.Basic;
+                                _StagePlayType = global::ZenriLix.StagePlayType.NORMAL;
                                 break;
                             case 1:
-                                _StagePlayType = global::ZenriLix.StagePlayType.Challenge;
+                                _StagePlayType = global::ZenriLix.StagePlayType.INVASION_SPOT;
                                 break;
                             case 2:
-                                _StagePlayType = global::ZenriLix.StagePlayType.Invasion;
+                                _StagePlayType = global::ZenriLix.StagePlayType.INVASION_REVENGE;
                                 break;
                             case 3:
-                                _StagePlayType = global::ZenriLix.StagePlayType.Land;
+                                _StagePlayType = global::ZenriLix.StagePlayType.INVASION_SPOT_SHARE;
                                 break;
                             case 4:
-                                _StagePlayType = global::ZenriLix.StagePlayType.Weekly;
+                                _StagePlayType = global::ZenriLix.StagePlayType.LAND_EVENT;
                                 break;
                             case 5:
-                                _StagePlayType = global::ZenriLix.StagePlayType.Dungeon;
+                                _StagePlayType = global::ZenriLix.StagePlayType.LAND_EVENT_SHARE;
                                 break;
                             case 6:
-                                _StagePlayType = global::ZenriLix.StagePlayType.OpenWorld;
+                                _StagePlayType = global::ZenriLix.StagePlayType.EVENT;
                                 break;
                             case 7:
-                                _StagePlayType = global::ZenriLix.StagePlayType.Event;
+                                _StagePlayType = global::ZenriLix.StagePlayType.ABYSSAL_TOWER;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::ZenriLix.StagePlayType), stagePlayTypeValue);

@@ -21,7 +21,7 @@ namespace ZenriLix.Packet.ZalviTor
                 TypeModel.ThrowUnexpectedSubtype(typeof(GCVerifyBattleFinishAnsPacket), value.GetType());
             }
             ContentsErrorCode errorCode = value.ErrorCode;
-            if (errorCode != ContentsErrorCode.None)
+            if (errorCode != ContentsErrorCode.SUCCESS)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 int code = (int)errorCode;

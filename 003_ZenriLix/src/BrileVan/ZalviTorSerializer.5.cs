@@ -19,16 +19,16 @@ namespace ZenriLix.Packet.ZalviTor
             ZenriLix.StorageType Dest = obj.Dest;
             // StBag is the default and is left off the wire, so a reader that finds no field 1
             // keeps Dest at StBag.
-            if (Dest != ZenriLix.StorageType.StBag)
+            if (Dest != ZenriLix.StorageType.INVENTORY)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ZenriLix.StorageType storageType = Dest;
                 // Storage kinds map to fixed wire numbers, StBag to 0 and StStorageBag to 1; any
                 // other enum value throws, so a new StorageType member needs a case here and in
                 // Read.
-                if (storageType != ZenriLix.StorageType.StBag)
+                if (storageType != ZenriLix.StorageType.INVENTORY)
                 {
-                    if (storageType != ZenriLix.StorageType.StStorageBag)
+                    if (storageType != ZenriLix.StorageType.STORAGE)
                     {
                         ProtoWriter.ThrowEnumException(dest, storageType);
                     }
@@ -79,7 +79,7 @@ namespace ZenriLix.Packet.ZalviTor
                             num = source.ReadInt32();
                             if (num == 0)
                             {
-                                Dest = ZenriLix.StorageType.StBag;
+                                Dest = ZenriLix.StorageType.INVENTORY;
                             }
                             else
                             {
@@ -89,7 +89,7 @@ namespace ZenriLix.Packet.ZalviTor
                                 {
                                     source.ThrowEnumException(typeof(ZenriLix.StorageType), num);
                                 }
-                                Dest = ZenriLix.StorageType.StStorageBag;
+                                Dest = ZenriLix.StorageType.STORAGE;
                             }
                         }
                         obj.Dest = Dest;

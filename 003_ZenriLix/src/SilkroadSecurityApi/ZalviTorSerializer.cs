@@ -20,7 +20,7 @@ namespace ZenriLix.Packet.ZalviTor
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GCReceiveRewardAnsPacket), packet.GetType());
 			}
 			ContentsErrorCode errorCode = packet.ErrorCode;
-			if (errorCode != ContentsErrorCode.Success)
+			if (errorCode != ContentsErrorCode.SUCCESS)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				int errorValue = (int)errorCode;
@@ -42,28 +42,28 @@ namespace ZenriLix.Packet.ZalviTor
 				global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 			}
 			QuestType type = packet.Type;
-			if (type != QuestType.Start)
+			if (type != QuestType.DAILY)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				QuestType questType = type;
 				// Start can't reach here because of the outer check; each stage writes its own
 				// number and returns, and any other value throws.
-				if (questType == QuestType.Start)
+				if (questType == QuestType.DAILY)
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 					return;
 				}
-				if (questType == QuestType.End)
+				if (questType == QuestType.NPC)
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					return;
 				}
-				if (questType == QuestType.Restart)
+				if (questType == QuestType.ACHIEVEMENT)
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					return;
 				}
-				if (questType == QuestType.Giveup)
+				if (questType == QuestType.STORY)
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					return;

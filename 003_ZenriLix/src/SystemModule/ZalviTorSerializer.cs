@@ -99,7 +99,7 @@ namespace ZenriLix.Packet.ZalviTor
          QuestObjectiveType objectiveType = obj.ObjectiveType;
          // otNone, like false and 0 elsewhere in this method, is the default and is left out. A
          // reader that finds the field absent keeps its own default.
-         if (objectiveType != QuestObjectiveType.otNone)
+         if (objectiveType != QuestObjectiveType.STAGE_CLEAR_COUNT)
          {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             QuestObjectiveType objective = objectiveType;
@@ -109,268 +109,268 @@ namespace ZenriLix.Packet.ZalviTor
             // or it reaches the default branch.
             switch (objective)
             {
-            case QuestObjectiveType.otNone:
+            case QuestObjectiveType.STAGE_CLEAR_COUNT:
                ProtoWriter.WriteInt32(0, dest);
                break;
-            case QuestObjectiveType.otMainActorLevel:
+            case QuestObjectiveType.GET_FOOD:
                ProtoWriter.WriteInt32(1, dest);
                break;
-            case QuestObjectiveType.otMainActorOccupation:
+            case QuestObjectiveType.GET_RESOURCE:
                ProtoWriter.WriteInt32(2, dest);
                break;
-            case QuestObjectiveType.otMainActorRace:
+            case QuestObjectiveType.NPC_SEARCH:
                ProtoWriter.WriteInt32(3, dest);
                break;
-            case QuestObjectiveType.otMainActorSex:
+            case QuestObjectiveType.DAILY_CLEAR:
                ProtoWriter.WriteInt32(4, dest);
                break;
-            case QuestObjectiveType.otHe:
+            case QuestObjectiveType.NPC_QUEST_CLEAR:
                ProtoWriter.WriteInt32(5, dest);
                break;
-            case QuestObjectiveType.otItemQty:
+            case QuestObjectiveType.STAGE_CLEAR_COUNT_BY_LEVEL:
                ProtoWriter.WriteInt32(6, dest);
                break;
-            case QuestObjectiveType.otGoldEnough:
+            case QuestObjectiveType.ITEM_POWERUP_COUNT:
                ProtoWriter.WriteInt32(7, dest);
                break;
-            case QuestObjectiveType.otSkillLevel:
+            case QuestObjectiveType.USE_CUBE_COUNT:
                ProtoWriter.WriteInt32(8, dest);
                break;
-            case QuestObjectiveType.otMarried:
+            case QuestObjectiveType.SPOT_CLEAR_COUNT:
                ProtoWriter.WriteInt32(9, dest);
                break;
-            case QuestObjectiveType.otReputation:
+            case QuestObjectiveType.FRIEND_GIVE_POINT:
                ProtoWriter.WriteInt32(10, dest);
                break;
-            case QuestObjectiveType.otUseItemQty:
+            case QuestObjectiveType.ACHIEVE_LEVEL:
                ProtoWriter.WriteInt32(11, dest);
                break;
-            case QuestObjectiveType.otKillMonsterQty:
+            case QuestObjectiveType.ENEMY_EVENT_COUNT:
                ProtoWriter.WriteInt32(12, dest);
                break;
-            case QuestObjectiveType.otKillRandomMonsterQty:
+            case QuestObjectiveType.GROUP_ACCOMPLISH:
                ProtoWriter.WriteInt32(13, dest);
                break;
-            case QuestObjectiveType.otKillMyselfHeationQty:
+            case QuestObjectiveType.GAIN_RUBIT_COUNT:
                ProtoWriter.WriteInt32(14, dest);
                break;
-            case QuestObjectiveType.otKillHighHeationQty:
+            case QuestObjectiveType.GAIN_GATHER_STAR1_COUNT:
                ProtoWriter.WriteInt32(15, dest);
                break;
-            case QuestObjectiveType.otKillBaseDeviltryQty:
+            case QuestObjectiveType.GAIN_GATHER_STAR2_COUNT:
                ProtoWriter.WriteInt32(16, dest);
                break;
-            case QuestObjectiveType.otKillHighDeviltryQty:
+            case QuestObjectiveType.GAIN_GATHER_STAR3_COUNT:
                ProtoWriter.WriteInt32(17, dest);
                break;
-            case QuestObjectiveType.otKillBosMonsterQty:
+            case QuestObjectiveType.GAIN_GATHER_STAR4_COUNT:
                ProtoWriter.WriteInt32(18, dest);
                break;
-            case QuestObjectiveType.otKillNpcQty:
+            case QuestObjectiveType.GAIN_GATHER_STAR5_COUNT:
                ProtoWriter.WriteInt32(19, dest);
                break;
-            case QuestObjectiveType.otKillPkQty:
+            case QuestObjectiveType.GAIN_GATHER_STAR6_COUNT:
                ProtoWriter.WriteInt32(20, dest);
                break;
-            case QuestObjectiveType.otKillHumanQty:
+            case QuestObjectiveType.GAIN_GATHER_STAR7_COUNT:
                ProtoWriter.WriteInt32(21, dest);
                break;
-            case QuestObjectiveType.otKillFiendQty:
+            case QuestObjectiveType.BUILDING_COUNT:
                ProtoWriter.WriteInt32(22, dest);
                break;
-            case QuestObjectiveType.otKillMonsterCountQty:
+            case QuestObjectiveType.GAIN_NPC_COUNT:
                ProtoWriter.WriteInt32(23, dest);
                break;
-            case QuestObjectiveType.otUseItemQty2:
+            case QuestObjectiveType.GAIN_JOB_COUNT:
                ProtoWriter.WriteInt32(24, dest);
                break;
-            case QuestObjectiveType.otKillMonsterCountQty2:
+            case QuestObjectiveType.RETIRE_NPC_COUNT:
                ProtoWriter.WriteInt32(25, dest);
                break;
-            case QuestObjectiveType.otActionPoint:
+            case QuestObjectiveType.GAIN_NPC_STAR1_COUNT:
                ProtoWriter.WriteInt32(26, dest);
                break;
-            case QuestObjectiveType.otMonthActionPoint:
+            case QuestObjectiveType.GAIN_NPC_STAR2_COUNT:
                ProtoWriter.WriteInt32(27, dest);
                break;
-            case QuestObjectiveType.otFourteenActionPoint:
+            case QuestObjectiveType.GAIN_NPC_STAR3_COUNT:
                ProtoWriter.WriteInt32(28, dest);
                break;
-            case QuestObjectiveType.otMaleGender:
+            case QuestObjectiveType.GAIN_NPC_STAR4_COUNT:
                ProtoWriter.WriteInt32(29, dest);
                break;
-            case QuestObjectiveType.otFemaleGender:
+            case QuestObjectiveType.GAIN_NPC_STAR5_COUNT:
                ProtoWriter.WriteInt32(30, dest);
                break;
-            case QuestObjectiveType.otUseMagic:
+            case QuestObjectiveType.GAIN_NPC_STAR6_COUNT:
                ProtoWriter.WriteInt32(31, dest);
                break;
-            case QuestObjectiveType.otRequestInfor:
+            case QuestObjectiveType.GAIN_NPC_STAR7_COUNT:
                ProtoWriter.WriteInt32(32, dest);
                break;
-            case QuestObjectiveType.otActorHaveQuestSign:
+            case QuestObjectiveType.GAIN_BOOKS_COUNT:
                ProtoWriter.WriteInt32(33, dest);
                break;
-            case QuestObjectiveType.otActorHaveQuestSign2:
+            case QuestObjectiveType.ACHIEVE_LEVEL_JOB_NPC:
                ProtoWriter.WriteInt32(34, dest);
                break;
-            case QuestObjectiveType.otActorHaveAccount:
+            case QuestObjectiveType.ACHIEVE_LEVEL_JOB_PC:
                ProtoWriter.WriteInt32(35, dest);
                break;
-            case QuestObjectiveType.otActorHaveGuild:
+            case QuestObjectiveType.STAGE_MONSTER_KILL_COUNT:
                ProtoWriter.WriteInt32(36, dest);
                break;
-            case QuestObjectiveType.otCountTimeMaleGender:
+            case QuestObjectiveType.GAIN_STAGE_STAR_COUNT:
                ProtoWriter.WriteInt32(37, dest);
                break;
-            case QuestObjectiveType.otCountTimeFemaleGender:
+            case QuestObjectiveType.GAIN_ITEM_COUNT:
                ProtoWriter.WriteInt32(38, dest);
                break;
-            case QuestObjectiveType.otReceiveCountTimeMaleGender:
+            case QuestObjectiveType.NPC_WEAR_COUNT:
                ProtoWriter.WriteInt32(39, dest);
                break;
-            case QuestObjectiveType.otReceiveCountTimeFemaleGender:
+            case QuestObjectiveType.ITEM_POWERUP_FAIL_COUNT:
                ProtoWriter.WriteInt32(40, dest);
                break;
-            case QuestObjectiveType.otPositionMap:
+            case QuestObjectiveType.TRADER_COUNT:
                ProtoWriter.WriteInt32(41, dest);
                break;
-            case QuestObjectiveType.otUseMon:
+            case QuestObjectiveType.MARKET_COUNT:
                ProtoWriter.WriteInt32(42, dest);
                break;
-            case QuestObjectiveType.otGetMon:
+            case QuestObjectiveType.PROBE_COUNT:
                ProtoWriter.WriteInt32(43, dest);
                break;
-            case QuestObjectiveType.otGroup:
+            case QuestObjectiveType.ACHIEVE_ACCOMPLISH_COUNT:
                ProtoWriter.WriteInt32(44, dest);
                break;
-            case QuestObjectiveType.otExp:
+            case QuestObjectiveType.ACHIEVE_LEVEL_LAND:
                ProtoWriter.WriteInt32(45, dest);
                break;
-            case QuestObjectiveType.otGamepoint:
+            case QuestObjectiveType.TOWN_LEVEL:
                ProtoWriter.WriteInt32(46, dest);
                break;
-            case QuestObjectiveType.otUseItemQty3:
+            case QuestObjectiveType.LAND_HARVEST_COUNT:
                ProtoWriter.WriteInt32(47, dest);
                break;
-            case QuestObjectiveType.otHairStyle:
+            case QuestObjectiveType.ITEM_GRADE_UP_COUNT:
                ProtoWriter.WriteInt32(48, dest);
                break;
-            case QuestObjectiveType.otDressStyle:
+            case QuestObjectiveType.ITEM_SKILL_POWER_UP_COUNT:
                ProtoWriter.WriteInt32(49, dest);
                break;
-            case QuestObjectiveType.otWeaponStyle:
+            case QuestObjectiveType.GAIN_ESSENCE_COUNT:
                ProtoWriter.WriteInt32(50, dest);
                break;
-            case QuestObjectiveType.otBagItemQty:
+            case QuestObjectiveType.CLEAR_SPOT_STAR3_COUNT:
                ProtoWriter.WriteInt32(51, dest);
                break;
-            case QuestObjectiveType.otBagItemQty2:
+            case QuestObjectiveType.CLEAR_INVASION_STAGE_COUNT:
                ProtoWriter.WriteInt32(52, dest);
                break;
-            case QuestObjectiveType.otBagItemQty3:
+            case QuestObjectiveType.SHARE_INVASION_STAGE_COUNT:
                ProtoWriter.WriteInt32(53, dest);
                break;
-            case QuestObjectiveType.otBagItemQty4:
+            case QuestObjectiveType.CAPTURE_INVASION_STAGE_COUNT:
                ProtoWriter.WriteInt32(54, dest);
                break;
-            case QuestObjectiveType.otBagItemQty5:
+            case QuestObjectiveType.RESTORE_INVASION_STAGE_COUNT:
                ProtoWriter.WriteInt32(55, dest);
                break;
-            case QuestObjectiveType.otBagItemQty6:
+            case QuestObjectiveType.HELP_INVASION_STAGE_COUNT:
                ProtoWriter.WriteInt32(56, dest);
                break;
-            case QuestObjectiveType.otBagItemQty7:
+            case QuestObjectiveType.CLEAR_LAND_STAGE_COUNT:
                ProtoWriter.WriteInt32(57, dest);
                break;
-            case QuestObjectiveType.otBagItemQty8:
+            case QuestObjectiveType.ENTER_LAND_EVENTSTAGE_COUNT:
                ProtoWriter.WriteInt32(58, dest);
                break;
-            case QuestObjectiveType.otBagItemQty9:
+            case QuestObjectiveType.SUCCESS_LAND_EVENT_COUNT:
                ProtoWriter.WriteInt32(59, dest);
                break;
-            case QuestObjectiveType.otBagItemQty0:
+            case QuestObjectiveType.HELP_LAND_EVENT_COUNT:
                ProtoWriter.WriteInt32(60, dest);
                break;
-            case QuestObjectiveType.otBagItemQty11:
+            case QuestObjectiveType.SEND_BLESS_COUNT:
                ProtoWriter.WriteInt32(61, dest);
                break;
-            case QuestObjectiveType.otBagItemQty12:
+            case QuestObjectiveType.GAIN_PC_SKILLPOINT_COUNT:
                ProtoWriter.WriteInt32(62, dest);
                break;
-            case QuestObjectiveType.otBagItemQty13:
+            case QuestObjectiveType.GAIN_ITEM_STAR1_COUNT:
                ProtoWriter.WriteInt32(63, dest);
                break;
-            case QuestObjectiveType.otBagItemQty14:
+            case QuestObjectiveType.GAIN_ITEM_STAR2_COUNT:
                ProtoWriter.WriteInt32(64, dest);
                break;
-            case QuestObjectiveType.otBagItemQty15:
+            case QuestObjectiveType.GAIN_ITEM_STAR3_COUNT:
                ProtoWriter.WriteInt32(65, dest);
                break;
-            case QuestObjectiveType.otBagItemQty16:
+            case QuestObjectiveType.GAIN_ITEM_STAR4_COUNT:
                ProtoWriter.WriteInt32(66, dest);
                break;
-            case QuestObjectiveType.otItemQty2:
+            case QuestObjectiveType.GAIN_ITEM_STAR5_COUNT:
                ProtoWriter.WriteInt32(67, dest);
                break;
-            case QuestObjectiveType.otItemQty3:
+            case QuestObjectiveType.GAIN_ITEM_STAR6_COUNT:
                ProtoWriter.WriteInt32(68, dest);
                break;
-            case QuestObjectiveType.otItemQty4:
+            case QuestObjectiveType.GAIN_ITEM_STAR7_COUNT:
                ProtoWriter.WriteInt32(69, dest);
                break;
-            case QuestObjectiveType.otItemQty5:
+            case QuestObjectiveType.ACHIEVE_LEVEL_TOWN_HALL:
                ProtoWriter.WriteInt32(70, dest);
                break;
-            case QuestObjectiveType.otItemQty6:
+            case QuestObjectiveType.ACHIEVE_LEVEL_INN:
                ProtoWriter.WriteInt32(71, dest);
                break;
-            case QuestObjectiveType.otItemQty7:
+            case QuestObjectiveType.ACHIEVE_LEVEL_TRADER:
                ProtoWriter.WriteInt32(72, dest);
                break;
-            case QuestObjectiveType.otItemQty8:
+            case QuestObjectiveType.ACHIEVE_LEVEL_PROBE:
                ProtoWriter.WriteInt32(73, dest);
                break;
-            case QuestObjectiveType.otItemQty9:
+            case QuestObjectiveType.ACHIEVE_LEVEL_TEMPLE:
                ProtoWriter.WriteInt32(74, dest);
                break;
-            case QuestObjectiveType.otItemQty0:
+            case QuestObjectiveType.ACHIEVE_LEVEL_MARKET:
                ProtoWriter.WriteInt32(75, dest);
                break;
-            case QuestObjectiveType.otItemQty11:
+            case QuestObjectiveType.ACHIEVE_LEVEL_ARMORY:
                ProtoWriter.WriteInt32(76, dest);
                break;
-            case QuestObjectiveType.otItemQty12:
+            case QuestObjectiveType.ACHIEVE_LEVEL_MAGICTOWER:
                ProtoWriter.WriteInt32(77, dest);
                break;
-            case QuestObjectiveType.otItemQty13:
+            case QuestObjectiveType.ACHIEVE_LEVEL_GOLEM:
                ProtoWriter.WriteInt32(78, dest);
                break;
-            case QuestObjectiveType.otItemQty14:
+            case QuestObjectiveType.GET_FRIEND_POINT_COUNT:
                ProtoWriter.WriteInt32(79, dest);
                break;
-            case QuestObjectiveType.otItemQty15:
+            case QuestObjectiveType.FRIEND_COUNT:
                ProtoWriter.WriteInt32(80, dest);
                break;
-            case QuestObjectiveType.otItemQty16:
+            case QuestObjectiveType.ACHIEVE_LAND_COUNT:
                ProtoWriter.WriteInt32(81, dest);
                break;
-            case QuestObjectiveType.otPracticeUseItemQty:
+            case QuestObjectiveType.AP_COUNT:
                ProtoWriter.WriteInt32(82, dest);
                break;
-            case QuestObjectiveType.otPracticeUseItemQty2:
+            case QuestObjectiveType.PP_COUNT:
                ProtoWriter.WriteInt32(83, dest);
                break;
-            case QuestObjectiveType.otPracticeUseItemQty3:
+            case QuestObjectiveType.EVENT_SPOT_CLEAR_COUNT:
                ProtoWriter.WriteInt32(84, dest);
                break;
-            case QuestObjectiveType.otPracticeUseItemQty4:
+            case QuestObjectiveType.NORMAL_SPOT_CLEAR_COUNT:
                ProtoWriter.WriteInt32(85, dest);
                break;
-            case QuestObjectiveType.otPracticeUseItemQty5:
+            case QuestObjectiveType.RUBIT_COUNT:
                ProtoWriter.WriteInt32(86, dest);
                break;
-            case QuestObjectiveType.otPracticeUseItemQty6:
+            case QuestObjectiveType.QUEST_NOTICE_COMPLETE_COUNT:
                ProtoWriter.WriteInt32(87, dest);
                break;
             // An undefined value, such as a cast integer, raises an enum exception here instead of

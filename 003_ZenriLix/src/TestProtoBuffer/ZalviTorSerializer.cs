@@ -73,880 +73,880 @@ namespace ZenriLix.Packet.ZalviTor
                     {
                         // -1 is the only negative code accepted.
                         case -1:
-                            errorCode1 = ContentsErrorCode.ccfUnknowned;
+                            errorCode1 = ContentsErrorCode.UNKNOWN;
                             break;
                         case 0:
-                            errorCode1 = ContentsErrorCode.ccfSuccessed;
+                            errorCode1 = ContentsErrorCode.SUCCESS;
                             break;
                         case 1:
-                            errorCode1 = ContentsErrorCode.ccfExecuteFail;
+                            errorCode1 = ContentsErrorCode.INVALID_GAME_SERVER_STATE;
                             break;
                         case 2:
-                            errorCode1 = ContentsErrorCode.ccfVerifyFail;
+                            errorCode1 = ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
                             break;
                         case 3:
-                            errorCode1 = ContentsErrorCode.ccfTransactionNotFound;
+                            errorCode1 = ContentsErrorCode.COMMON_INVALID_VALUE;
                             break;
                         case 4:
-                            errorCode1 = ContentsErrorCode.ccfItemNotFound;
+                            errorCode1 = ContentsErrorCode.COMMON_INVALID_COMMAND;
                             break;
                         case 5:
-                            errorCode1 = ContentsErrorCode.ccfInvalidTransactionState;
+                            errorCode1 = ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
                             break;
                         case 6:
-                            errorCode1 = ContentsErrorCode.ccfTransactionHasExpired;
+                            errorCode1 = ContentsErrorCode.COMMON_ALREADY_EXISTS;
                             break;
                         case 7:
-                            errorCode1 = ContentsErrorCode.ccfNotExistPlayObject;
+                            errorCode1 = ContentsErrorCode.COMMON_MAX_VALUE_OVER;
                             break;
                         case 8:
-                            errorCode1 = ContentsErrorCode.ccfTradeTransactionNotFound;
+                            errorCode1 = ContentsErrorCode.COMMON_INVALID_TABLE_ID;
                             break;
                         case 9:
-                            errorCode1 = ContentsErrorCode.ccfNotEnoughBindUnBindGamePoint;
+                            errorCode1 = ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
                             break;
                         case 10:
-                            errorCode1 = ContentsErrorCode.ccfGiftInfoNotFound;
+                            errorCode1 = ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
                             break;
                         case 11:
-                            errorCode1 = ContentsErrorCode.ccfNotEnoughGamePoint;
+                            errorCode1 = ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
                             break;
                         case 12:
-                            errorCode1 = ContentsErrorCode.ccfNotEnoughBindGamePoint;
+                            errorCode1 = ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
                             break;
                         case 13:
-                            errorCode1 = ContentsErrorCode.ccfOverMaxAccountGamePoint;
+                            errorCode1 = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
                             break;
                         case 14:
-                            errorCode1 = ContentsErrorCode.ccfOverMaxProductCount;
+                            errorCode1 = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
                             break;
                         case 15:
-                            errorCode1 = ContentsErrorCode.ccfOverMaxAccountProductCount;
+                            errorCode1 = ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
                             break;
                         case 16:
-                            errorCode1 = ContentsErrorCode.ccfOverMaxAccountCanProductCount;
+                            errorCode1 = ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
                             break;
                         case 17:
-                            errorCode1 = ContentsErrorCode.ccfOverMaxAccountGiftProductCount;
+                            errorCode1 = ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
                             break;
                         case 18:
-                            errorCode1 = ContentsErrorCode.ccfNotEnoughCommissionGamePoint;
+                            errorCode1 = ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
                             break;
                         case 19:
-                            errorCode1 = ContentsErrorCode.ccfOverMaxServicePeriodProductGroup;
+                            errorCode1 = ContentsErrorCode.ALREADY_DELETE_FRIEND;
                             break;
                         case 20:
-                            errorCode1 = ContentsErrorCode.ccfNotProductCharacter;
+                            errorCode1 = ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
                             break;
                         case 21:
-                            errorCode1 = ContentsErrorCode.ccfNotProduct;
+                            errorCode1 = ContentsErrorCode.ALREADY_DISPATCHED_NPC;
                             break;
                         case 22:
-                            errorCode1 = ContentsErrorCode.ccfProductUnitCntMistake;
+                            errorCode1 = ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
                             break;
                         case 23:
-                            errorCode1 = ContentsErrorCode.ccfProductMinUnitMistake;
+                            errorCode1 = ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
                             break;
                         case 24:
-                            errorCode1 = ContentsErrorCode.ccfProductMaxUnitMistake;
+                            errorCode1 = ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
                             break;
                         case 25:
-                            errorCode1 = ContentsErrorCode.ccfOverMaxPointUnitPrice;
+                            errorCode1 = ContentsErrorCode.ALREADY_ENTERED_BATTLE;
                             break;
                         case 26:
-                            errorCode1 = ContentsErrorCode.ccfRecvGiftCountZero;
+                            errorCode1 = ContentsErrorCode.ALREADY_FRIEND;
                             break;
                         case 27:
-                            errorCode1 = ContentsErrorCode.ccfOverMaxRecvGiftCount;
+                            errorCode1 = ContentsErrorCode.ALREADY_HAVE_GUILD;
                             break;
                         case 28:
-                            errorCode1 = ContentsErrorCode.ccfInvalidRecvGiftState;
+                            errorCode1 = ContentsErrorCode.ALREADY_MAX_GRADE;
                             break;
                         case 29:
-                            errorCode1 = ContentsErrorCode.ccfDisableCommissionSystem;
+                            errorCode1 = ContentsErrorCode.ALREADY_MAX_LEVEL;
                             break;
                         case 30:
-                            errorCode1 = ContentsErrorCode.ccfDisableCashItemSystem;
+                            errorCode1 = ContentsErrorCode.ALREADY_OPENED_SITE;
                             break;
                         case 31:
-                            errorCode1 = ContentsErrorCode.ccfDisableCashItemServicePeriod;
+                            errorCode1 = ContentsErrorCode.ALREADY_PROCESSED;
                             break;
                         case 32:
-                            errorCode1 = ContentsErrorCode.ccfNotSupportItemType;
+                            errorCode1 = ContentsErrorCode.ALREADY_READ_MAIL;
                             break;
                         case 33:
-                            errorCode1 = ContentsErrorCode.ccfNotSupportClassType;
+                            errorCode1 = ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
                             break;
                         case 34:
-                            errorCode1 = ContentsErrorCode.ccfNotSupportLimitType;
+                            errorCode1 = ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
                             break;
                         case 35:
-                            errorCode1 = ContentsErrorCode.ccfNotSupportStoreType;
+                            errorCode1 = ContentsErrorCode.ALREADY_SUPPORTED;
                             break;
                         case 36:
-                            errorCode1 = ContentsErrorCode.ccfRequestRandomFail;
+                            errorCode1 = ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
                             break;
                         case 37:
-                            errorCode1 = ContentsErrorCode.ccfCashPasswordRegistFail;
+                            errorCode1 = ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
                             break;
                         case 38:
-                            errorCode1 = ContentsErrorCode.ccfCashPasswordChanged;
+                            errorCode1 = ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
                             break;
                         case 39:
-                            errorCode1 = ContentsErrorCode.ccfCashPasswordInvalid;
+                            errorCode1 = ContentsErrorCode.BUILDING_NOT_EXISTS;
                             break;
                         case 40:
-                            errorCode1 = ContentsErrorCode.ccfCashPasswordSyncError;
+                            errorCode1 = ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
                             break;
                         case 41:
-                            errorCode1 = ContentsErrorCode.ccfCashPasswordInvalidateUseIP;
+                            errorCode1 = ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
                             break;
                         case 42:
-                            errorCode1 = ContentsErrorCode.ccfInvalidParameter;
+                            errorCode1 = ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
                             break;
                         case 43:
-                            errorCode1 = ContentsErrorCode.ccfInvalidBuyRandomItem;
+                            errorCode1 = ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
                             break;
                         case 44:
-                            errorCode1 = ContentsErrorCode.ccfDBDuplicateKey;
+                            errorCode1 = ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
                             break;
                         case 45:
-                            errorCode1 = ContentsErrorCode.ccfCashPasswordAlreadyActive;
+                            errorCode1 = ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
                             break;
                         case 46:
-                            errorCode1 = ContentsErrorCode.ccfInvalidMessageSize;
+                            errorCode1 = ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
                             break;
                         case 47:
-                            errorCode1 = ContentsErrorCode.ccfCashPasswordHackSwitch;
+                            errorCode1 = ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
                             break;
                         case 48:
-                            errorCode1 = ContentsErrorCode.ccfDuplicateTransaction;
+                            errorCode1 = ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
                             break;
                         case 49:
-                            errorCode1 = ContentsErrorCode.ccfDuplicateGift;
+                            errorCode1 = ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
                             break;
                         case 50:
-                            errorCode1 = ContentsErrorCode.ccfProtocolVersionError;
+                            errorCode1 = ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
                             break;
                         case 51:
-                            errorCode1 = ContentsErrorCode.ccfHashCodeError;
+                            errorCode1 = ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
                             break;
                         case 52:
-                            errorCode1 = ContentsErrorCode.ccfInvalidParameterDataLen;
+                            errorCode1 = ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
                             break;
                         case 53:
-                            errorCode1 = ContentsErrorCode.ccfBMPulseBootTimeOut;
+                            errorCode1 = ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
                             break;
                         case 54:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundBilingSet;
+                            errorCode1 = ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
                             break;
                         case 55:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundShopItemBilling;
+                            errorCode1 = ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
                             break;
                         case 56:
-                            errorCode1 = ContentsErrorCode.ccfInvalidBMPulseDirection;
+                            errorCode1 = ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
                             break;
                         case 57:
-                            errorCode1 = ContentsErrorCode.ccfNotExistSet;
+                            errorCode1 = ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
                             break;
                         case 58:
-                            errorCode1 = ContentsErrorCode.ccfOverMaxUserCommissionGamePoint;
+                            errorCode1 = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
                             break;
                         case 59:
-                            errorCode1 = ContentsErrorCode.ccfNotSuppportUseInOtherCountry;
+                            errorCode1 = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
                             break;
                         case 60:
-                            errorCode1 = ContentsErrorCode.ccfFailedSetting;
+                            errorCode1 = ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
                             break;
                         case 61:
-                            errorCode1 = ContentsErrorCode.ccfMagicUnLock;
+                            errorCode1 = ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
                             break;
                         case 62:
-                            errorCode1 = ContentsErrorCode.ccfContainsDenyWord;
+                            errorCode1 = ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
                             break;
                         case 63:
-                            errorCode1 = ContentsErrorCode.ccfShopItemDeletedError;
+                            errorCode1 = ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
                             break;
                         case 64:
-                            errorCode1 = ContentsErrorCode.ccfChoiceRandomItemNotFoundError;
+                            errorCode1 = ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
                             break;
                         case 65:
-                            errorCode1 = ContentsErrorCode.ccfOverGiftCountPerDayError;
+                            errorCode1 = ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
                             break;
                         case 66:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundItemName;
+                            errorCode1 = ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
                             break;
                         case 67:
-                            errorCode1 = ContentsErrorCode.ccfOverUsagePeriodPerDayError;
+                            errorCode1 = ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
                             break;
                         case 68:
-                            errorCode1 = ContentsErrorCode.ccfOverUsagePeriodPerMonthError;
+                            errorCode1 = ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
                             break;
                         case 69:
-                            errorCode1 = ContentsErrorCode.ccfHasNotChangedCashPassword;
+                            errorCode1 = ContentsErrorCode.CANT_USE_SCRIPT;
                             break;
                         case 70:
-                            errorCode1 = ContentsErrorCode.ccfDuplicateBillingIdError;
+                            errorCode1 = ContentsErrorCode.CHATTING_CHANNEL_FULL;
                             break;
                         case 71:
-                            errorCode1 = ContentsErrorCode.ccfGuildMasterOnly;
+                            errorCode1 = ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
                             break;
                         case 72:
-                            errorCode1 = ContentsErrorCode.ccfEmptyGuildName;
+                            errorCode1 = ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
                             break;
                         case 73:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildName;
+                            errorCode1 = ContentsErrorCode.CREATED_CSV_FILE;
                             break;
                         case 74:
-                            errorCode1 = ContentsErrorCode.ccfJoinGuildMemeberAlready;
+                            errorCode1 = ContentsErrorCode.DELETED_CHARACTER;
                             break;
                         case 75:
-                            errorCode1 = ContentsErrorCode.ccfNotJoinGuildMember;
+                            errorCode1 = ContentsErrorCode.DEPOT_FULL;
                             break;
                         case 76:
-                            errorCode1 = ContentsErrorCode.ccfEmptyGuildMemberList;
+                            errorCode1 = ContentsErrorCode.DIFFERENT_FACTION;
                             break;
                         case 77:
-                            errorCode1 = ContentsErrorCode.ccfNotEnoughGuildMemberCount;
+                            errorCode1 = ContentsErrorCode.DO_CREATE_PC;
                             break;
                         case 78:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyExistGuildName;
+                            errorCode1 = ContentsErrorCode.DO_NOT_CLEAR_STAGE;
                             break;
                         case 79:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundPlayer;
+                            errorCode1 = ContentsErrorCode.DONT_HAVE_GUILD;
                             break;
                         case 80:
-                            errorCode1 = ContentsErrorCode.ccfAlreadtExistGuild;
+                            errorCode1 = ContentsErrorCode.DONT_HAVE_LAND;
                             break;
                         case 81:
-                            errorCode1 = ContentsErrorCode.ccfVeryLongString;
+                            errorCode1 = ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
                             break;
                         case 82:
-                            errorCode1 = ContentsErrorCode.ccfMasterOneYearAfterCharacter;
+                            errorCode1 = ContentsErrorCode.DUPLICATE_GUILD_NAME;
                             break;
                         case 83:
-                            errorCode1 = ContentsErrorCode.ccfEmptyIDName;
+                            errorCode1 = ContentsErrorCode.END_EVENT_TIME;
                             break;
                         case 84:
-                            errorCode1 = ContentsErrorCode.ccfFailedExecuteQuery;
+                            errorCode1 = ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
                             break;
                         case 85:
-                            errorCode1 = ContentsErrorCode.ccfVerfiyFail;
+                            errorCode1 = ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
                             break;
                         case 86:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundCharacter;
+                            errorCode1 = ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
                             break;
                         case 87:
-                            errorCode1 = ContentsErrorCode.ccfInvalidCharacter;
+                            errorCode1 = ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
                             break;
                         case 88:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundAccount;
+                            errorCode1 = ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
                             break;
                         case 89:
-                            errorCode1 = ContentsErrorCode.ccfTransactionFail;
+                            errorCode1 = ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
                             break;
                         case 90:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundWareHouseItem;
+                            errorCode1 = ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
                             break;
                         case 91:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundWareHouseItemCount;
+                            errorCode1 = ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
                             break;
                         case 92:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopSystemTooLowLevel;
+                            errorCode1 = ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
                             break;
                         case 93:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopCashItemIsNotTradable;
+                            errorCode1 = ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
                             break;
                         case 94:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopCannotOpenHasMaintenanceItem;
+                            errorCode1 = ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
                             break;
                         case 95:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopCannotOpenHaveSpecialAbility;
+                            errorCode1 = ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
                             break;
                         case 96:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopSystemNoItem;
+                            errorCode1 = ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
                             break;
                         case 97:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopBoothNameEmpty;
+                            errorCode1 = ContentsErrorCode.FAIL_VERIFY_CASHITEM;
                             break;
                         case 98:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopBoothNameContainBlockWord;
+                            errorCode1 = ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
                             break;
                         case 99:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopBoothNameTooLong;
+                            errorCode1 = ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
                             break;
                         case 100:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopCannotCancelBecauseOtherUserLookIntoYourBooth;
+                            errorCode1 = ContentsErrorCode.FOOD_FULL;
                             break;
                         case 101:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopAlreadyItemSold;
+                            errorCode1 = ContentsErrorCode.FOOD_RESOURCES_FULL;
                             break;
                         case 102:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopNotFoundItem;
+                            errorCode1 = ContentsErrorCode.FRIEND_LIST_FULL;
                             break;
                         case 103:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopNotEnoughMoney;
+                            errorCode1 = ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
                             break;
                         case 104:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopInventoryFull;
+                            errorCode1 = ContentsErrorCode.GUILD_MEMBER_IS_FULL;
                             break;
                         case 105:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopAlreadyOpened;
+                            errorCode1 = ContentsErrorCode.HAVE_TO_HARVEST;
                             break;
                         case 106:
-                            errorCode1 = ContentsErrorCode.ccfPersonalShopClosed;
+                            errorCode1 = ContentsErrorCode.INCLUDE_DEAD_NPC;
                             break;
                         case 107:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundGuildBuilding;
+                            errorCode1 = ContentsErrorCode.INVALID_BUILDING_LEVEL;
                             break;
                         case 108:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyExistGuildBuilding;
+                            errorCode1 = ContentsErrorCode.INVALID_CASHDATA;
                             break;
                         case 109:
-                            errorCode1 = ContentsErrorCode.ccfBlockAccount;
+                            errorCode1 = ContentsErrorCode.INVALID_CASHITEM_DATA;
                             break;
                         case 110:
-                            errorCode1 = ContentsErrorCode.ccfEmptyAccountName;
+                            errorCode1 = ContentsErrorCode.INVALID_CASHITEM_ID;
                             break;
                         case 111:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyUseRegistInputCode;
+                            errorCode1 = ContentsErrorCode.INVALID_CHANNEL;
                             break;
                         case 112:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildBuildingUsage;
+                            errorCode1 = ContentsErrorCode.INVALID_CLEAR_LEVEL;
                             break;
                         case 113:
-                            errorCode1 = ContentsErrorCode.ccfInvalidPost;
+                            errorCode1 = ContentsErrorCode.INVALID_COST_TYPE;
                             break;
                         case 114:
-                            errorCode1 = ContentsErrorCode.ccfInvalidBlessingBeadInfo;
+                            errorCode1 = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
                             break;
                         case 115:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildStorage;
+                            errorCode1 = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
                             break;
                         case 116:
-                            errorCode1 = ContentsErrorCode.ccfInvalidBlessingBeadInventory;
+                            errorCode1 = ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
                             break;
                         case 117:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildState;
+                            errorCode1 = ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
                             break;
                         case 118:
-                            errorCode1 = ContentsErrorCode.ccfLargeBlessingBead;
+                            errorCode1 = ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
                             break;
                         case 119:
-                            errorCode1 = ContentsErrorCode.ccfInvalidStoneAuctionInfo;
+                            errorCode1 = ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
                             break;
                         case 120:
-                            errorCode1 = ContentsErrorCode.ccfInvalidBigStone;
+                            errorCode1 = ContentsErrorCode.INVALID_EQUIP_SLOT;
                             break;
                         case 121:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildStoneState;
+                            errorCode1 = ContentsErrorCode.INVALID_EVENT_ID;
                             break;
                         case 122:
-                            errorCode1 = ContentsErrorCode.ccfMyLowestBidPrice;
+                            errorCode1 = ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
                             break;
                         case 123:
-                            errorCode1 = ContentsErrorCode.ccfInvalidBriefcaseIndex;
+                            errorCode1 = ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
                             break;
                         case 124:
-                            errorCode1 = ContentsErrorCode.ccfInvalidStoneType;
+                            errorCode1 = ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
                             break;
                         case 125:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyNextStonePrice;
+                            errorCode1 = ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
                             break;
                         case 126:
-                            errorCode1 = ContentsErrorCode.ccfInvalidIslandID;
+                            errorCode1 = ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
                             break;
                         case 127:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyExistGuildBower;
+                            errorCode1 = ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
                             break;
                         case 128:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildBowerRotationAngle;
+                            errorCode1 = ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
                             break;
                         case 129:
-                            errorCode1 = ContentsErrorCode.ccfNotExistName;
+                            errorCode1 = ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
                             break;
                         case 130:
-                            errorCode1 = ContentsErrorCode.ccfInvalidTacticsInfo;
+                            errorCode1 = ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
                             break;
                         case 131:
-                            errorCode1 = ContentsErrorCode.ccfDuplicateTacticsInfo;
+                            errorCode1 = ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
                             break;
                         case 132:
-                            errorCode1 = ContentsErrorCode.ccfNewTacticsInfoFullList;
+                            errorCode1 = ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
                             break;
                         case 133:
-                            errorCode1 = ContentsErrorCode.ccfBonusCoinLong;
+                            errorCode1 = ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
                             break;
                         case 134:
-                            errorCode1 = ContentsErrorCode.ccfInvalidBonusCoin;
+                            errorCode1 = ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
                             break;
                         case 135:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildCost;
+                            errorCode1 = ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
                             break;
                         case 136:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildItemType;
+                            errorCode1 = ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
                             break;
                         case 137:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildUseStorage;
+                            errorCode1 = ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
                             break;
                         case 138:
-                            errorCode1 = ContentsErrorCode.ccfInvalidDataInfo;
+                            errorCode1 = ContentsErrorCode.INVALID_ITEM_AMOUNT;
                             break;
                         case 139:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildSkill;
+                            errorCode1 = ContentsErrorCode.INVALID_ITEM_STAT_DATA;
                             break;
                         case 140:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildOtherWarFaseTime;
+                            errorCode1 = ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
                             break;
                         case 141:
-                            errorCode1 = ContentsErrorCode.ccfDuplicateID;
+                            errorCode1 = ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
                             break;
                         case 142:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyExistCharacterName;
+                            errorCode1 = ContentsErrorCode.INVALID_ITEM_LEVEL;
                             break;
                         case 143:
-                            errorCode1 = ContentsErrorCode.ccfConnectBillingServerFail;
+                            errorCode1 = ContentsErrorCode.INVALID_ITEM_ID;
                             break;
                         case 144:
-                            errorCode1 = ContentsErrorCode.ccfDisConnectBillingServer;
+                            errorCode1 = ContentsErrorCode.INVALID_INVASION_ATTACKER;
                             break;
                         case 145:
-                            errorCode1 = ContentsErrorCode.ccfServerListLock;
+                            errorCode1 = ContentsErrorCode.INVALID_INVASION_LAND_STATE;
                             break;
                         case 146:
-                            errorCode1 = ContentsErrorCode.ccfMainWorldOnlyCommand;
+                            errorCode1 = ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
                             break;
                         case 147:
-                            errorCode1 = ContentsErrorCode.ccfInnerDayRewardError;
+                            errorCode1 = ContentsErrorCode.INVALID_LAND_INDEX;
                             break;
                         case 148:
-                            errorCode1 = ContentsErrorCode.ccfInvaildRequestState;
+                            errorCode1 = ContentsErrorCode.INVALID_MAIL_ID;
                             break;
                         case 149:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyLogin;
+                            errorCode1 = ContentsErrorCode.INVALID_MAIL_LENGTH;
                             break;
                         case 150:
-                            errorCode1 = ContentsErrorCode.ccfEventNotEnoughLevel;
+                            errorCode1 = ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
                             break;
                         case 151:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundBonusData;
+                            errorCode1 = ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
                             break;
                         case 152:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundEvent;
+                            errorCode1 = ContentsErrorCode.INVALID_PC_CLASS;
                             break;
                         case 153:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyRecvEvent;
+                            errorCode1 = ContentsErrorCode.INVALID_PC_NAME_LENGTH;
                             break;
                         case 154:
-                            errorCode1 = ContentsErrorCode.ccfInventoryFull;
+                            errorCode1 = ContentsErrorCode.INVALID_PC_NAME_FORMAT;
                             break;
                         case 155:
-                            errorCode1 = ContentsErrorCode.ccfUseItemInfoError;
+                            errorCode1 = ContentsErrorCode.INVALID_PCID;
                             break;
                         case 156:
-                            errorCode1 = ContentsErrorCode.ccfBaseEventTimeError;
+                            errorCode1 = ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
                             break;
                         case 157:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundEventBoardIndex;
+                            errorCode1 = ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
                             break;
                         case 158:
-                            errorCode1 = ContentsErrorCode.ccfTotalMargeResultError;
+                            errorCode1 = ContentsErrorCode.INVALID_SPAWN_DATA;
                             break;
                         case 159:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundEventPointTable;
+                            errorCode1 = ContentsErrorCode.INVALID_SPOT_ID;
                             break;
                         case 160:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyUseServerGift;
+                            errorCode1 = ContentsErrorCode.INVALID_STAGE_ID;
                             break;
                         case 161:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyGetClickEventReward;
+                            errorCode1 = ContentsErrorCode.INVALID_STAGE_REWARD;
                             break;
                         case 162:
-                            errorCode1 = ContentsErrorCode.ccfStartEventMessage;
+                            errorCode1 = ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
                             break;
                         case 163:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundMapData;
+                            errorCode1 = ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
                             break;
                         case 164:
-                            errorCode1 = ContentsErrorCode.ccfMinLevel;
+                            errorCode1 = ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
                             break;
                         case 165:
-                            errorCode1 = ContentsErrorCode.ccfMaxLevel;
+                            errorCode1 = ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
                             break;
                         case 166:
-                            errorCode1 = ContentsErrorCode.ccfMinPkLevel;
+                            errorCode1 = ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
                             break;
                         case 167:
-                            errorCode1 = ContentsErrorCode.ccfMaxPkLevel;
+                            errorCode1 = ContentsErrorCode.INVALID_TUTORIAL_ID;
                             break;
                         case 168:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundRequestTexture;
+                            errorCode1 = ContentsErrorCode.INVALID_VISITOR;
                             break;
                         case 169:
-                            errorCode1 = ContentsErrorCode.ccfShoutMessageMinLevel;
+                            errorCode1 = ContentsErrorCode.INVALID_GIFT_COOL_TIME;
                             break;
                         case 170:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundZen;
+                            errorCode1 = ContentsErrorCode.INVALID_EXTEND_SIZE;
                             break;
                         case 171:
-                            errorCode1 = ContentsErrorCode.ccfGuildAlreadyJoinGuildStone;
+                            errorCode1 = ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
                             break;
                         case 172:
-                            errorCode1 = ContentsErrorCode.ccfJoinGuildStoneRetryCoolTimeNow;
+                            errorCode1 = ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
                             break;
                         case 173:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyJoinGuildStone;
+                            errorCode1 = ContentsErrorCode.INVALID_TOWN_LEVEL;
                             break;
                         case 174:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildStoneJoinState;
+                            errorCode1 = ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
                             break;
                         case 175:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundGuildStone;
+                            errorCode1 = ContentsErrorCode.INVENTORY_FULL;
                             break;
                         case 176:
-                            errorCode1 = ContentsErrorCode.ccfNotOpenGuildStone;
+                            errorCode1 = ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
                             break;
                         case 177:
-                            errorCode1 = ContentsErrorCode.ccfEmptyOwnerGuild;
+                            errorCode1 = ContentsErrorCode.LAND_FULL;
                             break;
                         case 178:
-                            errorCode1 = ContentsErrorCode.ccfShadowMode;
+                            errorCode1 = ContentsErrorCode.LAND_NOT_EXISTS;
                             break;
                         case 179:
-                            errorCode1 = ContentsErrorCode.ccfOveredJoinGuildStoneMemberCount;
+                            errorCode1 = ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
                             break;
                         case 180:
-                            errorCode1 = ContentsErrorCode.ccfOnlyJoinGuildMemberEnable;
+                            errorCode1 = ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
                             break;
                         case 181:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildStoneInitState;
+                            errorCode1 = ContentsErrorCode.MANAGEMENT_WORKING;
                             break;
                         case 182:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildStoneRewardInfo;
+                            errorCode1 = ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
                             break;
                         case 183:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildStoneEndTime;
+                            errorCode1 = ContentsErrorCode.MAX_FRIENDSHIP_POINT;
                             break;
                         case 184:
-                            errorCode1 = ContentsErrorCode.ccfEmptyGuildBuildingItem;
+                            errorCode1 = ContentsErrorCode.MAX_GOLEM_COUNT;
                             break;
                         case 185:
-                            errorCode1 = ContentsErrorCode.ccfGuildStoneAlreadyBreakedMasterOnlyEnable;
+                            errorCode1 = ContentsErrorCode.NETWORK_STATE_UNSTABLE;
                             break;
                         case 186:
-                            errorCode1 = ContentsErrorCode.ccfGuildStoneDoesnotOwnerGuild;
+                            errorCode1 = ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
                             break;
                         case 187:
-                            errorCode1 = ContentsErrorCode.ccfInvalidPacketVersion;
+                            errorCode1 = ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
                             break;
                         case 188:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundStoreType;
+                            errorCode1 = ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
                             break;
                         case 189:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundStoreItem;
+                            errorCode1 = ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
                             break;
                         case 190:
-                            errorCode1 = ContentsErrorCode.ccfStoreOutOfCount;
+                            errorCode1 = ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
                             break;
                         case 191:
-                            errorCode1 = ContentsErrorCode.ccfDiscountOverflow;
+                            errorCode1 = ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
                             break;
                         case 192:
-                            errorCode1 = ContentsErrorCode.ccfInvalidPriceType;
+                            errorCode1 = ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
                             break;
                         case 193:
-                            errorCode1 = ContentsErrorCode.ccfInvalidMallItem;
+                            errorCode1 = ContentsErrorCode.NO_LAND_SUPPORTABLE;
                             break;
                         case 194:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundTexture;
+                            errorCode1 = ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
                             break;
                         case 195:
-                            errorCode1 = ContentsErrorCode.ccfLoadFailedTexture;
+                            errorCode1 = ContentsErrorCode.NONE_LAND_DATATABLE;
                             break;
                         case 196:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundSection;
+                            errorCode1 = ContentsErrorCode.NOT_ACQUIRED_CLASS;
                             break;
                         case 197:
-                            errorCode1 = ContentsErrorCode.ccfGuildStoneNotMineGuild;
+                            errorCode1 = ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
                             break;
                         case 198:
-                            errorCode1 = ContentsErrorCode.ccfGuildStoneNotActivate;
+                            errorCode1 = ContentsErrorCode.NOT_COMPLETE_QUEST;
                             break;
                         case 199:
-                            errorCode1 = ContentsErrorCode.ccfGuildStoneAlreadyExistPreGuild;
+                            errorCode1 = ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
                             break;
                         case 200:
-                            errorCode1 = ContentsErrorCode.ccfGuildStoneFullPreGuildCount;
+                            errorCode1 = ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
                             break;
                         case 201:
-                            errorCode1 = ContentsErrorCode.ccfGuildStoneAlreadyEntryPreGuild;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
                             break;
                         case 202:
-                            errorCode1 = ContentsErrorCode.ccfNotFreeAreaTransaction;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_AP;
                             break;
                         case 203:
-                            errorCode1 = ContentsErrorCode.ccfMabeShortCoolingTime;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_BOOK;
                             break;
                         case 204:
-                            errorCode1 = ContentsErrorCode.ccfMabeNotSetting;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_ESSENCE;
                             break;
                         case 205:
-                            errorCode1 = ContentsErrorCode.ccfCanNotDivineMabeCondition;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
                             break;
                         case 206:
-                            errorCode1 = ContentsErrorCode.ccfCanNotChangeMabe;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_FOOD;
                             break;
                         case 207:
-                            errorCode1 = ContentsErrorCode.ccfInvalidTimeLifeCondition;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
                             break;
                         case 208:
-                            errorCode1 = ContentsErrorCode.ccfMabeTimeChance808;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
                             break;
                         case 209:
-                            errorCode1 = ContentsErrorCode.ccfChanceServerFull808;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_ITEM;
                             break;
                         case 210:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundUser;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
                             break;
                         case 211:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundTime808;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
                             break;
                         case 212:
-                            errorCode1 = ContentsErrorCode.ccfUseItemServer808;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_PP;
                             break;
                         case 213:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGroup;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
                             break;
                         case 214:
-                            errorCode1 = ContentsErrorCode.ccfMaxPartyCount;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_RESOURCES;
                             break;
                         case 215:
-                            errorCode1 = ContentsErrorCode.ccfWarpServer;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_RUBIT;
                             break;
                         case 216:
-                            errorCode1 = ContentsErrorCode.ccfChangeGameServerLog;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
                             break;
                         case 217:
-                            errorCode1 = ContentsErrorCode.ccfMemberFull;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
                             break;
                         case 218:
-                            errorCode1 = ContentsErrorCode.ccfTemporaryGuest;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
                             break;
                         case 219:
-                            errorCode1 = ContentsErrorCode.ccfGeneralRankUnRegist;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
                             break;
                         case 220:
-                            errorCode1 = ContentsErrorCode.ccfGeneralRankIrregularity;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
                             break;
                         case 221:
-                            errorCode1 = ContentsErrorCode.ccfGeneralRankInvaildState;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
                             break;
                         case 222:
-                            errorCode1 = ContentsErrorCode.ccfMaxUserMemeber;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
                             break;
                         case 223:
-                            errorCode1 = ContentsErrorCode.ccfMaxBanMemeber;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
                             break;
                         case 224:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundGroup;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
                             break;
                         case 225:
-                            errorCode1 = ContentsErrorCode.ccfNotUpdate;
+                            errorCode1 = ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
                             break;
                         case 226:
-                            errorCode1 = ContentsErrorCode.ccfMaxLimitSingleLobby;
+                            errorCode1 = ContentsErrorCode.NOT_EQUAL_APPID;
                             break;
                         case 227:
-                            errorCode1 = ContentsErrorCode.ccfMaxLimitAllLobby;
+                            errorCode1 = ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
                             break;
                         case 228:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGroupMaster;
+                            errorCode1 = ContentsErrorCode.NOT_EQUIPITEM;
                             break;
                         case 229:
-                            errorCode1 = ContentsErrorCode.ccfInvalidChatMessage;
+                            errorCode1 = ContentsErrorCode.NOT_EXIST_ARMORY;
                             break;
                         case 230:
-                            errorCode1 = ContentsErrorCode.ccfInvalidLobbyIndex;
+                            errorCode1 = ContentsErrorCode.NOT_EXIST_NEW_MAIL;
                             break;
                         case 231:
-                            errorCode1 = ContentsErrorCode.ccfMaxGrouping808;
+                            errorCode1 = ContentsErrorCode.NOT_EXIST_QUEST;
                             break;
                         case 232:
-                            errorCode1 = ContentsErrorCode.ccfInvaildUserState;
+                            errorCode1 = ContentsErrorCode.NOT_HAVE_EVENT_ID;
                             break;
                         case 233:
-                            errorCode1 = ContentsErrorCode.ccfInvaildDivineLevel;
+                            errorCode1 = ContentsErrorCode.NOT_IN_STAGE;
                             break;
                         case 234:
-                            errorCode1 = ContentsErrorCode.ccfInvaildDivineCondition;
+                            errorCode1 = ContentsErrorCode.NOT_INVASION_OPEN_TIME;
                             break;
                         case 235:
-                            errorCode1 = ContentsErrorCode.ccfImpossibleChange;
+                            errorCode1 = ContentsErrorCode.NOT_OPENED_SITE;
                             break;
                         case 236:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundServerIndex;
+                            errorCode1 = ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
                             break;
                         case 237:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundCommand;
+                            errorCode1 = ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
                             break;
                         case 238:
-                            errorCode1 = ContentsErrorCode.ccfInvaildActStone;
+                            errorCode1 = ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
                             break;
                         case 239:
-                            errorCode1 = ContentsErrorCode.ccfAddUserServerItem808;
+                            errorCode1 = ContentsErrorCode.NPC_FULL;
                             break;
                         case 240:
-                            errorCode1 = ContentsErrorCode.ccfNameTooLongServer808;
+                            errorCode1 = ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
                             break;
                         case 241:
-                            errorCode1 = ContentsErrorCode.ccfNameTooShortServer808;
+                            errorCode1 = ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
                             break;
                         case 242:
-                            errorCode1 = ContentsErrorCode.ccfCanNotCreateNameServer808;
+                            errorCode1 = ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
                             break;
                         case 243:
-                            errorCode1 = ContentsErrorCode.ccfTimeOut808;
+                            errorCode1 = ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
                             break;
                         case 244:
-                            errorCode1 = ContentsErrorCode.ccfInvaildElement808;
+                            errorCode1 = ContentsErrorCode.OVER_MAX_RESET_COUNT;
                             break;
                         case 245:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyUseItemStoneOn808;
+                            errorCode1 = ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
                             break;
                         case 246:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyUseItemStoneOff808;
+                            errorCode1 = ContentsErrorCode.PC_ALREADY_EXISTS;
                             break;
                         case 247:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundStoneLog808;
+                            errorCode1 = ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
                             break;
                         case 248:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyUseItemAddStone808;
+                            errorCode1 = ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
                             break;
                         case 249:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundSocketServer808;
+                            errorCode1 = ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
                             break;
                         case 250:
-                            errorCode1 = ContentsErrorCode.ccfMaxUseSocketToneServer808;
+                            errorCode1 = ContentsErrorCode.RESOURCES_FULL;
                             break;
                         case 251:
-                            errorCode1 = ContentsErrorCode.ccfEmptyTempItem;
+                            errorCode1 = ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
                             break;
                         case 252:
-                            errorCode1 = ContentsErrorCode.ccfInvalidTempItem;
+                            errorCode1 = ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
                             break;
                         case 253:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundServant;
+                            errorCode1 = ContentsErrorCode.RESTRICTION_USER;
                             break;
                         case 254:
-                            errorCode1 = ContentsErrorCode.ccfOverMaxServantCount;
+                            errorCode1 = ContentsErrorCode.SAME_CHATTING_CHANNEL;
                             break;
                         case 255:
-                            errorCode1 = ContentsErrorCode.ccfInvalidServantGuildType;
+                            errorCode1 = ContentsErrorCode.SAME_PC;
                             break;
                         case 256:
-                            errorCode1 = ContentsErrorCode.ccfMustBeNotJobChangeState;
+                            errorCode1 = ContentsErrorCode.SAME_USER;
                             break;
                         case 257:
-                            errorCode1 = ContentsErrorCode.ccfInvalidServantType;
+                            errorCode1 = ContentsErrorCode.SERVER_FULL;
                             break;
                         case 258:
-                            errorCode1 = ContentsErrorCode.ccfMustBeJobChangeState;
+                            errorCode1 = ContentsErrorCode.SHAREABLE_TIME_OVER;
                             break;
                         case 259:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyMaxTactics;
+                            errorCode1 = ContentsErrorCode.SITE_FULL;
                             break;
                         case 260:
-                            errorCode1 = ContentsErrorCode.ccfSameJob;
+                            errorCode1 = ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
                             break;
                         case 261:
-                            errorCode1 = ContentsErrorCode.ccfNotEnoughMoney;
+                            errorCode1 = ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
                             break;
                         case 262:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyExistServant;
+                            errorCode1 = ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
                             break;
                         case 263:
-                            errorCode1 = ContentsErrorCode.ccfNotExistServant;
+                            errorCode1 = ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
                             break;
                         case 264:
-                            errorCode1 = ContentsErrorCode.ccfInvalidServantState;
+                            errorCode1 = ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
                             break;
                         case 265:
-                            errorCode1 = ContentsErrorCode.ccfInvalidOwnWasteSilkStone;
+                            errorCode1 = ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
                             break;
                         case 266:
-                            errorCode1 = ContentsErrorCode.ccfInvalidWasteSilkStone;
+                            errorCode1 = ContentsErrorCode.TOO_MANY_SEND_MAIL;
                             break;
                         case 267:
-                            errorCode1 = ContentsErrorCode.ccfInvalidStaff;
+                            errorCode1 = ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
                             break;
                         case 268:
-                            errorCode1 = ContentsErrorCode.ccfInvalidLevel;
+                            errorCode1 = ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
                             break;
                         case 269:
-                            errorCode1 = ContentsErrorCode.ccfInvalidOwnWasteSilkCluster;
+                            errorCode1 = ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
                             break;
                         case 270:
-                            errorCode1 = ContentsErrorCode.ccfInvalidWasteSilkCluster;
+                            errorCode1 = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
                             break;
                         case 271:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyMultipleCash;
+                            errorCode1 = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
                             break;
                         case 272:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyEventLimitItem;
+                            errorCode1 = ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
                             break;
                         case 273:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildWarState;
+                            errorCode1 = ContentsErrorCode.SYSTEM_FAULT;
                             break;
                         case 274:
-                            errorCode1 = ContentsErrorCode.ccfMultipleGameTime;
+                            errorCode1 = ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
                             break;
                         case 275:
-                            errorCode1 = ContentsErrorCode.ccfChangeElement;
+                            errorCode1 = ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
                             break;
                         case 276:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyChangeElement;
+                            errorCode1 = ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
                             break;
                         case 277:
-                            errorCode1 = ContentsErrorCode.ccfReCreateShopItem;
+                            errorCode1 = ContentsErrorCode.UNUSUAL_PLAY;
                             break;
                         case 278:
-                            errorCode1 = ContentsErrorCode.ccfNotFoundActAble;
+                            errorCode1 = ContentsErrorCode.VERIFY_DAMAGE_OVER;
                             break;
                         case 279:
-                            errorCode1 = ContentsErrorCode.ccfHaveNotApplyJob;
+                            errorCode1 = ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
                             break;
                         case 280:
-                            errorCode1 = ContentsErrorCode.ccfInvalidCauseDelCloseStore;
+                            errorCode1 = ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
                             break;
                         case 281:
-                            errorCode1 = ContentsErrorCode.ccfSlaveLevelUP;
+                            errorCode1 = ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
                             break;
                         case 282:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyGroupUseAbleLevelUp;
+                            errorCode1 = ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
                             break;
                         case 283:
-                            errorCode1 = ContentsErrorCode.ccfInvalidWeight;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
                             break;
                         case 284:
-                            errorCode1 = ContentsErrorCode.ccfAlreadyGuildTactics;
+                            errorCode1 = ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
                             break;
                         case 285:
-                            errorCode1 = ContentsErrorCode.ccfInvalidGuildTactics;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
                             break;
                         case 286:
-                            errorCode1 = ContentsErrorCode.ccfNotObtainRoute;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
                             break;
                         case 287:
-                            errorCode1 = ContentsErrorCode.ccfRequestRouteByRoleGroup;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
                             break;
                         case 288:
-                            errorCode1 = ContentsErrorCode.ccfOverRequestRouteByRoleGroup;
+                            errorCode1 = ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
                             break;
                         case 289:
-                            errorCode1 = ContentsErrorCode.ccfNotMatchCharGender;
+                            errorCode1 = ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
                             break;
                         case 290:
-                            errorCode1 = ContentsErrorCode.ccfBlockIP;
+                            errorCode1 = ContentsErrorCode.RUBIT_FULL;
                             break;
                         // Any value outside -1..290 raises an enum exception through the reader.
                         // Decoding stops there, so the assignment below is not reached and no

@@ -13,7 +13,7 @@ namespace ZenriLix.Packet.ZalviTor
 			if (a.GetType() != typeof(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket), a.GetType());
 			// Success is never written, so a reader that finds no field 1 keeps the default, which
 			// must equal Success for the reply to round-trip.
-			if (a.ErrorCode != ContentsErrorCode.Success)
+			if (a.ErrorCode != ContentsErrorCode.SUCCESS)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 				int errorCodeValue = (int)a.ErrorCode;

@@ -21,323 +21,323 @@ namespace ZenriLix.Packet.ZalviTor
 			int num = reader.ReadInt32();
 			if (num == 0)
 			{
-				result = PropertyUpdateReason.puHealth;
+				result = PropertyUpdateReason.AbyssalTowerLifeCountRefill;
 			}
 			else if (num == 1)
 			{
-				result = PropertyUpdateReason.puMagic;
+				result = PropertyUpdateReason.AchievementReward;
 			}
 			else if (num == 2)
 			{
-				result = PropertyUpdateReason.puExperience;
+				result = PropertyUpdateReason.ActivateLandBoost;
 			}
 			else if (num == 3)
 			{
-				result = PropertyUpdateReason.puSkillExperience;
+				result = PropertyUpdateReason.AddNewClass;
 			}
 			else if (num == 4)
 			{
-				result = PropertyUpdateReason.puHair;
+				result = PropertyUpdateReason.AdminCommand;
 			}
 			else if (num == 5)
 			{
-				result = PropertyUpdateReason.puMoney;
+				result = PropertyUpdateReason.BreakInEnemy;
 			}
 			else if (num == 6)
 			{
-				result = PropertyUpdateReason.puDress;
+				result = PropertyUpdateReason.BuildingColoring;
 			}
 			else if (num == 7)
 			{
-				result = PropertyUpdateReason.puMonsterSearch;
+				result = PropertyUpdateReason.BuildingCost;
 			}
 			else if (num == 8)
 			{
-				result = PropertyUpdateReason.puWeapon;
+				result = PropertyUpdateReason.BuyCashItem;
 			}
 			else if (num == 9)
 			{
-				result = PropertyUpdateReason.puMineTakeObserver;
+				result = PropertyUpdateReason.BuyingSite;
 			}
 			else if (num == 10)
 			{
-				result = PropertyUpdateReason.puNecklace;
+				result = PropertyUpdateReason.BuyTownDecoration;
 			}
 			else if (num == 11)
 			{
-				result = PropertyUpdateReason.puRewardGold;
+				result = PropertyUpdateReason.ComposeItemGet;
 			}
 			else if (num == 12)
 			{
-				result = PropertyUpdateReason.puDefence;
+				result = PropertyUpdateReason.ConsumeItem;
 			}
 			else if (num == 13)
 			{
-				result = PropertyUpdateReason.puTopExp;
+				result = PropertyUpdateReason.CreateGuild;
 			}
 			else if (num == 14)
 			{
-				result = PropertyUpdateReason.puEnemyUpdate;
+				result = PropertyUpdateReason.CubeGet;
 			}
 			else if (num == 15)
 			{
-				result = PropertyUpdateReason.puFriendUpdate;
+				result = PropertyUpdateReason.DevelopClass;
 			}
 			else if (num == 16)
 			{
-				result = PropertyUpdateReason.puClock;
+				result = PropertyUpdateReason.DevelopNpc;
 			}
 			else if (num == 17)
 			{
-				result = PropertyUpdateReason.puMasterUpdate;
+				result = PropertyUpdateReason.DevelopSkill;
 			}
 			else if (num == 18)
 			{
-				result = PropertyUpdateReason.puItems;
+				result = PropertyUpdateReason.Dispatch;
 			}
 			else if (num == 19)
 			{
-				result = PropertyUpdateReason.puFlyHp;
+				result = PropertyUpdateReason.ExtendInventory;
 			}
 			else if (num == 20)
 			{
-				result = PropertyUpdateReason.puTenShowEffect;
+				result = PropertyUpdateReason.FriendShipPoint;
 			}
 			else if (num == 21)
 			{
-				result = PropertyUpdateReason.puTakeBoss;
+				result = PropertyUpdateReason.GainClass;
 			}
 			else if (num == 22)
 			{
-				result = PropertyUpdateReason.puBuff;
+				result = PropertyUpdateReason.Gathering;
 			}
 			else if (num == 23)
 			{
-				result = PropertyUpdateReason.puAttribute;
+				result = PropertyUpdateReason.InstantHarvest;
 			}
 			else if (num == 24)
 			{
-				result = PropertyUpdateReason.puMaxAttribute;
+				result = PropertyUpdateReason.InvasionRefresh;
 			}
 			else if (num == 25)
 			{
-				result = PropertyUpdateReason.puFullSkill;
+				result = PropertyUpdateReason.InvasionReward;
 			}
 			else if (num == 26)
 			{
-				result = PropertyUpdateReason.puDownSkillExp;
+				result = PropertyUpdateReason.InvasionShare;
 			}
 			else if (num == 27)
 			{
-				result = PropertyUpdateReason.puUserRanking;
+				result = PropertyUpdateReason.InvasionSpot;
 			}
 			else if (num == 28)
 			{
-				result = PropertyUpdateReason.puPVPRanking;
+				result = PropertyUpdateReason.InvasionSpotShare;
 			}
 			else if (num == 29)
 			{
-				result = PropertyUpdateReason.puCoin;
+				result = PropertyUpdateReason.Inventory;
 			}
 			else if (num == 30)
 			{
-				result = PropertyUpdateReason.puRanking;
+				result = PropertyUpdateReason.ItemLevelUp;
 			}
 			else if (num == 31)
 			{
-				result = PropertyUpdateReason.puMasterCounts;
+				result = PropertyUpdateReason.ItemSellPrice;
 			}
 			else if (num == 32)
 			{
-				result = PropertyUpdateReason.puPermission;
+				result = PropertyUpdateReason.ItemSkillBoost;
 			}
 			else if (num == 33)
 			{
-				result = PropertyUpdateReason.puHorse;
+				result = PropertyUpdateReason.ItemUpgrade;
 			}
 			else if (num == 34)
 			{
-				result = PropertyUpdateReason.puIndex;
+				result = PropertyUpdateReason.LandBless;
 			}
 			else if (num == 35)
 			{
-				result = PropertyUpdateReason.puJoke;
+				result = PropertyUpdateReason.LandDevelopment;
 			}
 			else if (num == 36)
 			{
-				result = PropertyUpdateReason.puYbCoin;
+				result = PropertyUpdateReason.LandDisassemble;
 			}
 			else if (num == 37)
 			{
-				result = PropertyUpdateReason.puAcce;
+				result = PropertyUpdateReason.LandEventReward;
 			}
 			else if (num == 38)
 			{
-				result = PropertyUpdateReason.puBullet;
+				result = PropertyUpdateReason.LandGradeUp;
 			}
 			else if (num == 39)
 			{
-				result = PropertyUpdateReason.puMasterUpdate1;
+				result = PropertyUpdateReason.LandProduct;
 			}
 			else if (num == 40)
 			{
-				result = PropertyUpdateReason.puUPskill;
+				result = PropertyUpdateReason.LandSearchGet;
 			}
 			else if (num == 41)
 			{
-				result = PropertyUpdateReason.puShoulder;
+				result = PropertyUpdateReason.LandSearchCost;
 			}
 			else if (num == 42)
 			{
-				result = PropertyUpdateReason.puParring;
+				result = PropertyUpdateReason.LandSellPrice;
 			}
 			else if (num == 43)
 			{
-				result = PropertyUpdateReason.puPolfWeapon;
+				result = PropertyUpdateReason.LandStageEnterCountReset;
 			}
 			else if (num == 44)
 			{
-				result = PropertyUpdateReason.puHand;
+				result = PropertyUpdateReason.LoginBonus;
 			}
 			else if (num == 45)
 			{
-				result = PropertyUpdateReason.puFoot;
+				result = PropertyUpdateReason.MakeBuildingProduct;
 			}
 			else if (num == 46)
 			{
-				result = PropertyUpdateReason.puBelt;
+				result = PropertyUpdateReason.MarketSale;
 			}
 			else if (num == 47)
 			{
-				result = PropertyUpdateReason.puNecklace1;
+				result = PropertyUpdateReason.MoveToDepot;
 			}
 			else if (num == 48)
 			{
-				result = PropertyUpdateReason.puNecklace2;
+				result = PropertyUpdateReason.NpcSearchCost;
 			}
 			else if (num == 49)
 			{
-				result = PropertyUpdateReason.puNecklace3;
+				result = PropertyUpdateReason.NpcSearchGet;
 			}
 			else if (num == 50)
 			{
-				result = PropertyUpdateReason.puRing1;
+				result = PropertyUpdateReason.ProbeSearch;
 			}
 			else if (num == 51)
 			{
-				result = PropertyUpdateReason.puRing2;
+				result = PropertyUpdateReason.PromotionClass;
 			}
 			else if (num == 52)
 			{
-				result = PropertyUpdateReason.puZG;
+				result = PropertyUpdateReason.PromotionNpc;
 			}
 			else if (num == 53)
 			{
-				result = PropertyUpdateReason.puBgFrameID;
+				result = PropertyUpdateReason.QuestReward;
 			}
 			else if (num == 54)
 			{
-				result = PropertyUpdateReason.puItemParam;
+				result = PropertyUpdateReason.RandomStoreAddSlot;
 			}
 			else if (num == 55)
 			{
-				result = PropertyUpdateReason.puBindYb;
+				result = PropertyUpdateReason.RandomStoreBuy;
 			}
 			else if (num == 56)
 			{
-				result = PropertyUpdateReason.puNoieFrame;
+				result = PropertyUpdateReason.RandomStoreCost;
 			}
 			else if (num == 57)
 			{
-				result = PropertyUpdateReason.puZhenQi;
+				result = PropertyUpdateReason.RandomStoreGenerate;
 			}
 			else if (num == 58)
 			{
-				result = PropertyUpdateReason.puZhenYuan;
+				result = PropertyUpdateReason.RemoveEquipItem;
 			}
 			else if (num == 59)
 			{
-				result = PropertyUpdateReason.puMartialSubject;
+				result = PropertyUpdateReason.ReplaceItemSet;
 			}
 			else if (num == 60)
 			{
-				result = PropertyUpdateReason.puKillMonLimit;
+				result = PropertyUpdateReason.ResetEventEnterCount;
 			}
 			else if (num == 61)
 			{
-				result = PropertyUpdateReason.puGuild;
+				result = PropertyUpdateReason.ResetMarketTradeCount;
 			}
 			else if (num == 62)
 			{
-				result = PropertyUpdateReason.puMaxZhenQi;
+				result = PropertyUpdateReason.ResetSkillPoint;
 			}
 			else if (num == 63)
 			{
-				result = PropertyUpdateReason.puMaxZhenyuan;
+				result = PropertyUpdateReason.RetireNpc;
 			}
 			else if (num == 64)
 			{
-				result = PropertyUpdateReason.puKuaFuData;
+				result = PropertyUpdateReason.StageReward;
 			}
 			else if (num == 65)
 			{
-				result = PropertyUpdateReason.puBagCount;
+				result = PropertyUpdateReason.TownVisitorGift;
 			}
 			else if (num == 66)
 			{
-				result = PropertyUpdateReason.puSignBan;
+				result = PropertyUpdateReason.Tutorial;
 			}
 			else if (num == 67)
 			{
-				result = PropertyUpdateReason.puSignAutoBan;
+				result = PropertyUpdateReason.UseSkillBookItem;
 			}
 			else if (num == 68)
 			{
-				result = PropertyUpdateReason.puGuildProposer;
+				result = PropertyUpdateReason.UsingStageBuff;
 			}
 			else if (num == 69)
 			{
-				result = PropertyUpdateReason.puTopExp2;
+				result = PropertyUpdateReason.EtherealBox;
 			}
 			else if (num == 70)
 			{
-				result = PropertyUpdateReason.puConsigLimit;
+				result = PropertyUpdateReason.ItemLevelUpRollBack;
 			}
 			else if (num == 71)
 			{
-				result = PropertyUpdateReason.puMagCritical;
+				result = PropertyUpdateReason.Etc;
 			}
 			else if (num == 72)
 			{
-				result = PropertyUpdateReason.puUpSpeedRate;
+				result = PropertyUpdateReason.EquipItem;
 			}
 			else if (num == 73)
 			{
-				result = PropertyUpdateReason.puRenewLevelInfo;
+				result = PropertyUpdateReason.UnequipItem;
 			}
 			else if (num == 74)
 			{
-				result = PropertyUpdateReason.puReNewOpenCnt;
+				result = PropertyUpdateReason.GradeupPcClassAttribute;
 			}
 			else if (num == 75)
 			{
-				result = PropertyUpdateReason.puKillMonExpRate;
+				result = PropertyUpdateReason.GradeupNpcClassAttribute;
 			}
 			else if (num == 76)
 			{
-				result = PropertyUpdateReason.puCropExp;
+				result = PropertyUpdateReason.ResetPcClassAttribute;
 			}
 			else if (num == 77)
 			{
-				result = PropertyUpdateReason.puOkSkillExp;
+				result = PropertyUpdateReason.EnterEventStageCost;
 			}
 			else if (num == 78)
 			{
-				result = PropertyUpdateReason.puMasterRecord;
+				result = PropertyUpdateReason.DailyRefillAttrybuteKey;
 			}
 			else if (num == 79)
 			{
-				result = PropertyUpdateReason.puClearGuild;
+				result = PropertyUpdateReason.CombinePropertyReward;
 			}
 			else
 			{
@@ -348,7 +348,7 @@ namespace ZenriLix.Packet.ZalviTor
 				{
 					reader.ThrowEnumException(typeof(PropertyUpdateReason), num);
 				}
-				result = PropertyUpdateReason.puGameGold;
+				result = PropertyUpdateReason.MagicstoneRefill;
 			}
 			return result;
 		}
@@ -363,34 +363,34 @@ namespace ZenriLix.Packet.ZalviTor
 			// 0x00 rather than being omitted as a default. The header must precede the value
 			// because the code travels as field 1 of a one-field message.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == RewardType.RT_BeforeFight)
+			if (value == RewardType.NONE)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (value == RewardType.RT_AfterFight)
+			if (value == RewardType.ITEM)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (value == RewardType.RT_Goods)
+			if (value == RewardType.EQUIPMENT)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
-			if (value == RewardType.RT_HistoryGoods)
+			if (value == RewardType.NPC)
 			{
 				ProtoWriter.WriteInt32(3, writer);
 				return;
 			}
-			if (value == RewardType.RT_Score)
+			if (value == RewardType.LAND)
 			{
 				ProtoWriter.WriteInt32(4, writer);
 				return;
 			}
 			// Any value not matched above throws, including a number cast into RewardType that
 			// names no member. Only RT_YbTemp falls through to code 5.
-			if (value != RewardType.RT_YbTemp)
+			if (value != RewardType.EQUIPMENT_DETAIL)
 			{
 				ProtoWriter.ThrowEnumException(writer, value);
 			}
@@ -407,23 +407,23 @@ namespace ZenriLix.Packet.ZalviTor
 			int num = reader.ReadInt32();
 			if (num == 0)
 			{
-				result = RewardType.RT_BeforeFight;
+				result = RewardType.NONE;
 			}
 			else if (num == 1)
 			{
-				result = RewardType.RT_AfterFight;
+				result = RewardType.ITEM;
 			}
 			else if (num == 2)
 			{
-				result = RewardType.RT_Goods;
+				result = RewardType.EQUIPMENT;
 			}
 			else if (num == 3)
 			{
-				result = RewardType.RT_HistoryGoods;
+				result = RewardType.NPC;
 			}
 			else if (num == 4)
 			{
-				result = RewardType.RT_Score;
+				result = RewardType.LAND;
 			}
 			else
 			{
@@ -431,7 +431,7 @@ namespace ZenriLix.Packet.ZalviTor
 				{
 					reader.ThrowEnumException(typeof(RewardType), num);
 				}
-				result = RewardType.RT_YbTemp;
+				result = RewardType.EQUIPMENT_DETAIL;
 			}
 			return result;
 		}
@@ -443,42 +443,42 @@ namespace ZenriLix.Packet.ZalviTor
 		private static void Write(SpawnEventKind value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == SpawnEventKind.seShowMonster)
+			if (value == SpawnEventKind.NONE)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (value == SpawnEventKind.SeShowMapItem)
+			if (value == SpawnEventKind.MONSTER)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (value == SpawnEventKind.seShowHumanItem)
+			if (value == SpawnEventKind.GATHERING)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
-			if (value == SpawnEventKind.seMakeEffect)
+			if (value == SpawnEventKind.ENEMY)
 			{
 				ProtoWriter.WriteInt32(3, writer);
 				return;
 			}
-			if (value == SpawnEventKind.seFlyXY)
+			if (value == SpawnEventKind.ALLY)
 			{
 				ProtoWriter.WriteInt32(4, writer);
 				return;
 			}
-			if (value == SpawnEventKind.seShowDead)
+			if (value == SpawnEventKind.ALLY_MOB)
 			{
 				ProtoWriter.WriteInt32(5, writer);
 				return;
 			}
-			if (value == SpawnEventKind.seRunMon)
+			if (value == SpawnEventKind.ENV_OBJECT)
 			{
 				ProtoWriter.WriteInt32(6, writer);
 				return;
 			}
-			if (value == SpawnEventKind.seRemoveEffect)
+			if (value == SpawnEventKind.ALLY_ENV_OBJECT)
 			{
 				ProtoWriter.WriteInt32(7, writer);
 				return;
@@ -498,31 +498,31 @@ namespace ZenriLix.Packet.ZalviTor
 			int num = reader.ReadInt32();
 			if (num == 0)
 			{
-				result = SpawnEventKind.seShowMonster;
+				result = SpawnEventKind.NONE;
 			}
 			else if (num == 1)
 			{
-				result = SpawnEventKind.SeShowMapItem;
+				result = SpawnEventKind.MONSTER;
 			}
 			else if (num == 2)
 			{
-				result = SpawnEventKind.seShowHumanItem;
+				result = SpawnEventKind.GATHERING;
 			}
 			else if (num == 3)
 			{
-				result = SpawnEventKind.seMakeEffect;
+				result = SpawnEventKind.ENEMY;
 			}
 			else if (num == 4)
 			{
-				result = SpawnEventKind.seFlyXY;
+				result = SpawnEventKind.ALLY;
 			}
 			else if (num == 5)
 			{
-				result = SpawnEventKind.seShowDead;
+				result = SpawnEventKind.ALLY_MOB;
 			}
 			else if (num == 6)
 			{
-				result = SpawnEventKind.seRunMon;
+				result = SpawnEventKind.ENV_OBJECT;
 			}
 			else
 			{
@@ -530,7 +530,7 @@ namespace ZenriLix.Packet.ZalviTor
 				{
 					reader.ThrowEnumException(typeof(SpawnEventKind), num);
 				}
-				result = SpawnEventKind.seRemoveEffect;
+				result = SpawnEventKind.ALLY_ENV_OBJECT;
 			}
 			return result;
 		}
@@ -542,82 +542,82 @@ namespace ZenriLix.Packet.ZalviTor
 		private static void Write(PlayerPropertyType value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == PlayerPropertyType.ptDress)
+			if (value == PlayerPropertyType.MAGICSTONE)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (value == PlayerPropertyType.ptWeapon)
+			if (value == PlayerPropertyType.RUBIT)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (value == PlayerPropertyType.ptHair)
+			if (value == PlayerPropertyType.BOOK)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
-			if (value == PlayerPropertyType.ptNecklace)
+			if (value == PlayerPropertyType.SKILL_POINT)
 			{
 				ProtoWriter.WriteInt32(3, writer);
 				return;
 			}
-			if (value == PlayerPropertyType.ptHorse)
+			if (value == PlayerPropertyType.FOOD)
 			{
 				ProtoWriter.WriteInt32(4, writer);
 				return;
 			}
-			if (value == PlayerPropertyType.ptAcce)
+			if (value == PlayerPropertyType.RESOURCES)
 			{
 				ProtoWriter.WriteInt32(5, writer);
 				return;
 			}
-			if (value == PlayerPropertyType.ptYbCoin)
+			if (value == PlayerPropertyType.ESSENCE)
 			{
 				ProtoWriter.WriteInt32(6, writer);
 				return;
 			}
-			if (value == PlayerPropertyType.ptMasterCounts)
+			if (value == PlayerPropertyType.FRIENDSHIP_POINT)
 			{
 				ProtoWriter.WriteInt32(7, writer);
 				return;
 			}
-			if (value == PlayerPropertyType.ptMasterUP)
+			if (value == PlayerPropertyType.SKILL_BOOK)
 			{
 				ProtoWriter.WriteInt32(8, writer);
 				return;
 			}
-			if (value == PlayerPropertyType.ptAttackMod)
+			if (value == PlayerPropertyType.GLORY_POINT)
 			{
 				ProtoWriter.WriteInt32(9, writer);
 				return;
 			}
-			if (value == PlayerPropertyType.ptBackType)
+			if (value == PlayerPropertyType.NPC_EXP_SCROLL)
 			{
 				ProtoWriter.WriteInt32(10, writer);
 				return;
 			}
-			if (value == PlayerPropertyType.ptNameBanner)
+			if (value == PlayerPropertyType.REPLACE_ITEM_SET)
 			{
 				ProtoWriter.WriteInt32(11, writer);
 				return;
 			}
-			if (value == PlayerPropertyType.ptNameGuilder)
+			if (value == PlayerPropertyType.SKILL_SHARD)
 			{
 				ProtoWriter.WriteInt32(12, writer);
 				return;
 			}
-			if (value == PlayerPropertyType.ptSignature)
+			if (value == PlayerPropertyType.ATTRIBUTE_PIECE)
 			{
 				ProtoWriter.WriteInt32(13, writer);
 				return;
 			}
-			if (value == PlayerPropertyType.ptBgFrameID)
+			if (value == PlayerPropertyType.EVENT_DUNGEON_KEY)
 			{
 				ProtoWriter.WriteInt32(14, writer);
 				return;
 			}
-			if (value != PlayerPropertyType.ptHornTitle)
+			if (value != PlayerPropertyType.MAX)
 			{
 				ProtoWriter.ThrowEnumException(writer, value);
 			}
@@ -633,63 +633,63 @@ namespace ZenriLix.Packet.ZalviTor
 			int num = reader.ReadInt32();
 			if (num == 0)
 			{
-				result = PlayerPropertyType.ptDress;
+				result = PlayerPropertyType.MAGICSTONE;
 			}
 			else if (num == 1)
 			{
-				result = PlayerPropertyType.ptWeapon;
+				result = PlayerPropertyType.RUBIT;
 			}
 			else if (num == 2)
 			{
-				result = PlayerPropertyType.ptHair;
+				result = PlayerPropertyType.BOOK;
 			}
 			else if (num == 3)
 			{
-				result = PlayerPropertyType.ptNecklace;
+				result = PlayerPropertyType.SKILL_POINT;
 			}
 			else if (num == 4)
 			{
-				result = PlayerPropertyType.ptHorse;
+				result = PlayerPropertyType.FOOD;
 			}
 			else if (num == 5)
 			{
-				result = PlayerPropertyType.ptAcce;
+				result = PlayerPropertyType.RESOURCES;
 			}
 			else if (num == 6)
 			{
-				result = PlayerPropertyType.ptYbCoin;
+				result = PlayerPropertyType.ESSENCE;
 			}
 			else if (num == 7)
 			{
-				result = PlayerPropertyType.ptMasterCounts;
+				result = PlayerPropertyType.FRIENDSHIP_POINT;
 			}
 			else if (num == 8)
 			{
-				result = PlayerPropertyType.ptMasterUP;
+				result = PlayerPropertyType.SKILL_BOOK;
 			}
 			else if (num == 9)
 			{
-				result = PlayerPropertyType.ptAttackMod;
+				result = PlayerPropertyType.GLORY_POINT;
 			}
 			else if (num == 10)
 			{
-				result = PlayerPropertyType.ptBackType;
+				result = PlayerPropertyType.NPC_EXP_SCROLL;
 			}
 			else if (num == 11)
 			{
-				result = PlayerPropertyType.ptNameBanner;
+				result = PlayerPropertyType.REPLACE_ITEM_SET;
 			}
 			else if (num == 12)
 			{
-				result = PlayerPropertyType.ptNameGuilder;
+				result = PlayerPropertyType.SKILL_SHARD;
 			}
 			else if (num == 13)
 			{
-				result = PlayerPropertyType.ptSignature;
+				result = PlayerPropertyType.ATTRIBUTE_PIECE;
 			}
 			else if (num == 14)
 			{
-				result = PlayerPropertyType.ptBgFrameID;
+				result = PlayerPropertyType.EVENT_DUNGEON_KEY;
 			}
 			else
 			{
@@ -697,7 +697,7 @@ namespace ZenriLix.Packet.ZalviTor
 				{
 					reader.ThrowEnumException(typeof(PlayerPropertyType), num);
 				}
-				result = PlayerPropertyType.ptHornTitle;
+				result = PlayerPropertyType.MAX;
 			}
 			return result;
 		}
@@ -709,52 +709,52 @@ namespace ZenriLix.Packet.ZalviTor
 		private static void Write(StageActionType value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == StageActionType.sPlayeSwing)
+			if (value == StageActionType.NONE)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (value == StageActionType.sMonsterMove)
+			if (value == StageActionType.SKILL)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (value == StageActionType.sMonsterSwing)
+			if (value == StageActionType.SKILL_CAST)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
-			if (value == StageActionType.sMonsterAttack)
+			if (value == StageActionType.EFFECT)
 			{
 				ProtoWriter.WriteInt32(3, writer);
 				return;
 			}
-			if (value == StageActionType.sMonsterAttackRang)
+			if (value == StageActionType.GATHERING)
 			{
 				ProtoWriter.WriteInt32(4, writer);
 				return;
 			}
-			if (value == StageActionType.sMonsterDeath)
+			if (value == StageActionType.SPAWN_NPC)
 			{
 				ProtoWriter.WriteInt32(5, writer);
 				return;
 			}
-			if (value == StageActionType.sPlayeAttack)
+			if (value == StageActionType.CHANGE_PC_CLASS)
 			{
 				ProtoWriter.WriteInt32(6, writer);
 				return;
 			}
-			if (value == StageActionType.sPlayeAttackRang)
+			if (value == StageActionType.CHANGE_BURST)
 			{
 				ProtoWriter.WriteInt32(7, writer);
 				return;
 			}
-			if (value == StageActionType.sPlayDeath)
+			if (value == StageActionType.HP_REGEN)
 			{
 				ProtoWriter.WriteInt32(8, writer);
 				return;
 			}
-			if (value != StageActionType.sPlayerMove)
+			if (value != StageActionType.COUNT)
 			{
 				ProtoWriter.ThrowEnumException(writer, value);
 			}
@@ -770,39 +770,39 @@ namespace ZenriLix.Packet.ZalviTor
 			int num = reader.ReadInt32();
 			if (num == 0)
 			{
-				result = StageActionType.sPlayeSwing;
+				result = StageActionType.NONE;
 			}
 			else if (num == 1)
 			{
-				result = StageActionType.sMonsterMove;
+				result = StageActionType.SKILL;
 			}
 			else if (num == 2)
 			{
-				result = StageActionType.sMonsterSwing;
+				result = StageActionType.SKILL_CAST;
 			}
 			else if (num == 3)
 			{
-				result = StageActionType.sMonsterAttack;
+				result = StageActionType.EFFECT;
 			}
 			else if (num == 4)
 			{
-				result = StageActionType.sMonsterAttackRang;
+				result = StageActionType.GATHERING;
 			}
 			else if (num == 5)
 			{
-				result = StageActionType.sMonsterDeath;
+				result = StageActionType.SPAWN_NPC;
 			}
 			else if (num == 6)
 			{
-				result = StageActionType.sPlayeAttack;
+				result = StageActionType.CHANGE_PC_CLASS;
 			}
 			else if (num == 7)
 			{
-				result = StageActionType.sPlayeAttackRang;
+				result = StageActionType.CHANGE_BURST;
 			}
 			else if (num == 8)
 			{
-				result = StageActionType.sPlayDeath;
+				result = StageActionType.HP_REGEN;
 			}
 			else
 			{
@@ -810,7 +810,7 @@ namespace ZenriLix.Packet.ZalviTor
 				{
 					reader.ThrowEnumException(typeof(StageActionType), num);
 				}
-				result = StageActionType.sPlayerMove;
+				result = StageActionType.COUNT;
 			}
 			return result;
 		}
@@ -822,32 +822,32 @@ namespace ZenriLix.Packet.ZalviTor
 		private static void Write(AttackResult value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == AttackResult.CAtk_NONE)
+			if (value == AttackResult.NONE)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (value == AttackResult.CAtk_MISS)
+			if (value == AttackResult.EVADE)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (value == AttackResult.CAtk_NOARMORMISS)
+			if (value == AttackResult.PARRY)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
-			if (value == AttackResult.CAtk_ARMORMISS)
+			if (value == AttackResult.BLOCK)
 			{
 				ProtoWriter.WriteInt32(3, writer);
 				return;
 			}
-			if (value == AttackResult.CAtk_HIT)
+			if (value == AttackResult.NORMAL)
 			{
 				ProtoWriter.WriteInt32(4, writer);
 				return;
 			}
-			if (value != AttackResult.CAtk_MaxValue)
+			if (value != AttackResult.CRITICAL)
 			{
 				ProtoWriter.ThrowEnumException(writer, value);
 			}
@@ -860,23 +860,23 @@ namespace ZenriLix.Packet.ZalviTor
 			int num = reader.ReadInt32();
 			if (num == 0)
 			{
-				result = AttackResult.CAtk_NONE;
+				result = AttackResult.NONE;
 			}
 			else if (num == 1)
 			{
-				result = AttackResult.CAtk_MISS;
+				result = AttackResult.EVADE;
 			}
 			else if (num == 2)
 			{
-				result = AttackResult.CAtk_NOARMORMISS;
+				result = AttackResult.PARRY;
 			}
 			else if (num == 3)
 			{
-				result = AttackResult.CAtk_ARMORMISS;
+				result = AttackResult.BLOCK;
 			}
 			else if (num == 4)
 			{
-				result = AttackResult.CAtk_HIT;
+				result = AttackResult.NORMAL;
 			}
 			else
 			{
@@ -886,7 +886,7 @@ namespace ZenriLix.Packet.ZalviTor
 				{
 					reader.ThrowEnumException(typeof(AttackResult), num);
 				}
-				result = AttackResult.CAtk_MaxValue;
+				result = AttackResult.CRITICAL;
 			}
 			return result;
 		}
@@ -906,42 +906,42 @@ namespace ZenriLix.Packet.ZalviTor
 				ProtoWriter.WriteInt32(-1, writer);
 				return;
 			}
-			if (value == CombatType.ctYb)
+			if (value == CombatType.ONEHAND)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (value == CombatType.ctSilver)
+			if (value == CombatType.DUAL)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (value == CombatType.ctObsolete)
+			if (value == CombatType.BOW)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
-			if (value == CombatType.ctFun)
+			if (value == CombatType.ROD)
 			{
 				ProtoWriter.WriteInt32(3, writer);
 				return;
 			}
-			if (value == CombatType.ctDecoration)
+			if (value == CombatType.POLEARM)
 			{
 				ProtoWriter.WriteInt32(4, writer);
 				return;
 			}
-			if (value == CombatType.ctFunc)
+			if (value == CombatType.MARTIALARTS)
 			{
 				ProtoWriter.WriteInt32(5, writer);
 				return;
 			}
-			if (value == CombatType.ctFemaleTilte)
+			if (value == CombatType.BLADEDANCE)
 			{
 				ProtoWriter.WriteInt32(6, writer);
 				return;
 			}
-			if (value != CombatType.ctManTilte)
+			if (value != CombatType.MAX)
 			{
 				ProtoWriter.ThrowEnumException(writer, value);
 			}
@@ -964,31 +964,31 @@ namespace ZenriLix.Packet.ZalviTor
 			}
 			else if (num == 0)
 			{
-				result = CombatType.ctYb;
+				result = CombatType.ONEHAND;
 			}
 			else if (num == 1)
 			{
-				result = CombatType.ctSilver;
+				result = CombatType.DUAL;
 			}
 			else if (num == 2)
 			{
-				result = CombatType.ctObsolete;
+				result = CombatType.BOW;
 			}
 			else if (num == 3)
 			{
-				result = CombatType.ctFun;
+				result = CombatType.ROD;
 			}
 			else if (num == 4)
 			{
-				result = CombatType.ctDecoration;
+				result = CombatType.POLEARM;
 			}
 			else if (num == 5)
 			{
-				result = CombatType.ctFunc;
+				result = CombatType.MARTIALARTS;
 			}
 			else if (num == 6)
 			{
-				result = CombatType.ctFemaleTilte;
+				result = CombatType.BLADEDANCE;
 			}
 			else
 			{
@@ -996,7 +996,7 @@ namespace ZenriLix.Packet.ZalviTor
 				{
 					reader.ThrowEnumException(typeof(CombatType), num);
 				}
-				result = CombatType.ctManTilte;
+				result = CombatType.MAX;
 			}
 			return result;
 		}
@@ -1007,17 +1007,17 @@ namespace ZenriLix.Packet.ZalviTor
 		private static void Write(StageEffectEventType value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == StageEffectEventType.eetDamageNumber)
+			if (value == StageEffectEventType.NONE)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (value == StageEffectEventType.eetWeaponStrike)
+			if (value == StageEffectEventType.INTERVAL)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (value != StageEffectEventType.eetMpDown)
+			if (value != StageEffectEventType.DETACH)
 			{
 				ProtoWriter.ThrowEnumException(writer, value);
 			}
@@ -1033,11 +1033,11 @@ namespace ZenriLix.Packet.ZalviTor
 			int num = reader.ReadInt32();
 			if (num == 0)
 			{
-				result = StageEffectEventType.eetDamageNumber;
+				result = StageEffectEventType.NONE;
 			}
 			else if (num == 1)
 			{
-				result = StageEffectEventType.eetWeaponStrike;
+				result = StageEffectEventType.INTERVAL;
 			}
 			else
 			{
@@ -1045,7 +1045,7 @@ namespace ZenriLix.Packet.ZalviTor
 				{
 					reader.ThrowEnumException(typeof(StageEffectEventType), num);
 				}
-				result = StageEffectEventType.eetMpDown;
+				result = StageEffectEventType.DETACH;
 			}
 			return result;
 		}
@@ -1057,22 +1057,22 @@ namespace ZenriLix.Packet.ZalviTor
 		private static void Write(CombatResult value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == CombatResult.crFail)
+			if (value == CombatResult.NONE)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (value == CombatResult.crSucc)
+			if (value == CombatResult.VICTORY)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (value == CombatResult.crTooMatyItem)
+			if (value == CombatResult.DEFEAT)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
-			if (value != CombatResult.crScriptNotItem)
+			if (value != CombatResult.DISPATCH)
 			{
 				ProtoWriter.ThrowEnumException(writer, value);
 			}
@@ -1088,15 +1088,15 @@ namespace ZenriLix.Packet.ZalviTor
 			int num = reader.ReadInt32();
 			if (num == 0)
 			{
-				result = CombatResult.crFail;
+				result = CombatResult.NONE;
 			}
 			else if (num == 1)
 			{
-				result = CombatResult.crSucc;
+				result = CombatResult.VICTORY;
 			}
 			else if (num == 2)
 			{
-				result = CombatResult.crTooMatyItem;
+				result = CombatResult.DEFEAT;
 			}
 			else
 			{
@@ -1104,7 +1104,7 @@ namespace ZenriLix.Packet.ZalviTor
 				{
 					reader.ThrowEnumException(typeof(CombatResult), num);
 				}
-				result = CombatResult.crScriptNotItem;
+				result = CombatResult.DISPATCH;
 			}
 			return result;
 		}
@@ -1116,17 +1116,17 @@ namespace ZenriLix.Packet.ZalviTor
 		private static void Write(Enterable value, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			if (value == Enterable.CCanEnter)
+			if (value == Enterable.YES)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (value == Enterable.CNeedPassword)
+			if (value == Enterable.NO_ALREADY_ENTERED)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (value != Enterable.CDisable)
+			if (value != Enterable.NO_NOT_FRIEND)
 			{
 				ProtoWriter.ThrowEnumException(writer, value);
 			}

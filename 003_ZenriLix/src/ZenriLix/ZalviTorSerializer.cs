@@ -213,19 +213,19 @@ namespace ZenriLix.Packet.ZalviTor
                     ProtoWriter.EndSubItem(next18, next);
                 }
             }
-            if (pcData.Faction != Faction.LightInexist)
+            if (pcData.Faction != Faction.NEUTRAL)
             {
                 ProtoWriter.WriteFieldHeader(25, WireType.Variant, next);
                 var faction = pcData.Faction;
-                if (faction == Faction.LightInexist)
+                if (faction == Faction.NEUTRAL)
                 {
                     ProtoWriter.WriteInt32(0, next);
                 }
-                else if (faction == Faction.Light)
+                else if (faction == Faction.CELESTIAL)
                 {
                     ProtoWriter.WriteInt32(1, next);
                 }
-                else if (faction == Faction.Dark)
+                else if (faction == Faction.DEMONIC)
                 {
                     ProtoWriter.WriteInt32(2, next);
                 }
@@ -254,19 +254,19 @@ namespace ZenriLix.Packet.ZalviTor
                 ProtoWriter.WriteFieldHeader(28, WireType.Variant, next);
                 ProtoWriter.WriteInt16(pcData.FriendShipPoint, next);
             }
-            if (pcData.Gender != Gender.Male)
+            if (pcData.Gender != Gender.UNKNOWN)
             {
                 ProtoWriter.WriteFieldHeader(29, WireType.Variant, next);
                 var gender = pcData.Gender;
-                if (gender == Gender.Male)
+                if (gender == Gender.UNKNOWN)
                 {
                     ProtoWriter.WriteInt32(0, next);
                 }
-                else if (gender == Gender.Female)
+                else if (gender == Gender.MALE)
                 {
                     ProtoWriter.WriteInt32(1, next);
                 }
-                else if (gender == Gender.Neutral)
+                else if (gender == Gender.FEMALE)
                 {
                     ProtoWriter.WriteInt32(2, next);
                 }
@@ -290,23 +290,23 @@ namespace ZenriLix.Packet.ZalviTor
                 ProtoWriter.WriteFieldHeader(32, WireType.String, next);
                 ProtoWriter.WriteString(pcData.GuildName, next);
             }
-            if (pcData.GuildPosition != GuildPosition.None)
+            if (pcData.GuildPosition != GuildPosition.RELATIONLESS)
             {
                 ProtoWriter.WriteFieldHeader(33, WireType.Variant, next);
                 var guildPosition = pcData.GuildPosition;
-                if (guildPosition == GuildPosition.None)
+                if (guildPosition == GuildPosition.RELATIONLESS)
                 {
                     ProtoWriter.WriteInt32(0, next);
                 }
-                else if (guildPosition == GuildPosition.SubMaster)
+                else if (guildPosition == GuildPosition.APPLY_ADMISSION)
                 {
                     ProtoWriter.WriteInt32(2, next);
                 }
-                else if (guildPosition == GuildPosition.Elite)
+                else if (guildPosition == GuildPosition.NORMAL)
                 {
                     ProtoWriter.WriteInt32(4, next);
                 }
-                else if (guildPosition == GuildPosition.Normal)
+                else if (guildPosition == GuildPosition.MASTER)
                 {
                     ProtoWriter.WriteInt32(10, next);
                 }

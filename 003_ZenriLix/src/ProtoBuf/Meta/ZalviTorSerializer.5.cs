@@ -17,16 +17,16 @@ namespace ZenriLix.Packet.ZalviTor
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
-                case global::ZenriLix.NewFriendMark.Normal:
+                case global::ZenriLix.NewFriendMark.NONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::ZenriLix.NewFriendMark.Family:
+                case global::ZenriLix.NewFriendMark.FRIEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::ZenriLix.NewFriendMark.Spouse:
+                case global::ZenriLix.NewFriendMark.APPROVAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::ZenriLix.NewFriendMark.Lover:
+                case global::ZenriLix.NewFriendMark.ALL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
                 default:
@@ -46,16 +46,16 @@ namespace ZenriLix.Packet.ZalviTor
             switch (wireValue)
             {
                 case (int)0:
-                    result = global::ZenriLix.NewFriendMark.Normal;
+                    result = global::ZenriLix.NewFriendMark.NONE;
                     break;
                 case (int)1:
-                    result = global::ZenriLix.NewFriendMark.Family;
+                    result = global::ZenriLix.NewFriendMark.FRIEND;
                     break;
                 case (int)2:
-                    result = global::ZenriLix.NewFriendMark.Spouse;
+                    result = global::ZenriLix.NewFriendMark.APPROVAL;
                     break;
                 case (int)3:
-                    result = global::ZenriLix.NewFriendMark.Lover;
+                    result = global::ZenriLix.NewFriendMark.ALL;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::ZenriLix.NewFriendMark), wireValue);
@@ -138,16 +138,16 @@ namespace ZenriLix.Packet.ZalviTor
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
-                case global::ZenriLix.NewGuildMark.Normal:
+                case global::ZenriLix.NewGuildMark.NONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::ZenriLix.NewGuildMark.Suspended:
+                case global::ZenriLix.NewGuildMark.JOIN_REQUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::ZenriLix.NewGuildMark.Declining:
+                case global::ZenriLix.NewGuildMark.HELP_REQUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::ZenriLix.NewGuildMark.Destruction:
+                case global::ZenriLix.NewGuildMark.JOIN_HELP_REQUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
                 default:
@@ -166,16 +166,16 @@ namespace ZenriLix.Packet.ZalviTor
             switch (wireValue)
             {
                 case (int)0:
-                    result = global::ZenriLix.NewGuildMark.Normal;
+                    result = global::ZenriLix.NewGuildMark.NONE;
                     break;
                 case (int)1:
-                    result = global::ZenriLix.NewGuildMark.Suspended;
+                    result = global::ZenriLix.NewGuildMark.JOIN_REQUEST;
                     break;
                 case (int)2:
-                    result = global::ZenriLix.NewGuildMark.Declining;
+                    result = global::ZenriLix.NewGuildMark.HELP_REQUEST;
                     break;
                 case (int)3:
-                    result = global::ZenriLix.NewGuildMark.Destruction;
+                    result = global::ZenriLix.NewGuildMark.JOIN_HELP_REQUEST;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::ZenriLix.NewGuildMark), wireValue);
@@ -192,10 +192,10 @@ namespace ZenriLix.Packet.ZalviTor
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
-                case global::ZenriLix.HelpType.TakePart:
+                case global::ZenriLix.HelpType.LAND_BLESS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::ZenriLix.HelpType.Help:
+                case global::ZenriLix.HelpType.GUILD_HELP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 default:
@@ -213,10 +213,10 @@ namespace ZenriLix.Packet.ZalviTor
             switch (wireValue)
             {
                 case (int)0:
-                    result = global::ZenriLix.HelpType.TakePart;
+                    result = global::ZenriLix.HelpType.LAND_BLESS;
                     break;
                 case (int)1:
-                    result = global::ZenriLix.HelpType.Help;
+                    result = global::ZenriLix.HelpType.GUILD_HELP;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::ZenriLix.HelpType), wireValue);
@@ -233,10 +233,10 @@ namespace ZenriLix.Packet.ZalviTor
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
-                case global::ZenriLix.ChatServerType.StateServer:
+                case global::ZenriLix.ChatServerType.CHANNEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::ZenriLix.ChatServerType.IntegratedChatServer:
+                case global::ZenriLix.ChatServerType.GUILD:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 default:
@@ -254,10 +254,10 @@ namespace ZenriLix.Packet.ZalviTor
             switch (wireValue)
             {
                 case (int)0:
-                    result = global::ZenriLix.ChatServerType.StateServer;
+                    result = global::ZenriLix.ChatServerType.CHANNEL;
                     break;
                 case (int)1:
-                    result = global::ZenriLix.ChatServerType.IntegratedChatServer;
+                    result = global::ZenriLix.ChatServerType.GUILD;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::ZenriLix.ChatServerType), wireValue);
@@ -274,13 +274,13 @@ namespace ZenriLix.Packet.ZalviTor
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
-                case global::ZenriLix.ServerBootUpType.Success:
+                case global::ZenriLix.ServerBootUpType.INHOUSE_TEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::ZenriLix.ServerBootUpType.FailureAnd:
+                case global::ZenriLix.ServerBootUpType.APPROVAL_TEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::ZenriLix.ServerBootUpType.BootUpAndTerSinalServer:
+                case global::ZenriLix.ServerBootUpType.SHIPPING_RELEASE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
                 default:
@@ -298,13 +298,13 @@ namespace ZenriLix.Packet.ZalviTor
             switch (wireValue)
             {
                 case (int)0:
-                    result = global::ZenriLix.ServerBootUpType.Success;
+                    result = global::ZenriLix.ServerBootUpType.INHOUSE_TEST;
                     break;
                 case (int)1:
-                    result = global::ZenriLix.ServerBootUpType.FailureAnd;
+                    result = global::ZenriLix.ServerBootUpType.APPROVAL_TEST;
                     break;
                 case (int)2:
-                    result = global::ZenriLix.ServerBootUpType.BootUpAndTerSinalServer;
+                    result = global::ZenriLix.ServerBootUpType.SHIPPING_RELEASE;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::ZenriLix.ServerBootUpType), wireValue);
@@ -322,43 +322,43 @@ namespace ZenriLix.Packet.ZalviTor
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
-                case global::ZenriLix.ReturnToMainReason.Unknown:
+                case global::ZenriLix.ReturnToMainReason.SYSTEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::ZenriLix.ReturnToMainReason.NoNewCharacterWporDb:
+                case global::ZenriLix.ReturnToMainReason.KICK:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::ZenriLix.ReturnToMainReason.ConnectionClosedSelectCharacter:
+                case global::ZenriLix.ReturnToMainReason.MANAGEMENT_WORKING:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::ZenriLix.ReturnToMainReason.NoResponseWhenSelectingCharacter:
+                case global::ZenriLix.ReturnToMainReason.REQUEST_RELOGIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case global::ZenriLix.ReturnToMainReason.NeverReceivedGroupJoinPacket:
+                case global::ZenriLix.ReturnToMainReason.TRANSACTION_TROUBLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case global::ZenriLix.ReturnToMainReason.NoGroupJoinResponse:
+                case global::ZenriLix.ReturnToMainReason.DUPLICATED_CONNECTION:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case global::ZenriLix.ReturnToMainReason.NoRespawnResponse:
+                case global::ZenriLix.ReturnToMainReason.DELETE_PC:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                     break;
-                case global::ZenriLix.ReturnToMainReason.NoLogoutResponse:
+                case global::ZenriLix.ReturnToMainReason.CHANGE_PC:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                     break;
-                case global::ZenriLix.ReturnToMainReason.ServerDecision:
+                case global::ZenriLix.ReturnToMainReason.PACKET_SPAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                     break;
-                case global::ZenriLix.ReturnToMainReason.OriginalUnknownCausedTimeOut:
+                case global::ZenriLix.ReturnToMainReason.OTP_NOT_MATCH:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                     break;
-                case global::ZenriLix.ReturnToMainReason.NoHeartbeatResponse:
+                case global::ZenriLix.ReturnToMainReason.PC_NOT_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                     break;
-                case global::ZenriLix.ReturnToMainReason.RouteToServerNotRegisteredAtLogin:
+                case global::ZenriLix.ReturnToMainReason.SERVER_MAINTENENCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                     break;
-                case global::ZenriLix.ReturnToMainReason.DisconnectionNotification:
+                case global::ZenriLix.ReturnToMainReason.CHANGE_VENDOR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                     break;
                 default:
@@ -377,43 +377,43 @@ namespace ZenriLix.Packet.ZalviTor
             switch (wireValue)
             {
                 case (int)0:
-                    result = global::ZenriLix.ReturnToMainReason.Unknown;
+                    result = global::ZenriLix.ReturnToMainReason.SYSTEM;
                     break;
                 case (int)1:
-                    result = global::ZenriLix.ReturnToMainReason.NoNewCharacterWporDb;
+                    result = global::ZenriLix.ReturnToMainReason.KICK;
                     break;
                 case (int)2:
-                    result = global::ZenriLix.ReturnToMainReason.ConnectionClosedSelectCharacter;
+                    result = global::ZenriLix.ReturnToMainReason.MANAGEMENT_WORKING;
                     break;
                 case (int)3:
-                    result = global::ZenriLix.ReturnToMainReason.NoResponseWhenSelectingCharacter;
+                    result = global::ZenriLix.ReturnToMainReason.REQUEST_RELOGIN;
                     break;
                 case (int)4:
-                    result = global::ZenriLix.ReturnToMainReason.NeverReceivedGroupJoinPacket;
+                    result = global::ZenriLix.ReturnToMainReason.TRANSACTION_TROUBLE;
                     break;
                 case (int)5:
-                    result = global::ZenriLix.ReturnToMainReason.NoGroupJoinResponse;
+                    result = global::ZenriLix.ReturnToMainReason.DUPLICATED_CONNECTION;
                     break;
                 case (int)6:
-                    result = global::ZenriLix.ReturnToMainReason.NoRespawnResponse;
+                    result = global::ZenriLix.ReturnToMainReason.DELETE_PC;
                     break;
                 case (int)7:
-                    result = global::ZenriLix.ReturnToMainReason.NoLogoutResponse;
+                    result = global::ZenriLix.ReturnToMainReason.CHANGE_PC;
                     break;
                 case (int)8:
-                    result = global::ZenriLix.ReturnToMainReason.ServerDecision;
+                    result = global::ZenriLix.ReturnToMainReason.PACKET_SPAM;
                     break;
                 case (int)9:
-                    result = global::ZenriLix.ReturnToMainReason.OriginalUnknownCausedTimeOut;
+                    result = global::ZenriLix.ReturnToMainReason.OTP_NOT_MATCH;
                     break;
                 case (int)10:
-                    result = global::ZenriLix.ReturnToMainReason.NoHeartbeatResponse;
+                    result = global::ZenriLix.ReturnToMainReason.PC_NOT_EXISTS;
                     break;
                 case (int)11:
-                    result = global::ZenriLix.ReturnToMainReason.RouteToServerNotRegisteredAtLogin;
+                    result = global::ZenriLix.ReturnToMainReason.SERVER_MAINTENENCE;
                     break;
                 case (int)12:
-                    result = global::ZenriLix.ReturnToMainReason.DisconnectionNotification;
+                    result = global::ZenriLix.ReturnToMainReason.CHANGE_VENDOR;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::ZenriLix.ReturnToMainReason), wireValue);
@@ -429,13 +429,13 @@ namespace ZenriLix.Packet.ZalviTor
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
-                case global::ZenriLix.SimplePopupMessageKind.None:
+                case global::ZenriLix.SimplePopupMessageKind.STRING:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::ZenriLix.SimplePopupMessageKind.Message:
+                case global::ZenriLix.SimplePopupMessageKind.CONTENTS_ERROR_CODE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::ZenriLix.SimplePopupMessageKind.Notice:
+                case global::ZenriLix.SimplePopupMessageKind.STRING_TABLE_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
                 default:
@@ -453,13 +453,13 @@ namespace ZenriLix.Packet.ZalviTor
             switch (wireValue)
             {
                 case (int)0:
-                    result = global::ZenriLix.SimplePopupMessageKind.None;
+                    result = global::ZenriLix.SimplePopupMessageKind.STRING;
                     break;
                 case (int)1:
-                    result = global::ZenriLix.SimplePopupMessageKind.Message;
+                    result = global::ZenriLix.SimplePopupMessageKind.CONTENTS_ERROR_CODE;
                     break;
                 case (int)2:
-                    result = global::ZenriLix.SimplePopupMessageKind.Notice;
+                    result = global::ZenriLix.SimplePopupMessageKind.STRING_TABLE_ID;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::ZenriLix.SimplePopupMessageKind), wireValue);
@@ -476,7 +476,7 @@ namespace ZenriLix.Packet.ZalviTor
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
-                case global::ZenriLix.AppTerminateReason.Reserved:
+                case global::ZenriLix.AppTerminateReason.QUIT_ON_MENU:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
                 default:
@@ -494,7 +494,7 @@ namespace ZenriLix.Packet.ZalviTor
             switch (wireValue)
             {
                 case (int)0:
-                    result = global::ZenriLix.AppTerminateReason.Reserved;
+                    result = global::ZenriLix.AppTerminateReason.QUIT_ON_MENU;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::ZenriLix.AppTerminateReason), wireValue);
@@ -563,13 +563,13 @@ namespace ZenriLix.Packet.ZalviTor
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (KVP_Key)
             {
-                case global::ZenriLix.InstageBuffTarget.AttackSpeedFactor:
+                case global::ZenriLix.InstageBuffTarget.PC_ONLY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::ZenriLix.InstageBuffTarget.DcModifier:
+                case global::ZenriLix.InstageBuffTarget.BOSS_ONLY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::ZenriLix.InstageBuffTarget.AcModifier:
+                case global::ZenriLix.InstageBuffTarget.ALL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
                 default:
@@ -607,13 +607,13 @@ namespace ZenriLix.Packet.ZalviTor
                         switch (keyValue)
                         {
                             case (int)0:
-                                KVP_Key = global::ZenriLix.InstageBuffTarget.AttackSpeedFactor;
+                                KVP_Key = global::ZenriLix.InstageBuffTarget.PC_ONLY;
                                 break;
                             case (int)1:
-                                KVP_Key = global::ZenriLix.InstageBuffTarget.DcModifier;
+                                KVP_Key = global::ZenriLix.InstageBuffTarget.BOSS_ONLY;
                                 break;
                             case (int)2:
-                                KVP_Key = global::ZenriLix.InstageBuffTarget.AcModifier;
+                                KVP_Key = global::ZenriLix.InstageBuffTarget.ALL;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::ZenriLix.InstageBuffTarget), keyValue);
@@ -644,13 +644,13 @@ namespace ZenriLix.Packet.ZalviTor
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
-                case global::ZenriLix.InvasionShareResource.None:
+                case global::ZenriLix.InvasionShareResource.IMPOSSIBLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::ZenriLix.InvasionShareResource.Critical:
+                case global::ZenriLix.InvasionShareResource.FREE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::ZenriLix.InvasionShareResource.Die:
+                case global::ZenriLix.InvasionShareResource.USE_MAGIC_STONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
                 default:
@@ -668,13 +668,13 @@ namespace ZenriLix.Packet.ZalviTor
             switch (wireValue)
             {
                 case (int)0:
-                    result = global::ZenriLix.InvasionShareResource.None;
+                    result = global::ZenriLix.InvasionShareResource.IMPOSSIBLE;
                     break;
                 case (int)1:
-                    result = global::ZenriLix.InvasionShareResource.Critical;
+                    result = global::ZenriLix.InvasionShareResource.FREE;
                     break;
                 case (int)2:
-                    result = global::ZenriLix.InvasionShareResource.Die;
+                    result = global::ZenriLix.InvasionShareResource.USE_MAGIC_STONE;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::ZenriLix.InvasionShareResource), wireValue);
@@ -741,19 +741,19 @@ namespace ZenriLix.Packet.ZalviTor
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
-                case global::ZenriLix.RetryableKind.RetryableRequestAttemptedWithoutResponse:
+                case global::ZenriLix.RetryableKind.RETRYABLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::ZenriLix.RetryableKind.AcknowledgedRequestFailedEvenTimeoutUp:
+                case global::ZenriLix.RetryableKind.NO_RETRYABLE_LANDEVENT_TIMEOVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::ZenriLix.RetryableKind.ConnectionToApplicationAlive:
+                case global::ZenriLix.RetryableKind.NO_RETRYABLE_LANDEVENT_CLEARED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::ZenriLix.RetryableKind.ConnectedToApplicationInstage:
+                case global::ZenriLix.RetryableKind.NO_RETRYABLE_LAND_DELETED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case global::ZenriLix.RetryableKind.RetryIndicationBeforeAriseMapForced:
+                case global::ZenriLix.RetryableKind.NO_RETRYABLE_LAND_LEVEL_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
                 default:
@@ -771,19 +771,19 @@ namespace ZenriLix.Packet.ZalviTor
             switch (wireValue)
             {
                 case (int)0:
-                    result = global::ZenriLix.RetryableKind.RetryableRequestAttemptedWithoutResponse;
+                    result = global::ZenriLix.RetryableKind.RETRYABLE;
                     break;
                 case (int)1:
-                    result = global::ZenriLix.RetryableKind.AcknowledgedRequestFailedEvenTimeoutUp;
+                    result = global::ZenriLix.RetryableKind.NO_RETRYABLE_LANDEVENT_TIMEOVER;
                     break;
                 case (int)2:
-                    result = global::ZenriLix.RetryableKind.ConnectionToApplicationAlive;
+                    result = global::ZenriLix.RetryableKind.NO_RETRYABLE_LANDEVENT_CLEARED;
                     break;
                 case (int)3:
-                    result = global::ZenriLix.RetryableKind.ConnectedToApplicationInstage;
+                    result = global::ZenriLix.RetryableKind.NO_RETRYABLE_LAND_DELETED;
                     break;
                 case (int)4:
-                    result = global::ZenriLix.RetryableKind.RetryIndicationBeforeAriseMapForced;
+                    result = global::ZenriLix.RetryableKind.NO_RETRYABLE_LAND_LEVEL_LIMIT;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::ZenriLix.RetryableKind), wireValue);
@@ -841,13 +841,13 @@ namespace ZenriLix.Packet.ZalviTor
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
-                case global::ZenriLix.InstageBuffTarget.AttackSpeedFactor:
+                case global::ZenriLix.InstageBuffTarget.PC_ONLY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::ZenriLix.InstageBuffTarget.DcModifier:
+                case global::ZenriLix.InstageBuffTarget.BOSS_ONLY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::ZenriLix.InstageBuffTarget.AcModifier:
+                case global::ZenriLix.InstageBuffTarget.ALL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
                 default:
@@ -865,13 +865,13 @@ namespace ZenriLix.Packet.ZalviTor
             switch (wireValue)
             {
                 case (int)0:
-                    result = global::ZenriLix.InstageBuffTarget.AttackSpeedFactor;
+                    result = global::ZenriLix.InstageBuffTarget.PC_ONLY;
                     break;
                 case (int)1:
-                    result = global::ZenriLix.InstageBuffTarget.DcModifier;
+                    result = global::ZenriLix.InstageBuffTarget.BOSS_ONLY;
                     break;
                 case (int)2:
-                    result = global::ZenriLix.InstageBuffTarget.AcModifier;
+                    result = global::ZenriLix.InstageBuffTarget.ALL;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::ZenriLix.InstageBuffTarget), wireValue);

@@ -18,10 +18,10 @@ namespace ZenriLix.Packet.ZalviTor
                 // reordering or renumbering the enum does not change the format.
                 switch (val)
                 {
-                    case global::ZenriLix.ClassAttribute.Warrior: global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), ctx); break;
-                    case global::ZenriLix.ClassAttribute.Wizard: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), ctx); break;
-                    case global::ZenriLix.ClassAttribute.Priest: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), ctx); break;
-                    case global::ZenriLix.ClassAttribute.Taoist: global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), ctx); break;
+                    case global::ZenriLix.ClassAttribute.NEUTRAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), ctx); break;
+                    case global::ZenriLix.ClassAttribute.FIRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), ctx); break;
+                    case global::ZenriLix.ClassAttribute.WATER: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), ctx); break;
+                    case global::ZenriLix.ClassAttribute.WOOD: global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), ctx); break;
                     // An enum value with no wire number throws instead of writing something the
                     // server cannot map back.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(ctx, val); break;
@@ -48,10 +48,10 @@ namespace ZenriLix.Packet.ZalviTor
                         int value = ctx.ReadInt32();
                         switch (value)
                         {
-                            case 0: k = global::ZenriLix.ClassAttribute.Warrior; break;
-                            case 1: k = global::ZenriLix.ClassAttribute.Wizard; break;
-                            case 2: k = global::ZenriLix.ClassAttribute.Priest; break;
-                            case 3: k = global::ZenriLix.ClassAttribute.Taoist; break;
+                            case 0: k = global::ZenriLix.ClassAttribute.NEUTRAL; break;
+                            case 1: k = global::ZenriLix.ClassAttribute.FIRE; break;
+                            case 2: k = global::ZenriLix.ClassAttribute.WATER; break;
+                            case 3: k = global::ZenriLix.ClassAttribute.WOOD; break;
                             // Wire numbers outside 0 to 3 throw, so an unknown class never reaches
                             // the packet.
                             default: ctx.ThrowEnumException(typeof(global::ZenriLix.ClassAttribute), value); break;

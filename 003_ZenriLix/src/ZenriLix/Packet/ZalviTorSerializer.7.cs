@@ -34,43 +34,43 @@ namespace ZenriLix.Packet.ZalviTor
                 ZenriLix.BuildingCategory categoryValue = category;
                 if ((categoryValue) == ((ZenriLix.BuildingCategory)(0)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.CATEGORY_UNDEFINED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.NONE)), writer);
                 }
                 else if ((categoryValue) == ((ZenriLix.BuildingCategory)(1)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.CATEGORY_GUILD)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.TOWN_HALL)), writer);
                 }
                 else if ((categoryValue) == ((ZenriLix.BuildingCategory)(2)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.CATEGORY_INNER)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.INN)), writer);
                 }
                 else if ((categoryValue) == ((ZenriLix.BuildingCategory)(3)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.CATEGORY_REPAIR)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.TEMPLE)), writer);
                 }
                 else if ((categoryValue) == ((ZenriLix.BuildingCategory)(4)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.CATEGORY_HURT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.MAGICTOWER)), writer);
                 }
                 else if ((categoryValue) == ((ZenriLix.BuildingCategory)(5)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.CATEGORY_MAGIC)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.PROBE)), writer);
                 }
                 else if ((categoryValue) == ((ZenriLix.BuildingCategory)(6)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.CATEGORY_WAREHOUSE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.GOLEM)), writer);
                 }
                 else if ((categoryValue) == ((ZenriLix.BuildingCategory)(7)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.CATEGORY_EXCHANGE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.MARKET)), writer);
                 }
                 else if ((categoryValue) == ((ZenriLix.BuildingCategory)(8)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.CATEGORY_TALK)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.TRADER)), writer);
                 }
                 else if ((categoryValue) == ((ZenriLix.BuildingCategory)(9)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.CATEGORY_SMITH)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.BuildingCategory.ARMORY)), writer);
                 }
                 else
                 {
@@ -95,1171 +95,1171 @@ namespace ZenriLix.Packet.ZalviTor
                 // takes ten varint bytes after the 0x10 tag instead of one.
                 if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(-1)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CONTENTS_ERROR_CODE_INVALID)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.UNKNOWN)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(0)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CONTENTS_ERROR_CODE_SUCCESS)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SUCCESS)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(1)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ANYERROR)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(2)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SYSTEM_ERROR)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(3)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVENTORY_FULL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(4)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_COMMAND)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(5)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.UNKNOWN_TYPE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(6)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.UNKNOWN_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(7)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BAD_LEVEL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(8)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NO_SPACE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(9)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BAD_PVP_TYPE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(10)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BAD_STRING)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(11)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BAD_SLOT_COUNT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(12)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BAD_SLOT_INDEX)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(13)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BAD_SLOT_SORT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(14)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.USE_RESTRICTION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(15)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BAD_PRICE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(16)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.UNKNOWN_NATION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(17)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.UNKNOWN_AGENCY)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(18)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.LEARN_ALREADY)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(19)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FAME_KARMA_INSUFFICIENT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(20)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FAME_KARMA_IMPOSSIBLE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(21)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.HAS_NATION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(22)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.LEARN_DOCUMENT_EXIST)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(23)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.LEARN_DOCUMENT_PREQUISITE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(24)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.PROTECTED_NATION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(25)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INCREATABLE_NATION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(26)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVADED_NATION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_FRIEND)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(27)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_CHECK_WORLD_SIEGE_RESULT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(28)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.RESPONSE_ALREADY)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(29)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.TIME_REMAINED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(30)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_JOB)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(31)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_SATISFY_SAVE_NATION_POINT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_PROCESSED)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(32)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NO_MORE_GATE_PASS)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(33)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.STOP_BATTLE_NATION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(34)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_OPERATION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(35)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_SUFFICIENT_PENALTY_TIME)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(36)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_ACCEPT_CONDITION_DISSATISFACTION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(37)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVLID_ATTRIBUTE_CODE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(38)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVLID_SLOT_COUNT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(39)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CONTAINABLE_EACH_SLOT_ONE_COLOR)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(40)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_FULL_SLOT_COUNT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(41)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_PARSING_MIS_MATCH)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(42)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_COLOR_CODE_NOT_IN_RANGE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(43)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_POINT_NOT_IN_RANGE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(44)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_COLOR_IS_NOT_STRIPPED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(45)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_INVALID_MONSTER_GRADE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(46)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ONLY_LEADER)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(47)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_CONDITION_IS_NOT_SATISFIED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(48)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_IS_DUPLICATED_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(49)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_USE_CONTINUOS_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(50)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_LACK_OF_REGISTSTANT_POINT_FOR_COLOR_SPELL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(51)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CAN_NOT_HAS_64HAB)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(52)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_ADDITIONAL_INVALID_ITEM_TYPE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(53)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_ADDITIONAL_INVALID_CODE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(54)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NO_GUARDIAN_DEFINED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(55)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_GUARDIAN_DEFINED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(56)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_UNGUARDIAN_STATUS)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(57)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.EMPTY_BUILDING_INFO)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(58)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_MAKE_PRODUCT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(59)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.MAKE_PRODUCT_ALREDY)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(60)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.MAKE_PRODUCT_NOT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(61)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_ENG)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(62)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROB)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(63)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_GUILD_LEVEL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(64)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_WEIGHT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(65)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.MAX_COUNT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(66)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BAD_PRODUCT_HASH)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(67)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.MULTIPLE_PRODUCT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(68)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_DELETE_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(69)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_IN_LIST)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(70)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_SAME_PRODUCT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(71)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_TARGET)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(72)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_RESISTER_CANDIDATE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(73)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_RESISTERD)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CREATED_CSV_FILE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(74)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_GUILD_WALL_MOVE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DELETED_CHARACTER)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(75)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_EQULAT_RESPONSIBLE_LEADER)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DEPOT_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(76)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.EMPTY_RESPONSIBLE_LEADER)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DIFFERENT_FACTION)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(77)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_BUFF)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DO_CREATE_PC)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(78)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_BUFF_LIST)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(79)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_SATISFY_BUFF_EXP)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(80)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_SET_RESPONSIBLE_LEADER)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DONT_HAVE_LAND)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(81)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_BUFF_INFO)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(82)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.IN_GUILD_AGIT_LIST)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(83)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_HASH_COUNT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.END_EVENT_TIME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(84)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.UNABLE_TO_HAS_NATION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(85)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.REGISTER_FAME_KARMA_INSUFFICIENT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(86)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_LEARNED_SKILL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(87)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SKILL_SLOT_EMPTY)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(88)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SKILL_SLOT_NOT_EMPTY)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(89)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_REGISTERD_REGION_SKILL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(90)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_LEARNED_SKILL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(91)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_LEARNED_REGION_SKILL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(92)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.AGIT_SIEGE_INTERVAL_STIPULATED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(93)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_EXP)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(94)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_NATION_POINT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(95)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.UID_ALERADY_ATTACHED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(96)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.MAKE_BUILDING_FAIL_ILLEGAL_USER)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(97)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_TABLE_INFO_IN_ACCOUNT_DB)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(98)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CHARACTER_SERVER_SAYS_INVALID_TABLE_INFO)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(99)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CHARACTER_SERVER_SAYS_ILLEGAL_USER)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(100)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.IN_INCREASING_SKILL_MODE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FOOD_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(101)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SKILL_CAN_NOT_INCREASABLE_RIGHT_NOW)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(102)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.TARGET_DISCONNCTED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(103)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.HAS_HAB)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(104)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.STATE_IS_NOT_FOR_ACCEPTANCE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(105)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.EQUAL_ASKED_QUESTION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(106)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.HAS_ALREADY_BEEN_QUESTIONED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(107)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.IS_QUESTIONED_AGENT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(108)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.IS_ALEADY_ADOPTION_GUILD)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_CASHDATA)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(109)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_ADOPT_NOT_GUILD_AGIT_OWNER)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(110)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_COMPELETED_QUEST)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(111)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SKILL_NOT_FOUND)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_CHANNEL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(112)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CHANGE_UPPER)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(113)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CAN_ONLY_EXCHANGE_COMMON_HERO)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_COST_TYPE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(114)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.HERO_CLASS_BREAK_UP_RECIP_NOT_FOUND)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(115)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_MATERIAL_ITEM_NAME)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(116)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_NECESSARY_MATERIAL_LENGTH)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(117)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_MATERIAL_ITEM_COUNT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(118)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_DEFAULT_INCORRECTNESS_ITEM_COUNT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(119)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.LACK_OF_CASH)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(120)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_WEIGHT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(121)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_MATERIAL_CODE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_EVENT_ID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(122)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ILLEGAL_TITLE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(123)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_TITLE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(124)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_TITLE_RELATION_ATTR)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(125)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.REQUEST_DUPLICATE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(126)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.REQUEST_EXPIRED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(127)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.RPC_FAILED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(128)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_ACCOUNT_DB)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(129)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_MSG_DB)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(130)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ATTRIBUTE_CHANGE_FAILED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(131)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INSUFFICIENT_CONTRIBUTION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(132)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INCONSISTENT_DATA)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(133)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CAN_NOT_ACTIVATE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(134)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CAN_NOT_DEACTIVATE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(135)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_ACTIVATED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(136)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_DEACTIVATED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(137)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CONDITION_NOT_SATISFIED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(138)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NEED_COST)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(139)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.RETRY_JUST_A_FEW)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(140)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_COMPLETED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(141)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_EXIST)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(142)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_NOT_REGISTER_COLOR)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(143)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_NOT_REGISTER_COLOR_ATTACH_POINT_INVALID)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_ITEM_ID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(144)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_NOT_REGISTER_COLOR_ATTACH_COLOR_INVALID)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(145)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_NOT_REGISTER_COLOR_ATTACH_EFFECT_INVALID)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(146)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_NOT_REGISTER_COLOR_REQUIRE_ITEM_INVALID)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(147)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_NOT_REGISTER_COLOR_COMPOSITED_ITEM_INVALID)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(148)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_NOT_REGISTER_COLOR_SORT_PAGE_INVALID)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_MAIL_ID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(149)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_NOT_REGISTER_COLOR_BAD_ITEM_TYPE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(150)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_DISMANTLE_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(151)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_UPGRADE_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(152)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVENTORY_IS_LOCKED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_PC_CLASS)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(153)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_IS_NOT_SET)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(154)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_DESTROY_NOT_FULL_COLORED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(155)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_NOT_READY_STATUS)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_PCID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(156)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_STEP)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(157)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_GEM_SOCKET)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(158)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.GEM_SOCKET_BAD_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(159)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.GEM_SOCKET_BAD_GEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_SPOT_ID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(160)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.GEM_SOCKET_NO_SOCKET)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_STAGE_ID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(161)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.GEM_SOCKET_BAD_ITEM_TYPE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(162)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_BEEN_STUCK_GEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(163)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_POINT_MAX)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(164)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_REGIST_COUNT_MAX)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(165)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_NO_MORE_HAS_COLOR)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(166)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.COLOR_SPELL_EMPTY_SLOT_UNDER_2_REMAINED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(167)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INCONSISTENT_BATLLE_FIELD_KEY)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(168)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_SET_GEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_VISITOR)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(169)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_DESTROYABLE_NO_GEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(170)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NO_MORE_HER_GUARDIAN)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(171)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.UNABLE_TO_REMAIN_GUARDIAN_IN_ALIFE_STATUS)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(172)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.RUN_APARTMENT_MODE_ONLY)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(173)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_FIND_RIDEING_HORSE_IN_INVENTORY)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(174)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_FIND_HORSE_INIT_INFO)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(175)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_FIND_HORSE_DEFINED_IN_INVENTORY)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVENTORY_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(176)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.HORSE_ALREADY_RIDED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(177)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SINGLE_PARTY_MODE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.LAND_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(178)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ARREADY_MATCHING_AGREED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(179)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.TARGET_BUSY)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(180)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.TARGET_NOT_GUARDIAN)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(181)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_GUARDIAN_COMPLETE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(182)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_STAGE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(183)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SAME_STAGE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(184)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_INSUFFICIENT_QUERYMIN)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(185)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_MINUS_BALANCE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(186)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_SELL_UNIQUE_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(187)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_BEEN_IN_SUMMONING)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(188)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.GUILD_WALL_INVALID_TARGET)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(189)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BLOCKED_TILE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(190)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ASYNC_ERROR)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(191)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_DEPOSIT_NEGATIVE_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(192)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_WITHDRAW_TRADE_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(193)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DIFFERENT_STONE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(194)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BIG_HIT_RATE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(195)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BIG_LEVEL_STONE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(196)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BIG_LEVEL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(197)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_SUITABLE_HORSE_CLASS)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(198)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_SALE_OFF_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(199)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BEEN_WAITING_APPRAISAL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(200)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_SET)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(201)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CLIENT_SERVER_NOT_SAME)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(202)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.RECOVER_CHANGED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(203)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SENDER_RECEIVER_NOT_SAME)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(204)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BEEN_EXCHANGE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(205)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BEEN_MAIL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(206)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_EXCUTE_GOLD_DUPLICATE_SYSTEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(207)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_DISCARD_EQUIPPED_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(208)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.OBJECT_ORDER_WRONG)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(209)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.IS_COMBAT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(210)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ENEMY_IS_IN_BATTLE_FILED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(211)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.GUILD_WAR_NOT_END_MSG)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(212)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_HAVE_SELL_MONEY)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(213)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ARENA_OR_BOSS)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(214)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.WORLD_SIEGE_NOT_END_MSG)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(215)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_CALLER_STATUS)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(216)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_SLAVE_COUNT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(217)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NEED_AT_LEAST_1_SLAVE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(218)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_HAS_COUNT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(219)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_SLAVE_LOCATION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(220)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_OPENED_WORLD_WEAPON)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(221)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_CALLED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(222)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BEEN_COUNT_UP_AND_DOWN)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(223)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ALLOWED_SLAVE_CALL_NOW)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(224)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNT_INVITE_ENEMY_NATION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(225)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_OPERATION_IN_CURRENT_STATUS)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(226)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVADING_NATION_FULL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(227)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNT_INVITE_DUPLICATED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(228)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANT_CALL_SELF)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_EQUIPITEM)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(229)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_JOB_STATUS)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(230)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.TARGET_IS_PAUSE_OR_LEAVE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(231)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.LACK_OF_TAGGING_PARAM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(232)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.HAS_BEEN_NATION_MEMBER)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(233)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.TARGET_REFUSE_INVITATION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_IN_STAGE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(234)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.REJECT_INVITE_TEMP_APPOINTMENT_NOT_LEADER)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(235)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.MANAGEMENT_SERVER_CONNECTION_LOST)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_OPENED_SITE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(236)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.IN_AUTO_CHANGE_POINT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(237)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DIFFERENCT_AUTO_CHANGE_LEVEL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(238)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_USE_MAP_FOR_NATION_MEMBER)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(239)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.IN_AUTO_DENIED_POINT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NPC_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(240)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BEEN_LESS_THAN_REFUSE_CALL_TIME)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(241)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.IS_DISABLE_CALL_WITH_SLAVE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(242)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DISABLED_FOR_EPSODE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(243)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CASH_NOT_FOUND_IN_DB)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(244)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ACCOUNT_NOT_FOUND_IN_DB)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(245)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.IS_NOT_ENOUGH_MYSTIC_POINT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(246)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_SUMMON_DURING_AUCTION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(247)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_REGISTER_AUCTION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(248)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_REGISTER_DURING_AUCTION)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(249)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_BID_FOR_SELF)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(250)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_BID_FOR_LESS_MINIMUM_PRICE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.RESOURCES_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(251)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_BID_FOR_LESS_CURRENT_PRICE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(252)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.LIST_IS_FULL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(253)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.HAS_NO_BIDDING_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.RESTRICTION_USER)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(254)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.REGISTER_WRONG_ITEM_STATUS)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(255)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_SATISFY_REGISTRATION_FEE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SAME_PC)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(256)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_REGISTER_WRONG_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SAME_USER)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(257)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.OVER_BIDDING_MAXIMUM_COUNT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SERVER_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(258)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_BID_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(259)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_BID_FOR_OWN_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SITE_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(260)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CURRENT_BID_INFO_MISMATCH)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(261)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_INFO_OF_MONEY_AMOUNT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(262)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.REGISTER_ALREADY_IN_AUCTION_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(263)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_REMOED_BIDDING_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(264)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BID_FINISH_ABANDON_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(265)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.HAS_BIDDING_REGISTERD_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(266)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BIDDING_SYSTEM_NOT_YET_ENABLED)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(267)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_TRADE_IN_EPISODE_3)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(268)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNT_ENROLL_EPISODE_3)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(269)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_NEGATIVE_MONEY_AMOUNT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(270)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BLACKLIST_IS_FULL)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(271)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_IN_BLACK_LIST)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(272)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DOES_NOT_EXIST_ON_SLAVE_LIST)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(273)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_FOUND_CHACT_ON_SLAVE_LIST)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.SYSTEM_FAULT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(274)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CONNOT_SET_HAVE_SLAVE_IN_CURRENT_JOB)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(275)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CONNOT_CHECK_UESR_STATE_OR_ISNT_COMPLETED_STATE)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(276)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CONNOT_DELETE_HAVE_SLAVE_IN_CURRENT_JOB)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(277)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.BEEN_NOT_WORK_TIME)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.UNUSUAL_PLAY)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(278)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_SAME_EPISODE_SERVERG_NUMBER)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(279)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_DISENCHANTABLE_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(280)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INCOMPLETE_ITEM_RIGIDITY)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(281)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INSUFFICIENT_EXTRACT_COUNT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(282)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DISMANTIABLE_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(283)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.DISENCHANTABLE_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(284)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.INSUFFICIENT_MATERIAL_COUNT)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(285)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_COMBINABLE_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(286)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ACS_ITEM)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(287)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.RECIPE_NOT_FOUND)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(288)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.HANDLER_NOT_FOUND)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(289)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.RECIPE_DESC_NOT_FOUND)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT)), writer);
                 }
                 else if ((errorCodeValue) == ((ZenriLix.ContentsErrorCode)(290)))
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.RECIPE_PRODUCT_NOT_FOUND)), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)(ZenriLix.ContentsErrorCode.RUBIT_FULL)), writer);
                 }
                 else
                 {

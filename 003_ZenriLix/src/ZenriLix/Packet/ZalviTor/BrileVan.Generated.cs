@@ -20,7 +20,7 @@ namespace ZenriLix.Packet.ZalviTor {
 
                 
                     // Field 1 - ErrorCode
-                    if(obj.ErrorCode != ZenriLix.ContentsErrorCode.None) {
+                    if(obj.ErrorCode != ZenriLix.ContentsErrorCode.SUCCESS) {
                         // The header goes out before the value is checked against the switch. An
                         // undefined code reaches the default branch and throws after this header
                         // is already in dest, leaving a field with no value behind it.
@@ -34,884 +34,884 @@ namespace ZenriLix.Packet.ZalviTor {
                         // without a case here falls to the default branch and throws rather than
                         // being written.
                         switch(val) {
-                            case ZenriLix.ContentsErrorCode.Success:
+                            case ZenriLix.ContentsErrorCode.UNKNOWN:
                                 // Written with WriteInt32 under the Variant header above, so the
                                 // field is a standard protobuf int32 varint that any reader can
                                 // decode without knowing the enum.
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.Success, dest);
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.UNKNOWN, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.None:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.None, dest);
+                            case ZenriLix.ContentsErrorCode.SUCCESS:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.SUCCESS, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NoCdKey:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NoCdKey, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.Unknown:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.Unknown, dest);
+                            case ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongPassword:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongPassword, dest);
+                            case ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NeedLogin:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NeedLogin, dest);
+                            case ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NoCharacter:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NoCharacter, dest);
+                            case ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ServerFull:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ServerFull, dest);
+                            case ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongCch:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongCch, dest);
+                            case ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NoPc:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NoPc, dest);
+                            case ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongItemName:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongItemName, dest);
+                            case ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.TooShortItemName:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TooShortItemName, dest);
+                            case ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.TooLargeItemName:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TooLargeItemName, dest);
+                            case ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotMakeItemName:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotMakeItemName, dest);
+                            case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NameExist:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NameExist, dest);
+                            case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotEnoughLv:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotEnoughLv, dest);
+                            case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotEnoughSkillPoint:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotEnoughSkillPoint, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.SkillMaxLv:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.SkillMaxLv, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotEnoughPoint:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotEnoughPoint, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AccountLock:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AccountLock, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotFoundItemAtMailbox:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotFoundItemAtMailbox, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NoAgit:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NoAgit, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CantMoveUseScale:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CantMoveUseScale, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.DifferentMaterial:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DifferentMaterial, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotEnoughRank:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotEnoughRank, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotEnoughContribution:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotEnoughContribution, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotEnoughPower:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotEnoughPower, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotGuildMaster:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotGuildMaster, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_FRIEND:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_FRIEND, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NeedCreateGuildWar:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NeedCreateGuildWar, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotGuildWar:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotGuildWar, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AlreadyEntryGuild:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AlreadyEntryGuild, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AlreadyOpentMarket:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AlreadyOpentMarket, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CantEntryGuild:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CantEntryGuild, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_PROCESSED:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_PROCESSED, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotEnoughMaterial:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotEnoughMaterial, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CantMoveThere:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CantMoveThere, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.IsTradingMode:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.IsTradingMode, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.GuildSearchNameEmpty:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.GuildSearchNameEmpty, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.GuildSearchListNotFound:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.GuildSearchListNotFound, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.GuildSearchListFind:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.GuildSearchListFind, dest);
+                            case ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.InvalidWord:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.InvalidWord, dest);
+                            case ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.UserNotFound:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.UserNotFound, dest);
+                            case ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ItemNotFound:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ItemNotFound, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongItemPosition:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongItemPosition, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WeaightOver:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WeaightOver, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ProhibitionItemGet:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ProhibitionItemGet, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotHaveOwnerShip:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotHaveOwnerShip, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.OccupationsFull:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OccupationsFull, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AlreadyHaveOwnerShip:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AlreadyHaveOwnerShip, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.OutAlreadyGet:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OutAlreadyGet, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AlreadyGameNotRemove:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AlreadyGameNotRemove, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ItmeNotContainThatPart:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ItmeNotContainThatPart, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotAdminLevel:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotAdminLevel, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotItemUseMemberOnly:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotItemUseMemberOnly, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.IsNotBelonging:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.IsNotBelonging, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongMiddleType:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongMiddleType, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ProhibitionItemSell:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ProhibitionItemSell, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotThatConsumeItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotThatConsumeItem, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotFoundCharacter:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotFoundCharacter, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotEnoughGold:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotEnoughGold, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NeedForceToJoinGuild:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NeedForceToJoinGuild, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ExistGuild:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ExistGuild, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.GuildNameFilterd:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.GuildNameFilterd, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.GuildNameTooLarge:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.GuildNameTooLarge, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.GuildNameTooShort:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.GuildNameTooShort, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotFoundPlayer:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotFoundPlayer, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NoParent:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NoParent, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.DifferentGender:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DifferentGender, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ExistPartner:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ExistPartner, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AlreadyReachGuildMaximum:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AlreadyReachGuildMaximum, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AlreadyReachPartyMaximum:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AlreadyReachPartyMaximum, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ArleadyHaveGuild:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ArleadyHaveGuild, dest);
+                            case ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.InvalidMarketStoreType:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.InvalidMarketStoreType, dest);
+                            case ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.InvalidMarketMyStoreNumber:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.InvalidMarketMyStoreNumber, dest);
+                            case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotExistMarketItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotExistMarketItem, dest);
+                            case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotMarketMaster:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotMarketMaster, dest);
+                            case ZenriLix.ContentsErrorCode.CREATED_CSV_FILE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CREATED_CSV_FILE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AlreadyBuyerOrder:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AlreadyBuyerOrder, dest);
+                            case ZenriLix.ContentsErrorCode.DELETED_CHARACTER:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DELETED_CHARACTER, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AlreadySellerOrder:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AlreadySellerOrder, dest);
+                            case ZenriLix.ContentsErrorCode.DEPOT_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DEPOT_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotBuyerOrder:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotBuyerOrder, dest);
+                            case ZenriLix.ContentsErrorCode.DIFFERENT_FACTION:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DIFFERENT_FACTION, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotSellerOrder:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotSellerOrder, dest);
+                            case ZenriLix.ContentsErrorCode.DO_CREATE_PC:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DO_CREATE_PC, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongOrderPrice:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongOrderPrice, dest);
+                            case ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AlreadyReachGuildAndPartyMaximum:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AlreadyReachGuildAndPartyMaximum, dest);
+                            case ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AlreadyReachMaxMyRoomItemCount:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AlreadyReachMaxMyRoomItemCount, dest);
+                            case ZenriLix.ContentsErrorCode.DONT_HAVE_LAND:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DONT_HAVE_LAND, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotEnoughMarketMyStoreCount:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotEnoughMarketMyStoreCount, dest);
+                            case ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.LlegalPassword:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.LlegalPassword, dest);
+                            case ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.TryItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TryItem, dest);
+                            case ZenriLix.ContentsErrorCode.END_EVENT_TIME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.END_EVENT_TIME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.TeleportMasterLevel:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TeleportMasterLevel, dest);
+                            case ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CharacterLock:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CharacterLock, dest);
+                            case ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.RankListNotFound:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.RankListNotFound, dest);
+                            case ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.RankListFind:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.RankListFind, dest);
+                            case ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.TryJoinInMarket:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TryJoinInMarket, dest);
+                            case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.TryJoinInMarketOver:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TryJoinInMarketOver, dest);
+                            case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.TryJoinDeny:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TryJoinDeny, dest);
+                            case ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.TryJoinTooFar:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TryJoinTooFar, dest);
+                            case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NeedFindPartyLv:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NeedFindPartyLv, dest);
+                            case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotSet:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotSet, dest);
+                            case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotFindPartyMemberLv:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotFindPartyMemberLv, dest);
+                            case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotFindPartyMemberJob:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotFindPartyMemberJob, dest);
+                            case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.BeingPartyMember:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.BeingPartyMember, dest);
+                            case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.MaintenanceAccount:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.MaintenanceAccount, dest);
+                            case ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NowLevelingServer:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NowLevelingServer, dest);
+                            case ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.GuildStateSystem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.GuildStateSystem, dest);
+                            case ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotSelectCharacter:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotSelectCharacter, dest);
+                            case ZenriLix.ContentsErrorCode.FOOD_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FOOD_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.Charging:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.Charging, dest);
+                            case ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.StallOut:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.StallOut, dest);
+                            case ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.StoreUse:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.StoreUse, dest);
+                            case ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.HiddenWind:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.HiddenWind, dest);
+                            case ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.MaxLevel:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.MaxLevel, dest);
+                            case ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotMent:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotMent, dest);
+                            case ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CashItemNotSupport:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CashItemNotSupport, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotCashError:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotCashError, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_CASHDATA:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_CASHDATA, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.RestrictionArea:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.RestrictionArea, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.Guest:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.Guest, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.EnableIntensify:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.EnableIntensify, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_CHANNEL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_CHANNEL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.UnableIntensify:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.UnableIntensify, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.InvalidIntensifyItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.InvalidIntensifyItem, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_COST_TYPE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_COST_TYPE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.OverIntensifyCount:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OverIntensifyCount, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotInformation:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotInformation, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.OwnershipRequired1:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OwnershipRequired1, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.OwnershipRequired2:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OwnershipRequired2, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.OwnershipRequired3:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OwnershipRequired3, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.OwnershipRequired4:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OwnershipRequired4, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.FriendRegistered:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FriendRegistered, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.FriendRegisterCharacterName:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FriendRegisterCharacterName, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_EVENT_ID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_EVENT_ID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.FriendRegisterCountOver:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FriendRegisterCountOver, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.FriendRegisterIsWrongMe:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FriendRegisterIsWrongMe, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.GcStart:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.GcStart, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotStop:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotStop, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotHaveBabySaveBuff:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotHaveBabySaveBuff, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.HaveBabySaveBuff:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.HaveBabySaveBuff, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotStopForIntensify:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotStopForIntensify, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.DontUsePosition:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DontUsePosition, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotExistItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotExistItem, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.DivorceExistPartner:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DivorceExistPartner, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotFoundNickname:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotFoundNickname, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AbrasionValueIsMax:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AbrasionValueIsMax, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.TryItemGetByItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TryItemGetByItem, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.OutPossibleTeachingLevel:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OutPossibleTeachingLevel, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.HaveOpendItemSpirit:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.HaveOpendItemSpirit, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.UseItme:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.UseItme, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.HaveOtherMessage:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.HaveOtherMessage, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.UseReservationButtonKey:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.UseReservationButtonKey, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotReservationLevel:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotReservationLevel, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotReservationForceWear:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotReservationForceWear, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotReservationKindHands:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotReservationKindHands, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.YouPetIsNotSkillDollEmpty:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.YouPetIsNotSkillDollEmpty, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_ITEM_ID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_ITEM_ID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.YouPetIsNotSkillDollGet:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.YouPetIsNotSkillDollGet, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongRecoveryValue:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongRecoveryValue, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotThatSkillDollItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotThatSkillDollItem, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotBelongAbilityValueOfPet:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotBelongAbilityValueOfPet, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.OutRangeDollSkillLevelRange:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OutRangeDollSkillLevelRange, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_MAIL_ID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_MAIL_ID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotUserSettingValue:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotUserSettingValue, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotExistBackupTicket:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotExistBackupTicket, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ExpandButtonNotItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ExpandButtonNotItem, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.PkBpUnderZero:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.PkBpUnderZero, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_PC_CLASS:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_PC_CLASS, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotGiveItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotGiveItem, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AutoLootProtection:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AutoLootProtection, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ChatMuted:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ChatMuted, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_PCID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_PCID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotThatConsumeFoodItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotThatConsumeFoodItem, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongNotSelectCashItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongNotSelectCashItem, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongNotRequestCashItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongNotRequestCashItem, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.StoreBuffInvalidItemType:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.StoreBuffInvalidItemType, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_SPOT_ID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_SPOT_ID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.StoreBuffAlreadyRegisterType:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.StoreBuffAlreadyRegisterType, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_STAGE_ID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_STAGE_ID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.StoreBuffAlreadyRegisterItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.StoreBuffAlreadyRegisterItem, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotRegisterStoreBuffCauseStall:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotRegisterStoreBuffCauseStall, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.StoreBuffAlreadyHaveStoreBuff:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.StoreBuffAlreadyHaveStoreBuff, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotUseTitleItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotUseTitleItem, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.FullSpace:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FullSpace, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.DisableTalk:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DisableTalk, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.DisableUseItemByTalling:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DisableUseItemByTalling, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.FullCapacity:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FullCapacity, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_VISITOR:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_VISITOR, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotPickingUp:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotPickingUp, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotExistCaptureMonster:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotExistCaptureMonster, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotOwnerCapture:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotOwnerCapture, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.OwnerHaveHuntingMonster:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OwnerHaveHuntingMonster, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.RemoveMonsterOwnership:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.RemoveMonsterOwnership, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ExistCaptureMonster:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ExistCaptureMonster, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongNotCaptureItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongNotCaptureItem, dest);
+                            case ZenriLix.ContentsErrorCode.INVENTORY_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVENTORY_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.DieLootProtection:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DieLootProtection, dest);
+                            case ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongGetCaptureMonster:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongGetCaptureMonster, dest);
+                            case ZenriLix.ContentsErrorCode.LAND_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.LAND_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongGetCaptureMonsterName:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongGetCaptureMonsterName, dest);
+                            case ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ExistGetCaptureMonster:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ExistGetCaptureMonster, dest);
+                            case ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotCaptureMonster:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotCaptureMonster, dest);
+                            case ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.MaxCaptureMonster:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.MaxCaptureMonster, dest);
+                            case ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.MonsterOwnershipTime:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.MonsterOwnershipTime, dest);
+                            case ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.OwnerDeath:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OwnerDeath, dest);
+                            case ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotAdmin:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotAdmin, dest);
+                            case ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotActivityTime:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotActivityTime, dest);
+                            case ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.IsDraw:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.IsDraw, dest);
+                            case ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotDrawPart:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotDrawPart, dest);
+                            case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NmoDrawContents:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NmoDrawContents, dest);
+                            case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.DieProtectionValue:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DieProtectionValue, dest);
+                            case ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AppearanceProtectValue:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AppearanceProtectValue, dest);
+                            case ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.IsNeedTimeCheck:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.IsNeedTimeCheck, dest);
+                            case ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.IsLackInterval:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.IsLackInterval, dest);
+                            case ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotOwnerProtect:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotOwnerProtect, dest);
+                            case ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ExistProtectUnit:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ExistProtectUnit, dest);
+                            case ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongProtectUnitName:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongProtectUnitName, dest);
+                            case ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotOwnershipProtectUnit:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotOwnershipProtectUnit, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.DontReleaseThatProtectUnit:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DontReleaseThatProtectUnit, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongSecondaryPassword:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongSecondaryPassword, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.Completely:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.Completely, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotRelease:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotRelease, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ExistProtectPassword:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ExistProtectPassword, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotOwnershipProtectPassword:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotOwnershipProtectPassword, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotProtect:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotProtect, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.OnlyProtectableMap:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OnlyProtectableMap, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotMakeProtectMap:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotMakeProtectMap, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotUseProtectMap:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotUseProtectMap, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotCreateProtect:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotCreateProtect, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.DontUseProtectCauseNochargingTime:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DontUseProtectCauseNochargingTime, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.LowChargingPower:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.LowChargingPower, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ProtectGuildLv1009OverNot:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ProtectGuildLv1009OverNot, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ProtectGuildContributionValue100000OverNot:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ProtectGuildContributionValue100000OverNot, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ProtectNinLv40OverNot:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ProtectNinLv40OverNot, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotCreateProtectMapZone:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotCreateProtectMapZone, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.OverProtectCount:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OverProtectCount, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotDefaultProtectPassword:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotDefaultProtectPassword, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotCreateDefaultProtect:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotCreateDefaultProtect, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotBreakDefaultProtect:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotBreakDefaultProtect, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AlReadyExistXAndYInDefaultPro:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AlReadyExistXAndYInDefaultPro, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WarpZoneNameAlReadyDefence:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WarpZoneNameAlReadyDefence, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotThatPasswordDefaultProtect:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotThatPasswordDefaultProtect, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.TooLongPasswordMaxCharacter:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TooLongPasswordMaxCharacter, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ItemNumSelected:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ItemNumSelected, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AddPageError:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AddPageError, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.DonationNpcLimitCount:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DonationNpcLimitCount, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotExistThatGuildName:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotExistThatGuildName, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.HaveDonationGuildMaster:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.HaveDonationGuildMaster, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ExitByMoveMap:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ExitByMoveMap, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ExitByProtectMode:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ExitByProtectMode, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_EQUIPITEM:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_EQUIPITEM, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.FailNumberFormat:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FailNumberFormat, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotApplySafetyZone:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotApplySafetyZone, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotProtectZone:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotProtectZone, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotUseZadanWaitingStatus:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotUseZadanWaitingStatus, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotOpenSoulStoreStatus:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotOpenSoulStoreStatus, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_IN_STAGE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_IN_STAGE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotFoundMonsterTarget:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotFoundMonsterTarget, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotGoodMoreEnemy:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotGoodMoreEnemy, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_OPENED_SITE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_OPENED_SITE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotBuyThatCount:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotBuyThatCount, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.UseGrowthFailItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.UseGrowthFailItem, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.BattleReadyMap:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.BattleReadyMap, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotSelectJukMapCauseLackCapability:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotSelectJukMapCauseLackCapability, dest);
+                            case ZenriLix.ContentsErrorCode.NPC_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NPC_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotRevivalLevel:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotRevivalLevel, dest);
+                            case ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotRevivalPer:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotRevivalPer, dest);
+                            case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotChrysalis:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotChrysalis, dest);
+                            case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotRollBack:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotRollBack, dest);
+                            case ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotEnoughDandelionDew:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotEnoughDandelionDew, dest);
+                            case ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotChrysalisEvolution:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotChrysalisEvolution, dest);
+                            case ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AlreadyReceivedEvolution:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AlreadyReceivedEvolution, dest);
+                            case ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotEvolutionPos:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotEvolutionPos, dest);
+                            case ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotEnoughChrysalisItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotEnoughChrysalisItem, dest);
+                            case ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.ChrysalisInventoryFull:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ChrysalisInventoryFull, dest);
+                            case ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotUseHandItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotUseHandItem, dest);
+                            case ZenriLix.ContentsErrorCode.RESOURCES_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.RESOURCES_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotLevelUpWithChrysalis:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotLevelUpWithChrysalis, dest);
+                            case ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotLearnSkillWithChrysalis:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotLearnSkillWithChrysalis, dest);
+                            case ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotBalanceDay:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotBalanceDay, dest);
+                            case ZenriLix.ContentsErrorCode.RESTRICTION_USER:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.RESTRICTION_USER, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.DepositGoldOver:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DepositGoldOver, dest);
+                            case ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WithdrawGoldOver:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WithdrawGoldOver, dest);
+                            case ZenriLix.ContentsErrorCode.SAME_PC:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.SAME_PC, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotEnoughInterValDay:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotEnoughInterValDay, dest);
+                            case ZenriLix.ContentsErrorCode.SAME_USER:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.SAME_USER, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.DgStateClose:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DgStateClose, dest);
+                            case ZenriLix.ContentsErrorCode.SERVER_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.SERVER_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotWarGuildMaster:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotWarGuildMaster, dest);
+                            case ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotEnoughAcceptMember:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotEnoughAcceptMember, dest);
+                            case ZenriLix.ContentsErrorCode.SITE_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.SITE_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WaitGuildWarApply:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WaitGuildWarApply, dest);
+                            case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongFourberBirthday:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongFourberBirthday, dest);
+                            case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongFourberNationality:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongFourberNationality, dest);
+                            case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongFourberGender:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongFourberGender, dest);
+                            case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongFourberCharge:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongFourberCharge, dest);
+                            case ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongFourberHaveMore:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongFourberHaveMore, dest);
+                            case ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.BadString:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.BadString, dest);
+                            case ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotExistCouple:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotExistCouple, dest);
+                            case ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotCoupleLevel:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotCoupleLevel, dest);
+                            case ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotChargeCharacter:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotChargeCharacter, dest);
+                            case ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AlreadyHaveCouple:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AlreadyHaveCouple, dest);
+                            case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotUseOnyOneserverItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotUseOnyOneserverItem, dest);
+                            case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotCoupleTwoMenOrTwoWomen:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotCoupleTwoMenOrTwoWomen, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.DifferentMapType:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.DifferentMapType, dest);
+                            case ZenriLix.ContentsErrorCode.SYSTEM_FAULT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.SYSTEM_FAULT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongExpert:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongExpert, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.FullCompetence:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FullCompetence, dest);
+                            case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.AlreadyUseSkill:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.AlreadyUseSkill, dest);
+                            case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CanNotUseSkill:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CanNotUseSkill, dest);
+                            case ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.UNUSUAL_PLAY, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotEnoughCompetence:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotEnoughCompetence, dest);
+                            case ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongCompetenceSkillUse:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongCompetenceSkillUse, dest);
+                            case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.WrongCompetenceSkillLevel:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.WrongCompetenceSkillLevel, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotGuildNotice:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotGuildNotice, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.FailedItemUpgrade:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.FailedItemUpgrade, dest);
+                            case ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotExChangeUseTicket:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotExChangeUseTicket, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotExChangeUseList:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotExChangeUseList, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.TooManySanctionApply:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.TooManySanctionApply, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CallGiftNpc:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CallGiftNpc, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.CannotAdjustClassRank:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.CannotAdjustClassRank, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.MatchServerCloseConnected:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.MatchServerCloseConnected, dest);
+                            case ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.NotRankBattleTime:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NotRankBattleTime, dest);
+                            case ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT, dest);
                                 break;
-                            case ZenriLix.ContentsErrorCode.BlockWearItem:
-                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.BlockWearItem, dest);
+                            case ZenriLix.ContentsErrorCode.RUBIT_FULL:
+                                ProtoBuf.ProtoWriter.WriteInt32((int) ZenriLix.ContentsErrorCode.RUBIT_FULL, dest);
                                 break;
                             // Reached by any value with no named case, such as an integer cast to
                             // ContentsErrorCode that matches no member.

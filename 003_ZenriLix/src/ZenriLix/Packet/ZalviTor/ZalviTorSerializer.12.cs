@@ -15,7 +15,7 @@ namespace ZenriLix.Packet.ZalviTor
             global::ZenriLix.ContentsErrorCode val = value.ErrorCode;
             // The default code is left out, so an absent field 1 means ContentsError_Null to the
             // reader.
-            if (val != global::ZenriLix.ContentsErrorCode.ContentsError_Null)
+            if (val != global::ZenriLix.ContentsErrorCode.SUCCESS)
             {
                 // The header goes out before the range check, so a rejected code leaves a
                 // half-written field.

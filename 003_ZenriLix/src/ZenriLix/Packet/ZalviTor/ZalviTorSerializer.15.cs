@@ -28,7 +28,7 @@ namespace ZenriLix.Packet.ZalviTor
             // None is the default and is skipped, so no header or value is written. A reader that
             // finds no field 1 leaves the field at its default, which must still be None for the
             // round trip to hold.
-            if (value != ContentsErrorCode.None)
+            if (value != ContentsErrorCode.SUCCESS)
             {
                 // The header is written before the value is known to be valid. If the code is not
                 // one of the listed names, the header is already in the stream when the error
@@ -38,1184 +38,1184 @@ namespace ZenriLix.Packet.ZalviTor
                 // name, so what goes on the wire never depends on the enum's underlying values.
                 ContentsErrorCode value2 = value;
                 // Unknown maps to -1, the only negative number in the chain.
-                if (value2 == ContentsErrorCode.Unknown)
+                if (value2 == ContentsErrorCode.UNKNOWN)
                 {
                     // WriteInt32 writes a negative int32 as a sign-extended varint, so -1 takes 10
                     // bytes on the wire, where small positive codes take one or two.
                     ProtoWriter.WriteInt32(-1, b);
                 }
-                else if (value2 == ContentsErrorCode.None)
+                else if (value2 == ContentsErrorCode.SUCCESS)
                 {
                     // Only reachable if the None check above is removed; it keeps 0 as the number
                     // for None.
                     ProtoWriter.WriteInt32(0, b);
                 }
-                else if (value2 == ContentsErrorCode.Success)
+                else if (value2 == ContentsErrorCode.INVALID_GAME_SERVER_STATE)
                 {
                     // Success = 1. Values 0 through 127 fit in a single varint byte.
                     ProtoWriter.WriteInt32(1, b);
                 }
-                else if (value2 == ContentsErrorCode.Fail)
+                else if (value2 == ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD)
                 {
                     // Fail = 2.
                     ProtoWriter.WriteInt32(2, b);
                 }
-                else if (value2 == ContentsErrorCode.NotFindTarget)
+                else if (value2 == ContentsErrorCode.COMMON_INVALID_VALUE)
                 {
                     ProtoWriter.WriteInt32(3, b);
                 }
-                else if (value2 == ContentsErrorCode.NotFindItem)
+                else if (value2 == ContentsErrorCode.COMMON_INVALID_COMMAND)
                 {
                     ProtoWriter.WriteInt32(4, b);
                 }
-                else if (value2 == ContentsErrorCode.NotEnoughMoney)
+                else if (value2 == ContentsErrorCode.COMMON_TARGET_NOT_EXISTS)
                 {
                     ProtoWriter.WriteInt32(5, b);
                 }
-                else if (value2 == ContentsErrorCode.NotEnoughQuality)
+                else if (value2 == ContentsErrorCode.COMMON_ALREADY_EXISTS)
                 {
                     ProtoWriter.WriteInt32(6, b);
                 }
-                else if (value2 == ContentsErrorCode.NotMineOwn)
+                else if (value2 == ContentsErrorCode.COMMON_MAX_VALUE_OVER)
                 {
                     ProtoWriter.WriteInt32(7, b);
                 }
-                else if (value2 == ContentsErrorCode.NotEnoughBagSpace)
+                else if (value2 == ContentsErrorCode.COMMON_INVALID_TABLE_ID)
                 {
                     ProtoWriter.WriteInt32(8, b);
                 }
-                else if (value2 == ContentsErrorCode.NotEmptyInventory)
+                else if (value2 == ContentsErrorCode.SPECIFIC_CODE_DELIMITER)
                 {
                     ProtoWriter.WriteInt32(9, b);
                 }
-                else if (value2 == ContentsErrorCode.EmptyTrade)
+                else if (value2 == ContentsErrorCode.ABYSSAL_SEASON_CHANGED)
                 {
                     ProtoWriter.WriteInt32(10, b);
                 }
-                else if (value2 == ContentsErrorCode.MineInventory)
+                else if (value2 == ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED)
                 {
                     ProtoWriter.WriteInt32(11, b);
                 }
-                else if (value2 == ContentsErrorCode.PetActive)
+                else if (value2 == ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE)
                 {
                     ProtoWriter.WriteInt32(12, b);
                 }
-                else if (value2 == ContentsErrorCode.CantPetLevelup)
+                else if (value2 == ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH)
                 {
                     ProtoWriter.WriteInt32(13, b);
                 }
-                else if (value2 == ContentsErrorCode.MaxPetLevel)
+                else if (value2 == ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW)
                 {
                     ProtoWriter.WriteInt32(14, b);
                 }
-                else if (value2 == ContentsErrorCode.WrongMixInput)
+                else if (value2 == ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL)
                 {
                     ProtoWriter.WriteInt32(15, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistMix)
+                else if (value2 == ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST)
                 {
                     ProtoWriter.WriteInt32(16, b);
                 }
-                else if (value2 == ContentsErrorCode.NotMixableItem)
+                else if (value2 == ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST)
                 {
                     ProtoWriter.WriteInt32(17, b);
                 }
-                else if (value2 == ContentsErrorCode.WrongMaterialName)
+                else if (value2 == ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND)
                 {
                     ProtoWriter.WriteInt32(18, b);
                 }
-                else if (value2 == ContentsErrorCode.NotSameGender)
+                else if (value2 == ContentsErrorCode.ALREADY_DELETE_FRIEND)
                 {
                     ProtoWriter.WriteInt32(19, b);
                 }
-                else if (value2 == ContentsErrorCode.NotSameGuild)
+                else if (value2 == ContentsErrorCode.ALREADY_DISPATCHED_STAGE)
                 {
                     ProtoWriter.WriteInt32(20, b);
                 }
-                else if (value2 == ContentsErrorCode.WrongGuildStep)
+                else if (value2 == ContentsErrorCode.ALREADY_DISPATCHED_NPC)
                 {
                     ProtoWriter.WriteInt32(21, b);
                 }
-                else if (value2 == ContentsErrorCode.NotEnableUsingInventory)
+                else if (value2 == ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT)
                 {
                     ProtoWriter.WriteInt32(22, b);
                 }
-                else if (value2 == ContentsErrorCode.NotEnableReason)
+                else if (value2 == ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT)
                 {
                     ProtoWriter.WriteInt32(23, b);
                 }
-                else if (value2 == ContentsErrorCode.NotMultiMiner)
+                else if (value2 == ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST)
                 {
                     ProtoWriter.WriteInt32(24, b);
                 }
-                else if (value2 == ContentsErrorCode.CantMinerDeath)
+                else if (value2 == ContentsErrorCode.ALREADY_ENTERED_BATTLE)
                 {
                     ProtoWriter.WriteInt32(25, b);
                 }
-                else if (value2 == ContentsErrorCode.NotSpokespersonLevel)
+                else if (value2 == ContentsErrorCode.ALREADY_FRIEND)
                 {
                     ProtoWriter.WriteInt32(26, b);
                 }
-                else if (value2 == ContentsErrorCode.WrongSpokespersonName)
+                else if (value2 == ContentsErrorCode.ALREADY_HAVE_GUILD)
                 {
                     ProtoWriter.WriteInt32(27, b);
                 }
-                else if (value2 == ContentsErrorCode.WrongCouponNumber)
+                else if (value2 == ContentsErrorCode.ALREADY_MAX_GRADE)
                 {
                     ProtoWriter.WriteInt32(28, b);
                 }
-                else if (value2 == ContentsErrorCode.Exception)
+                else if (value2 == ContentsErrorCode.ALREADY_MAX_LEVEL)
                 {
                     ProtoWriter.WriteInt32(29, b);
                 }
-                else if (value2 == ContentsErrorCode.NotUsedRune)
+                else if (value2 == ContentsErrorCode.ALREADY_OPENED_SITE)
                 {
                     ProtoWriter.WriteInt32(30, b);
                 }
-                else if (value2 == ContentsErrorCode.ServerBusy)
+                else if (value2 == ContentsErrorCode.ALREADY_PROCESSED)
                 {
                     ProtoWriter.WriteInt32(31, b);
                 }
-                else if (value2 == ContentsErrorCode.Backup_Making)
+                else if (value2 == ContentsErrorCode.ALREADY_READ_MAIL)
                 {
                     ProtoWriter.WriteInt32(32, b);
                 }
-                else if (value2 == ContentsErrorCode.FailWhenBackup_Start)
+                else if (value2 == ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD)
                 {
                     ProtoWriter.WriteInt32(33, b);
                 }
-                else if (value2 == ContentsErrorCode.FailWhenBackup_OnRun)
+                else if (value2 == ContentsErrorCode.ALREADY_STARTED_TUTORIAL)
                 {
                     ProtoWriter.WriteInt32(34, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistBackup)
+                else if (value2 == ContentsErrorCode.ALREADY_SUPPORTED)
                 {
                     ProtoWriter.WriteInt32(35, b);
                 }
-                else if (value2 == ContentsErrorCode.FailWhenBackup_ConfigError)
+                else if (value2 == ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION)
                 {
                     ProtoWriter.WriteInt32(36, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistBackup_ToRestore)
+                else if (value2 == ContentsErrorCode.BOOK_FULL_CANNOT_GAIN)
                 {
                     ProtoWriter.WriteInt32(37, b);
                 }
-                else if (value2 == ContentsErrorCode.FailWhenBackup_BackupFailed)
+                else if (value2 == ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL)
                 {
                     ProtoWriter.WriteInt32(38, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistBackup_RestoreFileList)
+                else if (value2 == ContentsErrorCode.BUILDING_NOT_EXISTS)
                 {
                     ProtoWriter.WriteInt32(39, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistBackup_FixDateFileList)
+                else if (value2 == ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY)
                 {
                     ProtoWriter.WriteInt32(40, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistBackup_Fix1DateFileList)
+                else if (value2 == ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED)
                 {
                     ProtoWriter.WriteInt32(41, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistBackup_Fix2DateFileList)
+                else if (value2 == ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME)
                 {
                     ProtoWriter.WriteInt32(42, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistBackup_Fix1TimeFileList)
+                else if (value2 == ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT)
                 {
                     ProtoWriter.WriteInt32(43, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistBackup_Fix2TimeFileList)
+                else if (value2 == ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST)
                 {
                     ProtoWriter.WriteInt32(44, b);
                 }
-                else if (value2 == ContentsErrorCode.Invalid_RestoreDate)
+                else if (value2 == ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED)
                 {
                     ProtoWriter.WriteInt32(45, b);
                 }
-                else if (value2 == ContentsErrorCode.Invalid_RestoreTime)
+                else if (value2 == ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING)
                 {
                     ProtoWriter.WriteInt32(46, b);
                 }
-                else if (value2 == ContentsErrorCode.Invalid_FixDate)
+                else if (value2 == ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT)
                 {
                     ProtoWriter.WriteInt32(47, b);
                 }
-                else if (value2 == ContentsErrorCode.Invalid_FixTime)
+                else if (value2 == ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED)
                 {
                     ProtoWriter.WriteInt32(48, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistBackup_TimeOrderFileList)
+                else if (value2 == ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND)
                 {
                     ProtoWriter.WriteInt32(49, b);
                 }
-                else if (value2 == ContentsErrorCode.Invalid_RestoreTimeIndex)
+                else if (value2 == ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED)
                 {
                     ProtoWriter.WriteInt32(50, b);
                 }
-                else if (value2 == ContentsErrorCode.Change_RestoreTimeIndex)
+                else if (value2 == ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD)
                 {
                     ProtoWriter.WriteInt32(51, b);
                 }
-                else if (value2 == ContentsErrorCode.ForceChange_RestoreTimeIndex)
+                else if (value2 == ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE)
                 {
                     ProtoWriter.WriteInt32(52, b);
                 }
-                else if (value2 == ContentsErrorCode.Begin_ProcSelect)
+                else if (value2 == ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE)
                 {
                     ProtoWriter.WriteInt32(53, b);
                 }
-                else if (value2 == ContentsErrorCode.Exc_BeforeProcess)
+                else if (value2 == ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST)
                 {
                     ProtoWriter.WriteInt32(54, b);
                 }
-                else if (value2 == ContentsErrorCode.Return_BeforeProcess)
+                else if (value2 == ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST)
                 {
                     ProtoWriter.WriteInt32(55, b);
                 }
-                else if (value2 == ContentsErrorCode.Exc_AfterProcess)
+                else if (value2 == ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL)
                 {
                     ProtoWriter.WriteInt32(56, b);
                 }
-                else if (value2 == ContentsErrorCode.Return_AfterProcess)
+                else if (value2 == ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO)
                 {
                     ProtoWriter.WriteInt32(57, b);
                 }
-                else if (value2 == ContentsErrorCode.Exc_BeforeNextProcess)
+                else if (value2 == ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER)
                 {
                     ProtoWriter.WriteInt32(58, b);
                 }
-                else if (value2 == ContentsErrorCode.Return_BeforeNextProcess)
+                else if (value2 == ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER)
                 {
                     ProtoWriter.WriteInt32(59, b);
                 }
-                else if (value2 == ContentsErrorCode.Exc_AfterNextProcess)
+                else if (value2 == ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE)
                 {
                     ProtoWriter.WriteInt32(60, b);
                 }
-                else if (value2 == ContentsErrorCode.Return_AfterNextProcess)
+                else if (value2 == ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS)
                 {
                     ProtoWriter.WriteInt32(61, b);
                 }
-                else if (value2 == ContentsErrorCode.Exc_LastProcess)
+                else if (value2 == ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP)
                 {
                     ProtoWriter.WriteInt32(62, b);
                 }
-                else if (value2 == ContentsErrorCode.Not_CharacterMakeMode)
+                else if (value2 == ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING)
                 {
                     ProtoWriter.WriteInt32(63, b);
                 }
-                else if (value2 == ContentsErrorCode.Soul_Overflow)
+                else if (value2 == ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE)
                 {
                     // From 128 up, a varint takes two bytes: 128 is written as 0x80 0x01.
                     ProtoWriter.WriteInt32(64, b);
                 }
-                else if (value2 == ContentsErrorCode.WrongSelfCertification)
+                else if (value2 == ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE)
                 {
                     ProtoWriter.WriteInt32(65, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyActiveBuff)
+                else if (value2 == ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT)
                 {
                     ProtoWriter.WriteInt32(66, b);
                 }
-                else if (value2 == ContentsErrorCode.AlwaysNotActive)
+                else if (value2 == ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY)
                 {
                     ProtoWriter.WriteInt32(67, b);
                 }
-                else if (value2 == ContentsErrorCode.NeedActiveDevineGodItem)
+                else if (value2 == ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP)
                 {
                     ProtoWriter.WriteInt32(68, b);
                 }
-                else if (value2 == ContentsErrorCode.OverStoreCount)
+                else if (value2 == ContentsErrorCode.CANT_USE_SCRIPT)
                 {
                     ProtoWriter.WriteInt32(69, b);
                 }
-                else if (value2 == ContentsErrorCode.ServerRemain)
+                else if (value2 == ContentsErrorCode.CHATTING_CHANNEL_FULL)
                 {
                     ProtoWriter.WriteInt32(70, b);
                 }
-                else if (value2 == ContentsErrorCode.CanAuthWhenStartChar)
+                else if (value2 == ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID)
                 {
                     ProtoWriter.WriteInt32(71, b);
                 }
-                else if (value2 == ContentsErrorCode.NotRegisterPcPoint)
+                else if (value2 == ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER)
                 {
                     ProtoWriter.WriteInt32(72, b);
                 }
-                else if (value2 == ContentsErrorCode.NotAccountKorean)
+                else if (value2 == ContentsErrorCode.CREATED_CSV_FILE)
                 {
                     ProtoWriter.WriteInt32(73, b);
                 }
-                else if (value2 == ContentsErrorCode.LackOfEXPItem)
+                else if (value2 == ContentsErrorCode.DELETED_CHARACTER)
                 {
                     ProtoWriter.WriteInt32(74, b);
                 }
-                else if (value2 == ContentsErrorCode.BuffEnded)
+                else if (value2 == ContentsErrorCode.DEPOT_FULL)
                 {
                     ProtoWriter.WriteInt32(75, b);
                 }
-                else if (value2 == ContentsErrorCode.MaxStack)
+                else if (value2 == ContentsErrorCode.DIFFERENT_FACTION)
                 {
                     ProtoWriter.WriteInt32(76, b);
                 }
-                else if (value2 == ContentsErrorCode.FullBag)
+                else if (value2 == ContentsErrorCode.DO_CREATE_PC)
                 {
                     ProtoWriter.WriteInt32(77, b);
                 }
-                else if (value2 == ContentsErrorCode.CooldownTime)
+                else if (value2 == ContentsErrorCode.DO_NOT_CLEAR_STAGE)
                 {
                     ProtoWriter.WriteInt32(78, b);
                 }
-                else if (value2 == ContentsErrorCode.HaveToWait)
+                else if (value2 == ContentsErrorCode.DONT_HAVE_GUILD)
                 {
                     ProtoWriter.WriteInt32(79, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotUseCostPoint)
+                else if (value2 == ContentsErrorCode.DONT_HAVE_LAND)
                 {
                     ProtoWriter.WriteInt32(80, b);
                 }
-                else if (value2 == ContentsErrorCode.BEKrPccafeLess2000)
+                else if (value2 == ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA)
                 {
                     ProtoWriter.WriteInt32(81, b);
                 }
-                else if (value2 == ContentsErrorCode.BEKrPccafeEvent)
+                else if (value2 == ContentsErrorCode.DUPLICATE_GUILD_NAME)
                 {
                     ProtoWriter.WriteInt32(82, b);
                 }
-                else if (value2 == ContentsErrorCode.BEKrPccafeEventLess2000)
+                else if (value2 == ContentsErrorCode.END_EVENT_TIME)
                 {
                     ProtoWriter.WriteInt32(83, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotUsedItem)
+                else if (value2 == ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL)
                 {
                     ProtoWriter.WriteInt32(84, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyBuffActive)
+                else if (value2 == ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL)
                 {
                     ProtoWriter.WriteInt32(85, b);
                 }
-                else if (value2 == ContentsErrorCode.BattleZone)
+                else if (value2 == ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN)
                 {
                     ProtoWriter.WriteInt32(86, b);
                 }
-                else if (value2 == ContentsErrorCode.NotAlive)
+                else if (value2 == ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL)
                 {
                     ProtoWriter.WriteInt32(87, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistZone)
+                else if (value2 == ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN)
                 {
                     ProtoWriter.WriteInt32(88, b);
                 }
-                else if (value2 == ContentsErrorCode.HiddenAbility)
+                else if (value2 == ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL)
                 {
                     ProtoWriter.WriteInt32(89, b);
                 }
-                else if (value2 == ContentsErrorCode.DameDoultyFullBag)
+                else if (value2 == ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM)
                 {
                     ProtoWriter.WriteInt32(90, b);
                 }
-                else if (value2 == ContentsErrorCode.MaxOption)
+                else if (value2 == ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD)
                 {
                     ProtoWriter.WriteInt32(91, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyOption)
+                else if (value2 == ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE)
                 {
                     ProtoWriter.WriteInt32(92, b);
                 }
-                else if (value2 == ContentsErrorCode.PremiumExpire)
+                else if (value2 == ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD)
                 {
                     ProtoWriter.WriteInt32(93, b);
                 }
-                else if (value2 == ContentsErrorCode.CantWhisperWhenHide)
+                else if (value2 == ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE)
                 {
                     ProtoWriter.WriteInt32(94, b);
                 }
-                else if (value2 == ContentsErrorCode.OverBufa)
+                else if (value2 == ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD)
                 {
                     ProtoWriter.WriteInt32(95, b);
                 }
-                else if (value2 == ContentsErrorCode.BeWeb)
+                else if (value2 == ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE)
                 {
                     ProtoWriter.WriteInt32(96, b);
                 }
-                else if (value2 == ContentsErrorCode.WrongProcedureFlow)
+                else if (value2 == ContentsErrorCode.FAIL_VERIFY_CASHITEM)
                 {
                     ProtoWriter.WriteInt32(97, b);
                 }
-                else if (value2 == ContentsErrorCode.NotEnoughComputerPoint)
+                else if (value2 == ContentsErrorCode.FOOD_FULL_CANNOT_GAIN)
                 {
                     ProtoWriter.WriteInt32(98, b);
                 }
-                else if (value2 == ContentsErrorCode.CantInTradeUseItem)
+                else if (value2 == ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL)
                 {
                     ProtoWriter.WriteInt32(99, b);
                 }
-                else if (value2 == ContentsErrorCode.PkLimitLevel)
+                else if (value2 == ContentsErrorCode.FOOD_FULL)
                 {
                     ProtoWriter.WriteInt32(100, b);
                 }
-                else if (value2 == ContentsErrorCode.MaxLevel)
+                else if (value2 == ContentsErrorCode.FOOD_RESOURCES_FULL)
                 {
                     ProtoWriter.WriteInt32(101, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyUseBuffItem)
+                else if (value2 == ContentsErrorCode.FRIEND_LIST_FULL)
                 {
                     ProtoWriter.WriteInt32(102, b);
                 }
-                else if (value2 == ContentsErrorCode.NotUsingItem)
+                else if (value2 == ContentsErrorCode.FRIEND_WAIT_LIST_FULL)
                 {
                     ProtoWriter.WriteInt32(103, b);
                 }
-                else if (value2 == ContentsErrorCode.InvalidLogoutTime)
+                else if (value2 == ContentsErrorCode.GUILD_MEMBER_IS_FULL)
                 {
                     ProtoWriter.WriteInt32(104, b);
                 }
-                else if (value2 == ContentsErrorCode.InvalidQuestId)
+                else if (value2 == ContentsErrorCode.HAVE_TO_HARVEST)
                 {
                     ProtoWriter.WriteInt32(105, b);
                 }
-                else if (value2 == ContentsErrorCode.InvalidNation)
+                else if (value2 == ContentsErrorCode.INCLUDE_DEAD_NPC)
                 {
                     ProtoWriter.WriteInt32(106, b);
                 }
-                else if (value2 == ContentsErrorCode._20TimesOver)
+                else if (value2 == ContentsErrorCode.INVALID_BUILDING_LEVEL)
                 {
                     ProtoWriter.WriteInt32(107, b);
                 }
-                else if (value2 == ContentsErrorCode.NotTest)
+                else if (value2 == ContentsErrorCode.INVALID_CASHDATA)
                 {
                     ProtoWriter.WriteInt32(108, b);
                 }
-                else if (value2 == ContentsErrorCode.NotQuestionInfo)
+                else if (value2 == ContentsErrorCode.INVALID_CASHITEM_DATA)
                 {
                     ProtoWriter.WriteInt32(109, b);
                 }
-                else if (value2 == ContentsErrorCode.NotCouponItem)
+                else if (value2 == ContentsErrorCode.INVALID_CASHITEM_ID)
                 {
                     ProtoWriter.WriteInt32(110, b);
                 }
-                else if (value2 == ContentsErrorCode.NotSameMission)
+                else if (value2 == ContentsErrorCode.INVALID_CHANNEL)
                 {
                     ProtoWriter.WriteInt32(111, b);
                 }
-                else if (value2 == ContentsErrorCode.SpecialLevelUpNotFinish)
+                else if (value2 == ContentsErrorCode.INVALID_CLEAR_LEVEL)
                 {
                     ProtoWriter.WriteInt32(112, b);
                 }
-                else if (value2 == ContentsErrorCode.WarningGuild)
+                else if (value2 == ContentsErrorCode.INVALID_COST_TYPE)
                 {
                     ProtoWriter.WriteInt32(113, b);
                 }
-                else if (value2 == ContentsErrorCode.NotForPresentItem)
+                else if (value2 == ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT)
                 {
                     ProtoWriter.WriteInt32(114, b);
                 }
-                else if (value2 == ContentsErrorCode.DontBuyTrade)
+                else if (value2 == ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH)
                 {
                     ProtoWriter.WriteInt32(115, b);
                 }
-                else if (value2 == ContentsErrorCode.NotFindOfflineShop)
+                else if (value2 == ContentsErrorCode.INVALID_EMBLEM_FORM_ID)
                 {
                     ProtoWriter.WriteInt32(116, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyExistComputed)
+                else if (value2 == ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID)
                 {
                     ProtoWriter.WriteInt32(117, b);
                 }
-                else if (value2 == ContentsErrorCode.ShopLock)
+                else if (value2 == ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT)
                 {
                     ProtoWriter.WriteInt32(118, b);
                 }
-                else if (value2 == ContentsErrorCode.DifferentShopAccount)
+                else if (value2 == ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME)
                 {
                     ProtoWriter.WriteInt32(119, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyUseLimitedItem)
+                else if (value2 == ContentsErrorCode.INVALID_EQUIP_SLOT)
                 {
                     ProtoWriter.WriteInt32(120, b);
                 }
-                else if (value2 == ContentsErrorCode.InWarfieldGate)
+                else if (value2 == ContentsErrorCode.INVALID_EVENT_ID)
                 {
                     ProtoWriter.WriteInt32(121, b);
                 }
-                else if (value2 == ContentsErrorCode.InCastleArea)
+                else if (value2 == ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME)
                 {
                     ProtoWriter.WriteInt32(122, b);
                 }
-                else if (value2 == ContentsErrorCode.FirstChangeNation)
+                else if (value2 == ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT)
                 {
                     ProtoWriter.WriteInt32(123, b);
                 }
-                else if (value2 == ContentsErrorCode.ReturnNationChange)
+                else if (value2 == ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH)
                 {
                     ProtoWriter.WriteInt32(124, b);
                 }
-                else if (value2 == ContentsErrorCode.FirstChangeNation_Failed)
+                else if (value2 == ContentsErrorCode.INVALID_GUILD_NAME_FORMAT)
                 {
                     ProtoWriter.WriteInt32(125, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadySetAutoPass)
+                else if (value2 == ContentsErrorCode.INVALID_GUILD_NAME_LENGTH)
                 {
                     ProtoWriter.WriteInt32(126, b);
                 }
-                else if (value2 == ContentsErrorCode.SsoLogoutToSet)
+                else if (value2 == ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED)
                 {
                     // SsoLogoutToSet = 127 is the largest code that fits in one varint byte.
                     ProtoWriter.WriteInt32(127, b);
                 }
-                else if (value2 == ContentsErrorCode.SsoLogoutByRefresh)
+                else if (value2 == ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME)
                 {
                     // SsoLogoutByRefresh = 128 is the first code that needs a two-byte varint.
                     ProtoWriter.WriteInt32(128, b);
                 }
-                else if (value2 == ContentsErrorCode.SsoLoginByPassword_Internal)
+                else if (value2 == ContentsErrorCode.INVALID_INSTAGE_BURST_POINT)
                 {
                     ProtoWriter.WriteInt32(129, b);
                 }
-                else if (value2 == ContentsErrorCode.SsoLoginByPassword_Timeout)
+                else if (value2 == ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION)
                 {
                     ProtoWriter.WriteInt32(130, b);
                 }
-                else if (value2 == ContentsErrorCode.SsoLoginByPassword_DelayedOrder)
+                else if (value2 == ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM)
                 {
                     ProtoWriter.WriteInt32(131, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyLogout)
+                else if (value2 == ContentsErrorCode.INVALID_INSTAGE_HP_REGEN)
                 {
                     ProtoWriter.WriteInt32(132, b);
                 }
-                else if (value2 == ContentsErrorCode.InvaildPosition)
+                else if (value2 == ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL)
                 {
                     ProtoWriter.WriteInt32(133, b);
                 }
-                else if (value2 == ContentsErrorCode.InvaildProfessionalTrade)
+                else if (value2 == ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME)
                 {
                     ProtoWriter.WriteInt32(134, b);
                 }
-                else if (value2 == ContentsErrorCode.InvaildName)
+                else if (value2 == ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME)
                 {
                     ProtoWriter.WriteInt32(135, b);
                 }
-                else if (value2 == ContentsErrorCode.OverNoneblockedItemCountPerAccount)
+                else if (value2 == ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE)
                 {
                     ProtoWriter.WriteInt32(136, b);
                 }
-                else if (value2 == ContentsErrorCode.NoneblockedItemInBag)
+                else if (value2 == ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED)
                 {
                     ProtoWriter.WriteInt32(137, b);
                 }
-                else if (value2 == ContentsErrorCode.CafeNotFind)
+                else if (value2 == ContentsErrorCode.INVALID_ITEM_AMOUNT)
                 {
                     ProtoWriter.WriteInt32(138, b);
                 }
-                else if (value2 == ContentsErrorCode.CafeDateEnded)
+                else if (value2 == ContentsErrorCode.INVALID_ITEM_STAT_DATA)
                 {
                     ProtoWriter.WriteInt32(139, b);
                 }
-                else if (value2 == ContentsErrorCode.BattleZoneCannotLeaveGuild)
+                else if (value2 == ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA)
                 {
                     ProtoWriter.WriteInt32(140, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotActiveServerWarp)
+                else if (value2 == ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA)
                 {
                     ProtoWriter.WriteInt32(141, b);
                 }
-                else if (value2 == ContentsErrorCode.HandedChangeLimitedByGoldChange)
+                else if (value2 == ContentsErrorCode.INVALID_ITEM_LEVEL)
                 {
                     ProtoWriter.WriteInt32(142, b);
                 }
-                else if (value2 == ContentsErrorCode.HandedChangeLimitedByNationChange)
+                else if (value2 == ContentsErrorCode.INVALID_ITEM_ID)
                 {
                     ProtoWriter.WriteInt32(143, b);
                 }
-                else if (value2 == ContentsErrorCode.CantInTradeUseRing)
+                else if (value2 == ContentsErrorCode.INVALID_INVASION_ATTACKER)
                 {
                     ProtoWriter.WriteInt32(144, b);
                 }
-                else if (value2 == ContentsErrorCode.HandedChangeLimitedByLevelStepChange)
+                else if (value2 == ContentsErrorCode.INVALID_INVASION_LAND_STATE)
                 {
                     ProtoWriter.WriteInt32(145, b);
                 }
-                else if (value2 == ContentsErrorCode.HandedChangeLimitedByNationChange2)
+                else if (value2 == ContentsErrorCode.INVALID_LAND_EVENT_STAGE)
                 {
                     ProtoWriter.WriteInt32(146, b);
                 }
-                else if (value2 == ContentsErrorCode.HandedChangeLimitedByGoldChange2)
+                else if (value2 == ContentsErrorCode.INVALID_LAND_INDEX)
                 {
                     ProtoWriter.WriteInt32(147, b);
                 }
-                else if (value2 == ContentsErrorCode.HandedChangeLimitedByLevelStepChange2)
+                else if (value2 == ContentsErrorCode.INVALID_MAIL_ID)
                 {
                     ProtoWriter.WriteInt32(148, b);
                 }
-                else if (value2 == ContentsErrorCode.NeedCheckSecurityCard)
+                else if (value2 == ContentsErrorCode.INVALID_MAIL_LENGTH)
                 {
                     ProtoWriter.WriteInt32(149, b);
                 }
-                else if (value2 == ContentsErrorCode.OverNormalMergeItemCount)
+                else if (value2 == ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME)
                 {
                     ProtoWriter.WriteInt32(150, b);
                 }
-                else if (value2 == ContentsErrorCode.OverItemCountPerAccount)
+                else if (value2 == ContentsErrorCode.INVALID_MAX_SHOP_SLOT)
                 {
                     ProtoWriter.WriteInt32(151, b);
                 }
-                else if (value2 == ContentsErrorCode.OverReserveMergeItemCount)
+                else if (value2 == ContentsErrorCode.INVALID_PC_CLASS)
                 {
                     ProtoWriter.WriteInt32(152, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistOnSiegeMonster)
+                else if (value2 == ContentsErrorCode.INVALID_PC_NAME_LENGTH)
                 {
                     ProtoWriter.WriteInt32(153, b);
                 }
-                else if (value2 == ContentsErrorCode.OverNormalMergeReserveCount)
+                else if (value2 == ContentsErrorCode.INVALID_PC_NAME_FORMAT)
                 {
                     ProtoWriter.WriteInt32(154, b);
                 }
-                else if (value2 == ContentsErrorCode.InMotion)
+                else if (value2 == ContentsErrorCode.INVALID_PCID)
                 {
                     ProtoWriter.WriteInt32(155, b);
                 }
-                else if (value2 == ContentsErrorCode.SpeedZero)
+                else if (value2 == ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME)
                 {
                     ProtoWriter.WriteInt32(156, b);
                 }
-                else if (value2 == ContentsErrorCode.CreateZoneComplete)
+                else if (value2 == ContentsErrorCode.INVALID_RANDOM_STORE_INDEX)
                 {
                     ProtoWriter.WriteInt32(157, b);
                 }
-                else if (value2 == ContentsErrorCode.DontDropItemZone)
+                else if (value2 == ContentsErrorCode.INVALID_SPAWN_DATA)
                 {
                     ProtoWriter.WriteInt32(158, b);
                 }
-                else if (value2 == ContentsErrorCode.DontSendBufferZone)
+                else if (value2 == ContentsErrorCode.INVALID_SPOT_ID)
                 {
                     ProtoWriter.WriteInt32(159, b);
                 }
-                else if (value2 == ContentsErrorCode.NotYourGuildMember)
+                else if (value2 == ContentsErrorCode.INVALID_STAGE_ID)
                 {
                     ProtoWriter.WriteInt32(160, b);
                 }
-                else if (value2 == ContentsErrorCode.Grand_Any)
+                else if (value2 == ContentsErrorCode.INVALID_STAGE_REWARD)
                 {
                     ProtoWriter.WriteInt32(161, b);
                 }
-                else if (value2 == ContentsErrorCode.Grand_UsedTimes)
+                else if (value2 == ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER)
                 {
                     ProtoWriter.WriteInt32(162, b);
                 }
-                else if (value2 == ContentsErrorCode.Grand_RestTime)
+                else if (value2 == ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET)
                 {
                     ProtoWriter.WriteInt32(163, b);
                 }
-                else if (value2 == ContentsErrorCode.Grand_AlreadySetMacro)
+                else if (value2 == ContentsErrorCode.INVALID_SUB_CLASS_COUNT)
                 {
                     ProtoWriter.WriteInt32(164, b);
                 }
-                else if (value2 == ContentsErrorCode.Grand_OverUsedCount)
+                else if (value2 == ContentsErrorCode.INVALID_TOWN_NAME_FORMAT)
                 {
                     ProtoWriter.WriteInt32(165, b);
                 }
-                else if (value2 == ContentsErrorCode.AleadyExistItemInCluster)
+                else if (value2 == ContentsErrorCode.INVALID_TOWN_NAME_LENGTH)
                 {
                     ProtoWriter.WriteInt32(166, b);
                 }
-                else if (value2 == ContentsErrorCode.LimiteCount_PetSlot)
+                else if (value2 == ContentsErrorCode.INVALID_TUTORIAL_ID)
                 {
                     ProtoWriter.WriteInt32(167, b);
                 }
-                else if (value2 == ContentsErrorCode.Expire_PetItem)
+                else if (value2 == ContentsErrorCode.INVALID_VISITOR)
                 {
                     ProtoWriter.WriteInt32(168, b);
                 }
-                else if (value2 == ContentsErrorCode.Exist_UnsealPetOrFusingItem)
+                else if (value2 == ContentsErrorCode.INVALID_GIFT_COOL_TIME)
                 {
                     ProtoWriter.WriteInt32(169, b);
                 }
-                else if (value2 == ContentsErrorCode.Accured_FusingPetDead)
+                else if (value2 == ContentsErrorCode.INVALID_EXTEND_SIZE)
                 {
                     ProtoWriter.WriteInt32(170, b);
                 }
-                else if (value2 == ContentsErrorCode.NotSet_FusingPetOption)
+                else if (value2 == ContentsErrorCode.INVALID_TOWN_DECORATION_ID)
                 {
                     ProtoWriter.WriteInt32(171, b);
                 }
-                else if (value2 == ContentsErrorCode.Accured_Guard)
+                else if (value2 == ContentsErrorCode.INVALID_BUILDING_SITE_INDEX)
                 {
                     ProtoWriter.WriteInt32(172, b);
                 }
-                else if (value2 == ContentsErrorCode.MaxZen)
+                else if (value2 == ContentsErrorCode.INVALID_TOWN_LEVEL)
                 {
                     ProtoWriter.WriteInt32(173, b);
                 }
-                else if (value2 == ContentsErrorCode.MaxLotto)
+                else if (value2 == ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME)
                 {
                     ProtoWriter.WriteInt32(174, b);
                 }
-                else if (value2 == ContentsErrorCode.ConsumeTime)
+                else if (value2 == ContentsErrorCode.INVENTORY_FULL)
                 {
                     ProtoWriter.WriteInt32(175, b);
                 }
-                else if (value2 == ContentsErrorCode.ConsumeTimeFading)
+                else if (value2 == ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC)
                 {
                     ProtoWriter.WriteInt32(176, b);
                 }
-                else if (value2 == ContentsErrorCode.NotOnlyEquipmentItem)
+                else if (value2 == ContentsErrorCode.LAND_FULL)
                 {
                     ProtoWriter.WriteInt32(177, b);
                 }
-                else if (value2 == ContentsErrorCode.NotTransItemCmd)
+                else if (value2 == ContentsErrorCode.LAND_NOT_EXISTS)
                 {
                     ProtoWriter.WriteInt32(178, b);
                 }
-                else if (value2 == ContentsErrorCode.ConsumeTimeExercise)
+                else if (value2 == ContentsErrorCode.LAND_PRODUCE_COOL_TIME)
                 {
                     ProtoWriter.WriteInt32(179, b);
                 }
-                else if (value2 == ContentsErrorCode.ConsumeTimeBasic)
+                else if (value2 == ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED)
                 {
                     ProtoWriter.WriteInt32(180, b);
                 }
-                else if (value2 == ContentsErrorCode.ConsumeTimeSerious)
+                else if (value2 == ContentsErrorCode.MANAGEMENT_WORKING)
                 {
                     ProtoWriter.WriteInt32(181, b);
                 }
-                else if (value2 == ContentsErrorCode.RewardBreakdown)
+                else if (value2 == ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL)
                 {
                     ProtoWriter.WriteInt32(182, b);
                 }
-                else if (value2 == ContentsErrorCode.RewardMaterial)
+                else if (value2 == ContentsErrorCode.MAX_FRIENDSHIP_POINT)
                 {
                     ProtoWriter.WriteInt32(183, b);
                 }
-                else if (value2 == ContentsErrorCode.RewardUnlock)
+                else if (value2 == ContentsErrorCode.MAX_GOLEM_COUNT)
                 {
                     ProtoWriter.WriteInt32(184, b);
                 }
-                else if (value2 == ContentsErrorCode.NotCameraViewFree)
+                else if (value2 == ContentsErrorCode.NETWORK_STATE_UNSTABLE)
                 {
                     ProtoWriter.WriteInt32(185, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyCameraViewFree)
+                else if (value2 == ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER)
                 {
                     ProtoWriter.WriteInt32(186, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotCameraViewFree)
+                else if (value2 == ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD)
                 {
                     ProtoWriter.WriteInt32(187, b);
                 }
-                else if (value2 == ContentsErrorCode.NotUseFiltering)
+                else if (value2 == ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN)
                 {
                     ProtoWriter.WriteInt32(188, b);
                 }
-                else if (value2 == ContentsErrorCode.RunAccount)
+                else if (value2 == ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST)
                 {
                     ProtoWriter.WriteInt32(189, b);
                 }
-                else if (value2 == ContentsErrorCode.NotLotteryCommand)
+                else if (value2 == ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER)
                 {
                     ProtoWriter.WriteInt32(190, b);
                 }
-                else if (value2 == ContentsErrorCode.OpenLimit)
+                else if (value2 == ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO)
                 {
                     ProtoWriter.WriteInt32(191, b);
                 }
-                else if (value2 == ContentsErrorCode.BagLimit)
+                else if (value2 == ContentsErrorCode.NO_FRIENDS_FOR_SHARING)
                 {
                     ProtoWriter.WriteInt32(192, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotLotteryCreate)
+                else if (value2 == ContentsErrorCode.NO_LAND_SUPPORTABLE)
                 {
                     ProtoWriter.WriteInt32(193, b);
                 }
-                else if (value2 == ContentsErrorCode.FirstPasswordRequired)
+                else if (value2 == ContentsErrorCode.NONE_BATTLE_JOIN_RECORD)
                 {
                     ProtoWriter.WriteInt32(194, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyWatingAuth)
+                else if (value2 == ContentsErrorCode.NONE_LAND_DATATABLE)
                 {
                     ProtoWriter.WriteInt32(195, b);
                 }
-                else if (value2 == ContentsErrorCode.TimeOut)
+                else if (value2 == ContentsErrorCode.NOT_ACQUIRED_CLASS)
                 {
                     ProtoWriter.WriteInt32(196, b);
                 }
-                else if (value2 == ContentsErrorCode.ErrorSystem)
+                else if (value2 == ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE)
                 {
                     ProtoWriter.WriteInt32(197, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotCreateMere)
+                else if (value2 == ContentsErrorCode.NOT_COMPLETE_QUEST)
                 {
                     ProtoWriter.WriteInt32(198, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistMere)
+                else if (value2 == ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT)
                 {
                     ProtoWriter.WriteInt32(199, b);
                 }
-                else if (value2 == ContentsErrorCode.MyTradingStateForbid)
+                else if (value2 == ContentsErrorCode.NOT_DIVIDE_SKILL_POINT)
                 {
                     ProtoWriter.WriteInt32(200, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyOwnMere)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE)
                 {
                     ProtoWriter.WriteInt32(201, b);
                 }
-                else if (value2 == ContentsErrorCode.OverActionTry)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_AP)
                 {
                     ProtoWriter.WriteInt32(202, b);
                 }
-                else if (value2 == ContentsErrorCode.TargetTradingStateForbid)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_BOOK)
                 {
                     ProtoWriter.WriteInt32(203, b);
                 }
-                else if (value2 == ContentsErrorCode.NotOwnMere)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_ESSENCE)
                 {
                     ProtoWriter.WriteInt32(204, b);
                 }
-                else if (value2 == ContentsErrorCode.NotForSaleItem)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET)
                 {
                     ProtoWriter.WriteInt32(205, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyUseMystery)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_FOOD)
                 {
                     ProtoWriter.WriteInt32(206, b);
                 }
-                else if (value2 == ContentsErrorCode.ItemPickForbidZone)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE)
                 {
                     ProtoWriter.WriteInt32(207, b);
                 }
-                else if (value2 == ContentsErrorCode.ClosedYutGame)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT)
                 {
                     ProtoWriter.WriteInt32(208, b);
                 }
-                else if (value2 == ContentsErrorCode.LimitReward)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_ITEM)
                 {
                     ProtoWriter.WriteInt32(209, b);
                 }
-                else if (value2 == ContentsErrorCode.LimitLevel)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE)
                 {
                     ProtoWriter.WriteInt32(210, b);
                 }
-                else if (value2 == ContentsErrorCode.NotLatestVersion)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_MAGICSTONE)
                 {
                     ProtoWriter.WriteInt32(211, b);
                 }
-                else if (value2 == ContentsErrorCode.OverUseCount)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_PP)
                 {
                     ProtoWriter.WriteInt32(212, b);
                 }
-                else if (value2 == ContentsErrorCode.LimitClosePart)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL)
                 {
                     ProtoWriter.WriteInt32(213, b);
                 }
-                else if (value2 == ContentsErrorCode.Frozen)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_RESOURCES)
                 {
                     ProtoWriter.WriteInt32(214, b);
                 }
-                else if (value2 == ContentsErrorCode.Duplicated)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_RUBIT)
                 {
                     ProtoWriter.WriteInt32(215, b);
                 }
-                else if (value2 == ContentsErrorCode.NotSufficientAbility)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD)
                 {
                     ProtoWriter.WriteInt32(216, b);
                 }
-                else if (value2 == ContentsErrorCode.NotEnoughGold)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE)
                 {
                     ProtoWriter.WriteInt32(217, b);
                 }
-                else if (value2 == ContentsErrorCode.NotEmptyStoneMix)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE)
                 {
                     ProtoWriter.WriteInt32(218, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistunRegisterMere)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD)
                 {
                     ProtoWriter.WriteInt32(219, b);
                 }
-                else if (value2 == ContentsErrorCode.NotFoundTherapyCoefficient)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_SKILLBOOK)
                 {
                     ProtoWriter.WriteInt32(220, b);
                 }
-                else if (value2 == ContentsErrorCode.NotFoundProcessInventoryPos)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_SKILLPOINT)
                 {
                     ProtoWriter.WriteInt32(221, b);
                 }
-                else if (value2 == ContentsErrorCode.OnlyCarrierGear)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL)
                 {
                     ProtoWriter.WriteInt32(222, b);
                 }
-                else if (value2 == ContentsErrorCode.NotEnoughDailyQuota)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_PVP_POINT)
                 {
                     ProtoWriter.WriteInt32(223, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotBuyAuctionMere)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL)
                 {
                     ProtoWriter.WriteInt32(224, b);
                 }
-                else if (value2 == ContentsErrorCode.ThisItemCantRepair)
+                else if (value2 == ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT)
                 {
                     ProtoWriter.WriteInt32(225, b);
                 }
-                else if (value2 == ContentsErrorCode.NotHavtRepairItem)
+                else if (value2 == ContentsErrorCode.NOT_EQUAL_APPID)
                 {
                     ProtoWriter.WriteInt32(226, b);
                 }
-                else if (value2 == ContentsErrorCode.MoveScar)
+                else if (value2 == ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME)
                 {
                     ProtoWriter.WriteInt32(227, b);
                 }
-                else if (value2 == ContentsErrorCode.NotCarrierAirDashSkill)
+                else if (value2 == ContentsErrorCode.NOT_EQUIPITEM)
                 {
                     ProtoWriter.WriteInt32(228, b);
                 }
-                else if (value2 == ContentsErrorCode.UserRemainProcessSkill)
+                else if (value2 == ContentsErrorCode.NOT_EXIST_ARMORY)
                 {
                     ProtoWriter.WriteInt32(229, b);
                 }
-                else if (value2 == ContentsErrorCode.NotArriveDungeon)
+                else if (value2 == ContentsErrorCode.NOT_EXIST_NEW_MAIL)
                 {
                     ProtoWriter.WriteInt32(230, b);
                 }
-                else if (value2 == ContentsErrorCode.FailBackupService)
+                else if (value2 == ContentsErrorCode.NOT_EXIST_QUEST)
                 {
                     ProtoWriter.WriteInt32(231, b);
                 }
-                else if (value2 == ContentsErrorCode.On_BackupService)
+                else if (value2 == ContentsErrorCode.NOT_HAVE_EVENT_ID)
                 {
                     ProtoWriter.WriteInt32(232, b);
                 }
-                else if (value2 == ContentsErrorCode.NotShop)
+                else if (value2 == ContentsErrorCode.NOT_IN_STAGE)
                 {
                     ProtoWriter.WriteInt32(233, b);
                 }
-                else if (value2 == ContentsErrorCode.NotExistMoneyType)
+                else if (value2 == ContentsErrorCode.NOT_INVASION_OPEN_TIME)
                 {
                     ProtoWriter.WriteInt32(234, b);
                 }
-                else if (value2 == ContentsErrorCode.NotFindMoney)
+                else if (value2 == ContentsErrorCode.NOT_OPENED_SITE)
                 {
                     ProtoWriter.WriteInt32(235, b);
                 }
-                else if (value2 == ContentsErrorCode.NotFindFactor)
+                else if (value2 == ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE)
                 {
                     ProtoWriter.WriteInt32(236, b);
                 }
-                else if (value2 == ContentsErrorCode.NotMinusFactorValue)
+                else if (value2 == ContentsErrorCode.NOT_YET_REFRESH_CYCLE)
                 {
                     ProtoWriter.WriteInt32(237, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyUseAbilityActive)
+                else if (value2 == ContentsErrorCode.NOT_OPENED_STAGE_BUFF)
                 {
                     ProtoWriter.WriteInt32(238, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyUseOptionActive)
+                else if (value2 == ContentsErrorCode.NPC_FULL)
                 {
                     ProtoWriter.WriteInt32(239, b);
                 }
-                else if (value2 == ContentsErrorCode.UsingBuff)
+                else if (value2 == ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED)
                 {
                     ProtoWriter.WriteInt32(240, b);
                 }
-                else if (value2 == ContentsErrorCode.NotUsedPetActiveItem)
+                else if (value2 == ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN)
                 {
                     ProtoWriter.WriteInt32(241, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyItemCount)
+                else if (value2 == ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL)
                 {
                     ProtoWriter.WriteInt32(242, b);
                 }
-                else if (value2 == ContentsErrorCode.InvalidItemCount)
+                else if (value2 == ContentsErrorCode.OVER_DELETE_FRIEND_COUNT)
                 {
                     ProtoWriter.WriteInt32(243, b);
                 }
-                else if (value2 == ContentsErrorCode.UserDisableStatePointUp)
+                else if (value2 == ContentsErrorCode.OVER_MAX_RESET_COUNT)
                 {
                     ProtoWriter.WriteInt32(244, b);
                 }
-                else if (value2 == ContentsErrorCode.EndPet)
+                else if (value2 == ContentsErrorCode.OVER_PURCHASE_MAX_COUNT)
                 {
                     ProtoWriter.WriteInt32(245, b);
                 }
-                else if (value2 == ContentsErrorCode.UnderLimitPart)
+                else if (value2 == ContentsErrorCode.PC_ALREADY_EXISTS)
                 {
                     ProtoWriter.WriteInt32(246, b);
                 }
-                else if (value2 == ContentsErrorCode.OverUserRate)
+                else if (value2 == ContentsErrorCode.PC_NAME_ALREADY_EXISTS)
                 {
                     ProtoWriter.WriteInt32(247, b);
                 }
-                else if (value2 == ContentsErrorCode.UnderUserRate)
+                else if (value2 == ContentsErrorCode.REACH_UPPER_GRADE_LIMIT)
                 {
                     ProtoWriter.WriteInt32(248, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotCreateRelation)
+                else if (value2 == ContentsErrorCode.REPEAT_COUNT_IS_ZERO)
                 {
                     ProtoWriter.WriteInt32(249, b);
                 }
-                else if (value2 == ContentsErrorCode.ZoneCompulsionIdentification)
+                else if (value2 == ContentsErrorCode.RESOURCES_FULL)
                 {
                     ProtoWriter.WriteInt32(250, b);
                 }
-                else if (value2 == ContentsErrorCode.OverMaxSkillLv)
+                else if (value2 == ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN)
                 {
                     ProtoWriter.WriteInt32(251, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotUseGoto)
+                else if (value2 == ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL)
                 {
                     ProtoWriter.WriteInt32(252, b);
                 }
-                else if (value2 == ContentsErrorCode.DestinationLimit)
+                else if (value2 == ContentsErrorCode.RESTRICTION_USER)
                 {
                     ProtoWriter.WriteInt32(253, b);
                 }
-                else if (value2 == ContentsErrorCode.InvaildParameter)
+                else if (value2 == ContentsErrorCode.SAME_CHATTING_CHANNEL)
                 {
                     ProtoWriter.WriteInt32(254, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyChangeCategory)
+                else if (value2 == ContentsErrorCode.SAME_PC)
                 {
                     // AlreadyChangeCategory = 255. The wire value is a varint, not a byte, so
                     // codes above 255 are still written correctly.
                     ProtoWriter.WriteInt32(255, b);
                 }
-                else if (value2 == ContentsErrorCode.OverChangeCount)
+                else if (value2 == ContentsErrorCode.SAME_USER)
                 {
                     // OverChangeCount = 256 is written as 0x80 0x02.
                     ProtoWriter.WriteInt32(256, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotUseLineTeleportZone)
+                else if (value2 == ContentsErrorCode.SERVER_FULL)
                 {
                     ProtoWriter.WriteInt32(257, b);
                 }
-                else if (value2 == ContentsErrorCode.NotInvalidItemStatus)
+                else if (value2 == ContentsErrorCode.SHAREABLE_TIME_OVER)
                 {
                     ProtoWriter.WriteInt32(258, b);
                 }
-                else if (value2 == ContentsErrorCode.NotValidItem)
+                else if (value2 == ContentsErrorCode.SITE_FULL)
                 {
                     ProtoWriter.WriteInt32(259, b);
                 }
-                else if (value2 == ContentsErrorCode.NotValidInput)
+                else if (value2 == ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN)
                 {
                     ProtoWriter.WriteInt32(260, b);
                 }
-                else if (value2 == ContentsErrorCode.NotValidItemOption)
+                else if (value2 == ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL)
                 {
                     ProtoWriter.WriteInt32(261, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyChangeProfession)
+                else if (value2 == ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN)
                 {
                     ProtoWriter.WriteInt32(262, b);
                 }
-                else if (value2 == ContentsErrorCode.WantedAlready)
+                else if (value2 == ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL)
                 {
                     ProtoWriter.WriteInt32(263, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotWantedPk)
+                else if (value2 == ContentsErrorCode.TARGET_FRIEND_LIST_FULL)
                 {
                     ProtoWriter.WriteInt32(264, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotWantedLowLevel)
+                else if (value2 == ContentsErrorCode.TARGET_FRIEND_NOT_EXIST)
                 {
                     ProtoWriter.WriteInt32(265, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotFindBounty)
+                else if (value2 == ContentsErrorCode.TOO_MANY_SEND_MAIL)
                 {
                     ProtoWriter.WriteInt32(266, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotSelfviewBounty)
+                else if (value2 == ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY)
                 {
                     ProtoWriter.WriteInt32(267, b);
                 }
-                else if (value2 == ContentsErrorCode.AreadyWarpSkill)
+                else if (value2 == ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY)
                 {
                     ProtoWriter.WriteInt32(268, b);
                 }
-                else if (value2 == ContentsErrorCode.DisableSkill)
+                else if (value2 == ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS)
                 {
                     ProtoWriter.WriteInt32(269, b);
                 }
-                else if (value2 == ContentsErrorCode.DontMoveLimitLevel)
+                else if (value2 == ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM)
                 {
                     ProtoWriter.WriteInt32(270, b);
                 }
-                else if (value2 == ContentsErrorCode.NotSerialItem)
+                else if (value2 == ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL)
                 {
                     ProtoWriter.WriteInt32(271, b);
                 }
-                else if (value2 == ContentsErrorCode.SerialItemLimitContinent)
+                else if (value2 == ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT)
                 {
                     ProtoWriter.WriteInt32(272, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotUseQuestMove)
+                else if (value2 == ContentsErrorCode.SYSTEM_FAULT)
                 {
                     ProtoWriter.WriteInt32(273, b);
                 }
-                else if (value2 == ContentsErrorCode.CannotUseOverAll)
+                else if (value2 == ContentsErrorCode.CANNOT_PROMOTION_ANYMORE)
                 {
                     ProtoWriter.WriteInt32(274, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyServerSolo)
+                else if (value2 == ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT)
                 {
                     ProtoWriter.WriteInt32(275, b);
                 }
-                else if (value2 == ContentsErrorCode.DisableIncreaseWeight)
+                else if (value2 == ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED)
                 {
                     ProtoWriter.WriteInt32(276, b);
                 }
-                else if (value2 == ContentsErrorCode.AlreadyWantToRequest)
+                else if (value2 == ContentsErrorCode.UNUSUAL_PLAY)
                 {
                     ProtoWriter.WriteInt32(277, b);
                 }
-                else if (value2 == ContentsErrorCode.NotSelectGuide)
+                else if (value2 == ContentsErrorCode.VERIFY_DAMAGE_OVER)
                 {
                     ProtoWriter.WriteInt32(278, b);
                 }
-                else if (value2 == ContentsErrorCode.AbilityPointRefund)
+                else if (value2 == ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE)
                 {
                     ProtoWriter.WriteInt32(279, b);
                 }
-                else if (value2 == ContentsErrorCode.ChangedName)
+                else if (value2 == ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET)
                 {
                     ProtoWriter.WriteInt32(280, b);
                 }
-                else if (value2 == ContentsErrorCode.PromotionFull)
+                else if (value2 == ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION)
                 {
                     ProtoWriter.WriteInt32(281, b);
                 }
-                else if (value2 == ContentsErrorCode.ServerMove_NotActiveState)
+                else if (value2 == ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE)
                 {
                     ProtoWriter.WriteInt32(282, b);
                 }
-                else if (value2 == ContentsErrorCode.ServerMove_AlreadySend)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM)
                 {
                     ProtoWriter.WriteInt32(283, b);
                 }
-                else if (value2 == ContentsErrorCode.PromotionExpire)
+                else if (value2 == ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE)
                 {
                     ProtoWriter.WriteInt32(284, b);
                 }
-                else if (value2 == ContentsErrorCode.PromotionNotExist)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE)
                 {
                     ProtoWriter.WriteInt32(285, b);
                 }
-                else if (value2 == ContentsErrorCode.PromotionAlreadyUsed)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE)
                 {
                     ProtoWriter.WriteInt32(286, b);
                 }
-                else if (value2 == ContentsErrorCode.ServerMove_NotExist)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY)
                 {
                     ProtoWriter.WriteInt32(287, b);
                 }
-                else if (value2 == ContentsErrorCode.ServerMove_TimeOver)
+                else if (value2 == ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY)
                 {
                     ProtoWriter.WriteInt32(288, b);
                 }
-                else if (value2 == ContentsErrorCode.BlockIP)
+                else if (value2 == ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT)
                 {
                     // BlockIP = 289.
                     ProtoWriter.WriteInt32(289, b);
                 }
-                else if (value2 == ContentsErrorCode.SameGuideType)
+                else if (value2 == ContentsErrorCode.RUBIT_FULL)
                 {
                     // SameGuideType = 290 is the highest number in the chain; the next added code
                     // would naturally take 291.

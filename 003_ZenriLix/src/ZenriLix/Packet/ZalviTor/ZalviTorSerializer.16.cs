@@ -27,7 +27,7 @@ namespace ZenriLix.Packet.ZalviTor
             // None is not written at all, so a reply whose ErrorCode is None carries no field 1.
             // The reader then sees the field as absent, which protobuf decodes as the default 0,
             // the same number None maps to below.
-            if (ca != ContentsErrorCode.None)
+            if (ca != ContentsErrorCode.SUCCESS)
             {
                 // The field header goes out before the value is chosen. If the default branch
                 // throws, the header has already been emitted, so the caller must throw away the
@@ -39,888 +39,888 @@ namespace ZenriLix.Packet.ZalviTor
                 // must match what the client decodes, so an existing mapping must not be changed.
                 switch (ca)
                 {
-                    case ContentsErrorCode.Unknown:
+                    case ContentsErrorCode.UNKNOWN:
                         // Unknown is the only negative code. A negative int32 is sign-extended to
                         // 64 bits as a varint, so -1 takes ten bytes on the wire instead of one.
                         ProtoWriter.WriteInt32(-1, b);
                         break;
-                    case ContentsErrorCode.None:
+                    case ContentsErrorCode.SUCCESS:
                         // The long literal cast to Int32 does not change the value; every constant
                         // in this switch fits in an int32.
                         ProtoWriter.WriteInt32((Int32) 0L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.Generic:
+                    case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                         ProtoWriter.WriteInt32((Int32) 1L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.Success:
+                    case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
                         ProtoWriter.WriteInt32((Int32) 2L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotMovable:
+                    case ContentsErrorCode.COMMON_INVALID_VALUE:
                         ProtoWriter.WriteInt32((Int32) 3L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UnmovableQuestItem:
+                    case ContentsErrorCode.COMMON_INVALID_COMMAND:
                         ProtoWriter.WriteInt32((Int32) 4L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FullInventory:
+                    case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
                         ProtoWriter.WriteInt32((Int32) 5L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotEnoughMoney:
+                    case ContentsErrorCode.COMMON_ALREADY_EXISTS:
                         ProtoWriter.WriteInt32((Int32) 6L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.ItemIsNotExisted:
+                    case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
                         ProtoWriter.WriteInt32((Int32) 7L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CannotSellItem:
+                    case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
                         ProtoWriter.WriteInt32((Int32) 8L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CannotGivenItemType:
+                    case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
                         ProtoWriter.WriteInt32((Int32) 9L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CannotGivenModifiedItem:
+                    case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
                         ProtoWriter.WriteInt32((Int32) 10L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotEnoughCashPoint:
+                    case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
                         ProtoWriter.WriteInt32((Int32) 11L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotHavePet:
+                    case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
                         ProtoWriter.WriteInt32((Int32) 12L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.PacketFormatIsNotCorrect:
+                    case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
                         ProtoWriter.WriteInt32((Int32) 13L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FailToOpenMenu:
+                    case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
                         ProtoWriter.WriteInt32((Int32) 14L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.ItemsAreFilled:
+                    case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
                         ProtoWriter.WriteInt32((Int32) 15L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CannotOpenMenu:
+                    case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
                         ProtoWriter.WriteInt32((Int32) 16L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.IsBankHairCut:
+                    case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
                         ProtoWriter.WriteInt32((Int32) 17L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MapNotFound:
+                    case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
                         ProtoWriter.WriteInt32((Int32) 18L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MonsterNotFound:
+                    case ContentsErrorCode.ALREADY_DELETE_FRIEND:
                         ProtoWriter.WriteInt32((Int32) 19L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FailToCreateCharacterInfo:
+                    case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
                         ProtoWriter.WriteInt32((Int32) 20L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FailToFindCharacterInfo:
+                    case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
                         ProtoWriter.WriteInt32((Int32) 21L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FailToCreateUserEntry:
+                    case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
                         ProtoWriter.WriteInt32((Int32) 22L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FailToFindUserEntry:
+                    case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                         ProtoWriter.WriteInt32((Int32) 23L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FailToLoadPreUserEntry:
+                    case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                         ProtoWriter.WriteInt32((Int32) 24L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidNationID:
+                    case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
                         ProtoWriter.WriteInt32((Int32) 25L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UserNationState:
+                    case ContentsErrorCode.ALREADY_FRIEND:
                         ProtoWriter.WriteInt32((Int32) 26L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NationNotFound:
+                    case ContentsErrorCode.ALREADY_HAVE_GUILD:
                         ProtoWriter.WriteInt32((Int32) 27L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyNationMember:
+                    case ContentsErrorCode.ALREADY_MAX_GRADE:
                         ProtoWriter.WriteInt32((Int32) 28L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidUserLevel:
+                    case ContentsErrorCode.ALREADY_MAX_LEVEL:
                         ProtoWriter.WriteInt32((Int32) 29L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidUserPoint:
+                    case ContentsErrorCode.ALREADY_OPENED_SITE:
                         ProtoWriter.WriteInt32((Int32) 30L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidNationMoney:
+                    case ContentsErrorCode.ALREADY_PROCESSED:
                         ProtoWriter.WriteInt32((Int32) 31L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidNationUserCount:
+                    case ContentsErrorCode.ALREADY_READ_MAIL:
                         ProtoWriter.WriteInt32((Int32) 32L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidUserNationState:
+                    case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
                         ProtoWriter.WriteInt32((Int32) 33L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotEnoughNationPower:
+                    case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
                         ProtoWriter.WriteInt32((Int32) 34L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadySaveNationRing:
+                    case ContentsErrorCode.ALREADY_SUPPORTED:
                         ProtoWriter.WriteInt32((Int32) 35L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.TargetUserNationState:
+                    case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
                         ProtoWriter.WriteInt32((Int32) 36L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NationIDDoesNotMatch:
+                    case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
                         ProtoWriter.WriteInt32((Int32) 37L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FailToOpenNationWarMenu:
+                    case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
                         ProtoWriter.WriteInt32((Int32) 38L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.OutTimeNationWarFee:
+                    case ContentsErrorCode.BUILDING_NOT_EXISTS:
                         ProtoWriter.WriteInt32((Int32) 39L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyNationWarFee:
+                    case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
                         ProtoWriter.WriteInt32((Int32) 40L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.OutTimeNationWarDefence:
+                    case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                         ProtoWriter.WriteInt32((Int32) 41L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyWarDefence:
+                    case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                         ProtoWriter.WriteInt32((Int32) 42L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.LoginFailDecordingError:
+                    case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
                         ProtoWriter.WriteInt32((Int32) 43L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CannotCreateCharacterInfoFile:
+                    case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
                         ProtoWriter.WriteInt32((Int32) 44L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CannotCreateUserEntryFile:
+                    case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
                         ProtoWriter.WriteInt32((Int32) 45L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CAHFailToCreateCharacterInfo:
+                    case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
                         ProtoWriter.WriteInt32((Int32) 46L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CAHFailToFindCharacterInfo:
+                    case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
                         ProtoWriter.WriteInt32((Int32) 47L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CAHFailToCreateUserEntry:
+                    case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
                         ProtoWriter.WriteInt32((Int32) 48L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CAHFailToFindUserEntry:
+                    case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
                         ProtoWriter.WriteInt32((Int32) 49L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CAHFailToSaveCharacterInfo:
+                    case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                         ProtoWriter.WriteInt32((Int32) 50L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CAHFailToSaveUserEntry:
+                    case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                         ProtoWriter.WriteInt32((Int32) 51L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AuthInfoNotFound:
+                    case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
                         ProtoWriter.WriteInt32((Int32) 52L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidPassword:
+                    case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
                         ProtoWriter.WriteInt32((Int32) 53L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidID:
+                    case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
                         ProtoWriter.WriteInt32((Int32) 54L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidMapName:
+                    case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                         ProtoWriter.WriteInt32((Int32) 55L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UserNationGuildNameCarriedOverError:
+                    case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
                         ProtoWriter.WriteInt32((Int32) 56L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidPosition:
+                    case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
                         ProtoWriter.WriteInt32((Int32) 57L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.PosMoveIsNotPossible:
+                    case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
                         ProtoWriter.WriteInt32((Int32) 58L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.ClickDistLong:
+                    case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
                         ProtoWriter.WriteInt32((Int32) 59L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.ClickDirIsNotCorret:
+                    case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
                         ProtoWriter.WriteInt32((Int32) 60L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FailToGetNationPowerFromServer:
+                    case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
                         ProtoWriter.WriteInt32((Int32) 61L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FailToFindNation:
+                    case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
                         ProtoWriter.WriteInt32((Int32) 62L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FailToFindNationGameMaster:
+                    case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
                         ProtoWriter.WriteInt32((Int32) 63L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.OnlyNationGameMasterCanDoIt:
+                    case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
                         ProtoWriter.WriteInt32((Int32) 64L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.IncorrectNationGameMasterCode:
+                    case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
                         ProtoWriter.WriteInt32((Int32) 65L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidGuildPosition:
+                    case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
                         ProtoWriter.WriteInt32((Int32) 66L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CanNotAttack:
+                    case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
                         ProtoWriter.WriteInt32((Int32) 67L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CanNotMove:
+                    case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
                         ProtoWriter.WriteInt32((Int32) 68L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UserNotFound:
+                    case ContentsErrorCode.CANT_USE_SCRIPT:
                         ProtoWriter.WriteInt32((Int32) 69L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantBuyItem:
+                    case ContentsErrorCode.CHATTING_CHANNEL_FULL:
                         ProtoWriter.WriteInt32((Int32) 70L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NeedToIncreaseDefense:
+                    case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
                         ProtoWriter.WriteInt32((Int32) 71L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CostumNationDoorMade:
+                    case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
                         ProtoWriter.WriteInt32((Int32) 72L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CannotMakeDoor:
+                    case ContentsErrorCode.CREATED_CSV_FILE:
                         ProtoWriter.WriteInt32((Int32) 73L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.HaveAlreadyEntered:
+                    case ContentsErrorCode.DELETED_CHARACTER:
                         ProtoWriter.WriteInt32((Int32) 74L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.IsNotChairman:
+                    case ContentsErrorCode.DEPOT_FULL:
                         ProtoWriter.WriteInt32((Int32) 75L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.RestrictBuyItem:
+                    case ContentsErrorCode.DIFFERENT_FACTION:
                         ProtoWriter.WriteInt32((Int32) 76L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.StallSet:
+                    case ContentsErrorCode.DO_CREATE_PC:
                         ProtoWriter.WriteInt32((Int32) 77L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.StallClose:
+                    case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
                         ProtoWriter.WriteInt32((Int32) 78L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CanNotQuestMake:
+                    case ContentsErrorCode.DONT_HAVE_GUILD:
                         ProtoWriter.WriteInt32((Int32) 79L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CanNotPickUp:
+                    case ContentsErrorCode.DONT_HAVE_LAND:
                         ProtoWriter.WriteInt32((Int32) 80L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CanNotStallInSafe:
+                    case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
                         ProtoWriter.WriteInt32((Int32) 81L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.StallOpen:
+                    case ContentsErrorCode.DUPLICATE_GUILD_NAME:
                         ProtoWriter.WriteInt32((Int32) 82L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CanNotUseSkill:
+                    case ContentsErrorCode.END_EVENT_TIME:
                         ProtoWriter.WriteInt32((Int32) 83L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UserStallBoardIsEmpty:
+                    case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
                         ProtoWriter.WriteInt32((Int32) 84L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyUsed:
+                    case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
                         ProtoWriter.WriteInt32((Int32) 85L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.LowLevel:
+                    case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
                         ProtoWriter.WriteInt32((Int32) 86L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyReBirth:
+                    case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                         ProtoWriter.WriteInt32((Int32) 87L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotEnoughEnergy:
+                    case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                         ProtoWriter.WriteInt32((Int32) 88L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantRide:
+                    case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
                         ProtoWriter.WriteInt32((Int32) 89L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CouldNotChangeRidable:
+                    case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
                         ProtoWriter.WriteInt32((Int32) 90L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantUseItem:
+                    case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
                         ProtoWriter.WriteInt32((Int32) 91L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantFindPetInfo:
+                    case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
                         ProtoWriter.WriteInt32((Int32) 92L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidNationPoint:
+                    case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
                         ProtoWriter.WriteInt32((Int32) 93L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantFindPetMaster:
+                    case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
                         ProtoWriter.WriteInt32((Int32) 94L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.PetLevelLimit:
+                    case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
                         ProtoWriter.WriteInt32((Int32) 95L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotExistPetItem:
+                    case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
                         ProtoWriter.WriteInt32((Int32) 96L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotExistPetPotionItem:
+                    case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
                         ProtoWriter.WriteInt32((Int32) 97L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.TooPetHaveManyPotions:
+                    case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
                         ProtoWriter.WriteInt32((Int32) 98L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.PetNotHaveSpaceForInventory:
+                    case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
                         ProtoWriter.WriteInt32((Int32) 99L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotExistPetPrimeAbil:
+                    case ContentsErrorCode.FOOD_FULL:
                         ProtoWriter.WriteInt32((Int32) 100L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.SoulStoneNotAllowedToGive:
+                    case ContentsErrorCode.FOOD_RESOURCES_FULL:
                         ProtoWriter.WriteInt32((Int32) 101L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.IsNotLeader:
+                    case ContentsErrorCode.FRIEND_LIST_FULL:
                         ProtoWriter.WriteInt32((Int32) 102L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.OverTerm:
+                    case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
                         ProtoWriter.WriteInt32((Int32) 103L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyFullHP:
+                    case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
                         ProtoWriter.WriteInt32((Int32) 104L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidGuildPoint:
+                    case ContentsErrorCode.HAVE_TO_HARVEST:
                         ProtoWriter.WriteInt32((Int32) 105L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidGuildMoney:
+                    case ContentsErrorCode.INCLUDE_DEAD_NPC:
                         ProtoWriter.WriteInt32((Int32) 106L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidGuildUserCount:
+                    case ContentsErrorCode.INVALID_BUILDING_LEVEL:
                         ProtoWriter.WriteInt32((Int32) 107L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidGuildGrade:
+                    case ContentsErrorCode.INVALID_CASHDATA:
                         ProtoWriter.WriteInt32((Int32) 108L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CanNotMining:
+                    case ContentsErrorCode.INVALID_CASHITEM_DATA:
                         ProtoWriter.WriteInt32((Int32) 109L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotExistAtlasInfo:
+                    case ContentsErrorCode.INVALID_CASHITEM_ID:
                         ProtoWriter.WriteInt32((Int32) 110L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.IsNotReady:
+                    case ContentsErrorCode.INVALID_CHANNEL:
                         ProtoWriter.WriteInt32((Int32) 111L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.EventItemNotDrop:
+                    case ContentsErrorCode.INVALID_CLEAR_LEVEL:
                         ProtoWriter.WriteInt32((Int32) 112L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FailToExecuteScript:
+                    case ContentsErrorCode.INVALID_COST_TYPE:
                         ProtoWriter.WriteInt32((Int32) 113L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantDigging:
+                    case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
                         ProtoWriter.WriteInt32((Int32) 114L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.HoldItemIsFull:
+                    case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
                         ProtoWriter.WriteInt32((Int32) 115L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.ItemDiggingDBError:
+                    case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
                         ProtoWriter.WriteInt32((Int32) 116L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantFindDiggingRegion:
+                    case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
                         ProtoWriter.WriteInt32((Int32) 117L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidNeedsNationPower:
+                    case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
                         ProtoWriter.WriteInt32((Int32) 118L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidUseCondition:
+                    case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
                         ProtoWriter.WriteInt32((Int32) 119L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantFindMaterial:
+                    case ContentsErrorCode.INVALID_EQUIP_SLOT:
                         ProtoWriter.WriteInt32((Int32) 120L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidItemType:
+                    case ContentsErrorCode.INVALID_EVENT_ID:
                         ProtoWriter.WriteInt32((Int32) 121L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotFoundCombinationList:
+                    case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
                         ProtoWriter.WriteInt32((Int32) 122L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotFoundHandeycraft:
+                    case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
                         ProtoWriter.WriteInt32((Int32) 123L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidHandeycraftLevel:
+                    case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
                         ProtoWriter.WriteInt32((Int32) 124L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidHandeycraftJob:
+                    case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
                         ProtoWriter.WriteInt32((Int32) 125L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidHandeycraftGuildClass:
+                    case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
                         ProtoWriter.WriteInt32((Int32) 126L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.ItemIsBind:
+                    case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                         ProtoWriter.WriteInt32((Int32) 127L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyUsingItemIsNotExist:
+                    case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
                         ProtoWriter.WriteInt32((Int32) 128L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantUseItemWhenDead:
+                    case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
                         ProtoWriter.WriteInt32((Int32) 129L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.LimitItemMaterialCount:
+                    case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
                         ProtoWriter.WriteInt32((Int32) 130L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantFindHandeyCraftLevel:
+                    case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
                         ProtoWriter.WriteInt32((Int32) 131L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyCanNotEnter:
+                    case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
                         ProtoWriter.WriteInt32((Int32) 132L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyInThisRoomOrNotOwner:
+                    case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
                         ProtoWriter.WriteInt32((Int32) 133L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotJoin:
+                    case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
                         ProtoWriter.WriteInt32((Int32) 134L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.DoesNotExist:
+                    case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
                         ProtoWriter.WriteInt32((Int32) 135L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FullRoom:
+                    case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
                         ProtoWriter.WriteInt32((Int32) 136L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.JoinDoesNotWork:
+                    case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
                         ProtoWriter.WriteInt32((Int32) 137L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.DisjoinDoesNotWork:
+                    case ContentsErrorCode.INVALID_ITEM_AMOUNT:
                         ProtoWriter.WriteInt32((Int32) 138L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MatchDoesNotWork:
+                    case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
                         ProtoWriter.WriteInt32((Int32) 139L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyStart:
+                    case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
                         ProtoWriter.WriteInt32((Int32) 140L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyDoNotStart:
+                    case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
                         ProtoWriter.WriteInt32((Int32) 141L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.DeleteRoomWhenReady:
+                    case ContentsErrorCode.INVALID_ITEM_LEVEL:
                         ProtoWriter.WriteInt32((Int32) 142L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantSummonPet:
+                    case ContentsErrorCode.INVALID_ITEM_ID:
                         ProtoWriter.WriteInt32((Int32) 143L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantCreateValidPet:
+                    case ContentsErrorCode.INVALID_INVASION_ATTACKER:
                         ProtoWriter.WriteInt32((Int32) 144L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyHideInPet:
+                    case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
                         ProtoWriter.WriteInt32((Int32) 145L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidCashPointType:
+                    case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
                         ProtoWriter.WriteInt32((Int32) 146L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidBuyPeriodFreePartsItem:
+                    case ContentsErrorCode.INVALID_LAND_INDEX:
                         ProtoWriter.WriteInt32((Int32) 147L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotExistCashItem:
+                    case ContentsErrorCode.INVALID_MAIL_ID:
                         ProtoWriter.WriteInt32((Int32) 148L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FailToLoadData:
+                    case ContentsErrorCode.INVALID_MAIL_LENGTH:
                         ProtoWriter.WriteInt32((Int32) 149L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyUpgradeItem:
+                    case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
                         ProtoWriter.WriteInt32((Int32) 150L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MinCountIs10:
+                    case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
                         ProtoWriter.WriteInt32((Int32) 151L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotExistBullet:
+                    case ContentsErrorCode.INVALID_PC_CLASS:
                         ProtoWriter.WriteInt32((Int32) 152L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NoMP:
+                    case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
                         ProtoWriter.WriteInt32((Int32) 153L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UnpaidUserCannotGroup:
+                    case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
                         ProtoWriter.WriteInt32((Int32) 154L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotExistLevel:
+                    case ContentsErrorCode.INVALID_PCID:
                         ProtoWriter.WriteInt32((Int32) 155L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.OnlyPairCouple:
+                    case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
                         ProtoWriter.WriteInt32((Int32) 156L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyGetCoupleGift:
+                    case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
                         ProtoWriter.WriteInt32((Int32) 157L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.OnlyCoupleCanUseItem:
+                    case ContentsErrorCode.INVALID_SPAWN_DATA:
                         ProtoWriter.WriteInt32((Int32) 158L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotFindTipItem:
+                    case ContentsErrorCode.INVALID_SPOT_ID:
                         ProtoWriter.WriteInt32((Int32) 159L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.StallInfoIsUnavailable:
+                    case ContentsErrorCode.INVALID_STAGE_ID:
                         ProtoWriter.WriteInt32((Int32) 160L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UserNotExists:
+                    case ContentsErrorCode.INVALID_STAGE_REWARD:
                         ProtoWriter.WriteInt32((Int32) 161L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyDealWithOtherUser:
+                    case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
                         ProtoWriter.WriteInt32((Int32) 162L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.DealBlocked:
+                    case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
                         ProtoWriter.WriteInt32((Int32) 163L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.DealCanceled:
+                    case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
                         ProtoWriter.WriteInt32((Int32) 164L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidNationGuildData:
+                    case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
                         ProtoWriter.WriteInt32((Int32) 165L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyHaveNationName:
+                    case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
                         ProtoWriter.WriteInt32((Int32) 166L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidItemInfo:
+                    case ContentsErrorCode.INVALID_TUTORIAL_ID:
                         ProtoWriter.WriteInt32((Int32) 167L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CanNotFindItemInfo:
+                    case ContentsErrorCode.INVALID_VISITOR:
                         ProtoWriter.WriteInt32((Int32) 168L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantDestroyItem:
+                    case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
                         ProtoWriter.WriteInt32((Int32) 169L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyDestroyItem:
+                    case ContentsErrorCode.INVALID_EXTEND_SIZE:
                         ProtoWriter.WriteInt32((Int32) 170L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidUserVitalPoint:
+                    case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
                         ProtoWriter.WriteInt32((Int32) 171L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotUseDivisionItem:
+                    case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
                         ProtoWriter.WriteInt32((Int32) 172L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotFoundMakeItem:
+                    case ContentsErrorCode.INVALID_TOWN_LEVEL:
                         ProtoWriter.WriteInt32((Int32) 173L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotEnoughItemLeaveCap:
+                    case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
                         ProtoWriter.WriteInt32((Int32) 174L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotUseMergeMaterialItem:
+                    case ContentsErrorCode.INVENTORY_FULL:
                         ProtoWriter.WriteInt32((Int32) 175L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.SmeltingInvenIsFull:
+                    case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
                         ProtoWriter.WriteInt32((Int32) 176L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidSmeltingCategory:
+                    case ContentsErrorCode.LAND_FULL:
                         ProtoWriter.WriteInt32((Int32) 177L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.ValuableCantSmelting:
+                    case ContentsErrorCode.LAND_NOT_EXISTS:
                         ProtoWriter.WriteInt32((Int32) 178L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyInThisTeam:
+                    case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
                         ProtoWriter.WriteInt32((Int32) 179L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NoBreakPartsItem:
+                    case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
                         ProtoWriter.WriteInt32((Int32) 180L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotFindUpgradeInfo:
+                    case ContentsErrorCode.MANAGEMENT_WORKING:
                         ProtoWriter.WriteInt32((Int32) 181L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantUpgrade:
+                    case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
                         ProtoWriter.WriteInt32((Int32) 182L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidUpgradeLevel:
+                    case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
                         ProtoWriter.WriteInt32((Int32) 183L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyEquiped:
+                    case ContentsErrorCode.MAX_GOLEM_COUNT:
                         ProtoWriter.WriteInt32((Int32) 184L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UserStallNotFound:
+                    case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
                         ProtoWriter.WriteInt32((Int32) 185L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.ItemNotFound:
+                    case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
                         ProtoWriter.WriteInt32((Int32) 186L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.SameServerMoveWarn:
+                    case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
                         ProtoWriter.WriteInt32((Int32) 187L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidMsgLength:
+                    case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
                         ProtoWriter.WriteInt32((Int32) 188L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.TargetUserEvaded:
+                    case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                         // The constants switch to hexadecimal here, but the sequence continues
                         // without a gap: 0xbd is 189, one more than InvalidMsgLength's 188.
                         ProtoWriter.WriteInt32((Int32) 0xbd, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidUserLanguage:
+                    case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
                         ProtoWriter.WriteInt32((Int32) 0xbe, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.TargetUserNotOperate:
+                    case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
                         ProtoWriter.WriteInt32((Int32) 0xbf, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotMemberkNationally:
+                    case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
                         ProtoWriter.WriteInt32((Int32) 0xc0, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NameChangeError:
+                    case ContentsErrorCode.NO_LAND_SUPPORTABLE:
                         ProtoWriter.WriteInt32((Int32) 0xc1, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.SuccessNameChange:
+                    case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
                         ProtoWriter.WriteInt32((Int32) 0xc2, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CanNotCreateUccountSameName:
+                    case ContentsErrorCode.NONE_LAND_DATATABLE:
                         ProtoWriter.WriteInt32((Int32) 0xc3, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantCreateNationGuild:
+                    case ContentsErrorCode.NOT_ACQUIRED_CLASS:
                         ProtoWriter.WriteInt32((Int32) 0xc4, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidItemIndex:
+                    case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
                         ProtoWriter.WriteInt32((Int32) 0xc5, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CanNotOverLap:
+                    case ContentsErrorCode.NOT_COMPLETE_QUEST:
                         ProtoWriter.WriteInt32((Int32) 0xc6, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotHaveUpgradeItem:
+                    case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
                         ProtoWriter.WriteInt32((Int32) 0xc7, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UpgradeProtectItemNotMatch:
+                    case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
                         ProtoWriter.WriteInt32((Int32) 0xc8, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UpgradeClass:
+                    case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
                         ProtoWriter.WriteInt32((Int32) 0xc9, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UpgradeFail:
+                    case ContentsErrorCode.NOT_ENOUGH_AP:
                         ProtoWriter.WriteInt32((Int32) 0xca, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UpgradeFailItemClear:
+                    case ContentsErrorCode.NOT_ENOUGH_BOOK:
                         ProtoWriter.WriteInt32((Int32) 0xcb, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UpgradeFailItemRelease:
+                    case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
                         ProtoWriter.WriteInt32((Int32) 0xcc, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UpgradeFailItemDown:
+                    case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
                         ProtoWriter.WriteInt32((Int32) 0xcd, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CanNotGiveItem:
+                    case ContentsErrorCode.NOT_ENOUGH_FOOD:
                         ProtoWriter.WriteInt32((Int32) 0xce, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotExecuteCountItem:
+                    case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
                         ProtoWriter.WriteInt32((Int32) 0xcf, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotEnoughUserPoint:
+                    case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
                         ProtoWriter.WriteInt32((Int32) 0xd0, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotEnoughLieutenants:
+                    case ContentsErrorCode.NOT_ENOUGH_ITEM:
                         ProtoWriter.WriteInt32((Int32) 0xd1, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotEnoughSergeants:
+                    case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
                         ProtoWriter.WriteInt32((Int32) 0xd2, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotEnoughCorporals:
+                    case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
                         ProtoWriter.WriteInt32((Int32) 0xd3, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotEnoughArmyDogs:
+                    case ContentsErrorCode.NOT_ENOUGH_PP:
                         ProtoWriter.WriteInt32((Int32) 0xd4, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotExistPower:
+                    case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
                         ProtoWriter.WriteInt32((Int32) 0xd5, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.RuleAlreadyNatural:
+                    case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
                         ProtoWriter.WriteInt32((Int32) 0xd6, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyCantResettingItem:
+                    case ContentsErrorCode.NOT_ENOUGH_RUBIT:
                         ProtoWriter.WriteInt32((Int32) 0xd7, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.WitchNetBzoError:
+                    case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
                         ProtoWriter.WriteInt32((Int32) 0xd8, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MarryIsNotWedding:
+                    case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                         ProtoWriter.WriteInt32((Int32) 0xd9, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MarryOutTimeWedding:
+                    case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                         ProtoWriter.WriteInt32((Int32) 0xda, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MarryIsNotBachelor:
+                    case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
                         ProtoWriter.WriteInt32((Int32) 0xdb, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MarryTagetUserNotExist:
+                    case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
                         ProtoWriter.WriteInt32((Int32) 0xdc, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MarryIsDamy:
+                    case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
                         ProtoWriter.WriteInt32((Int32) 0xdd, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MarryIsAlreadyMarry:
+                    case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
                         ProtoWriter.WriteInt32((Int32) 0xde, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MarryTaget:
+                    case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
                         ProtoWriter.WriteInt32((Int32) 0xdf, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MarryIsNotPartyMalage:
+                    case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
                         ProtoWriter.WriteInt32((Int32) 0xe0, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MarryIsNotRealMarry:
+                    case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
                         ProtoWriter.WriteInt32((Int32) 0xe1, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MarryIsNotInVisibleReal:
+                    case ContentsErrorCode.NOT_EQUAL_APPID:
                         ProtoWriter.WriteInt32((Int32) 0xe2, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotHavePartnerName:
+                    case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
                         ProtoWriter.WriteInt32((Int32) 0xe3, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.DepositLimit:
+                    case ContentsErrorCode.NOT_EQUIPITEM:
                         ProtoWriter.WriteInt32((Int32) 0xe4, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.BlastCharacterNotFound:
+                    case ContentsErrorCode.NOT_EXIST_ARMORY:
                         ProtoWriter.WriteInt32((Int32) 0xe5, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.Blast_CANT_BLAST:
+                    case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
                         ProtoWriter.WriteInt32((Int32) 0xe6, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.Blast_ONLY_ADMIN:
+                    case ContentsErrorCode.NOT_EXIST_QUEST:
                         ProtoWriter.WriteInt32((Int32) 0xe7, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotAttackableNationMember:
+                    case ContentsErrorCode.NOT_HAVE_EVENT_ID:
                         ProtoWriter.WriteInt32((Int32) 0xe8, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantDropAreaQuestItem:
+                    case ContentsErrorCode.NOT_IN_STAGE:
                         ProtoWriter.WriteInt32((Int32) 0xe9, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CritlevelHigh:
+                    case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
                         ProtoWriter.WriteInt32((Int32) 0xea, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.IsNotStateReady:
+                    case ContentsErrorCode.NOT_OPENED_SITE:
                         ProtoWriter.WriteInt32((Int32) 0xeb, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidBabyRace:
+                    case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
                         ProtoWriter.WriteInt32((Int32) 0xec, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidNationMoveNationID:
+                    case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
                         ProtoWriter.WriteInt32((Int32) 0xed, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidNationMoveNation:
+                    case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
                         ProtoWriter.WriteInt32((Int32) 0xee, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidNationMoveGuild:
+                    case ContentsErrorCode.NPC_FULL:
                         ProtoWriter.WriteInt32((Int32) 0xef, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidNationMoveGuildPosition:
+                    case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
                         ProtoWriter.WriteInt32((Int32) 0xf0, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InsufficientFunds:
+                    case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
                         ProtoWriter.WriteInt32((Int32) 0xf1, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NoHaveItemGuarantees:
+                    case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
                         ProtoWriter.WriteInt32((Int32) 0xf2, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotAllowedHaveNationGaurantees:
+                    case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
                         ProtoWriter.WriteInt32((Int32) 0xf3, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NoHaveItemGaurantee:
+                    case ContentsErrorCode.OVER_MAX_RESET_COUNT:
                         ProtoWriter.WriteInt32((Int32) 0xf4, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotExistUserBankItem:
+                    case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
                         ProtoWriter.WriteInt32((Int32) 0xf5, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.OnlySameCountWithdraw:
+                    case ContentsErrorCode.PC_ALREADY_EXISTS:
                         ProtoWriter.WriteInt32((Int32) 0xf6, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotExistInputItem:
+                    case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
                         ProtoWriter.WriteInt32((Int32) 0xf7, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyExistInputItem:
+                    case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
                         ProtoWriter.WriteInt32((Int32) 0xf8, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UpacceptableGiveItem:
+                    case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
                         ProtoWriter.WriteInt32((Int32) 0xf9, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CannotCancelNational:
+                    case ContentsErrorCode.RESOURCES_FULL:
                         ProtoWriter.WriteInt32((Int32) 0xfa, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.EmptyStorageBox:
+                    case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
                         ProtoWriter.WriteInt32((Int32) 0xfb, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.ItemNotExistsLog:
+                    case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
                         ProtoWriter.WriteInt32((Int32) 0xfc, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UserWithdrawInsufficient:
+                    case ContentsErrorCode.RESTRICTION_USER:
                         ProtoWriter.WriteInt32((Int32) 0xfd, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.DemonDrugOverdose:
+                    case ContentsErrorCode.SAME_CHATTING_CHANNEL:
                         ProtoWriter.WriteInt32((Int32) 0xfe, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.OtherMapMove:
+                    case ContentsErrorCode.SAME_PC:
                         ProtoWriter.WriteInt32((Int32) 0xff, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.TwinkleError:
+                    case ContentsErrorCode.SAME_USER:
                         ProtoWriter.WriteInt32((Int32) 0x100, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.MaxLimitLevel:
+                    case ContentsErrorCode.SERVER_FULL:
                         ProtoWriter.WriteInt32((Int32) 0x101, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.ScriptNotFound:
+                    case ContentsErrorCode.SHAREABLE_TIME_OVER:
                         ProtoWriter.WriteInt32((Int32) 0x102, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.RestrictBuyItem2:
+                    case ContentsErrorCode.SITE_FULL:
                         ProtoWriter.WriteInt32((Int32) 0x103, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.HaveSellItemInNPC:
+                    case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
                         ProtoWriter.WriteInt32((Int32) 0x104, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.HaveNotExistItem:
+                    case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
                         ProtoWriter.WriteInt32((Int32) 0x105, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CannotCreateItem:
+                    case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
                         ProtoWriter.WriteInt32((Int32) 0x106, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.OnlyTeacher:
+                    case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
                         ProtoWriter.WriteInt32((Int32) 0x107, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.FailToTeaching:
+                    case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
                         ProtoWriter.WriteInt32((Int32) 0x108, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyOpenMenu:
+                    case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
                         ProtoWriter.WriteInt32((Int32) 0x109, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotEmploy:
+                    case ContentsErrorCode.TOO_MANY_SEND_MAIL:
                         ProtoWriter.WriteInt32((Int32) 0x10a, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.AlreadyHoldPatent:
+                    case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
                         ProtoWriter.WriteInt32((Int32) 0x10b, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.UnknownWarMenu:
+                    case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
                         ProtoWriter.WriteInt32((Int32) 0x10c, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantWarRequestTime:
+                    case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
                         ProtoWriter.WriteInt32((Int32) 0x10d, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantArsenalBuy:
+                    case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
                         ProtoWriter.WriteInt32((Int32) 0x10e, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.BeneathBuyLimitLevel:
+                    case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
                         ProtoWriter.WriteInt32((Int32) 0x10f, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotFoundArsenalGoods:
+                    case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
                         ProtoWriter.WriteInt32((Int32) 0x110, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotEnoughArsenalMoney:
+                    case ContentsErrorCode.SYSTEM_FAULT:
                         ProtoWriter.WriteInt32((Int32) 0x111, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotArsenalPriceInfo:
+                    case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
                         ProtoWriter.WriteInt32((Int32) 0x112, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NotArsenalItemCode:
+                    case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
                         ProtoWriter.WriteInt32((Int32) 0x113, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CantSellItem:
+                    case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
                         ProtoWriter.WriteInt32((Int32) 0x114, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.RestrictedMenu:
+                    case ContentsErrorCode.UNUSUAL_PLAY:
                         ProtoWriter.WriteInt32((Int32) 0x115, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InvalidUserHP:
+                    case ContentsErrorCode.VERIFY_DAMAGE_OVER:
                         ProtoWriter.WriteInt32((Int32) 0x116, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.DescriptionTooLong:
+                    case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
                         ProtoWriter.WriteInt32((Int32) 0x117, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.TimeOutAnsExchangeItem:
+                    case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
                         ProtoWriter.WriteInt32((Int32) 0x118, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.InventoryFull:
+                    case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                         // The constants return to decimal here, still in sequence: 0x118 is 280,
                         // so InventoryFull gets 281.
                         ProtoWriter.WriteInt32((Int32) 281L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NationMembershipExpired:
+                    case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
                         ProtoWriter.WriteInt32((Int32) 282L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NationMembershipApplyingExpired:
+                    case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
                         ProtoWriter.WriteInt32((Int32) 283L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.CastleStatusDoesNotChange:
+                    case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
                         ProtoWriter.WriteInt32((Int32) 284L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.NationWarFeeExpired:
+                    case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
                         ProtoWriter.WriteInt32((Int32) 285L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.DefenceNationDoesNotServer:
+                    case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
                         ProtoWriter.WriteInt32((Int32) 286L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.DefenceNationIsNotCallChat:
+                    case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
                         ProtoWriter.WriteInt32((Int32) 287L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.DefenceNationIsNotFound:
+                    case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
                         ProtoWriter.WriteInt32((Int32) 288L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.DefenceNationCastleDoorIsNotCreation:
+                    case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
                         ProtoWriter.WriteInt32((Int32) 289L, (ProtoWriter) b);
                         break;
-                    case ContentsErrorCode.DefenceNationCannotUseThisChat:
+                    case ContentsErrorCode.RUBIT_FULL:
                         ProtoWriter.WriteInt32((Int32) 290L, (ProtoWriter) b);
                         break;
                     default:

@@ -19,7 +19,7 @@ namespace ZenriLix.Packet.ZalviTor
             if (type != typeof(GCCreateLandPacket))
                 TypeModel.ThrowUnexpectedSubtype(typeof(GCCreateLandPacket), type);
             ContentsErrorCode num = obj.ErrorCode;
-            if (num != ContentsErrorCode.EC_NONE)
+            if (num != ContentsErrorCode.SUCCESS)
             {
                 // The field header is written before the range check, so an out-of-range code
                 // throws after the header is already in the stream; the message must be discarded,
@@ -50,7 +50,7 @@ namespace ZenriLix.Packet.ZalviTor
             PropertyUpdateReason reason = obj.Reason;
             // PURID_REGION_POSX is treated as the default and omitted, so a reader must assume it
             // when field 3 is absent.
-            if (reason != PropertyUpdateReason.PURID_REGION_POSX)
+            if (reason != PropertyUpdateReason.AbyssalTowerLifeCountRefill)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 int reasonValue = (int)reason;

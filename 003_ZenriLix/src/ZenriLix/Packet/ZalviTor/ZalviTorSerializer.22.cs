@@ -56,882 +56,882 @@ public sealed partial class ZalviTorSerializer : TypeModel
                             // CONTENTS_NOT_FOUND_CONTENTS. Because of it, zero is not a "no error"
                             // value in this mapping: 0 maps to CONTENTS_DAY_COOLTIME.
                             case -1:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_FOUND_CONTENTS;
+                                tmp = ZenriLix.ContentsErrorCode.UNKNOWN;
                                 break;
                             case 0:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_DAY_COOLTIME;
+                                tmp = ZenriLix.ContentsErrorCode.SUCCESS;
                                 break;
                             case 1:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_WEEK_COOLTIME;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
                                 break;
                             case 2:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_TWOWEEK_COOLTIME;
+                                tmp = ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
                                 break;
                             case 3:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_MONTH_COOLTIME;
+                                tmp = ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
                                 break;
                             case 4:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_TODAY_MAXPROCESS_COUNT;
+                                tmp = ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
                                 break;
                             case 5:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_EVENT_START_HOUR;
+                                tmp = ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
                                 break;
                             case 6:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_START_DATE;
+                                tmp = ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
                                 break;
                             case 7:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_END_DAY;
+                                tmp = ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
                                 break;
                             case 8:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_END_TIME;
+                                tmp = ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
                                 break;
                             case 9:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_DAY;
+                                tmp = ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
                                 break;
                             case 10:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_YEAR_MONTH;
+                                tmp = ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
                                 break;
                             case 11:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_EVENT_START_END_DATE;
+                                tmp = ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
                                 break;
                             case 12:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_EVENT_START_END_TIME;
+                                tmp = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
                                 break;
                             case 13:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_USER_CLOSE;
+                                tmp = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
                                 break;
                             case 14:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_MAX_USER;
+                                tmp = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
                                 break;
                             case 15:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
                                 break;
                             case 16:
                                 // The member name is spelled CONTNETS_CANT_USE on the enum itself,
                                 // so it has to stay exactly as written here.
-                                tmp = ZenriLix.ContentsErrorCode.CONTNETS_CANT_USE;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
                                 break;
                             case 17:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_LOWCLASS_ZERO_DISTRIBUTION_LIST;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
                                 break;
                             case 18:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SUCCESS_PERCENT_NONE;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
                                 break;
                             case 19:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_SUB_STAT_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
                                 break;
                             case 20:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_GIVE_SUB_STAT_ITEM_OVER;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
                                 break;
                             case 21:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NONE_NOT_OWNER;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
                                 break;
                             case 22:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NPC_IMPOSSIBLE_DEFAULT_MSG;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
                                 break;
                             case 23:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NPC_IMPOSSIBLE_DEFAULT_MSG_CHARKINDELSE;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
                                 break;
                             case 24:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_IS_NOT_CORRECT_STATUS;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
                                 break;
                             case 25:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_CANT_ACQUISITION;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
                                 break;
                             case 26:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_NOT_USE;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
                                 break;
                             case 27:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_NOT_USE_ALREADY;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
                                 break;
                             case 28:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_OPTIONVALUE_INCORRECT;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
                                 break;
                             case 29:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_OPTIONSET_ARE_DIFFERENT_GROUP;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
                                 break;
                             case 30:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_ONE_MORE_GROUP_IN_THE_OPTIONSET;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
                                 break;
                             case 31:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_OPTIONSET_KIND_IS_DIFFERENT;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
                                 break;
                             case 32:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_OPTION_VALUE_IS_DIFFERENT;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
                                 break;
                             case 33:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_BASEITEM_IS_DIFFERENT;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
                                 break;
                             case 34:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_MAINITEM_IS_DIFFERENT;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
                                 break;
                             case 35:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_OPTION_NOT_EXIST;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
                                 break;
                             case 36:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_DUPLICATE_OPTIONSET;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
                                 break;
                             case 37:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_ONLY_ONE_BASE_OPTIONSET;
+                                tmp = ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
                                 break;
                             case 38:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_MIXED_UPGRADE_OPTIONSET_NOT_EXIST;
+                                tmp = ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
                                 break;
                             case 39:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_STONE_BOX_INSERT_SLOT_NOT_FULL;
+                                tmp = ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
                                 break;
                             case 40:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_BOXOPEN_EMPTY_RESULT_LIST;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
                                 break;
                             case 41:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_TABLE_LOAD_ERROR;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
                                 break;
                             case 42:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_REMAIN_EVENT_MAP;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
                                 break;
                             case 43:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NO_LANDDIR;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
                                 break;
                             case 44:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_SAME_MAP;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
                                 break;
                             case 45:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ONLY_LESS_EXP_LEVEL;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
                                 break;
                             case 46:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_DAY_COUNT_OUT;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
                                 break;
                             case 47:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NEED_UNREAD_MAIL;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
                                 break;
                             case 48:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_BUFF_KIND_EXIST;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
                                 break;
                             case 49:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_UPGRADE_ITEM_STATUS_NOT_FULL;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
                                 break;
                             case 50:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_UPGRADE_KIND_UP_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
                                 break;
                             case 51:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_UPGRADE_KIND_UP_NEED_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
                                 break;
                             case 52:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_UPGRADE_KIND_UP_ITEM_COUNT_NOT_ENOUGH;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
                                 break;
                             case 53:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_UPGRADE_ITEM_STATUS_IS_DIFFERENT;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
                                 break;
                             case 54:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_UPGRADE_ITEM_MASTER_OPTION_HAS;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
                                 break;
                             case 55:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_FROZEN_COLDNESS_COUNT;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
                                 break;
                             case 56:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_IS_ENABLED_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
                                 break;
                             case 57:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_IS_NOT_ENABLED_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
                                 break;
                             case 58:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_IS_ENABLED_BANISH;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
                                 break;
                             case 59:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_IS_NOT_ENABLED_BANISH;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
                                 break;
                             case 60:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_DONOT_HAVE_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
                                 break;
                             case 61:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_UPGRADE_FAIL_DUAL;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
                                 break;
                             case 62:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_UPGRADE_FAIL_ITEMLEVEL;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
                                 break;
                             case 63:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SHADOW_UPGRADE_FAIL_RARE_OPTION_MAKE_FAIL;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
                                 break;
                             case 64:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SAME_USER;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
                                 break;
                             case 65:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_INVITE_STOP;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
                                 break;
                             case 66:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALLOW_STOP;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
                                 break;
                             case 67:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_GROW_MAX_LEVEL_ERROR;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
                                 break;
                             case 68:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NEED_GROWPOINT;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
                                 break;
                             case 69:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NEED_AUTH;
+                                tmp = ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
                                 break;
                             case 70:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_CANT_ACTION;
+                                tmp = ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
                                 break;
                             case 71:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_CANT_FIND_USER;
+                                tmp = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
                                 break;
                             case 72:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_BLOCK_USER;
+                                tmp = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
                                 break;
                             case 73:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ERROR_EXTEND_OF_TIME;
+                                tmp = ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
                                 break;
                             case 74:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_DURA_UNDER_20;
+                                tmp = ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
                                 break;
                             case 75:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ATTACK_GUARD_STATUS_NOT_EQUALS;
+                                tmp = ZenriLix.ContentsErrorCode.DEPOT_FULL;
                                 break;
                             case 76:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_EQUIP_PHYSICAL_ASSAULT_ERROR;
+                                tmp = ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
                                 break;
                             case 77:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_IMPOSSIBLE_TUTOIRAL;
+                                tmp = ZenriLix.ContentsErrorCode.DO_CREATE_PC;
                                 break;
                             case 78:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_FLASH;
+                                tmp = ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
                                 break;
                             case 79:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOTHIS_COUNTRY;
+                                tmp = ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
                                 break;
                             case 80:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_INVITE_GUESTING;
+                                tmp = ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
                                 break;
                             case 81:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_IS_ENABLED_SPACEMOVE;
+                                tmp = ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
                                 break;
                             case 82:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_IS_NOT_ENABLED_SPACEMOVE;
+                                tmp = ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
                                 break;
                             case 83:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_RESET_POTION;
+                                tmp = ZenriLix.ContentsErrorCode.END_EVENT_TIME;
                                 break;
                             case 84:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NEED_PLAY_COMPLETE;
+                                tmp = ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
                                 break;
                             case 85:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NEED_ARTIFACT_VITAL_SAPIENCE_TENTH;
+                                tmp = ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
                                 break;
                             case 86:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_RANDOM_SET;
+                                tmp = ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
                                 break;
                             case 87:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_REINFORCE_MAX;
+                                tmp = ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
                                 break;
                             case 88:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_CANNOT_USE;
+                                tmp = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
                                 break;
                             case 89:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_CANNOT_RAYSE;
+                                tmp = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
                                 break;
                             case 90:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NO_ALREADY_PRIVATE_SHOP;
+                                tmp = ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
                                 break;
                             case 91:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NO_ALREADY_EXHIBIT_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
                                 break;
                             case 92:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_RENTAL_ITEM_OCCUPY_USE;
+                                tmp = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
                                 break;
                             case 93:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_PRIVATE_SHOP_MAX;
+                                tmp = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
                                 break;
                             case 94:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_OUT_AREA;
+                                tmp = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
                                 break;
                             case 95:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_INVALID_PERSONAL_SHOP_STATE;
+                                tmp = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
                                 break;
                             case 96:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_INVALID_EXIST_TYPEINFO;
+                                tmp = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
                                 break;
                             case 97:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_RECOMMEND;
+                                tmp = ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
                                 break;
                             case 98:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ADD_TIP_OVER;
+                                tmp = ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
                                 break;
                             case 99:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_GUESTING;
+                                tmp = ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
                                 break;
                             case 100:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_GUESTING_END;
+                                tmp = ZenriLix.ContentsErrorCode.FOOD_FULL;
                                 break;
                             case 101:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_CANNOT_SET_ITEM_USE;
+                                tmp = ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
                                 break;
                             case 102:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALARM_SELECT_ID_NULL;
+                                tmp = ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
                                 break;
                             case 103:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALARM_SELECT_TARGET_INVALID_STATE;
+                                tmp = ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
                                 break;
                             case 104:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_RAID_ENTER_ERR;
+                                tmp = ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
                                 break;
                             case 105:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_AUCTION_MIN_BID_FILTER;
+                                tmp = ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
                                 break;
                             case 106:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_AUCTION_MAX_BID_FILTER;
+                                tmp = ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
                                 break;
                             case 107:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALEADY_PURCHASE_SLOT_COUNT;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
                                 break;
                             case 108:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALEADY_EXPANSION_ITEM_USE;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
                                 break;
                             case 109:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_GROW_NOT_SET;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
                                 break;
                             case 110:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_DURA_UNDER_ONE;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
                                 break;
                             case 111:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_UNGROW_ALREADY_MAX_LEVEL;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
                                 break;
                             case 112:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ATTENDANCE_DAY_COUNT_NOT_STATISFIED;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
                                 break;
                             case 113:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_MATCH_ATTENDANCE_COUNT_LOW_CLASS_GIFT;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
                                 break;
                             case 114:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_MATCH_ATTENDANCE_COUNT_NORMAL_GIFT;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
                                 break;
                             case 115:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_MATCH_ATTENDANCE_COUNT_HIGH_CLASS_GIFT;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
                                 break;
                             case 116:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_GIFT_BUFF_DUPLICATION;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
                                 break;
                             case 117:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_GIVE_ATTENDANCE_DATA_NOT_EXIST;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
                                 break;
                             case 118:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_UNGROW_ALREADY_MAX_DURA;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
                                 break;
                             case 119:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_UNGROW_NOT_TOUCH_NEED_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
                                 break;
                             case 120:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_REVIVAL_POSSIBLE_TIME;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
                                 break;
                             case 121:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_REVIVAL_FAIL;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
                                 break;
                             case 122:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_IS_BOUND_CHAR;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
                                 break;
                             case 123:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_REVIVAL_FAIL_SERVER_MEMORY;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
                                 break;
                             case 124:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_NO_OPTION;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
                                 break;
                             case 125:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_REVIVAL_NOT_MATCH_STATE;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
                                 break;
                             case 126:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_REVIVAL_INVALID_NUMBER;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
                                 break;
                             case 127:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_REVIVAL_NO_NEED_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
                                 break;
                             case 128:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_ENOUGTH_MAIL_COPPER;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
                                 break;
                             case 129:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ERROR_NO_PARTY_MEMBER;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
                                 break;
                             case 130:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALL_MEMBER_AREA_BATTLE;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
                                 break;
                             case 131:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_END_RAID;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
                                 break;
                             case 132:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_ENOUGH_RENEW;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
                                 break;
                             case 133:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_MACRO_USER_REPORT_ALREADY;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
                                 break;
                             case 134:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_MACRO_USER_REPORT_IS_SELF;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
                                 break;
                             case 135:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_MACRO_USER_REPORT_MAX_COUNT;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
                                 break;
                             case 136:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_MACRO_USER_REPORT_ALREADY_COMPLETE;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
                                 break;
                             case 137:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_CANT_DELETE;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
                                 break;
                             case 138:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_EXIST_REWARD;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
                                 break;
                             case 139:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_INVALID_READED_MAIL;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
                                 break;
                             case 140:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_WEB_MALL_IS_NOT_VALID_UID;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
                                 break;
                             case 141:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_WEB_MALL_IS_NOT_VALID_PURCHASE_STATE;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
                                 break;
                             case 142:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFIACT_GAIN_POINT_ERROR;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
                                 break;
                             case 143:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_INVALID_PARTY_STATE;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
                                 break;
                             case 144:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_CANT_RESTORE_ITEM_PRICE;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
                                 break;
                             case 145:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_USEITEM_KIND;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
                                 break;
                             case 146:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_SKILL_MAP_LOAD_LAND;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
                                 break;
                             case 147:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_BEING_RAID;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
                                 break;
                             case 148:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_CANT_REDUCE_STAT_POINT;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
                                 break;
                             case 149:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_LOGOUT_CONTENTS;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
                                 break;
                             case 150:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_QUEST_NOT_ALL_CLEARED;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
                                 break;
                             case 151:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_CAPACITY_QUICKSLOT;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
                                 break;
                             case 152:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_SLIPPED_DEL;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
                                 break;
                             case 153:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_CANT_OPEN_DEPOSIT;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
                                 break;
                             case 154:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_EXIST_CURRENT_GETITEM_LIST;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
                                 break;
                             case 155:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_CORRECT_ITEM_MIX_UPGRADE_TYPE;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_PCID;
                                 break;
                             case 156:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_FOUND_BASE_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
                                 break;
                             case 157:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_FOUND_MATERIAL_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
                                 break;
                             case 158:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_MITENENGE_MATERIAL_ITEM_NOT_EQUALS;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
                                 break;
                             case 159:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_WORLDMAP_MOVE_LIMIT;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
                                 break;
                             case 160:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_REDEMPTION_NO_TARGET_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
                                 break;
                             case 161:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_REDEMPTION_NO_NEED_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
                                 break;
                             case 162:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_REDEMPTION_NOT_COMPLETE;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
                                 break;
                             case 163:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_IMPOSSIBLE_INVITE_RAID_STATE;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
                                 break;
                             case 164:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_EVOLUTION_NO_ENOUGH;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
                                 break;
                             case 165:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFIACT_NURTURE_POINT_ERROR;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
                                 break;
                             case 166:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_TOO_MANY_TRY_ACTION;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
                                 break;
                             case 167:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NICKNAME_CHECK_NOT_ERROR;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
                                 break;
                             case 168:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ERROR_PLAY_TIME_ALREADY_GIVE_AWARD;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_VISITOR;
                                 break;
                             case 169:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ERROR_PLAY_TIME_NOT_PLAY_END;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
                                 break;
                             case 170:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ERROR_PLAY_TIME_NOT_GIVE_REWARD;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
                                 break;
                             case 171:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ERROR_OUT_OF_RANGE_ID;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
                                 break;
                             case 172:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_IS_UNBOUND;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
                                 break;
                             case 173:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ERROR_SAME_MEMBER;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
                                 break;
                             case 174:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_LOYALITY_POINT_ENOUGH;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
                                 break;
                             case 175:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NO_MATE;
+                                tmp = ZenriLix.ContentsErrorCode.INVENTORY_FULL;
                                 break;
                             case 176:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_MARRIED;
+                                tmp = ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
                                 break;
                             case 177:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_CANT_MARRIED_LEVEL;
+                                tmp = ZenriLix.ContentsErrorCode.LAND_FULL;
                                 break;
                             case 178:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_IS_NOT_LOGINED;
+                                tmp = ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
                                 break;
                             case 179:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_LESS_LOYALIY;
+                                tmp = ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
                                 break;
                             case 180:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_IS_NOT_NICKNAME;
+                                tmp = ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
                                 break;
                             case 181:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_FEEDING;
+                                tmp = ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
                                 break;
                             case 182:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_IS_NOT_MATE;
+                                tmp = ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
                                 break;
                             case 183:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NO_BABY;
+                                tmp = ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
                                 break;
                             case 184:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_BABY_LOYALIY_ALREADY;
+                                tmp = ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
                                 break;
                             case 185:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_BABY_LOYALIY_NOT_ZERO;
+                                tmp = ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
                                 break;
                             case 186:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_BABY_FEED_NOT_SATISFY;
+                                tmp = ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
                                 break;
                             case 187:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_ALREADY_PICK_UP;
+                                tmp = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
                                 break;
                             case 188:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_ACQUISITION_ERROR;
+                                tmp = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
                                 break;
                             case 189:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_GIFT_IS_EXPIRED;
+                                tmp = ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
                                 break;
                             case 190:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_LOTTERY_CHARGE_ALREADY;
+                                tmp = ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
                                 break;
                             case 191:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_LOTTERY_FILL_BLANK_FIRST;
+                                tmp = ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
                                 break;
                             case 192:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_LOTTERY_QUESTION_IS_EXIST;
+                                tmp = ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
                                 break;
                             case 193:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_LOTTERY_NO_COUPON;
+                                tmp = ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
                                 break;
                             case 194:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_LOTTERY_UPAGE_FAIL;
+                                tmp = ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
                                 break;
                             case 195:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_MAX_FRIEND_CNT;
+                                tmp = ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
                                 break;
                             case 196:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_REQ_FRIEND;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
                                 break;
                             case 197:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_CANNT_FIND_FRIEND;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
                                 break;
                             case 198:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_FRIEND;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
                                 break;
                             case 199:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_CANT_FIND_FRIEND;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
                                 break;
                             case 200:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_DELETE_STATECHANGE_FRIEND_NODATA;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
                                 break;
                             case 201:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_STATECHANGEFRIEND_NODATA;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
                                 break;
                             case 202:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOTARRIVE_REQ_FRIEND_TIME;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
                                 break;
                             case 203:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NONE_SEARCH_FRIEND;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
                                 break;
                             case 204:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOTREG_YOUTUBE_PRIMIUM;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
                                 break;
                             case 205:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOTREGISTED_OPEN_ID;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
                                 break;
                             case 206:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_WAS_OPEN_ID;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
                                 break;
                             case 207:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_COUNSELORNAME;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
                                 break;
                             case 208:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_COUNSELOR_FRIENDNAME;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
                                 break;
                             case 209:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_MENOT_COUNSELOR;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
                                 break;
                             case 210:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_HAVE_NOT_COUNSELOR_FRIEND;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
                                 break;
                             case 211:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_READY_COUNSELOR_COMPENSATION;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
                                 break;
                             case 212:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_COUNSELOR_HAVE_NOT_COMPENSATION;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
                                 break;
                             case 213:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_COUNSEL_NAME_CAN_NOT_BE_CHANGED;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
                                 break;
                             case 214:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_FIND_CHARACTER;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
                                 break;
                             case 215:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOTFIND_AVATAR;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
                                 break;
                             case 216:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_USING_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
                                 break;
                             case 217:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_BUFF_FAME_POINT;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
                                 break;
                             case 218:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_LOW_GOLD_AMOUNT_ERROR;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
                                 break;
                             case 219:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_CANT_ACTION_HERE;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
                                 break;
                             case 220:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_REG_PLAY_LIKE_MONSTER;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
                                 break;
                             case 221:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_OVER_OR_NOT_ENOUGH_RATE;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
                                 break;
                             case 222:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_LOGIN_GAME;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
                                 break;
                             case 223:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_LOGIN_COUNSELOR;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
                                 break;
                             case 224:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_LOGIN_DEPARTEMENT;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
                                 break;
                             case 225:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_FRIEND_LIST;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
                                 break;
                             case 226:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_CHANGED_ABILTY;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
                                 break;
                             case 227:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_OPENNING_COUNSELING;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
                                 break;
                             case 228:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_CHANGE_NAME_AFTER_15LEVEL;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
                                 break;
                             case 229:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_LACK_FAME_POINT;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
                                 break;
                             case 230:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_LACK_FAME_LEVEL;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
                                 break;
                             case 231:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ITEM_GROW_ERROR;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
                                 break;
                             case 232:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_GROW_PART_MISMATCH;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
                                 break;
                             case 233:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_GROW_ITEM_COUNT_MISMATCH;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
                                 break;
                             case 234:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_GROW_PRICE_ZERO;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
                                 break;
                             case 235:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_CNT_THEN_MAX_CNT;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
                                 break;
                             case 236:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_ALREADY_MAX_LEVEL;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
                                 break;
                             case 237:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_NEED_ITEM_NOT_SETTING;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
                                 break;
                             case 238:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_NOT_ARTIFACT;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
                                 break;
                             case 239:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_UP_COST_LESS;
+                                tmp = ZenriLix.ContentsErrorCode.NPC_FULL;
                                 break;
                             case 240:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_UP_PROGRESS;
+                                tmp = ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
                                 break;
                             case 241:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_NOT_USE_ITEM;
+                                tmp = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
                                 break;
                             case 242:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_NOT_USE_ITEM_MAX;
+                                tmp = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
                                 break;
                             case 243:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_NOT_USE_ITEM_MATCH;
+                                tmp = ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
                                 break;
                             case 244:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_CANNOT_ALTER;
+                                tmp = ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
                                 break;
                             case 245:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_NOT_ENOUGH_POINT;
+                                tmp = ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
                                 break;
                             case 246:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_NOT_ONE_ITEM_COUNT;
+                                tmp = ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
                                 break;
                             case 247:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_NEED_DESIGN;
+                                tmp = ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
                                 break;
                             case 248:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_TOO_MANY_COUNT;
+                                tmp = ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
                                 break;
                             case 249:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_TOO_MANY_TIME;
+                                tmp = ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
                                 break;
                             case 250:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_TOO_MANY_TIME_FOR_DISPOSITION_REMAIN;
+                                tmp = ZenriLix.ContentsErrorCode.RESOURCES_FULL;
                                 break;
                             case 251:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_CANNOT_SET_DESIGN;
+                                tmp = ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
                                 break;
                             case 252:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_NO_EXIST_DESIGNIDX;
+                                tmp = ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
                                 break;
                             case 253:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_NO_EXIST_DESIGN_DISTURBUTIONIDX;
+                                tmp = ZenriLix.ContentsErrorCode.RESTRICTION_USER;
                                 break;
                             case 254:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_ONLY_OPEN_RARE_COSTUME;
+                                tmp = ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
                                 break;
                             case 255:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_CANT_PRESENT_EMTPY_AVATAR;
+                                tmp = ZenriLix.ContentsErrorCode.SAME_PC;
                                 break;
                             case 256:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_ALL_AVATAR_EMPTY_ERROR;
+                                tmp = ZenriLix.ContentsErrorCode.SAME_USER;
                                 break;
                             case 257:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_OPEN_AVATAR;
+                                tmp = ZenriLix.ContentsErrorCode.SERVER_FULL;
                                 break;
                             case 258:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_CIVIL_WAR_CANT_PLAY;
+                                tmp = ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
                                 break;
                             case 259:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ARTIFACT_CIVIL_WAR_OUT_ACTION;
+                                tmp = ZenriLix.ContentsErrorCode.SITE_FULL;
                                 break;
                             case 260:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_RECOMMEND_MAP;
+                                tmp = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
                                 break;
                             case 261:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_OUT_AREA_ITEM_USE;
+                                tmp = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
                                 break;
                             case 262:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_PASS_TIME_COEFFICIENT_USE;
+                                tmp = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
                                 break;
                             case 263:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_DOLL_RELAESE;
+                                tmp = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
                                 break;
                             case 264:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_DOLL_FEED_DATA;
+                                tmp = ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
                                 break;
                             case 265:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NO_DOLL_RELEASE;
+                                tmp = ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
                                 break;
                             case 266:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_FEED_MORE_THEN_MAX_EXP;
+                                tmp = ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
                                 break;
                             case 267:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_MATCH_DOLL_USE_COUNT;
+                                tmp = ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
                                 break;
                             case 268:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_MATCH_FEED_ITEM_COUNT;
+                                tmp = ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
                                 break;
                             case 269:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_FEED_BABY;
+                                tmp = ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
                                 break;
                             case 270:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_ENOUGH_GROW_POINT;
+                                tmp = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
                                 break;
                             case 271:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_ALREADY_ENOUGH_GROW_POINT;
+                                tmp = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
                                 break;
                             case 272:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_QUEST_CLEAR;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
                                 break;
                             case 273:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_QUEST_NONE_DATA;
+                                tmp = ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
                                 break;
                             case 274:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_CORRECT_COSTUME_STATUS;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
                                 break;
                             case 275:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_CORRECT_REINFORCE_NEED_ITEM_STATUS_OPTION_VALIUE;
+                                tmp = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
                                 break;
                             case 276:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_CORRECT_REINFORCE_NEED_ITEM_COUNT;
+                                tmp = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
                                 break;
                             case 277:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_CORRECT_REINFORCE_ITEM_TABLE;
+                                tmp = ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
                                 break;
                             case 278:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_ENOUGH_REINFORCE_DURABILITY;
+                                tmp = ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
                                 break;
                             case 279:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_MATCHED_REINFORCE_COIN;
+                                tmp = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
                                 break;
                             case 280:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_INVALID_TOP_LIST_UPDATE;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
                                 break;
                             case 281:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_INVALID_TOP_LIST_LOAD;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
                                 break;
                             case 282:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_BUFF_IS_NOT_EXIST;
+                                tmp = ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
                                 break;
                             case 283:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_INVENTORY_SLOT_OVER;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
                                 break;
                             case 284:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_EXPIRE;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
                                 break;
                             case 285:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_BUFF_API_FALSE;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
                                 break;
                             case 286:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_EQUIP_AVATAR_OVER;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
                                 break;
                             case 287:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_EXIST_CONTRIBUTION;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
                                 break;
                             case 288:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_EXIST_CONTRIBUTION;
+                                tmp = ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
                                 break;
                             case 289:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_NOT_ENOUGH_CONTRIBUTION;
+                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
                                 break;
                             case 290:
-                                tmp = ZenriLix.ContentsErrorCode.CONTENTS_CONTRIBUTION_END;
+                                tmp = ZenriLix.ContentsErrorCode.RUBIT_FULL;
                                 break;
                             // Any number without a case throws through ThrowEnumException, so
                             // decoding of the whole packet stops and no partial ErrorCode is

@@ -53,882 +53,882 @@ namespace ZenriLix.Packet.ZalviTor
 					// as ten-byte varints on the wire, this value costs more bytes than the
 					// others.
 					case -1:
-						errorCode = ContentsErrorCode.INVALID_USESKILL;
+						errorCode = ContentsErrorCode.UNKNOWN;
 						break;
 					// 0 is the success code. It is also the default of errorCode, but the explicit
 					// case keeps the mapping complete and independent of the enum's layout.
 					case 0:
-						errorCode = ContentsErrorCode.OK;
+						errorCode = ContentsErrorCode.SUCCESS;
 						break;
 					case 1:
-						errorCode = ContentsErrorCode.DEAD;
+						errorCode = ContentsErrorCode.INVALID_GAME_SERVER_STATE;
 						break;
 					case 2:
-						errorCode = ContentsErrorCode.UNKNOWNITEM;
+						errorCode = ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
 						break;
 					case 3:
-						errorCode = ContentsErrorCode.INVALIDPOSITION;
+						errorCode = ContentsErrorCode.COMMON_INVALID_VALUE;
 						break;
 					case 4:
-						errorCode = ContentsErrorCode.CANNOTGETATTACHITEM;
+						errorCode = ContentsErrorCode.COMMON_INVALID_COMMAND;
 						break;
 					case 5:
-						errorCode = ContentsErrorCode.CANNOTWEAR;
+						errorCode = ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
 						break;
 					case 6:
-						errorCode = ContentsErrorCode.SLOTNOTEMPTY;
+						errorCode = ContentsErrorCode.COMMON_ALREADY_EXISTS;
 						break;
 					case 7:
-						errorCode = ContentsErrorCode.NOGUILD;
+						errorCode = ContentsErrorCode.COMMON_MAX_VALUE_OVER;
 						break;
 					case 8:
-						errorCode = ContentsErrorCode.NOGUILDSTOCK;
+						errorCode = ContentsErrorCode.COMMON_INVALID_TABLE_ID;
 						break;
 					case 9:
-						errorCode = ContentsErrorCode.INVALIDSTOCKMEMBER;
+						errorCode = ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
 						break;
 					case 10:
-						errorCode = ContentsErrorCode.NOTALLOW;
+						errorCode = ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
 						break;
 					case 11:
-						errorCode = ContentsErrorCode.ALLREADYEXISTS;
+						errorCode = ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
 						break;
 					case 12:
-						errorCode = ContentsErrorCode.CANNOTCREATEGUILD;
+						errorCode = ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
 						break;
 					case 13:
-						errorCode = ContentsErrorCode.INVALIDGUILD;
+						errorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
 						break;
 					case 14:
-						errorCode = ContentsErrorCode.ALREADYHAVEGUILD;
+						errorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
 						break;
 					case 15:
-						errorCode = ContentsErrorCode.CANTINVITE;
+						errorCode = ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
 						break;
 					case 16:
-						errorCode = ContentsErrorCode.INVITECANCELD;
+						errorCode = ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
 						break;
 					case 17:
-						errorCode = ContentsErrorCode.CANTJOINOTHERPLACE;
+						errorCode = ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
 						break;
 					case 18:
-						errorCode = ContentsErrorCode.CANTASK;
+						errorCode = ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
 						break;
 					case 19:
-						errorCode = ContentsErrorCode.MOVETOOLONG;
+						errorCode = ContentsErrorCode.ALREADY_DELETE_FRIEND;
 						break;
 					case 20:
-						errorCode = ContentsErrorCode.CANNOTMOVETHEITEM;
+						errorCode = ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
 						break;
 					case 21:
-						errorCode = ContentsErrorCode.INVALIDUSEITEM;
+						errorCode = ContentsErrorCode.ALREADY_DISPATCHED_NPC;
 						break;
 					case 22:
-						errorCode = ContentsErrorCode.INVALIDDROPITEM;
+						errorCode = ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
 						break;
 					case 23:
-						errorCode = ContentsErrorCode.INVALIDMAPPOSITION;
+						errorCode = ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
 						break;
 					case 24:
-						errorCode = ContentsErrorCode.INVALIDMAP;
+						errorCode = ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
 						break;
 					case 25:
-						errorCode = ContentsErrorCode.HEALTHERROR;
+						errorCode = ContentsErrorCode.ALREADY_ENTERED_BATTLE;
 						break;
 					case 26:
-						errorCode = ContentsErrorCode.MANAERROR;
+						errorCode = ContentsErrorCode.ALREADY_FRIEND;
 						break;
 					case 27:
-						errorCode = ContentsErrorCode.NOMANAORBASE;
+						errorCode = ContentsErrorCode.ALREADY_HAVE_GUILD;
 						break;
 					case 28:
-						errorCode = ContentsErrorCode.NOONE;
+						errorCode = ContentsErrorCode.ALREADY_MAX_GRADE;
 						break;
 					case 29:
-						errorCode = ContentsErrorCode.CANTHEALOTHER;
+						errorCode = ContentsErrorCode.ALREADY_MAX_LEVEL;
 						break;
 					case 30:
-						errorCode = ContentsErrorCode.INVALIDPATH;
+						errorCode = ContentsErrorCode.ALREADY_OPENED_SITE;
 						break;
 					case 31:
-						errorCode = ContentsErrorCode.TIMEERROR;
+						errorCode = ContentsErrorCode.ALREADY_PROCESSED;
 						break;
 					case 32:
-						errorCode = ContentsErrorCode.SKILLCD;
+						errorCode = ContentsErrorCode.ALREADY_READ_MAIL;
 						break;
 					case 33:
-						errorCode = ContentsErrorCode.DISTANCCEERROR;
+						errorCode = ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
 						break;
 					case 34:
-						errorCode = ContentsErrorCode.VALIDACTION;
+						errorCode = ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
 						break;
 					case 35:
-						errorCode = ContentsErrorCode.INVALIDACTION;
+						errorCode = ContentsErrorCode.ALREADY_SUPPORTED;
 						break;
 					case 36:
-						errorCode = ContentsErrorCode.UNABLE_ATTACK;
+						errorCode = ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
 						break;
 					case 37:
-						errorCode = ContentsErrorCode.UNABLE_STRUCK;
+						errorCode = ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
 						break;
 					case 38:
-						errorCode = ContentsErrorCode.UNABLE_WALK;
+						errorCode = ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
 						break;
 					case 39:
-						errorCode = ContentsErrorCode.UNABLE_RUN;
+						errorCode = ContentsErrorCode.BUILDING_NOT_EXISTS;
 						break;
 					case 40:
-						errorCode = ContentsErrorCode.UNABLE_DROPITEM;
+						errorCode = ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
 						break;
 					case 41:
-						errorCode = ContentsErrorCode.UNABLE_TALK;
+						errorCode = ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
 						break;
 					case 42:
-						errorCode = ContentsErrorCode.UNABLE_TAKEPHYSICALOBJECT;
+						errorCode = ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
 						break;
 					case 43:
-						errorCode = ContentsErrorCode.UNABLE_MOVEMAP;
+						errorCode = ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
 						break;
 					case 44:
-						errorCode = ContentsErrorCode.INVALID_INVITEMEMBER;
+						errorCode = ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
 						break;
 					case 45:
-						errorCode = ContentsErrorCode.ALLREADYHAVEBASE;
+						errorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
 						break;
 					case 46:
-						errorCode = ContentsErrorCode.CANNOTUSE;
+						errorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
 						break;
 					case 47:
-						errorCode = ContentsErrorCode.PLACEISFULL;
+						errorCode = ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
 						break;
 					case 48:
-						errorCode = ContentsErrorCode.BASECLOSE;
+						errorCode = ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
 						break;
 					case 49:
-						errorCode = ContentsErrorCode.BASEALLREADYCLOSE;
+						errorCode = ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
 						break;
 					case 50:
-						errorCode = ContentsErrorCode.CANTCLOSEBASE;
+						errorCode = ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
 						break;
 					case 51:
-						errorCode = ContentsErrorCode.BUILDTERRIERROR;
+						errorCode = ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
 						break;
 					case 52:
-						errorCode = ContentsErrorCode.NOTINGUILD;
+						errorCode = ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
 						break;
 					case 53:
-						errorCode = ContentsErrorCode.NOTHAVEGUILD;
+						errorCode = ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
 						break;
 					case 54:
-						errorCode = ContentsErrorCode.NOTHAVESTOCK;
+						errorCode = ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
 						break;
 					case 55:
-						errorCode = ContentsErrorCode.CANTGIVEGUILDANSY;
+						errorCode = ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
 						break;
 					case 56:
-						errorCode = ContentsErrorCode.CANNOTMOVETOTHERMAP;
+						errorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
 						break;
 					case 57:
-						errorCode = ContentsErrorCode.CANNOTALLOCATEBASE;
+						errorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
 						break;
 					case 58:
-						errorCode = ContentsErrorCode.CANNOT_OPEN_AUCTION;
+						errorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
 						break;
 					case 59:
-						errorCode = ContentsErrorCode.ALREADYHAVEAGENT;
+						errorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
 						break;
 					case 60:
-						errorCode = ContentsErrorCode.NOTSUPPORT;
+						errorCode = ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
 						break;
 					case 61:
-						errorCode = ContentsErrorCode.NOTAGENT;
+						errorCode = ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
 						break;
 					case 62:
-						errorCode = ContentsErrorCode.CREATEGUILDERROR;
+						errorCode = ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
 						break;
 					case 63:
-						errorCode = ContentsErrorCode.NOTCREDIT;
+						errorCode = ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
 						break;
 					case 64:
-						errorCode = ContentsErrorCode.INVALID_WEAPON_STUFF_ITEM;
+						errorCode = ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
 						break;
 					case 65:
-						errorCode = ContentsErrorCode.INVALID_WEAPON_ITEM;
+						errorCode = ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
 						break;
 					case 66:
-						errorCode = ContentsErrorCode.INVALID_WEAPONPACK_ITEM;
+						errorCode = ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
 						break;
 					case 67:
-						errorCode = ContentsErrorCode.CANT_LEVELUP_WEP;
+						errorCode = ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
 						break;
 					case 68:
-						errorCode = ContentsErrorCode.HORSELEVELERR;
+						errorCode = ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
 						break;
 					case 69:
-						errorCode = ContentsErrorCode.INVALIDHORSE;
+						errorCode = ContentsErrorCode.CANT_USE_SCRIPT;
 						break;
 					case 70:
-						errorCode = ContentsErrorCode.INVALIDFODDER;
+						errorCode = ContentsErrorCode.CHATTING_CHANNEL_FULL;
 						break;
 					case 71:
-						errorCode = ContentsErrorCode.NOBATTLEFEED;
+						errorCode = ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
 						break;
 					case 72:
-						errorCode = ContentsErrorCode.WEAPONTENTION;
+						errorCode = ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
 						break;
 					case 73:
-						errorCode = ContentsErrorCode.HEADOVERLEAD;
+						errorCode = ContentsErrorCode.CREATED_CSV_FILE;
 						break;
 					case 74:
-						errorCode = ContentsErrorCode.NOTHING;
+						errorCode = ContentsErrorCode.DELETED_CHARACTER;
 						break;
 					case 75:
-						errorCode = ContentsErrorCode.NOTEXIST;
+						errorCode = ContentsErrorCode.DEPOT_FULL;
 						break;
 					case 76:
-						errorCode = ContentsErrorCode.HASSED;
+						errorCode = ContentsErrorCode.DIFFERENT_FACTION;
 						break;
 					case 77:
-						errorCode = ContentsErrorCode.INVALIDMINE;
+						errorCode = ContentsErrorCode.DO_CREATE_PC;
 						break;
 					case 78:
-						errorCode = ContentsErrorCode.INVALIDMINEUSE;
+						errorCode = ContentsErrorCode.DO_NOT_CLEAR_STAGE;
 						break;
 					case 79:
-						errorCode = ContentsErrorCode.INVALIDMINEPART;
+						errorCode = ContentsErrorCode.DONT_HAVE_GUILD;
 						break;
 					case 80:
-						errorCode = ContentsErrorCode.INITFAILED;
+						errorCode = ContentsErrorCode.DONT_HAVE_LAND;
 						break;
 					case 81:
-						errorCode = ContentsErrorCode.NOSURFACE;
+						errorCode = ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
 						break;
 					case 82:
-						errorCode = ContentsErrorCode.NOHITPOINT;
+						errorCode = ContentsErrorCode.DUPLICATE_GUILD_NAME;
 						break;
 					case 83:
-						errorCode = ContentsErrorCode.INVALID_VALUE;
+						errorCode = ContentsErrorCode.END_EVENT_TIME;
 						break;
 					case 84:
-						errorCode = ContentsErrorCode.ARGUMENTFAILED;
+						errorCode = ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
 						break;
 					case 85:
-						errorCode = ContentsErrorCode.INIT_MINE_MANFAILED;
+						errorCode = ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
 						break;
 					case 86:
-						errorCode = ContentsErrorCode.FAILED;
+						errorCode = ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
 						break;
 					case 87:
-						errorCode = ContentsErrorCode.UNKNOWMINE;
+						errorCode = ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
 						break;
 					case 88:
-						errorCode = ContentsErrorCode.INVALIDPACKAGE;
+						errorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
 						break;
 					case 89:
-						errorCode = ContentsErrorCode.EMPTYWARE;
+						errorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
 						break;
 					case 90:
-						errorCode = ContentsErrorCode.USECE;
+						errorCode = ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
 						break;
 					case 91:
-						errorCode = ContentsErrorCode.UNKNOWNNPC;
+						errorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
 						break;
 					case 92:
-						errorCode = ContentsErrorCode.INVALIDNPCACTION;
+						errorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
 						break;
 					case 93:
-						errorCode = ContentsErrorCode.NODATA;
+						errorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
 						break;
 					case 94:
-						errorCode = ContentsErrorCode.PRIZE_ITEM_INSERTFAIL;
+						errorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
 						break;
 					case 95:
-						errorCode = ContentsErrorCode.UNFINISHED;
+						errorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
 						break;
 					case 96:
-						errorCode = ContentsErrorCode.CANNOTTALK;
+						errorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
 						break;
 					case 97:
-						errorCode = ContentsErrorCode.ADD_FAILED;
+						errorCode = ContentsErrorCode.FAIL_VERIFY_CASHITEM;
 						break;
 					case 98:
-						errorCode = ContentsErrorCode.UNABLE_TAKEDROPITEM;
+						errorCode = ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
 						break;
 					case 99:
-						errorCode = ContentsErrorCode.ITEM_COUNT_ZERO;
+						errorCode = ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
 						break;
 					case 100:
-						errorCode = ContentsErrorCode.ITEM_ALLREADY_REMOVED;
+						errorCode = ContentsErrorCode.FOOD_FULL;
 						break;
 					case 101:
-						errorCode = ContentsErrorCode.ITEM_INSERT_FAIL;
+						errorCode = ContentsErrorCode.FOOD_RESOURCES_FULL;
 						break;
 					case 102:
-						errorCode = ContentsErrorCode.DELETE_ITEM_FAILED;
+						errorCode = ContentsErrorCode.FRIEND_LIST_FULL;
 						break;
 					case 103:
-						errorCode = ContentsErrorCode.UNKNOWN_ITEM;
+						errorCode = ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
 						break;
 					case 104:
-						errorCode = ContentsErrorCode.MAILFROMITEM_FAIL;
+						errorCode = ContentsErrorCode.GUILD_MEMBER_IS_FULL;
 						break;
 					case 105:
-						errorCode = ContentsErrorCode.CANTLEVELUP;
+						errorCode = ContentsErrorCode.HAVE_TO_HARVEST;
 						break;
 					case 106:
-						errorCode = ContentsErrorCode.NOTSTUDYSKILL;
+						errorCode = ContentsErrorCode.INCLUDE_DEAD_NPC;
 						break;
 					case 107:
-						errorCode = ContentsErrorCode.STUDYSKILLMONEY;
+						errorCode = ContentsErrorCode.INVALID_BUILDING_LEVEL;
 						break;
 					case 108:
-						errorCode = ContentsErrorCode.CANTFINDSKILL;
+						errorCode = ContentsErrorCode.INVALID_CASHDATA;
 						break;
 					case 109:
-						errorCode = ContentsErrorCode.ALREADYFULL;
+						errorCode = ContentsErrorCode.INVALID_CASHITEM_DATA;
 						break;
 					case 110:
-						errorCode = ContentsErrorCode.ALLREADYBINDED;
+						errorCode = ContentsErrorCode.INVALID_CASHITEM_ID;
 						break;
 					case 111:
-						errorCode = ContentsErrorCode.BINDSITEISFULL;
+						errorCode = ContentsErrorCode.INVALID_CHANNEL;
 						break;
 					case 112:
-						errorCode = ContentsErrorCode.NOTLIMIT;
+						errorCode = ContentsErrorCode.INVALID_CLEAR_LEVEL;
 						break;
 					case 113:
-						errorCode = ContentsErrorCode.ITEM_ALLREADY_ADDED;
+						errorCode = ContentsErrorCode.INVALID_COST_TYPE;
 						break;
 					case 114:
-						errorCode = ContentsErrorCode.ADDITEM_FAILED;
+						errorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
 						break;
 					case 115:
-						errorCode = ContentsErrorCode.INVALID_PICKUP;
+						errorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
 						break;
 					case 116:
-						errorCode = ContentsErrorCode.INVALID_ITEM;
+						errorCode = ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
 						break;
 					case 117:
-						errorCode = ContentsErrorCode.INVALID_EQUIP;
+						errorCode = ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
 						break;
 					case 118:
-						errorCode = ContentsErrorCode.INVALID_PACKETITEM;
+						errorCode = ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
 						break;
 					case 119:
-						errorCode = ContentsErrorCode.INVALID_STUFF;
+						errorCode = ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
 						break;
 					case 120:
-						errorCode = ContentsErrorCode.INVALID_HEERO;
+						errorCode = ContentsErrorCode.INVALID_EQUIP_SLOT;
 						break;
 					case 121:
-						errorCode = ContentsErrorCode.CALL_SLAVE_FAIL;
+						errorCode = ContentsErrorCode.INVALID_EVENT_ID;
 						break;
 					case 122:
-						errorCode = ContentsErrorCode.NOMASTER;
+						errorCode = ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
 						break;
 					case 123:
-						errorCode = ContentsErrorCode.ARMYEXIST;
+						errorCode = ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
 						break;
 					case 124:
-						errorCode = ContentsErrorCode.SELFEXIST;
+						errorCode = ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
 						break;
 					case 125:
-						errorCode = ContentsErrorCode.FULLCONTENT;
+						errorCode = ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
 						break;
 					case 126:
-						errorCode = ContentsErrorCode.ADDFAILED;
+						errorCode = ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
 						break;
 					case 127:
-						errorCode = ContentsErrorCode.MAGICISUSE;
+						errorCode = ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
 						break;
 					case 128:
-						errorCode = ContentsErrorCode.HAVEITEMCALLED;
+						errorCode = ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
 						break;
 					case 129:
-						errorCode = ContentsErrorCode.INVALID_PARAMETER;
+						errorCode = ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
 						break;
 					case 130:
-						errorCode = ContentsErrorCode.NO_USERNAME;
+						errorCode = ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
 						break;
 					case 131:
-						errorCode = ContentsErrorCode.BEHIND_PICKUPITEM;
+						errorCode = ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
 						break;
 					case 132:
-						errorCode = ContentsErrorCode.NOENOUGH_MONEY;
+						errorCode = ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
 						break;
 					case 133:
-						errorCode = ContentsErrorCode.ITEM_USE_FAILED;
+						errorCode = ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
 						break;
 					case 134:
-						errorCode = ContentsErrorCode.TARGETPLAYER_ISDEAD;
+						errorCode = ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
 						break;
 					case 135:
-						errorCode = ContentsErrorCode.MASTERISDEAD;
+						errorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
 						break;
 					case 136:
-						errorCode = ContentsErrorCode.SLAVECOUNTLIMIT;
+						errorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
 						break;
 					case 137:
-						errorCode = ContentsErrorCode.SLAVECOUNTZERO;
+						errorCode = ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
 						break;
 					case 138:
-						errorCode = ContentsErrorCode.NO_FULLCONTENT;
+						errorCode = ContentsErrorCode.INVALID_ITEM_AMOUNT;
 						break;
 					case 139:
-						errorCode = ContentsErrorCode.OPERATE_USER_FAIL;
+						errorCode = ContentsErrorCode.INVALID_ITEM_STAT_DATA;
 						break;
 					case 140:
-						errorCode = ContentsErrorCode.CANNOTMOUNT;
+						errorCode = ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
 						break;
 					case 141:
-						errorCode = ContentsErrorCode.GUILDFILENOEXISTS;
+						errorCode = ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
 						break;
 					case 142:
-						errorCode = ContentsErrorCode.CANNOTEDITHOME;
-						break;
-					case 143:
-						errorCode = ContentsErrorCode.CANNOTDELETEHOME;
-						break;
-					case 144:
-						errorCode = ContentsErrorCode.NOENOUGH_POINTS;
-						break;
-					case 145:
-						errorCode = ContentsErrorCode.CANTGIVEITEM;
-						break;
-					case 146:
-						errorCode = ContentsErrorCode.USERNOTFNOUND;
-						break;
-					case 147:
-						errorCode = ContentsErrorCode.AREADISABLEMAKE;
-						break;
-					case 148:
-						errorCode = ContentsErrorCode.MAKE_MONEY_CANT_GIVE_USER;
-						break;
-					case 149:
-						errorCode = ContentsErrorCode.MAKE_MONEY_CURRENCY_INPUT_ERROR;
-						break;
-					case 150:
-						errorCode = ContentsErrorCode.CANTMOVEAMBLE;
-						break;
-					case 151:
-						errorCode = ContentsErrorCode.NPC_NOT_ACTIVE_TIME;
-						break;
-					case 152:
-						errorCode = ContentsErrorCode.NO_THIS_ITEM;
-						break;
-					case 153:
-						errorCode = ContentsErrorCode.CANNOT_DELETE_ITEM;
-						break;
-					case 154:
-						errorCode = ContentsErrorCode.ALLREADY_EXIST_QUEST;
-						break;
-					case 155:
-						errorCode = ContentsErrorCode.CANNOT_CONVERT_QUEST;
-						break;
-					case 156:
-						errorCode = ContentsErrorCode.CANNOT_CHECK_QUEST_;
-						break;
-					case 157:
-						errorCode = ContentsErrorCode.CANNOT_INSERT_QUEST_;
-						break;
-					case 158:
-						errorCode = ContentsErrorCode.NOT_HAVE_CLIENT_QUEST;
-						break;
-					case 159:
-						errorCode = ContentsErrorCode.CANNOT_DELETE_QUEST;
-						break;
-					case 160:
-						errorCode = ContentsErrorCode.CANNOT_ACCEPT_QUEST;
-						break;
-					case 161:
-						errorCode = ContentsErrorCode.CANNOTPUTITEM;
-						break;
-					case 162:
-						errorCode = ContentsErrorCode.UNIT_COUNT_ERROR;
-						break;
-					case 163:
-						errorCode = ContentsErrorCode.UNIT_PRICE_ERROR;
-						break;
-					case 164:
-						errorCode = ContentsErrorCode.CURRENCY_TYPE_ERROR;
-						break;
-					case 165:
-						errorCode = ContentsErrorCode.INVALIDCALLITEM;
-						break;
-					case 166:
-						errorCode = ContentsErrorCode.UNKNOWNAUCTION;
-						break;
-					case 167:
-						errorCode = ContentsErrorCode.INVALIDAUCTIONPRICE;
-						break;
-					case 168:
-						errorCode = ContentsErrorCode.INVALIDAUCTIONITEM;
-						break;
-					case 169:
-						errorCode = ContentsErrorCode.EMPTYPAGE;
-						break;
-					case 170:
-						errorCode = ContentsErrorCode.EMPTYCLASS;
-						break;
-					case 171:
-						errorCode = ContentsErrorCode.CANNOT_BUY_AUCTIONITEM;
-						break;
-					case 172:
-						errorCode = ContentsErrorCode.NO_ENOUGH_AUCTIONMEMORY;
-						break;
-					case 173:
-						errorCode = ContentsErrorCode.NO_ENOUGH_INVENCLASSMEMORY;
-						break;
-					case 174:
-						errorCode = ContentsErrorCode.INVALIDCALLMONSTER;
-						break;
-					case 175:
-						errorCode = ContentsErrorCode.INVALIDCALLMONSTERITEM;
-						break;
-					case 176:
-						errorCode = ContentsErrorCode.REACHMAXCALLMONSTERCOUNT;
-						break;
-					case 177:
-						errorCode = ContentsErrorCode.CANCELCALLMONSTER;
-						break;
-					case 178:
-						errorCode = ContentsErrorCode.SUPERPARTMONSTER;
-						break;
-					case 179:
-						errorCode = ContentsErrorCode.HEROINMAKEINFO;
-						break;
-					case 180:
-						errorCode = ContentsErrorCode.HEROJOBERROR;
-						break;
-					case 181:
-						errorCode = ContentsErrorCode.CHANGEJOB;
-						break;
-					case 182:
-						errorCode = ContentsErrorCode.INVALIDMAGIC;
-						break;
-					case 183:
-						errorCode = ContentsErrorCode.NOTELIGIBLE;
-						break;
-					case 184:
-						errorCode = ContentsErrorCode.MAGIC_NEED_LEVEL;
-						break;
-					case 185:
-						errorCode = ContentsErrorCode.CANTCANCELTYPE;
-						break;
-					case 186:
-						errorCode = ContentsErrorCode.ISCANTIN;
-						break;
-					case 187:
-						errorCode = ContentsErrorCode.NOGENGENTS;
-						break;
-					case 188:
-						errorCode = ContentsErrorCode.ALLREADY_FRIEND;
-						break;
-					case 189:
-						errorCode = ContentsErrorCode.UNKNOWN_WEAPON;
-						break;
-					case 190:
-						errorCode = ContentsErrorCode.UNKNOWN_GENGENTS;
-						break;
-					case 191:
-						errorCode = ContentsErrorCode.ALREADYHAVENGENTS;
-						break;
-					case 192:
-						errorCode = ContentsErrorCode.NO_ENOUGH_EXPOINTS;
-						break;
-					case 193:
-						errorCode = ContentsErrorCode.INVALID_BARTER_EQUIP;
-						break;
-					case 194:
-						errorCode = ContentsErrorCode.CANT_BARTER_EQUIP;
-						break;
-					case 195:
-						errorCode = ContentsErrorCode.CANT_CHANGE_DISTANCETIME;
-						break;
-					case 196:
-						errorCode = ContentsErrorCode.WRONG_TARGET;
-						break;
-					case 197:
-						errorCode = ContentsErrorCode.DEAL_ING;
-						break;
-					case 198:
-						errorCode = ContentsErrorCode.TARGET_ALREADY_REFUSED;
-						break;
-					case 199:
-						errorCode = ContentsErrorCode.INNERTRADE_ADD_ITEM_FAIL;
-						break;
-					case 200:
-						errorCode = ContentsErrorCode.TRADE_CANCEL_BY_REJECT_ITEM;
-						break;
-					case 201:
-						errorCode = ContentsErrorCode.WRONG_STATE;
-						break;
-					case 202:
-						errorCode = ContentsErrorCode.LACK_MATERIAL;
-						break;
-					case 203:
-						errorCode = ContentsErrorCode.ERROR_INPUT_MATERIAL;
-						break;
-					case 204:
-						errorCode = ContentsErrorCode.CANNOT_STACK;
-						break;
-					case 205:
-						errorCode = ContentsErrorCode.CREATE_MATERIAL_FAIL;
-						break;
-					case 206:
-						errorCode = ContentsErrorCode.INVALID_COMPOSE_MATERIAL;
-						break;
-					case 207:
-						errorCode = ContentsErrorCode.WEAPON_NOT_LEVELABLE;
-						break;
-					case 208:
-						errorCode = ContentsErrorCode.ALREADY_LEARNED;
-						break;
-					case 209:
-						errorCode = ContentsErrorCode.COMPOSE_LACK_RULEMASTER;
-						break;
-					case 210:
-						errorCode = ContentsErrorCode.REFUSE_COMPOSE;
-						break;
-					case 211:
-						errorCode = ContentsErrorCode.TOO_FAR;
-						break;
-					case 212:
-						errorCode = ContentsErrorCode.COMPOSE_FAILED_CAUSE_CULTIVATE_FAILED;
-						break;
-					case 213:
-						errorCode = ContentsErrorCode.COMPOSE_FAILED;
-						break;
-					case 214:
-						errorCode = ContentsErrorCode.INVALID_MONEYTYPE;
-						break;
-					case 215:
-						errorCode = ContentsErrorCode.CAN_NOT_EXCHANGE_COIN;
-						break;
-					case 216:
-						errorCode = ContentsErrorCode.CAN_NOT_BUYFUEL;
-						break;
-					case 217:
-						errorCode = ContentsErrorCode.CASH_LACKMONEY;
-						break;
-					case 218:
-						errorCode = ContentsErrorCode.CAN_NOSELL_OTHER_SOUL;
-						break;
-					case 219:
-						errorCode = ContentsErrorCode.STUDY_COMPOSE_SKILL_FIRST;
-						break;
-					case 220:
-						errorCode = ContentsErrorCode.NOT_SAMESENDCOUNT;
-						break;
-					case 221:
-						errorCode = ContentsErrorCode.REACHDAILYLIMIT;
-						break;
-					case 222:
-						errorCode = ContentsErrorCode.INVALIDRECASTITEM;
-						break;
-					case 223:
-						errorCode = ContentsErrorCode.BEYONDMAXSTATUSPOINT;
-						break;
-					case 224:
-						errorCode = ContentsErrorCode.NOENOUGHITEM;
-						break;
-					case 225:
-						errorCode = ContentsErrorCode.INVALIDRECASTSTATUSITEM;
-						break;
-					case 226:
-						errorCode = ContentsErrorCode.CANNOTLEVELUP;
-						break;
-					case 227:
-						errorCode = ContentsErrorCode.REACHMAXITEMLEVEL;
-						break;
-					case 228:
-						errorCode = ContentsErrorCode.CANTGIVESELF;
-						break;
-					case 229:
-						errorCode = ContentsErrorCode.CANTGIVEPUNISHED;
-						break;
-					case 230:
-						errorCode = ContentsErrorCode.ITEMISBINDED;
-						break;
-					case 231:
-						errorCode = ContentsErrorCode.INVALIDEXTENSION;
-						break;
-					case 232:
-						errorCode = ContentsErrorCode.INCOMELIMITED;
-						break;
-					case 233:
-						errorCode = ContentsErrorCode.COMMISSIONISINVALID;
-						break;
-					case 234:
-						errorCode = ContentsErrorCode.CANTAGENTSELF;
-						break;
-					case 235:
-						errorCode = ContentsErrorCode.CANTCREDITSELF;
-						break;
-					case 236:
-						errorCode = ContentsErrorCode.AGENTGUILDEXIST;
-						break;
-					case 237:
-						errorCode = ContentsErrorCode.UNKNOWACTION;
-						break;
-					case 238:
-						errorCode = ContentsErrorCode.GUILDATWAR;
-						break;
-					case 239:
-						errorCode = ContentsErrorCode.ALREADY_JOIN_GUILD_WAR_SCORE_PANEL;
-						break;
-					case 240:
-						errorCode = ContentsErrorCode.ALREADYFREETIMES;
-						break;
-					case 241:
 						errorCode = ContentsErrorCode.INVALID_ITEM_LEVEL;
 						break;
+					case 143:
+						errorCode = ContentsErrorCode.INVALID_ITEM_ID;
+						break;
+					case 144:
+						errorCode = ContentsErrorCode.INVALID_INVASION_ATTACKER;
+						break;
+					case 145:
+						errorCode = ContentsErrorCode.INVALID_INVASION_LAND_STATE;
+						break;
+					case 146:
+						errorCode = ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
+						break;
+					case 147:
+						errorCode = ContentsErrorCode.INVALID_LAND_INDEX;
+						break;
+					case 148:
+						errorCode = ContentsErrorCode.INVALID_MAIL_ID;
+						break;
+					case 149:
+						errorCode = ContentsErrorCode.INVALID_MAIL_LENGTH;
+						break;
+					case 150:
+						errorCode = ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
+						break;
+					case 151:
+						errorCode = ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
+						break;
+					case 152:
+						errorCode = ContentsErrorCode.INVALID_PC_CLASS;
+						break;
+					case 153:
+						errorCode = ContentsErrorCode.INVALID_PC_NAME_LENGTH;
+						break;
+					case 154:
+						errorCode = ContentsErrorCode.INVALID_PC_NAME_FORMAT;
+						break;
+					case 155:
+						errorCode = ContentsErrorCode.INVALID_PCID;
+						break;
+					case 156:
+						errorCode = ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
+						break;
+					case 157:
+						errorCode = ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
+						break;
+					case 158:
+						errorCode = ContentsErrorCode.INVALID_SPAWN_DATA;
+						break;
+					case 159:
+						errorCode = ContentsErrorCode.INVALID_SPOT_ID;
+						break;
+					case 160:
+						errorCode = ContentsErrorCode.INVALID_STAGE_ID;
+						break;
+					case 161:
+						errorCode = ContentsErrorCode.INVALID_STAGE_REWARD;
+						break;
+					case 162:
+						errorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
+						break;
+					case 163:
+						errorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
+						break;
+					case 164:
+						errorCode = ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
+						break;
+					case 165:
+						errorCode = ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
+						break;
+					case 166:
+						errorCode = ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
+						break;
+					case 167:
+						errorCode = ContentsErrorCode.INVALID_TUTORIAL_ID;
+						break;
+					case 168:
+						errorCode = ContentsErrorCode.INVALID_VISITOR;
+						break;
+					case 169:
+						errorCode = ContentsErrorCode.INVALID_GIFT_COOL_TIME;
+						break;
+					case 170:
+						errorCode = ContentsErrorCode.INVALID_EXTEND_SIZE;
+						break;
+					case 171:
+						errorCode = ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
+						break;
+					case 172:
+						errorCode = ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
+						break;
+					case 173:
+						errorCode = ContentsErrorCode.INVALID_TOWN_LEVEL;
+						break;
+					case 174:
+						errorCode = ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
+						break;
+					case 175:
+						errorCode = ContentsErrorCode.INVENTORY_FULL;
+						break;
+					case 176:
+						errorCode = ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
+						break;
+					case 177:
+						errorCode = ContentsErrorCode.LAND_FULL;
+						break;
+					case 178:
+						errorCode = ContentsErrorCode.LAND_NOT_EXISTS;
+						break;
+					case 179:
+						errorCode = ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
+						break;
+					case 180:
+						errorCode = ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
+						break;
+					case 181:
+						errorCode = ContentsErrorCode.MANAGEMENT_WORKING;
+						break;
+					case 182:
+						errorCode = ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
+						break;
+					case 183:
+						errorCode = ContentsErrorCode.MAX_FRIENDSHIP_POINT;
+						break;
+					case 184:
+						errorCode = ContentsErrorCode.MAX_GOLEM_COUNT;
+						break;
+					case 185:
+						errorCode = ContentsErrorCode.NETWORK_STATE_UNSTABLE;
+						break;
+					case 186:
+						errorCode = ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
+						break;
+					case 187:
+						errorCode = ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
+						break;
+					case 188:
+						errorCode = ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
+						break;
+					case 189:
+						errorCode = ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
+						break;
+					case 190:
+						errorCode = ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
+						break;
+					case 191:
+						errorCode = ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
+						break;
+					case 192:
+						errorCode = ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
+						break;
+					case 193:
+						errorCode = ContentsErrorCode.NO_LAND_SUPPORTABLE;
+						break;
+					case 194:
+						errorCode = ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
+						break;
+					case 195:
+						errorCode = ContentsErrorCode.NONE_LAND_DATATABLE;
+						break;
+					case 196:
+						errorCode = ContentsErrorCode.NOT_ACQUIRED_CLASS;
+						break;
+					case 197:
+						errorCode = ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
+						break;
+					case 198:
+						errorCode = ContentsErrorCode.NOT_COMPLETE_QUEST;
+						break;
+					case 199:
+						errorCode = ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
+						break;
+					case 200:
+						errorCode = ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
+						break;
+					case 201:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
+						break;
+					case 202:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_AP;
+						break;
+					case 203:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_BOOK;
+						break;
+					case 204:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_ESSENCE;
+						break;
+					case 205:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
+						break;
+					case 206:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_FOOD;
+						break;
+					case 207:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
+						break;
+					case 208:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
+						break;
+					case 209:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_ITEM;
+						break;
+					case 210:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
+						break;
+					case 211:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
+						break;
+					case 212:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_PP;
+						break;
+					case 213:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
+						break;
+					case 214:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_RESOURCES;
+						break;
+					case 215:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT;
+						break;
+					case 216:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
+						break;
+					case 217:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
+						break;
+					case 218:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
+						break;
+					case 219:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
+						break;
+					case 220:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
+						break;
+					case 221:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
+						break;
+					case 222:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
+						break;
+					case 223:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
+						break;
+					case 224:
+						errorCode = ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
+						break;
+					case 225:
+						errorCode = ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
+						break;
+					case 226:
+						errorCode = ContentsErrorCode.NOT_EQUAL_APPID;
+						break;
+					case 227:
+						errorCode = ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
+						break;
+					case 228:
+						errorCode = ContentsErrorCode.NOT_EQUIPITEM;
+						break;
+					case 229:
+						errorCode = ContentsErrorCode.NOT_EXIST_ARMORY;
+						break;
+					case 230:
+						errorCode = ContentsErrorCode.NOT_EXIST_NEW_MAIL;
+						break;
+					case 231:
+						errorCode = ContentsErrorCode.NOT_EXIST_QUEST;
+						break;
+					case 232:
+						errorCode = ContentsErrorCode.NOT_HAVE_EVENT_ID;
+						break;
+					case 233:
+						errorCode = ContentsErrorCode.NOT_IN_STAGE;
+						break;
+					case 234:
+						errorCode = ContentsErrorCode.NOT_INVASION_OPEN_TIME;
+						break;
+					case 235:
+						errorCode = ContentsErrorCode.NOT_OPENED_SITE;
+						break;
+					case 236:
+						errorCode = ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
+						break;
+					case 237:
+						errorCode = ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
+						break;
+					case 238:
+						errorCode = ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
+						break;
+					case 239:
+						errorCode = ContentsErrorCode.NPC_FULL;
+						break;
+					case 240:
+						errorCode = ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
+						break;
+					case 241:
+						errorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
+						break;
 					case 242:
-						errorCode = ContentsErrorCode.INVALIDGAMEGLORY;
+						errorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
 						break;
 					case 243:
-						errorCode = ContentsErrorCode.INVALIDSKILL;
+						errorCode = ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
 						break;
 					case 244:
-						errorCode = ContentsErrorCode.INVALIDSKILLLEVEL;
+						errorCode = ContentsErrorCode.OVER_MAX_RESET_COUNT;
 						break;
 					case 245:
-						errorCode = ContentsErrorCode.NOTENOUGHGAMEGLORY;
+						errorCode = ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
 						break;
 					case 246:
-						errorCode = ContentsErrorCode.INVALID_ITEM_TYPE;
+						errorCode = ContentsErrorCode.PC_ALREADY_EXISTS;
 						break;
 					case 247:
-						errorCode = ContentsErrorCode.NOTENOUGHMONEY;
+						errorCode = ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
 						break;
 					case 248:
-						errorCode = ContentsErrorCode.NOENOUGH_EQUIP;
+						errorCode = ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
 						break;
 					case 249:
-						errorCode = ContentsErrorCode.NOENOUGH_WARITEM;
+						errorCode = ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
 						break;
 					case 250:
-						errorCode = ContentsErrorCode.GAMELOTTERY_START_FAIL;
+						errorCode = ContentsErrorCode.RESOURCES_FULL;
 						break;
 					case 251:
-						errorCode = ContentsErrorCode.TAKEPRIZE_FAIL;
+						errorCode = ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
 						break;
 					case 252:
-						errorCode = ContentsErrorCode.CANNOTSET;
+						errorCode = ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
 						break;
 					case 253:
-						errorCode = ContentsErrorCode.BEYONDMAXHOT;
+						errorCode = ContentsErrorCode.RESTRICTION_USER;
 						break;
 					case 254:
-						errorCode = ContentsErrorCode.CANTMOVE;
+						errorCode = ContentsErrorCode.SAME_CHATTING_CHANNEL;
 						break;
 					case 255:
-						errorCode = ContentsErrorCode.CANTMOVE_HAVETEAM;
+						errorCode = ContentsErrorCode.SAME_PC;
 						break;
 					case 256:
-						errorCode = ContentsErrorCode.CANTMOVE_HAVEHORSE;
+						errorCode = ContentsErrorCode.SAME_USER;
 						break;
 					case 257:
-						errorCode = ContentsErrorCode.CANTMOVE_HAVEATTACKMODE;
+						errorCode = ContentsErrorCode.SERVER_FULL;
 						break;
 					case 258:
-						errorCode = ContentsErrorCode.CANTMOVE_HAVETRADING;
+						errorCode = ContentsErrorCode.SHAREABLE_TIME_OVER;
 						break;
 					case 259:
-						errorCode = ContentsErrorCode.NEED_LEVELUP;
+						errorCode = ContentsErrorCode.SITE_FULL;
 						break;
 					case 260:
-						errorCode = ContentsErrorCode.NEED_ANOTHERCONSTITUTION;
+						errorCode = ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
 						break;
 					case 261:
-						errorCode = ContentsErrorCode.CANTMAKE;
+						errorCode = ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
 						break;
 					case 262:
-						errorCode = ContentsErrorCode.MAKESTUFF_FAIL;
+						errorCode = ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
 						break;
 					case 263:
-						errorCode = ContentsErrorCode.MAKESTUFF_SUCCESS;
+						errorCode = ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
 						break;
 					case 264:
-						errorCode = ContentsErrorCode.NOBIND;
+						errorCode = ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
 						break;
 					case 265:
-						errorCode = ContentsErrorCode.NODIGUP;
+						errorCode = ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
 						break;
 					case 266:
-						errorCode = ContentsErrorCode.STATEERROR;
+						errorCode = ContentsErrorCode.TOO_MANY_SEND_MAIL;
 						break;
 					case 267:
-						errorCode = ContentsErrorCode.ISBEINGSOLD;
+						errorCode = ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
 						break;
 					case 268:
-						errorCode = ContentsErrorCode.ADD_AUCTIONITEM;
+						errorCode = ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
 						break;
 					case 269:
-						errorCode = ContentsErrorCode.UNABLE_GROUPJOIN;
+						errorCode = ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
 						break;
 					case 270:
-						errorCode = ContentsErrorCode.NO_ENOUGH_GROUPMEMORY;
+						errorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
 						break;
 					case 271:
-						errorCode = ContentsErrorCode.NO_ENOUGH_INVEN_SPACE;
+						errorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
 						break;
 					case 272:
-						errorCode = ContentsErrorCode.INVALID_TEAMNUM;
+						errorCode = ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
 						break;
 					case 273:
-						errorCode = ContentsErrorCode.CANNOTSENDTEAM;
+						errorCode = ContentsErrorCode.SYSTEM_FAULT;
 						break;
 					case 274:
-						errorCode = ContentsErrorCode.CANNOTCREATETEAM;
+						errorCode = ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
 						break;
 					case 275:
-						errorCode = ContentsErrorCode.HAVETEAM;
+						errorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
 						break;
 					case 276:
-						errorCode = ContentsErrorCode.INVALIDLIMITGOLD;
+						errorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
 						break;
 					case 277:
-						errorCode = ContentsErrorCode.CANNOTTALK_NOW;
+						errorCode = ContentsErrorCode.UNUSUAL_PLAY;
 						break;
 					case 278:
-						errorCode = ContentsErrorCode.CANT_OPENAUCTION;
+						errorCode = ContentsErrorCode.VERIFY_DAMAGE_OVER;
 						break;
 					case 279:
-						errorCode = ContentsErrorCode.FAILUPDATESKILLLEVEL;
+						errorCode = ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
 						break;
 					case 280:
-						errorCode = ContentsErrorCode.FAULTUPDATESKILLLEVEL;
+						errorCode = ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
 						break;
 					case 281:
-						errorCode = ContentsErrorCode.INVALIDLIMITLEVEL;
+						errorCode = ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
 						break;
 					case 282:
-						errorCode = ContentsErrorCode.INVALIDMONTH;
+						errorCode = ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
 						break;
 					case 283:
-						errorCode = ContentsErrorCode.EXISTGROUP;
+						errorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
 						break;
 					case 284:
-						errorCode = ContentsErrorCode.DUPLICATENAME;
+						errorCode = ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
 						break;
 					case 285:
-						errorCode = ContentsErrorCode.NOTGROUPLEADER;
+						errorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
 						break;
 					case 286:
-						errorCode = ContentsErrorCode.NOTSELECTWAR;
+						errorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
 						break;
 					case 287:
-						errorCode = ContentsErrorCode.NOTWAR;
+						errorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
 						break;
 					case 288:
-						errorCode = ContentsErrorCode.LIMITWARPERSONCOUNT;
+						errorCode = ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
 						break;
 					case 289:
-						errorCode = ContentsErrorCode.ERRLIMITWARPERSONCOUNT;
+						errorCode = ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
 						break;
 					case 290:
-						errorCode = ContentsErrorCode.ADDITEM_MAXWEIGHT;
+						errorCode = ContentsErrorCode.RUBIT_FULL;
 						break;
 					// Any wire value outside -1..290 is rejected through protobuf-net's enum
 					// exception rather than stored as an unnamed enum value. The message read is

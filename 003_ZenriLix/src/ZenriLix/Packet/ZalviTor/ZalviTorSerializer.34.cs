@@ -34,35 +34,35 @@ partial class ZalviTorSerializer
                     int tmp18 = source.ReadInt32();
                     switch (tmp18)
                     {
-                        case (int) BuildingCategory.MilitaryHouse:
-                            VAR_category(value, BuildingCategory.MilitaryHouse);
+                        case (int) BuildingCategory.NONE:
+                            VAR_category(value, BuildingCategory.NONE);
                             break;
-                        case (int) BuildingCategory.HelperHouse:
-                            VAR_category(value, BuildingCategory.HelperHouse);
+                        case (int) BuildingCategory.TOWN_HALL:
+                            VAR_category(value, BuildingCategory.TOWN_HALL);
                             break;
-                        case (int) BuildingCategory.SupplyHouse:
-                            VAR_category(value, BuildingCategory.SupplyHouse);
+                        case (int) BuildingCategory.INN:
+                            VAR_category(value, BuildingCategory.INN);
                             break;
-                        case (int) BuildingCategory.ResourceConversionBuilding:
-                            VAR_category(value, BuildingCategory.ResourceConversionBuilding);
+                        case (int) BuildingCategory.TEMPLE:
+                            VAR_category(value, BuildingCategory.TEMPLE);
                             break;
-                        case (int) BuildingCategory.BasicFacility:
-                            VAR_category(value, BuildingCategory.BasicFacility);
+                        case (int) BuildingCategory.MAGICTOWER:
+                            VAR_category(value, BuildingCategory.MAGICTOWER);
                             break;
-                        case (int) BuildingCategory.TradeFacility:
-                            VAR_category(value, BuildingCategory.TradeFacility);
+                        case (int) BuildingCategory.PROBE:
+                            VAR_category(value, BuildingCategory.PROBE);
                             break;
-                        case (int) BuildingCategory.ConstructionFacility:
-                            VAR_category(value, BuildingCategory.ConstructionFacility);
+                        case (int) BuildingCategory.GOLEM:
+                            VAR_category(value, BuildingCategory.GOLEM);
                             break;
-                        case (int) BuildingCategory.RestorationFacility:
-                            VAR_category(value, BuildingCategory.RestorationFacility);
+                        case (int) BuildingCategory.MARKET:
+                            VAR_category(value, BuildingCategory.MARKET);
                             break;
-                        case (int) BuildingCategory.EntertainmentFacility:
-                            VAR_category(value, BuildingCategory.EntertainmentFacility);
+                        case (int) BuildingCategory.TRADER:
+                            VAR_category(value, BuildingCategory.TRADER);
                             break;
-                        case (int) BuildingCategory.DecorationProduct:
-                            VAR_category(value, BuildingCategory.DecorationProduct);
+                        case (int) BuildingCategory.ARMORY:
+                            VAR_category(value, BuildingCategory.ARMORY);
                             break;
                         // A category number not listed above throws, so a reply from a newer
                         // server with an added category fails to decode instead of carrying an

@@ -47,1213 +47,1213 @@ namespace ZenriLix.Packet.ZalviTor  {
                   
                   case -1: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.UnknownError;
+                        f_1 = global::ZenriLix.ContentsErrorCode.UNKNOWN;
                         break;
                     }
                   
                   case 0: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.None;
+                        f_1 = global::ZenriLix.ContentsErrorCode.SUCCESS;
                         break;
                     }
                   
                   case 1: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.SE_OK;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
                         break;
                     }
                   
                   case 2: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.SE_FAIL;
+                        f_1 = global::ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
                         break;
                     }
                   
                   case 3: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.G2S_START_HELP;
+                        f_1 = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
                         break;
                     }
                   
                   case 4: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.G2S_HELP_ANS;
+                        f_1 = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
                         break;
                     }
                   
                   case 5: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.G2S_HELP_NAK;
+                        f_1 = global::ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
                         break;
                     }
                   
                   case 6: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.G2S_END_HELP;
+                        f_1 = global::ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
                         break;
                     }
                   
                   case 7: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.NAN_TOWNROLE_NONE;
+                        f_1 = global::ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
                         break;
                     }
                   
                   case 8: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.NAN_TOWNROLE_MEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
                         break;
                     }
                   
                   case 9: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.NAN_TOWNROLE_LEADER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
                         break;
                     }
                   
                   case 10: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.S2G_CLOSE_TOWN_HELP;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
                         break;
                     }
                   
                   case 11: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_MAP_ATTR;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
                         break;
                     }
                   
                   case 12: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CONTENTS_COMMUNITY;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
                         break;
                     }
                   
                   case 13: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_RECEIVE_LETTER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
                         break;
                     }
                   
                   case 14: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_RECEIVE_LETTER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
                         break;
                     }
                   
                   case 15: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_READ_LETTER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
                         break;
                     }
                   
                   case 16: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_READ_LETTER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
                         break;
                     }
                   
                   case 17: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CS_LettertBan;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
                         break;
                     }
                   
                   case 18: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.SC_LettertBan;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
                         break;
                     }
                   
                   case 19: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_FindPath_SameMap;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
                         break;
                     }
                   
                   case 20: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_FindPath_SameMap;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
                         break;
                     }
                   
                   case 21: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_DELETE_COMMUNITY_TOWNMEMBER_MAIL;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
                         break;
                     }
                   
                   case 22: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_DELETE_COMMUNITY_TOWNMEMBER_MAIL;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
                         break;
                     }
                   
                   case 23: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_TASK_REPORT_GROW;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
                         break;
                     }
                   
                   case 24: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_TASK_REPORT_GROW;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
                         break;
                     }
                   
                   case 25: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_REQUEST_INFO_REKIDO;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
                         break;
                     }
                   
                   case 26: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_SEND_INFO_REKIDO;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
                         break;
                     }
                   
                   case 27: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_APPLY_SPEED_SAVE_LEVEL;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
                         break;
                     }
                   
                   case 28: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.SG_SPEED_HACK_CHECK;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
                         break;
                     }
                   
                   case 29: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_SPEED_HACK_CHECK;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
                         break;
                     }
                   
                   case 30: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_USE_CONSUMEITEM;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
                         break;
                     }
                   
                   case 31: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.SG_USE_CONSUMEITEM;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
                         break;
                     }
                   
                   case 32: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_USE_CONSUMEITEM;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
                         break;
                     }
                   
                   case 33: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.eTELEPHONE_OPEN_GC_FAIL_SOCIAL;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
                         break;
                     }
                   
                   case 34: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.eTELEPHONE_OPEN_GC_FAIL_JAIL;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
                         break;
                     }
                   
                   case 35: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.eTELEPHONE_OPEN_GC_FAIL_NOPLACE;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
                         break;
                     }
                   
                   case 36: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.eTELEPHONE_OPEN_GC_FAIL_CANT_CAST;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
                         break;
                     }
                   
                   case 37: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.eTELEPHONE_GS_FAIL_NOPLACE;
+                        f_1 = global::ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
                         break;
                     }
                   
                   case 38: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.eTELEPHONE_GS_FAIL_MOVE;
+                        f_1 = global::ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
                         break;
                     }
                   
                   case 39: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.eTELEPHONE_JOIN_GS_FAIL_ITEM;
+                        f_1 = global::ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
                         break;
                     }
                   
                   case 40: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.eTELEPHONE_JOIN_GS_FULL_PLACE;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
                         break;
                     }
                   
                   case 41: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.eTELEPHONE_JOIN_GS_CITY;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
                         break;
                     }
                   
                   case 42: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.eTELEPHONE_JOIN_GS_JAIL;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
                         break;
                     }
                   
                   case 43: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.eTELEPHONE_JOIN_GS_MOVE;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
                         break;
                     }
                   
                   case 44: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.eTELEPHONE_LEAVE_GS_ITEM;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
                         break;
                     }
                   
                   case 45: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.eTELEPHONE_LEAVE_GS_CITY;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
                         break;
                     }
                   
                   case 46: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.eLEAVE_SCRIPT_WINDOW;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
                         break;
                     }
                   
                   case 47: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_GET_HONOR_POINT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
                         break;
                     }
                   
                   case 48: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_GET_HONOR_POINT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
                         break;
                     }
                   
                   case 49: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_GET_HONOR_RANKPOINT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
                         break;
                     }
                   
                   case 50: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_GET_HONOR_RANKPOINT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
                         break;
                     }
                   
                   case 51: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_CHANGE_HONOR;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
                         break;
                     }
                   
                   case 52: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_CHANGE_SUCCESS;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
                         break;
                     }
                   
                   case 53: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_CHANGE_FAIL;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
                         break;
                     }
                   
                   case 54: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_HONOR_EXCHANGE;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
                         break;
                     }
                   
                   case 55: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_HONOR_EXCHANGE_COMPLETE;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
                         break;
                     }
                   
                   case 56: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_HONOR_EXCHANGE_CANCEL;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
                         break;
                     }
                   
                   case 57: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_HONOR_EXCHANGE;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
                         break;
                     }
                   
                   case 58: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_CHANGE_HONOR_POINT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
                         break;
                     }
                   
                   case 59: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_CHANGE_HONOR_POINT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
                         break;
                     }
                   
                   case 60: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_CHANGE_HONOR_RANKPOINT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
                         break;
                     }
                   
                   case 61: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_CHANGE_HONOR_RANKPOINT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
                         break;
                     }
                   
                   case 62: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_CHANGE_HONOR_NAK;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
                         break;
                     }
                   
                   case 63: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_VERIFY_ID;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
                         break;
                     }
                   
                   case 64: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_VERIFY_ID;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
                         break;
                     }
                   
                   case 65: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_VERIFY_ID_DB;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
                         break;
                     }
                   
                   case 66: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_VERIFY_ID_DB;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
                         break;
                     }
                   
                   case 67: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_REGIST;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
                         break;
                     }
                   
                   case 68: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_REGIST;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
                         break;
                     }
                   
                   case 69: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_LOGIN;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
                         break;
                     }
                   
                   case 70: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_LOGIN;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
                         break;
                     }
                   
                   case 71: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_VERIFY_CHARNAME;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
                         break;
                     }
                   
                   case 72: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_VERIFY_CHARNAME;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
                         break;
                     }
                   
                   case 73: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_MODIFY_INFO;
+                        f_1 = global::ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
                         break;
                     }
                   
                   case 74: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_MODIFY_INFO;
+                        f_1 = global::ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
                         break;
                     }
                   
                   case 75: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_VERIFY_ID_RECENT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.DEPOT_FULL;
                         break;
                     }
                   
                   case 76: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_VERIFY_ID_RECENT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
                         break;
                     }
                   
                   case 77: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_TAIWAN_TRANSLATE_COMMUNITY_ERROR;
+                        f_1 = global::ZenriLix.ContentsErrorCode.DO_CREATE_PC;
                         break;
                     }
                   
                   case 78: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_ADD_NEW_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
                         break;
                     }
                   
                   case 79: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_ADD_NEW_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
                         break;
                     }
                   
                   case 80: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_REBUILD_FRIEND_GROUP;
+                        f_1 = global::ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
                         break;
                     }
                   
                   case 81: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_REBUILD_FRIEND_GROUP;
+                        f_1 = global::ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
                         break;
                     }
                   
                   case 82: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_REBUILD_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
                         break;
                     }
                   
                   case 83: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_REBUILD_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.END_EVENT_TIME;
                         break;
                     }
                   
                   case 84: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_UPDATE_FRIEND_GROUP;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
                         break;
                     }
                   
                   case 85: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_UPDATE_FRIEND_GROUP;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
                         break;
                     }
                   
                   case 86: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_UPDATE_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
                         break;
                     }
                   
                   case 87: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_UPDATE_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
                         break;
                     }
                   
                   case 88: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_DELETE_FRIEND_GROUP;
+                        f_1 = global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
                         break;
                     }
                   
                   case 89: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_DELETE_FRIEND_GROUP;
+                        f_1 = global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
                         break;
                     }
                   
                   case 90: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_DELETE_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
                         break;
                     }
                   
                   case 91: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_DELETE_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
                         break;
                     }
                   
                   case 92: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_REFRESH_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
                         break;
                     }
                   
                   case 93: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_REFRESH_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
                         break;
                     }
                   
                   case 94: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_UPDATE_FRIEND_CONDITION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
                         break;
                     }
                   
                   case 95: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_UPDATE_FRIEND_CONDITION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
                         break;
                     }
                   
                   case 96: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_UPDATE_FRIEND_GROUPNAME;
+                        f_1 = global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
                         break;
                     }
                   
                   case 97: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_UPDATE_FRIEND_GUILDNAME;
+                        f_1 = global::ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
                         break;
                     }
                   
                   case 98: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_UPDATE_FRIEND_GUILDNAME;
+                        f_1 = global::ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
                         break;
                     }
                   
                   case 99: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_ADD_NEW_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
                         break;
                     }
                   
                   case 100: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_ADD_NEW_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.FOOD_FULL;
                         break;
                     }
                   
                   case 101: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_REBUILD_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
                         break;
                     }
                   
                   case 102: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_REBUILD_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
                         break;
                     }
                   
                   case 103: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_COMMUNITY_DELETE_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
                         break;
                     }
                   
                   case 104: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GM_COMMUNITY_INFO;
+                        f_1 = global::ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
                         break;
                     }
                   
                   case 105: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_INFO;
+                        f_1 = global::ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
                         break;
                     }
                   
                   case 106: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CM_COMMUNITY_LOGIN_RESULT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
                         break;
                     }
                   
                   case 107: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_LOGIN_RESULT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
                         break;
                     }
                   
                   case 108: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CM_COMMUNITY_LOGOUT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
                         break;
                     }
                   
                   case 109: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_LOGOUT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
                         break;
                     }
                   
                   case 110: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CM_COMMUNITY_UPDATE_TARGET;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
                         break;
                     }
                   
                   case 111: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_UPDATE_TARGET;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
                         break;
                     }
                   
                   case 112: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CM_COMMUNITY_CHANGE_STATUS;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
                         break;
                     }
                   
                   case 113: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_CHANGE_STATUS;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
                         break;
                     }
                   
                   case 114: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CM_COMMUNITY_ADD_STATUS;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
                         break;
                     }
                   
                   case 115: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CM_COMMUNITY_DELETE_STATUS;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
                         break;
                     }
                   
                   case 116: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CM_COMMUNITY_ADD_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
                         break;
                     }
                   
                   case 117: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_ADD_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
                         break;
                     }
                   
                   case 118: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CM_COMMUNITY_REBUILD_FRIEND_GROUP;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
                         break;
                     }
                   
                   case 119: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_REBUILD_FRIEND_GROUP;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
                         break;
                     }
                   
                   case 120: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CM_COMMUNITY_REBUILD_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
                         break;
                     }
                   
                   case 121: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_REBUILD_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
                         break;
                     }
                   
                   case 122: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CM_COMMUNITY_ADD_BLOCK;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
                         break;
                     }
                   
                   case 123: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_ADD_BLOCK;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
                         break;
                     }
                   
                   case 124: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CM_COMMUNITY_RELEASE_BLOCK;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
                         break;
                     }
                   
                   case 125: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_RELEASE_BLOCK;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
                         break;
                     }
                   
                   case 126: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CM_COMMUNITY_ADD_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
                         break;
                     }
                   
                   case 127: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_ADD_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
                         break;
                     }
                   
                   case 128: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CM_COMMUNITY_REBUILD_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
                         break;
                     }
                   
                   case 129: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_REBUILD_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
                         break;
                     }
                   
                   case 130: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CM_COMMUNITY_DELETE_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
                         break;
                     }
                   
                   case 131: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_UPDATE_FRIEND_CONDITION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
                         break;
                     }
                   
                   case 132: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_ADD_SESSION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
                         break;
                     }
                   
                   case 133: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_DELETE_SESSION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
                         break;
                     }
                   
                   case 134: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_SESSIONLIFE_CHECK;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
                         break;
                     }
                   
                   case 135: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_DB_UPDATE_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
                         break;
                     }
                   
                   case 136: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_DB_UPDATE_NEW_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
                         break;
                     }
                   
                   case 137: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_DB_REBUILD_FRIEND_GROUP;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
                         break;
                     }
                   
                   case 138: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_DB_UPDATE_FRIEND_GROUP;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
                         break;
                     }
                   
                   case 139: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_DB_UPDATE_FRIEND_GROUPNAME;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
                         break;
                     }
                   
                   case 140: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_DB_UPDATE_FRIEND_GUILDNAME;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
                         break;
                     }
                   
                   case 141: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_DB_DELETE_FRIEND_GROUP;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
                         break;
                     }
                   
                   case 142: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_DB_UPDATE_BLOCKBINARY;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
                         break;
                     }
                   
                   case 143: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_DB_ADD_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
                         break;
                     }
                   
                   case 144: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_DB_REBUILD_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
                         break;
                     }
                   
                   case 145: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.MC_COMMUNITY_DB_DELETE_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
                         break;
                     }
                   
                   case 146: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_UPDATE_FRIEND_GROUP_RESULT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
                         break;
                     }
                   
                   case 147: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_UPDATE_FRIEND_RESULT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
                         break;
                     }
                   
                   case 148: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_UPDATE_FRIEND_CONDITION_RESULT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
                         break;
                     }
                   
                   case 149: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_UPDATE_FRIEND_GROUPNAME_RESULT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
                         break;
                     }
                   
                   case 150: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_UPDATE_FRIEND_GUILDNAME_RESULT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
                         break;
                     }
                   
                   case 151: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_UPDATE_FRIEND_GUILDNAME;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
                         break;
                     }
                   
                   case 152: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_UPDATE_FRIEND_GROUPNAME;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
                         break;
                     }
                   
                   case 153: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_ADD_NEW_AWAITMEMBER_RESULT;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
                         break;
                     }
                   
                   case 154: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_UPDATE_FRIEND;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
                         break;
                     }
                   
                   case 155: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_UPDATE_FRIEND_CONDITION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_PCID;
                         break;
                     }
                   
                   case 156: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_ADD_NEW_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
                         break;
                     }
                   
                   case 157: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_REBUILD_AWAITMEMBER;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
                         break;
                     }
                   
                   case 158: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_COMMUNITY_REFRESH_STATUS;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
                         break;
                     }
                   
                   case 159: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_GAME_HOLD_POST;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
                         break;
                     }
                   
                   case 160: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_GAME_HOLD_POST_FAIL;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
                         break;
                     }
                   
                   case 161: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_GAME_HOLD_POST_ALREADY_POSTED;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
                         break;
                     }
                   
                   case 162: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_GM_SELECT_LIST;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
                         break;
                     }
                   
                   case 163: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GM_GS_IGNORE_REQ;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
                         break;
                     }
                   
                   case 164: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GM_GS_INVITE_REQ;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
                         break;
                     }
                   
                   case 165: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_GM_INVITE_ACK;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
                         break;
                     }
                   
                   case 166: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GM_GS_INVITE_RESULT_REQ;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
                         break;
                     }
                   
                   case 167: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GM_GS_FORCE_GM_REMOVED_REQ;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
                         break;
                     }
                   
                   case 168: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_MICROPHONE;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_VISITOR;
                         break;
                     }
                   
                   case 169: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_MICROPHONE;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
                         break;
                     }
                   
                   case 170: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_MICROPHONE_EMB;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
                         break;
                     }
                   
                   case 171: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_MICROPHONE_EMB;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
                         break;
                     }
                   
                   case 172: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CS_MICROPHONE;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
                         break;
                     }
                   
                   case 173: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.SC_MICROPHONE;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
                         break;
                     }
                   
                   case 174: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CS_MICROPHONE_EMB;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
                         break;
                     }
                   
                   case 175: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.SC_MICROPHONE_EMB;
+                        f_1 = global::ZenriLix.ContentsErrorCode.INVENTORY_FULL;
                         break;
                     }
                   
                   case 176: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_STATUS_TOWN;
+                        f_1 = global::ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
                         break;
                     }
                   
                   case 177: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_STATUS_TOWN_MODIFY_NOTICE;
+                        f_1 = global::ZenriLix.ContentsErrorCode.LAND_FULL;
                         break;
                     }
                   
                   case 178: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_STATUS_TOWN_CALL;
+                        f_1 = global::ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
                         break;
                     }
                   
                   case 179: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_STATUS_TOWN_SET_MERCENARYITEM;
+                        f_1 = global::ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
                         break;
                     }
                   
                   case 180: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_STATUS_TOWN_OPEN_DIALOG;
+                        f_1 = global::ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
                         break;
                     }
                   
                   case 181: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_STATUS_TOWN_CLOSE_DECORATION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
                         break;
                     }
                   
                   case 182: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_STATUS_TOWN_SET_OPTION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
                         break;
                     }
                   
                   case 183: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_STATUS_TOWN_OPEN_HEIRATAGEITEM_DIALOG;
+                        f_1 = global::ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
                         break;
                     }
                   
                   case 184: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_STATUS_TOWN_RESIGNATION_HEIRATAGEITEM;
+                        f_1 = global::ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
                         break;
                     }
                   
                   case 185: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_STATUS_TOWN_UPGRADE_HEIRATAGEITEM;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
                         break;
                     }
                   
                   case 186: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_STATUS_TOWN_OPEN_DECORATION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
                         break;
                     }
                   
                   case 187: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.CG_STATUE_TOWN_BUY_DECORATION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
                         break;
                     }
                   
                   case 188: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_STATUS_TOWN;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
                         break;
                     }
                   
                   case 189: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_STATUS_TOWN_OPEN_DIALOG;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
                         break;
                     }
                   
                   case 190: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_STATUS_TOWN;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
                         break;
                     }
                   
                   case 191: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_STATUS_TOWN_SET_OPTION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
                         break;
                     }
                   
                   case 192: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_STATUS_TOWN_ADD;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
                         break;
                     }
                   
                   case 193: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_STATUS_TOWN_CLOSE_DECORATION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
                         break;
                     }
                   
                   case 194: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_STATUS_TOWN_OPEN_HEIRATAGEITEM_DIALOG;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
                         break;
                     }
                   
                   case 195: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_STATUS_TOWN_RESIGNATION_HEIRATAGEITEM;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
                         break;
                     }
                   
                   case 196: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_STATUS_TOWN_UPGRADE_HEIRATAGEITEM;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
                         break;
                     }
                   
                   case 197: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_STATUS_TOWN_OPEN_DECORATION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
                         break;
                     }
                   
                   case 198: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GS_STATUS_TOWN_BUY_DECORATION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
                         break;
                     }
                   
                   case 199: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_STATUS_TOWN_OPEN_DECORATION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
                         break;
                     }
                   
                   case 200: 
                     {
-                        f_1 = global::ZenriLix.ContentsErrorCode.GC_STATUE_TOWN_BUY_DECORATION;
+                        f_1 = global::ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
                         break;
                     }
                   

@@ -312,23 +312,23 @@ namespace ZenriLix.Packet.ZalviTor
       global::ZenriLix.NewFriendMark h = a.NewFriendMark;
       // None is the default and is not written, so a reader that sees no field 2 leaves the mark
       // as it was.
-      if (h == global::ZenriLix.NewFriendMark.None)
+      if (h == global::ZenriLix.NewFriendMark.NONE)
         return;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
       // These numbers are the wire contract shared with Read. Reordering the enum members must not
       // change them.
       switch (h)
       {
-        case global::ZenriLix.NewFriendMark.None:
+        case global::ZenriLix.NewFriendMark.NONE:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
           break;
-        case global::ZenriLix.NewFriendMark.AddSelectFlag:
+        case global::ZenriLix.NewFriendMark.FRIEND:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
           break;
-        case global::ZenriLix.NewFriendMark.AddRequstFlag:
+        case global::ZenriLix.NewFriendMark.APPROVAL:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
           break;
-        case global::ZenriLix.NewFriendMark.All:
+        case global::ZenriLix.NewFriendMark.ALL:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
           break;
         default:
@@ -404,16 +404,16 @@ namespace ZenriLix.Packet.ZalviTor
             switch (value)
             {
               case 0:
-                newFriendMark = global::ZenriLix.NewFriendMark.None;
+                newFriendMark = global::ZenriLix.NewFriendMark.NONE;
                 break;
               case 1:
-                newFriendMark = global::ZenriLix.NewFriendMark.AddSelectFlag;
+                newFriendMark = global::ZenriLix.NewFriendMark.FRIEND;
                 break;
               case 2:
-                newFriendMark = global::ZenriLix.NewFriendMark.AddRequstFlag;
+                newFriendMark = global::ZenriLix.NewFriendMark.APPROVAL;
                 break;
               case 3:
-                newFriendMark = global::ZenriLix.NewFriendMark.All;
+                newFriendMark = global::ZenriLix.NewFriendMark.ALL;
                 break;
               default:
                 b.ThrowEnumException(typeof (global::ZenriLix.NewFriendMark), value);

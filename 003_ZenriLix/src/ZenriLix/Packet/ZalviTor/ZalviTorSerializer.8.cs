@@ -36,7 +36,7 @@ namespace ZenriLix.Packet.ZalviTor {
         // decodes. A new enum member needs its own case here, or writing it throws.
         switch(tmp) {
               // NIL is the only negative code.
-              case ContentsErrorCode.NIL:
+              case ContentsErrorCode.UNKNOWN:
                   // WriteInt32 sign-extends negatives to 64 bits before varint encoding. That
                   // makes -1 take ten bytes on the wire, while every other code here takes one or
                   // two.
@@ -52,880 +52,880 @@ namespace ZenriLix.Packet.ZalviTor {
                   break;
               // From ERROR onward the numbers rise by one per case with no gaps, up to 290. Any
               // gap or duplicate added later would break that one-to-one mapping.
-              case ContentsErrorCode.ERROR:
+              case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                   ProtoWriter.WriteInt32((int)1, dest);
                   break;
-              case ContentsErrorCode.NOT_FIND_PLAYER:
+              case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
                   ProtoWriter.WriteInt32((int)2, dest);
                   break;
-              case ContentsErrorCode.NOT_FIND_TARGETPLAYER:
+              case ContentsErrorCode.COMMON_INVALID_VALUE:
                   ProtoWriter.WriteInt32((int)3, dest);
                   break;
-              case ContentsErrorCode.FULL_GUILD_MEMBER:
+              case ContentsErrorCode.COMMON_INVALID_COMMAND:
                   ProtoWriter.WriteInt32((int)4, dest);
                   break;
-              case ContentsErrorCode.EXIST_GUILD_NAME:
+              case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
                   ProtoWriter.WriteInt32((int)5, dest);
                   break;
-              case ContentsErrorCode.OK_ANSWER:
+              case ContentsErrorCode.COMMON_ALREADY_EXISTS:
                   ProtoWriter.WriteInt32((int)6, dest);
                   break;
-              case ContentsErrorCode.NO_ANSWER:
+              case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
                   ProtoWriter.WriteInt32((int)7, dest);
                   break;
-              case ContentsErrorCode.SELF_ANSWER:
+              case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
                   ProtoWriter.WriteInt32((int)8, dest);
                   break;
-              case ContentsErrorCode.REQUESTTIMEOVER:
+              case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
                   ProtoWriter.WriteInt32((int)9, dest);
                   break;
-              case ContentsErrorCode.NOT_EXIST_GUILD:
+              case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
                   ProtoWriter.WriteInt32((int)10, dest);
                   break;
-              case ContentsErrorCode.ALREADY_JOINED:
+              case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
                   ProtoWriter.WriteInt32((int)11, dest);
                   break;
-              case ContentsErrorCode.NO_CONDITION:
+              case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
                   ProtoWriter.WriteInt32((int)12, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_GOLD:
+              case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
                   ProtoWriter.WriteInt32((int)13, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_TEAM:
+              case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
                   ProtoWriter.WriteInt32((int)14, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_SKILL:
+              case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
                   ProtoWriter.WriteInt32((int)15, dest);
                   break;
-              case ContentsErrorCode.NOT_AUTHORITY:
+              case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
                   ProtoWriter.WriteInt32((int)16, dest);
                   break;
-              case ContentsErrorCode.NOT_GUILD_MEMBER:
+              case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
                   ProtoWriter.WriteInt32((int)17, dest);
                   break;
-              case ContentsErrorCode.EDIT_DONE_GRADE:
+              case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
                   ProtoWriter.WriteInt32((int)18, dest);
                   break;
-              case ContentsErrorCode.NOT_ONLINE_USER:
+              case ContentsErrorCode.ALREADY_DELETE_FRIEND:
                   ProtoWriter.WriteInt32((int)19, dest);
                   break;
-              case ContentsErrorCode.NOT_FIND_ANSWER_USER:
+              case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
                   ProtoWriter.WriteInt32((int)20, dest);
                   break;
-              case ContentsErrorCode.NO_CHAIRMAN:
+              case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
                   ProtoWriter.WriteInt32((int)21, dest);
                   break;
-              case ContentsErrorCode.NO_ALLY_GUILD:
+              case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
                   ProtoWriter.WriteInt32((int)22, dest);
                   break;
-              case ContentsErrorCode.ALREADY_ALLY_GUILD:
+              case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                   ProtoWriter.WriteInt32((int)23, dest);
                   break;
-              case ContentsErrorCode.SAME_PLAYER:
+              case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                   ProtoWriter.WriteInt32((int)24, dest);
                   break;
-              case ContentsErrorCode.NOT_ALLY_GUILD:
+              case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
                   ProtoWriter.WriteInt32((int)25, dest);
                   break;
-              case ContentsErrorCode.OVER_ALLY_SETTING:
+              case ContentsErrorCode.ALREADY_FRIEND:
                   ProtoWriter.WriteInt32((int)26, dest);
                   break;
-              case ContentsErrorCode.LACK_GUILD_POINT:
+              case ContentsErrorCode.ALREADY_HAVE_GUILD:
                   ProtoWriter.WriteInt32((int)27, dest);
                   break;
-              case ContentsErrorCode.NOT_LACK_GUILD_POINT:
+              case ContentsErrorCode.ALREADY_MAX_GRADE:
                   ProtoWriter.WriteInt32((int)28, dest);
                   break;
-              case ContentsErrorCode.EXIST_GUILD_MONEY:
+              case ContentsErrorCode.ALREADY_MAX_LEVEL:
                   ProtoWriter.WriteInt32((int)29, dest);
                   break;
-              case ContentsErrorCode.EXIST_WAIT_APPLY:
+              case ContentsErrorCode.ALREADY_OPENED_SITE:
                   ProtoWriter.WriteInt32((int)30, dest);
                   break;
-              case ContentsErrorCode.EXIST_WAIT_QUESTION:
+              case ContentsErrorCode.ALREADY_PROCESSED:
                   ProtoWriter.WriteInt32((int)31, dest);
                   break;
-              case ContentsErrorCode.NOT_EXIST_GUILD_MONEY:
+              case ContentsErrorCode.ALREADY_READ_MAIL:
                   ProtoWriter.WriteInt32((int)32, dest);
                   break;
-              case ContentsErrorCode.NOT_SEARCH_PLAYER:
+              case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
                   ProtoWriter.WriteInt32((int)33, dest);
                   break;
-              case ContentsErrorCode.NOT_SEARCH_GUILD:
+              case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
                   ProtoWriter.WriteInt32((int)34, dest);
                   break;
-              case ContentsErrorCode.FULL_GUILD_DEPOT_ITEM:
+              case ContentsErrorCode.ALREADY_SUPPORTED:
                   ProtoWriter.WriteInt32((int)35, dest);
                   break;
-              case ContentsErrorCode.NOT_GUILD_PLAYER:
+              case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
                   ProtoWriter.WriteInt32((int)36, dest);
                   break;
-              case ContentsErrorCode.WRONG_DENY_TARGET:
+              case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
                   ProtoWriter.WriteInt32((int)37, dest);
                   break;
-              case ContentsErrorCode.NOT_WANT_ALLY_GUILD:
+              case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
                   ProtoWriter.WriteInt32((int)38, dest);
                   break;
-              case ContentsErrorCode.NOT_WANT_APPLY_ALLY_GUILD:
+              case ContentsErrorCode.BUILDING_NOT_EXISTS:
                   ProtoWriter.WriteInt32((int)39, dest);
                   break;
-              case ContentsErrorCode.NOT_WANT_OFFER_ALLY_GUILD:
+              case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
                   ProtoWriter.WriteInt32((int)40, dest);
                   break;
-              case ContentsErrorCode.NOT_ONLINE_MASTER:
+              case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                   ProtoWriter.WriteInt32((int)41, dest);
                   break;
-              case ContentsErrorCode.NOT_FIND_MASTER:
+              case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                   ProtoWriter.WriteInt32((int)42, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_PORTMONEY:
+              case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
                   ProtoWriter.WriteInt32((int)43, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_GUILDLEVEL:
+              case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
                   ProtoWriter.WriteInt32((int)44, dest);
                   break;
-              case ContentsErrorCode.MAX_ALLIANCE:
+              case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
                   ProtoWriter.WriteInt32((int)45, dest);
                   break;
-              case ContentsErrorCode.NOT_FIND_TARGET:
+              case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
                   ProtoWriter.WriteInt32((int)46, dest);
                   break;
-              case ContentsErrorCode.NOT_EXIST_MASTER:
+              case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
                   ProtoWriter.WriteInt32((int)47, dest);
                   break;
-              case ContentsErrorCode.FULL_GUILD_LEVEL:
+              case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
                   ProtoWriter.WriteInt32((int)48, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_TIME:
+              case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
                   ProtoWriter.WriteInt32((int)49, dest);
                   break;
-              case ContentsErrorCode.IS_APPOINT_MEMBER:
+              case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                   ProtoWriter.WriteInt32((int)50, dest);
                   break;
-              case ContentsErrorCode.NOT_CHARGE_FACE_TIME:
+              case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                   ProtoWriter.WriteInt32((int)51, dest);
                   break;
-              case ContentsErrorCode.NOT_SELECT_TRAINING_MEMBER:
+              case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
                   ProtoWriter.WriteInt32((int)52, dest);
                   break;
-              case ContentsErrorCode.OVER_GUILD_ARTIL_BUILD:
+              case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
                   ProtoWriter.WriteInt32((int)53, dest);
                   break;
-              case ContentsErrorCode.NOT_REPAIRCOST:
+              case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
                   ProtoWriter.WriteInt32((int)54, dest);
                   break;
-              case ContentsErrorCode.NOT_EXIST_SEARCH_USER:
+              case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                   ProtoWriter.WriteInt32((int)55, dest);
                   break;
-              case ContentsErrorCode.MERGEARTIL_TIMEFAIL:
+              case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
                   ProtoWriter.WriteInt32((int)56, dest);
                   break;
-              case ContentsErrorCode.MERGEARTIL_CANCELFAIL:
+              case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
                   ProtoWriter.WriteInt32((int)57, dest);
                   break;
-              case ContentsErrorCode.MERGEARTIL_MEMBERFAIL:
+              case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
                   ProtoWriter.WriteInt32((int)58, dest);
                   break;
-              case ContentsErrorCode.MERGEARTIL_ANSFAIL:
+              case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
                   ProtoWriter.WriteInt32((int)59, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_GMONEY:
+              case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
                   ProtoWriter.WriteInt32((int)60, dest);
                   break;
-              case ContentsErrorCode.MERGEARTIL_OVERTIME:
+              case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
                   ProtoWriter.WriteInt32((int)61, dest);
                   break;
-              case ContentsErrorCode.NOT_ADD_ARTIL_EGMONEY:
+              case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
                   ProtoWriter.WriteInt32((int)62, dest);
                   break;
-              case ContentsErrorCode.INSUTIONPROP_CANNOTADD:
+              case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
                   ProtoWriter.WriteInt32((int)63, dest);
                   break;
-              case ContentsErrorCode.INSUTIONPROP_PUTLIMIT:
+              case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
                   ProtoWriter.WriteInt32((int)64, dest);
                   break;
-              case ContentsErrorCode.INTITNAME_FULLCOUNT:
+              case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
                   ProtoWriter.WriteInt32((int)65, dest);
                   break;
-              case ContentsErrorCode.INTITNAME_EMPTYGRADE:
+              case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
                   ProtoWriter.WriteInt32((int)66, dest);
                   break;
-              case ContentsErrorCode.INTITNAME_COPYINTITNAME:
+              case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
                   ProtoWriter.WriteInt32((int)67, dest);
                   break;
-              case ContentsErrorCode.INTITNAME_NOTCHARMTIME:
+              case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
                   ProtoWriter.WriteInt32((int)68, dest);
                   break;
-              case ContentsErrorCode.INTITNAME_NOTCHARMSHOESTIME:
+              case ContentsErrorCode.CANT_USE_SCRIPT:
                   ProtoWriter.WriteInt32((int)69, dest);
                   break;
-              case ContentsErrorCode.INTITNAME_NOTCLEANSTAFFTIME:
+              case ContentsErrorCode.CHATTING_CHANNEL_FULL:
                   ProtoWriter.WriteInt32((int)70, dest);
                   break;
-              case ContentsErrorCode.INTITNAME_CLEANSTAFFLIMIT:
+              case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
                   ProtoWriter.WriteInt32((int)71, dest);
                   break;
-              case ContentsErrorCode.INTITNAME_NOTMINORSTAFF:
+              case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
                   ProtoWriter.WriteInt32((int)72, dest);
                   break;
-              case ContentsErrorCode.INTITNAME_CHARMSTAFFLIMIT:
+              case ContentsErrorCode.CREATED_CSV_FILE:
                   ProtoWriter.WriteInt32((int)73, dest);
                   break;
-              case ContentsErrorCode.INTITNAME_NOTCHARMSTAFFTIME:
+              case ContentsErrorCode.DELETED_CHARACTER:
                   ProtoWriter.WriteInt32((int)74, dest);
                   break;
-              case ContentsErrorCode.INTITNAME_NOTPICKUPITEM:
+              case ContentsErrorCode.DEPOT_FULL:
                   ProtoWriter.WriteInt32((int)75, dest);
                   break;
-              case ContentsErrorCode.INTITNAME_NOTADDSTAFF:
+              case ContentsErrorCode.DIFFERENT_FACTION:
                   ProtoWriter.WriteInt32((int)76, dest);
                   break;
-              case ContentsErrorCode.REGURESTSTAFF:
+              case ContentsErrorCode.DO_CREATE_PC:
                   ProtoWriter.WriteInt32((int)77, dest);
                   break;
-              case ContentsErrorCode.NOTADDSTAFF:
+              case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
                   ProtoWriter.WriteInt32((int)78, dest);
                   break;
-              case ContentsErrorCode.NOTKICKARTIL:
+              case ContentsErrorCode.DONT_HAVE_GUILD:
                   ProtoWriter.WriteInt32((int)79, dest);
                   break;
-              case ContentsErrorCode.MAPNOTENVENT:
+              case ContentsErrorCode.DONT_HAVE_LAND:
                   ProtoWriter.WriteInt32((int)80, dest);
                   break;
-              case ContentsErrorCode.NOTADDACTIVESKILLPOINT:
+              case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
                   ProtoWriter.WriteInt32((int)81, dest);
                   break;
-              case ContentsErrorCode.NOENOUGTHGMONEY:
+              case ContentsErrorCode.DUPLICATE_GUILD_NAME:
                   ProtoWriter.WriteInt32((int)82, dest);
                   break;
-              case ContentsErrorCode.SUCCEED_GRADEREVISION:
+              case ContentsErrorCode.END_EVENT_TIME:
                   ProtoWriter.WriteInt32((int)83, dest);
                   break;
-              case ContentsErrorCode.FAILED_GRADEREVISION:
+              case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
                   ProtoWriter.WriteInt32((int)84, dest);
                   break;
-              case ContentsErrorCode.BUILDING_GRADEREVISION:
+              case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
                   ProtoWriter.WriteInt32((int)85, dest);
                   break;
-              case ContentsErrorCode.IMPOSSIBLE_GRADEREVISION:
+              case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
                   ProtoWriter.WriteInt32((int)86, dest);
                   break;
-              case ContentsErrorCode.NOTENOUGH_GRADEREVISIONMONEY:
+              case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                   ProtoWriter.WriteInt32((int)87, dest);
                   break;
-              case ContentsErrorCode.TIMEOVER_GRADEREVISION:
+              case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                   ProtoWriter.WriteInt32((int)88, dest);
                   break;
-              case ContentsErrorCode.REQUESTING_GRADEREVISION:
+              case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
                   ProtoWriter.WriteInt32((int)89, dest);
                   break;
-              case ContentsErrorCode.REQUEST_GRADEREVISION:
+              case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
                   ProtoWriter.WriteInt32((int)90, dest);
                   break;
-              case ContentsErrorCode.FORBIDDEN_GRADEREVISION:
+              case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
                   ProtoWriter.WriteInt32((int)91, dest);
                   break;
-              case ContentsErrorCode.SUCCEED_SETTHEMEGUILD:
+              case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
                   ProtoWriter.WriteInt32((int)92, dest);
                   break;
-              case ContentsErrorCode.FAILED_SETTHEMEGUILD:
+              case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
                   ProtoWriter.WriteInt32((int)93, dest);
                   break;
-              case ContentsErrorCode.OTHERTHEMEGUILD:
+              case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
                   ProtoWriter.WriteInt32((int)94, dest);
                   break;
-              case ContentsErrorCode.GUILDNOTLIMIT:
+              case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
                   ProtoWriter.WriteInt32((int)95, dest);
                   break;
-              case ContentsErrorCode.NOTENOUGH_THEMEGUILDSTATUE_MONEY:
+              case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
                   ProtoWriter.WriteInt32((int)96, dest);
                   break;
-              case ContentsErrorCode.NOTISSUE_GUILDTHEME:
+              case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
                   ProtoWriter.WriteInt32((int)97, dest);
                   break;
-              case ContentsErrorCode.NOTISSUE_ALLYGUILDTHEME:
+              case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
                   ProtoWriter.WriteInt32((int)98, dest);
                   break;
-              case ContentsErrorCode.FAILED_ISSUEGUILDTHEME:
+              case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
                   ProtoWriter.WriteInt32((int)99, dest);
                   break;
-              case ContentsErrorCode.ALREADY_ISSUE_GUILDTHEME:
+              case ContentsErrorCode.FOOD_FULL:
                   ProtoWriter.WriteInt32((int)100, dest);
                   break;
-              case ContentsErrorCode.FAILED_ISSUE_ALLYGUILDTHEME:
+              case ContentsErrorCode.FOOD_RESOURCES_FULL:
                   ProtoWriter.WriteInt32((int)101, dest);
                   break;
-              case ContentsErrorCode.ALREADY_ISSUE_ALLYGUILDTHEME:
+              case ContentsErrorCode.FRIEND_LIST_FULL:
                   ProtoWriter.WriteInt32((int)102, dest);
                   break;
-              case ContentsErrorCode.NOTENOUGH_LANDMONEY:
+              case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
                   ProtoWriter.WriteInt32((int)103, dest);
                   break;
-              case ContentsErrorCode.CHANGELEADER:
+              case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
                   ProtoWriter.WriteInt32((int)104, dest);
                   break;
-              case ContentsErrorCode.CHANGEMERGEAREA:
+              case ContentsErrorCode.HAVE_TO_HARVEST:
                   ProtoWriter.WriteInt32((int)105, dest);
                   break;
-              case ContentsErrorCode.NOTENOUGH_LANDMONEY2:
+              case ContentsErrorCode.INCLUDE_DEAD_NPC:
                   ProtoWriter.WriteInt32((int)106, dest);
                   break;
-              case ContentsErrorCode.ISMERGINGGUILD:
+              case ContentsErrorCode.INVALID_BUILDING_LEVEL:
                   ProtoWriter.WriteInt32((int)107, dest);
                   break;
-              case ContentsErrorCode.NEWGUILDNAME_NOTVALIDWORD:
+              case ContentsErrorCode.INVALID_CASHDATA:
                   ProtoWriter.WriteInt32((int)108, dest);
                   break;
-              case ContentsErrorCode.CHANGENAME:
+              case ContentsErrorCode.INVALID_CASHITEM_DATA:
                   ProtoWriter.WriteInt32((int)109, dest);
                   break;
-              case ContentsErrorCode.OCCUPYAREA:
+              case ContentsErrorCode.INVALID_CASHITEM_ID:
                   ProtoWriter.WriteInt32((int)110, dest);
                   break;
-              case ContentsErrorCode.ALREADYLEADER:
+              case ContentsErrorCode.INVALID_CHANNEL:
                   ProtoWriter.WriteInt32((int)111, dest);
                   break;
-              case ContentsErrorCode.CHATING:
+              case ContentsErrorCode.INVALID_CLEAR_LEVEL:
                   ProtoWriter.WriteInt32((int)112, dest);
                   break;
-              case ContentsErrorCode.NOTCHAT:
+              case ContentsErrorCode.INVALID_COST_TYPE:
                   ProtoWriter.WriteInt32((int)113, dest);
                   break;
-              case ContentsErrorCode.ALREADYCHAT:
+              case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
                   ProtoWriter.WriteInt32((int)114, dest);
                   break;
-              case ContentsErrorCode.NOTOPENCAHT:
+              case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
                   ProtoWriter.WriteInt32((int)115, dest);
                   break;
-              case ContentsErrorCode.NOTCHANGEDATE:
+              case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
                   ProtoWriter.WriteInt32((int)116, dest);
                   break;
-              case ContentsErrorCode.OVERPERSONCOUNT:
+              case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
                   ProtoWriter.WriteInt32((int)117, dest);
                   break;
-              case ContentsErrorCode.LOGINUSERCOUNTFULL:
+              case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
                   ProtoWriter.WriteInt32((int)118, dest);
                   break;
-              case ContentsErrorCode.NOTENOUGTHCAHTMONEY:
+              case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
                   ProtoWriter.WriteInt32((int)119, dest);
                   break;
-              case ContentsErrorCode.NOTCHATGUILDID:
+              case ContentsErrorCode.INVALID_EQUIP_SLOT:
                   ProtoWriter.WriteInt32((int)120, dest);
                   break;
-              case ContentsErrorCode.NOTCHATMEMBER:
+              case ContentsErrorCode.INVALID_EVENT_ID:
                   ProtoWriter.WriteInt32((int)121, dest);
                   break;
-              case ContentsErrorCode.NOTENTERCAHT:
+              case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
                   ProtoWriter.WriteInt32((int)122, dest);
                   break;
-              case ContentsErrorCode.NOTLEAVECHAT:
+              case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
                   ProtoWriter.WriteInt32((int)123, dest);
                   break;
-              case ContentsErrorCode.ARTILAREADYREPAIR:
+              case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
                   ProtoWriter.WriteInt32((int)124, dest);
                   break;
-              case ContentsErrorCode.GUILDARTILCOUNT:
+              case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
                   ProtoWriter.WriteInt32((int)125, dest);
                   break;
-              case ContentsErrorCode.ENOUGTH_USELEADERLANDMONEY2:
+              case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
                   ProtoWriter.WriteInt32((int)126, dest);
                   break;
               // This is the last code that fits in a one-byte varint: 127 is 0x7F.
-              case ContentsErrorCode.ENOUGTH_USEMERGELANDMONEY2:
+              case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                   ProtoWriter.WriteInt32((int)127, dest);
                   break;
               // From here on the varint needs two bytes. For example, 128 is encoded as 0x80 0x01
               // and 290 as 0xA2 0x02.
-              case ContentsErrorCode.NOTBUILDARTILTIME:
+              case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
                   ProtoWriter.WriteInt32((int)128, dest);
                   break;
-              case ContentsErrorCode.NOTEXISATARTIL:
+              case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
                   ProtoWriter.WriteInt32((int)129, dest);
                   break;
-              case ContentsErrorCode.ARTILREPAIRTIME:
+              case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
                   ProtoWriter.WriteInt32((int)130, dest);
                   break;
-              case ContentsErrorCode.NOTVALIDNAME:
+              case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
                   ProtoWriter.WriteInt32((int)131, dest);
                   break;
-              case ContentsErrorCode.WARNINGWORD:
+              case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
                   ProtoWriter.WriteInt32((int)132, dest);
                   break;
-              case ContentsErrorCode.NOTSTOREITEM:
+              case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
                   ProtoWriter.WriteInt32((int)133, dest);
                   break;
-              case ContentsErrorCode.NOTLOGINUSERCOUNT:
+              case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
                   ProtoWriter.WriteInt32((int)134, dest);
                   break;
-              case ContentsErrorCode.NOTSECUITEM:
+              case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
                   ProtoWriter.WriteInt32((int)135, dest);
                   break;
-              case ContentsErrorCode.NOTENOUGTHARTILEGMONEY:
+              case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
                   ProtoWriter.WriteInt32((int)136, dest);
                   break;
-              case ContentsErrorCode.NOTENOUGHSECUTIME:
+              case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
                   ProtoWriter.WriteInt32((int)137, dest);
                   break;
-              case ContentsErrorCode.ARTILLIMITED:
+              case ContentsErrorCode.INVALID_ITEM_AMOUNT:
                   ProtoWriter.WriteInt32((int)138, dest);
                   break;
-              case ContentsErrorCode.NOTUSEMERGE:
+              case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
                   ProtoWriter.WriteInt32((int)139, dest);
                   break;
-              case ContentsErrorCode.NOTDIALOGTIME:
+              case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
                   ProtoWriter.WriteInt32((int)140, dest);
                   break;
-              case ContentsErrorCode.NOTQUITLIMITTIME:
+              case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
                   ProtoWriter.WriteInt32((int)141, dest);
                   break;
-              case ContentsErrorCode.NOMERGERSERVERFULL:
+              case ContentsErrorCode.INVALID_ITEM_LEVEL:
                   ProtoWriter.WriteInt32((int)142, dest);
                   break;
-              case ContentsErrorCode.CHANGEDINTSTTIME:
+              case ContentsErrorCode.INVALID_ITEM_ID:
                   ProtoWriter.WriteInt32((int)143, dest);
                   break;
-              case ContentsErrorCode.MAPOVER:
+              case ContentsErrorCode.INVALID_INVASION_ATTACKER:
                   ProtoWriter.WriteInt32((int)144, dest);
                   break;
-              case ContentsErrorCode.COORDOVER:
+              case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
                   ProtoWriter.WriteInt32((int)145, dest);
                   break;
-              case ContentsErrorCode.NOWDIMENSIONWARMAP:
+              case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
                   ProtoWriter.WriteInt32((int)146, dest);
                   break;
-              case ContentsErrorCode.NOWCONTENTSMERGEMAP:
+              case ContentsErrorCode.INVALID_LAND_INDEX:
                   ProtoWriter.WriteInt32((int)147, dest);
                   break;
-              case ContentsErrorCode.LUCKCOUNTFULL:
+              case ContentsErrorCode.INVALID_MAIL_ID:
                   ProtoWriter.WriteInt32((int)148, dest);
                   break;
-              case ContentsErrorCode.NOTUSEEBUY:
+              case ContentsErrorCode.INVALID_MAIL_LENGTH:
                   ProtoWriter.WriteInt32((int)149, dest);
                   break;
-              case ContentsErrorCode.NOTSEARCHGUILDLIST:
+              case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
                   ProtoWriter.WriteInt32((int)150, dest);
                   break;
-              case ContentsErrorCode.FULLPLAYERGUILDSAFE:
+              case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
                   ProtoWriter.WriteInt32((int)151, dest);
                   break;
-              case ContentsErrorCode.FULLPLAYERCONTENTSMERGESAFE:
+              case ContentsErrorCode.INVALID_PC_CLASS:
                   ProtoWriter.WriteInt32((int)152, dest);
                   break;
-              case ContentsErrorCode.EXIST_CONTENTSMERGE:
+              case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
                   ProtoWriter.WriteInt32((int)153, dest);
                   break;
-              case ContentsErrorCode.NOT_SELECT_CONTENTSMERGEMAP:
+              case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
                   ProtoWriter.WriteInt32((int)154, dest);
                   break;
-              case ContentsErrorCode.NOWISSUING:
+              case ContentsErrorCode.INVALID_PCID:
                   ProtoWriter.WriteInt32((int)155, dest);
                   break;
-              case ContentsErrorCode.NOT_SELECT_ENABLEMAP:
+              case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
                   ProtoWriter.WriteInt32((int)156, dest);
                   break;
-              case ContentsErrorCode.NOTREGUILD:
+              case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
                   ProtoWriter.WriteInt32((int)157, dest);
                   break;
-              case ContentsErrorCode.NOTENOUGHPENALTYTIME:
+              case ContentsErrorCode.INVALID_SPAWN_DATA:
                   ProtoWriter.WriteInt32((int)158, dest);
                   break;
-              case ContentsErrorCode.NEW_GUILD_NAME_FILL:
+              case ContentsErrorCode.INVALID_SPOT_ID:
                   ProtoWriter.WriteInt32((int)159, dest);
                   break;
-              case ContentsErrorCode.LONG_TIME_NOT_LOGIN:
+              case ContentsErrorCode.INVALID_STAGE_ID:
                   ProtoWriter.WriteInt32((int)160, dest);
                   break;
-              case ContentsErrorCode.NEXT_UPDATE_WAIT_TABLE:
+              case ContentsErrorCode.INVALID_STAGE_REWARD:
                   ProtoWriter.WriteInt32((int)161, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_VOTE_SUCCESS_COUNT:
+              case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
                   ProtoWriter.WriteInt32((int)162, dest);
                   break;
-              case ContentsErrorCode.NOT_FIND_ITEM:
+              case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
                   ProtoWriter.WriteInt32((int)163, dest);
                   break;
-              case ContentsErrorCode.NOT_ALLOW_COMMON_ITEM:
+              case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
                   ProtoWriter.WriteInt32((int)164, dest);
                   break;
-              case ContentsErrorCode.PERIOD_ITEM_WARING:
+              case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
                   ProtoWriter.WriteInt32((int)165, dest);
                   break;
-              case ContentsErrorCode.NOTEXISIT_ANYARTIL:
+              case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
                   ProtoWriter.WriteInt32((int)166, dest);
                   break;
-              case ContentsErrorCode.NOTHAVE_ARTIL:
+              case ContentsErrorCode.INVALID_TUTORIAL_ID:
                   ProtoWriter.WriteInt32((int)167, dest);
                   break;
-              case ContentsErrorCode.NONARCHER:
+              case ContentsErrorCode.INVALID_VISITOR:
                   ProtoWriter.WriteInt32((int)168, dest);
                   break;
-              case ContentsErrorCode.NOT_ALLOWED_OTHER_MONSTER:
+              case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
                   ProtoWriter.WriteInt32((int)169, dest);
                   break;
-              case ContentsErrorCode.INVALID_USER_CONDITION:
+              case ContentsErrorCode.INVALID_EXTEND_SIZE:
                   ProtoWriter.WriteInt32((int)170, dest);
                   break;
-              case ContentsErrorCode.INVALID_VERSION_GUILDDATA:
+              case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
                   ProtoWriter.WriteInt32((int)171, dest);
                   break;
-              case ContentsErrorCode.INVALID_VERSION_USERGUILDDATA:
+              case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
                   ProtoWriter.WriteInt32((int)172, dest);
                   break;
-              case ContentsErrorCode.NOT_READY_USER_CONDITION:
+              case ContentsErrorCode.INVALID_TOWN_LEVEL:
                   ProtoWriter.WriteInt32((int)173, dest);
                   break;
-              case ContentsErrorCode.WAIT_PENDING_REQUEST_PACKET:
+              case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
                   ProtoWriter.WriteInt32((int)174, dest);
                   break;
-              case ContentsErrorCode.INVALID_VERSION_ALLIANCEGUILD:
+              case ContentsErrorCode.INVENTORY_FULL:
                   ProtoWriter.WriteInt32((int)175, dest);
                   break;
-              case ContentsErrorCode.INVALID_ANSWER_PACKET:
+              case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
                   ProtoWriter.WriteInt32((int)176, dest);
                   break;
-              case ContentsErrorCode.INVALID_VERSION_GUILDWAREHOUSE:
+              case ContentsErrorCode.LAND_FULL:
                   ProtoWriter.WriteInt32((int)177, dest);
                   break;
-              case ContentsErrorCode.INVALID_VERSION_GUILDLIST:
+              case ContentsErrorCode.LAND_NOT_EXISTS:
                   ProtoWriter.WriteInt32((int)178, dest);
                   break;
-              case ContentsErrorCode.INVALID_USER_ALLIANCEGUILD:
+              case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
                   ProtoWriter.WriteInt32((int)179, dest);
                   break;
-              case ContentsErrorCode.INVALID_USER_GM_LEVEL:
+              case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
                   ProtoWriter.WriteInt32((int)180, dest);
                   break;
-              case ContentsErrorCode.INVALID_GUILD_INDEX:
+              case ContentsErrorCode.MANAGEMENT_WORKING:
                   ProtoWriter.WriteInt32((int)181, dest);
                   break;
-              case ContentsErrorCode.INVALID_VERSION_GUILDINFO:
+              case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
                   ProtoWriter.WriteInt32((int)182, dest);
                   break;
-              case ContentsErrorCode.INVALID_VERSION_ARTILINFO:
+              case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
                   ProtoWriter.WriteInt32((int)183, dest);
                   break;
-              case ContentsErrorCode.INVALID_MERGE_MAP_ENTERANCE:
+              case ContentsErrorCode.MAX_GOLEM_COUNT:
                   ProtoWriter.WriteInt32((int)184, dest);
                   break;
-              case ContentsErrorCode.INVALID_VERSION_INTEGRSITUATION:
+              case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
                   ProtoWriter.WriteInt32((int)185, dest);
                   break;
-              case ContentsErrorCode.INVALID_VERSION_VOTEINFO:
+              case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
                   ProtoWriter.WriteInt32((int)186, dest);
                   break;
-              case ContentsErrorCode.NOT_ARTIFIAL_OWNER:
+              case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
                   ProtoWriter.WriteInt32((int)187, dest);
                   break;
-              case ContentsErrorCode.CANT_STALL_IN_HAVE_TO_NOTICE_MAP:
+              case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
                   ProtoWriter.WriteInt32((int)188, dest);
                   break;
-              case ContentsErrorCode.JOBLEVEL:
+              case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                   ProtoWriter.WriteInt32((int)189, dest);
                   break;
-              case ContentsErrorCode.NOT_ALLOW_NOT_NORMAL_MAP:
+              case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
                   ProtoWriter.WriteInt32((int)190, dest);
                   break;
-              case ContentsErrorCode.SUCCEED_GUILD_NAME_CHANGE:
+              case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
                   ProtoWriter.WriteInt32((int)191, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_GUILD_NAME_CHANGE_GMONEY:
+              case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
                   ProtoWriter.WriteInt32((int)192, dest);
                   break;
-              case ContentsErrorCode.INVALID_GUILD_LEVEL_FOR_NAME_CHANGE:
+              case ContentsErrorCode.NO_LAND_SUPPORTABLE:
                   ProtoWriter.WriteInt32((int)193, dest);
                   break;
-              case ContentsErrorCode.VOTELOCKTIME:
+              case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
                   ProtoWriter.WriteInt32((int)194, dest);
                   break;
-              case ContentsErrorCode.DAILY_GUILD_NAME_CHANGE_REQUEST_COUNT_OVER:
+              case ContentsErrorCode.NONE_LAND_DATATABLE:
                   ProtoWriter.WriteInt32((int)195, dest);
                   break;
-              case ContentsErrorCode.INVALID_POSITION_TO_APPLY_FACE:
+              case ContentsErrorCode.NOT_ACQUIRED_CLASS:
                   ProtoWriter.WriteInt32((int)196, dest);
                   break;
-              case ContentsErrorCode.NOT_EXIST_VILLAGE_MAP:
+              case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
                   ProtoWriter.WriteInt32((int)197, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_VILLAGE_MAP_INCOME:
+              case ContentsErrorCode.NOT_COMPLETE_QUEST:
                   ProtoWriter.WriteInt32((int)198, dest);
                   break;
-              case ContentsErrorCode.SAME_GUILD_NAME:
+              case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
                   ProtoWriter.WriteInt32((int)199, dest);
                   break;
-              case ContentsErrorCode.TOO_MANY_GAME_MASTER_IN_GUILD:
+              case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
                   ProtoWriter.WriteInt32((int)200, dest);
                   break;
-              case ContentsErrorCode.ALREADY_INVITE_GAME_MASTER_FOR_COTROLLING_GUILD:
+              case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
                   ProtoWriter.WriteInt32((int)201, dest);
                   break;
-              case ContentsErrorCode.OVERTIME_INVITE_GAME_MASTER_FOR_COTROLLING_GUILD:
+              case ContentsErrorCode.NOT_ENOUGH_AP:
                   ProtoWriter.WriteInt32((int)202, dest);
                   break;
-              case ContentsErrorCode.INVITER_DOES_NOT_MATCH_FOR_COTROLLING_GUILD:
+              case ContentsErrorCode.NOT_ENOUGH_BOOK:
                   ProtoWriter.WriteInt32((int)203, dest);
                   break;
-              case ContentsErrorCode.DENY_BEING_GAME_MASTER_FOR_CONTROLLING_GUILD:
+              case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
                   ProtoWriter.WriteInt32((int)204, dest);
                   break;
-              case ContentsErrorCode.CANT_BE_GAME_MASTER_FOR_CONTROLLING_GUILD:
+              case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
                   ProtoWriter.WriteInt32((int)205, dest);
                   break;
-              case ContentsErrorCode.NOT_GAME_MASTER_FOR_CONTROLLING_GUILD:
+              case ContentsErrorCode.NOT_ENOUGH_FOOD:
                   ProtoWriter.WriteInt32((int)206, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_GMONEY_FOR_NECK_POUCH:
+              case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
                   ProtoWriter.WriteInt32((int)207, dest);
                   break;
-              case ContentsErrorCode.EXIST_ALREADY_DEPOSIT_ITEM:
+              case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
                   ProtoWriter.WriteInt32((int)208, dest);
                   break;
-              case ContentsErrorCode.NOT_EXIST_DEPOSITED_ITEM:
+              case ContentsErrorCode.NOT_ENOUGH_ITEM:
                   ProtoWriter.WriteInt32((int)209, dest);
                   break;
-              case ContentsErrorCode.NOT_GATHERABLE_ITEM:
+              case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
                   ProtoWriter.WriteInt32((int)210, dest);
                   break;
-              case ContentsErrorCode.NOT_GATHER_IN_USE_ITEM:
+              case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
                   ProtoWriter.WriteInt32((int)211, dest);
                   break;
-              case ContentsErrorCode.EXIST_ALREADY_GATHER_ITEM:
+              case ContentsErrorCode.NOT_ENOUGH_PP:
                   ProtoWriter.WriteInt32((int)212, dest);
                   break;
-              case ContentsErrorCode.NOT_EXIST_GATHER_ITEM:
+              case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
                   ProtoWriter.WriteInt32((int)213, dest);
                   break;
-              case ContentsErrorCode.NOT_EXIST_GATHER_ARTIFACT:
+              case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
                   ProtoWriter.WriteInt32((int)214, dest);
                   break;
-              case ContentsErrorCode.INVALID_POSITION_TO_GATHER:
+              case ContentsErrorCode.NOT_ENOUGH_RUBIT:
                   ProtoWriter.WriteInt32((int)215, dest);
                   break;
-              case ContentsErrorCode.NOT_EXIST_KEEP_ITEM_KEY:
+              case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
                   ProtoWriter.WriteInt32((int)216, dest);
                   break;
-              case ContentsErrorCode.NOT_EXIST_KEEP_ITEM:
+              case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                   ProtoWriter.WriteInt32((int)217, dest);
                   break;
-              case ContentsErrorCode.NOT_ALLOW_KEEPING:
+              case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                   ProtoWriter.WriteInt32((int)218, dest);
                   break;
-              case ContentsErrorCode.NEED_EXCHANGE_TOKEN:
+              case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
                   ProtoWriter.WriteInt32((int)219, dest);
                   break;
-              case ContentsErrorCode.NEED_NEW_OWNER_IN_GATHER_TOKEN:
+              case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
                   ProtoWriter.WriteInt32((int)220, dest);
                   break;
-              case ContentsErrorCode.WRONG_TOKEN_COIN:
+              case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
                   ProtoWriter.WriteInt32((int)221, dest);
                   break;
-              case ContentsErrorCode.NOT_EXIST_TOKEN_COIN:
+              case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
                   ProtoWriter.WriteInt32((int)222, dest);
                   break;
-              case ContentsErrorCode.INVALID_TOKEN_COIN:
+              case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
                   ProtoWriter.WriteInt32((int)223, dest);
                   break;
-              case ContentsErrorCode.OVERREQUEST_TRADE_EXP:
+              case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
                   ProtoWriter.WriteInt32((int)224, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_SELL_COUNT_IN_CLAN_ROOM:
+              case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
                   ProtoWriter.WriteInt32((int)225, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_SELL_MONEY_IN_CLAN_ROOM:
+              case ContentsErrorCode.NOT_EQUAL_APPID:
                   ProtoWriter.WriteInt32((int)226, dest);
                   break;
-              case ContentsErrorCode.NOT_PARTY_LEADER:
+              case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
                   ProtoWriter.WriteInt32((int)227, dest);
                   break;
-              case ContentsErrorCode.NULL_PARTY_BANISH_LIST:
+              case ContentsErrorCode.NOT_EQUIPITEM:
                   ProtoWriter.WriteInt32((int)228, dest);
                   break;
-              case ContentsErrorCode.NOT_JOINED_PLAYER_INPARTYWARANS:
+              case ContentsErrorCode.NOT_EXIST_ARMORY:
                   ProtoWriter.WriteInt32((int)229, dest);
                   break;
-              case ContentsErrorCode.NOT_PARTY_INFORMATION:
+              case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
                   ProtoWriter.WriteInt32((int)230, dest);
                   break;
-              case ContentsErrorCode.PARTY_IS_NOT_LEGAL:
+              case ContentsErrorCode.NOT_EXIST_QUEST:
                   ProtoWriter.WriteInt32((int)231, dest);
                   break;
-              case ContentsErrorCode.NOT_MATCHED_PACKET:
+              case ContentsErrorCode.NOT_HAVE_EVENT_ID:
                   ProtoWriter.WriteInt32((int)232, dest);
                   break;
-              case ContentsErrorCode.NOT_ENTERED_WAR_MAP:
+              case ContentsErrorCode.NOT_IN_STAGE:
                   ProtoWriter.WriteInt32((int)233, dest);
                   break;
-              case ContentsErrorCode.NOT_PARTYWAR_CONTROLER:
+              case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
                   ProtoWriter.WriteInt32((int)234, dest);
                   break;
-              case ContentsErrorCode.PARTYWAR_ALREADY_END_MATCH:
+              case ContentsErrorCode.NOT_OPENED_SITE:
                   ProtoWriter.WriteInt32((int)235, dest);
                   break;
-              case ContentsErrorCode.PARTYWAR_ALREADY_EXIST_MATCH:
+              case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
                   ProtoWriter.WriteInt32((int)236, dest);
                   break;
-              case ContentsErrorCode.NOT_EXIST_SINGLERANKING_GRAH:
+              case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
                   ProtoWriter.WriteInt32((int)237, dest);
                   break;
-              case ContentsErrorCode.NONEXIST_MATRIX_MUSHROOM:
+              case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
                   ProtoWriter.WriteInt32((int)238, dest);
                   break;
-              case ContentsErrorCode.INVALID_MATRIX_MODEL:
+              case ContentsErrorCode.NPC_FULL:
                   ProtoWriter.WriteInt32((int)239, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_ENERGY_COUPON:
+              case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
                   ProtoWriter.WriteInt32((int)240, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_SUPPLY_GOODS:
+              case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
                   ProtoWriter.WriteInt32((int)241, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_INTERFACE_MONEY:
+              case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
                   ProtoWriter.WriteInt32((int)242, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_GUILD_SHARE:
+              case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
                   ProtoWriter.WriteInt32((int)243, dest);
                   break;
-              case ContentsErrorCode.BANMOIVE_MATRIX_ITEM:
+              case ContentsErrorCode.OVER_MAX_RESET_COUNT:
                   ProtoWriter.WriteInt32((int)244, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_CONSUMABLE_GOODS:
+              case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
                   ProtoWriter.WriteInt32((int)245, dest);
                   break;
-              case ContentsErrorCode.NOT_ATTACKED_GUILD:
+              case ContentsErrorCode.PC_ALREADY_EXISTS:
                   ProtoWriter.WriteInt32((int)246, dest);
                   break;
-              case ContentsErrorCode.NOT_ATTACKED_USER:
+              case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
                   ProtoWriter.WriteInt32((int)247, dest);
                   break;
-              case ContentsErrorCode.LACK_ACTION_POINT:
+              case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
                   ProtoWriter.WriteInt32((int)248, dest);
                   break;
-              case ContentsErrorCode.LACK_DEVOTION_POINT:
+              case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
                   ProtoWriter.WriteInt32((int)249, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_NEXTRANK_MEMBER:
+              case ContentsErrorCode.RESOURCES_FULL:
                   ProtoWriter.WriteInt32((int)250, dest);
                   break;
-              case ContentsErrorCode.NOT_CONNECT_AGENT:
+              case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
                   ProtoWriter.WriteInt32((int)251, dest);
                   break;
-              case ContentsErrorCode.NOT_INITIALIZED_WORLD:
+              case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
                   ProtoWriter.WriteInt32((int)252, dest);
                   break;
-              case ContentsErrorCode.NOT_INITIALIZED_LOCAL_INFORMATION:
+              case ContentsErrorCode.RESTRICTION_USER:
                   ProtoWriter.WriteInt32((int)253, dest);
                   break;
-              case ContentsErrorCode.NOT_RECEIVE_INITIALIZED_INFORMATION:
+              case ContentsErrorCode.SAME_CHATTING_CHANNEL:
                   ProtoWriter.WriteInt32((int)254, dest);
                   break;
-              case ContentsErrorCode.NOT_PURCHASE_ITEM:
+              case ContentsErrorCode.SAME_PC:
                   ProtoWriter.WriteInt32((int)255, dest);
                   break;
-              case ContentsErrorCode.NUMBER_NOTINCLUDED_PRODUCTSET:
+              case ContentsErrorCode.SAME_USER:
                   ProtoWriter.WriteInt32((int)256, dest);
                   break;
-              case ContentsErrorCode.NOT_EQUIP_SAVE_ITEM_SLOT:
+              case ContentsErrorCode.SERVER_FULL:
                   ProtoWriter.WriteInt32((int)257, dest);
                   break;
-              case ContentsErrorCode.NOT_ACCESSABLE_MONSTER:
+              case ContentsErrorCode.SHAREABLE_TIME_OVER:
                   ProtoWriter.WriteInt32((int)258, dest);
                   break;
-              case ContentsErrorCode.LOW_LEVEL:
+              case ContentsErrorCode.SITE_FULL:
                   ProtoWriter.WriteInt32((int)259, dest);
                   break;
-              case ContentsErrorCode.LOW_JOBLEVEL:
+              case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
                   ProtoWriter.WriteInt32((int)260, dest);
                   break;
-              case ContentsErrorCode.NOT_LIVE_EXCHANGE:
+              case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
                   ProtoWriter.WriteInt32((int)261, dest);
                   break;
-              case ContentsErrorCode.NOT_TIME_EXCHANGE:
+              case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
                   ProtoWriter.WriteInt32((int)262, dest);
                   break;
-              case ContentsErrorCode.ALREADY_GET_ITEM:
+              case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
                   ProtoWriter.WriteInt32((int)263, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_ACTIONPOINT:
+              case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
                   ProtoWriter.WriteInt32((int)264, dest);
                   break;
-              case ContentsErrorCode.WARNING_UPJOBLEVEL:
+              case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
                   ProtoWriter.WriteInt32((int)265, dest);
                   break;
-              case ContentsErrorCode.NOT_FIND_MAPCOORDITME:
+              case ContentsErrorCode.TOO_MANY_SEND_MAIL:
                   ProtoWriter.WriteInt32((int)266, dest);
                   break;
-              case ContentsErrorCode.NOT_ENOUGH_CURRENCYMODE:
+              case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
                   ProtoWriter.WriteInt32((int)267, dest);
                   break;
-              case ContentsErrorCode.OVERTIME:
+              case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
                   ProtoWriter.WriteInt32((int)268, dest);
                   break;
-              case ContentsErrorCode.FAIL_BIND_ITEM:
+              case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
                   ProtoWriter.WriteInt32((int)269, dest);
                   break;
-              case ContentsErrorCode.NOTEXIST_ENDURANCE_BIND_GOODS:
+              case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
                   ProtoWriter.WriteInt32((int)270, dest);
                   break;
-              case ContentsErrorCode.FAIL_DURABILITY_UP:
+              case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
                   ProtoWriter.WriteInt32((int)271, dest);
                   break;
-              case ContentsErrorCode.NOTEXIST_ENDURANCE_UP_GOODS:
+              case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
                   ProtoWriter.WriteInt32((int)272, dest);
                   break;
-              case ContentsErrorCode.USERJOB_DO_NOT_MATCH_USE_BINDITEM_JOB:
+              case ContentsErrorCode.SYSTEM_FAULT:
                   ProtoWriter.WriteInt32((int)273, dest);
                   break;
-              case ContentsErrorCode.USERJOB_DO_NOT_MATCH_USE_JOBATTRIBUTEITEM_JOB:
+              case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
                   ProtoWriter.WriteInt32((int)274, dest);
                   break;
-              case ContentsErrorCode.NOT_ENTERED_ROOMWAR_GAME:
+              case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
                   ProtoWriter.WriteInt32((int)275, dest);
                   break;
-              case ContentsErrorCode.NOT_AUTHOR:
+              case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
                   ProtoWriter.WriteInt32((int)276, dest);
                   break;
-              case ContentsErrorCode.ALREADY_ASSIGN:
+              case ContentsErrorCode.UNUSUAL_PLAY:
                   ProtoWriter.WriteInt32((int)277, dest);
                   break;
-              case ContentsErrorCode.NOT_JOINED_PLAYER_INROOMWARANS:
+              case ContentsErrorCode.VERIFY_DAMAGE_OVER:
                   ProtoWriter.WriteInt32((int)278, dest);
                   break;
               // Despite its name, this is an ordinary mapped code and is written like any other.
-              case ContentsErrorCode.UNSPECIFIED_FATAL_ERROR:
+              case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
                   ProtoWriter.WriteInt32((int)279, dest);
                   break;
-              case ContentsErrorCode.FAILURE_DUEL_START:
+              case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
                   ProtoWriter.WriteInt32((int)280, dest);
                   break;
-              case ContentsErrorCode.NOT_FULLED_MASK_COUNT:
+              case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                   ProtoWriter.WriteInt32((int)281, dest);
                   break;
-              case ContentsErrorCode.FULLED_MASK_COUNT:
+              case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
                   ProtoWriter.WriteInt32((int)282, dest);
                   break;
-              case ContentsErrorCode.ALREADY_STARTED_EXERCISE:
+              case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
                   ProtoWriter.WriteInt32((int)283, dest);
                   break;
-              case ContentsErrorCode.ALREADY_EQUIPPED_MASKITME:
+              case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
                   ProtoWriter.WriteInt32((int)284, dest);
                   break;
-              case ContentsErrorCode.MASK_ITEM_IS_NOT_MASK:
+              case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
                   ProtoWriter.WriteInt32((int)285, dest);
                   break;
-              case ContentsErrorCode.ALREADY_REQUEST_CHALLENGE_MATCH:
+              case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
                   ProtoWriter.WriteInt32((int)286, dest);
                   break;
-              case ContentsErrorCode.REQUEST_CHALLENGEMAP_GREATERTHEN_EXERCISEMAP:
+              case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
                   ProtoWriter.WriteInt32((int)287, dest);
                   break;
-              case ContentsErrorCode.FULLED_SLOT_ON_QUICK:
+              case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
                   ProtoWriter.WriteInt32((int)288, dest);
                   break;
-              case ContentsErrorCode.FULLED_SLOT_ON_DAILYQUEST:
+              case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
                   ProtoWriter.WriteInt32((int)289, dest);
                   break;
               // This is the highest wire number the writer produces. A reader holding an older
               // table may see values above what it knows.
-              case ContentsErrorCode.FULLED_SLOT_ON_DAILYQUEST_COMPLETE:
+              case ContentsErrorCode.RUBIT_FULL:
                   ProtoWriter.WriteInt32((int)290, dest);
                   break;
               // Any value without a case lands here, such as an integer cast to ContentsErrorCode

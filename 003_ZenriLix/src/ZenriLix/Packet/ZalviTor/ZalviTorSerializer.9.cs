@@ -22,7 +22,7 @@ namespace ZenriLix.Packet.ZalviTor
                 ThrowUnexpectedSubtype(typeof(GCGuildJoinDecisionAnsPacket), packet.GetType());
             // A success result writes nothing, so a success answer is an empty message body. Only
             // the non-success codes cost bytes on the wire.
-            if (packet.ErrorCode != ContentsErrorCode.Success)
+            if (packet.ErrorCode != ContentsErrorCode.SUCCESS)
             {
                 // The field header has to come before the value in protobuf. It is written before
                 // the switch, so if the default branch throws, the header is already in dest
@@ -41,1181 +41,1181 @@ namespace ZenriLix.Packet.ZalviTor
                     // -1 is written as an int32 varint. Protobuf sign-extends a negative int32 to
                     // 64 bits, so this one value takes 10 bytes on the wire, against 1 or 2 bytes
                     // for every other code here.
-                    case ContentsErrorCode.ERROR:
+                    case ContentsErrorCode.UNKNOWN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
                         break;
 
-                    case ContentsErrorCode.Success:
+                    case ContentsErrorCode.SUCCESS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
 
                     // Varint size example: wire values 1 through 127 fit in one byte, for instance
                     // 1 is sent as 0x01.
-                    case ContentsErrorCode.SmallGuild:
+                    case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
 
-                    case ContentsErrorCode.GuildNameError:
+                    case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
 
-                    case ContentsErrorCode.NeedUser_Guild:
+                    case ContentsErrorCode.COMMON_INVALID_VALUE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
 
-                    case ContentsErrorCode.NotJoinGuild:
+                    case ContentsErrorCode.COMMON_INVALID_COMMAND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyJoinedGuild:
+                    case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
 
-                    case ContentsErrorCode.NotJoinedGuild:
+                    case ContentsErrorCode.COMMON_ALREADY_EXISTS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyHaveOtherGuild:
+                    case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                         break;
 
-                    case ContentsErrorCode.NotExistGuild:
+                    case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                         break;
 
-                    case ContentsErrorCode.NotInOpenTime:
+                    case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                         break;
 
-                    case ContentsErrorCode.MaxJoinUserCount:
+                    case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                         break;
 
-                    case ContentsErrorCode.MaxJoinDayCount:
+                    case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                         break;
 
-                    case ContentsErrorCode.UseLimit_Time:
+                    case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyProcess:
+                    case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughGold:
+                    case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughInvCount:
+                    case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                         break;
 
-                    case ContentsErrorCode.InvalidateItem:
+                    case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughItem:
+                    case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                         break;
 
-                    case ContentsErrorCode.TooFarday:
+                    case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                         break;
 
-                    case ContentsErrorCode.TooFarMonth:
+                    case ContentsErrorCode.ALREADY_DELETE_FRIEND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                         break;
 
-                    case ContentsErrorCode.UnknownJobName:
+                    case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                         break;
 
-                    case ContentsErrorCode.LackFairy:
+                    case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
                         global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknown2:
+                    case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                         break;
 
                     // Each name here gets its own distinct wire number. Entries with similar names
                     // must not share a case or merge into one.
-                    case ContentsErrorCode.CommunityAlreadyCouple:
+                    case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                         break;
 
-                    case ContentsErrorCode.UnknownCommunityError:
+                    case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                         break;
 
-                    case ContentsErrorCode.CommunityTooYoung:
+                    case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                         break;
 
-                    case ContentsErrorCode.LackLevel:
+                    case ContentsErrorCode.ALREADY_FRIEND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknown8:
+                    case ContentsErrorCode.ALREADY_HAVE_GUILD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknown9:
+                    case ContentsErrorCode.ALREADY_MAX_GRADE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknownA:
+                    case ContentsErrorCode.ALREADY_MAX_LEVEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknownB:
+                    case ContentsErrorCode.ALREADY_OPENED_SITE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknownC:
+                    case ContentsErrorCode.ALREADY_PROCESSED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknownD:
+                    case ContentsErrorCode.ALREADY_READ_MAIL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknownE:
+                    case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknownF:
+                    case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknown10:
+                    case ContentsErrorCode.ALREADY_SUPPORTED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                         break;
 
-                    case ContentsErrorCode.CarryStarsExceed:
+                    case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
                         global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyHaveStars:
+                    case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                         break;
 
-                    case ContentsErrorCode.Fail:
+                    case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                         break;
 
-                    case ContentsErrorCode.NeedEnoughLevelForGiveStar:
+                    case ContentsErrorCode.BUILDING_NOT_EXISTS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                         break;
 
-                    case ContentsErrorCode.NotExistStarUser:
+                    case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                         break;
 
-                    case ContentsErrorCode.NoStarItem:
+                    case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                         break;
 
-                    case ContentsErrorCode.InvalidLink:
+                    case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                         break;
 
-                    case ContentsErrorCode.InGame:
+                    case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                         break;
 
-                    case ContentsErrorCode.LessLevel:
+                    case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                         break;
 
-                    case ContentsErrorCode.MoreGold:
+                    case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                         break;
 
-                    case ContentsErrorCode.InvOver:
+                    case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
                         global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                         break;
 
-                    case ContentsErrorCode.BadItem:
+                    case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                         break;
 
-                    case ContentsErrorCode.HighLevel:
+                    case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                         break;
 
-                    case ContentsErrorCode.LowLevel:
+                    case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyArtifact:
+                    case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughtItem:
+                    case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughtExp:
+                    case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                         break;
 
-                    case ContentsErrorCode.NoArtifactInv:
+                    case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                         break;
 
-                    case ContentsErrorCode.CantRepick:
+                    case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                         break;
 
-                    case ContentsErrorCode.NotFoundArtifact:
+                    case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                         break;
 
-                    case ContentsErrorCode.MaxArtifact:
+                    case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                         break;
 
-                    case ContentsErrorCode.NotAlreadyMarriage:
+                    case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                         break;
 
-                    case ContentsErrorCode.NotPairingConsist:
+                    case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                         break;
 
-                    case ContentsErrorCode.NotExpUser:
+                    case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknown2A:
+                    case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                         break;
 
-                    case ContentsErrorCode.MaxRank:
+                    case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                         break;
 
-                    case ContentsErrorCode.NotExistRankList:
+                    case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                         break;
 
-                    case ContentsErrorCode.NotUpdate:
+                    case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
                         global::ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                         break;
 
-                    case ContentsErrorCode.SkillNumOver:
+                    case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                         break;
 
-                    case ContentsErrorCode.TooBigGoldForUpgradeSkill:
+                    case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                         break;
 
-                    case ContentsErrorCode.KeepEmptySkillSock:
+                    case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                         break;
 
-                    case ContentsErrorCode.CantSpellForThisSkillNum:
+                    case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                         break;
 
-                    case ContentsErrorCode.SmallSkillExp:
+                    case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                         break;
 
-                    case ContentsErrorCode.SmallTotalGold:
+                    case ContentsErrorCode.CANT_USE_SCRIPT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughStones:
+                    case ContentsErrorCode.CHATTING_CHANNEL_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                         break;
 
-                    case ContentsErrorCode.NotSpellMemory:
+                    case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyHaveMemory:
+                    case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                         break;
 
-                    case ContentsErrorCode.TransparentWhenPkingOrLowerToOne:
+                    case ContentsErrorCode.CREATED_CSV_FILE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                         break;
 
-                    case ContentsErrorCode.TransparentWhenProtectMode:
+                    case ContentsErrorCode.DELETED_CHARACTER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknownOneEquip:
+                    case ContentsErrorCode.DEPOT_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                         break;
 
-                    case ContentsErrorCode.NoTransparentItems:
+                    case ContentsErrorCode.DIFFERENT_FACTION:
                         global::ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                         break;
 
-                    case ContentsErrorCode.NotAvaliableItem:
+                    case ContentsErrorCode.DO_CREATE_PC:
                         global::ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                         break;
 
-                    case ContentsErrorCode.NeedWeight:
+                    case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughWeight:
+                    case ContentsErrorCode.DONT_HAVE_GUILD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughPeril:
+                    case ContentsErrorCode.DONT_HAVE_LAND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                         break;
 
-                    case ContentsErrorCode.HaveOtherPetName:
+                    case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                         break;
 
-                    case ContentsErrorCode.OwnedSmallPetStorage:
+                    case ContentsErrorCode.DUPLICATE_GUILD_NAME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknownRandomMoveItem:
+                    case ContentsErrorCode.END_EVENT_TIME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                         break;
 
-                    case ContentsErrorCode.PetMaxLevel:
+                    case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                         break;
 
-                    case ContentsErrorCode.StillAlive:
+                    case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                         break;
 
-                    case ContentsErrorCode.NotStateDie:
+                    case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                         break;
 
-                    case ContentsErrorCode.DorothyCannotTransparent:
+                    case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyOtherRevivePet:
+                    case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                         break;
 
-                    case ContentsErrorCode.InvalidPetType:
+                    case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                         break;
 
-                    case ContentsErrorCode.NotPetMode:
+                    case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                         break;
 
-                    case ContentsErrorCode.TooBigGoldForCommunityJob:
+                    case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                         break;
 
-                    case ContentsErrorCode.NotExistTransparent:
+                    case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughtExpForPeriod:
+                    case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughtInventoryForPeriod:
+                    case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                         break;
 
-                    case ContentsErrorCode.JobDiff:
+                    case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknownMonthly:
+                    case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                         break;
 
-                    case ContentsErrorCode.NotExistMonthly:
+                    case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                         break;
 
-                    case ContentsErrorCode.LessExp:
+                    case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                         break;
 
-                    case ContentsErrorCode.NotMovable:
+                    case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                         break;
 
-                    case ContentsErrorCode.NoTickets:
+                    case ContentsErrorCode.FOOD_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                         break;
 
-                    case ContentsErrorCode.NotMap:
+                    case ContentsErrorCode.FOOD_RESOURCES_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughMinute:
+                    case ContentsErrorCode.FRIEND_LIST_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                         break;
 
-                    case ContentsErrorCode.CannotHandleBecauseOfInactiveFairy:
+                    case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                         break;
 
-                    case ContentsErrorCode.MaxStoreCount:
+                    case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughPayStore:
+                    case ContentsErrorCode.HAVE_TO_HARVEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                         break;
 
-                    case ContentsErrorCode.NotPMShopToggle:
+                    case ContentsErrorCode.INCLUDE_DEAD_NPC:
                         global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknownNoSpace:
+                    case ContentsErrorCode.INVALID_BUILDING_LEVEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                         break;
 
-                    case ContentsErrorCode.JobShit:
+                    case ContentsErrorCode.INVALID_CASHDATA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyGetPeril:
+                    case ContentsErrorCode.INVALID_CASHITEM_DATA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                         break;
 
                     // NotEnoughPeril (80), NotEnoughPeril2 (110) and NotEnoughPeril3 (124) are
                     // separate wire values. Each must keep its own number.
-                    case ContentsErrorCode.NotEnoughPeril2:
+                    case ContentsErrorCode.INVALID_CASHITEM_ID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughOpenAvatar:
+                    case ContentsErrorCode.INVALID_CHANNEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknownJobThreeAvatar:
+                    case ContentsErrorCode.INVALID_CLEAR_LEVEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(112, dest);
                         break;
 
-                    case ContentsErrorCode.IsZeroLogin:
+                    case ContentsErrorCode.INVALID_COST_TYPE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(113, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyStarted:
+                    case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(114, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughFee:
+                    case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(115, dest);
                         break;
 
-                    case ContentsErrorCode.TooBigID:
+                    case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(116, dest);
                         break;
 
-                    case ContentsErrorCode.NotHostUser:
+                    case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(117, dest);
                         break;
 
-                    case ContentsErrorCode.DecreasePeril:
+                    case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(118, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyCangeExp:
+                    case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(119, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyUseSocketItem:
+                    case ContentsErrorCode.INVALID_EQUIP_SLOT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(120, dest);
                         break;
 
-                    case ContentsErrorCode.NotExistSocket:
+                    case ContentsErrorCode.INVALID_EVENT_ID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(121, dest);
                         break;
 
-                    case ContentsErrorCode.DifferentItemType:
+                    case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(122, dest);
                         break;
 
-                    case ContentsErrorCode.OwnedRecipe:
+                    case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(123, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughPeril3:
+                    case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(124, dest);
                         break;
 
-                    case ContentsErrorCode.NotCureMap:
+                    case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(125, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughPowderPenalty:
+                    case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(126, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughLevel:
+                    case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(127, dest);
                         break;
 
                     // From 128 upward a code needs two varint bytes. For example, 128 is sent as
                     // 0x80 0x01.
-                    case ContentsErrorCode.MoreThanOneGuardPet:
+                    case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(128, dest);
                         break;
 
-                    case ContentsErrorCode.DifferentPetGrade:
+                    case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(129, dest);
                         break;
 
-                    case ContentsErrorCode.OpenStoreCountOver:
+                    case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
                         global::ProtoBuf.ProtoWriter.WriteInt32(130, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughTemperOrHp:
+                    case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(131, dest);
                         break;
 
-                    case ContentsErrorCode.MaxUpgrade:
+                    case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(132, dest);
                         break;
 
-                    case ContentsErrorCode.TooLowChargeLevel:
+                    case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(133, dest);
                         break;
 
-                    case ContentsErrorCode.DivorcePenaltyRemain:
+                    case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(134, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyMarriage:
+                    case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(135, dest);
                         break;
 
-                    case ContentsErrorCode.DiffRecipe:
+                    case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(136, dest);
                         break;
 
-                    case ContentsErrorCode.NeedPayStore:
+                    case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(137, dest);
                         break;
 
-                    case ContentsErrorCode.UnknownMount:
+                    case ContentsErrorCode.INVALID_ITEM_AMOUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(138, dest);
                         break;
 
-                    case ContentsErrorCode.NotJobMaster:
+                    case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(139, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyFull:
+                    case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(140, dest);
                         break;
 
-                    case ContentsErrorCode.DiffEssence:
+                    case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(141, dest);
                         break;
 
-                    case ContentsErrorCode.NotAvaliableUpgrade:
+                    case ContentsErrorCode.INVALID_ITEM_LEVEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(142, dest);
                         break;
 
-                    case ContentsErrorCode.NotMountableArea:
+                    case ContentsErrorCode.INVALID_ITEM_ID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(143, dest);
                         break;
 
-                    case ContentsErrorCode.WrongLevel:
+                    case ContentsErrorCode.INVALID_INVASION_ATTACKER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(144, dest);
                         break;
 
-                    case ContentsErrorCode.LackCash:
+                    case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(145, dest);
                         break;
 
-                    case ContentsErrorCode.LimitCount:
+                    case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(146, dest);
                         break;
 
-                    case ContentsErrorCode.GameMoreGold:
+                    case ContentsErrorCode.INVALID_LAND_INDEX:
                         global::ProtoBuf.ProtoWriter.WriteInt32(147, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyGroupCombat:
+                    case ContentsErrorCode.INVALID_MAIL_ID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(148, dest);
                         break;
 
-                    case ContentsErrorCode.OverlapEvent:
+                    case ContentsErrorCode.INVALID_MAIL_LENGTH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(149, dest);
                         break;
 
-                    case ContentsErrorCode.ProbabblyUnknown102:
+                    case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(150, dest);
                         break;
 
-                    case ContentsErrorCode.OnlyWorldMap:
+                    case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(151, dest);
                         break;
 
-                    case ContentsErrorCode.Removed:
+                    case ContentsErrorCode.INVALID_PC_CLASS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(152, dest);
                         break;
 
-                    case ContentsErrorCode.NotAvaliableCount:
+                    case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(153, dest);
                         break;
 
-                    case ContentsErrorCode.NotAvaliableParty:
+                    case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(154, dest);
                         break;
 
-                    case ContentsErrorCode.NotDivorcePenaltyRemain:
+                    case ContentsErrorCode.INVALID_PCID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(155, dest);
                         break;
 
-                    case ContentsErrorCode.DontUseArea:
+                    case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(156, dest);
                         break;
 
-                    case ContentsErrorCode.InvalidateDate:
+                    case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
                         global::ProtoBuf.ProtoWriter.WriteInt32(157, dest);
                         break;
 
-                    case ContentsErrorCode.InvalidateItemLevel:
+                    case ContentsErrorCode.INVALID_SPAWN_DATA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(158, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyBattleEnable:
+                    case ContentsErrorCode.INVALID_SPOT_ID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(159, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyBattleDisable:
+                    case ContentsErrorCode.INVALID_STAGE_ID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(160, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknown112:
+                    case ContentsErrorCode.INVALID_STAGE_REWARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(161, dest);
                         break;
 
-                    case ContentsErrorCode.MaxEnchantSlot:
+                    case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(162, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughMoneyForReturningEnchantItem:
+                    case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
                         global::ProtoBuf.ProtoWriter.WriteInt32(163, dest);
                         break;
 
-                    case ContentsErrorCode.InDarknessGuildWarArea:
+                    case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(164, dest);
                         break;
 
-                    case ContentsErrorCode.CannotUpgradeCommuntiyItem:
+                    case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(165, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughServantRelationshipPoint:
+                    case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(166, dest);
                         break;
 
-                    case ContentsErrorCode.NeedMoreBattlePoint:
+                    case ContentsErrorCode.INVALID_TUTORIAL_ID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(167, dest);
                         break;
 
-                    case ContentsErrorCode.NoPetEquipment:
+                    case ContentsErrorCode.INVALID_VISITOR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(168, dest);
                         break;
 
-                    case ContentsErrorCode.PackageItemCannotUse:
+                    case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(169, dest);
                         break;
 
-                    case ContentsErrorCode.NotChangeItemName:
+                    case ContentsErrorCode.INVALID_EXTEND_SIZE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(170, dest);
                         break;
 
-                    case ContentsErrorCode.SameItemExist:
+                    case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(171, dest);
                         break;
 
-                    case ContentsErrorCode.NotChangeEventModeForManPowerOver:
+                    case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
                         global::ProtoBuf.ProtoWriter.WriteInt32(172, dest);
                         break;
 
-                    case ContentsErrorCode.DestoyShadowCharacter:
+                    case ContentsErrorCode.INVALID_TOWN_LEVEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(173, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyShadowCharacter:
+                    case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(174, dest);
                         break;
 
-                    case ContentsErrorCode.NotMatch:
+                    case ContentsErrorCode.INVENTORY_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(175, dest);
                         break;
 
-                    case ContentsErrorCode.ProbablyUnknown127:
+                    case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
                         global::ProtoBuf.ProtoWriter.WriteInt32(176, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyHaveItemInContainer:
+                    case ContentsErrorCode.LAND_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(177, dest);
                         break;
 
-                    case ContentsErrorCode.ErrorAlgorithm:
+                    case ContentsErrorCode.LAND_NOT_EXISTS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(178, dest);
                         break;
 
-                    case ContentsErrorCode.OnlyAbsoluteAlgorithm:
+                    case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(179, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyUseAlgorithmItem:
+                    case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(180, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyUsedAbsoluteAlgorithmItem:
+                    case ContentsErrorCode.MANAGEMENT_WORKING:
                         global::ProtoBuf.ProtoWriter.WriteInt32(181, dest);
                         break;
 
-                    case ContentsErrorCode.NotExistCost:
+                    case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(182, dest);
                         break;
 
-                    case ContentsErrorCode.NotExistItemType:
+                    case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(183, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyHaveIndunAbraxashProcess:
+                    case ContentsErrorCode.MAX_GOLEM_COUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(184, dest);
                         break;
 
-                    case ContentsErrorCode.ErrorIndunAbraxashQuest:
+                    case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(185, dest);
                         break;
 
-                    case ContentsErrorCode.AbsoluteAlgorithmSuccess:
+                    case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(186, dest);
                         break;
 
-                    case ContentsErrorCode.RoyalRoadMap:
+                    case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(187, dest);
                         break;
 
-                    case ContentsErrorCode.MinLevel:
+                    case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(188, dest);
                         break;
 
-                    case ContentsErrorCode.MaxLevel:
+                    case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(189, dest);
                         break;
 
-                    case ContentsErrorCode.ErrorStatusConversion:
+                    case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(190, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyChangedStatusConversion:
+                    case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(191, dest);
                         break;
 
-                    case ContentsErrorCode.ErrorType:
+                    case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
                         global::ProtoBuf.ProtoWriter.WriteInt32(192, dest);
                         break;
 
-                    case ContentsErrorCode.ErrorRace:
+                    case ContentsErrorCode.NO_LAND_SUPPORTABLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(193, dest);
                         break;
 
-                    case ContentsErrorCode.ErrorToken:
+                    case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(194, dest);
                         break;
 
-                    case ContentsErrorCode.CannotUseStrongHoldMapScroll:
+                    case ContentsErrorCode.NONE_LAND_DATATABLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(195, dest);
                         break;
 
-                    case ContentsErrorCode.NotRecallScrollMap:
+                    case ContentsErrorCode.NOT_ACQUIRED_CLASS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(196, dest);
                         break;
 
-                    case ContentsErrorCode.ErrorEquipLevel:
+                    case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(197, dest);
                         break;
 
-                    case ContentsErrorCode.ErrorAuctionAbuser:
+                    case ContentsErrorCode.NOT_COMPLETE_QUEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(198, dest);
                         break;
 
-                    case ContentsErrorCode.DeadAbuser:
+                    case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(199, dest);
                         break;
 
-                    case ContentsErrorCode.ErrorLevelAbuser:
+                    case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                         break;
 
-                    case ContentsErrorCode.CannotSlotIn:
+                    case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                         break;
 
-                    case ContentsErrorCode.CannotUpgradeInheritanceItem:
+                    case ContentsErrorCode.NOT_ENOUGH_AP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                         break;
 
-                    case ContentsErrorCode.CannotUseInIndun:
+                    case ContentsErrorCode.NOT_ENOUGH_BOOK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                         break;
 
-                    case ContentsErrorCode.CannotObtainMember:
+                    case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                         break;
 
-                    case ContentsErrorCode.LackItems:
+                    case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
                         global::ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                         break;
 
-                    case ContentsErrorCode.CannotUpgradeGradeOver:
+                    case ContentsErrorCode.NOT_ENOUGH_FOOD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(206, dest);
                         break;
 
-                    case ContentsErrorCode.CannotMergePeril:
+                    case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(207, dest);
                         break;
 
-                    case ContentsErrorCode.ConnotTransparentMonthlyPet:
+                    case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(208, dest);
                         break;
 
-                    case ContentsErrorCode.CannotUseElixrirAndAmpoule:
+                    case ContentsErrorCode.NOT_ENOUGH_ITEM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(209, dest);
                         break;
 
-                    case ContentsErrorCode.ErrorBlackTokenCount:
+                    case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(210, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughBattlePoint:
+                    case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(211, dest);
                         break;
 
-                    case ContentsErrorCode.CannotInsertTrainerSocket:
+                    case ContentsErrorCode.NOT_ENOUGH_PP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(212, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyInsertTrainerSocket:
+                    case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(213, dest);
                         break;
 
-                    case ContentsErrorCode.HaveNewBlackToken:
+                    case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
                         global::ProtoBuf.ProtoWriter.WriteInt32(214, dest);
                         break;
 
-                    case ContentsErrorCode.NoCharSlot:
+                    case ContentsErrorCode.NOT_ENOUGH_RUBIT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(215, dest);
                         break;
 
-                    case ContentsErrorCode.WrongIP:
+                    case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(216, dest);
                         break;
 
-                    case ContentsErrorCode.LostOtherUser:
+                    case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(217, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughPetFood:
+                    case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(218, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughPetLoyalty:
+                    case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(219, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughPetContent:
+                    case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(220, dest);
                         break;
 
-                    case ContentsErrorCode.NotAvailableUpgradeUnbelievableGrade:
+                    case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(221, dest);
                         break;
 
-                    case ContentsErrorCode.NotAvailableAurora:
+                    case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(222, dest);
                         break;
 
-                    case ContentsErrorCode.InvalidateLookID:
+                    case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(223, dest);
                         break;
 
-                    case ContentsErrorCode.FailPersonPileUye:
+                    case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(224, dest);
                         break;
 
-                    case ContentsErrorCode.OnlyAbleUnknownArea:
+                    case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(225, dest);
                         break;
 
-                    case ContentsErrorCode.CannotFind:
+                    case ContentsErrorCode.NOT_EQUAL_APPID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(226, dest);
                         break;
 
-                    case ContentsErrorCode.CannotSendPartyMemberWolr:
+                    case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(227, dest);
                         break;
 
-                    case ContentsErrorCode.RemainLimitConvertForMonth:
+                    case ContentsErrorCode.NOT_EQUIPITEM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(228, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughCollectPoint:
+                    case ContentsErrorCode.NOT_EXIST_ARMORY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(229, dest);
                         break;
 
-                    case ContentsErrorCode.CannotUpgradePetScrollForBattlePetAiType1:
+                    case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(230, dest);
                         break;
 
-                    case ContentsErrorCode.ErrorIndunResetQuest:
+                    case ContentsErrorCode.NOT_EXIST_QUEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(231, dest);
                         break;
 
-                    case ContentsErrorCode.ContractOverDate:
+                    case ContentsErrorCode.NOT_HAVE_EVENT_ID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(232, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyProcessCking:
+                    case ContentsErrorCode.NOT_IN_STAGE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(233, dest);
                         break;
 
-                    case ContentsErrorCode.NotContract:
+                    case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(234, dest);
                         break;
 
-                    case ContentsErrorCode.CannotRefineForTimeLimit:
+                    case ContentsErrorCode.NOT_OPENED_SITE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(235, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyCheatCheckingCharacter:
+                    case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(236, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyCheckCheatCharacter:
+                    case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(237, dest);
                         break;
 
-                    case ContentsErrorCode.SerialExpireTimeOver:
+                    case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
                         global::ProtoBuf.ProtoWriter.WriteInt32(238, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyEndSerialTime:
+                    case ContentsErrorCode.NPC_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(239, dest);
                         break;
 
-                    case ContentsErrorCode.DestroyAccountBlockDate:
+                    case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(240, dest);
                         break;
 
-                    case ContentsErrorCode.LastLogout:
+                    case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(241, dest);
                         break;
 
-                    case ContentsErrorCode.SuddenlyInactiveCharacter:
+                    case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(242, dest);
                         break;
 
-                    case ContentsErrorCode.NotInActiveCharacter:
+                    case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(243, dest);
                         break;
 
-                    case ContentsErrorCode.ErrorPack:
+                    case ContentsErrorCode.OVER_MAX_RESET_COUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(244, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughItemState:
+                    case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(245, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughPetLevel:
+                    case ContentsErrorCode.PC_ALREADY_EXISTS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(246, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyFairyActive:
+                    case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(247, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyRealPet:
+                    case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(248, dest);
                         break;
 
-                    case ContentsErrorCode.NotYourFairyItemKey:
+                    case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(249, dest);
                         break;
 
-                    case ContentsErrorCode.CompletedQuest:
+                    case ContentsErrorCode.RESOURCES_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(250, dest);
                         break;
 
-                    case ContentsErrorCode.NotYourStoreItemKey:
+                    case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(251, dest);
                         break;
 
-                    case ContentsErrorCode.UnknwonUserMode:
+                    case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(252, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughNetCafeContribution:
+                    case ContentsErrorCode.RESTRICTION_USER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(253, dest);
                         break;
 
-                    case ContentsErrorCode.ErrorActivPeril:
+                    case ContentsErrorCode.SAME_CHATTING_CHANNEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(254, dest);
                         break;
 
-                    case ContentsErrorCode.NeedResetJob:
+                    case ContentsErrorCode.SAME_PC:
                         global::ProtoBuf.ProtoWriter.WriteInt32(255, dest);
                         break;
 
-                    case ContentsErrorCode.OnlyActivePet:
+                    case ContentsErrorCode.SAME_USER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(256, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughInventory:
+                    case ContentsErrorCode.SERVER_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(257, dest);
                         break;
 
-                    case ContentsErrorCode.CheckedServantRename:
+                    case ContentsErrorCode.SHAREABLE_TIME_OVER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(258, dest);
                         break;
 
-                    case ContentsErrorCode.PleaseDisableDuplicationWindow:
+                    case ContentsErrorCode.SITE_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(259, dest);
                         break;
 
-                    case ContentsErrorCode.ExpiredTime:
+                    case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(260, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyChallenging:
+                    case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(261, dest);
                         break;
 
-                    case ContentsErrorCode.IncombatState:
+                    case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(262, dest);
                         break;
 
-                    case ContentsErrorCode.NotPartyLeader:
+                    case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(263, dest);
                         break;
 
-                    case ContentsErrorCode.NeedTenMinutesAccount:
+                    case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(264, dest);
                         break;
 
-                    case ContentsErrorCode.CombatInCombat:
+                    case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(265, dest);
                         break;
 
-                    case ContentsErrorCode.NotEquipItems:
+                    case ContentsErrorCode.TOO_MANY_SEND_MAIL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(266, dest);
                         break;
 
-                    case ContentsErrorCode.InvalidatedLevel:
+                    case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(267, dest);
                         break;
 
-                    case ContentsErrorCode.NotFoundHackShield:
+                    case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(268, dest);
                         break;
 
-                    case ContentsErrorCode.NotFoundNProtect:
+                    case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(269, dest);
                         break;
 
-                    case ContentsErrorCode.NoCrossWarringToken:
+                    case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(270, dest);
                         break;
 
-                    case ContentsErrorCode.WrongLoginPlat:
+                    case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(271, dest);
                         break;
 
-                    case ContentsErrorCode.ChoiceRunMapMove:
+                    case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(272, dest);
                         break;
 
-                    case ContentsErrorCode.NotMatchDropItem:
+                    case ContentsErrorCode.SYSTEM_FAULT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(273, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughWeightToDrop:
+                    case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(274, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyConetent:
+                    case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(275, dest);
                         break;
 
-                    case ContentsErrorCode.TreasureMapNotReceivedReward:
+                    case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(276, dest);
                         break;
 
-                    case ContentsErrorCode.NotMatchMapLevel:
+                    case ContentsErrorCode.UNUSUAL_PLAY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(277, dest);
                         break;
 
-                    case ContentsErrorCode.InQuestCondition:
+                    case ContentsErrorCode.VERIFY_DAMAGE_OVER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(278, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughPililots:
+                    case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(279, dest);
                         break;
 
-                    case ContentsErrorCode.EventGiftIsExpired:
+                    case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
                         global::ProtoBuf.ProtoWriter.WriteInt32(280, dest);
                         break;
 
-                    case ContentsErrorCode.NotEnoughItemGrade:
+                    case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                         global::ProtoBuf.ProtoWriter.WriteInt32(281, dest);
                         break;
 
-                    case ContentsErrorCode.MaxGroupMember:
+                    case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(282, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyJoined:
+                    case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(283, dest);
                         break;
 
-                    case ContentsErrorCode.EventPeriodEnd:
+                    case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(284, dest);
                         break;
 
-                    case ContentsErrorCode.OrangeCannotStore:
+                    case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(285, dest);
                         break;
 
-                    case ContentsErrorCode.AlreadyStored:
+                    case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(286, dest);
                         break;
 
-                    case ContentsErrorCode.NotJoin:
+                    case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(287, dest);
                         break;
 
-                    case ContentsErrorCode.NotLeaderCombat:
+                    case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(288, dest);
                         break;
 
-                    case ContentsErrorCode.LowLevelCombat:
+                    case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(289, dest);
                         break;
 
                     // 290 is the highest wire number in this table. It is sent as the two bytes
                     // 0xA2 0x02.
-                    case ContentsErrorCode.AutoCombatServer:
+                    case ContentsErrorCode.RUBIT_FULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(290, dest);
                         break;
 
