@@ -67,8 +67,6 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case ContentsErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                // UNKNOWN and UNKNOWN_ERROR are separate members with separate wire numbers, 1 and
-                // 2, so the receiver can tell them apart.
                 case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                     ProtoWriter.WriteInt32((int)1, dest);
                     break;

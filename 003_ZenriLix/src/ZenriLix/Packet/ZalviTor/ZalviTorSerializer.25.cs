@@ -118,9 +118,6 @@ namespace ZenriLix.Packet.ZalviTor
                         // and fails the whole read. A server that adds a code needs a matching
                         // case added here before clients can parse it.
                         switch (errorCodeValue) {
-                            // -1 is accepted and stored by a cast, because this mapping gives it
-                            // no named member. Any code using ErrorCode must allow for a value
-                            // outside the named set.
                             case -1: _ErrorCode = ZenriLix.ContentsErrorCode.UNKNOWN; break;
                             case 0: _ErrorCode = ZenriLix.ContentsErrorCode.SUCCESS; break;
                             case 1: _ErrorCode = ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE; break;

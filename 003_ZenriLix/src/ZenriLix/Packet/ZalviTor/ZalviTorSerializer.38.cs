@@ -37,14 +37,12 @@ namespace ZenriLix.Packet.ZalviTor
                         int __enumRaw = source.ReadInt32();
                         switch (__enumRaw)
                         {
-                            // SUCCESS travels as -1. As a negative int32 it is sign-extended to a
+                            // UNKNOWN travels as -1. As a negative int32 it is sign-extended to a
                             // 10-byte varint on the wire, unlike the one- or two-byte codes that
                             // follow.
                             case -1:
                                 ErrorCode = global::ZenriLix.ContentsErrorCode.UNKNOWN;
                                 break;
-                            // Wire value 0 decodes to PROCESSING, not SUCCESS. A sender that
-                            // writes a zero outcome therefore reports "processing".
                             case 0:
                                 ErrorCode = global::ZenriLix.ContentsErrorCode.SUCCESS;
                                 break;
