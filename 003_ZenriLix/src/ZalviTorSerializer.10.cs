@@ -1,4 +1,5 @@
 using ProtoBuf.Meta;
+namespace ZenriLix.Packet.ZalviTor;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 public sealed partial class ZalviTorSerializer : TypeModel
@@ -41,10 +42,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // Taoist. For example, 4 throws an enum exception instead of being stored.
                     switch ((int)finalValue)
                     {
-                        case 0: finalValue = global::ZenriLix.ClassAttribute.Warrior; break;
-                        case 1: finalValue = global::ZenriLix.ClassAttribute.Archer; break;
-                        case 2: finalValue = global::ZenriLix.ClassAttribute.Magician; break;
-                        case 3: finalValue = global::ZenriLix.ClassAttribute.Taoist; break;
+                        case 0: finalValue = global::ZenriLix.ClassAttribute.NEUTRAL; break;
+                        case 1: finalValue = global::ZenriLix.ClassAttribute.FIRE; break;
+                        case 2: finalValue = global::ZenriLix.ClassAttribute.WATER; break;
+                        case 3: finalValue = global::ZenriLix.ClassAttribute.WOOD; break;
 
                         default: reader.ThrowEnumException(typeof(global::ZenriLix.ClassAttribute), (int)finalValue); break;
                     }
@@ -152,19 +153,19 @@ public sealed partial class ZalviTorSerializer : TypeModel
         var LandGrade_1 = obj.LandGrade;
         if (LandGrade_1 != default(short))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt16(LandGrade_1, writer);
         }
         var LandLevel_1 = obj.LandLevel;
         if (LandLevel_1 != default(short))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt16(LandLevel_1, writer);
         }
         var LandTableId_1 = obj.LandTableId;
         if (LandTableId_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(LandTableId_1, writer);
         }
     }
@@ -249,7 +250,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         var ItemTableId_1 = obj.ItemTableId;
         if (ItemTableId_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(ItemTableId_1, writer);
         }
     }
@@ -323,25 +324,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
         var IsConfirm_1 = obj.IsConfirm;
         if (IsConfirm_1)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(IsConfirm_1, writer);
         }
         var ObjectiveCount_1 = obj.ObjectiveCount;
         if (ObjectiveCount_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(ObjectiveCount_1, writer);
         }
         var QuestId_1 = obj.QuestId;
         if (QuestId_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(QuestId_1, writer);
         }
         var StageId_1 = obj.StageId;
         if (StageId_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(StageId_1, writer);
         }
     }
@@ -428,7 +429,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         var PointIndex_1 = obj.PointIndex;
         if (PointIndex_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(PointIndex_1, writer);
         }
         var SpawnInstance_1 = obj.SpawnInstance;
@@ -557,7 +558,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // takes ten bytes.
         if (ObjectId_1 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(ObjectId_1, writer);
         }
         var SpawnEventKind_1 = obj.SpawnEventKind;
@@ -566,17 +567,17 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // other value throws instead of being written.
         if (SpawnEventKind_1 != default(global::ZenriLix.SpawnEventKind))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             switch (SpawnEventKind_1)
             {
-                case global::ZenriLix.SpawnEventKind.Create: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                case global::ZenriLix.SpawnEventKind.Interval: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case global::ZenriLix.SpawnEventKind.Death: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                case global::ZenriLix.SpawnEventKind.Quest: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                case global::ZenriLix.SpawnEventKind.Time: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-                case global::ZenriLix.SpawnEventKind.HP: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-                case global::ZenriLix.SpawnEventKind.Deleted: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-                case global::ZenriLix.SpawnEventKind.Quantity: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                case global::ZenriLix.SpawnEventKind.NONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::ZenriLix.SpawnEventKind.MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::ZenriLix.SpawnEventKind.GATHERING: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::ZenriLix.SpawnEventKind.ENEMY: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::ZenriLix.SpawnEventKind.ALLY: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::ZenriLix.SpawnEventKind.ALLY_MOB: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::ZenriLix.SpawnEventKind.ENV_OBJECT: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                case global::ZenriLix.SpawnEventKind.ALLY_ENV_OBJECT: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, SpawnEventKind_1); break;
 
             }
@@ -585,7 +586,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // StageGoal is written only when true, so false is carried by leaving field 4 out.
         if (StageGoal_1)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(StageGoal_1, writer);
         }
     }
@@ -640,14 +641,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     finalValue = reader.ReadInt32();
                     switch ((int)finalValue)
                     {
-                        case 0: finalValue = global::ZenriLix.SpawnEventKind.Create; break;
-                        case 1: finalValue = global::ZenriLix.SpawnEventKind.Interval; break;
-                        case 2: finalValue = global::ZenriLix.SpawnEventKind.Death; break;
-                        case 3: finalValue = global::ZenriLix.SpawnEventKind.Quest; break;
-                        case 4: finalValue = global::ZenriLix.SpawnEventKind.Time; break;
-                        case 5: finalValue = global::ZenriLix.SpawnEventKind.HP; break;
-                        case 6: finalValue = global::ZenriLix.SpawnEventKind.Deleted; break;
-                        case 7: finalValue = global::ZenriLix.SpawnEventKind.Quantity; break;
+                        case 0: finalValue = global::ZenriLix.SpawnEventKind.NONE; break;
+                        case 1: finalValue = global::ZenriLix.SpawnEventKind.MONSTER; break;
+                        case 2: finalValue = global::ZenriLix.SpawnEventKind.GATHERING; break;
+                        case 3: finalValue = global::ZenriLix.SpawnEventKind.ENEMY; break;
+                        case 4: finalValue = global::ZenriLix.SpawnEventKind.ALLY; break;
+                        case 5: finalValue = global::ZenriLix.SpawnEventKind.ALLY_MOB; break;
+                        case 6: finalValue = global::ZenriLix.SpawnEventKind.ENV_OBJECT; break;
+                        case 7: finalValue = global::ZenriLix.SpawnEventKind.ALLY_ENV_OBJECT; break;
 
                         default: reader.ThrowEnumException(typeof(global::ZenriLix.SpawnEventKind), (int)finalValue); break;
                     }
@@ -802,7 +803,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         var GatheringItemTableId_1 = obj.GatheringItemTableId;
         if (GatheringItemTableId_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(GatheringItemTableId_1, writer);
         }
         var ResourceType_1 = obj.ResourceType;
@@ -810,25 +811,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // outside 0 to 15 is ever put on the wire.
         if (ResourceType_1 != default(global::ZenriLix.PlayerPropertyType))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (ResourceType_1)
             {
-                case global::ZenriLix.PlayerPropertyType.HP: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                case global::ZenriLix.PlayerPropertyType.MP: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case global::ZenriLix.PlayerPropertyType.HpStone: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                case global::ZenriLix.PlayerPropertyType.MpStone: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                case global::ZenriLix.PlayerPropertyType.Gold: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-                case global::ZenriLix.PlayerPropertyType.GameGold: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-                case global::ZenriLix.PlayerPropertyType.GamePoint: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-                case global::ZenriLix.PlayerPropertyType.Exp: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-                case global::ZenriLix.PlayerPropertyType.Food: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-                case global::ZenriLix.PlayerPropertyType.HpStoneItemId: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-                case global::ZenriLix.PlayerPropertyType.MpStoneItemId: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-                case global::ZenriLix.PlayerPropertyType.Legion: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-                case global::ZenriLix.PlayerPropertyType.Item: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-                case global::ZenriLix.PlayerPropertyType.GmLevel: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-                case global::ZenriLix.PlayerPropertyType.Contribution: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-                case global::ZenriLix.PlayerPropertyType.PeerageStatus: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+                case global::ZenriLix.PlayerPropertyType.MAGICSTONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::ZenriLix.PlayerPropertyType.RUBIT: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::ZenriLix.PlayerPropertyType.BOOK: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::ZenriLix.PlayerPropertyType.SKILL_POINT: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::ZenriLix.PlayerPropertyType.FOOD: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::ZenriLix.PlayerPropertyType.RESOURCES: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::ZenriLix.PlayerPropertyType.ESSENCE: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                case global::ZenriLix.PlayerPropertyType.FRIENDSHIP_POINT: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                case global::ZenriLix.PlayerPropertyType.SKILL_BOOK: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                case global::ZenriLix.PlayerPropertyType.GLORY_POINT: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                case global::ZenriLix.PlayerPropertyType.NPC_EXP_SCROLL: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+                case global::ZenriLix.PlayerPropertyType.REPLACE_ITEM_SET: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+                case global::ZenriLix.PlayerPropertyType.SKILL_SHARD: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+                case global::ZenriLix.PlayerPropertyType.ATTRIBUTE_PIECE: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+                case global::ZenriLix.PlayerPropertyType.EVENT_DUNGEON_KEY: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+                case global::ZenriLix.PlayerPropertyType.MAX: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, ResourceType_1); break;
 
             }
@@ -838,7 +839,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // varint.
         if (ResourceValue_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(ResourceValue_1, writer);
         }
     }

@@ -1,11 +1,8 @@
-namespace BrileVan
+namespace ZenriLix.Packet.ZalviTor
 {
     using ZenriLix;
     using ZenriLix.Packet;
     using ZenriLix.Packet.ZalviTor;
-    using ZenriLix.Packet.DGPacket;
-    using ZenriLix.Packet.GCPacket;
-    using ZenriLix.Packet.GDPacket;
     using ProtoBuf;
     using ProtoBuf.Meta;
 
@@ -24,7 +21,7 @@ namespace BrileVan
                 TypeModel.ThrowUnexpectedSubtype(typeof(GCVerifyBattleFinishAnsPacket), value.GetType());
             }
             ContentsErrorCode errorCode = value.ErrorCode;
-            if (errorCode != ContentsErrorCode.None)
+            if (errorCode != ContentsErrorCode.SUCCESS)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 int code = (int)errorCode;

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ZenriLix
+namespace ZenriLix.Packet.ZalviTor
 {
 	public sealed partial class ZalviTorSerializer : TypeModel
 	{
@@ -13,7 +13,7 @@ namespace ZenriLix
 			if (a.GetType() != typeof(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket), a.GetType());
 			// Success is never written, so a reader that finds no field 1 keeps the default, which
 			// must equal Success for the reply to round-trip.
-			if (a.ErrorCode != ContentsErrorCode.Success)
+			if (a.ErrorCode != ContentsErrorCode.SUCCESS)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 				int errorCodeValue = (int)a.ErrorCode;

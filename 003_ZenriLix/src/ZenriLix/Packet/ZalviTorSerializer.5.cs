@@ -1,5 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006, IDE0079, CS1573
-namespace ZenriLix.Packet
+namespace ZenriLix.Packet.ZalviTor
 {
     public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -13,21 +13,21 @@ namespace ZenriLix.Packet
             // default; values must match the Read mapping on both sides.
             if (val != default(global::ZenriLix.ClassAttribute))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
                 // Each class is written as a fixed wire number rather than its enum value, so
                 // reordering or renumbering the enum does not change the format.
                 switch (val)
                 {
-                    case global::ZenriLix.ClassAttribute.Warrior: global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), ctx); break;
-                    case global::ZenriLix.ClassAttribute.Wizard: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), ctx); break;
-                    case global::ZenriLix.ClassAttribute.Priest: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), ctx); break;
-                    case global::ZenriLix.ClassAttribute.Taoist: global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), ctx); break;
+                    case global::ZenriLix.ClassAttribute.NEUTRAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), ctx); break;
+                    case global::ZenriLix.ClassAttribute.FIRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), ctx); break;
+                    case global::ZenriLix.ClassAttribute.WATER: global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), ctx); break;
+                    case global::ZenriLix.ClassAttribute.WOOD: global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), ctx); break;
                     // An enum value with no wire number throws instead of writing something the
                     // server cannot map back.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(ctx, val); break;
                 }
             }
-            { var tmp = obj.NpcId; if (tmp != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, ctx); global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, ctx); } }
+            { var tmp = obj.NpcId; if (tmp != default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx); global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, ctx); } }
         }
         static global::ZenriLix.Packet.ZalviTor.CGGradeupNpcClassAttributeReqPacket Read(global::ZenriLix.Packet.ZalviTor.CGGradeupNpcClassAttributeReqPacket obj, global::ProtoBuf.ProtoReader ctx)
         {
@@ -48,10 +48,10 @@ namespace ZenriLix.Packet
                         int value = ctx.ReadInt32();
                         switch (value)
                         {
-                            case 0: k = global::ZenriLix.ClassAttribute.Warrior; break;
-                            case 1: k = global::ZenriLix.ClassAttribute.Wizard; break;
-                            case 2: k = global::ZenriLix.ClassAttribute.Priest; break;
-                            case 3: k = global::ZenriLix.ClassAttribute.Taoist; break;
+                            case 0: k = global::ZenriLix.ClassAttribute.NEUTRAL; break;
+                            case 1: k = global::ZenriLix.ClassAttribute.FIRE; break;
+                            case 2: k = global::ZenriLix.ClassAttribute.WATER; break;
+                            case 3: k = global::ZenriLix.ClassAttribute.WOOD; break;
                             // Wire numbers outside 0 to 3 throw, so an unknown class never reaches
                             // the packet.
                             default: ctx.ThrowEnumException(typeof(global::ZenriLix.ClassAttribute), value); break;
