@@ -86,7 +86,7 @@ namespace M2Base
 
                     if (applyEffect != null)
                     {
-                        if (amount < applyEffect.Amount)
+                        if (Math.Abs(amount) < Math.Abs(applyEffect.Amount))
                         {
                             // 중첩 계산을 적용받을 수 없어서 버림
                             return false;

@@ -5,7 +5,7 @@ namespace M2Base
     /// </summary>
     public enum RelayPacketDataType
     {
-        ReturnToMainPacketData,
-        SendMailNotifyPacketData,
+        ReturnToMainPacketData = 1,
+        SendMailNotifyPacketData = 4,
     }
 }

@@ -800,7 +800,7 @@ namespace M2Base
 				bool noDef = random.Next(0, 100)
 					< attacker.GetCurrentStat(StatType.NO_DEF_RATE) + add_NO_DEF_RATE;
 
-				long attackRnd = random.Next(100 - attacker.ATK_Rnd, 100 + attacker.ATK_Rnd + 1);
+				long attackRnd = use_ATK_Rnd ? random.Next(100 - attacker.ATK_Rnd, 100 + attacker.ATK_Rnd + 1) : 100;
 
 				long damageAfterRND = damage * attackRnd / 100;
 

@@ -155,6 +155,24 @@ namespace ZenriLix.Tests
         }
 
         [Fact]
+        public void OnlyANonAbsoluteDamageRollsTheAttackRandom()
+        {
+            int Damage(EffectFormulaType formula, int seed)
+            {
+                var attacker = new Fighter(StageObjectKind.PC, seed) { ATK_Rnd = 20 };
+                attacker.Stats[StatType.ATK] = 1000;
+                attacker.Skills[10] = new Skill(10, new Fx(EffectType.INSTANT_DAMAGE, formula, StatType.ATK, 1000));
+                var output = new List<IEffectResult>();
+                SharedCombatCalculator.ExecuteSkill(attacker, new Fighter(StageObjectKind.MONSTER), 10, 100, true, BattleFieldType.NORMAL, 0, outputResult: output);
+                return ((InstantEffectResult)output[0]).Amount;
+            }
+
+            // No CRI and a bare target: 1000 damage, times the ATK_Rnd roll in percent (seeds 1 and 2 roll 91 and 102).
+            Assert.Equal((1000, 1000), (Damage(EffectFormulaType.ABSOLUTE, 1), Damage(EffectFormulaType.ABSOLUTE, 2)));
+            Assert.Equal((910, 1020), (Damage(EffectFormulaType.SELF_RELATIVE, 1), Damage(EffectFormulaType.SELF_RELATIVE, 2)));
+        }
+
+        [Fact]
         public void ComboDamageAndDamageAfterDefenceRules()
         {
             var attacker = new Fighter(StageObjectKind.PC, 99);
@@ -202,6 +220,10 @@ namespace ZenriLix.Tests
             Assert.False(target.Receive(Effect(EffectType.BUFF, StatType.ATK, 30))); // weaker: rejected
             Assert.True(target.Receive(Effect(EffectType.BUFF, StatType.ATK, 60)));  // stronger: replaces the +50
             Assert.Equal((260, 1), (target.Stats[StatType.ATK], target.Effects.Count));
+            Assert.True(target.Receive(Effect(EffectType.DEBUFF, StatType.ATK, -20)));
+            Assert.True(target.Receive(Effect(EffectType.DEBUFF, StatType.ATK, -35))); // stronger: replaces the -20
+            Assert.False(target.Receive(Effect(EffectType.DEBUFF, StatType.ATK, -5)));  // weaker: rejected
+            Assert.Equal((225, 2), (target.Stats[StatType.ATK], target.Effects.Count));
 
             var debuff = new AppliedEffect(Effect(EffectType.DEBUFF, StatType.MAX_HP, -20));
             debuff.Apply(target);

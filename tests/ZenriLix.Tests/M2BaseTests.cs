@@ -156,8 +156,9 @@ namespace ZenriLix.Tests
             Assert.Equal(55, Tick(500, 1000, 55));   // fewer than one tick counts as one
             Assert.Equal(55, Tick(10000, 0, 55));    // no ticks: the whole amount
 
-            Assert.Equal((int)RelayPacketDataType.ReturnToMainPacketData, new ReturnToMainPacketData().Id);
-            Assert.Equal((int)RelayPacketDataType.SendMailNotifyPacketData, new SendMailNotifyPacketData().Id);
+            var relays = new RelayData[] { new NotifyHelpAnsPacketData(), new ReturnToMainPacketData(), new NotifyTownBattleAnsPacketData(),
+                new LandEventFinishNotifyPacketData(), new SendMailNotifyPacketData(), new LandEventOccurInfoNotifyPacketData(), new LandEventNotifyPacketData() };
+            Assert.Equal(Enumerable.Range(0, 7), relays.Select(r => r.Id)); // the models' order
         }
     }
 }
