@@ -121,5 +121,43 @@ namespace ZenriLix.Tests
             // Field 1 of a CTLoginPacket body (subtype 523) holding faction 3.
             Assert.Throws<ProtoException>(() => Read(new byte[] { 0xDA, 0x20, 0x02, 0x08, 0x03 }));
         }
+
+        // Both broadcast kinds, and the kinds they carry, go through the chat packets as their own
+        // types, in the bytes the game-server model writes for the same object.
+        [Fact]
+        public void BroadcastKindsRoundTripInTheGameServerModelsBytes()
+        {
+            var reward = new BroadCastRewardObject
+            {
+                AcquirementIndex = 2, BaseGrade = 3,
+                RewardObject = new RewardNpc { Type = RewardType.NPC, Reason = PropertyUpdateReason.StageReward, Price = 9, SoldOut = true, NpcClassId = 5, AttrType = ClassAttribute.WOOD, Level = 7 },
+            };
+            var land = new BroadCastLandEvent
+            {
+                LandTableId = 11, LandLevel = 4,
+                obj = new InvasionDataHelp
+                {
+                    InvasionId = 1, Result = CombatResult.DISPATCH, Type = ShareType.LANDEVENT, EventType = LandEventStageType.HARVEST,
+                    CanIEnter = Enterable.NO_NOT_FRIEND, NotifyType = LandEventNotifyType.INVASION_SHIELD, Clear = true, ClearCount = 6,
+                    ExpiredTime = new System.DateTime(2024, 5, 6), LandIndex = 3, LandTableId = 11, LandLevel = 4, WeekPvpPointRank = 8,
+                    Sender = new FriendData { Id = 21, Name = "s", Faction = Faction.DEMONIC, LastEnteredStageTime = new System.DateTime(2024, 1, 2) },
+                    Target = new GuildHelpRequestInfo { Id = 22, Gender = Gender.FEMALE, Position = GuildPosition.MASTER, CanHelp = true, MaxHelpCount = 5 },
+                },
+            };
+            var req = Assert.IsType<CTSendMessageReqPacket>(Read(Write(new CTSendMessageReqPacket { BroadCastObject = reward, Message = "m" })));
+            Assert.Equivalent(reward, Assert.IsType<BroadCastRewardObject>(req.BroadCastObject), strict: true);
+            var notify = Assert.IsType<TCSendMessageToUserNotifyPacket>(Read(Write(new TCSendMessageToUserNotifyPacket { BroadCastObject = land, Sender = "s" })));
+            Assert.Equivalent(land, Assert.IsType<BroadCastLandEvent>(notify.BroadCastObject), strict: true);
+
+            var server = new ZenriLix.Packet.ZalviTor.ZalviTorSerializer();
+            foreach (var value in new BroadCastObject[] { reward, land })
+            {
+                using (var stream = new MemoryStream())
+                {
+                    server.Serialize(stream, value);
+                    Assert.Equal(stream.ToArray(), Write(value));
+                }
+            }
+        }
     }
 }

@@ -617,8 +617,7 @@ namespace ZenriLix.Packet
 
             // The broadcast object goes out as a nested length-prefixed message. StartSubItem
             // reserves the length, and EndSubItem fills it in once the body is written. The inner
-            // Write is chosen by the static type of broadCastObject, so that type decides which
-            // fields appear.
+            // Write(BroadCastObject) writes a broadcast kind's own fields under its subtype field.
             var broadCastObject = obj.BroadCastObject;
             if (broadCastObject != null)
             {
@@ -2406,12 +2405,27 @@ namespace ZenriLix.Packet
         }
 
         /// <summary>
-        /// Writes the broadcast object carried by the chat packets. Its only field is Type; the exact
-        /// runtime type is checked as in the packet writers.
+        /// Writes the broadcast object carried by the chat packets: a BroadCastRewardObject or a
+        /// BroadCastLandEvent first as its own sub-message under 877 or 878, then Type. Any other
+        /// subclass throws.
         /// </summary>
         private static void Write(global::ZenriLix.BroadCastObject obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (obj.GetType() != typeof(global::ZenriLix.BroadCastObject))
+            if (obj is global::ZenriLix.BroadCastRewardObject broadCastRewardObject)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(877, global::ProtoBuf.WireType.String, writer);
+                var broadCastRewardObjectToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(broadCastRewardObject, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(broadCastRewardObjectToken, writer);
+            }
+            else if (obj is global::ZenriLix.BroadCastLandEvent broadCastLandEvent)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(878, global::ProtoBuf.WireType.String, writer);
+                var broadCastLandEventToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(broadCastLandEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(broadCastLandEventToken, writer);
+            }
+            else if (obj.GetType() != typeof(global::ZenriLix.BroadCastObject))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.BroadCastObject), obj.GetType());
             }
@@ -2435,12 +2449,17 @@ namespace ZenriLix.Packet
             }
         }
 
+        /// <summary>
+        /// Reads a broadcast object. Fields 877 and 878 turn the result into that kind, carrying over a
+        /// Type read before them, so callers use the returned reference.
+        /// </summary>
         private static global::ZenriLix.BroadCastObject Read(global::ZenriLix.BroadCastObject obj, global::ProtoBuf.ProtoReader reader)
         {
             global::ZenriLix.BroadCastObjectType type = default(global::ZenriLix.BroadCastObjectType);
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
             {
+                global::ProtoBuf.SubItemToken token;
                 switch (num)
                 {
                     case 1:
@@ -2466,6 +2485,34 @@ namespace ZenriLix.Packet
 
                         obj.Type = type;
                         continue;
+                    case 877:
+                        if ((obj != null) && !(obj is global::ZenriLix.BroadCastRewardObject))
+                        {
+                            var broadCastRewardObjectTarget = new global::ZenriLix.BroadCastRewardObject();
+                            global::ProtoBuf.ProtoReader.NoteObject(broadCastRewardObjectTarget, reader);
+                            obj = (global::ZenriLix.BroadCastObject)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)broadCastRewardObjectTarget);
+                        }
+
+                        var broadCastRewardObject = (global::ZenriLix.BroadCastRewardObject)obj;
+                        token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var broadCastRewardObjectResult = Read(broadCastRewardObject, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = broadCastRewardObjectResult;
+                        continue;
+                    case 878:
+                        if ((obj != null) && !(obj is global::ZenriLix.BroadCastLandEvent))
+                        {
+                            var broadCastLandEventTarget = new global::ZenriLix.BroadCastLandEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(broadCastLandEventTarget, reader);
+                            obj = (global::ZenriLix.BroadCastObject)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)broadCastLandEventTarget);
+                        }
+
+                        var broadCastLandEvent = (global::ZenriLix.BroadCastLandEvent)obj;
+                        token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var broadCastLandEventResult = Read(broadCastLandEvent, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = broadCastLandEventResult;
+                        continue;
                 }
 
                 if (obj == null)
@@ -2480,6 +2527,2938 @@ namespace ZenriLix.Packet
             if (obj == null)
             {
                 obj = new global::ZenriLix.BroadCastObject();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        /// <summary>
+        /// Writes the fields a BroadCastRewardObject adds to its base, inside subtype field 877 of the
+        /// broadcast object.
+        /// </summary>
+        private static void Write(global::ZenriLix.BroadCastRewardObject obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.BroadCastRewardObject))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.BroadCastRewardObject), obj.GetType());
+            }
+
+            var acquirementIndex = obj.AcquirementIndex;
+            if (acquirementIndex != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(acquirementIndex, writer);
+            }
+
+            var baseGrade = obj.BaseGrade;
+            if (baseGrade != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(baseGrade, writer);
+            }
+
+            var rewardObject = obj.RewardObject;
+            if (rewardObject != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                var rewardObjectToken = global::ProtoBuf.ProtoWriter.StartSubItem(rewardObject, writer);
+                Write(rewardObject, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(rewardObjectToken, writer);
+            }
+        }
+
+        private static global::ZenriLix.BroadCastRewardObject Read(global::ZenriLix.BroadCastRewardObject obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.BroadCastRewardObject();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var acquirementIndexValue = reader.ReadInt16();
+                        obj.AcquirementIndex = acquirementIndexValue;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.BroadCastRewardObject();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var baseGradeValue = reader.ReadInt16();
+                        obj.BaseGrade = baseGradeValue;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.BroadCastRewardObject();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var rewardObject = obj.RewardObject;
+                        var rewardObjectToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var rewardObjectResult = Read(rewardObject, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(rewardObjectToken, reader);
+                        if (rewardObjectResult != null)
+                        {
+                            obj.RewardObject = rewardObjectResult;
+                        }
+
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.BroadCastRewardObject();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.BroadCastRewardObject();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        /// <summary>
+        /// Writes the fields a BroadCastLandEvent adds to its base, inside subtype field 878 of the
+        /// broadcast object.
+        /// </summary>
+        private static void Write(global::ZenriLix.BroadCastLandEvent obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.BroadCastLandEvent))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.BroadCastLandEvent), obj.GetType());
+            }
+
+            var landLevel = obj.LandLevel;
+            if (landLevel != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(landLevel, writer);
+            }
+
+            var landTableId = obj.LandTableId;
+            if (landTableId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(landTableId, writer);
+            }
+
+            var landEvent = obj.obj;
+            if (landEvent != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                var landEventToken = global::ProtoBuf.ProtoWriter.StartSubItem(landEvent, writer);
+                Write(landEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(landEventToken, writer);
+            }
+        }
+
+        private static global::ZenriLix.BroadCastLandEvent Read(global::ZenriLix.BroadCastLandEvent obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.BroadCastLandEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var landLevelValue = reader.ReadInt32();
+                        obj.LandLevel = landLevelValue;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.BroadCastLandEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var landTableIdValue = reader.ReadInt32();
+                        obj.LandTableId = landTableIdValue;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.BroadCastLandEvent();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var landEvent = obj.obj;
+                        var landEventToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var landEventResult = Read(landEvent, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(landEventToken, reader);
+                        if (landEventResult != null)
+                        {
+                            obj.obj = landEventResult;
+                        }
+
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.BroadCastLandEvent();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.BroadCastLandEvent();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        /// <summary>
+        /// Writes a reward: a known kind first as its own sub-message under 515 to 519, then the base
+        /// fields. Any other subclass throws.
+        /// </summary>
+        private static void Write(global::ZenriLix.RewardObject obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj is global::ZenriLix.RewardItem rewardItem)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(515, global::ProtoBuf.WireType.String, writer);
+                var rewardItemToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(rewardItem, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(rewardItemToken, writer);
+            }
+            else if (obj is global::ZenriLix.RewardEquipment rewardEquipment)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(516, global::ProtoBuf.WireType.String, writer);
+                var rewardEquipmentToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(rewardEquipment, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(rewardEquipmentToken, writer);
+            }
+            else if (obj is global::ZenriLix.RewardNpc rewardNpc)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(517, global::ProtoBuf.WireType.String, writer);
+                var rewardNpcToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(rewardNpc, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(rewardNpcToken, writer);
+            }
+            else if (obj is global::ZenriLix.RewardLand rewardLand)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(518, global::ProtoBuf.WireType.String, writer);
+                var rewardLandToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(rewardLand, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(rewardLandToken, writer);
+            }
+            else if (obj is global::ZenriLix.RewardEquipmentDetail rewardEquipmentDetail)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(519, global::ProtoBuf.WireType.String, writer);
+                var rewardEquipmentDetailToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(rewardEquipmentDetail, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(rewardEquipmentDetailToken, writer);
+            }
+            else if (obj.GetType() != typeof(global::ZenriLix.RewardObject))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.RewardObject), obj.GetType());
+            }
+
+            var price = obj.Price;
+            if (price != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(price, writer);
+            }
+
+            var reason = obj.Reason;
+            if (reason != default(global::ZenriLix.PropertyUpdateReason))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                // The members run from 0 to 80 without gaps, each written as its own value.
+                if ((int)reason >= 0 && (int)reason <= 80)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)reason, writer);
+                }
+                else
+                {
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)reason);
+                }
+            }
+
+            var soldOut = obj.SoldOut;
+            if (soldOut)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(soldOut, writer);
+            }
+
+            var type = obj.Type;
+            if (type != default(global::ZenriLix.RewardType))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+                switch (type)
+                {
+                    case global::ZenriLix.RewardType.NONE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.RewardType.ITEM:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.RewardType.EQUIPMENT:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    case global::ZenriLix.RewardType.NPC:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+                        break;
+                    case global::ZenriLix.RewardType.LAND:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+                        break;
+                    case global::ZenriLix.RewardType.EQUIPMENT_DETAIL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                        break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads a reward. Fields 515 to 519 turn the result into that kind, carrying over base fields
+        /// read before them, so callers use the returned reference.
+        /// </summary>
+        private static global::ZenriLix.RewardObject Read(global::ZenriLix.RewardObject obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.RewardType type = default(global::ZenriLix.RewardType);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                global::ProtoBuf.SubItemToken token;
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardObject();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var priceValue = reader.ReadInt32();
+                        obj.Price = priceValue;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardObject();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var reasonValue = reader.ReadInt32();
+                        if (reasonValue < 0 || reasonValue > 80)
+                        {
+                            reader.ThrowEnumException(typeof(global::ZenriLix.PropertyUpdateReason), reasonValue);
+                        }
+
+                        obj.Reason = (global::ZenriLix.PropertyUpdateReason)reasonValue;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardObject();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var soldOutValue = reader.ReadBoolean();
+                        obj.SoldOut = soldOutValue;
+                        continue;
+                    case 4:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardObject();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var typeValue = reader.ReadInt32();
+                        switch (typeValue)
+                        {
+                            case 0:
+                                type = global::ZenriLix.RewardType.NONE;
+                                break;
+                            case 1:
+                                type = global::ZenriLix.RewardType.ITEM;
+                                break;
+                            case 2:
+                                type = global::ZenriLix.RewardType.EQUIPMENT;
+                                break;
+                            case 3:
+                                type = global::ZenriLix.RewardType.NPC;
+                                break;
+                            case 4:
+                                type = global::ZenriLix.RewardType.LAND;
+                                break;
+                            case 5:
+                                type = global::ZenriLix.RewardType.EQUIPMENT_DETAIL;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.RewardType), typeValue);
+                                break;
+                        }
+
+                        obj.Type = type;
+                        continue;
+                    case 515:
+                        if ((obj != null) && !(obj is global::ZenriLix.RewardItem))
+                        {
+                            var rewardItemTarget = new global::ZenriLix.RewardItem();
+                            global::ProtoBuf.ProtoReader.NoteObject(rewardItemTarget, reader);
+                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)rewardItemTarget);
+                        }
+
+                        var rewardItem = (global::ZenriLix.RewardItem)obj;
+                        token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var rewardItemResult = Read(rewardItem, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = rewardItemResult;
+                        continue;
+                    case 516:
+                        if ((obj != null) && !(obj is global::ZenriLix.RewardEquipment))
+                        {
+                            var rewardEquipmentTarget = new global::ZenriLix.RewardEquipment();
+                            global::ProtoBuf.ProtoReader.NoteObject(rewardEquipmentTarget, reader);
+                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)rewardEquipmentTarget);
+                        }
+
+                        var rewardEquipment = (global::ZenriLix.RewardEquipment)obj;
+                        token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var rewardEquipmentResult = Read(rewardEquipment, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = rewardEquipmentResult;
+                        continue;
+                    case 517:
+                        if ((obj != null) && !(obj is global::ZenriLix.RewardNpc))
+                        {
+                            var rewardNpcTarget = new global::ZenriLix.RewardNpc();
+                            global::ProtoBuf.ProtoReader.NoteObject(rewardNpcTarget, reader);
+                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)rewardNpcTarget);
+                        }
+
+                        var rewardNpc = (global::ZenriLix.RewardNpc)obj;
+                        token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var rewardNpcResult = Read(rewardNpc, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = rewardNpcResult;
+                        continue;
+                    case 518:
+                        if ((obj != null) && !(obj is global::ZenriLix.RewardLand))
+                        {
+                            var rewardLandTarget = new global::ZenriLix.RewardLand();
+                            global::ProtoBuf.ProtoReader.NoteObject(rewardLandTarget, reader);
+                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)rewardLandTarget);
+                        }
+
+                        var rewardLand = (global::ZenriLix.RewardLand)obj;
+                        token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var rewardLandResult = Read(rewardLand, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = rewardLandResult;
+                        continue;
+                    case 519:
+                        if ((obj != null) && !(obj is global::ZenriLix.RewardEquipmentDetail))
+                        {
+                            var rewardEquipmentDetailTarget = new global::ZenriLix.RewardEquipmentDetail();
+                            global::ProtoBuf.ProtoReader.NoteObject(rewardEquipmentDetailTarget, reader);
+                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)rewardEquipmentDetailTarget);
+                        }
+
+                        var rewardEquipmentDetail = (global::ZenriLix.RewardEquipmentDetail)obj;
+                        token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var rewardEquipmentDetailResult = Read(rewardEquipmentDetail, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = rewardEquipmentDetailResult;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.RewardObject();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.RewardObject();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.RewardItem obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.RewardItem))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.RewardItem), obj.GetType());
+            }
+
+            var itemAmount = obj.ItemAmount;
+            if (itemAmount != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(itemAmount, writer);
+            }
+
+            var itemTableId = obj.ItemTableId;
+            if (itemTableId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(itemTableId, writer);
+            }
+        }
+
+        private static global::ZenriLix.RewardItem Read(global::ZenriLix.RewardItem obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardItem();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var itemAmountValue = reader.ReadInt32();
+                        obj.ItemAmount = itemAmountValue;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardItem();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var itemTableIdValue = reader.ReadInt32();
+                        obj.ItemTableId = itemTableIdValue;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.RewardItem();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.RewardItem();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.RewardEquipment obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.RewardEquipment))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.RewardEquipment), obj.GetType());
+            }
+
+            var className = obj.ClassName;
+            if (className != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(className, writer);
+            }
+
+            var itemBoostId = obj.ItemBoostId;
+            if (itemBoostId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(itemBoostId, writer);
+            }
+
+            var itemGrade = obj.ItemGrade;
+            if (itemGrade != default(byte))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteByte(itemGrade, writer);
+            }
+
+            var itemRarity = obj.ItemRarity;
+            if (itemRarity != default(global::ZenriLix.ItemRarity))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+                switch (itemRarity)
+                {
+                    case global::ZenriLix.ItemRarity.NONE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(-1, writer);
+                        break;
+                    case global::ZenriLix.ItemRarity.COMMON:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.ItemRarity.RARE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.ItemRarity.MAGIC:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    case global::ZenriLix.ItemRarity.LEGEND:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+                        break;
+                    case global::ZenriLix.ItemRarity.UNIQUE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+                        break;
+                    case global::ZenriLix.ItemRarity.MAX:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)itemRarity);
+                        break;
+                }
+            }
+
+            var itemSetTableId = obj.ItemSetTableId;
+            if (itemSetTableId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(itemSetTableId, writer);
+            }
+
+            var itemSkillRate = obj.ItemSkillRate;
+            if (itemSkillRate != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(itemSkillRate, writer);
+            }
+
+            var itemTableId = obj.ItemTableId;
+            if (itemTableId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(itemTableId, writer);
+            }
+
+            var procSkillRate = obj.ProcSkillRate;
+            if (procSkillRate != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(procSkillRate, writer);
+            }
+        }
+
+        private static global::ZenriLix.RewardEquipment Read(global::ZenriLix.RewardEquipment obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.ItemRarity itemRarity = default(global::ZenriLix.ItemRarity);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardEquipment();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var classNameValue = reader.ReadString();
+                        if (classNameValue != null)
+                        {
+                            obj.ClassName = classNameValue;
+                        }
+
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardEquipment();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var itemBoostIdValue = reader.ReadInt32();
+                        obj.ItemBoostId = itemBoostIdValue;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardEquipment();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var itemGradeValue = reader.ReadByte();
+                        obj.ItemGrade = itemGradeValue;
+                        continue;
+                    case 4:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardEquipment();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var itemRarityValue = reader.ReadInt32();
+                        switch (itemRarityValue)
+                        {
+                            case -1:
+                                itemRarity = global::ZenriLix.ItemRarity.NONE;
+                                break;
+                            case 0:
+                                itemRarity = global::ZenriLix.ItemRarity.COMMON;
+                                break;
+                            case 1:
+                                itemRarity = global::ZenriLix.ItemRarity.RARE;
+                                break;
+                            case 2:
+                                itemRarity = global::ZenriLix.ItemRarity.MAGIC;
+                                break;
+                            case 3:
+                                itemRarity = global::ZenriLix.ItemRarity.LEGEND;
+                                break;
+                            case 4:
+                                itemRarity = global::ZenriLix.ItemRarity.UNIQUE;
+                                break;
+                            case 5:
+                                itemRarity = global::ZenriLix.ItemRarity.MAX;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.ItemRarity), itemRarityValue);
+                                break;
+                        }
+
+                        obj.ItemRarity = itemRarity;
+                        continue;
+                    case 5:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardEquipment();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var itemSetTableIdValue = reader.ReadInt32();
+                        obj.ItemSetTableId = itemSetTableIdValue;
+                        continue;
+                    case 6:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardEquipment();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var itemSkillRateValue = reader.ReadInt32();
+                        obj.ItemSkillRate = itemSkillRateValue;
+                        continue;
+                    case 7:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardEquipment();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var itemTableIdValue = reader.ReadInt32();
+                        obj.ItemTableId = itemTableIdValue;
+                        continue;
+                    case 8:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardEquipment();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var procSkillRateValue = reader.ReadInt32();
+                        obj.ProcSkillRate = procSkillRateValue;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.RewardEquipment();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.RewardEquipment();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.RewardNpc obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.RewardNpc))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.RewardNpc), obj.GetType());
+            }
+
+            var attrGrade = obj.AttrGrade;
+            if (attrGrade != default(byte))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteByte(attrGrade, writer);
+            }
+
+            var attrType = obj.AttrType;
+            if (attrType != default(global::ZenriLix.ClassAttribute))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                switch (attrType)
+                {
+                    case global::ZenriLix.ClassAttribute.NEUTRAL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.ClassAttribute.FIRE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.ClassAttribute.WATER:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    case global::ZenriLix.ClassAttribute.WOOD:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)attrType);
+                        break;
+                }
+            }
+
+            var characterTableId = obj.CharacterTableId;
+            if (characterTableId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(characterTableId, writer);
+            }
+
+            var defaultArmorId = obj.DefaultArmorId;
+            if (defaultArmorId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(defaultArmorId, writer);
+            }
+
+            var grade = obj.Grade;
+            if (grade != default(byte))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteByte(grade, writer);
+            }
+
+            var level = obj.Level;
+            if (level != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(level, writer);
+            }
+
+            var nameStringId = obj.NameStringId;
+            if (nameStringId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(nameStringId, writer);
+            }
+
+            var npcClassId = obj.NpcClassId;
+            if (npcClassId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(npcClassId, writer);
+            }
+        }
+
+        private static global::ZenriLix.RewardNpc Read(global::ZenriLix.RewardNpc obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.ClassAttribute attrType = default(global::ZenriLix.ClassAttribute);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardNpc();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var attrGradeValue = reader.ReadByte();
+                        obj.AttrGrade = attrGradeValue;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardNpc();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var attrTypeValue = reader.ReadInt32();
+                        switch (attrTypeValue)
+                        {
+                            case 0:
+                                attrType = global::ZenriLix.ClassAttribute.NEUTRAL;
+                                break;
+                            case 1:
+                                attrType = global::ZenriLix.ClassAttribute.FIRE;
+                                break;
+                            case 2:
+                                attrType = global::ZenriLix.ClassAttribute.WATER;
+                                break;
+                            case 3:
+                                attrType = global::ZenriLix.ClassAttribute.WOOD;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.ClassAttribute), attrTypeValue);
+                                break;
+                        }
+
+                        obj.AttrType = attrType;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardNpc();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var characterTableIdValue = reader.ReadInt32();
+                        obj.CharacterTableId = characterTableIdValue;
+                        continue;
+                    case 4:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardNpc();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var defaultArmorIdValue = reader.ReadInt32();
+                        obj.DefaultArmorId = defaultArmorIdValue;
+                        continue;
+                    case 5:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardNpc();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var gradeValue = reader.ReadByte();
+                        obj.Grade = gradeValue;
+                        continue;
+                    case 6:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardNpc();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var levelValue = reader.ReadInt16();
+                        obj.Level = levelValue;
+                        continue;
+                    case 7:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardNpc();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var nameStringIdValue = reader.ReadInt32();
+                        obj.NameStringId = nameStringIdValue;
+                        continue;
+                    case 8:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardNpc();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var npcClassIdValue = reader.ReadInt32();
+                        obj.NpcClassId = npcClassIdValue;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.RewardNpc();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.RewardNpc();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.RewardLand obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.RewardLand))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.RewardLand), obj.GetType());
+            }
+
+            var landGrade = obj.LandGrade;
+            if (landGrade != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(landGrade, writer);
+            }
+
+            var landLevel = obj.LandLevel;
+            if (landLevel != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(landLevel, writer);
+            }
+
+            var landTableId = obj.LandTableId;
+            if (landTableId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(landTableId, writer);
+            }
+        }
+
+        private static global::ZenriLix.RewardLand Read(global::ZenriLix.RewardLand obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardLand();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var landGradeValue = reader.ReadInt16();
+                        obj.LandGrade = landGradeValue;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardLand();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var landLevelValue = reader.ReadInt16();
+                        obj.LandLevel = landLevelValue;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardLand();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var landTableIdValue = reader.ReadInt32();
+                        obj.LandTableId = landTableIdValue;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.RewardLand();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.RewardLand();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.RewardEquipmentDetail obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.RewardEquipmentDetail))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.RewardEquipmentDetail), obj.GetType());
+            }
+
+            var equipItemBaseData = obj.EquipItemBaseData;
+            if (equipItemBaseData != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+                var equipItemBaseDataToken = global::ProtoBuf.ProtoWriter.StartSubItem(equipItemBaseData, writer);
+                Write(equipItemBaseData, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(equipItemBaseDataToken, writer);
+            }
+
+            var itemTableId = obj.ItemTableId;
+            if (itemTableId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(itemTableId, writer);
+            }
+        }
+
+        private static global::ZenriLix.RewardEquipmentDetail Read(global::ZenriLix.RewardEquipmentDetail obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardEquipmentDetail();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var equipItemBaseData = obj.EquipItemBaseData;
+                        var equipItemBaseDataToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var equipItemBaseDataResult = Read(equipItemBaseData, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(equipItemBaseDataToken, reader);
+                        if (equipItemBaseDataResult != null)
+                        {
+                            obj.EquipItemBaseData = equipItemBaseDataResult;
+                        }
+
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.RewardEquipmentDetail();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var itemTableIdValue = reader.ReadInt32();
+                        obj.ItemTableId = itemTableIdValue;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.RewardEquipmentDetail();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.RewardEquipmentDetail();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        /// <summary>
+        /// Writes the equipment data of a detailed reward. Zero scalars are left out; each array entry
+        /// goes out under its own header, zero entries too.
+        /// </summary>
+        private static void Write(global::ZenriLix.EquipItemBaseData obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.EquipItemBaseData))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.EquipItemBaseData), obj.GetType());
+            }
+
+            var baseGrade = obj.BaseGrade;
+            if (baseGrade != default(byte))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteByte(baseGrade, writer);
+            }
+
+            var boostGrade = obj.BoostGrade;
+            if (boostGrade != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(boostGrade, writer);
+            }
+
+            var boostLevel = obj.BoostLevel;
+            if (boostLevel != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(boostLevel, writer);
+            }
+
+            var boostSkillTableId = obj.BoostSkillTableId;
+            if (boostSkillTableId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(boostSkillTableId, writer);
+            }
+
+            var boostType = obj.BoostType;
+            if (boostType != default(global::ZenriLix.EquipItemBoostType))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+                switch (boostType)
+                {
+                    case global::ZenriLix.EquipItemBoostType.NONE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.EquipItemBoostType.MODIFY_SKILL_LEVEL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.EquipItemBoostType.MODIFY_SKILL_COOLTIME:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    case global::ZenriLix.EquipItemBoostType.MODIFY_SKILL_EFFECT_VALUE_PERCENT:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+                        break;
+                    case global::ZenriLix.EquipItemBoostType.MODIFY_SKILL_ACC:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)boostType);
+                        break;
+                }
+            }
+
+            var equipItemId = obj.EquipItemId;
+            if (equipItemId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(equipItemId, writer);
+            }
+
+            var equipOwner = obj.EquipOwner;
+            if (equipOwner != default(long))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(equipOwner, writer);
+            }
+
+            var equipSlot = obj.EquipSlot;
+            if (equipSlot != default(byte))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteByte(equipSlot, writer);
+            }
+
+            var grade = obj.Grade;
+            if (grade != default(byte))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteByte(grade, writer);
+            }
+
+            var itemBoostId = obj.ItemBoostId;
+            if (itemBoostId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(itemBoostId, writer);
+            }
+
+            var itemSetTableId = obj.ItemSetTableId;
+            if (itemSetTableId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(itemSetTableId, writer);
+            }
+
+            var level = obj.Level;
+            if (level != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(level, writer);
+            }
+
+            var mainStatTableId = obj.MainStatTableId;
+            if (mainStatTableId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(mainStatTableId, writer);
+            }
+
+            var procSkillGrade = obj.ProcSkillGrade;
+            if (procSkillGrade != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(procSkillGrade, writer);
+            }
+
+            var procSkillLevel = obj.ProcSkillLevel;
+            if (procSkillLevel != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(procSkillLevel, writer);
+            }
+
+            var procSkillTableId = obj.ProcSkillTableId;
+            if (procSkillTableId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(procSkillTableId, writer);
+            }
+
+            var rarity = obj.Rarity;
+            if (rarity != default(global::ZenriLix.ItemRarity))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
+                switch (rarity)
+                {
+                    case global::ZenriLix.ItemRarity.NONE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(-1, writer);
+                        break;
+                    case global::ZenriLix.ItemRarity.COMMON:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.ItemRarity.RARE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.ItemRarity.MAGIC:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    case global::ZenriLix.ItemRarity.LEGEND:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+                        break;
+                    case global::ZenriLix.ItemRarity.UNIQUE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+                        break;
+                    case global::ZenriLix.ItemRarity.MAX:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)rarity);
+                        break;
+                }
+            }
+
+            var subStatSuccessCount = obj.SubStatSuccessCount;
+            if (subStatSuccessCount != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(subStatSuccessCount, writer);
+            }
+
+            var subStatTableId = obj.SubStatTableId;
+            if (subStatTableId != null)
+            {
+                for (var i = 0; i < subStatTableId.Length; i++)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(subStatTableId[i], writer);
+                }
+            }
+
+            var subStatValue = obj.SubStatValue;
+            if (subStatValue != null)
+            {
+                for (var i = 0; i < subStatValue.Length; i++)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt16(subStatValue[i], writer);
+                }
+            }
+        }
+
+        private static global::ZenriLix.EquipItemBaseData Read(global::ZenriLix.EquipItemBaseData obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.EquipItemBoostType boostType = default(global::ZenriLix.EquipItemBoostType);
+            global::ZenriLix.ItemRarity rarity = default(global::ZenriLix.ItemRarity);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var baseGradeValue = reader.ReadByte();
+                        obj.BaseGrade = baseGradeValue;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var boostGradeValue = reader.ReadInt16();
+                        obj.BoostGrade = boostGradeValue;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var boostLevelValue = reader.ReadInt16();
+                        obj.BoostLevel = boostLevelValue;
+                        continue;
+                    case 4:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var boostSkillTableIdValue = reader.ReadInt32();
+                        obj.BoostSkillTableId = boostSkillTableIdValue;
+                        continue;
+                    case 5:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var boostTypeValue = reader.ReadInt32();
+                        switch (boostTypeValue)
+                        {
+                            case 0:
+                                boostType = global::ZenriLix.EquipItemBoostType.NONE;
+                                break;
+                            case 1:
+                                boostType = global::ZenriLix.EquipItemBoostType.MODIFY_SKILL_LEVEL;
+                                break;
+                            case 2:
+                                boostType = global::ZenriLix.EquipItemBoostType.MODIFY_SKILL_COOLTIME;
+                                break;
+                            case 3:
+                                boostType = global::ZenriLix.EquipItemBoostType.MODIFY_SKILL_EFFECT_VALUE_PERCENT;
+                                break;
+                            case 4:
+                                boostType = global::ZenriLix.EquipItemBoostType.MODIFY_SKILL_ACC;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.EquipItemBoostType), boostTypeValue);
+                                break;
+                        }
+
+                        obj.BoostType = boostType;
+                        continue;
+                    case 6:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var equipItemIdValue = reader.ReadInt32();
+                        obj.EquipItemId = equipItemIdValue;
+                        continue;
+                    case 7:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var equipOwnerValue = reader.ReadInt64();
+                        obj.EquipOwner = equipOwnerValue;
+                        continue;
+                    case 8:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var equipSlotValue = reader.ReadByte();
+                        obj.EquipSlot = equipSlotValue;
+                        continue;
+                    case 9:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var gradeValue = reader.ReadByte();
+                        obj.Grade = gradeValue;
+                        continue;
+                    case 10:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var itemBoostIdValue = reader.ReadInt32();
+                        obj.ItemBoostId = itemBoostIdValue;
+                        continue;
+                    case 11:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var itemSetTableIdValue = reader.ReadInt32();
+                        obj.ItemSetTableId = itemSetTableIdValue;
+                        continue;
+                    case 12:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var levelValue = reader.ReadInt16();
+                        obj.Level = levelValue;
+                        continue;
+                    case 13:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var mainStatTableIdValue = reader.ReadInt32();
+                        obj.MainStatTableId = mainStatTableIdValue;
+                        continue;
+                    case 14:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var procSkillGradeValue = reader.ReadInt16();
+                        obj.ProcSkillGrade = procSkillGradeValue;
+                        continue;
+                    case 15:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var procSkillLevelValue = reader.ReadInt16();
+                        obj.ProcSkillLevel = procSkillLevelValue;
+                        continue;
+                    case 16:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var procSkillTableIdValue = reader.ReadInt32();
+                        obj.ProcSkillTableId = procSkillTableIdValue;
+                        continue;
+                    case 17:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var rarityValue = reader.ReadInt32();
+                        switch (rarityValue)
+                        {
+                            case -1:
+                                rarity = global::ZenriLix.ItemRarity.NONE;
+                                break;
+                            case 0:
+                                rarity = global::ZenriLix.ItemRarity.COMMON;
+                                break;
+                            case 1:
+                                rarity = global::ZenriLix.ItemRarity.RARE;
+                                break;
+                            case 2:
+                                rarity = global::ZenriLix.ItemRarity.MAGIC;
+                                break;
+                            case 3:
+                                rarity = global::ZenriLix.ItemRarity.LEGEND;
+                                break;
+                            case 4:
+                                rarity = global::ZenriLix.ItemRarity.UNIQUE;
+                                break;
+                            case 5:
+                                rarity = global::ZenriLix.ItemRarity.MAX;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.ItemRarity), rarityValue);
+                                break;
+                        }
+
+                        obj.Rarity = rarity;
+                        continue;
+                    case 18:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var subStatSuccessCountValue = reader.ReadInt16();
+                        obj.SubStatSuccessCount = subStatSuccessCountValue;
+                        continue;
+                    case 19:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var subStatTableId = obj.SubStatTableId;
+                        var subStatTableIdItems = new global::System.Collections.Generic.List<int>();
+                        // Entries come one to a header, or packed in one length-prefixed block.
+                        if (reader.WireType != global::ProtoBuf.WireType.String)
+                        {
+                            var subStatTableIdField = reader.FieldNumber;
+                            do
+                            {
+                                subStatTableIdItems.Add(reader.ReadInt32());
+                            } while (reader.TryReadFieldHeader(subStatTableIdField));
+                        }
+                        else
+                        {
+                            var subStatTableIdToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
+                            {
+                                subStatTableIdItems.Add(reader.ReadInt32());
+                            }
+
+                            global::ProtoBuf.ProtoReader.EndSubItem(subStatTableIdToken, reader);
+                        }
+
+                        // Entries read are appended to an array already held.
+                        var subStatTableIdLength = subStatTableId == null ? 0 : subStatTableId.Length;
+                        var subStatTableIdResult = new int[subStatTableIdLength + subStatTableIdItems.Count];
+                        if (subStatTableIdLength != 0)
+                        {
+                            subStatTableId.CopyTo(subStatTableIdResult, 0);
+                        }
+
+                        subStatTableIdItems.CopyTo(subStatTableIdResult, subStatTableIdLength);
+                        obj.SubStatTableId = subStatTableIdResult;
+                        continue;
+                    case 20:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.EquipItemBaseData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var subStatValue = obj.SubStatValue;
+                        var subStatValueItems = new global::System.Collections.Generic.List<short>();
+                        // Entries come one to a header, or packed in one length-prefixed block.
+                        if (reader.WireType != global::ProtoBuf.WireType.String)
+                        {
+                            var subStatValueField = reader.FieldNumber;
+                            do
+                            {
+                                subStatValueItems.Add(reader.ReadInt16());
+                            } while (reader.TryReadFieldHeader(subStatValueField));
+                        }
+                        else
+                        {
+                            var subStatValueToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
+                            {
+                                subStatValueItems.Add(reader.ReadInt16());
+                            }
+
+                            global::ProtoBuf.ProtoReader.EndSubItem(subStatValueToken, reader);
+                        }
+
+                        // Entries read are appended to an array already held.
+                        var subStatValueLength = subStatValue == null ? 0 : subStatValue.Length;
+                        var subStatValueResult = new short[subStatValueLength + subStatValueItems.Count];
+                        if (subStatValueLength != 0)
+                        {
+                            subStatValue.CopyTo(subStatValueResult, 0);
+                        }
+
+                        subStatValueItems.CopyTo(subStatValueResult, subStatValueLength);
+                        obj.SubStatValue = subStatValueResult;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.EquipItemBaseData();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.EquipItemBaseData();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        /// <summary>
+        /// Writes the land event of a BroadCastLandEvent. ExpiredTime is written even at its default;
+        /// Sender and Target are nested sub-messages.
+        /// </summary>
+        private static void Write(global::ZenriLix.InvasionDataHelp obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.InvasionDataHelp))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.InvasionDataHelp), obj.GetType());
+            }
+
+            var canIEnter = obj.CanIEnter;
+            if (canIEnter != default(global::ZenriLix.Enterable))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                switch (canIEnter)
+                {
+                    case global::ZenriLix.Enterable.YES:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.Enterable.NO_ALREADY_ENTERED:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.Enterable.NO_NOT_FRIEND:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)canIEnter);
+                        break;
+                }
+            }
+
+            var clear = obj.Clear;
+            if (clear)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(clear, writer);
+            }
+
+            var clearCount = obj.ClearCount;
+            if (clearCount != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(clearCount, writer);
+            }
+
+            var eventType = obj.EventType;
+            if (eventType != default(global::ZenriLix.LandEventStageType))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+                switch (eventType)
+                {
+                    case global::ZenriLix.LandEventStageType.MONSTER:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.LandEventStageType.DRACONIAN:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.LandEventStageType.HARVEST:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)eventType);
+                        break;
+                }
+            }
+
+            var expiredTime = obj.ExpiredTime;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.BclHelpers.WriteDateTime(expiredTime, writer);
+
+            var invasionId = obj.InvasionId;
+            if (invasionId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(invasionId, writer);
+            }
+
+            var landIndex = obj.LandIndex;
+            if (landIndex != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(landIndex, writer);
+            }
+
+            var landLevel = obj.LandLevel;
+            if (landLevel != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(landLevel, writer);
+            }
+
+            var landOwnerHighestPcLevel = obj.LandOwnerHighestPcLevel;
+            if (landOwnerHighestPcLevel != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(landOwnerHighestPcLevel, writer);
+            }
+
+            var landTableId = obj.LandTableId;
+            if (landTableId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(landTableId, writer);
+            }
+
+            var notifyType = obj.NotifyType;
+            if (notifyType != default(global::ZenriLix.LandEventNotifyType))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+                switch (notifyType)
+                {
+                    case global::ZenriLix.LandEventNotifyType.LAND_EVENT:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.LandEventNotifyType.INVASION_SHIELD:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)notifyType);
+                        break;
+                }
+            }
+
+            var result = obj.Result;
+            if (result != default(global::ZenriLix.CombatResult))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+                switch (result)
+                {
+                    case global::ZenriLix.CombatResult.NONE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.CombatResult.VICTORY:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.CombatResult.DEFEAT:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    case global::ZenriLix.CombatResult.DISPATCH:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result);
+                        break;
+                }
+            }
+
+            var sender = obj.Sender;
+            if (sender != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
+                var senderToken = global::ProtoBuf.ProtoWriter.StartSubItem(sender, writer);
+                Write(sender, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(senderToken, writer);
+            }
+
+            var target = obj.Target;
+            if (target != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, writer);
+                var targetToken = global::ProtoBuf.ProtoWriter.StartSubItem(target, writer);
+                Write(target, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(targetToken, writer);
+            }
+
+            var type = obj.Type;
+            if (type != default(global::ZenriLix.ShareType))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
+                switch (type)
+                {
+                    case global::ZenriLix.ShareType.SPOT:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.ShareType.LANDEVENT:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                        break;
+                }
+            }
+
+            var weekPvpPointRank = obj.WeekPvpPointRank;
+            if (weekPvpPointRank != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(weekPvpPointRank, writer);
+            }
+        }
+
+        private static global::ZenriLix.InvasionDataHelp Read(global::ZenriLix.InvasionDataHelp obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.Enterable canIEnter = default(global::ZenriLix.Enterable);
+            global::ZenriLix.LandEventStageType eventType = default(global::ZenriLix.LandEventStageType);
+            global::ZenriLix.LandEventNotifyType notifyType = default(global::ZenriLix.LandEventNotifyType);
+            global::ZenriLix.CombatResult result = default(global::ZenriLix.CombatResult);
+            global::ZenriLix.ShareType type = default(global::ZenriLix.ShareType);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var canIEnterValue = reader.ReadInt32();
+                        switch (canIEnterValue)
+                        {
+                            case 0:
+                                canIEnter = global::ZenriLix.Enterable.YES;
+                                break;
+                            case 1:
+                                canIEnter = global::ZenriLix.Enterable.NO_ALREADY_ENTERED;
+                                break;
+                            case 2:
+                                canIEnter = global::ZenriLix.Enterable.NO_NOT_FRIEND;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.Enterable), canIEnterValue);
+                                break;
+                        }
+
+                        obj.CanIEnter = canIEnter;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var clearValue = reader.ReadBoolean();
+                        obj.Clear = clearValue;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var clearCountValue = reader.ReadInt32();
+                        obj.ClearCount = clearCountValue;
+                        continue;
+                    case 4:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var eventTypeValue = reader.ReadInt32();
+                        switch (eventTypeValue)
+                        {
+                            case 0:
+                                eventType = global::ZenriLix.LandEventStageType.MONSTER;
+                                break;
+                            case 1:
+                                eventType = global::ZenriLix.LandEventStageType.DRACONIAN;
+                                break;
+                            case 2:
+                                eventType = global::ZenriLix.LandEventStageType.HARVEST;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.LandEventStageType), eventTypeValue);
+                                break;
+                        }
+
+                        obj.EventType = eventType;
+                        continue;
+                    case 5:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var expiredTimeValue = global::ProtoBuf.BclHelpers.ReadDateTime(reader);
+                        obj.ExpiredTime = expiredTimeValue;
+                        continue;
+                    case 6:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var invasionIdValue = reader.ReadInt32();
+                        obj.InvasionId = invasionIdValue;
+                        continue;
+                    case 7:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var landIndexValue = reader.ReadInt32();
+                        obj.LandIndex = landIndexValue;
+                        continue;
+                    case 8:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var landLevelValue = reader.ReadInt16();
+                        obj.LandLevel = landLevelValue;
+                        continue;
+                    case 9:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var landOwnerHighestPcLevelValue = reader.ReadInt32();
+                        obj.LandOwnerHighestPcLevel = landOwnerHighestPcLevelValue;
+                        continue;
+                    case 10:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var landTableIdValue = reader.ReadInt32();
+                        obj.LandTableId = landTableIdValue;
+                        continue;
+                    case 11:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var notifyTypeValue = reader.ReadInt32();
+                        switch (notifyTypeValue)
+                        {
+                            case 0:
+                                notifyType = global::ZenriLix.LandEventNotifyType.LAND_EVENT;
+                                break;
+                            case 1:
+                                notifyType = global::ZenriLix.LandEventNotifyType.INVASION_SHIELD;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.LandEventNotifyType), notifyTypeValue);
+                                break;
+                        }
+
+                        obj.NotifyType = notifyType;
+                        continue;
+                    case 12:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var resultValue = reader.ReadInt32();
+                        switch (resultValue)
+                        {
+                            case 0:
+                                result = global::ZenriLix.CombatResult.NONE;
+                                break;
+                            case 1:
+                                result = global::ZenriLix.CombatResult.VICTORY;
+                                break;
+                            case 2:
+                                result = global::ZenriLix.CombatResult.DEFEAT;
+                                break;
+                            case 3:
+                                result = global::ZenriLix.CombatResult.DISPATCH;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.CombatResult), resultValue);
+                                break;
+                        }
+
+                        obj.Result = result;
+                        continue;
+                    case 13:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var sender = obj.Sender;
+                        var senderToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var senderResult = Read(sender, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(senderToken, reader);
+                        if (senderResult != null)
+                        {
+                            obj.Sender = senderResult;
+                        }
+
+                        continue;
+                    case 14:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var target = obj.Target;
+                        var targetToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var targetResult = Read(target, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(targetToken, reader);
+                        if (targetResult != null)
+                        {
+                            obj.Target = targetResult;
+                        }
+
+                        continue;
+                    case 15:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var typeValue = reader.ReadInt32();
+                        switch (typeValue)
+                        {
+                            case 0:
+                                type = global::ZenriLix.ShareType.SPOT;
+                                break;
+                            case 1:
+                                type = global::ZenriLix.ShareType.LANDEVENT;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.ShareType), typeValue);
+                                break;
+                        }
+
+                        obj.Type = type;
+                        continue;
+                    case 16:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.InvasionDataHelp();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var weekPvpPointRankValue = reader.ReadInt32();
+                        obj.WeekPvpPointRank = weekPvpPointRankValue;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.InvasionDataHelp();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.InvasionDataHelp();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        /// <summary>
+        /// Writes a pc summary: a FriendData under 514 or a GuildMemberInfo under 532 first, then the base
+        /// fields. LastLoginTime is written even at its default. Any other subclass throws.
+        /// </summary>
+        private static void Write(global::ZenriLix.SimplePcData obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj is global::ZenriLix.FriendData friendData)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(514, global::ProtoBuf.WireType.String, writer);
+                var friendDataToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(friendData, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(friendDataToken, writer);
+            }
+            else if (obj is global::ZenriLix.GuildMemberInfo guildMemberInfo)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(532, global::ProtoBuf.WireType.String, writer);
+                var guildMemberInfoToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(guildMemberInfo, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(guildMemberInfoToken, writer);
+            }
+            else if (obj.GetType() != typeof(global::ZenriLix.SimplePcData))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.SimplePcData), obj.GetType());
+            }
+
+            var attrGrade = obj.AttrGrade;
+            if (attrGrade != default(byte))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteByte(attrGrade, writer);
+            }
+
+            var attrType = obj.AttrType;
+            if (attrType != default(global::ZenriLix.ClassAttribute))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                switch (attrType)
+                {
+                    case global::ZenriLix.ClassAttribute.NEUTRAL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.ClassAttribute.FIRE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.ClassAttribute.WATER:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    case global::ZenriLix.ClassAttribute.WOOD:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)attrType);
+                        break;
+                }
+            }
+
+            var combatPower = obj.CombatPower;
+            if (combatPower != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(combatPower, writer);
+            }
+
+            var faction = obj.Faction;
+            if (faction != default(global::ZenriLix.Faction))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+                switch (faction)
+                {
+                    case global::ZenriLix.Faction.NEUTRAL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.Faction.CELESTIAL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.Faction.DEMONIC:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)faction);
+                        break;
+                }
+            }
+
+            var gender = obj.Gender;
+            if (gender != default(global::ZenriLix.Gender))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+                switch (gender)
+                {
+                    case global::ZenriLix.Gender.UNKNOWN:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.Gender.MALE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case global::ZenriLix.Gender.FEMALE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)gender);
+                        break;
+                }
+            }
+
+            var guildId = obj.GuildId;
+            if (guildId != default(long))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(guildId, writer);
+            }
+
+            var guildName = obj.GuildName;
+            if (guildName != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(guildName, writer);
+            }
+
+            var id = obj.Id;
+            if (id != default(long))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(id, writer);
+            }
+
+            var lastLoginTime = obj.LastLoginTime;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.BclHelpers.WriteDateTime(lastLoginTime, writer);
+
+            var lastWeekPvpRank = obj.LastWeekPvpRank;
+            if (lastWeekPvpRank != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(lastWeekPvpRank, writer);
+            }
+
+            var name = obj.Name;
+            if (name != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(name, writer);
+            }
+
+            var profileImageUrl = obj.ProfileImageUrl;
+            if (profileImageUrl != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(profileImageUrl, writer);
+            }
+
+            var representClassGrade = obj.RepresentClassGrade;
+            if (representClassGrade != default(byte))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteByte(representClassGrade, writer);
+            }
+
+            var representClassId = obj.RepresentClassId;
+            if (representClassId != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(representClassId, writer);
+            }
+
+            var representClassLevel = obj.RepresentClassLevel;
+            if (representClassLevel != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(representClassLevel, writer);
+            }
+
+            var userId = obj.UserId;
+            if (userId != default(long))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(userId, writer);
+            }
+        }
+
+        /// <summary>
+        /// Reads a pc summary. Fields 514 and 532 turn the result into that kind, carrying over base
+        /// fields read before them.
+        /// </summary>
+        private static global::ZenriLix.SimplePcData Read(global::ZenriLix.SimplePcData obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.ClassAttribute attrType = default(global::ZenriLix.ClassAttribute);
+            global::ZenriLix.Faction faction = default(global::ZenriLix.Faction);
+            global::ZenriLix.Gender gender = default(global::ZenriLix.Gender);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                global::ProtoBuf.SubItemToken token;
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var attrGradeValue = reader.ReadByte();
+                        obj.AttrGrade = attrGradeValue;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var attrTypeValue = reader.ReadInt32();
+                        switch (attrTypeValue)
+                        {
+                            case 0:
+                                attrType = global::ZenriLix.ClassAttribute.NEUTRAL;
+                                break;
+                            case 1:
+                                attrType = global::ZenriLix.ClassAttribute.FIRE;
+                                break;
+                            case 2:
+                                attrType = global::ZenriLix.ClassAttribute.WATER;
+                                break;
+                            case 3:
+                                attrType = global::ZenriLix.ClassAttribute.WOOD;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.ClassAttribute), attrTypeValue);
+                                break;
+                        }
+
+                        obj.AttrType = attrType;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var combatPowerValue = reader.ReadInt32();
+                        obj.CombatPower = combatPowerValue;
+                        continue;
+                    case 4:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var factionValue = reader.ReadInt32();
+                        switch (factionValue)
+                        {
+                            case 0:
+                                faction = global::ZenriLix.Faction.NEUTRAL;
+                                break;
+                            case 1:
+                                faction = global::ZenriLix.Faction.CELESTIAL;
+                                break;
+                            case 2:
+                                faction = global::ZenriLix.Faction.DEMONIC;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.Faction), factionValue);
+                                break;
+                        }
+
+                        obj.Faction = faction;
+                        continue;
+                    case 5:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var genderValue = reader.ReadInt32();
+                        switch (genderValue)
+                        {
+                            case 0:
+                                gender = global::ZenriLix.Gender.UNKNOWN;
+                                break;
+                            case 1:
+                                gender = global::ZenriLix.Gender.MALE;
+                                break;
+                            case 2:
+                                gender = global::ZenriLix.Gender.FEMALE;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.Gender), genderValue);
+                                break;
+                        }
+
+                        obj.Gender = gender;
+                        continue;
+                    case 6:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var guildIdValue = reader.ReadInt64();
+                        obj.GuildId = guildIdValue;
+                        continue;
+                    case 7:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var guildNameValue = reader.ReadString();
+                        if (guildNameValue != null)
+                        {
+                            obj.GuildName = guildNameValue;
+                        }
+
+                        continue;
+                    case 8:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var idValue = reader.ReadInt64();
+                        obj.Id = idValue;
+                        continue;
+                    case 9:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var lastLoginTimeValue = global::ProtoBuf.BclHelpers.ReadDateTime(reader);
+                        obj.LastLoginTime = lastLoginTimeValue;
+                        continue;
+                    case 10:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var lastWeekPvpRankValue = reader.ReadInt32();
+                        obj.LastWeekPvpRank = lastWeekPvpRankValue;
+                        continue;
+                    case 11:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var nameValue = reader.ReadString();
+                        if (nameValue != null)
+                        {
+                            obj.Name = nameValue;
+                        }
+
+                        continue;
+                    case 12:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var profileImageUrlValue = reader.ReadString();
+                        if (profileImageUrlValue != null)
+                        {
+                            obj.ProfileImageUrl = profileImageUrlValue;
+                        }
+
+                        continue;
+                    case 13:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var representClassGradeValue = reader.ReadByte();
+                        obj.RepresentClassGrade = representClassGradeValue;
+                        continue;
+                    case 14:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var representClassIdValue = reader.ReadInt32();
+                        obj.RepresentClassId = representClassIdValue;
+                        continue;
+                    case 15:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var representClassLevelValue = reader.ReadInt16();
+                        obj.RepresentClassLevel = representClassLevelValue;
+                        continue;
+                    case 16:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.SimplePcData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var userIdValue = reader.ReadInt64();
+                        obj.UserId = userIdValue;
+                        continue;
+                    case 514:
+                        if ((obj != null) && !(obj is global::ZenriLix.FriendData))
+                        {
+                            var friendDataTarget = new global::ZenriLix.FriendData();
+                            global::ProtoBuf.ProtoReader.NoteObject(friendDataTarget, reader);
+                            obj = (global::ZenriLix.SimplePcData)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)friendDataTarget);
+                        }
+
+                        var friendData = (global::ZenriLix.FriendData)obj;
+                        token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var friendDataResult = Read(friendData, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = friendDataResult;
+                        continue;
+                    case 532:
+                        if ((obj != null) && !(obj is global::ZenriLix.GuildMemberInfo))
+                        {
+                            var guildMemberInfoTarget = new global::ZenriLix.GuildMemberInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(guildMemberInfoTarget, reader);
+                            obj = (global::ZenriLix.SimplePcData)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)guildMemberInfoTarget);
+                        }
+
+                        var guildMemberInfo = (global::ZenriLix.GuildMemberInfo)obj;
+                        token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var guildMemberInfoResult = Read(guildMemberInfo, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = guildMemberInfoResult;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.SimplePcData();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.SimplePcData();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        /// <summary>
+        /// Writes the fields FriendData adds, both times even at their defaults.
+        /// </summary>
+        private static void Write(global::ZenriLix.FriendData obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.FriendData))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.FriendData), obj.GetType());
+            }
+
+            var lastEnteredStageTime = obj.LastEnteredStageTime;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.BclHelpers.WriteDateTime(lastEnteredStageTime, writer);
+
+            var lastUpdateFriendShipPointTime = obj.LastUpdateFriendShipPointTime;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.BclHelpers.WriteDateTime(lastUpdateFriendShipPointTime, writer);
+        }
+
+        private static global::ZenriLix.FriendData Read(global::ZenriLix.FriendData obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.FriendData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var lastEnteredStageTimeValue = global::ProtoBuf.BclHelpers.ReadDateTime(reader);
+                        obj.LastEnteredStageTime = lastEnteredStageTimeValue;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.FriendData();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var lastUpdateFriendShipPointTimeValue = global::ProtoBuf.BclHelpers.ReadDateTime(reader);
+                        obj.LastUpdateFriendShipPointTime = lastUpdateFriendShipPointTimeValue;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.FriendData();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.FriendData();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        /// <summary>
+        /// Writes the fields GuildMemberInfo adds, after a GuildHelpRequestInfo's own under 533.
+        /// </summary>
+        private static void Write(global::ZenriLix.GuildMemberInfo obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj is global::ZenriLix.GuildHelpRequestInfo guildHelpRequestInfo)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(533, global::ProtoBuf.WireType.String, writer);
+                var guildHelpRequestInfoToken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(guildHelpRequestInfo, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(guildHelpRequestInfoToken, writer);
+            }
+            else if (obj.GetType() != typeof(global::ZenriLix.GuildMemberInfo))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.GuildMemberInfo), obj.GetType());
+            }
+
+            var position = obj.Position;
+            if (position != default(global::ZenriLix.GuildPosition))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                switch (position)
+                {
+                    case global::ZenriLix.GuildPosition.RELATIONLESS:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+                        break;
+                    case global::ZenriLix.GuildPosition.APPLY_ADMISSION:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    case global::ZenriLix.GuildPosition.NORMAL:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+                        break;
+                    case global::ZenriLix.GuildPosition.MASTER:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)position);
+                        break;
+                }
+            }
+
+            var totalActivityPoint = obj.TotalActivityPoint;
+            if (totalActivityPoint != default(long))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(totalActivityPoint, writer);
+            }
+
+            var weekActivityPoint = obj.WeekActivityPoint;
+            if (weekActivityPoint != default(int))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(weekActivityPoint, writer);
+            }
+        }
+
+        private static global::ZenriLix.GuildMemberInfo Read(global::ZenriLix.GuildMemberInfo obj, global::ProtoBuf.ProtoReader reader)
+        {
+            global::ZenriLix.GuildPosition position = default(global::ZenriLix.GuildPosition);
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                global::ProtoBuf.SubItemToken token;
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.GuildMemberInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var positionValue = reader.ReadInt32();
+                        switch (positionValue)
+                        {
+                            case 0:
+                                position = global::ZenriLix.GuildPosition.RELATIONLESS;
+                                break;
+                            case 2:
+                                position = global::ZenriLix.GuildPosition.APPLY_ADMISSION;
+                                break;
+                            case 4:
+                                position = global::ZenriLix.GuildPosition.NORMAL;
+                                break;
+                            case 10:
+                                position = global::ZenriLix.GuildPosition.MASTER;
+                                break;
+                            default:
+                                reader.ThrowEnumException(typeof(global::ZenriLix.GuildPosition), positionValue);
+                                break;
+                        }
+
+                        obj.Position = position;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.GuildMemberInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var totalActivityPointValue = reader.ReadInt64();
+                        obj.TotalActivityPoint = totalActivityPointValue;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.GuildMemberInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var weekActivityPointValue = reader.ReadInt32();
+                        obj.WeekActivityPoint = weekActivityPointValue;
+                        continue;
+                    case 533:
+                        if ((obj != null) && !(obj is global::ZenriLix.GuildHelpRequestInfo))
+                        {
+                            var guildHelpRequestInfoTarget = new global::ZenriLix.GuildHelpRequestInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(guildHelpRequestInfoTarget, reader);
+                            obj = (global::ZenriLix.GuildMemberInfo)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)guildHelpRequestInfoTarget);
+                        }
+
+                        var guildHelpRequestInfo = (global::ZenriLix.GuildHelpRequestInfo)obj;
+                        token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var guildHelpRequestInfoResult = Read(guildHelpRequestInfo, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obj = guildHelpRequestInfoResult;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.GuildMemberInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.GuildMemberInfo();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+
+            return obj;
+        }
+
+        private static void Write(global::ZenriLix.GuildHelpRequestInfo obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(global::ZenriLix.GuildHelpRequestInfo))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.GuildHelpRequestInfo), obj.GetType());
+            }
+
+            var canHelp = obj.CanHelp;
+            if (canHelp)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(canHelp, writer);
+            }
+
+            var currentHelpCount = obj.CurrentHelpCount;
+            if (currentHelpCount != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(currentHelpCount, writer);
+            }
+
+            var maxHelpCount = obj.MaxHelpCount;
+            if (maxHelpCount != default(short))
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt16(maxHelpCount, writer);
+            }
+        }
+
+        private static global::ZenriLix.GuildHelpRequestInfo Read(global::ZenriLix.GuildHelpRequestInfo obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.GuildHelpRequestInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var canHelpValue = reader.ReadBoolean();
+                        obj.CanHelp = canHelpValue;
+                        continue;
+                    case 2:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.GuildHelpRequestInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var currentHelpCountValue = reader.ReadInt16();
+                        obj.CurrentHelpCount = currentHelpCountValue;
+                        continue;
+                    case 3:
+                        if (obj == null)
+                        {
+                            obj = new global::ZenriLix.GuildHelpRequestInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                        }
+
+                        var maxHelpCountValue = reader.ReadInt16();
+                        obj.MaxHelpCount = maxHelpCountValue;
+                        continue;
+                }
+
+                if (obj == null)
+                {
+                    obj = new global::ZenriLix.GuildHelpRequestInfo();
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                }
+
+                reader.SkipField();
+            }
+
+            if (obj == null)
+            {
+                obj = new global::ZenriLix.GuildHelpRequestInfo();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
 
@@ -2634,13 +5613,17 @@ namespace ZenriLix.Packet
 
         /// <summary>
         /// Writes a value by its key from knownTypes. Every chat packet shares the PacketBase key, 111;
-        /// 99 is the broadcast object. Enums are written inline by the routines that carry them, and a
-        /// key with no case writes nothing.
+        /// 99 is the broadcast object, and 49, 59, 63 and 81 the data its two kinds carry. Enums are
+        /// written inline by the routines that carry them, and a key with no case writes nothing.
         /// </summary>
         protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
         {
             switch (key)
             {
+                case 49: Write((global::ZenriLix.EquipItemBaseData)value, dest); break;
+                case 59: Write((global::ZenriLix.SimplePcData)value, dest); break;
+                case 63: Write((global::ZenriLix.RewardObject)value, dest); break;
+                case 81: Write((global::ZenriLix.InvasionDataHelp)value, dest); break;
                 case 99: Write((global::ZenriLix.BroadCastObject)value, dest); break;
                 case 111: Write((global::ZenriLix.Packet.PacketBase)value, dest); break;
                 default: return;
@@ -2654,6 +5637,14 @@ namespace ZenriLix.Packet
         {
             switch (key)
             {
+                case 49:
+                    return Read((global::ZenriLix.EquipItemBaseData)value, source);
+                case 59:
+                    return Read((global::ZenriLix.SimplePcData)value, source);
+                case 63:
+                    return Read((global::ZenriLix.RewardObject)value, source);
+                case 81:
+                    return Read((global::ZenriLix.InvasionDataHelp)value, source);
                 case 99:
                     return Read((global::ZenriLix.BroadCastObject)value, source);
                 case 111:
