@@ -532,9 +532,9 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
 
     /// <summary>
     /// Writes one value by its knownTypes key. A subtype shares its base type's key, so it is
-    /// written through the base's Write, which adds the subtype field. Keys whose types this model
-    /// does not write (the enums, and the data types no battle packet carries) have no case and
-    /// write nothing.
+    /// written through the base's Write, which adds the subtype field. Only the keys of PacketBase,
+    /// UserCommonData and the data that the battle packets and UserCommonData carry have a case; the
+    /// other keys (the enums and the other data types) have none and write nothing.
     /// </summary>
     protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
     {
@@ -553,21 +553,17 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
             case 126: Write((global::M2Base.SimplePcData)value, dest); break;
             case 139: Write((global::M2Base.PcCacheData)value, dest); break;
             case 141: Write((global::M2Base.ObjectKey)value, dest); break;
-            case 146: Write((global::M2Base.StageRewardItem)value, dest); break;
             case 158: Write((global::M2Base.SimpleQuestData)value, dest); break;
             case 167: Write((global::M2Base.StateSnapshot)value, dest); break;
             case 174: Write((global::M2Base.TimeAsset)value, dest); break;
             case 180: Write((global::M2Base.BuildingProduction)value, dest); break;
-            case 202: Write((global::M2Base.AdditionalBonusData)value, dest); break;
             case 205: Write((global::M2Base.BattleMovementData)value, dest); break;
             case 215: Write((global::M2Base.ComboAttackResult)value, dest); break;
             case 216: Write((global::M2Base.BattlePlayerInfo)value, dest); break;
             case 217: Write((global::M2Base.BattleObjectInfo)value, dest); break;
             case 221: Write((global::M2Base.BaseCustomizeData)value, dest); break;
-            case 223: Write((global::M2Base.BattleVerifyInfo)value, dest); break;
             case 224: Write((global::M2Base.BattleVerifyDamageInfo)value, dest); break;
             case 225: Write((global::M2Base.BattleVerifyAffectSkillInfo)value, dest); break;
-            case 226: Write((global::M2Base.BattleVerifyGather)value, dest); break;
             case 229: Write((global::M2Base.AttackTargetInfo)value, dest); break;
             case 230: Write((global::M2Base.EndBattleResultData)value, dest); break;
             case 233: Write((global::M2Base.BattleAbuseInfoCln)value, dest); break;
@@ -579,11 +575,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
             case 263: Write((global::System.Collections.Generic.KeyValuePair<int, global::M2Base.TimeAsset>)value, dest); break;
             case 264: Write((global::System.Collections.Generic.KeyValuePair<int, bool>)value, dest); break;
             case 270: Write((global::System.Collections.Generic.KeyValuePair<int, global::M2Base.BuildingDataBase>)value, dest); break;
-            case 323: Write((global::System.Collections.Generic.KeyValuePair<global::M2Base.StageObjectKey, global::System.Collections.Generic.Dictionary<int, int>>)value, dest); break;
             case 333: Write((global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>)value, dest); break;
             case 335: Write((global::System.Collections.Generic.KeyValuePair<byte, global::M2Base.StateSnapshot>)value, dest); break;
-            case 337: Write((global::System.Collections.Generic.KeyValuePair<global::M2Base.StageFinishRewardType, global::System.Collections.Generic.List<global::M2Base.StageRewardItem>>)value, dest); break;
-            case 339: Write((global::System.Collections.Generic.KeyValuePair<int, int>)value, dest); break;
             default: return;
         }
     }
@@ -610,21 +603,17 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
             case 126: return Read((global::M2Base.SimplePcData)value, source);
             case 139: return Read((global::M2Base.PcCacheData)value, source);
             case 141: return Read((global::M2Base.ObjectKey)value, source);
-            case 146: return Read((global::M2Base.StageRewardItem)value, source);
             case 158: return Read((global::M2Base.SimpleQuestData)value, source);
             case 167: return Read((global::M2Base.StateSnapshot)value, source);
             case 174: return Read((global::M2Base.TimeAsset)value, source);
             case 180: return Read((global::M2Base.BuildingProduction)value, source);
-            case 202: return Read((global::M2Base.AdditionalBonusData)value, source);
             case 205: return Read((global::M2Base.BattleMovementData)value, source);
             case 215: return Read((global::M2Base.ComboAttackResult)value, source);
             case 216: return Read((global::M2Base.BattlePlayerInfo)value, source);
             case 217: return Read((global::M2Base.BattleObjectInfo)value, source);
             case 221: return Read((global::M2Base.BaseCustomizeData)value, source);
-            case 223: return Read((global::M2Base.BattleVerifyInfo)value, source);
             case 224: return Read((global::M2Base.BattleVerifyDamageInfo)value, source);
             case 225: return Read((global::M2Base.BattleVerifyAffectSkillInfo)value, source);
-            case 226: return Read((global::M2Base.BattleVerifyGather)value, source);
             case 229: return Read((global::M2Base.AttackTargetInfo)value, source);
             case 230: return Read((global::M2Base.EndBattleResultData)value, source);
             case 233: return Read((global::M2Base.BattleAbuseInfoCln)value, source);
@@ -636,11 +625,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
             case 263: return Read(value == null ? default(global::System.Collections.Generic.KeyValuePair<int, global::M2Base.TimeAsset>) : (global::System.Collections.Generic.KeyValuePair<int, global::M2Base.TimeAsset>)value, source);
             case 264: return Read(value == null ? default(global::System.Collections.Generic.KeyValuePair<int, bool>) : (global::System.Collections.Generic.KeyValuePair<int, bool>)value, source);
             case 270: return Read(value == null ? default(global::System.Collections.Generic.KeyValuePair<int, global::M2Base.BuildingDataBase>) : (global::System.Collections.Generic.KeyValuePair<int, global::M2Base.BuildingDataBase>)value, source);
-            case 323: return Read(value == null ? default(global::System.Collections.Generic.KeyValuePair<global::M2Base.StageObjectKey, global::System.Collections.Generic.Dictionary<int, int>>) : (global::System.Collections.Generic.KeyValuePair<global::M2Base.StageObjectKey, global::System.Collections.Generic.Dictionary<int, int>>)value, source);
             case 333: return Read(value == null ? default(global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>) : (global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>)value, source);
             case 335: return Read(value == null ? default(global::System.Collections.Generic.KeyValuePair<byte, global::M2Base.StateSnapshot>) : (global::System.Collections.Generic.KeyValuePair<byte, global::M2Base.StateSnapshot>)value, source);
-            case 337: return Read(value == null ? default(global::System.Collections.Generic.KeyValuePair<global::M2Base.StageFinishRewardType, global::System.Collections.Generic.List<global::M2Base.StageRewardItem>>) : (global::System.Collections.Generic.KeyValuePair<global::M2Base.StageFinishRewardType, global::System.Collections.Generic.List<global::M2Base.StageRewardItem>>)value, source);
-            case 339: return Read(value == null ? default(global::System.Collections.Generic.KeyValuePair<int, int>) : (global::System.Collections.Generic.KeyValuePair<int, int>)value, source);
         }
         return null;
     }
@@ -661,8 +647,9 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     /// nested level that writes its subtype the same way before its own FootPrint. The subtype
     /// field numbers appear in no file: they are given here in the order knownTypes lists the
     /// root's types, from 1 for TraceablePacketBase to 43 for BCCheckLatencyAnsPacket, and a
-    /// subtype keeps its number at the level where it is written. PacketBase itself writes no
-    /// field, and a base that has no parameterless constructor cannot be read back on its own.
+    /// subtype keeps its number at the level where it is written; 2 to 5, the bases no battle
+    /// packet derives from, are not written. PacketBase itself writes no field, and
+    /// TraceablePacketBase, which has no parameterless constructor, cannot be read back on its own.
     /// </summary>
     private static void Write(global::M2Base.PacketBase value, global::ProtoBuf.ProtoWriter dest)
     {
@@ -671,20 +658,6 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
             Write(traceablePacketBase, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        }
-        else if (value is global::M2Base.FinishStageAnsBase finishStageAnsBase)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-            Write(finishStageAnsBase, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        }
-        else if (value is global::M2Base.PartyPlayAnsBase partyPlayAnsBase)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-            Write(partyPlayAnsBase, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         else if (value is global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket cBLoginBattleServerReqPacket)
@@ -949,24 +922,6 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 value = Read((global::M2Base.TraceablePacketBase)value, source);
-                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                break; }
-            case 3: {
-                if ((object)value != null && !(value is global::M2Base.FinishStageAnsBase))
-                {
-                    global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.FinishStageAnsBase));
-                }
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                value = Read((global::M2Base.FinishStageAnsBase)value, source);
-                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                break; }
-            case 5: {
-                if ((object)value != null && !(value is global::M2Base.PartyPlayAnsBase))
-                {
-                    global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.PartyPlayAnsBase));
-                }
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                value = Read((global::M2Base.PartyPlayAnsBase)value, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 6: {
@@ -1365,27 +1320,12 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
 
     /// <summary>
     /// A nested level under PacketBase: the subtype is written first, under the number the root
-    /// gives it (EnterStageReqBase 2, FinishStageReqBase 4, CBBattleRoomEnterReqPacket 10,
-    /// CBVerifyBattleCheckStatReqPacket 35, CBBattleVerifyAttackReqPacket 38), then FootPrint as
-    /// field 1, which no subtype number takes.
+    /// gives it (CBBattleRoomEnterReqPacket 10, CBVerifyBattleCheckStatReqPacket 35,
+    /// CBBattleVerifyAttackReqPacket 38), then FootPrint as field 1, which no subtype number takes.
     /// </summary>
     private static void Write(global::M2Base.TraceablePacketBase value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (value is global::M2Base.EnterStageReqBase enterStageReqBase)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-            Write(enterStageReqBase, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        }
-        else if (value is global::M2Base.FinishStageReqBase finishStageReqBase)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-            Write(finishStageReqBase, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        }
-        else if (value is global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket cBBattleRoomEnterReqPacket)
+        if (value is global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket cBBattleRoomEnterReqPacket)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
@@ -1427,24 +1367,6 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.TraceablePacketBase)); }
                 value.FootPrint = source.ReadInt64();
                 break; }
-            case 2: {
-                if ((object)value != null && !(value is global::M2Base.EnterStageReqBase))
-                {
-                    global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.EnterStageReqBase));
-                }
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                value = Read((global::M2Base.EnterStageReqBase)value, source);
-                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                break; }
-            case 4: {
-                if ((object)value != null && !(value is global::M2Base.FinishStageReqBase))
-                {
-                    global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.FinishStageReqBase));
-                }
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                value = Read((global::M2Base.FinishStageReqBase)value, source);
-                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                break; }
             case 10: {
                 if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket))
                 {
@@ -1484,334 +1406,6 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
         }}
         if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.TraceablePacketBase)); }
-        return value;
-    }
-
-    private static void Write(global::M2Base.EnterStageReqBase value, global::ProtoBuf.ProtoWriter dest)
-    {
-        if ((object)value.GetType() != typeof(global::M2Base.EnterStageReqBase)) ThrowUnexpectedSubtype(typeof(global::M2Base.EnterStageReqBase), value.GetType());
-
-        global::System.Collections.Generic.List<long> npcIdList = value.NpcIdList;
-        if(npcIdList != null) { foreach (var subValue in npcIdList)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(subValue, dest);
-        } }
-
-        global::System.Collections.Generic.List<int> pcClassList = value.PcClassList;
-        if(pcClassList != null) { foreach (var subValue in pcClassList)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(subValue, dest);
-        } }
-    }
-
-    private static global::M2Base.EnterStageReqBase Read(global::M2Base.EnterStageReqBase value, global::ProtoBuf.ProtoReader source)
-    {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
-            case 1: {
-                if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.EnterStageReqBase)); }
-                var oldVal = value.NpcIdList;
-                var newVal = oldVal;
-                if(oldVal == null)
-                {
-                    oldVal = new global::System.Collections.Generic.List<long>();
-                }
-
-                if (source.WireType != global::ProtoBuf.WireType.String)
-                {
-                    var tmp = source.FieldNumber;
-                    do {
-                        oldVal.Add(source.ReadInt64());
-                    } while (source.TryReadFieldHeader(tmp));
-                }
-                else
-                {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
-                    {
-                        oldVal.Add(source.ReadInt64());
-                    }
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                }
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
-                if(newVal != null)
-                {
-                    value.NpcIdList = newVal;
-                }
-                break; }
-            case 2: {
-                if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.EnterStageReqBase)); }
-                var oldVal = value.PcClassList;
-                var newVal = oldVal;
-                if(oldVal == null)
-                {
-                    oldVal = new global::System.Collections.Generic.List<int>();
-                }
-
-                if (source.WireType != global::ProtoBuf.WireType.String)
-                {
-                    var tmp = source.FieldNumber;
-                    do {
-                        oldVal.Add(source.ReadInt32());
-                    } while (source.TryReadFieldHeader(tmp));
-                }
-                else
-                {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
-                    {
-                        oldVal.Add(source.ReadInt32());
-                    }
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                }
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
-                if(newVal != null)
-                {
-                    value.PcClassList = newVal;
-                }
-                break; }
-            default:
-                if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.EnterStageReqBase)); }
-                source.SkipField();
-                break;
-        }}
-        if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.EnterStageReqBase)); }
-        return value;
-    }
-
-    private static void Write(global::M2Base.FinishStageAnsBase value, global::ProtoBuf.ProtoWriter dest)
-    {
-        if ((object)value.GetType() != typeof(global::M2Base.FinishStageAnsBase)) ThrowUnexpectedSubtype(typeof(global::M2Base.FinishStageAnsBase), value.GetType());
-
-        global::System.Collections.Generic.List<global::M2Base.AdditionalBonusData> additionalBonusDataList = value.AdditionalBonusDataList;
-        if(additionalBonusDataList != null) { foreach (var subValue in additionalBonusDataList)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, dest);
-            Write(subValue, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        } }
-
-        global::System.Collections.Generic.List<global::M2Base.AdditionalBonusData> additionalNpcBonusDataList = value.AdditionalNpcBonusDataList;
-        if(additionalNpcBonusDataList != null) { foreach (var subValue in additionalNpcBonusDataList)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, dest);
-            Write(subValue, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        } }
-
-        global::System.Collections.Generic.List<long> boostNpcIdList = value.BoostNpcIdList;
-        if(boostNpcIdList != null) { foreach (var subValue in boostNpcIdList)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(subValue, dest);
-        } }
-
-        global::M2Base.StageFinishReason finishReason = value.FinishReason;
-        if (finishReason != default(global::M2Base.StageFinishReason))
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) finishReason, dest);
-        }
-
-        int gainExp = value.GainExp;
-        if (gainExp != default(int))
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(gainExp, dest);
-        }
-
-        int gainNpcExp = value.GainNpcExp;
-        if (gainNpcExp != default(int))
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(gainNpcExp, dest);
-        }
-
-        global::System.Collections.Generic.Dictionary<global::M2Base.StageFinishRewardType, global::System.Collections.Generic.List<global::M2Base.StageRewardItem>> rewardObjectDic = value.RewardObjectDic;
-        if(rewardObjectDic != null) { foreach (var subValue in rewardObjectDic)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-            Write(subValue, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        } }
-    }
-
-    private static global::M2Base.FinishStageAnsBase Read(global::M2Base.FinishStageAnsBase value, global::ProtoBuf.ProtoReader source)
-    {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
-            case 1: {
-                if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.FinishStageAnsBase)); }
-                var oldVal = value.AdditionalBonusDataList;
-                var newVal = oldVal;
-                if(oldVal == null)
-                {
-                    oldVal = new global::System.Collections.Generic.List<global::M2Base.AdditionalBonusData>();
-                }
-
-                var tmp = source.FieldNumber;
-                do {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::M2Base.AdditionalBonusData item = Read((global::M2Base.AdditionalBonusData)null, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
-                if(newVal != null)
-                {
-                    value.AdditionalBonusDataList = newVal;
-                }
-                break; }
-            case 2: {
-                if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.FinishStageAnsBase)); }
-                var oldVal = value.AdditionalNpcBonusDataList;
-                var newVal = oldVal;
-                if(oldVal == null)
-                {
-                    oldVal = new global::System.Collections.Generic.List<global::M2Base.AdditionalBonusData>();
-                }
-
-                var tmp = source.FieldNumber;
-                do {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::M2Base.AdditionalBonusData item = Read((global::M2Base.AdditionalBonusData)null, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
-                if(newVal != null)
-                {
-                    value.AdditionalNpcBonusDataList = newVal;
-                }
-                break; }
-            case 3: {
-                if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.FinishStageAnsBase)); }
-                var oldVal = value.BoostNpcIdList;
-                var newVal = oldVal;
-                if(oldVal == null)
-                {
-                    oldVal = new global::System.Collections.Generic.List<long>();
-                }
-
-                if (source.WireType != global::ProtoBuf.WireType.String)
-                {
-                    var tmp = source.FieldNumber;
-                    do {
-                        oldVal.Add(source.ReadInt64());
-                    } while (source.TryReadFieldHeader(tmp));
-                }
-                else
-                {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
-                    {
-                        oldVal.Add(source.ReadInt64());
-                    }
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                }
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
-                if(newVal != null)
-                {
-                    value.BoostNpcIdList = newVal;
-                }
-                break; }
-            case 4: {
-                if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.FinishStageAnsBase)); }
-                value.FinishReason = (global::M2Base.StageFinishReason)source.ReadInt32();
-                break; }
-            case 5: {
-                if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.FinishStageAnsBase)); }
-                value.GainExp = source.ReadInt32();
-                break; }
-            case 6: {
-                if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.FinishStageAnsBase)); }
-                value.GainNpcExp = source.ReadInt32();
-                break; }
-            case 7: {
-                if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.FinishStageAnsBase)); }
-                var oldVal = value.RewardObjectDic;
-                var newVal = oldVal;
-                if(oldVal == null)
-                {
-                    oldVal = new global::System.Collections.Generic.Dictionary<global::M2Base.StageFinishRewardType, global::System.Collections.Generic.List<global::M2Base.StageRewardItem>>();
-                }
-
-                var tmp = source.FieldNumber;
-                do {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::System.Collections.Generic.KeyValuePair<global::M2Base.StageFinishRewardType, global::System.Collections.Generic.List<global::M2Base.StageRewardItem>> item = Read(default(global::System.Collections.Generic.KeyValuePair<global::M2Base.StageFinishRewardType, global::System.Collections.Generic.List<global::M2Base.StageRewardItem>>), source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<global::M2Base.StageFinishRewardType, global::System.Collections.Generic.List<global::M2Base.StageRewardItem>>>)oldVal).Add(item);
-                } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
-                if(newVal != null)
-                {
-                    value.RewardObjectDic = newVal;
-                }
-                break; }
-            default:
-                if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.FinishStageAnsBase)); }
-                source.SkipField();
-                break;
-        }}
-        if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.FinishStageAnsBase)); }
-        return value;
-    }
-
-    private static void Write(global::M2Base.FinishStageReqBase value, global::ProtoBuf.ProtoWriter dest)
-    {
-        if ((object)value.GetType() != typeof(global::M2Base.FinishStageReqBase)) ThrowUnexpectedSubtype(typeof(global::M2Base.FinishStageReqBase), value.GetType());
-
-        global::M2Base.BattleVerifyInfo battleVerifyInfo = value.BattleVerifyInfo;
-        if ((object)battleVerifyInfo != null)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(battleVerifyInfo, dest);
-            Write(battleVerifyInfo, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        }
-    }
-
-    private static global::M2Base.FinishStageReqBase Read(global::M2Base.FinishStageReqBase value, global::ProtoBuf.ProtoReader source)
-    {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
-            case 1: {
-                if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.FinishStageReqBase)); }
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                global::M2Base.BattleVerifyInfo subValue = Read(value.BattleVerifyInfo, source);
-                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.BattleVerifyInfo = subValue;
-                break; }
-            default:
-                if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.FinishStageReqBase)); }
-                source.SkipField();
-                break;
-        }}
-        if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.FinishStageReqBase)); }
-        return value;
-    }
-
-    private static void Write(global::M2Base.PartyPlayAnsBase value, global::ProtoBuf.ProtoWriter dest)
-    {
-        if ((object)value.GetType() != typeof(global::M2Base.PartyPlayAnsBase)) ThrowUnexpectedSubtype(typeof(global::M2Base.PartyPlayAnsBase), value.GetType());
-    }
-
-    private static global::M2Base.PartyPlayAnsBase Read(global::M2Base.PartyPlayAnsBase value, global::ProtoBuf.ProtoReader source)
-    {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
-            default:
-                if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.PartyPlayAnsBase)); }
-                source.SkipField();
-                break;
-        }}
-        if(value == null) { global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.PartyPlayAnsBase)); }
         return value;
     }
 
@@ -4152,57 +3746,6 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    private static void Write(global::M2Base.StageRewardItem value, global::ProtoBuf.ProtoWriter dest)
-    {
-        if ((object)value.GetType() != typeof(global::M2Base.StageRewardItem)) ThrowUnexpectedSubtype(typeof(global::M2Base.StageRewardItem), value.GetType());
-
-        global::M2Base.ItemCategory itemCategory = value.ItemCategory;
-        if (itemCategory != default(global::M2Base.ItemCategory))
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) itemCategory, dest);
-        }
-
-        int rewardAmount = value.RewardAmount;
-        if (rewardAmount != default(int))
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(rewardAmount, dest);
-        }
-
-        long rewardId = value.RewardId;
-        if (rewardId != default(long))
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(rewardId, dest);
-        }
-    }
-
-    private static global::M2Base.StageRewardItem Read(global::M2Base.StageRewardItem value, global::ProtoBuf.ProtoReader source)
-    {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
-            case 1: {
-                if(value == null) { value = new global::M2Base.StageRewardItem(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                value.ItemCategory = (global::M2Base.ItemCategory)source.ReadInt32();
-                break; }
-            case 2: {
-                if(value == null) { value = new global::M2Base.StageRewardItem(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                value.RewardAmount = source.ReadInt32();
-                break; }
-            case 3: {
-                if(value == null) { value = new global::M2Base.StageRewardItem(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                value.RewardId = source.ReadInt64();
-                break; }
-            default:
-                if(value == null) { value = new global::M2Base.StageRewardItem(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-                break;
-        }}
-        if(value == null) { value = new global::M2Base.StageRewardItem(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-        return value;
-    }
-
     /// <summary>
     /// SimpleQuestData is the type of knownTypes key 158, which its subtypes share: each subtype is
     /// written as one length-delimited field holding its own fields, ahead of the base fields.
@@ -4694,68 +4237,6 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
         }}
         if(value == null) { value = new global::M2Base.BuildingProduction(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-        return value;
-    }
-
-    private static void Write(global::M2Base.AdditionalBonusData value, global::ProtoBuf.ProtoWriter dest)
-    {
-        if ((object)value.GetType() != typeof(global::M2Base.AdditionalBonusData)) ThrowUnexpectedSubtype(typeof(global::M2Base.AdditionalBonusData), value.GetType());
-
-        global::M2Base.AdditionalEventType kind = value.Kind;
-        if (kind != default(global::M2Base.AdditionalEventType))
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) kind, dest);
-        }
-
-        float percent = value.Percent;
-        if (percent != default(float))
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, dest);
-            global::ProtoBuf.ProtoWriter.WriteSingle(percent, dest);
-        }
-
-        global::M2Base.AdditionalBonusType type = value.Type;
-        if (type != default(global::M2Base.AdditionalBonusType))
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) type, dest);
-        }
-
-        int valueField = value.Value;
-        if (valueField != default(int))
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(valueField, dest);
-        }
-    }
-
-    private static global::M2Base.AdditionalBonusData Read(global::M2Base.AdditionalBonusData value, global::ProtoBuf.ProtoReader source)
-    {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
-            case 1: {
-                if(value == null) { value = new global::M2Base.AdditionalBonusData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                value.Kind = (global::M2Base.AdditionalEventType)source.ReadInt32();
-                break; }
-            case 2: {
-                if(value == null) { value = new global::M2Base.AdditionalBonusData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                value.Percent = source.ReadSingle();
-                break; }
-            case 3: {
-                if(value == null) { value = new global::M2Base.AdditionalBonusData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                value.Type = (global::M2Base.AdditionalBonusType)source.ReadInt32();
-                break; }
-            case 4: {
-                if(value == null) { value = new global::M2Base.AdditionalBonusData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                value.Value = source.ReadInt32();
-                break; }
-            default:
-                if(value == null) { value = new global::M2Base.AdditionalBonusData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-                break;
-        }}
-        if(value == null) { value = new global::M2Base.AdditionalBonusData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
         return value;
     }
 
@@ -5281,190 +4762,6 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    private static void Write(global::M2Base.BattleVerifyInfo value, global::ProtoBuf.ProtoWriter dest)
-    {
-        if ((object)value.GetType() != typeof(global::M2Base.BattleVerifyInfo)) ThrowUnexpectedSubtype(typeof(global::M2Base.BattleVerifyInfo), value.GetType());
-
-        global::System.Collections.Generic.List<global::M2Base.BattleVerifyDamageInfo> battleVerifyAttackInfoList = value.BattleVerifyAttackInfoList;
-        if(battleVerifyAttackInfoList != null) { foreach (var subValue in battleVerifyAttackInfoList)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, dest);
-            Write(subValue, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        } }
-
-        global::System.Collections.Generic.List<global::M2Base.BattleVerifyDamageInfo> battleVerifyDeffenceInfoList = value.BattleVerifyDeffenceInfoList;
-        if(battleVerifyDeffenceInfoList != null) { foreach (var subValue in battleVerifyDeffenceInfoList)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, dest);
-            Write(subValue, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        } }
-
-        global::System.Collections.Generic.List<global::M2Base.BattleVerifyGather> battleVerifyGatherList = value.BattleVerifyGatherList;
-        if(battleVerifyGatherList != null) { foreach (var subValue in battleVerifyGatherList)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, dest);
-            Write(subValue, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        } }
-
-        global::System.Collections.Generic.Dictionary<global::M2Base.StageObjectKey, global::System.Collections.Generic.Dictionary<int, int>> battleVerifySkillInfoDic = value.BattleVerifySkillInfoDic;
-        if(battleVerifySkillInfoDic != null) { foreach (var subValue in battleVerifySkillInfoDic)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-            Write(subValue, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        } }
-
-        global::System.Collections.Generic.List<global::M2Base.StageObjectKey> killList = value.KillList;
-        if(killList != null) { foreach (var subValue in killList)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, dest);
-            Write((global::M2Base.ObjectKey)subValue, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        } }
-
-        int playTimetick = value.PlayTimetick;
-        if (playTimetick != default(int))
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(playTimetick, dest);
-        }
-    }
-
-    private static global::M2Base.BattleVerifyInfo Read(global::M2Base.BattleVerifyInfo value, global::ProtoBuf.ProtoReader source)
-    {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
-            case 1: {
-                if(value == null) { value = new global::M2Base.BattleVerifyInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                var oldVal = value.BattleVerifyAttackInfoList;
-                var newVal = oldVal;
-                if(oldVal == null)
-                {
-                    oldVal = new global::System.Collections.Generic.List<global::M2Base.BattleVerifyDamageInfo>();
-                }
-
-                var tmp = source.FieldNumber;
-                do {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::M2Base.BattleVerifyDamageInfo item = Read((global::M2Base.BattleVerifyDamageInfo)null, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
-                if(newVal != null)
-                {
-                    value.BattleVerifyAttackInfoList = newVal;
-                }
-                break; }
-            case 2: {
-                if(value == null) { value = new global::M2Base.BattleVerifyInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                var oldVal = value.BattleVerifyDeffenceInfoList;
-                var newVal = oldVal;
-                if(oldVal == null)
-                {
-                    oldVal = new global::System.Collections.Generic.List<global::M2Base.BattleVerifyDamageInfo>();
-                }
-
-                var tmp = source.FieldNumber;
-                do {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::M2Base.BattleVerifyDamageInfo item = Read((global::M2Base.BattleVerifyDamageInfo)null, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
-                if(newVal != null)
-                {
-                    value.BattleVerifyDeffenceInfoList = newVal;
-                }
-                break; }
-            case 3: {
-                if(value == null) { value = new global::M2Base.BattleVerifyInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                var oldVal = value.BattleVerifyGatherList;
-                var newVal = oldVal;
-                if(oldVal == null)
-                {
-                    oldVal = new global::System.Collections.Generic.List<global::M2Base.BattleVerifyGather>();
-                }
-
-                var tmp = source.FieldNumber;
-                do {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::M2Base.BattleVerifyGather item = Read((global::M2Base.BattleVerifyGather)null, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
-                if(newVal != null)
-                {
-                    value.BattleVerifyGatherList = newVal;
-                }
-                break; }
-            case 4: {
-                if(value == null) { value = new global::M2Base.BattleVerifyInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                var oldVal = value.BattleVerifySkillInfoDic;
-                var newVal = oldVal;
-                if(oldVal == null)
-                {
-                    oldVal = new global::System.Collections.Generic.Dictionary<global::M2Base.StageObjectKey, global::System.Collections.Generic.Dictionary<int, int>>();
-                }
-
-                var tmp = source.FieldNumber;
-                do {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::System.Collections.Generic.KeyValuePair<global::M2Base.StageObjectKey, global::System.Collections.Generic.Dictionary<int, int>> item = Read(default(global::System.Collections.Generic.KeyValuePair<global::M2Base.StageObjectKey, global::System.Collections.Generic.Dictionary<int, int>>), source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<global::M2Base.StageObjectKey, global::System.Collections.Generic.Dictionary<int, int>>>)oldVal).Add(item);
-                } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
-                if(newVal != null)
-                {
-                    value.BattleVerifySkillInfoDic = newVal;
-                }
-                break; }
-            case 5: {
-                if(value == null) { value = new global::M2Base.BattleVerifyInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                var oldVal = value.KillList;
-                var newVal = oldVal;
-                if(oldVal == null)
-                {
-                    oldVal = new global::System.Collections.Generic.List<global::M2Base.StageObjectKey>();
-                }
-
-                var tmp = source.FieldNumber;
-                do {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::M2Base.StageObjectKey item = (global::M2Base.StageObjectKey)Read((global::M2Base.ObjectKey)null, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
-                if(newVal != null)
-                {
-                    value.KillList = newVal;
-                }
-                break; }
-            case 6: {
-                if(value == null) { value = new global::M2Base.BattleVerifyInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                value.PlayTimetick = source.ReadInt32();
-                break; }
-            default:
-                if(value == null) { value = new global::M2Base.BattleVerifyInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-                break;
-        }}
-        if(value == null) { value = new global::M2Base.BattleVerifyInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-        return value;
-    }
-
     private static void Write(global::M2Base.BattleVerifyDamageInfo value, global::ProtoBuf.ProtoWriter dest)
     {
         if ((object)value.GetType() != typeof(global::M2Base.BattleVerifyDamageInfo)) ThrowUnexpectedSubtype(typeof(global::M2Base.BattleVerifyDamageInfo), value.GetType());
@@ -5888,71 +5185,6 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         return value;
     }
 
-    private static void Write(global::M2Base.BattleVerifyGather value, global::ProtoBuf.ProtoWriter dest)
-    {
-        if ((object)value.GetType() != typeof(global::M2Base.BattleVerifyGather)) ThrowUnexpectedSubtype(typeof(global::M2Base.BattleVerifyGather), value.GetType());
-
-        global::System.Collections.Generic.List<global::M2Base.StageObjectKey> casterKeys = value.CasterKeys;
-        if(casterKeys != null) { foreach (var subValue in casterKeys)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, dest);
-            Write((global::M2Base.ObjectKey)subValue, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        } }
-
-        global::M2Base.StageObjectKey targetKey = value.TargetKey;
-        if ((object)targetKey != null)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(targetKey, dest);
-            Write((global::M2Base.ObjectKey)targetKey, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        }
-    }
-
-    private static global::M2Base.BattleVerifyGather Read(global::M2Base.BattleVerifyGather value, global::ProtoBuf.ProtoReader source)
-    {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
-            case 1: {
-                if(value == null) { value = new global::M2Base.BattleVerifyGather(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                var oldVal = value.CasterKeys;
-                var newVal = oldVal;
-                if(oldVal == null)
-                {
-                    oldVal = new global::System.Collections.Generic.List<global::M2Base.StageObjectKey>();
-                }
-
-                var tmp = source.FieldNumber;
-                do {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::M2Base.StageObjectKey item = (global::M2Base.StageObjectKey)Read((global::M2Base.ObjectKey)null, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
-                if(newVal != null)
-                {
-                    value.CasterKeys = newVal;
-                }
-                break; }
-            case 2: {
-                if(value == null) { value = new global::M2Base.BattleVerifyGather(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                global::M2Base.StageObjectKey subValue = (global::M2Base.StageObjectKey)Read((global::M2Base.ObjectKey)value.TargetKey, source);
-                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.TargetKey = subValue;
-                break; }
-            default:
-                if(value == null) { value = new global::M2Base.BattleVerifyGather(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                source.SkipField();
-                break;
-        }}
-        if(value == null) { value = new global::M2Base.BattleVerifyGather(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-        return value;
-    }
-
     private static void Write(global::M2Base.AttackTargetInfo value, global::ProtoBuf.ProtoWriter dest)
     {
         if ((object)value.GetType() != typeof(global::M2Base.AttackTargetInfo)) ThrowUnexpectedSubtype(typeof(global::M2Base.AttackTargetInfo), value.GetType());
@@ -6306,9 +5538,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Written as protobuf-net writes a pair (an entry of a list of pairs, of a dictionary whose
-    /// key is an enum or a message, or of a dictionary held in a pair): the key in field 1 and the
-    /// value in field 2, each unless null.
+    /// Written as protobuf-net writes a pair (an entry of a list of pairs, or of a dictionary whose
+    /// key is an enum or a message): the key in field 1 and the value in field 2, each unless null.
     /// </summary>
     private static void Write(global::System.Collections.Generic.KeyValuePair<global::M2Base.GreetingType, string> value, global::ProtoBuf.ProtoWriter dest)
     {
@@ -6475,75 +5706,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Written as protobuf-net writes a pair (an entry of a list of pairs, of a dictionary whose
-    /// key is an enum or a message, or of a dictionary held in a pair): the key in field 1 and the
-    /// value in field 2, each unless null.
-    /// </summary>
-    private static void Write(global::System.Collections.Generic.KeyValuePair<global::M2Base.StageObjectKey, global::System.Collections.Generic.Dictionary<int, int>> value, global::ProtoBuf.ProtoWriter dest)
-    {
-        global::M2Base.StageObjectKey key = value.Key;
-        if ((object)key != null)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(key, dest);
-            Write((global::M2Base.ObjectKey)key, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        }
-
-        global::System.Collections.Generic.Dictionary<int, int> val = value.Value;
-        if(val != null) { foreach (var subValue in val)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-            Write(subValue, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        } }
-    }
-
-    private static global::System.Collections.Generic.KeyValuePair<global::M2Base.StageObjectKey, global::System.Collections.Generic.Dictionary<int, int>> Read(global::System.Collections.Generic.KeyValuePair<global::M2Base.StageObjectKey, global::System.Collections.Generic.Dictionary<int, int>> value, global::ProtoBuf.ProtoReader source)
-    {
-        global::M2Base.StageObjectKey key = value.Key;
-        global::System.Collections.Generic.Dictionary<int, int> val = value.Value;
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
-            case 1: {
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                global::M2Base.StageObjectKey subValue = (global::M2Base.StageObjectKey)Read((global::M2Base.ObjectKey)key, source);
-                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) key = subValue;
-                break; }
-            case 2: {
-                var oldVal = val;
-                var newVal = oldVal;
-                if(oldVal == null)
-                {
-                    oldVal = new global::System.Collections.Generic.Dictionary<int, int>();
-                }
-
-                var tmp = source.FieldNumber;
-                do {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::System.Collections.Generic.KeyValuePair<int, int> item = Read(default(global::System.Collections.Generic.KeyValuePair<int, int>), source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, int>>)oldVal).Add(item);
-                } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
-                if(newVal != null)
-                {
-                    val = newVal;
-                }
-                break; }
-            default:
-                source.SkipField();
-                break;
-        }}
-        return new global::System.Collections.Generic.KeyValuePair<global::M2Base.StageObjectKey, global::System.Collections.Generic.Dictionary<int, int>>(key, val);
-    }
-
-    /// <summary>
-    /// Written as protobuf-net writes a pair (an entry of a list of pairs, of a dictionary whose
-    /// key is an enum or a message, or of a dictionary held in a pair): the key in field 1 and the
-    /// value in field 2, each unless null.
+    /// Written as protobuf-net writes a pair (an entry of a list of pairs, or of a dictionary whose
+    /// key is an enum or a message): the key in field 1 and the value in field 2, each unless null.
     /// </summary>
     private static void Write(global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo> value, global::ProtoBuf.ProtoWriter dest)
     {
@@ -6626,98 +5790,5 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
         }}
         return new global::System.Collections.Generic.KeyValuePair<byte, global::M2Base.StateSnapshot>(key, val);
-    }
-
-    /// <summary>
-    /// Written as protobuf-net writes a pair (an entry of a list of pairs, of a dictionary whose
-    /// key is an enum or a message, or of a dictionary held in a pair): the key in field 1 and the
-    /// value in field 2, each unless null.
-    /// </summary>
-    private static void Write(global::System.Collections.Generic.KeyValuePair<global::M2Base.StageFinishRewardType, global::System.Collections.Generic.List<global::M2Base.StageRewardItem>> value, global::ProtoBuf.ProtoWriter dest)
-    {
-        global::M2Base.StageFinishRewardType key = value.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) key, dest);
-
-        global::System.Collections.Generic.List<global::M2Base.StageRewardItem> val = value.Value;
-        if(val != null) { foreach (var subValue in val)
-        {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, dest);
-            Write(subValue, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-        } }
-    }
-
-    private static global::System.Collections.Generic.KeyValuePair<global::M2Base.StageFinishRewardType, global::System.Collections.Generic.List<global::M2Base.StageRewardItem>> Read(global::System.Collections.Generic.KeyValuePair<global::M2Base.StageFinishRewardType, global::System.Collections.Generic.List<global::M2Base.StageRewardItem>> value, global::ProtoBuf.ProtoReader source)
-    {
-        global::M2Base.StageFinishRewardType key = value.Key;
-        global::System.Collections.Generic.List<global::M2Base.StageRewardItem> val = value.Value;
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
-            case 1: {
-                key = (global::M2Base.StageFinishRewardType)source.ReadInt32();
-                break; }
-            case 2: {
-                var oldVal = val;
-                var newVal = oldVal;
-                if(oldVal == null)
-                {
-                    oldVal = new global::System.Collections.Generic.List<global::M2Base.StageRewardItem>();
-                }
-
-                var tmp = source.FieldNumber;
-                do {
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::M2Base.StageRewardItem item = Read((global::M2Base.StageRewardItem)null, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
-                if(newVal != null)
-                {
-                    val = newVal;
-                }
-                break; }
-            default:
-                source.SkipField();
-                break;
-        }}
-        return new global::System.Collections.Generic.KeyValuePair<global::M2Base.StageFinishRewardType, global::System.Collections.Generic.List<global::M2Base.StageRewardItem>>(key, val);
-    }
-
-    /// <summary>
-    /// Written as protobuf-net writes a pair (an entry of a list of pairs, of a dictionary whose
-    /// key is an enum or a message, or of a dictionary held in a pair): the key in field 1 and the
-    /// value in field 2, each unless null.
-    /// </summary>
-    private static void Write(global::System.Collections.Generic.KeyValuePair<int, int> value, global::ProtoBuf.ProtoWriter dest)
-    {
-        int key = value.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
-
-        int val = value.Value;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-    }
-
-    private static global::System.Collections.Generic.KeyValuePair<int, int> Read(global::System.Collections.Generic.KeyValuePair<int, int> value, global::ProtoBuf.ProtoReader source)
-    {
-        int key = value.Key;
-        int val = value.Value;
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
-            case 1: {
-                key = source.ReadInt32();
-                break; }
-            case 2: {
-                val = source.ReadInt32();
-                break; }
-            default:
-                source.SkipField();
-                break;
-        }}
-        return new global::System.Collections.Generic.KeyValuePair<int, int>(key, val);
     }
 }

@@ -373,27 +373,16 @@ public sealed partial class CLPacketSerializer : TypeModel {
             case 84: Write((M2Base.BaseSkillData)value, dest); break;
             case 88: Write((M2Base.BuildingDataBase)value, dest); break;
             case 90: Write((M2Base.TownData)value, dest); break;
-            case 106: Write((M2Base.ObjectKey)value, dest); break;
-            case 111: Write((M2Base.StageRewardItem)value, dest); break;
             case 123: Write((M2Base.SimpleQuestData)value, dest); break;
-            case 132: Write((M2Base.StateSnapshot)value, dest); break;
             case 139: Write((M2Base.TimeAsset)value, dest); break;
             case 145: Write((M2Base.BuildingProduction)value, dest); break;
-            case 167: Write((M2Base.AdditionalBonusData)value, dest); break;
             case 186: Write((M2Base.BaseCustomizeData)value, dest); break;
-            case 188: Write((M2Base.BattleVerifyInfo)value, dest); break;
-            case 189: Write((M2Base.BattleVerifyDamageInfo)value, dest); break;
-            case 190: Write((M2Base.BattleVerifyAffectSkillInfo)value, dest); break;
-            case 191: Write((M2Base.BattleVerifyGather)value, dest); break;
             case 222: Write((M2Base.PacketBase)value, dest); break;
             case 225: Write((KeyValuePair<int, short>)value, dest); break;
             case 226: Write((KeyValuePair<M2Base.GreetingType, string>)value, dest); break;
             case 228: Write((KeyValuePair<int, M2Base.TimeAsset>)value, dest); break;
             case 229: Write((KeyValuePair<int, bool>)value, dest); break;
             case 235: Write((KeyValuePair<int, M2Base.BuildingDataBase>)value, dest); break;
-            case 288: Write((KeyValuePair<M2Base.StageObjectKey, Dictionary<int, int>>)value, dest); break;
-            case 298: Write((KeyValuePair<M2Base.StageFinishRewardType, List<M2Base.StageRewardItem>>)value, dest); break;
-            case 300: Write((KeyValuePair<int, int>)value, dest); break;
         }
     }
 
@@ -411,27 +400,16 @@ public sealed partial class CLPacketSerializer : TypeModel {
             case 84: return Read((M2Base.BaseSkillData)value, source);
             case 88: return Read((M2Base.BuildingDataBase)value, source);
             case 90: return Read((M2Base.TownData)value, source);
-            case 106: return Read((M2Base.ObjectKey)value, source);
-            case 111: return Read((M2Base.StageRewardItem)value, source);
             case 123: return Read((M2Base.SimpleQuestData)value, source);
-            case 132: return Read((M2Base.StateSnapshot)value, source);
             case 139: return Read((M2Base.TimeAsset)value, source);
             case 145: return Read((M2Base.BuildingProduction)value, source);
-            case 167: return Read((M2Base.AdditionalBonusData)value, source);
             case 186: return Read((M2Base.BaseCustomizeData)value, source);
-            case 188: return Read((M2Base.BattleVerifyInfo)value, source);
-            case 189: return Read((M2Base.BattleVerifyDamageInfo)value, source);
-            case 190: return Read((M2Base.BattleVerifyAffectSkillInfo)value, source);
-            case 191: return Read((M2Base.BattleVerifyGather)value, source);
             case 222: return Read((M2Base.PacketBase)value, source);
             case 225: return Read(value == null ? default(KeyValuePair<int, short>) : (KeyValuePair<int, short>)value, source);
             case 226: return Read(value == null ? default(KeyValuePair<M2Base.GreetingType, string>) : (KeyValuePair<M2Base.GreetingType, string>)value, source);
             case 228: return Read(value == null ? default(KeyValuePair<int, M2Base.TimeAsset>) : (KeyValuePair<int, M2Base.TimeAsset>)value, source);
             case 229: return Read(value == null ? default(KeyValuePair<int, bool>) : (KeyValuePair<int, bool>)value, source);
             case 235: return Read(value == null ? default(KeyValuePair<int, M2Base.BuildingDataBase>) : (KeyValuePair<int, M2Base.BuildingDataBase>)value, source);
-            case 288: return Read(value == null ? default(KeyValuePair<M2Base.StageObjectKey, Dictionary<int, int>>) : (KeyValuePair<M2Base.StageObjectKey, Dictionary<int, int>>)value, source);
-            case 298: return Read(value == null ? default(KeyValuePair<M2Base.StageFinishRewardType, List<M2Base.StageRewardItem>>) : (KeyValuePair<M2Base.StageFinishRewardType, List<M2Base.StageRewardItem>>)value, source);
-            case 300: return Read(value == null ? default(KeyValuePair<int, int>) : (KeyValuePair<int, int>)value, source);
         }
 
         return null;

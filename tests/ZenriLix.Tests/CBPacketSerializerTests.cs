@@ -92,12 +92,10 @@ namespace ZenriLix.Tests
                 new DeckId { PcDbIdSub1 = 3, NpcIdList = { 0, 8 } },
                 new TownData { TownExp = 5, ShieldExpireTime = when, BuildingMap = { [0] = new BuildingDataBase { Level = 2, ProductionList = new List<BuildingProduction> { new BuildingProduction { Count = 1 } } }, [4] = null } },
                 new BattleVerifyAffectSkillInfo { UseSkillId = 6 },
-                new AdditionalBonusData { Percent = 0.25f, Kind = AdditionalEventType.GODDESS },
                 // Dictionaries are written as map entries, which leave default keys and values out;
-                // lists of pairs and a dictionary inside a pair keep them.
+                // lists of pairs keep them.
                 new BasicInfo { TutorialIdMap = new Dictionary<int, bool> { [0] = true, [2] = false }, DungeonKeyResetMap = new Dictionary<int, short> { [1] = 0 }, GreetingMap = new Dictionary<GreetingType, string> { [GreetingType.HELLO] = "", [GreetingType.WELCOME] = "hi" }, PlayerTimeAssetMap = new Dictionary<int, TimeAsset> { [3] = new TimeAsset { UtcTime = when } } },
                 new KeyValuePair<short, BattlePlayerInfo>(0, new BattlePlayerInfo { Team = PvpBattleTeamType.TEAM_B }),
-                new KeyValuePair<int, int>(0, 0),
             };
             foreach (var leaf in leaves)
             {
