@@ -61,7 +61,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					// or reordered in ContentsErrorCode, this table must be updated too, or the
 					// new wire value will land in the default branch.
 					num = source.ReadInt32();
-					// The wire values run without gaps from -1 to 290. -1 is FAIL and 0 is OK.
+					// The wire values run without gaps from -1 to 290. -1 is UNKNOWN and 0 is SUCCESS.
 					// Anything outside that range is rejected below instead of being stored as an
 					// undefined enum value.
 					switch (num)

@@ -24,8 +24,8 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         val = obj.ErrorCode;
         // This is the test that makes field 1 optional. A code equal to the enum's zero value is
         // never written: no header and no value go out, so the reader sees an absent field and
-        // falls back to its own default. Whether Success is that zero value depends on the enum
-        // declaration, not on this method. If Success is not zero, it fails this test and is
+        // falls back to its own default. Whether SUCCESS is that zero value depends on the enum
+        // declaration, not on this method. If SUCCESS is not zero, it fails this test and is
         // written explicitly as 0 further down. Any change to the enum's underlying values
         // therefore changes which code disappears from the stream.
         if(val != default(global::ZenriLix.ContentsErrorCode)) { /* optional ErrorCode */
@@ -34,29 +34,29 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // byte 0x08. Readers match on this pair, so the field number and the wire type must
             // change together with the reader's definition, never alone.
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            // Error is taken out as a constant case ahead of the chain. Every other member,
-            // Success included, falls to the default branch and is matched there by equality.
+            // UNKNOWN is taken out as a constant case ahead of the chain. Every other member,
+            // SUCCESS included, falls to the default branch and is matched there by equality.
             switch(val) {
-                // Error is the only code that maps to a negative number. WriteInt32 sign-extends
+                // UNKNOWN is the only code that maps to a negative number. WriteInt32 sign-extends
                 // negative values to 64 bits before encoding them as a varint. So -1 takes ten
                 // bytes on the wire (0xFF nine times, then 0x01), while codes 0 to 127 take one
                 // byte each. Peers must decode this field as a signed 32-bit value, or -1 will
                 // read as a very large unsigned number.
                 case global::ZenriLix.ContentsErrorCode.UNKNOWN: ProtoWriter.WriteInt32(-1, dest); break;
-                // Reaching this branch means val is neither the default value nor Error. At most
+                // Reaching this branch means val is neither the default value nor UNKNOWN. At most
                 // one write below runs, or the final else throws.
                 default: 
-                    // Every enum member is mapped to a fixed wire number, from 0 for Success up to
-                    // 290 for ErrorModuleOrProcess_170, with Error handled above as -1. The chain
+                    // Every enum member is mapped to a fixed wire number, from 0 for SUCCESS up to
+                    // 290 for RUBIT_FULL, with UNKNOWN handled above as -1. The chain
                     // compares values and writes a literal, never a cast, so the wire numbers are
                     // set here and not by the enum's own integer values. Renumbering, reordering
                     // or removing a branch changes what peers decode for an existing code, so
                     // existing numbers must stay as they are. The chain is tested top to bottom,
                     // one comparison per branch. A code near the end, such as
-                    // ErrorModuleOrProcess_170, is reached only after about 290 failed
-                    // comparisons. Two examples with field 1 as Varint: ErrorNotEnoughLevel
+                    // RUBIT_FULL, is reached only after about 290 failed
+                    // comparisons. Two examples with field 1 as Varint: CANNOT_DELETE_NPC_ON_WORKING
                     // produces header byte 0x08 (1 << 3 | 0) followed by 0x2E (46).
-                    // ErrorModuleOrProcess_170 produces 0x08 followed by 0xA2 0x02, because 290
+                    // RUBIT_FULL produces 0x08 followed by 0xA2 0x02, because 290
                     // needs two 7-bit groups: 0x22 with the continuation bit set, then 2.
                     if(val == global::ZenriLix.ContentsErrorCode.SUCCESS) ProtoWriter.WriteInt32(0, dest);
                     else if(val == global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE) ProtoWriter.WriteInt32(1, dest);

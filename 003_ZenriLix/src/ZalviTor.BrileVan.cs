@@ -51,13 +51,12 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         // own numeric value therefore do not have to match.
         int fieldValueTied = source.ReadInt32();
         // The table maps wire values -1 through 290 in order. For example, -1 becomes
-        // CONTENTS_ERROR_NONE, 0 becomes ERROR_STANDALONE_INVALID_CREDIT, and 10 becomes
-        // ERROR_GAME_INVALID_GUILD_LEVEL. A new member needs a new case here at the wire number
+        // UNKNOWN, 0 becomes SUCCESS, and 10 becomes
+        // ABYSSAL_SEASON_CHANGED. A new member needs a new case here at the wire number
         // the sender uses. Without it, that value reaches the default branch and the whole read
         // fails.
         switch(fieldValueTied) {
-         // Wire value -1 is the only value that maps to CONTENTS_ERROR_NONE. A sender that encodes
-         // "no error" as 0 is decoded here as ERROR_STANDALONE_INVALID_CREDIT instead.
+         // Wire value -1 is the only value that maps to UNKNOWN.
          case -1 : fieldValueTyped = (global::ZenriLix.ContentsErrorCode)global::ZenriLix.ContentsErrorCode.UNKNOWN; break;
          case 0 : fieldValueTyped = (global::ZenriLix.ContentsErrorCode)global::ZenriLix.ContentsErrorCode.SUCCESS; break;
          case 1 : fieldValueTyped = (global::ZenriLix.ContentsErrorCode)global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE; break;
@@ -349,7 +348,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
          case 287 : fieldValueTyped = (global::ZenriLix.ContentsErrorCode)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY; break;
          case 288 : fieldValueTyped = (global::ZenriLix.ContentsErrorCode)global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY; break;
          case 289 : fieldValueTyped = (global::ZenriLix.ContentsErrorCode)global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT; break;
-         // Wire value 290 maps to SIZEOFCONTENTS_ERROR_CODE and is accepted like any other code.
+         // Wire value 290 maps to RUBIT_FULL and is accepted like any other code.
          // Nothing in this method treats it specially.
          case 290 : fieldValueTyped = (global::ZenriLix.ContentsErrorCode)global::ZenriLix.ContentsErrorCode.RUBIT_FULL; break;
          // Any wire value outside -1..290 ends up here. ThrowEnumException throws, so nothing is

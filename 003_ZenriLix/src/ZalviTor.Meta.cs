@@ -8,8 +8,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 	/// <summary>
 	/// Writes a GCReplaceItemSetAnsPacket as protobuf fields in ascending order: field 1 for the
 	/// error code and field 2 for the target item id, both as varints. A field holding its default
-	/// is skipped, so a packet with ce_None and id 0 produces zero bytes. Example:
-	/// ce_Give_NotOptionEnough with id 300 gives 08 01 10 AC 02.
+	/// is skipped, so a packet with SUCCESS and id 0 produces zero bytes. Example:
+	/// INVALID_GAME_SERVER_STATE with id 300 gives 08 01 10 AC 02.
 	/// </summary>
 	private static void Write(global::ZenriLix.Packet.ZalviTor.GCReplaceItemSetAnsPacket obj, global::ProtoBuf.ProtoWriter dest)
 	{
@@ -21,9 +21,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// otherwise be dropped without notice. ThrowUnexpectedSubtype throws, so nothing reaches
 		// dest for such an object.
 		if (actualType != typeof(global::ZenriLix.Packet.ZalviTor.GCReplaceItemSetAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCReplaceItemSetAnsPacket), actualType);
-		// The getter runs once here, so the None check and the switch both test the same value.
+		// The getter runs once here, so the SUCCESS check and the switch both test the same value.
 		global::ZenriLix.ContentsErrorCode val0 = obj.ErrorCode;
-		// ce_None is left out entirely, so a reader sees no field 1 and falls back to its own
+		// SUCCESS is left out entirely, so a reader sees no field 1 and falls back to its own
 		// default. The comparison is on the enum member, not a number, so the mapping below never
 		// applies to this value.
 		if(val0 != global::ZenriLix.ContentsErrorCode.SUCCESS) { 

@@ -508,7 +508,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         Type type = instance.GetType();
         if (type != typeof(CGDeleteUserReqPacket)) ThrowUnexpectedSubtype(typeof(CGDeleteUserReqPacket), type);
         UserDeleteType field1 = instance.UserDeleteType;
-        // Only Temporary, besides the default, is a known delete type. Because default values are
+        // Only CHANGE_VENDOR, besides the default, is a known delete type. Because default values are
         // not sent, the wire carries either nothing or 1.
         if (field1 != default(UserDeleteType))
         {

@@ -38,8 +38,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         obj = __newItem;
                     }
                     finalValue = reader.ReadInt32();
-                    // Class attribute wire numbers 0 to 3 map to Warrior, Archer, Magician and
-                    // Taoist. For example, 4 throws an enum exception instead of being stored.
+                    // Class attribute wire numbers 0 to 3 map to NEUTRAL, FIRE, WATER and
+                    // WOOD. For example, 4 throws an enum exception instead of being stored.
                     switch ((int)finalValue)
                     {
                         case 0: finalValue = global::ZenriLix.ClassAttribute.NEUTRAL; break;

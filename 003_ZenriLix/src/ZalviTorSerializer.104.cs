@@ -120,8 +120,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		}
 		// The reason is written as field 3 with its number as a varint.
 		PropertyUpdateReason reason = instance.Reason;
-		// Manyidx_0 is the default, so it is not written. The reader leaves Reason untouched when
-		// field 3 is absent, which for a new packet means Manyidx_0.
+		// AbyssalTowerLifeCountRefill is the default, so it is not written. The reader leaves Reason untouched when
+		// field 3 is absent, which for a new packet means AbyssalTowerLifeCountRefill.
 		if (reason == PropertyUpdateReason.AbyssalTowerLifeCountRefill)
 		{
 			return;

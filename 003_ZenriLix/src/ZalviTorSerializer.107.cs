@@ -32,7 +32,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case global::ZenriLix.ContentsErrorCode.UNKNOWN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
                     break;
-                // This case is reached only when Success is not the enum's default, since the
+                // This case is reached only when SUCCESS is not the enum's default, since the
                 // default never gets past the check above. In that case the wire value 0 is still
                 // written out explicitly.
                 case global::ZenriLix.ContentsErrorCode.SUCCESS:
@@ -166,8 +166,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case global::ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                     break;
-                // This code and the ErrUuidmanagerMakenewid2, ErrUuidmanagerMakenewid3 and
-                // ErrUuidmanagerMakenewidTimeout codes below are separate members with separate
+                // This code and the INVALID_LAND_INDEX, INVALID_MAIL_ID and
+                // LAND_SEARCH_COOL_TIME_FAILED codes below are separate members with separate
                 // wire numbers (42, 147, 148 and 180). They must not be merged into one.
                 case global::ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
@@ -196,9 +196,6 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                     break;
-                // Codes that share a name with different casing or spelling, such as
-                // ErrUserengineOpenConfigfile here and ErrUserengineOpenConfigfile2 later, are
-                // still distinct enum members. Each keeps its own wire number.
                 case global::ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                     break;

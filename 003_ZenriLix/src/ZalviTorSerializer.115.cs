@@ -57,8 +57,8 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     value = reader.ReadInt32();
                     // Wire numbers map to named codes through this explicit table, not through a
                     // cast. The number sent is what counts, not the member's place in the enum.
-                    // For example, 0 becomes Success, 55 becomes EquipWeaponFail and 290 becomes
-                    // FailGetGamableMoneyForPCGongSikMemeber. The accepted range is -1 through 290
+                    // For example, 0 becomes SUCCESS, 55 becomes CANNOT_JOIN_CANCEL_NONE_REQUEST and 290 becomes
+                    // RUBIT_FULL. The accepted range is -1 through 290
                     // with no gaps, 292 values in all.
                     switch (value)
                     {
@@ -994,12 +994,12 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     }
 
                     value = reader.ReadInt32();
-                    // Same table as field 1, applied to field 3. For example, 0 gives Success and
-                    // 122 gives IsNotEquipItem, and the range is again -1 through 290.
+                    // Same table as field 1, applied to field 3. For example, 0 gives SUCCESS and
+                    // 122 gives INVALID_FRIENDSHIP_COOL_TIME, and the range is again -1 through 290.
                     switch (value)
                     {
                         // -1 arrives here as a ten-byte varint just as in field 1 and maps to
-                        // ErrorIndexNoItem.
+                        // UNKNOWN.
                         case -1:
                             errorCode = ContentsErrorCode.UNKNOWN;
                             break;
@@ -1918,11 +1918,11 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     }
 
                     value = reader.ReadInt32();
-                    // Same table again, for field 5. For example, 98 gives CanNotEquipByWeightOver
-                    // and 288 gives EquipItemLevelDown.
+                    // Same table again, for field 5. For example, 98 gives FOOD_FULL_CANNOT_GAIN
+                    // and 288 gives ALREADY_EXIST_DUNGEON_KEY.
                     switch (value)
                     {
-                        // -1 maps to ErrorIndexNoItem here as well; it is the only negative number
+                        // -1 maps to UNKNOWN here as well; it is the only negative number
                         // any of the three tables accepts.
                         case -1:
                             errorCode = ContentsErrorCode.UNKNOWN;

@@ -5,7 +5,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Serializes a GCUnequipItemAnsPacket. The only member written is ErrorCode, as field 1. When
-    /// the code is None, nothing is written at all, so an empty message means success.
+    /// the code is SUCCESS, nothing is written at all, so an empty message means success.
     /// </summary>
     private static void Write(global::ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket instance, ProtoBuf.ProtoWriter dest)
     {
@@ -16,13 +16,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         {   ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket), instance.GetType());
 
         }
-        // None is skipped because its wire value is 0, and a reader sees an absent varint field as
+        // SUCCESS is skipped because its wire value is 0, and a reader sees an absent varint field as
         // 0. Leaving it out keeps the success reply as short as possible without changing what is
         // decoded.
         if (instance.ErrorCode != global::ZenriLix.ContentsErrorCode.SUCCESS)
         {
             // The field header is written before the value is chosen. For field 1 with the Variant
-            // wire type, the header byte is (1 << 3) | 0 = 0x08. For example, ServerFull becomes
+            // wire type, the header byte is (1 << 3) | 0 = 0x08. For example, ALREADY_CONFIRM_NPC_QUEST becomes
             // the two bytes 08 10. If the default branch below throws, the header is already in
             // dest with no value after it.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -32,13 +32,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             // here, or writing it will throw. The wire numbers run without gaps from -1 to 290.
             switch(((global::ZenriLix.ContentsErrorCode)instance.ErrorCode))
             {
-                // Unknown is the only negative wire value. WriteInt32 sign-extends negative
+                // UNKNOWN is the only negative wire value. WriteInt32 sign-extends negative
                 // numbers to 64 bits before varint encoding, so -1 takes ten bytes after the
                 // header instead of one.
                 case global::ZenriLix.ContentsErrorCode.UNKNOWN:
                     ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
                     break;
-                // The check above never lets None reach this point, so this case never runs in
+                // The check above never lets SUCCESS reach this point, so this case never runs in
                 // this method. It keeps the value table complete alongside the other cases.
                 case global::ZenriLix.ContentsErrorCode.SUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -423,7 +423,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
                     // 127 is the largest wire number that fits in a single varint byte (0x7F).
-                    // Every code from Unknown's neighbour None up to this one costs one byte after
+                    // Every code from UNKNOWN's neighbour SUCCESS up to this one costs one byte after
                     // the header.
                     ProtoBuf.ProtoWriter.WriteInt32(127, dest);
                     break;

@@ -113,8 +113,8 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 }
                 int fieldValue = source.ReadInt32();
                 ZenriLix.RewardType tmpVal = default(ZenriLix.RewardType);
-                // Reverses the mapping used when writing: wire value 0 becomes Money and wire
-                // value 5 becomes Fortune. Any other number throws, so a reward kind added to the
+                // Reverses the mapping used when writing: wire value 0 becomes NONE and wire
+                // value 5 becomes EQUIPMENT_DETAIL. Any other number throws, so a reward kind added to the
                 // enum must be added to both switches with its own wire number.
                 switch ((int)fieldValue)
                 {

@@ -10,7 +10,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 #region Read ZenriLix.Packet.ZalviTor.GCBoostItemSkillAnsPacket
 /// <summary>
 /// The wire number of a result code is its position in the list below, not the enum member's name.
-/// Wire 3 gives Error_1007 and wire 50 gives Error_1101. Adding, removing or reordering a case
+/// Wire 3 gives COMMON_INVALID_VALUE and wire 50 gives CANNOT_ENTER_STAGE_ON_DISPATCHED. Adding, removing or reordering a case
 /// shifts every later code, so this list has to change in step with the sender's numbering.
 /// </summary>
 private static ZenriLix.Packet.ZalviTor.GCBoostItemSkillAnsPacket Read(ZenriLix.Packet.ZalviTor.GCBoostItemSkillAnsPacket value, ProtoReader source)
@@ -32,7 +32,7 @@ case 1:
 // field and registers the instance with the reader.
 if (value == null) value = new ZenriLix.Packet.ZalviTor.GCBoostItemSkillAnsPacket(); ProtoReader.NoteObject(value, source);
 // A negative int32 is written as a ten-byte varint on the wire. ReadInt32 still returns -1 for it,
-// which reaches the RESERVED_0 case.
+// which reaches the UNKNOWN case.
 int raw1 = source.ReadInt32();
 switch (raw1)
 {

@@ -33,13 +33,13 @@ public sealed partial class ZalviTorSerializer :
         }
         global::ZenriLix.StorageType
             storageType = value.StorageType;
-        // Self is the default and is omitted, so the Self case in the switch below is never
+        // INVENTORY is the default and is omitted, so the INVENTORY case in the switch below is never
         // reached from here.
         if (storageType != global::ZenriLix.StorageType.INVENTORY)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2,
                 global::ProtoBuf.WireType.Variant, writer);
-            // Enum members are mapped to fixed wire numbers, Self to 0 and Hero to 1, so
+            // Enum members are mapped to fixed wire numbers, INVENTORY to 0 and STORAGE to 1, so
             // renumbering the enum does not change the wire format.
             switch (storageType)
             {
@@ -66,7 +66,7 @@ public sealed partial class ZalviTorSerializer :
         global::ZenriLix.Packet.ZalviTor.CGExtendInventoryReqPacket value,
         global::ProtoBuf.ProtoReader reader)
     {
-        // Starts as Self, the value for wire number 0, matching the writer's omission of Self.
+        // Starts as INVENTORY, the value for wire number 0, matching the writer's omission of INVENTORY.
         global::ZenriLix.StorageType storageType = default;
         int field;
         while (0 < (field = reader.ReadFieldHeader()))

@@ -45,7 +45,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         {
             // The header goes out before the value is known to be valid; see the default branch
             // for what that means when the switch throws. Field 2 as a varint gives tag byte 0x10,
-            // so EXTEND_INVENTORY_FAIL encodes as 0x10 0x16 and EXTEND_STORAGE_FAIL as 0x10 0x18.
+            // so ALREADY_EXIST_FACEBOOK_ACCOUNT encodes as 0x10 0x16 and ALREADY_EXIST_GUILD_JOIN_REQUEST as 0x10 0x18.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // Each member is mapped to a fixed wire number spelled out here instead of relying on
             // the enum's own underlying values. Reordering or renumbering the enum therefore
@@ -61,8 +61,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case ContentsErrorCode.UNKNOWN:
                     ProtoWriter.WriteInt32((int)-1, dest);
                     break;
-                // If NONE is the enum's zero value, this case is never reached, because the
-                // default check above already omitted it. It only takes effect if NONE has some
+                // If SUCCESS is the enum's zero value, this case is never reached, because the
+                // default check above already omitted it. It only takes effect if SUCCESS has some
                 // other underlying value.
                 case ContentsErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32((int)0, dest);
@@ -130,8 +130,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
                     ProtoWriter.WriteInt32((int)21, dest);
                     break;
-                // EXTEND_INVENTORY_FAIL is 22 and EXTEND_STORAGE_FAIL is 24, with
-                // STACK_COUNT_OVERFLOW between them at 23. The numbers follow the list order, not
+                // ALREADY_EXIST_FACEBOOK_ACCOUNT is 22 and ALREADY_EXIST_GUILD_JOIN_REQUEST is 24, with
+                // ALREADY_EXIST_GOOGLE_ACCOUNT between them at 23. The numbers follow the list order, not
                 // any grouping by meaning, so a new code cannot be slotted next to a related one
                 // without renumbering.
                 case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
@@ -231,7 +231,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoWriter.WriteInt32((int)53, dest);
                     break;
                 // No named member is written as 54 or 56, and none as 58 before
-                // ENABLE_CHANGE_COLOR_AND_PAINT. Those numbers can still leave through the default
+                // CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER. Those numbers can still leave through the default
                 // branch if a value with that integer reaches the switch.
                 case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
                     ProtoWriter.WriteInt32((int)55, dest);
@@ -598,7 +598,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
                     ProtoWriter.WriteInt32((int)183, dest);
                     break;
-                // This member is written as 184 and is distinct from INCORRECT_PERMISSION, which
+                // This member is written as 184 and is distinct from ALREADY_PROCESSED, which
                 // is written as 31. The two must not be merged, since the receiver distinguishes
                 // them by number.
                 case ContentsErrorCode.MAX_GOLEM_COUNT:

@@ -37,14 +37,14 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 // bytes on the wire in protobuf, and it still arrives here as -1. Each case maps
                 // one wire number to one named code. The numbers are the protocol: reordering or
                 // renumbering these cases changes what every reply means, even if the enum itself
-                // is left alone. Example: wire value 26 becomes MakeStuffNotEnough.
+                // is left alone. Example: wire value 26 becomes ALREADY_FRIEND.
                 switch (obj0 = source.ReadInt32())
                 {
                     // -1 is the only negative code accepted.
                     case -1:
                         f = global::ZenriLix.ContentsErrorCode.UNKNOWN;
                         break;
-                    // Wire value 0 maps to Noframe, the same value f starts with.
+                    // Wire value 0 maps to SUCCESS, the same value f starts with.
                     case 0:
                         f = global::ZenriLix.ContentsErrorCode.SUCCESS;
                         break;
@@ -922,7 +922,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                         // Any wire number outside -1 to 290 throws here, so the whole reply fails
                         // to read. A server that sends a newer result code breaks this read until
                         // a matching case is added. The error is not ignored and does not fall
-                        // back to Unknown.
+                        // back to UNKNOWN.
                         source.ThrowEnumException(typeof(global::ZenriLix.ContentsErrorCode), obj0); break;
                 }
 

@@ -27,13 +27,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(obj.DefenseSuccessMessage, writer);
         }
-        // Pc is the default and is never put on the wire; a reader that sees no field 3 leaves
-        // Faction at Pc, so the omission round-trips only while Pc stays the default enum value.
+        // NEUTRAL is the default and is never put on the wire; a reader that sees no field 3 leaves
+        // Faction at NEUTRAL, so the omission round-trips only while NEUTRAL stays the default enum value.
         if (obj.Faction != global::ZenriLix.Faction.NEUTRAL)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            // The wire numbers are fixed here independent of the enum's underlying values: Pc is
-            // 0, Npc is 1, Viceroy is 2. Reordering the enum does not change the format, but
+            // The wire numbers are fixed here independent of the enum's underlying values: NEUTRAL is
+            // 0, CELESTIAL is 1, DEMONIC is 2. Reordering the enum does not change the format, but
             // adding a member needs a case both here and in the reader.
             switch (obj.Faction)
             {
@@ -53,7 +53,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     break;
             }
         }
-        // Male is the default and is omitted; the mapping is Male 0, Female 1, Unknown 2, and any
+        // UNKNOWN is the default and is omitted; the mapping is UNKNOWN 0, MALE 1, FEMALE 2, and any
         // other value throws.
         if (obj.Gender != global::ZenriLix.Gender.UNKNOWN)
         {
@@ -755,7 +755,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.InvasionId, writer);
         }
-        // None is the default and is omitted; the mapping is None 0, Win 1, Lose 2, Draw 3, and
+        // NONE is the default and is omitted; the mapping is NONE 0, VICTORY 1, DEFEAT 2, DISPATCH 3, and
         // any other value throws.
         if (obj.Result != global::ZenriLix.CombatResult.NONE)
         {

@@ -89,22 +89,22 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
         {
             ZenriLix.HelpType type = packet.Type;
-            // ASK is the default and is left off the wire; a reader that sees no field 2 falls
-            // back to ASK, so both ends must keep ASK as the zero value.
+            // LAND_BLESS is the default and is left off the wire; a reader that sees no field 2 falls
+            // back to LAND_BLESS, so both ends must keep LAND_BLESS as the zero value.
             if(type != ZenriLix.HelpType.LAND_BLESS)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (type)
                 {
-                    // This branch cannot be reached inside the ASK check above, but it keeps the
-                    // enum-to-number table complete: ASK is 0 and ANSWER is 1.
+                    // This branch cannot be reached inside the LAND_BLESS check above, but it keeps the
+                    // enum-to-number table complete: LAND_BLESS is 0 and GUILD_HELP is 1.
                     case ZenriLix.HelpType.LAND_BLESS:
                         ProtoWriter.WriteInt32((int)0, writer);
                         break;
                     case ZenriLix.HelpType.GUILD_HELP:
                         ProtoWriter.WriteInt32((int)1, writer);
                         break;
-                    // Any HelpType value other than ASK or ANSWER has no wire number and fails the
+                    // Any HelpType value other than LAND_BLESS or GUILD_HELP has no wire number and fails the
                     // write instead of sending an unknown value.
                     default:
                         ProtoWriter.ThrowEnumException(writer, type);
@@ -141,7 +141,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     
     private static ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket Read(ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket packet, ProtoReader reader)
     {
-        // Starts at ASK so the result matches the writer, which omits field 2 for ASK.
+        // Starts at LAND_BLESS so the result matches the writer, which omits field 2 for LAND_BLESS.
         ZenriLix.HelpType helpType = ZenriLix.HelpType.LAND_BLESS;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)

@@ -12,7 +12,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// <summary>
     /// Writes the disassemble answer as protobuf fields 1 to 6, in ascending field-number order. A
     /// field is written only when its value differs from the type's default, so a reader that finds
-    /// a field missing takes the default back. For example, ErrorCode = NoError, GainFood = 5,
+    /// a field missing takes the default back. For example, ErrorCode = SUCCESS, GainFood = 5,
     /// LandIndex = 3 and everything else zero gives four bytes: 0x10 0x05 0x20 0x03. An answer with
     /// every value at its default writes no bytes at all.
     /// </summary>
@@ -25,8 +25,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // The number sent for each member therefore comes from this switch alone, and renumbering
         // or reordering the enum's declaration does not change what the client receives.
         global::ZenriLix.ContentsErrorCode val = obj.ErrorCode;
-        // NoError is the default and is not written at all, so a successful answer carries no
-        // field 1. The reader sees field 1 as absent and falls back to NoError, which the NoError
+        // SUCCESS is the default and is not written at all, so a successful answer carries no
+        // field 1. The reader sees field 1 as absent and falls back to SUCCESS, which the SUCCESS
         // case below would have sent as 0 anyway.
         if (val != global::ZenriLix.ContentsErrorCode.SUCCESS) {
             // The header is written before the value is chosen. If the default branch throws, dest
@@ -42,7 +42,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // sign-extended to 64 bits, so -1 takes ten bytes on the wire: 0xFF nine times,
                 // then 0x01. The client must read it as a signed 32-bit value to get -1 back.
                 case ZenriLix.ContentsErrorCode.UNKNOWN: ProtoWriter.WriteInt32((Int32)(-1), dest); break;
-                // The guard above never lets NoError reach this switch, so this case is never
+                // The guard above never lets SUCCESS reach this switch, so this case is never
                 // taken while that check stays in place. The 0 it would write is the same value
                 // the reader assumes when field 1 is missing.
                 case ZenriLix.ContentsErrorCode.SUCCESS: ProtoWriter.WriteInt32((Int32)0, dest); break;
@@ -76,9 +76,6 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE: ProtoWriter.WriteInt32((Int32)28, dest); break;
                 case ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL: ProtoWriter.WriteInt32((Int32)29, dest); break;
                 case ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE: ProtoWriter.WriteInt32((Int32)30, dest); break;
-                // The members with a _1, _2 or numeric suffix each have their own wire number,
-                // separate from the similar name without a suffix. The client must keep these
-                // numbers apart, because the names alone do not tell them apart.
                 case ZenriLix.ContentsErrorCode.ALREADY_PROCESSED: ProtoWriter.WriteInt32((Int32)31, dest); break;
                 case ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL: ProtoWriter.WriteInt32((Int32)32, dest); break;
                 case ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD: ProtoWriter.WriteInt32((Int32)33, dest); break;

@@ -439,12 +439,12 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteString(characterName, writer);
       }
       ZenriLix.Gender masterGender = value.MasterGender;
-      // Male is the default and is omitted, which relies on Male mapping to wire value 0. The
-      // inner Male case therefore cannot be reached from this branch.
+      // UNKNOWN is the default and is omitted, which relies on UNKNOWN mapping to wire value 0. The
+      // inner UNKNOWN case therefore cannot be reached from this branch.
       if (masterGender != ZenriLix.Gender.UNKNOWN)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-          // The wire mapping Male=0, Female=1, None=2 must stay in step with the read switch in
+          // The wire mapping UNKNOWN=0, MALE=1, FEMALE=2 must stay in step with the read switch in
           // Read(GuildInfo).
           switch (masterGender)
           {
@@ -693,7 +693,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ZenriLix.GuildMemberInfo), value.GetType());
       }
       ZenriLix.GuildPosition position = value.Position;
-      // Master is skipped as the default. That is sound only because it maps to wire value 0, and
+      // RELATIONLESS is skipped as the default. That is sound only because it maps to wire value 0, and
       // a missing field 1 decodes to default(GuildPosition).
       if (position != ZenriLix.GuildPosition.RELATIONLESS)
       {

@@ -46,10 +46,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     switch (num1)
                     {
                         // -1 is the only negative value accepted, and it maps to
-                        // ApproveEnrollMemberMaximum. For example, wire value -1 sets ErrorCode to
-                        // ApproveEnrollMemberMaximum, and wire value 0 sets it to Success.
+                        // UNKNOWN. For example, wire value -1 sets ErrorCode to
+                        // UNKNOWN, and wire value 0 sets it to SUCCESS.
                         case -1: enumtmp = ContentsErrorCode.UNKNOWN; break;
-                        // 0 maps to Success. When field 1 is absent, ErrorCode keeps whatever
+                        // 0 maps to SUCCESS. When field 1 is absent, ErrorCode keeps whatever
                         // value the packet already had or was constructed with.
                         case 0: enumtmp = ContentsErrorCode.SUCCESS; break;
                         case 1: enumtmp = ContentsErrorCode.INVALID_GAME_SERVER_STATE; break;

@@ -8,7 +8,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// <summary>
     /// Writes a GCFriendLandListAnsPacket as protobuf fields 1 (error code), 2 (friend id) and 3
     /// (land entries, repeated), in that order. Fields holding their default value are left out, so
-    /// the reader has to treat a missing field as None, 0 or an empty list.
+    /// the reader has to treat a missing field as SUCCESS, 0 or an empty list.
     /// </summary>
     private static void Write(ZenriLix.Packet.ZalviTor.GCFriendLandListAnsPacket packet, ProtoWriter writer)
     {
@@ -21,7 +21,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // The property is read once into a local, so the test and the switch both see the same
         // value.
         ZenriLix.ContentsErrorCode ErrorCode = packet.ErrorCode;
-        // None is never put on the wire. A reply with no field 1 decodes back to None, which keeps
+        // SUCCESS is never put on the wire. A reply with no field 1 decodes back to SUCCESS, which keeps
         // a successful reply shorter.
         if (ErrorCode != ZenriLix.ContentsErrorCode.SUCCESS)
         {
@@ -34,7 +34,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // or reusing one for another name, changes what the client reads.
             switch (ErrorCode)
             {
-                // Fail is sent as -1. A negative Int32 varint is sign-extended to 64 bits, so it
+                // UNKNOWN is sent as -1. A negative Int32 varint is sign-extended to 64 bits, so it
                 // takes ten bytes on the wire rather than one.
                 case ZenriLix.ContentsErrorCode.UNKNOWN:
                     {
@@ -1493,7 +1493,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         ProtoWriter.WriteInt32(289, writer);
                         break;
                     }
-                // Max is a named case like the others, so it is sent as 290 and not rejected.
+                // RUBIT_FULL is a named case like the others, so it is sent as 290 and not rejected.
                 // Anything added to the enum after it needs its own case here, or it will reach
                 // the default and throw.
                 case ZenriLix.ContentsErrorCode.RUBIT_FULL:

@@ -22,7 +22,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// The code is read once, so the skip test and the switch both see the same value.
 		ContentsErrorCode errorCode = packet.ErrorCode;
 		// The value that maps to wire number 0 is never written. Protobuf treats an absent varint
-		// field as 0, so a reader still sees ErrorGCLoginAnsSucceed, and the message can be empty.
+		// field as 0, so a reader still sees SUCCESS, and the message can be empty.
 		// The header must be written only inside this branch. A header written for a skipped value
 		// would leave a field with no payload and corrupt the stream.
 		if (errorCode != ContentsErrorCode.SUCCESS)
@@ -37,7 +37,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// serialization.
 			switch (errorCode)
 			{
-				// NoError is sent as -1, not 0, so it stays distinct from the omitted value. A
+				// UNKNOWN is sent as -1, not 0, so it stays distinct from the omitted value. A
 				// negative Int32 is sign-extended to 64 bits as a varint, so this value costs 10
 				// bytes on the wire, against 1 byte for 1 to 127.
 				case ContentsErrorCode.UNKNOWN:

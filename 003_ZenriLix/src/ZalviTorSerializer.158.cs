@@ -9,7 +9,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 {
     /// <summary>
     /// Writes the packet as protobuf fields, in field-number order. A packet whose id is 0 and
-    /// whose code is Unknown produces no bytes at all.
+    /// whose code is SUCCESS produces no bytes at all.
     /// </summary>
     private static void Write(GCDeletePcAnsPacket obj, ProtoWriter writer)
     {
@@ -27,30 +27,30 @@ public sealed partial class ZalviTorSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(obj.DeletedPcId, writer);
         }
-        // Field 2 is left out entirely when the code is Unknown, because Unknown maps to wire
-        // value 0. A reader that finds no field 2 falls back to 0, which maps back to Unknown. If
-        // the Unknown-to-0 mapping below is changed, this skip condition must change with it, or
+        // Field 2 is left out entirely when the code is SUCCESS, because SUCCESS maps to wire
+        // value 0. A reader that finds no field 2 falls back to 0, which maps back to SUCCESS. If
+        // the SUCCESS-to-0 mapping below is changed, this skip condition must change with it, or
         // the round trip will break.
         if (obj.ErrorCode != ContentsErrorCode.SUCCESS) {
             // The header must be written before the value, and it is written only once for
-            // whichever case matches. For example, Retry produces the header byte (2 << 3) | 0 =
+            // whichever case matches. For example, COMMON_CONTAINS_INVALID_WORD produces the header byte (2 << 3) | 0 =
             // 0x10, followed by the value byte 0x02.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (obj.ErrorCode) {
                 case ContentsErrorCode.UNKNOWN:
-                    // Success is the only code written as a negative number. As a plain Int32
+                    // UNKNOWN is the only code written as a negative number. As a plain Int32
                     // varint, -1 is sign-extended to 64 bits, so it takes ten bytes on the wire
                     // rather than one. Any reader must decode this field as a signed 32-bit value,
-                    // or Success will come back as a huge unsigned number.
+                    // or UNKNOWN will come back as a huge unsigned number.
                     ProtoWriter.WriteInt32(-1, writer);
                     break;
-                // This case can never run, because the surrounding check already excludes Unknown.
+                // This case can never run, because the surrounding check already excludes SUCCESS.
                 // It keeps the table complete, so the mapping from enum members to wire values
                 // reads as one list.
                 case ContentsErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                // From Error onward, the wire values count up by one in the order the cases are
+                // From INVALID_GAME_SERVER_STATE onward, the wire values count up by one in the order the cases are
                 // listed, from 1 up to 290. Each number is a fixed part of the contract: inserting
                 // a member in the middle must not shift the numbers of the members after it.
                 case ContentsErrorCode.INVALID_GAME_SERVER_STATE:

@@ -27,14 +27,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			ProtoWriter.WriteInt32(demonicPoint, writer);
 		}
 		ZenriLix.Faction occupiedFaction = value.OccupiedFaction;
-		// Human is the wire value 0 and the default, so it is omitted; a reader that never sees
-		// field 3 keeps Human. Adding an enum member means extending both this chain and the
+		// NEUTRAL is the wire value 0 and the default, so it is omitted; a reader that never sees
+		// field 3 keeps NEUTRAL. Adding an enum member means extending both this chain and the
 		// matching one in Read.
 		if (occupiedFaction != ZenriLix.Faction.NEUTRAL)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			// The inner chain maps each named member to a fixed wire number (Human 0, Demon 1,
-			// Total 2) instead of casting, so renumbering the C# enum does not change the
+			// The inner chain maps each named member to a fixed wire number (NEUTRAL 0, CELESTIAL 1,
+			// DEMONIC 2) instead of casting, so renumbering the C# enum does not change the
 			// encoding, and an undefined value throws instead of being written.
 			if (occupiedFaction != ZenriLix.Faction.NEUTRAL)
 			{
@@ -66,7 +66,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			ProtoWriter.WriteInt32(spotIndex, writer);
 		}
 		ZenriLix.SpotConflictState state = value.State;
-		// Peace is the default and is not written; only War reaches the wire, as 1.
+		// ON_RACE is the default and is not written; only CLOSED reaches the wire, as 1.
 		if (state != ZenriLix.SpotConflictState.ON_RACE)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
@@ -503,8 +503,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 		ZenriLix.StagePlayType playType = value.PlayType;
-		// Tutorial is wire value 0 and omitted. The rest map Normal 1, Raid 2, Boss 3, DarkWar 4,
-		// MasterRankMatch 5, Adventure 6, Event 7; these numbers must match the Read chain for
+		// NORMAL is wire value 0 and omitted. The rest map INVASION_SPOT 1, INVASION_REVENGE 2, INVASION_SPOT_SHARE 3, LAND_EVENT 4,
+		// LAND_EVENT_SHARE 5, EVENT 6, ABYSSAL_TOWER 7; these numbers must match the Read chain for
 		// field 11.
 		if (playType != ZenriLix.StagePlayType.NORMAL)
 		{
@@ -568,8 +568,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			}
 		}
 		ZenriLix.SpawnEventType spawnEventType = value.SpawnEventType;
-		// Attack is wire value 0 and omitted. The mapping is Forest 1, Tax 2, Assembly 3,
-		// Alteration 4, MultiBoss 5, kept in step with the Read chain for field 12.
+		// STAGE is wire value 0 and omitted. The mapping is MONSTER 1, DRACONIAN 2, ENEMY 3,
+		// HARVEST 4, BREAK_IN 5, kept in step with the Read chain for field 12.
 		if (spawnEventType != ZenriLix.SpawnEventType.STAGE)
 		{
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);

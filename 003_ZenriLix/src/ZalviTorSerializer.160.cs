@@ -24,7 +24,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
       // Protobuf leaves default values out of the stream, and a reader sees a missing field as the
       // default. A code that equals default(ContentsErrorCode) therefore costs zero bytes. The
       // reply then carries no field 1, which the reader treats as no error. If the enum's default
-      // is ever not the member that maps to 0, this skip and the None case below no longer match.
+      // is ever not the member that maps to 0, this skip and the SUCCESS case below no longer match.
       if (tmp != default(ContentsErrorCode))
       {
         // The header is written only after the default test passes, so an omitted field leaves no
@@ -47,7 +47,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // field as int32 gets -1 back.
             ProtoWriter.WriteInt32((int)-1, dest);
             break;
-          // None maps to 0. It is reached only if None differs from default(ContentsErrorCode),
+          // SUCCESS maps to 0. It is reached only if SUCCESS differs from default(ContentsErrorCode),
           // because the default value never gets past the check above.
           case ContentsErrorCode.SUCCESS:
             // If this line runs, it writes an explicit 0, so field 1 is present with value 0. When

@@ -5,7 +5,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 {
     /// <summary>
     /// Writes a GCReturnToMainPacket as protobuf with a single varint field 1 holding the reason. A
-    /// message whose reason is Retreat produces no bytes at all.
+    /// message whose reason is SYSTEM produces no bytes at all.
     /// </summary>
     private static void Write(ZenriLix.Packet.ZalviTor.GCReturnToMainPacket instance, global::ProtoBuf.ProtoWriter dest)
     {
@@ -17,7 +17,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
 
         ZenriLix.ReturnToMainReason value = (ZenriLix.ReturnToMainReason)instance.Reason;
-        // Retreat is the default and is left off the wire. Read starts from
+        // SYSTEM is the default and is left off the wire. Read starts from
         // default(ReturnToMainReason), so an absent field 1 comes back as the default reason.
         // Changing which member is the default changes what an empty message decodes to.
         if (value != ZenriLix.ReturnToMainReason.SYSTEM)
@@ -25,7 +25,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                // Unreachable after the Retreat check above, but kept so the case list matches the
+                // Unreachable after the SYSTEM check above, but kept so the case list matches the
                 // full enum.
                 case ZenriLix.ReturnToMainReason.SYSTEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)ZenriLix.ReturnToMainReason.SYSTEM, dest);

@@ -87,7 +87,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			ThrowUnexpectedSubtype(typeof(CGTerminateAppPacket), obj.GetType());
 		}
 		AppTerminateReason reason = obj.Reason;
-		// Normal is the default and is not written; a reader that sees no field 1 leaves Reason at
+		// QUIT_ON_MENU is the default and is not written; a reader that sees no field 1 leaves Reason at
 		// its default.
 		if (reason != AppTerminateReason.QUIT_ON_MENU)
 		{
@@ -99,7 +99,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			}
 			else
 			{
-				// Only Normal maps to a wire value, so any other reason throws here; as written
+				// Only QUIT_ON_MENU maps to a wire value, so any other reason throws here; as written
 				// this branch is the only one reachable inside the outer check.
 				ProtoWriter.ThrowEnumException(writer, appTerminateReason);
 			}
@@ -166,8 +166,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			ProtoWriter.WriteString(accessToken, writer);
 		}
 		VendorType newVendorType = obj.NewVendorType;
-		// None is omitted on the wire; the mapping below is None 0, GoldMerchants 1, TaxMerchants
-		// 2, RepairMerchants 3, and any other value throws.
+		// GUEST is omitted on the wire; the mapping below is GUEST 0, GOOGLE 1, FACEBOOK
+		// 2, PHEONIX 3, and any other value throws.
 		if (newVendorType != VendorType.GUEST)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);

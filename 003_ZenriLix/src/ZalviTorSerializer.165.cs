@@ -25,8 +25,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GCChangeVendorAnsPacket), packet.GetType());
 		}
 		// The skip test uses the enum's underlying value, but the wire number comes from the
-		// switch, and the two do not line up: Success goes out as -1 and Error as 0. Which member
-		// is left out depends on the enum's own numbering, not on this table. A reader that finds
+		// switch: UNKNOWN goes out as -1 and SUCCESS as 0. Which member is left out depends on
+		// the enum's own numbering, not on this table. A reader that finds
 		// field 1 absent gets its own default for it.
 		if (packet.ErrorCode != 0)
 		{
@@ -43,12 +43,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			case ContentsErrorCode.UNKNOWN:
 				// Negative int32 values are written as sign-extended 64-bit varints. So -1 takes
 				// ten bytes, nine 0xFF and a final 0x01, the longest form any case here produces.
-				// Success is the only member given a negative wire number.
+				// UNKNOWN is the only member given a negative wire number.
 				ProtoWriter.WriteInt32(-1, writer);
 				break;
 			case ContentsErrorCode.SUCCESS:
-				// Error is written as 0, the int32 default. A reader that treats an absent field
-				// as 0 cannot tell an explicit Error from a missing field 1.
+				// SUCCESS is written as 0, the int32 default. A reader that treats an absent field
+				// as 0 cannot tell an explicit SUCCESS from a missing field 1.
 				ProtoWriter.WriteInt32(0, writer);
 				break;
 			case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
@@ -933,7 +933,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			}
 		}
 		// This follows the same rule as field 1: the field is skipped when the underlying value is
-		// zero. Normal is written as 0 below. If Normal itself has underlying value 0, that case
+		// zero. GUEST is written as 0 below. If GUEST itself has underlying value 0, that case
 		// is never reached and a reader sees an absent field 2 instead.
 		if (packet.NewVendorType != 0)
 		{

@@ -9,7 +9,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes only exact AnnouncementMessageData instances; a subclass throws. Zero Interval and
-	/// StringId and the Login kind are left out, so readers see their defaults. A null map writes
+	/// StringId and the CHAT kind are left out, so readers see their defaults. A null map writes
 	/// no field-1 entries.
 	/// </summary>
 	private static void Write(AnnouncementMessageData a, ProtoWriter b)
@@ -47,7 +47,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			ProtoWriter.WriteInt32(interval, b);
 		}
 		AnnoucementMessageKind kind = a.Kind;
-		// Login is the default and is never written. The reader's local default of Login restores
+		// CHAT is the default and is never written. The reader's local default of CHAT restores
 		// it when field 4 is absent.
 		if (kind != AnnoucementMessageKind.CHAT)
 		{
@@ -228,7 +228,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(BroadCastObject), a.GetType());
 		}
 		BroadCastObjectType type = a.Type;
-		// Normal is omitted on the wire. When field 1 is absent, Type keeps whatever the object
+		// REWARD_OBJECT is omitted on the wire. When field 1 is absent, Type keeps whatever the object
 		// already holds.
 		if (type != BroadCastObjectType.REWARD_OBJECT)
 		{

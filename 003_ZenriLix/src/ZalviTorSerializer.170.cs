@@ -55,10 +55,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				case 0 : 
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, protoWriter);
 					break;
-				// OK goes on the wire as 1. A reader has to compare against the wire number, not
+				// INVALID_GAME_SERVER_STATE goes on the wire as 1. A reader has to compare against the wire number, not
 				// against the enum's own numeric value, unless the two agree.
 				case (int)global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
-					// With field header 0x08, a packet carrying only OK is the two bytes 0x08
+					// With field header 0x08, a packet carrying only INVALID_GAME_SERVER_STATE is the two bytes 0x08
 					// 0x01.
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, protoWriter);
 					break;
@@ -957,7 +957,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// Field 2 as a varint has the header byte (2 << 3) | 0 = 0x10.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, protoWriter);
 			// true is encoded as the single varint byte 0x01, so this field adds exactly the two
-			// bytes 0x10 0x01. For example, an answer with OK and PushOn true comes to the four
+			// bytes 0x10 0x01. For example, an answer with INVALID_GAME_SERVER_STATE and PushOn true comes to the four
 			// bytes 0x08 0x01 0x10 0x01.
 			global::ProtoBuf.ProtoWriter.WriteBoolean(PushOn, protoWriter);
 		}

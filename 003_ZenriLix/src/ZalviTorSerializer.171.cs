@@ -51,7 +51,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     }
                     int value37;
                     // The value is read as a signed 32-bit integer. This is why -1 can arrive and
-                    // map to UnknownError. A negative int32 is encoded on the wire as a ten-byte
+                    // map to UNKNOWN. A negative int32 is encoded on the wire as a ten-byte
                     // varint.
                     value37 = source.ReadInt32();
                     // The wire value and the enum member are tied only by this table. If a code is
@@ -65,7 +65,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         case -1:
                             member0 = ZenriLix.ContentsErrorCode.UNKNOWN;
                             break;
-                        // 0 maps to NONE. This matches default(ContentsErrorCode) only if NONE has
+                        // 0 maps to SUCCESS. This matches default(ContentsErrorCode) only if SUCCESS has
                         // the underlying value 0, and that is not shown here. When field 1 is
                         // absent, ErrorCode keeps whatever value the instance already held.
                         case 0:

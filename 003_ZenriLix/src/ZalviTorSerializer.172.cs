@@ -62,7 +62,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             ProtoWriter.WriteInt32(tmp5, dest);
         }
         var tmp6 = obj.Type;
-        // Normal is omitted, so a reader receiving no field 5 keeps whatever Type the object
+        // CHANNEL is omitted, so a reader receiving no field 5 keeps whatever Type the object
         // already holds.
         if (tmp6 != ZenriLix.ChatServerType.CHANNEL) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
@@ -144,7 +144,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     }
                     default : {
                         // An unmapped number throws, so a sender using a newer chat server type
-                        // fails the whole message rather than falling back to Normal.
+                        // fails the whole message rather than falling back to CHANNEL.
                         source.ThrowEnumException(typeof(ZenriLix.ChatServerType), tmp8);
                         break;
                     }

@@ -26,7 +26,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		}
 		// The comparison against the literal 0 tests the enum's underlying value, not any named
 		// member. Whichever member has underlying value 0 is never written; readers see it as the
-		// protobuf default. If that member is ReadSucceeded, the case that writes 0 below can
+		// protobuf default. If that member is SUCCESS, the case that writes 0 below can
 		// never be reached through this path. The tag for field 2 is (2 << 3) | 0 = 0x10.
 		if(a.ErrorCode != 0) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
@@ -38,11 +38,11 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 			// contiguously from -1 to 290, with no gaps and no repeats, so each wire value maps
 			// back to exactly one member.
 			switch(a.ErrorCode) {
-				// Unknown is written as -1. WriteInt32 sign-extends negative values to 64 bits
+				// UNKNOWN is written as -1. WriteInt32 sign-extends negative values to 64 bits
 				// before varint encoding, so this value alone costs ten bytes after the tag, while
 				// 0 to 127 cost one byte.
 				case global::ZenriLix.ContentsErrorCode.UNKNOWN: ProtoWriter.WriteInt32(-1, b); break;
-				// This case is reachable only if ReadSucceeded's underlying value is not 0, given
+				// This case is reachable only if SUCCESS's underlying value is not 0, given
 				// the check above. When it is reached, it writes an explicit 0 that a reader
 				// treats the same as an omitted field.
 				case global::ZenriLix.ContentsErrorCode.SUCCESS: ProtoWriter.WriteInt32(0, b); break;

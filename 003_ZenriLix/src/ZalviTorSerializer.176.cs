@@ -63,19 +63,18 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					// as long as this table stays in step with the sender.
 					int enumValue = source.ReadInt32();
 					// The mapping is one-to-one and in order: wire -1 is the first member, then
-					// each next integer is the next member. Example: wire 0 is ServerBusy, 5 is
-					// AuthenticationFail and 290 is the last member. Adding a code in the middle
+					// each next integer is the next member. Example: wire 0 is SUCCESS, 5 is
+					// COMMON_TARGET_NOT_EXISTS and 290 is the last member. Adding a code in the middle
 					// on the sending side would shift every later meaning unless this table moves
 					// with it.
 					switch (enumValue)
 					{
-					// -1 is the only negative value accepted, and it stands for None. Any other
+					// -1 is the only negative value accepted, and it stands for UNKNOWN. Any other
 					// negative number falls through to the exception below.
 					case -1:
 						errorCode = global::ZenriLix.ContentsErrorCode.UNKNOWN;
 						break;
-					// 0 is a real code here, ServerBusy, not "no error". Code that checks for
-					// success must compare against None, not test for zero.
+					// 0 maps to SUCCESS.
 					case 0:
 						errorCode = global::ZenriLix.ContentsErrorCode.SUCCESS;
 						break;
@@ -224,9 +223,6 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
 						break;
 					case 49:
-						// Not every member names a failure. Some report success or completion,
-						// such as this one and CashBuySuccess at 70. Callers should branch on the
-						// exact member, not treat everything except None as an error.
 						errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
 						break;
 					case 50:
@@ -974,7 +970,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			fieldNumber = source.ReadFieldHeader();
 		}
 		// This covers a stream with no fields at all, where neither branch ran. The caller still
-		// gets a registered packet, with ErrorCode at the enum default rather than a decoded None.
+		// gets a registered packet, with ErrorCode at the enum default rather than a decoded UNKNOWN.
 		if (instance == null)
 		{
 			instance = new global::ZenriLix.Packet.ZalviTor.GCSendMailAnsPacket();

@@ -14,7 +14,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 /// <summary>
 /// Serializes one GCCreateNpcAnsPacket into writer b. The reply has a single field, number 1, which
 /// holds the error code as a varint. The method writes nothing at all when the code is
-/// ContentsErrorCode.Nothing, so an error-free reply is an empty message. Every other code is
+/// ContentsErrorCode.SUCCESS, so an error-free reply is an empty message. Every other code is
 /// written through the explicit table below, never by casting the enum to an int. That makes this
 /// table the wire contract with game clients, independent of the numeric values the enum members
 /// happen to have in C#.
@@ -30,7 +30,7 @@ private static void Write(ZenriLix.Packet.ZalviTor.GCCreateNpcAnsPacket a, Proto
     // The code is read once into a local. The presence check, the header and the value written
     // below then all agree, even if ErrorCode is a property that computes its value.
     ContentsErrorCode contentsErrorCode = a.ErrorCode;
-    // Nothing is the "no error" value, and it is left off the wire entirely. A reader that finds
+    // SUCCESS is the "no error" value, and it is left off the wire entirely. A reader that finds
     // no field 1 falls back to its default, so the client must treat a missing field as success.
     // Because the check comes before the header, a success reply never contains a header without a
     // value. Do not move the header above this test.
@@ -47,7 +47,7 @@ private static void Write(ZenriLix.Packet.ZalviTor.GCCreateNpcAnsPacket a, Proto
         switch (contentsErrorCode)
         {
             case ContentsErrorCode.UNKNOWN:
-                // InvalidContent is sent as -1. A negative Int32 is written as a sign-extended
+                // UNKNOWN is sent as -1. A negative Int32 is written as a sign-extended
                 // 64-bit varint, so this value takes ten bytes on the wire, plus the one header
                 // byte. A client that reads the field as a 32-bit signed integer gets -1 back. A
                 // client that reads it as unsigned sees a very large number instead. This is the
@@ -57,7 +57,7 @@ private static void Write(ZenriLix.Packet.ZalviTor.GCCreateNpcAnsPacket a, Proto
             // Because of the check above, this case is never reached from this method. The table
             // still lists the zero mapping alongside the others.
             case ContentsErrorCode.SUCCESS:
-                // Zero is reserved for Nothing. No other case may be given wire number 0, or it
+                // Zero is reserved for SUCCESS. No other case may be given wire number 0, or it
                 // would be indistinguishable from an omitted field once a reader applies its
                 // default.
                 ProtoWriter.WriteInt32(0, b);
@@ -171,7 +171,7 @@ private static void Write(ZenriLix.Packet.ZalviTor.GCCreateNpcAnsPacket a, Proto
                 ProtoWriter.WriteInt32(34, b);
                 break;
             case ContentsErrorCode.ALREADY_SUPPORTED:
-                // For example, NotFoundMap travels as 35, which is the bytes 0x08 0x23.
+                // For example, ALREADY_SUPPORTED travels as 35, which is the bytes 0x08 0x23.
                 ProtoWriter.WriteInt32(35, b);
                 break;
             case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:

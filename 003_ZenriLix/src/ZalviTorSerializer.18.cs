@@ -42,7 +42,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             ProtoWriter.WriteString(purchaseCountGroup, dest);
         }
         var purchaseCountType = obj.PurchaseCountType;
-        // DefaultType is the omitted default and pairs with wire value 0.
+        // NONE is the omitted default and pairs with wire value 0.
         if (purchaseCountType != SaleCashPurchaseCountType.NONE)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);

@@ -365,8 +365,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					// the earlier value, so the last occurrence wins, again following protobuf's
 					// rule for scalar fields.
 					var __tmp66 = source.ReadInt32();
-					// The numbers map to members by position: 0 is PUR_暂时没用, 1 is PUR_cg_login,
-					// and so on up to 80, PUR_ReSetSlaveFightSkillAttackBonus2. This table and the
+					// The numbers map to members by position: 0 is AbyssalTowerLifeCountRefill, 1 is AchievementReward,
+					// and so on up to 80, MagicstoneRefill. This table and the
 					// switch in Write have to be regenerated together whenever the enum changes.
 					switch (__tmp66)
 					{

@@ -7,7 +7,7 @@ static void Write(ZenriLix.Packet.ZalviTor.GCDevelopNpcAnsPacket obj, ProtoBuf.P
    // is refused rather than written partially.
    if(obj.GetType()!= typeof(ZenriLix.Packet.ZalviTor.GCDevelopNpcAnsPacket)) ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCDevelopNpcAnsPacket), obj.GetType());
 var tmp1 = obj.ErrorCode;
-// None is the default and is omitted; a reader gets None when field 1 is absent.
+// SUCCESS is the default and is omitted; a reader gets SUCCESS when field 1 is absent.
 if(tmp1!= ZenriLix.ContentsErrorCode.SUCCESS){ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant, dest);
         var f = tmp1;
         int value = (int)f;

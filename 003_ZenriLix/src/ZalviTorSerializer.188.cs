@@ -7,7 +7,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 {
 	/// <summary>
 	/// This method writes the acquire-class answer. Field 1 holds the result code as an Int32
-	/// varint and is left out when the code is None. Field 2 holds the class data as a nested
+	/// varint and is left out when the code is SUCCESS. Field 2 holds the class data as a nested
 	/// message and is left out when the data is null. Fields are written in ascending number order.
 	/// </summary>
 	private static void Write(ZenriLix.Packet.ZalviTor.GCAcquirePcClassAnsPacket a, ProtoWriter b)
@@ -19,11 +19,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCAcquirePcClassAnsPacket), a.GetType());
 		}
-		// The code is read once into a local, so the None check and the switch act on the same
+		// The code is read once into a local, so the SUCCESS check and the switch act on the same
 		// value.
 		ZenriLix.ContentsErrorCode errorCode = a.ErrorCode;
-		// None is never put on the wire: field 1 is left out entirely. A reader must therefore
-		// treat a missing field 1 as None. Any change here has to be matched on the reading side.
+		// SUCCESS is never put on the wire: field 1 is left out entirely. A reader must therefore
+		// treat a missing field 1 as SUCCESS. Any change here has to be matched on the reading side.
 		if (errorCode != ZenriLix.ContentsErrorCode.SUCCESS)
 		{
 			// The field header has to come before the value. Field number 1 with the varint wire
@@ -37,13 +37,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			switch (errorCode)
 			{
 			case ZenriLix.ContentsErrorCode.UNKNOWN:
-				// Error is written as -1. A negative Int32 is encoded as a sign-extended 64-bit
+				// UNKNOWN is written as -1. A negative Int32 is encoded as a sign-extended 64-bit
 				// varint, so this one value takes ten bytes on the wire, while every non-negative
 				// code below 128 takes one byte.
 				ProtoWriter.WriteInt32(-1, b);
 				break;
 			// This case is never reached, because the guard above skips writing when the code is
-			// None. It only keeps the mapping table complete, with None as 0.
+			// SUCCESS. It only keeps the mapping table complete, with SUCCESS as 0.
 			case ZenriLix.ContentsErrorCode.SUCCESS:
 				ProtoWriter.WriteInt32(0, b);
 				break;
@@ -934,7 +934,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				break;
 			}
 		}
-		// The class data is written after the result code, whatever that code is. A non-None code
+		// The class data is written after the result code, whatever that code is. A non-SUCCESS code
 		// does not stop class data from being sent if it is set, so callers decide what both
 		// fields hold.
 		ZenriLix.PcClassData pcClassData = a.PcClassData;

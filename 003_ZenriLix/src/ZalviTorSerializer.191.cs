@@ -56,10 +56,10 @@ namespace ZenriLix.Packet.ZalviTor;
                         // a reply that carries them will fail to read.
                         switch (enumValue)
                         {
-                            // A wire value of minus one maps to MAX; it is the only negative value
+                            // A wire value of minus one maps to UNKNOWN; it is the only negative value
                             // accepted.
                             case -1: oValue = ZenriLix.ContentsErrorCode.UNKNOWN; break;
-                            // Zero maps to Success, so a reply that omits this field leaves
+                            // Zero maps to SUCCESS, so a reply that omits this field leaves
                             // ErrorCode at whatever the instance already held rather than setting
                             // it here.
                             case 0: oValue = ZenriLix.ContentsErrorCode.SUCCESS; break;

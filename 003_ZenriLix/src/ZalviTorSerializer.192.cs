@@ -25,7 +25,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // single snapshot.
         ZenriLix.ContentsErrorCode z = a.ErrorCode;
         // Zero is the protobuf default, so it is left out of the stream entirely. A reader that
-        // finds no tag 1 falls back to 0, which is Success. The reply to a successful request is
+        // finds no tag 1 falls back to 0, which is SUCCESS. The reply to a successful request is
         // therefore an empty body, zero bytes.
         if ((z != ((ZenriLix.ContentsErrorCode)(0))))
         {

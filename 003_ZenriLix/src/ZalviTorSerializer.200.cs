@@ -37,8 +37,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
         ZenriLix.ClassAttribute
         val2 = instance.ClassAttr;
-        // The attribute is written only when it differs from the enum's zero value. The None case
-        // below can only be reached if None is not that zero value.
+        // The attribute is written only when it differs from the enum's zero value. The NEUTRAL case
+        // below can only be reached if NEUTRAL is not that zero value.
         if (val2 != default(ZenriLix.ClassAttribute))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
@@ -80,7 +80,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ZenriLix.ContentsErrorCode val = val3;
-            // The mapping runs from -1 for None, then 0 to 290 in case order. A new member needs
+            // The mapping runs from -1 for UNKNOWN, then 0 to 290 in case order. A new member needs
             // its own case with a wire number not yet used, or the default branch will throw at
             // send time.
             switch (val)

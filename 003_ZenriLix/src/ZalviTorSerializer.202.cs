@@ -9,7 +9,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// <summary>
     /// Serializes GCResetPcClassAttributeAnsPacket as protobuf fields 1 to 4, in ascending
     /// field-number order, writing each field only when it differs from its zero or default value.
-    /// A reader that sees a field absent must therefore treat it as 0, ATTRIBUTE_NONE or SC_OK
+    /// A reader that sees a field absent must therefore treat it as 0, NEUTRAL or SUCCESS
     /// respectively. Field numbers and wire types here are the contract with the peer; changing
     /// either breaks decoding on the other side, while reordering the blocks is tolerated by
     /// protobuf readers but changes the byte layout.
@@ -32,7 +32,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteByte(num1, dest);
       }
-      // The default ATTRIBUTE_NONE is skipped, which means the ATTRIBUTE_NONE case inside the
+      // The default NEUTRAL is skipped, which means the NEUTRAL case inside the
       // switch can never be reached from this path. It stays so the mapping table below lists
       // every known member explicitly.
       ClassAttribute num2 = source.ClassAttr;
@@ -78,7 +78,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
       }
-      // SC_OK, wire value 0, is the default and is omitted, so a successful reply carries no field
+      // SUCCESS, wire value 0, is the default and is omitted, so a successful reply carries no field
       // 4 at all. Every other code is written explicitly.
       ContentsErrorCode num4 = source.ErrorCode;
       if (num4 != ContentsErrorCode.SUCCESS)
@@ -86,19 +86,19 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // Field 4's header is 0x20. Because the header goes out before the switch, an unmapped
         // code leaves a header with no value in dest when the default branch throws.
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        // The wire numbers form one contiguous run: SC_FAILURE is -1, SC_OK is 0, and the
-        // CONTENTS_ERROR_CODE_INPUT_* members run 1 through 290 in the order listed. The peer
+        // The wire numbers form one contiguous run: UNKNOWN is -1, SUCCESS is 0, and the
+        // other members run 1 through 290 in the order listed. The peer
         // decodes these numbers, not the C# names, so an existing code's number must never be
         // reassigned, and a new code needs a new case with an unused number.
         switch (num4)
         {
           case ContentsErrorCode.UNKNOWN:
-            // SC_FAILURE goes out as -1. As an int32 varint that is ten bytes, 0xFF repeated nine
+            // UNKNOWN goes out as -1. As an int32 varint that is ten bytes, 0xFF repeated nine
             // times followed by 0x01, which makes it the largest single value this packet can
             // carry.
             ProtoWriter.WriteInt32(-1, dest);
             break;
-          // This case is unreachable because of the SC_OK check above it. It is kept so the
+          // This case is unreachable because of the SUCCESS check above it. It is kept so the
           // mapping table stays complete.
           case ContentsErrorCode.SUCCESS:
             ProtoWriter.WriteInt32(0, dest);

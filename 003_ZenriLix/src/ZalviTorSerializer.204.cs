@@ -56,13 +56,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
       switch (errorCode)
       {
         case ContentsErrorCode.UNKNOWN:
-          // Fail is the only negative wire value. Like any negative int32 it is written as a
-          // ten-byte varint, so a field-2 entry carrying Fail takes eleven bytes in total, header
+          // UNKNOWN is the only negative wire value. Like any negative int32 it is written as a
+          // ten-byte varint, so a field-2 entry carrying UNKNOWN takes eleven bytes in total, header
           // included.
           ProtoWriter.WriteInt32(-1, writer);
           break;
         case ContentsErrorCode.SUCCESS:
-          // The wire value 0 is written explicitly here. This only happens when None's underlying
+          // The wire value 0 is written explicitly here. This only happens when SUCCESS's underlying
           // value is non-zero; the check above is made on the enum value, not on the mapped wire
           // number.
           ProtoWriter.WriteInt32(0, writer);
@@ -131,7 +131,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
           ProtoWriter.WriteInt32(21, writer);
           break;
         // From this wire number upward the codes are still one byte short of the two-byte varint
-        // range. Values 128 and above take two bytes, so codes past CantSocketUpGemMyFitIn cost
+        // range. Values 128 and above take two bytes, so codes past INVALID_INSTAGE_ALREADY_KILLED cost
         // one extra byte on the wire.
         case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
           ProtoWriter.WriteInt32(22, writer);
@@ -953,9 +953,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
     // same way as the error code. With sixteen values, every type fits in a single varint byte
     // after the header byte 0x18.
     PlayerPropertyType type = obj.Type;
-    // Unlike field 2, the default here is named directly as AddPoint rather than compared with
-    // zero. AddPoint is never written, so a reader that finds no field 3 must treat the type as
-    // AddPoint.
+    // Unlike field 2, the default here is named directly as MAGICSTONE rather than compared with
+    // zero. MAGICSTONE is never written, so a reader that finds no field 3 must treat the type as
+    // MAGICSTONE.
     if (type != PlayerPropertyType.MAGICSTONE)
     {
       // As with field 2, the header comes before the switch. An unrecognised type leaves a

@@ -68,13 +68,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			default:
 				ProtoWriter.ThrowEnumException(dest, errorCode);
 				break;
-			// NET_ERR is the only member mapped to a negative number.
+			// UNKNOWN is the only member mapped to a negative number.
 			case ContentsErrorCode.UNKNOWN:
 				// WriteInt32 encodes a negative value as a sign-extended 64-bit varint, so -1
 				// takes ten bytes (nine 0xFF followed by 0x01), where 0 through 127 take one byte.
 				ProtoWriter.WriteInt32((int)(-1), dest);
 				break;
-			// RESULT_OK is written as an explicit 0 when it reaches this case. Its wire value is
+			// SUCCESS is written as an explicit 0 when it reaches this case. Its wire value is
 			// fixed here regardless of its underlying enum value.
 			case ContentsErrorCode.SUCCESS:
 				ProtoWriter.WriteInt32(0, dest);

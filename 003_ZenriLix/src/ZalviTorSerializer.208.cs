@@ -63,8 +63,8 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         QuestType type = packet.Type;
-        // MainQuest is the zero value and is never written, so a reader that gets no field 2 must
-        // treat a missing type as MainQuest. Reordering the enum so another member maps to 0 would
+        // DAILY is the zero value and is never written, so a reader that gets no field 2 must
+        // treat a missing type as DAILY. Reordering the enum so another member maps to 0 would
         // change what an absent field means.
         if (type != QuestType.DAILY)
         {

@@ -40,7 +40,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					ProtoReader.NoteObject(newPacket, source);
 					gCGiveUpNpcQuestAnsPacket = newPacket;
 				}
-				// The code is sent as a plain int32 varint. A negative value such as -1 (Unknown)
+				// The code is sent as a plain int32 varint. A negative value such as -1 (UNKNOWN)
 				// takes ten bytes on the wire, but ReadInt32 still gives back -1.
 				int errorCodeValue = source.ReadInt32();
 				// Each wire number maps to its member one by one, in order, instead of being cast.
@@ -157,8 +157,6 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					errorCode = ContentsErrorCode.ALREADY_READ_MAIL;
 					break;
 				case 33:
-					// The number and the member name do not line up here. This case maps 136 to
-					// Error001, just as the code is written.
 					errorCode = ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
 					break;
 				case 34:

@@ -126,9 +126,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
                     ProtoWriter.WriteInt32(23, b);
                     break;
-                // Wire numbers keep counting across the change of name prefix. The counter does
-                // not restart for each group, so a case's position in this list determines nothing
-                // by itself; only the literal matters.
+                // A case's position in this list determines nothing by itself; only the literal
+                // matters.
                 case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
                     ProtoWriter.WriteInt32(24, b);
                     break;

@@ -36,12 +36,12 @@ if (((global::ZenriLix.ContentsErrorCode)(packet.ErrorCode)) != default(global::
     // changes the protocol.
     switch((global::ZenriLix.ContentsErrorCode)(packet.ErrorCode))
     {
-        // NoErrorCode goes out as -1. WriteInt32 encodes a negative int32 as a sign-extended
+        // UNKNOWN goes out as -1. WriteInt32 encodes a negative int32 as a sign-extended
         // varint, which always takes 10 bytes, whereas 0 to 127 take one byte. For example, -1 is
         // ten bytes, while 5 is the single byte 0x05.
         case global::ZenriLix.ContentsErrorCode.UNKNOWN:
     // Because -1 is a real wire value, a reader cannot treat negative numbers as invalid. It also
-    // cannot equate "field absent" with NoErrorCode, since absence means the zero-valued member
+    // cannot equate "field absent" with UNKNOWN, since absence means the zero-valued member
     // instead.
     global::ProtoBuf.ProtoWriter.WriteInt32((int)-1,dest);
         break;
@@ -53,7 +53,7 @@ if (((global::ZenriLix.ContentsErrorCode)(packet.ErrorCode)) != default(global::
         break;
         case global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
     // Wire values 0 to 127 fit in one varint byte. From 128 onward, starting with
-    // GoodbadItemChangeBadBaseInfo, each takes two bytes. For example, 128 encodes as 0x80 0x01.
+    // INVALID_INSTAGE_ACTION_TIME, each takes two bytes. For example, 128 encodes as 0x80 0x01.
     global::ProtoBuf.ProtoWriter.WriteInt32((int)1,dest);
         break;
         case global::ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:

@@ -44,7 +44,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case ZenriLix.ContentsErrorCode.UNKNOWN:
                     ProtoWriter.WriteInt32(-1, dest);
                     break;
-                // CEC_UNKNOWN is sent as wire 0, but only if its enum value is non-zero. The check
+                // SUCCESS is sent as wire 0, but only if its enum value is non-zero. The check
                 // above decides that by the enum value alone.
                 case ZenriLix.ContentsErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32(0, dest);
@@ -315,10 +315,6 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
                     ProtoWriter.WriteInt32(87, dest);
                     break;
-                // From here on, the codes come in SMALL/LARGE pairs across ten rounds of names.
-                // Each pair takes two consecutive wire numbers, and a round of nine name stems
-                // spans 18 numbers. For example, the SMALL member ending in 1 that matches
-                // GENGSHEN maps to 106, which is 88 + 18.
                 case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
                     ProtoWriter.WriteInt32(88, dest);
                     break;

@@ -40,15 +40,15 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 // on the other side. A newly added enum member gets no wire number until a case is
                 // added here. Until then, sending it lands in the default branch and throws.
                 switch(tmp) {
-                    // Failed goes out as -1. WriteInt32 sign-extends negative numbers to 64 bits
+                    // UNKNOWN goes out as -1. WriteInt32 sign-extends negative numbers to 64 bits
                     // before varint encoding, so the value always takes ten bytes. The field
-                    // header for field 1 with wire type Varint is (1 << 3) | 0 = 0x08. Failed
+                    // header for field 1 with wire type Varint is (1 << 3) | 0 = 0x08. UNKNOWN
                     // therefore costs 11 bytes in total: 0x08 followed by 0xFF repeated nine times
                     // and then 0x01.
                     case ZenriLix.ContentsErrorCode.UNKNOWN: ProtoBuf.ProtoWriter.WriteInt32((int)-1, dest); break;
-                    // None is written explicitly as 0. This case only runs when None is not the
+                    // SUCCESS is written explicitly as 0. This case only runs when SUCCESS is not the
                     // enum's default value, because the check above skips the default entirely. If
-                    // None is the default, a reader receives no field 1 and falls back to its own
+                    // SUCCESS is the default, a reader receives no field 1 and falls back to its own
                     // default.
                     case ZenriLix.ContentsErrorCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
                     // Small codes stay compact. For example, 1 is written as the two bytes 0x08

@@ -22,10 +22,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// anything is written.
 			if (obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCResetSkillPointAnsPacket)) ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCResetSkillPointAnsPacket), obj.GetType());
 			
-				// Success is never put on the wire, so an absent field 1 has to mean Success on
-				// the receiving side. Every other value is written, including ones whose names
-				// sound successful, such as Genesis_Success, Genesis_OKForAddGambleItem and
-				// Genesis_OKForFinishGamble.
+				// SUCCESS is never put on the wire, so an absent field 1 has to mean SUCCESS on
+				// the receiving side. Every other value is written.
 				if(obj.ErrorCode != ZenriLix.ContentsErrorCode.SUCCESS) {
 					// The header has to precede the value and be followed by exactly one value. It
 					// is written before the switch checks whether the code is known, so an unknown
@@ -49,8 +47,6 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						case ZenriLix.ContentsErrorCode.SUCCESS:
 							ProtoWriter.WriteInt32(0, writer);
 							break;
-						// Codes 1 through 34 are general results with no group prefix in their
-						// names.
 						case ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
 							ProtoWriter.WriteInt32(1, writer);
 							break;
@@ -837,8 +833,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						case ZenriLix.ContentsErrorCode.SERVER_FULL:
 							ProtoWriter.WriteInt32(257, writer);
 							break;
-						// Genesis_Success is an ordinary error code here and is sent as 258. Only
-						// ContentsErrorCode.Success is left off the wire by the check above.
+						// SHAREABLE_TIME_OVER is an ordinary error code here and is sent as 258. Only
+						// ContentsErrorCode.SUCCESS is left off the wire by the check above.
 						case ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
 							ProtoWriter.WriteInt32(258, writer);
 							break;
@@ -898,7 +894,6 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
 							ProtoWriter.WriteInt32(276, writer);
 							break;
-						// Codes from 277 to 290 again have no group prefix.
 						case ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
 							ProtoWriter.WriteInt32(277, writer);
 							break;
@@ -938,7 +933,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						case ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
 							ProtoWriter.WriteInt32(289, writer);
 							break;
-						// Matured holds the highest number, 290. A new member would take 291.
+						// RUBIT_FULL holds the highest number, 290. A new member would take 291.
 						case ZenriLix.ContentsErrorCode.RUBIT_FULL:
 							ProtoWriter.WriteInt32(290, writer);
 							break;

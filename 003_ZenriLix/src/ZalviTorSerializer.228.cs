@@ -20,7 +20,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		// in the default branch all see the same value.
 		global::ZenriLix.ContentsErrorCode a_ErrorCode = a.ErrorCode;
 		// A value whose underlying number is zero is not written at all, so the message comes out
-		// empty and a reader gets the field's default. The case for NONE below runs only if NONE's
+		// empty and a reader gets the field's default. The case for SUCCESS below runs only if SUCCESS's
 		// underlying value is not zero.
 		if(a_ErrorCode != ((global::ZenriLix.ContentsErrorCode)0)) {
 			// The field header is written before the switch checks the value. If the default
@@ -30,7 +30,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			switch(a_ErrorCode) {
 				case global::ZenriLix.ContentsErrorCode.UNKNOWN: {
-					// Fail is sent as -1. As a protobuf int32 varint, a negative number is
+					// UNKNOWN is sent as -1. As a protobuf int32 varint, a negative number is
 					// sign-extended to 64 bits, so this value takes 10 bytes on the wire, while
 					// every non-negative code here takes 1 or 2 bytes.
 					ProtoBuf.ProtoWriter.WriteInt32(-1, b);

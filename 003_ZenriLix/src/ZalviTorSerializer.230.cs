@@ -194,10 +194,6 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH: ProtoWriter.WriteInt32(124, dest); break;
 						case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT: ProtoWriter.WriteInt32(125, dest); break;
 						case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH: ProtoWriter.WriteInt32(126, dest); break;
-						// Despite its name, this is a success-style outcome carried in the
-						// error-code field. The wire value does not distinguish success from
-						// failure, so callers must recognize specific codes rather than testing
-						// the value for nonzero.
 						case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED: ProtoWriter.WriteInt32(127, dest); break;
 						// Wire values of 128 and above need a two-byte varint. For example, 128
 						// encodes as bytes 0x80 0x01, while 127 fits in the single byte 0x7F.

@@ -230,7 +230,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				ContentsErrorCode value2;
 				switch (num)
 				{
-				// -1 maps to ANS_UNKNOWN_ERROR and 0 to ANS_OK. When a member is added to
+				// -1 maps to UNKNOWN and 0 to SUCCESS. When a member is added to
 				// ContentsErrorCode, its number must be added here too, or answers carrying it
 				// fail to parse.
 				case -1:

@@ -48,8 +48,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     }
                     // The wire integer is turned into the enum through this explicit table, not by
                     // a cast. The wire numbers therefore don't have to match the enum's own
-                    // numeric values. For example, wire 0 becomes Ok and wire 290 becomes
-                    // Get_HoploHelf_NotAbleReceive_OtherError.
+                    // numeric values. For example, wire 0 becomes SUCCESS and wire 290 becomes
+                    // RUBIT_FULL.
                     int rawCode = reader.ReadInt32();
                     // Only wire values -1 through 290 are accepted. Any other value, including a
                     // new server code, reaches the default branch and fails the read. A new code

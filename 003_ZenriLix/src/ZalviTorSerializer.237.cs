@@ -66,7 +66,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             ProtoWriter.WriteInt32(eventIdValue, dest);
         }
         StageFinishReason finishReasonValue = value.FinishReason;
-        // RawValue_0 is treated as the default and is never written, so the RawValue_0 case inside
+        // GIVE_UP is treated as the default and is never written, so the GIVE_UP case inside
         // the switch cannot be reached from here.
         if (finishReasonValue != StageFinishReason.GIVE_UP)
         {
@@ -89,7 +89,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoWriter.WriteInt32((int)StageFinishReason.SYSTEM_FAULT, dest);
                     break;
                 default:
-                    // A FinishReason outside RawValue_0 to RawValue_4, such as a value cast from
+                    // A FinishReason outside GIVE_UP to SYSTEM_FAULT, such as a value cast from
                     // an int, throws instead of writing a number the reader would reject.
                     ProtoWriter.ThrowEnumException(dest, finishReasonValue);
                     break;
@@ -148,7 +148,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             }
         }
         InvasionShareResource invasionResourceForShareValue = value.InvasionResourceForShare;
-        // RawValue_0 is omitted like FinishReason; any value outside RawValue_0 to RawValue_2
+        // IMPOSSIBLE is omitted like FinishReason; any value outside IMPOSSIBLE to USE_MAGIC_STONE
         // throws.
         if (invasionResourceForShareValue != InvasionShareResource.IMPOSSIBLE)
         {

@@ -51,8 +51,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					// that the default branch can report the exact number it rejected.
 					int value = reader.ReadInt32();
 					// Each wire number maps to exactly one enum member, and the members are listed
-					// in the same order as the numbers, so value 0 gives None, 1 gives
-					// InvalidPacket and 290 gives AddressVerificationError. Adding a member to
+					// in the same order as the numbers, so value 0 gives SUCCESS, 1 gives
+					// INVALID_GAME_SERVER_STATE and 290 gives RUBIT_FULL. Adding a member to
 					// ContentsErrorCode has no effect here until a matching case is added; until
 					// then the new number falls into the default branch and throws.
 					switch (value)

@@ -24,8 +24,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// The property is read once into a local, so the check and the switch below both see the
 		// same value even if the getter is not a plain field.
 		ZenriLix.ContentsErrorCode errorCode = a.ErrorCode;
-		// NO_ERROR is the default and is never written. The reader therefore has to treat a
-		// missing field 1 as NO_ERROR. Because of this guard, the NO_ERROR case inside the switch
+		// SUCCESS is the default and is never written. The reader therefore has to treat a
+		// missing field 1 as SUCCESS. Because of this guard, the SUCCESS case inside the switch
 		// is never reached.
 		if (errorCode != ZenriLix.ContentsErrorCode.SUCCESS)
 		{
@@ -46,7 +46,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			case ZenriLix.ContentsErrorCode.UNKNOWN:
 				ProtoWriter.WriteInt32(-1, b);
 				break;
-			// Kept so the table stays complete, but the NO_ERROR guard above means this case is
+			// Kept so the table stays complete, but the SUCCESS guard above means this case is
 			// never reached from this method.
 			case ZenriLix.ContentsErrorCode.SUCCESS:
 				ProtoWriter.WriteInt32(0, b);
@@ -935,7 +935,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		}
 		// Field 2 follows field 1 in ascending field-number order, which is the order protobuf
 		// writers normally use. It is written independently of the error code, so an index can go
-		// out even when the code is NO_ERROR and field 1 is left out.
+		// out even when the code is SUCCESS and field 1 is left out.
 		int errorIndex = a.ErrorIndex;
 		// Zero is the default and is left out, so the reader cannot tell an index of 0 apart from
 		// an index that was never set.

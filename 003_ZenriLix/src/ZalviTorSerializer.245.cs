@@ -23,7 +23,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         packet.GetType());
     }
     ContentsErrorCode value = packet.ErrorCode;
-    // Success is never written. A reply holding ERROR_CODE_SUCCESS serialises to an empty body, so
+    // Success is never written. A reply holding SUCCESS serialises to an empty body, so
     // the reading side must treat a missing field 1 as success. Any other code always produces
     // exactly one field.
     if (value != ContentsErrorCode.SUCCESS)
@@ -917,7 +917,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
       case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
         ProtoWriter.WriteInt32(289, writer);
         return;
-      // ERROR_CODE_MAX is mapped like any other member, so it is sent as 290 rather than rejected.
+      // RUBIT_FULL is mapped like any other member, so it is sent as 290 rather than rejected.
       // 290 still fits in two varint bytes: 0xA2 0x02.
       case ContentsErrorCode.RUBIT_FULL:
         ProtoWriter.WriteInt32(290, writer);

@@ -16,7 +16,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// <summary>
     /// Writes a GCAbyssalTowerInfoAnsPacket as a protobuf message with two fields: field 1 is the
     /// error code and field 2 is the nested AbyssalValue. Either field may be left out, so a packet
-    /// with ERR_OK and a null Value produces an empty message body.
+    /// with SUCCESS and a null Value produces an empty message body.
     /// </summary>
     private static void Write(GCAbyssalTowerInfoAnsPacket packet, ProtoWriter writer)
     {
@@ -25,11 +25,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // without notice.
         if (((object)packet).GetType() != typeof(GCAbyssalTowerInfoAnsPacket))
             TypeModel.ThrowUnexpectedSubtype(typeof(GCAbyssalTowerInfoAnsPacket), ((object)packet).GetType());
-        // The enum is read once into a local, so the ERR_OK test and the switch below both work on
+        // The enum is read once into a local, so the SUCCESS test and the switch below both work on
         // the same value.
         ErrorCode errorCode = packet.ErrorCode;
-        // ERR_OK is the default and is never written, so an absent field 1 reads back as success.
-        // Because this guard excludes ERR_OK, the ERR_OK case inside the switch is never reached.
+        // SUCCESS is the default and is never written, so an absent field 1 reads back as success.
+        // Because this guard excludes SUCCESS, the SUCCESS case inside the switch is never reached.
         if (errorCode != ErrorCode.SUCCESS)
         {
             // The header is written before the value is checked. If the default branch throws, the
@@ -37,11 +37,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Each case writes the wire number explicitly instead of casting the enum. This keeps
             // the wire numbers fixed if the C# enum members are reordered or given other backing
-            // values. Numbers run from -1 for ERR_UNKNOWN up to 290, and every known code maps to
+            // values. Numbers run from -1 for UNKNOWN up to 290, and every known code maps to
             // one distinct number.
             switch (errorCode)
             {
-                // ERR_UNKNOWN is written as -1. As a protobuf int32 varint, a negative value is
+                // UNKNOWN is written as -1. As a protobuf int32 varint, a negative value is
                 // sign-extended and takes ten bytes on the wire, while 0 to 127 take one byte.
                 case ErrorCode.UNKNOWN:
                     ProtoWriter.WriteInt32(-1, writer);
@@ -939,7 +939,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case ErrorCode.SAME_CHATTING_CHANNEL:
                     ProtoWriter.WriteInt32(254, writer);
                     break;
-                // This code is a separate member from ERR_SKILL_DATA_NOT_FOUND, which is written
+                // This code is a separate member from INVALID_ITEM_ID, which is written
                 // as 143, and it gets its own wire number.
                 case ErrorCode.SAME_PC:
                     ProtoWriter.WriteInt32(255, writer);

@@ -8,7 +8,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 {
     /// <summary>
     /// Writes the buy-site answer as protobuf fields 1 and 2, leaving out any field that holds its
-    /// default. A reader that finds a field missing takes ContentsErrorCode.None and a site index
+    /// default. A reader that finds a field missing takes ContentsErrorCode.SUCCESS and a site index
     /// of 0, so an answer with no error and no site is an empty message.
     /// </summary>
     private static void Write(GCBuySiteAnsPacket packet, ProtoWriter writer)
@@ -19,7 +19,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         if (((object) packet).GetType() != typeof(GCBuySiteAnsPacket))
             ThrowUnexpectedSubtype(typeof(GCBuySiteAnsPacket), ((object) packet).GetType());
         ContentsErrorCode errorCode = packet.ErrorCode;
-        // None is the default and is never written. The case for None in the switch below
+        // SUCCESS is the default and is never written. The case for SUCCESS in the switch below
         // therefore cannot be reached from this path. It is kept only so the table lists every
         // code with its wire value.
         if (errorCode != ContentsErrorCode.SUCCESS)
@@ -38,11 +38,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
             switch (contentsErrorCode)
             {
                 case ContentsErrorCode.UNKNOWN:
-                    // InvalidString is the only negative code. WriteInt32 sign-extends a negative
+                    // UNKNOWN is the only negative code. WriteInt32 sign-extends a negative
                     // value to 64 bits, so -1 takes ten varint bytes on the wire instead of one.
                     ProtoWriter.WriteInt32(-1, writer);
                     break;
-                // This case is unreachable here because of the None check above. If it were
+                // This case is unreachable here because of the SUCCESS check above. If it were
                 // reached, it would write 0 explicitly.
                 case ContentsErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32(0, writer);
@@ -371,7 +371,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case ContentsErrorCode.INVALID_CASHDATA:
                     ProtoWriter.WriteInt32(108, writer);
                     break;
-                // For example, FailLackOfGold becomes the bytes 0x08 0x6D: the tag for field 1,
+                // For example, INVALID_CASHITEM_DATA becomes the bytes 0x08 0x6D: the tag for field 1,
                 // then 109.
                 case ContentsErrorCode.INVALID_CASHITEM_DATA:
                     ProtoWriter.WriteInt32(109, writer);

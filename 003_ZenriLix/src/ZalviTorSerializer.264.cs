@@ -59,7 +59,7 @@ private static ZenriLix.Packet.ZalviTor.GCEnterMarketAnsPacket Read(ZenriLix.Pac
 		case -1:
 			errorCode = ZenriLix.ContentsErrorCode.UNKNOWN;
 			break;
-		// 0 maps to cecSuccess. Because the mapping is explicit, the wire numbers need not equal
+		// 0 maps to SUCCESS. Because the mapping is explicit, the wire numbers need not equal
 		// the numeric values of the enum members.
 		case 0:
 			errorCode = ZenriLix.ContentsErrorCode.SUCCESS;
@@ -88,7 +88,7 @@ private static ZenriLix.Packet.ZalviTor.GCEnterMarketAnsPacket Read(ZenriLix.Pac
 		case 8:
 			errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
 			break;
-		// 9 maps to cecEpmty, a member separate from cecEmpty at 3. The two wire numbers must stay
+		// 9 maps to SPECIFIC_CODE_DELIMITER, a member separate from COMMON_INVALID_VALUE at 3. The two wire numbers must stay
 		// distinct.
 		case 9:
 			errorCode = ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
@@ -213,8 +213,6 @@ private static ZenriLix.Packet.ZalviTor.GCEnterMarketAnsPacket Read(ZenriLix.Pac
 		case 49:
 			errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
 			break;
-		// Codes 50 to 55 map to members with the cce prefix. They belong to the same enum and
-		// follow the same rule as the other cases.
 		case 50:
 			errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
 			break;

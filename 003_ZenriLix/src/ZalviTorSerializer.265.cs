@@ -36,8 +36,8 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (packet.GetType() != typeof(ZenriLix.Packet.ZalviTor.CGMakeProductReqPacket)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGMakeProductReqPacket), packet.GetType());
 		ZenriLix.BuildingCategory buildingCategory = packet.Category;
-		// Normal is the default and is omitted from the wire, so the Normal case inside the switch
-		// is never reached from here. A reader recovers Normal from the absent field 1.
+		// NONE is the default and is omitted from the wire, so the NONE case inside the switch
+		// is never reached from here. A reader recovers NONE from the absent field 1.
 		if (buildingCategory != ZenriLix.BuildingCategory.NONE)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -190,7 +190,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 					}
 						break;
 					// An unknown number for field 1 throws, so a message from a sender with extra
-					// categories fails as a whole instead of falling back to Normal.
+					// categories fails as a whole instead of falling back to NONE.
 					default:
 					{
 						reader.ThrowEnumException(typeof(ZenriLix.BuildingCategory), num2);

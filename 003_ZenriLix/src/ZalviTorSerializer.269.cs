@@ -54,15 +54,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					// values in all, one per case.
 					switch (value)
 					{
-						// -1 is the only negative value accepted. It maps to Error, which is
-						// separate from NoError at 0 and Success at 1, so callers should not treat
-						// "non-zero" as meaning failure.
+						// -1 is the only negative value accepted. It maps to UNKNOWN, which is
+						// separate from SUCCESS at 0.
 						case -1:
 							_errorcode = global::ZenriLix.ContentsErrorCode.UNKNOWN;
 							break;
 						// 0 is the protobuf default for an int32 field. A sender that omits field
 						// 1 therefore produces no entry here at all, and ErrorCode keeps whatever
-						// value the packet had before reading rather than being set to NoError by
+						// value the packet had before reading rather than being set to SUCCESS by
 						// this method.
 						case 0:
 							_errorcode = global::ZenriLix.ContentsErrorCode.SUCCESS;

@@ -704,8 +704,8 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
                     ProtoBuf.ProtoWriter.WriteInt32(217, dest);
                     break;
-                // Although the name says success, this code goes on the wire as 218. It is
-                // therefore always present in the output, unlike an omitted zero.
+                // This code goes on the wire as 218. It is therefore always present in the
+                // output, unlike an omitted zero.
                 case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
                     ProtoBuf.ProtoWriter.WriteInt32(218, dest);
                     break;
@@ -742,8 +742,6 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 case ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
                     ProtoBuf.ProtoWriter.WriteInt32(229, dest);
                     break;
-                // This is likewise a success-named code with a non-zero wire number (230), so it
-                // is written like any failure code.
                 case ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(230, dest);
                     break;

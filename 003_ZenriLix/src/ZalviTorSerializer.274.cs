@@ -49,7 +49,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				case -1:
 					errorCode = ZenriLix.ContentsErrorCode.UNKNOWN;
 					break;
-				// A wire value of 0 maps to None. It matches the starting value of errorCode, but
+				// A wire value of 0 maps to SUCCESS. It matches the starting value of errorCode, but
 				// the assignment is still made so every case has the same shape.
 				case 0:
 					errorCode = ZenriLix.ContentsErrorCode.SUCCESS;

@@ -74,7 +74,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case -1:
                     errorCode = (ContentsErrorCode)(-1);
                     break;
-                // 0 maps to CEC_NONE. A message that omits field 1 entirely never enters this
+                // 0 maps to SUCCESS. A message that omits field 1 entirely never enters this
                 // switch, so ErrorCode keeps whatever the packet held before the read.
                 case 0:
                     errorCode = ContentsErrorCode.SUCCESS;

@@ -771,8 +771,8 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         }
     }
     /// <summary>
-    /// ItemRarity is the only enum here whose wire numbers start at -1. Normal is written as -1 and
-    /// Normal2 as 0, so Normal2 is the value proto3-style readers treat as the zero default. A
+    /// ItemRarity is the only enum here whose wire numbers start at -1. NONE is written as -1 and
+    /// COMMON as 0, so COMMON is the value proto3-style readers treat as the zero default. A
     /// negative int32 is sign-extended to 64 bits as a varint, so -1 takes 10 bytes on the wire,
     /// while 0 to 5 take one byte each.
     /// </summary>

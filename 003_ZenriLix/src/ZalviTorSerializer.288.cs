@@ -6,7 +6,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     // The raw varint is decoded first so that the rejected number, not a default, reaches the enum
     // error.
     int value = source.ReadInt32();
-    // Wire numbers map one-to-one onto members by position: 0 Reject, 1 Accept, 2 Queue.
+    // Wire numbers map one-to-one onto members by position: 0 YES, 1 NO_ALREADY_ENTERED, 2 NO_NOT_FRIEND.
     // Renumbering the enum without changing this table breaks peers that still send the old
     // numbers.
     switch (value)
@@ -87,8 +87,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
   }
 
   /// <summary>
-  /// Reads 0 as NotifyAdd and 1 as NotifyRemove; swapping them would invert add and remove between
-  /// peers.
+  /// Reads 0 as LAND_EVENT and 1 as INVASION_SHIELD.
   /// </summary>
   private static ZenriLix.LandEventNotifyType Read(
     ZenriLix.LandEventNotifyType x,
@@ -122,7 +121,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
   }
 
   /// <summary>
-  /// The reader maps 0 to PlayerHonor and 1 to PlayerStatus; a negative or larger number raises the
+  /// The reader maps 0 to SPOT and 1 to LANDEVENT; a negative or larger number raises the
   /// enum error.
   /// </summary>
   private static ZenriLix.ShareType Read(ZenriLix.ShareType x, ProtoBuf.ProtoReader source)
@@ -155,7 +154,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
   }
 
   /// <summary>
-  /// 0 decodes to Rejected and 1 to Agreed, so a zero on the wire means rejection.
+  /// 0 decodes to ON_RACE and 1 to CLOSED.
   /// </summary>
   private static ZenriLix.SpotConflictState Read(
     ZenriLix.SpotConflictState x,
@@ -202,7 +201,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
   }
 
   /// <summary>
-  /// Eight commands, 0 PlayStop through 7 PlayStopImme. Adding a member needs a new branch in both
+  /// Eight members, 0 NORMAL through 7 ABYSSAL_TOWER. Adding a member needs a new branch in both
   /// Write and Read or it is rejected on the wire.
   /// </summary>
   private static ZenriLix.StagePlayType Read(
@@ -257,7 +256,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
   }
 
   /// <summary>
-  /// Decodes 0 SpawnIn through 5 SpawnMoveMap in declaration order of the table below.
+  /// Decodes 0 STAGE through 5 BREAK_IN in declaration order of the table below.
   /// </summary>
   private static ZenriLix.SpawnEventType Read(
     ZenriLix.SpawnEventType x,

@@ -146,7 +146,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
     }
     /// <summary>
-    /// This is the inverse of the AchievementGroup writer: 0 is ageTitle through 6 is useItem. A
+    /// This is the inverse of the AchievementGroup writer: 0 is NONE through 6 is RESOURCES. A
     /// number outside 0..6 throws.
     /// </summary>
     private static global::ZenriLix.AchievementGroup Read(global::ZenriLix.AchievementGroup value, ProtoReader r)
@@ -170,7 +170,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     }
 
     /// <summary>
-    /// The CheckValidSpaceType wire numbers are 0 csNone, 1 csMove and 2 csMine.
+    /// The CheckValidSpaceType wire numbers are 0 ALLOW, 1 ALLOW_ONLY_MIDDLE and 2 DO_NOT_ALLOW.
     /// </summary>
     private static void Write(global::ZenriLix.CheckValidSpaceType value, ProtoWriter w)
     {
@@ -186,7 +186,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
     }
     /// <summary>
-    /// This accepts only 0, 1 or 2. Anything else throws instead of falling back to csNone.
+    /// This accepts only 0, 1 or 2. Anything else throws instead of falling back to ALLOW.
     /// </summary>
     private static global::ZenriLix.CheckValidSpaceType Read(global::ZenriLix.CheckValidSpaceType value, ProtoReader r)
     {
@@ -272,7 +272,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     }
 
     /// <summary>
-    /// AnnoucementMessageKind has two wire values: chat is 0 and obs is 1.
+    /// AnnoucementMessageKind has two wire values: CHAT is 0 and WEB is 1.
     /// </summary>
     private static void Write(global::ZenriLix.AnnoucementMessageKind value, ProtoWriter w)
     {
@@ -302,7 +302,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     }
 
     /// <summary>
-    /// BroadCastObjectType has two wire values: human is 0 and monster is 1.
+    /// BroadCastObjectType has two wire values: REWARD_OBJECT is 0 and LAND_EVENT is 1.
     /// </summary>
     private static void Write(global::ZenriLix.BroadCastObjectType value, ProtoWriter w)
     {
@@ -376,7 +376,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     }
 
     /// <summary>
-    /// The SaleCashPurchaseCountType wire numbers are Enable 0, Day 1, Week 2 and Month 3.
+    /// The SaleCashPurchaseCountType wire numbers are NONE 0, ACCOUNT 1, MONTHLY 2 and WEEKLY 3.
     /// </summary>
     private static void Write(global::ZenriLix.SaleCashPurchaseCountType value, ProtoWriter w)
     {
@@ -393,7 +393,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
     }
     /// <summary>
-    /// This accepts 0..3. Any other number throws and never silently becomes Enable.
+    /// This accepts 0..3. Any other number throws and never silently becomes NONE.
     /// </summary>
     private static global::ZenriLix.SaleCashPurchaseCountType Read(global::ZenriLix.SaleCashPurchaseCountType value, ProtoReader r)
     {
@@ -464,7 +464,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     }
 
     /// <summary>
-    /// The InvasionTab wire numbers run from basicInfo 0 to rewardInfo 3, in tab order.
+    /// The InvasionTab wire numbers run from TARGET 0 to MAX 3, in tab order.
     /// </summary>
     private static void Write(global::ZenriLix.InvasionTab value, ProtoWriter w)
     {
@@ -501,7 +501,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     }
 
     /// <summary>
-    /// InvasionProgressType has two wire values: stand is 0 and defence is 1.
+    /// InvasionProgressType has two wire values: FREE is 0 and USE_MAGIC_STONE is 1.
     /// </summary>
     private static void Write(global::ZenriLix.InvasionProgressType value, ProtoWriter w)
     {
@@ -531,7 +531,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     }
 
     /// <summary>
-    /// StorageType is written as 0 for active and 1 for backup.
+    /// StorageType is written as 0 for INVENTORY and 1 for STORAGE.
     /// </summary>
     private static void Write(global::ZenriLix.StorageType value, ProtoWriter w)
     {
@@ -564,15 +564,15 @@ public sealed partial class ZalviTorSerializer : TypeModel
     }
 
     /// <summary>
-    /// LanguageType is the one enum here whose wire numbers start at -1. The value all is 3, and
-    /// thai comes after it as 4.
+    /// LanguageType is the one enum here whose wire numbers start at -1. The value JP is 3, and
+    /// MAXCOUNT comes after it as 4.
     /// </summary>
     private static void Write(global::ZenriLix.LanguageType value, ProtoWriter w)
     {
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
         switch (value)
         {
-            // none goes out as -1 and comes back through case -1 in Read. A negative Int32 is
+            // INVALID goes out as -1 and comes back through case -1 in Read. A negative Int32 is
             // sign-extended to a 64-bit varint, so this one value takes ten bytes on the wire
             // while the others take one.
             case global::ZenriLix.LanguageType.INVALID: ProtoWriter.WriteInt32(-1, w); break;
@@ -596,7 +596,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num = r.ReadInt32();
         switch (num)
         {
-            // This accepts -1, which is what Write emits for none. Any other negative number is
+            // This accepts -1, which is what Write emits for INVALID. Any other negative number is
             // rejected like any unknown value.
             case -1: result = global::ZenriLix.LanguageType.INVALID; break;
             case 0: result = global::ZenriLix.LanguageType.KR; break;
@@ -612,7 +612,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     }
 
     /// <summary>
-    /// The PlatformType wire numbers are none 0, commom 1, watermelon 2, kakao 3 and line 4.
+    /// The PlatformType wire numbers are ANDROID 0, IOS 1, PC_WINDOWS 2, MOBILE_WINDOWS 3 and ETC 4.
     /// </summary>
     private static void Write(global::ZenriLix.PlatformType value, ProtoWriter w)
     {
@@ -631,7 +631,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     }
     /// <summary>
     /// This accepts 0..4. Unknown numbers throw, so a newer platform value is rejected rather than
-    /// read as none.
+    /// read as ANDROID.
     /// </summary>
     private static global::ZenriLix.PlatformType Read(global::ZenriLix.PlatformType value, ProtoReader r)
     {

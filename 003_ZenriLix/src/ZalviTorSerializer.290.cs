@@ -41,7 +41,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   }
 
   /// <summary>
-  /// Only Normal (0) and Deleting (1) can be sent; any other value throws.
+  /// Only IN_MENU (0) and CHANGE_VENDOR (1) can be sent; any other value throws.
   /// </summary>
   private static void Write(global::ZenriLix.UserDeleteType value, global::ProtoBuf.ProtoWriter writer) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -51,7 +51,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   }
 
   /// <summary>
-  /// Wire 0 maps to Normal and 1 to Deleting; anything else throws.
+  /// Wire 0 maps to IN_MENU and 1 to CHANGE_VENDOR; anything else throws.
   /// </summary>
   private static global::ZenriLix.UserDeleteType Read(global::ZenriLix.UserDeleteType value, global::ProtoBuf.ProtoReader reader) {
     global::ZenriLix.UserDeleteType result = 0;
@@ -121,7 +121,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   }
 
   /// <summary>
-  /// Only two wire values exist: Time is 0 and Point is 1.
+  /// Only two wire values exist: NORMAL is 0 and ARMORY is 1.
   /// </summary>
   private static void Write(global::ZenriLix.StageBuffType value, global::ProtoBuf.ProtoWriter writer) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -168,7 +168,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   }
 
   /// <summary>
-  /// Only GuideVisit (0) is defined, so every other value throws on write.
+  /// Only GIFT (0) is defined, so every other value throws on write.
   /// </summary>
   private static void Write(global::ZenriLix.VisitorInteractionType value, global::ProtoBuf.ProtoWriter writer) {
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -177,7 +177,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   }
 
   /// <summary>
-  /// Any number other than 0 throws, so the result is always GuideVisit.
+  /// Any number other than 0 throws, so the result is always GIFT.
   /// </summary>
   private static global::ZenriLix.VisitorInteractionType Read(global::ZenriLix.VisitorInteractionType value, global::ProtoBuf.ProtoReader reader) {
     global::ZenriLix.VisitorInteractionType result = 0;

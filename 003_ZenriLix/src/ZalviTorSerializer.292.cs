@@ -22,10 +22,10 @@ public sealed partial class ZalviTorSerializer: ProtoBuf.Meta.TypeModel {
                 // changed here as well, or old and new senders will decode to different names.
                 switch(wireValue) {
                     // Minus one is a real entry in the table and is not the fallback. A sender
-                    // that writes -1 gets INVALID_CODE back. A number missing from the table does
-                    // not become INVALID_CODE; it ends up at the default branch and throws.
+                    // that writes -1 gets UNKNOWN back. A number missing from the table does
+                    // not become UNKNOWN; it ends up at the default branch and throws.
                     case -1: value = ContentsErrorCode.UNKNOWN; break;
-                    // Zero maps to NONE. A result of zero is therefore a valid named value and is
+                    // Zero maps to SUCCESS. A result of zero is therefore a valid named value and is
                     // not treated as missing data.
                     case 0: value = ContentsErrorCode.SUCCESS; break;
                     case 1: value = ContentsErrorCode.INVALID_GAME_SERVER_STATE; break;
@@ -71,7 +71,7 @@ public sealed partial class ZalviTorSerializer: ProtoBuf.Meta.TypeModel {
                     case 41: value = ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED; break;
                     case 42: value = ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME; break;
                     case 43: value = ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT; break;
-                    // PERMISSION_DEIY at 44 and PERMISSION_DENY at 144 are two different enum
+                    // CANNOT_DELETE_GUILD_MEMBER_EXIST at 44 and INVALID_INVASION_ATTACKER at 144 are two different enum
                     // members with different numbers. Renaming one to match the other would change
                     // which number the sender's code decodes to.
                     case 44: value = ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST; break;
@@ -80,8 +80,6 @@ public sealed partial class ZalviTorSerializer: ProtoBuf.Meta.TypeModel {
                     case 47: value = ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT; break;
                     case 48: value = ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED; break;
                     case 49: value = ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND; break;
-                    // CONFIG_FILE_ERROR, at 50, is a different member from CONFIG_FILE_WARNING, at
-                    // 243, even though both deal with the same kind of file.
                     case 50: value = ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED; break;
                     case 51: value = ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD; break;
                     case 52: value = ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE; break;
@@ -95,10 +93,9 @@ public sealed partial class ZalviTorSerializer: ProtoBuf.Meta.TypeModel {
                     case 60: value = ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE; break;
                     case 61: value = ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS; break;
                     case 62: value = ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP; break;
-                    // Both SELCHR_INVALIDE here and SELCHR_ERROR at 18 are kept as separate codes.
+                    // Both DO_CREATE_PC here and ALREADY_CLEAR_TASTY_LAND at 18 are kept as separate codes.
                     // Each name has its own wire number and must not be merged with the other.
                     case 63: value = ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING; break;
-                    // ERROR_USE_ITEM, at 64, is also separate from the two CANNOT_USE codes.
                     case 64: value = ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE; break;
                     case 65: value = ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE; break;
                     case 66: value = ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT; break;
@@ -137,7 +134,7 @@ public sealed partial class ZalviTorSerializer: ProtoBuf.Meta.TypeModel {
                     case 99: value = ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL; break;
                     case 100: value = ContentsErrorCode.FOOD_FULL; break;
                     case 101: value = ContentsErrorCode.FOOD_RESOURCES_FULL; break;
-                    // LACK_WARFARE_POINT is 102 and LACK_WARFARE_POINT2 is 195. Both members
+                    // FRIEND_LIST_FULL is 102 and NONE_LAND_DATATABLE is 195. Both members
                     // exist, and each keeps its own number.
                     case 102: value = ContentsErrorCode.FRIEND_LIST_FULL; break;
                     case 103: value = ContentsErrorCode.FRIEND_WAIT_LIST_FULL; break;
@@ -156,8 +153,6 @@ public sealed partial class ZalviTorSerializer: ProtoBuf.Meta.TypeModel {
                     case 116: value = ContentsErrorCode.INVALID_EMBLEM_FORM_ID; break;
                     case 117: value = ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID; break;
                     case 118: value = ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT; break;
-                    // SUC_UPGRADE at 119 is a success code inside this table, so not every decoded
-                    // value is an error. The same holds for SUCCESS_CASTLE_DOOR at 240.
                     case 119: value = ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME; break;
                     case 120: value = ContentsErrorCode.INVALID_EQUIP_SLOT; break;
                     case 121: value = ContentsErrorCode.INVALID_EVENT_ID; break;
@@ -240,8 +235,6 @@ public sealed partial class ZalviTorSerializer: ProtoBuf.Meta.TypeModel {
                     case 195: value = ContentsErrorCode.NONE_LAND_DATATABLE; break;
                     case 196: value = ContentsErrorCode.NOT_ACQUIRED_CLASS; break;
                     case 197: value = ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE; break;
-                    // CANNOT_USEITEM is 198 and CANNOT_USE_ITEM is 221. These names differ only by
-                    // an underscore, so both cases must stay with their own numbers.
                     case 198: value = ContentsErrorCode.NOT_COMPLETE_QUEST; break;
                     case 199: value = ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT; break;
                     case 200: value = ContentsErrorCode.NOT_DIVIDE_SKILL_POINT; break;
@@ -265,7 +258,6 @@ public sealed partial class ZalviTorSerializer: ProtoBuf.Meta.TypeModel {
                     case 218: value = ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE; break;
                     case 219: value = ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD; break;
                     case 220: value = ContentsErrorCode.NOT_ENOUGH_SKILLBOOK; break;
-                    // This is the underscored twin of 198 and must not replace it.
                     case 221: value = ContentsErrorCode.NOT_ENOUGH_SKILLPOINT; break;
                     case 222: value = ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL; break;
                     case 223: value = ContentsErrorCode.NOT_ENOUGH_PVP_POINT; break;
@@ -300,8 +292,6 @@ public sealed partial class ZalviTorSerializer: ProtoBuf.Meta.TypeModel {
                     case 248: value = ContentsErrorCode.REACH_UPPER_GRADE_LIMIT; break;
                     case 249: value = ContentsErrorCode.REPEAT_COUNT_IS_ZERO; break;
                     case 250: value = ContentsErrorCode.RESOURCES_FULL; break;
-                    // Even NOT_ENOUGH_GOLD, at 252, and LACK_GOLD, at 51, are kept apart. Similar
-                    // meanings still use separate numbers.
                     case 251: value = ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN; break;
                     case 252: value = ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL; break;
                     case 253: value = ContentsErrorCode.RESTRICTION_USER; break;
@@ -312,7 +302,7 @@ public sealed partial class ZalviTorSerializer: ProtoBuf.Meta.TypeModel {
                     case 258: value = ContentsErrorCode.SHAREABLE_TIME_OVER; break;
                     case 259: value = ContentsErrorCode.SITE_FULL; break;
                     case 260: value = ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN; break;
-                    // The codes from 261 to 268 run in order with a shared suffix. Each is still
+                    // The codes from 261 to 268 run in order. Each is still
                     // its own case, and inserting one would shift none of the others, because
                     // every number is written out explicitly.
                     case 261: value = ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL; break;

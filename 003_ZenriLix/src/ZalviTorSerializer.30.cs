@@ -35,23 +35,21 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 			// a number changes what older readers decode, so new members need new numbers.
 			switch (value)
 			{
-				// None goes out as -1. As a negative int32 varint it takes ten bytes on the wire,
+				// UNKNOWN goes out as -1. As a negative int32 varint it takes ten bytes on the wire,
 				// by protobuf's encoding of negative int32 values.
 				case ZenriLix.ContentsErrorCode.UNKNOWN:
 					ProtoWriter.WriteInt32((int)-1, writer);
 					break;
-				// Success is 0 on the wire. If Success is also the enum's default, the check above
+				// SUCCESS is 0 on the wire. If SUCCESS is also the enum's default, the check above
 				// skips it and this branch never runs.
 				case ZenriLix.ContentsErrorCode.SUCCESS:
 					ProtoWriter.WriteInt32((int)0, writer);
 					break;
-				// From Unknown onward the wire numbers rise by one per member in declaration
+				// From INVALID_GAME_SERVER_STATE onward the wire numbers rise by one per member in declaration
 				// order, up to 290.
 				case ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
 					ProtoWriter.WriteInt32((int)1, writer);
 					break;
-				// Two codes name a database failure, DBError here as 2 and DBServerError as 167.
-				// They are distinct on the wire and must not be merged.
 				case ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
 					ProtoWriter.WriteInt32((int)2, writer);
 					break;
@@ -79,9 +77,6 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 				case ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
 					ProtoWriter.WriteInt32((int)10, writer);
 					break;
-				// The friend-related codes run from InvalidFriend as 11 to
-				// NotExistsFriendCharacter as 19. They are the codes a friend search is most
-				// likely to carry, but the switch accepts every member.
 				case ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
 					ProtoWriter.WriteInt32((int)11, writer);
 					break;
@@ -139,7 +134,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 				case ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
 					ProtoWriter.WriteInt32((int)29, writer);
 					break;
-				// NetworkError (30), ServerNotConnected (134) and DBServerOffline (4) are separate
+				// ALREADY_OPENED_SITE (30), INVALID_INSTAGE_NPC_SPAWN_TIME (134) and COMMON_INVALID_COMMAND (4) are separate
 				// codes. Each keeps its own number.
 				case ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
 					ProtoWriter.WriteInt32((int)30, writer);
@@ -456,8 +451,6 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 				case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
 					ProtoWriter.WriteInt32((int)134, writer);
 					break;
-				// The suffixes on these names are part of the member names and are used as they
-				// stand.
 				case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
 					ProtoWriter.WriteInt32((int)135, writer);
 					break;

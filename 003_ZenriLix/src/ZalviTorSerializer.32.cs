@@ -13,7 +13,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
     /// <summary>
     /// Writes a GCRequestFriendAnsPacket as protobuf: field 1 is ErrorCode and field 2 is
     /// TargetPcId, both varints, in that order. A field that holds its default value is left out
-    /// entirely. The reader must therefore treat a missing field 1 as ContentsErrorCode.None and a
+    /// entirely. The reader must therefore treat a missing field 1 as ContentsErrorCode.SUCCESS and a
     /// missing field 2 as 0. Field numbers and wire types here must match the reader's, or the
     /// fields are skipped or misread.
     /// </summary>
@@ -32,8 +32,8 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         // obj.ErrorCode
         {
             global::ZenriLix.ContentsErrorCode val = obj.ErrorCode;
-            // None is the default and is never written, so a plain success answer takes no bytes
-            // for this field. Every other code, including Unknown, is written explicitly.
+            // SUCCESS is the default and is never written, so a plain success answer takes no bytes
+            // for this field. Every other code, including UNKNOWN, is written explicitly.
             if(val != global::ZenriLix.ContentsErrorCode.SUCCESS)
             {
                 // The tag byte for field 1 with wire type Variant is (1 << 3) | 0 = 0x08. It is
@@ -46,7 +46,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 // number already in the table breaks peers that decode the old one.
                 switch(val)
                 {
-                // Unknown goes out as -1. WriteInt32 sign-extends negative values to 64 bits, so
+                // UNKNOWN goes out as -1. WriteInt32 sign-extends negative values to 64 bits, so
                 // this varint is ten bytes (FF FF FF FF FF FF FF FF FF 01) rather than one.
                 case global::ZenriLix.ContentsErrorCode.UNKNOWN:
                     ProtoWriter.WriteInt32((int) -1, dest);
@@ -54,7 +54,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 case global::ZenriLix.ContentsErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32((int) 0, dest);
                     break;
-                // Numbers 1 to 127 fit in one varint byte. For example, NotRegistered is sent as
+                // Numbers 1 to 127 fit in one varint byte. For example, INVALID_GAME_SERVER_STATE is sent as
                 // 08 01 (tag, value).
                 case global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                     ProtoWriter.WriteInt32((int) 1, dest);

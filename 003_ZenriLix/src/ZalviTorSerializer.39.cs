@@ -47,9 +47,9 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         // order, but keeping this order makes the output stable apart from the map. It also keeps
         // the output matching what a generated serializer for the same contract would produce.
         ZenriLix.ContentsErrorCode value64 = obj.ErrorCode;
-        // A reply whose ErrorCode equals None writes no field 2 at all. The reader then sees its
-        // own default for the field, so None must remain the value a reader assumes when the field
-        // is absent. Changing which member is None changes what a missing field means on the other
+        // A reply whose ErrorCode equals SUCCESS writes no field 2 at all. The reader then sees its
+        // own default for the field, so SUCCESS must remain the value a reader assumes when the field
+        // is absent. Changing which member is SUCCESS changes what a missing field means on the other
         // side.
         if (value64!= ZenriLix.ContentsErrorCode.SUCCESS) {
             // Field 2 uses the Variant wire type, which matches the WriteInt32 calls below.

@@ -43,7 +43,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(boostSkillTableId, writer);
       }
-      // None is the default and is omitted. The switch maps each member to a fixed wire number, so
+      // NONE is the default and is omitted. The switch maps each member to a fixed wire number, so
       // renumbering the enum in code does not change the format; an undefined value throws after
       // the field header has already been written.
       EquipItemBoostType equipItemBoostType = obj.BoostType;
@@ -139,8 +139,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ProtoWriter.WriteInt32(procSkillTableId, writer);
       }
       ItemRarity itemRarity = obj.Rarity;
-      // Common, wire value 0, is the omitted default, not None. None is still written explicitly
-      // as -1, so it survives a round trip as distinct from Common.
+      // COMMON, wire value 0, is the omitted default, not NONE. NONE is still written explicitly
+      // as -1, so it survives a round trip as distinct from COMMON.
       if (itemRarity != ItemRarity.COMMON)
       {
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
@@ -410,8 +410,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
               ProtoReader.NoteObject(target, reader);
               obj = target;
             }
-            // Rarity uses -1 for None, which as a signed varint takes ten bytes on the wire; 0
-            // through 5 map to Common through MAX.
+            // Rarity uses -1 for NONE, which as a signed varint takes ten bytes on the wire; 0
+            // through 5 map to COMMON through MAX.
             int rarityValue = reader.ReadInt32();
             switch (rarityValue)
             {

@@ -34,7 +34,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				ProtoWriter.WriteInt32(-1, dest);
 				break;
 			// The remaining cases write a run with no gaps, from 0 up to 290, in declaration
-			// order. For example, None1 writes 1 and PROTECT_NPC_MAP writes 290.
+			// order. For example, INVALID_GAME_SERVER_STATE writes 1 and RUBIT_FULL writes 290.
 			case ZenriLix.ContentsErrorCode.SUCCESS:
 				ProtoWriter.WriteInt32(0, dest);
 				break;

@@ -55,8 +55,8 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     // Each wire number is mapped to a named ContentsErrorCode by value and not by
                     // cast. Only numbers from -1 to 290 are accepted. A new enum member needs its
                     // own case here, or the reader throws when it sees it. For example, 0 becomes
-                    // Success, -1 becomes UnknownError and 267 becomes
-                    // TOWN_PC_DATA_LIST_IS_NOT_EXIST.
+                    // SUCCESS, -1 becomes UNKNOWN and 267 becomes
+                    // TOO_MANY_TRADE_COUNT_ON_DAY.
                     switch ((readValue = source.ReadInt32()))
                     {
                         // -1 comes through as a negative int32. On the wire that is a ten-byte

@@ -86,7 +86,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			}
 			else if (num == ContentsErrorCode.SPECIFIC_CODE_DELIMITER)
 			{
-				// For example, NOT_ENOUGH_GOLD goes out as the two bytes 0x08 0x09.
+				// For example, SPECIFIC_CODE_DELIMITER goes out as the two bytes 0x08 0x09.
 				ProtoWriter.WriteInt32(9, writer);
 			}
 			else if (num == ContentsErrorCode.ABYSSAL_SEASON_CHANGED)

@@ -16,7 +16,7 @@ public sealed partial class ZalviTorSerializer: TypeModel {
     if (((object) obj).GetType() != typeof (GCFriendRecommendListAnsPacket))
       ThrowUnexpectedSubtype(typeof (GCFriendRecommendListAnsPacket), ((object) obj).GetType());
     ContentsErrorCode errorCode = obj.ErrorCode;
-    // CE_UNKNOWN is never written, so a reader sees the field as absent.
+    // SUCCESS is never written, so a reader sees the field as absent.
     if ((errorCode) != ContentsErrorCode.SUCCESS) {
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       int value = (int) errorCode;

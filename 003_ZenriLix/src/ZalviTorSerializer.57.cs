@@ -21,7 +21,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCGuildJoinAnsPacket), obj.GetType());
         }
         ContentsErrorCode errorCode = obj.ErrorCode;
-        // A NoError result writes no field 1 at all, so the reader falls back to its default for
+        // A SUCCESS result writes no field 1 at all, so the reader falls back to its default for
         // the field. The code therefore relies on the reading side treating a missing field 1 as
         // success.
         if (errorCode != ContentsErrorCode.SUCCESS)
@@ -36,7 +36,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // its own case, or the default branch throws when that member is sent.
             switch (errorCode)
             {
-                // ServerBusy is the only negative code. A negative Int32 is written as a ten-byte
+                // UNKNOWN is the only negative code. A negative Int32 is written as a ten-byte
                 // varint, so -1 takes ten bytes where the code 7 takes one.
                 case ContentsErrorCode.UNKNOWN:
                     ProtoWriter.WriteInt32(-1, dest);
@@ -62,7 +62,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case ContentsErrorCode.COMMON_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                // A worked encoding for NotExistGuild: the header byte 0x08 is followed by the
+                // A worked encoding for COMMON_MAX_VALUE_OVER: the header byte 0x08 is followed by the
                 // value byte 0x07.
                 case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
                     ProtoWriter.WriteInt32(7, dest);

@@ -24,7 +24,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// The field is read once into a local so the skip test and the switch both see the same
 		// value.
 		ZenriLix.ContentsErrorCode ErrorCode = value.ErrorCode;
-		// ResType_Error is the member that maps to wire value 0, the protobuf default. Leaving the
+		// SUCCESS is the member that maps to wire value 0, the protobuf default. Leaving the
 		// field out saves the header and payload bytes, and a reader that finds no field 1 falls
 		// back to that default.
 		if (ErrorCode != ZenriLix.ContentsErrorCode.SUCCESS)
@@ -39,7 +39,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// used exactly once.
 			switch (ErrorCode)
 			{
-				// SucceedCode goes out as -1, so a success answer is never skipped by the zero
+				// UNKNOWN goes out as -1, so a success answer is never skipped by the zero
 				// check above.
 				case ZenriLix.ContentsErrorCode.UNKNOWN:
 					{
@@ -50,7 +50,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						break;
 					}
 
-				// This case maps ResType_Error to wire value 0, matching the value the check above
+				// This case maps SUCCESS to wire value 0, matching the value the check above
 				// treats as the default.
 				case ZenriLix.ContentsErrorCode.SUCCESS:
 					{

@@ -142,7 +142,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
 			BclHelpers.WriteDateTime(data.OpenableTime, dest);
 			ZenriLix.MailPurpose purpose = data.Purpose;
-			// Message is the omitted default, so a mail with that purpose carries no field 8. The
+			// AdminCommand is the omitted default, so a mail with that purpose carries no field 8. The
 			// reader then keeps the constructor's Purpose value.
 			if (purpose != ZenriLix.MailPurpose.AdminCommand)
 			{
@@ -231,7 +231,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
 			BclHelpers.WriteDateTime(data.SendTime, dest);
 			ZenriLix.Faction senderFaction = data.SenderFaction;
-			// None is omitted. Order and Chaos are written as 1 and 2, and any other value throws.
+			// NEUTRAL is omitted. CELESTIAL and DEMONIC are written as 1 and 2, and any other value throws.
 			if (senderFaction != ZenriLix.Faction.NEUTRAL)
 			{
 				ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
@@ -253,7 +253,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				}
 			}
 			ZenriLix.Gender senderGender = data.SenderGender;
-			// Male is omitted. Female and Max are written as 1 and 2.
+			// UNKNOWN is omitted. MALE and FEMALE are written as 1 and 2.
 			if (senderGender != ZenriLix.Gender.UNKNOWN)
 			{
 				ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
@@ -551,7 +551,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						senderFaction = ZenriLix.Faction.DEMONIC;
 						break;
 					default:
-						// An unknown faction number throws here rather than falling back to None.
+						// An unknown faction number throws here rather than falling back to NEUTRAL.
 						source.ThrowEnumException(typeof(ZenriLix.Faction), num2);
 						break;
 					}

@@ -37,13 +37,13 @@ public sealed partial class ZalviTorSerializer : TypeModel {
           if (obj == null)
             ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCGuildChangeMasterAnsPacket(), source);
           // The value is read as a 32-bit signed integer. It has to be signed because -1 is a
-          // legal code, mapped to PacketError. A value written in a wider form that does not fit
+          // legal code, mapped to UNKNOWN. A value written in a wider form that does not fit
           // 32 bits is left to the reader to handle before this switch sees it.
           int value = source.ReadInt32();
           // The wire integer is turned into the enum through this explicit table rather than a
           // plain cast, so a number with no matching case is rejected instead of becoming an
           // unnamed enum value. The accepted range runs without gaps from -1 to 290. For example,
-          // 108 becomes OverFlowMasterTransfer, 0 becomes None, and 291 or -2 end in the default
+          // 108 becomes INVALID_CASHDATA, 0 becomes SUCCESS, and 291 or -2 end in the default
           // branch. When a member is added to ContentsErrorCode, it needs its own case here with
           // the same number the sender uses. Without one, every message carrying that code fails
           // to read.
@@ -52,7 +52,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // -1 is the only negative code accepted; any other negative number falls through to
             // the default branch and fails the read.
             case -1: errorCode = ZenriLix.ContentsErrorCode.UNKNOWN; break;
-            // 0 maps to None, which carries no error. Treat it as the success result of the
+            // 0 maps to SUCCESS, which carries no error. Treat it as the success result of the
             // leadership change, not as a missing value. Because the switch is explicit, this
             // holds whatever numbers the enum assigns internally.
             case 0: errorCode = ZenriLix.ContentsErrorCode.SUCCESS; break;

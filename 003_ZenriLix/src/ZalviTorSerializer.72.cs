@@ -10,8 +10,8 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildDismissAnsPacket), packet.GetType());
 		}
 		ContentsErrorCode errorCode = packet.ErrorCode;
-		// NONE is the default and is skipped, so a reply with no error writes no bytes; a reader
-		// sees field 1 absent and takes NONE.
+		// SUCCESS is the default and is skipped, so a reply with no error writes no bytes; a reader
+		// sees field 1 absent and takes SUCCESS.
 		if (errorCode != ContentsErrorCode.SUCCESS) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			int value = (int)errorCode;

@@ -31,12 +31,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
             ProtoWriter.WriteBoolean(g, b);
         }
 
-        // Field 2 is left out when the code is ok, so a reader that finds no field 2 takes the
+        // Field 2 is left out when the code is SUCCESS, so a reader that finds no field 2 takes the
         // default, which is wire value 0.
         ContentsErrorCode h = a.ErrorCode;
         if (h != ContentsErrorCode.SUCCESS)
         {
-            // Header byte is (2 << 3) | 0 = 0x10. For example, not_enough_gold is written as 0x10
+            // Header byte is (2 << 3) | 0 = 0x10. For example, COMMON_TARGET_NOT_EXISTS is written as 0x10
             // 0x05.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             // Each enum member maps to a fixed wire number that the reader decodes by number.

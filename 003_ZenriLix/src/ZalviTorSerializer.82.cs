@@ -21,8 +21,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
         // ErrorCode is read once, so the check and the mapping below see the same value.
         ZenriLix.ContentsErrorCode tmp142 = obj.ErrorCode;
-        // Ok is treated as the default and field 1 is left out entirely. A reader that finds no
-        // field 1 has to take that as Ok, so the value Ok writes, 0, must stay the reader's
+        // SUCCESS is treated as the default and field 1 is left out entirely. A reader that finds no
+        // field 1 has to take that as SUCCESS, so the value SUCCESS writes, 0, must stay the reader's
         // default for this field.
         if((tmp142 != ZenriLix.ContentsErrorCode.SUCCESS))
         { 
@@ -35,7 +35,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             ZenriLix.ContentsErrorCode tmp132 = tmp142;
             
             // The wire value is chosen by explicit comparison, not by casting the enum, so the
-            // numbers sent are pinned here even if the enum's own numeric values change. Max goes
+            // numbers sent are pinned here even if the enum's own numeric values change. UNKNOWN goes
             // out as -1, and a negative int32 written as a varint takes ten bytes on the wire. Any
             // value not listed falls to the final else and throws, so a new ContentsErrorCode
             // member must get its own branch here before it can be serialized.

@@ -23,7 +23,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         // anything is written. Callers must therefore pass a non-null object of exactly this type.
         if(obj.GetType() != typeof(GCGuildUpdateIntroAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildUpdateIntroAnsPacket), obj.GetType());
 
-        // SUCCESS is the only value that skips the field. Every other code, including FAIL, writes
+        // SUCCESS is the only value that skips the field. Every other code, including UNKNOWN, writes
         // a header and a value. Moving this check or removing it would make a successful reply
         // cost two bytes, a 0x08 header followed by a 0x00 value, instead of none. That would
         // change the size of the message, though a reader that treats an absent field as zero
@@ -46,7 +46,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // the default branch and throws.
             switch(obj.ErrorCode)
             {
-                // FAIL is written as -1. Protobuf encodes a negative int32 varint sign-extended to
+                // UNKNOWN is written as -1. Protobuf encodes a negative int32 varint sign-extended to
                 // 64 bits, so this value takes ten bytes on the wire, 0xFF repeated nine times
                 // followed by 0x01. That makes it the largest value this method can emit. A reader
                 // must decode field 1 as a signed 32-bit integer to get -1 back; reading it as
@@ -56,19 +56,16 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 // with some other code. This case maps SUCCESS to 0, which is also the value a
                 // reader gets when field 1 is absent.
                 case ContentsErrorCode.SUCCESS: ProtoWriter.WriteInt32((int)0, dest); break;
-                // General lookup failures take the low numbers, 1 to 6. Each fits in a single
+                // Codes 1 to 6 each fit in a single
                 // varint byte, so the whole field is two bytes, for example 0x08 0x01 for
-                // CHARACTER_NOT_FOUND.
+                // INVALID_GAME_SERVER_STATE.
                 case ContentsErrorCode.INVALID_GAME_SERVER_STATE: ProtoWriter.WriteInt32((int)1, dest); break;
                 case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD: ProtoWriter.WriteInt32((int)2, dest); break;
                 case ContentsErrorCode.COMMON_INVALID_VALUE: ProtoWriter.WriteInt32((int)3, dest); break;
                 case ContentsErrorCode.COMMON_INVALID_COMMAND: ProtoWriter.WriteInt32((int)4, dest); break;
                 case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS: ProtoWriter.WriteInt32((int)5, dest); break;
                 case ContentsErrorCode.COMMON_ALREADY_EXISTS: ProtoWriter.WriteInt32((int)6, dest); break;
-                // The RESERVED_0x members, 7 through 127, are written like any named code. The hex
-                // suffix in each name matches the decimal literal written, for example 0x0A
-                // becomes 10 and 0x7F becomes 127. This run fills the single-byte varint range up
-                // to its last value, 127.
+                // Codes 7 through 127 fill the single-byte varint range up to its last value, 127.
                 case ContentsErrorCode.COMMON_MAX_VALUE_OVER: ProtoWriter.WriteInt32((int)7, dest); break;
                 case ContentsErrorCode.COMMON_INVALID_TABLE_ID: ProtoWriter.WriteInt32((int)8, dest); break;
                 case ContentsErrorCode.SPECIFIC_CODE_DELIMITER: ProtoWriter.WriteInt32((int)9, dest); break;
@@ -190,12 +187,8 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT: ProtoWriter.WriteInt32((int)125, dest); break;
                 case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH: ProtoWriter.WriteInt32((int)126, dest); break;
                 case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED: ProtoWriter.WriteInt32((int)127, dest); break;
-                // The relationshipServer_ codes start at 128. From here on every value needs two
-                // varint bytes, so each field is three bytes including the header, for example
-                // 0x08 0x80 0x01 for relationshipServer_SERVER_SHUTDOWN_GO. Their numbers are
-                // contiguous from 128 up to 211 for the named members. The numbers stay fixed even
-                // where two member names differ only slightly, as long as each appears once in the
-                // switch.
+                // From 128 on every value needs two varint bytes, so each field is three bytes
+                // including the header, for example 0x08 0x80 0x01 for INVALID_INSTAGE_ACTION_TIME.
                 case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME: ProtoWriter.WriteInt32((int)128, dest); break;
                 case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT: ProtoWriter.WriteInt32((int)129, dest); break;
                 case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION: ProtoWriter.WriteInt32((int)130, dest); break;
@@ -280,9 +273,6 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 case ContentsErrorCode.NOT_ENOUGH_ITEM: ProtoWriter.WriteInt32((int)209, dest); break;
                 case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE: ProtoWriter.WriteInt32((int)210, dest); break;
                 case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE: ProtoWriter.WriteInt32((int)211, dest); break;
-                // The relationshipServer_RESERVED_0x members run from 212 to 255, each written as
-                // the decimal equal of its hex suffix. For example, 0xD4 is 212 and 0xFF is 255.
-                // 255 is the last value of this block.
                 case ContentsErrorCode.NOT_ENOUGH_PP: ProtoWriter.WriteInt32((int)212, dest); break;
                 case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL: ProtoWriter.WriteInt32((int)213, dest); break;
                 case ContentsErrorCode.NOT_ENOUGH_RESOURCES: ProtoWriter.WriteInt32((int)214, dest); break;
@@ -327,9 +317,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 case ContentsErrorCode.RESTRICTION_USER: ProtoWriter.WriteInt32((int)253, dest); break;
                 case ContentsErrorCode.SAME_CHATTING_CHANNEL: ProtoWriter.WriteInt32((int)254, dest); break;
                 case ContentsErrorCode.SAME_PC: ProtoWriter.WriteInt32((int)255, dest); break;
-                // The messengerServer_ codes begin at 256, directly after the relationshipServer_
-                // block ends at 255. messengerServer_RESERVED_0 is written as 256 even though its
-                // name has no hex suffix. 256 encodes as 0x80 0x02.
+                // SAME_USER is written as 256, which encodes as 0x80 0x02.
                 case ContentsErrorCode.SAME_USER: ProtoWriter.WriteInt32((int)256, dest); break;
                 case ContentsErrorCode.SERVER_FULL: ProtoWriter.WriteInt32((int)257, dest); break;
                 case ContentsErrorCode.SHAREABLE_TIME_OVER: ProtoWriter.WriteInt32((int)258, dest); break;
@@ -349,10 +337,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT: ProtoWriter.WriteInt32((int)272, dest); break;
                 case ContentsErrorCode.SYSTEM_FAULT: ProtoWriter.WriteInt32((int)273, dest); break;
                 case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE: ProtoWriter.WriteInt32((int)274, dest); break;
-                // The messengerServer_RESERVED_0x members run from 275 to 290. Here each suffix is
-                // again the hex form of the value written, for example 0x113 for 275 and 0x122 for
-                // 290. 290, written as 0xA2 0x02, is the largest positive value this method can
-                // emit.
+                // 290, written as 0xA2 0x02, is the largest positive value this method can emit.
                 case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT: ProtoWriter.WriteInt32((int)275, dest); break;
                 case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED: ProtoWriter.WriteInt32((int)276, dest); break;
                 case ContentsErrorCode.UNUSUAL_PLAY: ProtoWriter.WriteInt32((int)277, dest); break;

@@ -181,12 +181,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildNewPositionNotifyPacket), a.GetType());
         }
         GuildPosition newPosition = a.NewPosition;
-        // None is the default and is left off the wire entirely, so a reader that sees no field 1
+        // RELATIONLESS is the default and is left off the wire entirely, so a reader that sees no field 1
         // keeps NewPosition at its default.
         if (newPosition != GuildPosition.RELATIONLESS)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            // The wire values are sparse (2, 4, 10), not a running count: Master goes out as the
+            // The wire values are sparse (2, 4, 10), not a running count: MASTER goes out as the
             // varint 10. Reordering or renumbering the enum members must not change these numbers,
             // or older peers will reject or misread the rank.
             switch (newPosition)
@@ -233,8 +233,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoReader.NoteObject(a = new GCGuildNewPositionNotifyPacket(), b);
                 }
                 int value = b.ReadInt32();
-                // This must mirror the writer's table exactly: 10 becomes Master, 4 ViceMaster, 2
-                // Member. Values such as 1 or 3 are not ranks and make the read fail.
+                // This must mirror the writer's table exactly: 10 becomes MASTER, 4 NORMAL, 2
+                // APPLY_ADMISSION. Values such as 1 or 3 are not ranks and make the read fail.
                 switch (value)
                 {
                     case 0:
@@ -299,7 +299,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildNewMarkAnsPacket), a.GetType());
         }
         NewGuildMark newGuildMark = a.NewGuildMark;
-        // NoRequest is the default and is never sent. The remaining states use the consecutive
+        // NONE is the default and is never sent. The remaining states use the consecutive
         // wire values 1 to 3.
         if (newGuildMark != NewGuildMark.NONE)
         {
@@ -346,7 +346,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoReader.NoteObject(a = new GCGuildNewMarkAnsPacket(), b);
                 }
                 int value = b.ReadInt32();
-                // Wire value 3 becomes InProgress. Anything above 3 or below 0 makes the read
+                // Wire value 3 becomes JOIN_HELP_REQUEST. Anything above 3 or below 0 makes the read
                 // fail.
                 switch (value)
                 {
@@ -382,7 +382,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(CGInvasionListReqPacket), a.GetType());
         }
         InvasionTab tab = a.Tab;
-        // All is the default tab and is never written, so a request for All arrives as an empty
+        // TARGET is the default tab and is never written, so a request for TARGET arrives as an empty
         // message.
         if (tab != InvasionTab.TARGET)
         {
@@ -429,7 +429,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoReader.NoteObject(a = new CGInvasionListReqPacket(), b);
                 }
                 int value = b.ReadInt32();
-                // A missing field leaves the tab at its default, All. Only 0 to 3 are accepted.
+                // A missing field leaves the tab at its default, TARGET. Only 0 to 3 are accepted.
                 switch (value)
                 {
                     case 0:

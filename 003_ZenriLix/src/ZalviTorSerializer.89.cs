@@ -14,14 +14,14 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         if (packet.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCInvasionRefreshAnsPacket)) 
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCInvasionRefreshAnsPacket), packet.GetType());
         ZenriLix.ContentsErrorCode errorCode = packet.ErrorCode;
-        // NONE is the default and is left off the wire. A reader that finds no field 1 falls back
-        // to the enum default, so it gets NONE back without a byte being spent on it.
+        // SUCCESS is the default and is left off the wire. A reader that finds no field 1 falls back
+        // to the enum default, so it gets SUCCESS back without a byte being spent on it.
         if (errorCode != ZenriLix.ContentsErrorCode.SUCCESS) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Each known enum member maps to its own numeric value. The explicit cases make the
             // set of accepted values closed: a value cast into the enum from some other integer
-            // reaches the default branch instead of being written out. For example, TIMEOUT goes
+            // reaches the default branch instead of being written out. For example, COMMON_INVALID_VALUE goes
             // out as varint 3.
             switch ((int)(errorCode))
             {
@@ -32,7 +32,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32(-1, writer);
                     break;
                 // This case can never be reached, because the enclosing if has already skipped
-                // NONE. It still holds the value 0, so the table covers every accepted code.
+                // SUCCESS. It still holds the value 0, so the table covers every accepted code.
                 case (int)(ZenriLix.ContentsErrorCode.SUCCESS):
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;

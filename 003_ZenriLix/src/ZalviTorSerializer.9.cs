@@ -163,12 +163,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
             ProtoWriter.WriteByte(___item_grade, dest);
         }
         var ___item_rarity = value.ItemRarity;
-        // Unknown is the enum default and is never written. Each defined member is mapped
-        // explicitly to its wire number; for example, Bottom goes out as -1.
+        // COMMON is the enum default and is never written. Each defined member is mapped
+        // explicitly to its wire number; for example, NONE goes out as -1.
         if (___item_rarity != default(ItemRarity)) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             switch(___item_rarity) {
-                // A negative Int32 varint takes ten bytes on the wire, so Bottom costs more to
+                // A negative Int32 varint takes ten bytes on the wire, so NONE costs more to
                 // send than the other rarities.
                 case ItemRarity.NONE: ProtoWriter.WriteInt32((Int32)(-1), dest); break;
                 case ItemRarity.COMMON: ProtoWriter.WriteInt32((Int32)(0), dest); break;
@@ -231,7 +231,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     if(value == null) { var obj = new RewardEquipment(); ProtoReader.NoteObject(obj, source); value = (RewardEquipment)obj; }
                     var __item_rarity = source.ReadInt32();
                     // The accepted range is -1 to 5. This matches the values Write can emit, from
-                    // Bottom (-1) to Top (5).
+                    // NONE (-1) to MAX (5).
                     if (__item_rarity < -1 || __item_rarity > 5) source.ThrowEnumException(typeof(ItemRarity), __item_rarity);
                     value.ItemRarity = (ItemRarity)__item_rarity;
                     break;
@@ -274,7 +274,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             ProtoWriter.WriteByte(__attr_grade, dest);
         }
         var __attr_type = value.AttrType;
-        // None is the default, so it is skipped by this guard. The None case in the switch below
+        // NEUTRAL is the default, so it is skipped by this guard. The NEUTRAL case in the switch below
         // is therefore never reached.
         if (__attr_type != default(ClassAttribute)) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -283,7 +283,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 case ClassAttribute.FIRE: ProtoWriter.WriteInt32((Int32)(1), dest); break;
                 case ClassAttribute.WATER: ProtoWriter.WriteInt32((Int32)(2), dest); break;
                 case ClassAttribute.WOOD: ProtoWriter.WriteInt32((Int32)(3), dest); break;
-                // Values outside None through TheTaoist throw rather than being written as raw
+                // Values outside NEUTRAL through WOOD throw rather than being written as raw
                 // integers.
                 default: ProtoWriter.ThrowEnumException(dest, __attr_type); break;
             }

@@ -18,7 +18,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
       ZenriLix.Packet.ZalviTor.GCInvasionRefreshAnsPacket value,
       ProtoReader source) {
         // This only holds the code while one field-1 entry is being read. Every known wire value
-        // overwrites it before it is stored, so UNKNOWN_ERROR here is never what gets written for
+        // overwrites it before it is stored, so UNKNOWN here is never what gets written for
         // a valid input. If field 1 is absent, ErrorCode keeps whatever the packet already had. It
         // does not fall back to this value.
         ContentsErrorCode contentsErrorCode = ContentsErrorCode.UNKNOWN;
@@ -50,7 +50,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         case -1:
                             contentsErrorCode = ContentsErrorCode.UNKNOWN;
                             break;
-                        // 0 means success. It is the only wire value that maps to NON_ERROR.
+                        // 0 means success. It is the only wire value that maps to SUCCESS.
                         case 0:
                             contentsErrorCode = ContentsErrorCode.SUCCESS;
                             break;

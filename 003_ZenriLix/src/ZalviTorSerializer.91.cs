@@ -15,8 +15,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 TypeModel.ThrowUnexpectedSubtype(typeof(CGInvasionShareReqPacket), packet.GetType());
             }
             InvasionProgressType invasionProgressType = packet.SpendResource;
-            // Troops is skipped because it is the wire default (0). An absent field 1 then leaves
-            // SpendResource as the constructor set it, so Troops costs no bytes.
+            // FREE is skipped because it is the wire default (0). An absent field 1 then leaves
+            // SpendResource as the constructor set it, so FREE costs no bytes.
             if (invasionProgressType != InvasionProgressType.FREE)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -29,7 +29,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     default:
-                        // Values other than Troops and Food throw instead of sending an unmapped
+                        // Values other than FREE and USE_MAGIC_STONE throw instead of sending an unmapped
                         // number.
                         ProtoWriter.ThrowEnumException(writer, invasionProgressType);
                         break;

@@ -39,12 +39,6 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 case -1: y = ContentsErrorCode.UNKNOWN;  break;
                 case 0: y = ContentsErrorCode.SUCCESS;  break;
                 case 1: y = ContentsErrorCode.INVALID_GAME_SERVER_STATE;  break;
-                // From here on the codes come in blocks of thirteen per invasion family: the plain
-                // member first, then the _B through _M variants. A family's plain member sits at 2
-                // + 13 * k, where k is the family's position counting from 0. For example, INRUSH
-                // is at 2, ANGEL at 15 and BASGUIAR at 28. Within a family, letter n (A = 0) adds
-                // n, so BAPHOMET_INVASION_D is 41 + 3 = 44. Any edit must keep this spacing, or
-                // every later family will decode to the wrong member.
                 case 2: y = ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;  break;
                 case 3: y = ContentsErrorCode.COMMON_INVALID_VALUE;  break;
                 case 4: y = ContentsErrorCode.COMMON_INVALID_COMMAND;  break;
@@ -318,9 +312,6 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 case 272: y = ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;  break;
                 case 273: y = ContentsErrorCode.SYSTEM_FAULT;  break;
                 case 274: y = ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;  break;
-                // SASURA is the last block, at k = 21, covering 275 to 287. The slot that would
-                // start the next family, 2 + 13 * 22 = 288, holds MAX_ERROR_CODE_NUMBER instead. A
-                // new family placed before that marker would move it and the two codes after it.
                 case 275: y = ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;  break;
                 case 276: y = ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;  break;
                 case 277: y = ContentsErrorCode.UNUSUAL_PLAY;  break;
@@ -334,8 +325,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 case 285: y = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;  break;
                 case 286: y = ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;  break;
                 case 287: y = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;  break;
-                // 288, 289 and 290 are accepted and stored like any other code, even though 288 is
-                // the end marker of the invasion blocks.
+                // 288, 289 and 290 are accepted and stored like any other code.
                 case 288: y = ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;  break;
                 case 289: y = ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;  break;
                 case 290: y = ContentsErrorCode.RUBIT_FULL;  break;

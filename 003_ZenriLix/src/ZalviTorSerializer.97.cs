@@ -32,9 +32,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		}
 		// The error code is read once, and both the presence test and the switch use this copy.
 		ContentsErrorCode errorCode = obj.ErrorCode;
-		// Success is never written. A protobuf reader that finds no field 1 falls back to the
-		// default enum value. The switch below maps Success to wire value 0, so an absent field
-		// and Success decode the same way. Every other code costs a header plus a varint.
+		// SUCCESS is never written. A protobuf reader that finds no field 1 falls back to the
+		// default enum value. The switch below maps SUCCESS to wire value 0, so an absent field
+		// and SUCCESS decode the same way. Every other code costs a header plus a varint.
 		if (errorCode != ContentsErrorCode.SUCCESS)
 		{
 			// The header goes out before the value is chosen. If the switch reaches the default

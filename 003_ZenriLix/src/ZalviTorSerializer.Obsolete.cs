@@ -43,8 +43,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         // -1 is the only negative code accepted. Any other negative number goes to
                         // the default branch.
                         case -1: num1 = ZenriLix.ContentsErrorCode.UNKNOWN; break;
-                        // 0 is Success and 1 is SuccssLevelDown. A caller testing only for Success
-                        // would treat code 1 as a failure.
+                        // 0 is SUCCESS and 1 is INVALID_GAME_SERVER_STATE.
                         case 0: num1 = ZenriLix.ContentsErrorCode.SUCCESS; break;
                         // The member name is spelled as the enum declares it, so it must stay as
                         // written to compile.
@@ -187,8 +186,6 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         case 134: num1 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME; break;
                         case 135: num1 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME; break;
                         case 136: num1 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE; break;
-                        // Identifiers such as Platnake9 and Item108 are enum member names and must
-                        // match the enum exactly.
                         case 137: num1 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED; break;
                         case 138: num1 = ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT; break;
                         case 139: num1 = ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA; break;

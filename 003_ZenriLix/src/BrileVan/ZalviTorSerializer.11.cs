@@ -36,7 +36,7 @@ namespace ZenriLix.Packet.ZalviTor
 					case 1:
 						if(obj == null) { obj = new ZenriLix.Packet.ZalviTor.GCPromotionNpcAnsPacket(); ProtoReader.NoteObject(obj, reader); }
 						// The wire value is a plain 32-bit integer, and -1 is a legal value here.
-						// It maps to None, while 0 maps to Ok, so "no result" and "success" stay
+						// It maps to UNKNOWN, while 0 maps to SUCCESS, so "no result" and "success" stay
 						// distinct.
 						int val = reader.ReadInt32();
 						// Stays at the enum's default only if the switch below throws; every

@@ -65,10 +65,7 @@ namespace ZenriLix.Packet.ZalviTor
                     // the end with the next unused number.
                     int num = reader.ReadInt32();
                     // Wire values run contiguously from -1 to 290. The mapping goes by these
-                    // numbers, not by any ordering of the names, and some name suffixes are
-                    // skipped (for example 227 maps to a name ending in 23, and 228 to one ending
-                    // in 25). For that reason a value must never be cast directly to the enum; it
-                    // always has to go through this table.
+                    // numbers, not by any ordering of the names.
                     switch (num)
                     {
                         // -1 is the only negative value accepted. As a protobuf int32, a negative

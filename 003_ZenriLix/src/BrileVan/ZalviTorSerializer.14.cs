@@ -9,7 +9,7 @@ namespace ZenriLix.Packet.ZalviTor
     public sealed partial class ZalviTorSerializer : TypeModel
     {
         /// <summary>
-        /// Serializes the answer as protobuf field 1 only; an error code of None writes nothing, so
+        /// Serializes the answer as protobuf field 1 only; an error code of SUCCESS writes nothing, so
         /// the field is left out of the message.
         /// </summary>
         private static void Write(GCVerifyBattleFinishAnsPacket value, ProtoWriter dest)

@@ -17,13 +17,13 @@ namespace ZenriLix.Packet.ZalviTor
                 TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket), type);
             }
             ZenriLix.StorageType Dest = obj.Dest;
-            // StBag is the default and is left off the wire, so a reader that finds no field 1
-            // keeps Dest at StBag.
+            // INVENTORY is the default and is left off the wire, so a reader that finds no field 1
+            // keeps Dest at INVENTORY.
             if (Dest != ZenriLix.StorageType.INVENTORY)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ZenriLix.StorageType storageType = Dest;
-                // Storage kinds map to fixed wire numbers, StBag to 0 and StStorageBag to 1; any
+                // Storage kinds map to fixed wire numbers, INVENTORY to 0 and STORAGE to 1; any
                 // other enum value throws, so a new StorageType member needs a case here and in
                 // Read.
                 if (storageType != ZenriLix.StorageType.INVENTORY)
@@ -154,7 +154,7 @@ namespace ZenriLix.Packet.ZalviTor
                         }
                 }
             }
-            // An empty message still yields a packet, with Dest at StBag and ItemIdList as the
+            // An empty message still yields a packet, with Dest at INVENTORY and ItemIdList as the
             // constructor leaves it.
             if (obj == null)
             {

@@ -36,16 +36,15 @@ namespace ZenriLix.Packet.ZalviTor
                         // it rejected.
                         int __tmp_int32_ErrorCode;
                         // The case labels are the wire numbers, running from -1 to 290 with no
-                        // gaps. The enum member names carry their own numbers, but those are not
-                        // the wire values. For example, wire 68 maps to RequireStdMode10, and wire
-                        // 290 maps to RequireStdMode11005. When a code is added or moved on the
+                        // gaps. For example, wire 68 maps to CANNOT_UPGRADE_INVALID_BUILDING_STEP,
+                        // and wire 290 maps to RUBIT_FULL. When a code is added or moved on the
                         // wire, this table has to change with it.
                         switch (__tmp_int32_ErrorCode = reader.ReadInt32())
                         {
                             // -1 is the only negative value accepted. Any other negative number
                             // reaches the default case and throws.
                             case -1: __tmp_obj_ErrorCode = ZenriLix.ContentsErrorCode.UNKNOWN; break;
-                            // 0 maps to Success. Every positive value that is listed is some other
+                            // 0 maps to SUCCESS. Every positive value that is listed is some other
                             // result.
                             case 0: __tmp_obj_ErrorCode = ZenriLix.ContentsErrorCode.SUCCESS; break;
                             case 1: __tmp_obj_ErrorCode = ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE; break;
@@ -143,10 +142,9 @@ namespace ZenriLix.Packet.ZalviTor
                             case 93: __tmp_obj_ErrorCode = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD; break;
                             case 94: __tmp_obj_ErrorCode = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE; break;
                             case 95: __tmp_obj_ErrorCode = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD; break;
-                            // Wire values 121 to 130 map to the suffixed members
-                            // RequireStdMode116_1 through RequireStdMode116_10. They come after
-                            // wire 120 (RequireStdMode116) and before wire 131
-                            // (RequireStdMode117).
+                            // Wire values 121 to 130 map to INVALID_EVENT_ID through
+                            // INVALID_INSTAGE_CANNOT_CASTER_ACTION. They come after wire 120
+                            // (INVALID_EQUIP_SLOT) and before wire 131 (INVALID_INSTAGE_GATHERING_PARAM).
                             case 96: __tmp_obj_ErrorCode = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE; break;
                             case 97: __tmp_obj_ErrorCode = ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM; break;
                             case 98: __tmp_obj_ErrorCode = ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN; break;

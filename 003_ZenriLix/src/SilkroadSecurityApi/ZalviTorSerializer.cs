@@ -9,7 +9,7 @@ namespace ZenriLix.Packet.ZalviTor
 	{
 		/// <summary>
 		/// Writes fields 1-3 as varints in ascending field order; a field equal to its default
-		/// (Success, 0, Start) is omitted, so the reader sees the default.
+		/// (SUCCESS, 0, DAILY) is omitted, so the reader sees the default.
 		/// </summary>
 		private static void Write(GCReceiveRewardAnsPacket packet, global::ProtoBuf.ProtoWriter writer)
 		{
@@ -46,7 +46,7 @@ namespace ZenriLix.Packet.ZalviTor
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				QuestType questType = type;
-				// Start can't reach here because of the outer check; each stage writes its own
+				// DAILY can't reach here because of the outer check; each stage writes its own
 				// number and returns, and any other value throws.
 				if (questType == QuestType.DAILY)
 				{

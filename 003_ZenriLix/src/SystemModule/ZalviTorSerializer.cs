@@ -97,7 +97,7 @@ namespace ZenriLix.Packet.ZalviTor
             ProtoWriter.WriteInt32(id, dest);
          }
          QuestObjectiveType objectiveType = obj.ObjectiveType;
-         // otNone, like false and 0 elsewhere in this method, is the default and is left out. A
+         // STAGE_CLEAR_COUNT, like false and 0 elsewhere in this method, is the default and is left out. A
          // reader that finds the field absent keeps its own default.
          if (objectiveType != QuestObjectiveType.STAGE_CLEAR_COUNT)
          {
@@ -105,7 +105,7 @@ namespace ZenriLix.Packet.ZalviTor
             QuestObjectiveType objective = objectiveType;
             // The wire number comes from each case, not from the enum's underlying value, so
             // reordering or inserting enum members leaves the output unchanged. For example,
-            // otItemQty is always sent as 6. A new member needs its own case and an unused number,
+            // STAGE_CLEAR_COUNT_BY_LEVEL is always sent as 6. A new member needs its own case and an unused number,
             // or it reaches the default branch.
             switch (objective)
             {

@@ -67,8 +67,8 @@ namespace ZenriLix.Packet.ZalviTor
                     // Renumbering or reordering ContentsErrorCode therefore does not change what a
                     // given wire value decodes to, but every new wire value needs its own case
                     // here. The accepted set is -1 and the contiguous range 0 to 290. For example,
-                    // 0 gives ccfSuccessed, 36 gives ccfRequestRandomFail and 290 gives
-                    // ccfBlockIP.
+                    // 0 gives SUCCESS, 36 gives ALREADY_BUY_TOWN_DECORATION and 290 gives
+                    // RUBIT_FULL.
                     switch (num)
                     {
                         // -1 is the only negative code accepted.

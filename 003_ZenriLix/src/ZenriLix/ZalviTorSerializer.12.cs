@@ -100,7 +100,7 @@ namespace ZenriLix.Packet.ZalviTor
                             // Each case maps exactly one wire number to one member. The member
                             // names need not follow any pattern; only the number pairs matter for
                             // compatibility. For example, wire value 9 is stored as
-                            // SuccessCreatePC, and wire value 10 as PasswordNotMatched.
+                            // SPECIFIC_CODE_DELIMITER, and wire value 10 as ABYSSAL_SEASON_CHANGED.
                             case 9:
                                 field = global::ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
                                 break;

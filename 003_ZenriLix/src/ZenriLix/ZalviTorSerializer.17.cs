@@ -45,10 +45,10 @@ namespace ZenriLix.Packet.ZalviTor {
                 // number must stay unique and must match what the receiving side decodes.
                 switch (val2)
                 {
-                    // Ok is sent as -1, which as an int32 varint takes ten bytes on the wire (FF
+                    // UNKNOWN is sent as -1, which as an int32 varint takes ten bytes on the wire (FF
                     // FF FF FF FF FF FF FF FF 01). It is the only negative value in the table.
                     case global::ZenriLix.ContentsErrorCode.UNKNOWN: global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest); break;
-                    // Success is sent as 0. It is still written explicitly here whenever Success
+                    // SUCCESS is sent as 0. It is still written explicitly here whenever SUCCESS
                     // is not the enum's default.
                     case global::ZenriLix.ContentsErrorCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                     case global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -127,8 +127,6 @@ namespace ZenriLix.Packet.ZalviTor {
                     case global::ZenriLix.ContentsErrorCode.DELETED_CHARACTER: global::ProtoBuf.ProtoWriter.WriteInt32(74, dest); break;
                     case global::ZenriLix.ContentsErrorCode.DEPOT_FULL: global::ProtoBuf.ProtoWriter.WriteInt32(75, dest); break;
                     case global::ZenriLix.ContentsErrorCode.DIFFERENT_FACTION: global::ProtoBuf.ProtoWriter.WriteInt32(76, dest); break;
-                    // Disconnected (77) and DisConnected (92) are separate members that differ
-                    // only in letter case. Each keeps its own wire number.
                     case global::ZenriLix.ContentsErrorCode.DO_CREATE_PC: global::ProtoBuf.ProtoWriter.WriteInt32(77, dest); break;
                     case global::ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE: global::ProtoBuf.ProtoWriter.WriteInt32(78, dest); break;
                     case global::ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD: global::ProtoBuf.ProtoWriter.WriteInt32(79, dest); break;

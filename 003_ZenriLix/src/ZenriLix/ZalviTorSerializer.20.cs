@@ -11,8 +11,8 @@ namespace ZenriLix.Packet.ZalviTor
 		private static void Write(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket a, ProtoWriter b)
 		{
 			if (a.GetType() != typeof(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket), a.GetType());
-			// Success is never written, so a reader that finds no field 1 keeps the default, which
-			// must equal Success for the reply to round-trip.
+			// SUCCESS is never written, so a reader that finds no field 1 keeps the default, which
+			// must equal SUCCESS for the reply to round-trip.
 			if (a.ErrorCode != ContentsErrorCode.SUCCESS)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);

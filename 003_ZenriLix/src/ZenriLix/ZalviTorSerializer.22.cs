@@ -355,7 +355,7 @@ namespace ZenriLix.Packet.ZalviTor
 
 		/// <summary>
 		/// Writes RewardType as codes 0 to 5, in the same order that the reader below expects. For
-		/// example, RT_Score becomes 0x08 0x04, where 0x08 is (field 1 &lt;&lt; 3) | wire type 0.
+		/// example, LAND becomes 0x08 0x04, where 0x08 is (field 1 &lt;&lt; 3) | wire type 0.
 		/// </summary>
 		private static void Write(RewardType value, ProtoWriter writer)
 		{
@@ -389,7 +389,7 @@ namespace ZenriLix.Packet.ZalviTor
 				return;
 			}
 			// Any value not matched above throws, including a number cast into RewardType that
-			// names no member. Only RT_YbTemp falls through to code 5.
+			// names no member. Only EQUIPMENT_DETAIL falls through to code 5.
 			if (value != RewardType.EQUIPMENT_DETAIL)
 			{
 				ProtoWriter.ThrowEnumException(writer, value);
@@ -816,7 +816,7 @@ namespace ZenriLix.Packet.ZalviTor
 		}
 
 		/// <summary>
-		/// CAtk_MaxValue is encoded as 5 like any other member, and the reader accepts 5 back, so
+		/// CRITICAL is encoded as 5 like any other member, and the reader accepts 5 back, so
 		/// it round-trips as an ordinary code.
 		/// </summary>
 		private static void Write(AttackResult value, ProtoWriter writer)
@@ -880,7 +880,7 @@ namespace ZenriLix.Packet.ZalviTor
 			}
 			else
 			{
-				// Numbers above 5 throw here. A peer that sends a code past CAtk_MaxValue fails
+				// Numbers above 5 throw here. A peer that sends a code past CRITICAL fails
 				// the whole read rather than producing an unnamed AttackResult.
 				if (num != 5)
 				{
@@ -1051,8 +1051,8 @@ namespace ZenriLix.Packet.ZalviTor
 		}
 
 		/// <summary>
-		/// CombatResult uses codes 0 to 3. crFail is 0, so a default CombatResult is written as
-		/// failure.
+		/// CombatResult uses codes 0 to 3. NONE is 0, so a default CombatResult is written as
+		/// NONE.
 		/// </summary>
 		private static void Write(CombatResult value, ProtoWriter writer)
 		{
@@ -1110,7 +1110,7 @@ namespace ZenriLix.Packet.ZalviTor
 		}
 
 		/// <summary>
-		/// Enterable uses codes 0 to 2. CCanEnter is 0, so a default Enterable is sent as
+		/// Enterable uses codes 0 to 2. YES is 0, so a default Enterable is sent as
 		/// enterable. Any value other than the three members throws.
 		/// </summary>
 		private static void Write(Enterable value, ProtoWriter writer)

@@ -39,877 +39,877 @@ global::ProtoBuf.ProtoWriter.WriteInt32((int)-1, dest);
 break;
 // This case holds the zero code. It can only be reached if the test above that skips zero is
 // removed. Keep it for as long as zero is a valid member of the enum.
-case 0: //None
+case 0: //SUCCESS
 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 break;
-case 1: //UnKnown
+case 1: //INVALID_GAME_SERVER_STATE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 break;
-case 2: //ServiceDisable
+case 2: //COMMON_CONTAINS_INVALID_WORD
 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 break;
-case 3: //MaintenanceTime
+case 3: //COMMON_INVALID_VALUE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 break;
-case 4: //PlayAnotherZone
+case 4: //COMMON_INVALID_COMMAND
 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 break;
-case 5: //InvalidCache
+case 5: //COMMON_TARGET_NOT_EXISTS
 global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 break;
-case 6: //InvalidInitInfo
+case 6: //COMMON_ALREADY_EXISTS
 global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 break;
-case 7: //InvalidUserInfo
+case 7: //COMMON_MAX_VALUE_OVER
 global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 break;
-case 8: //InvalidUserInfo_IP
+case 8: //COMMON_INVALID_TABLE_ID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
 break;
-case 9: //InvalidUserInfo_Country
+case 9: //SPECIFIC_CODE_DELIMITER
 global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
 break;
-case 10: //Block_IP
+case 10: //ABYSSAL_SEASON_CHANGED
 global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
 break;
-case 11: //Block_MAC
+case 11: //ACCESS_TOKEN_CERTIFICATION_FAILED
 global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
 break;
-case 12: //Block_AccountName
+case 12: //ADMIN_COMMAND_NOT_AVAILABLE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
 break;
-case 13: //Block_SSNo
+case 13: //ADMIN_COMMAND_PARAMETER_NOT_MATCH
 global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
 break;
-case 14: //Block_CharacName
+case 14: //ADMIN_COMMAND_PARAMETER_OVERFLOW
 global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
 break;
-case 15: //Block_HWID
+case 15: //ALREADY_COMPLETE_TUTORIAL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
 break;
-case 16: //AlreadyHasOwner
+case 16: //ALREADY_CONFIRM_NPC_QUEST
 global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
 break;
-case 17: //NeedGuildHomeInfo
+case 17: //ALREADY_CONFIRM_STORY_QUEST
 global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
 break;
-case 18: //_30LevelUp
+case 18: //ALREADY_CLEAR_TASTY_LAND
 global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
 break;
-case 19: //NotOwner
+case 19: //ALREADY_DELETE_FRIEND
 global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
 break;
-case 20: //HasWarInThisDay
+case 20: //ALREADY_DISPATCHED_STAGE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
 break;
-case 21: //GuildHouseDestroyed
+case 21: //ALREADY_DISPATCHED_NPC
 global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
 break;
-case 22: //AbortWar_NonLogoMove
+case 22: //ALREADY_EXIST_FACEBOOK_ACCOUNT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
 break;
-case 23: //AbortWar_NonMapMove
+case 23: //ALREADY_EXIST_GOOGLE_ACCOUNT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
 break;
-case 24: //AlreadyRegistered
+case 24: //ALREADY_EXIST_GUILD_JOIN_REQUEST
 global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
 break;
-case 25: //BuyAbortFail_NoJoinedUser
+case 25: //ALREADY_ENTERED_BATTLE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
 break;
-case 26: //AlreadyWarStarted
+case 26: //ALREADY_FRIEND
 global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
 break;
-case 27: //WarJoined
+case 27: //ALREADY_HAVE_GUILD
 global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
 break;
-case 28: //NotLevel
+case 28: //ALREADY_MAX_GRADE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
 break;
-case 29: //NotMySetConfirmInDay
+case 29: //ALREADY_MAX_LEVEL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
 break;
-case 30: //AlreadyExist
+case 30: //ALREADY_OPENED_SITE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
 break;
-case 31: //NotExistMailID
+case 31: //ALREADY_PROCESSED
 global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
 break;
-case 32: //NotFullMailDetail
+case 32: //ALREADY_READ_MAIL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
 break;
-case 33: //EliteInfo_NotOpen
+case 33: //ALREADY_RECEIVE_QUEST_REWARD
 global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
 break;
-case 34: //EliteMainQuestOpen_NotReceive
+case 34: //ALREADY_STARTED_TUTORIAL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
 break;
-case 35: //EliteMainQuestOpen_WrongParam
+case 35: //ALREADY_SUPPORTED
 global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
 break;
-case 36: //EliteMainQuestOpen_NotEnterLv
+case 36: //ALREADY_BUY_TOWN_DECORATION
 global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
 break;
-case 37: //EliteMainQuestOpen_NotCompleteMainQuest
+case 37: //BOOK_FULL_CANNOT_GAIN
 global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
 break;
-case 38: //EliteQuestOpen_WrongParam
+case 38: //BOOK_FULL_GAIN_PARTIAL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
 break;
-case 39: //EliteLevelInsufficient
+case 39: //BUILDING_NOT_EXISTS
 global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
 break;
-case 40: //EliteSkill_WrongParam
+case 40: //CANNOT_CONNECT_SPECIFIC_COUNTRY
 global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
 break;
-case 41: //EliteSkill_WrongInfo
+case 41: //CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED
 global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
 break;
-case 42: //EliteSkill_NotEnoughSP
+case 42: //CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
 break;
-case 43: //EliteSkill_NotEnoughResetTicket
+case 43: //CANNOT_CONNECT_OLD_CLIENT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
 break;
-case 44: //WrongMail_CantSend
+case 44: //CANNOT_DELETE_GUILD_MEMBER_EXIST
 global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
 break;
-case 45: //CharacNotFound
+case 45: //CANNOT_DELETE_NPC_ON_DISPATCHED
 global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
 break;
-case 46: //SameCharacState
+case 46: //CANNOT_DELETE_NPC_ON_WORKING
 global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
 break;
-case 47: //ChangeState
+case 47: //CANNOT_DEVELOPMENT_ON_LANDEVENT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
 break;
-case 48: //StatePointInsufficient
+case 48: //CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED
 global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
 break;
-case 49: //EliteLevelInsufficient_Reset
+case 49: //CANNOT_ENTER_NOT_FRIENDS_LAND
 global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
 break;
-case 50: //EliteLevelInsufficient_Confirm
+case 50: //CANNOT_ENTER_STAGE_ON_DISPATCHED
 global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
 break;
-case 51: //EliteSkill_WrongInfo_NotExist
+case 51: //CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD
 global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
 break;
-case 52: //EliteSkill_WrongInfo_NoSkillPoint
+case 52: //CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
 break;
-case 53: //EliteSkill_WrongInfo_NoSkillNextLv
+case 53: //CANNOT_HARVEST_IN_EVENTING_STATE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
 break;
-case 54: //Eliute_NotEnoughItem
+case 54: //CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST
 global::ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
 break;
-case 55: //EliteSkill_NotEnoughUserSkillPoint
+case 55: //CANNOT_JOIN_CANCEL_NONE_REQUEST
 global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
 break;
-case 56: //EliteSkill_NotEnoughBuySkillVoucher
+case 56: //CANNOT_JOIN_GUILD_ALREADY_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
 break;
-case 57: //ItemUpgradeCompleteInfo_WrongParam
+case 57: //CANNOT_JOIN_GUILD_THERE_IS_NO
 global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
 break;
-case 58: //ItemUpgradeCompleteInfo_WrongItemId
+case 58: //CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER
 global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
 break;
-case 59: //ItemUpgradeCompleteInfo_AlreadyUpgrade
+case 59: //CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER
 global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
 break;
-case 60: //ItemUpgradeInfo_WrongParam
+case 60: //CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
 break;
-case 61: //ItemUpgradeInfo_WrongItemId
+case 61: //CANNOT_RETRIEVE_GAME_SERVER_ADDRESS
 global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
 break;
-case 62: //ItemUpgradeInfo_AlreadyUpgrade
+case 62: //CANNOT_STEP_UP_INVALID_BUILDING_STEP
 global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
 break;
-case 63: //ItemUpgradeGaeBalsoInfo_WrongParam
+case 63: //CANNOT_SELL_LAND_IN_EVENTING
 global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
 break;
-case 64: //ItemUpgradeGambleInfo_WrongParam
+case 64: //CANNOT_SELL_LAND_LESS_ONE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
 break;
-case 65: //ItemUpgradeEventInfo_WrongParam
+case 65: //CANNOT_SET_NPC_IN_EVENTING_STATE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
 break;
-case 66: //_60UpgradeEventInfo_WrongParam
+case 66: //CANNOT_UPDATE_GUEST_ACCOUNT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
 break;
-case 67: //ItemUpgradeRankingInfo_WrongParam
+case 67: //CANNOT_UPGRADE_DIFFERENT_CATEGORY
 global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
 break;
-case 68: //EliteItemValue_Insufficient
+case 68: //CANNOT_UPGRADE_INVALID_BUILDING_STEP
 global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
 break;
-case 69: //ItemReform_WrongParam
+case 69: //CANT_USE_SCRIPT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
 break;
-case 70: //ItemReform_Not_Reformable
+case 70: //CHATTING_CHANNEL_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
 break;
-case 71: //ItemReform_AreadyReform
+case 71: //CHATTING_MESSAGE_IS_INVALID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
 break;
-case 72: //DateEventInfo_EmptyArr
+case 72: //CHATTING_MESSAGE_LENGTH_IS_OVER
 global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
 break;
-case 73: //DateEventInfo_EmptyGuild
+case 73: //CREATED_CSV_FILE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
 break;
-case 74: //NotEnoughCash
+case 74: //DELETED_CHARACTER
 global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
 break;
-case 75: //NotEnoughGold
+case 75: //DEPOT_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
 break;
-case 76: //NotFoundNationShop
+case 76: //DIFFERENT_FACTION
 global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
 break;
-case 77: //NotValuableItem
+case 77: //DO_CREATE_PC
 global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
 break;
-case 78: //NotFoundTitle
+case 78: //DO_NOT_CLEAR_STAGE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
 break;
-case 79: //NotEnoughCashRemainTitlePeriod
+case 79: //DONT_HAVE_GUILD
 global::ProtoBuf.ProtoWriter.WriteInt32((int)79, dest);
 break;
-case 80: //NotExistBetCount
+case 80: //DONT_HAVE_LAND
 global::ProtoBuf.ProtoWriter.WriteInt32((int)80, dest);
 break;
-case 81: //NotExistUserGoldItem
+case 81: //DOUBT_DUPLICATE_CASHITEM_DATA
 global::ProtoBuf.ProtoWriter.WriteInt32((int)81, dest);
 break;
-case 82: //NotEnoughBetCount
+case 82: //DUPLICATE_GUILD_NAME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)82, dest);
 break;
-case 83: //FullBetCount
+case 83: //END_EVENT_TIME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)83, dest);
 break;
-case 84: //LimitMaxHPRestoreItem
+case 84: //ENTER_CRITICAL_DATA_LOAD_FAIL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
 break;
-case 85: //LimitMaxMPRestoreItem
+case 85: //ENTER_NORMAL_DATA_LOAD_FAIL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
 break;
-case 86: //BeautyShopItem
+case 86: //ESSENCE_FULL_CANNOT_GAIN
 global::ProtoBuf.ProtoWriter.WriteInt32((int)86, dest);
 break;
-case 87: //NotEquipNation
+case 87: //ESSENCE_FULL_GAIN_PARTIAL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)87, dest);
 break;
-case 88: //ContentsReward_WrongItemIndex
+case 88: //REPLACE_ITEM_SET_FULL_CANNOT_GAIN
 global::ProtoBuf.ProtoWriter.WriteInt32((int)88, dest);
 break;
-case 89: //ContentsReward_WrongItemCount
+case 89: //REPLACE_ITEM_SET_FULL_GAIN_PARTIAL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)89, dest);
 break;
-case 90: //ContentsReward_NotEnoughItemCount
+case 90: //EXCEPTION_VERIFY_CASHITEM
 global::ProtoBuf.ProtoWriter.WriteInt32((int)90, dest);
 break;
-case 91: //ContentsReward_WrongRewardNum
+case 91: //FAIL_MONGO_DATABASE_LOAD
 global::ProtoBuf.ProtoWriter.WriteInt32((int)91, dest);
 break;
-case 92: //ContentsReward_WrongParam
+case 92: //FAIL_MONGO_DATABASE_UPDATE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)92, dest);
 break;
-case 93: //NotDisplayNoticeItem
+case 93: //FAIL_MSSQL_DATABASE_LOAD
 global::ProtoBuf.ProtoWriter.WriteInt32((int)93, dest);
 break;
-case 94: //InvalidPackUnpackParam
+case 94: //FAIL_MSSQL_DATABASE_UPDATE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)94, dest);
 break;
-case 95: //AlreadyHaveBagInfo
+case 95: //FAIL_REDIS_DATABASE_LOAD
 global::ProtoBuf.ProtoWriter.WriteInt32((int)95, dest);
 break;
-case 96: //InvalidPackage
+case 96: //FAIL_REDIS_DATABASE_UPDATE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)96, dest);
 break;
-case 97: //NotFoundTradeBook
+case 97: //FAIL_VERIFY_CASHITEM
 global::ProtoBuf.ProtoWriter.WriteInt32((int)97, dest);
 break;
-case 98: //NotEnoughTradeLandLevel
+case 98: //FOOD_FULL_CANNOT_GAIN
 global::ProtoBuf.ProtoWriter.WriteInt32((int)98, dest);
 break;
-case 99: //NotUpStepLandLevel
+case 99: //FOOD_FULL_GAIN_PARTIAL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)99, dest);
 break;
-case 100: //InvalidItemForTakeFood
+case 100: //FOOD_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
 break;
-case 101: //NotEnoughDingDongCharm
+case 101: //FOOD_RESOURCES_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
 break;
-case 102: //NotEnoughPlayForDingDong
+case 102: //FRIEND_LIST_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
 break;
-case 103: //SlotMachinePlayercountOver
+case 103: //FRIEND_WAIT_LIST_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
 break;
-case 104: //HackUserDontUse
+case 104: //GUILD_MEMBER_IS_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
 break;
-case 105: //LimitTeleLand
+case 105: //HAVE_TO_HARVEST
 global::ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
 break;
-case 106: //TeleEnterPlayerFul
+case 106: //INCLUDE_DEAD_NPC
 global::ProtoBuf.ProtoWriter.WriteInt32((int)106, dest);
 break;
-case 107: //TeleAskWrongParam
+case 107: //INVALID_BUILDING_LEVEL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)107, dest);
 break;
-case 108: //NotEnoughMileage
+case 108: //INVALID_CASHDATA
 global::ProtoBuf.ProtoWriter.WriteInt32((int)108, dest);
 break;
-case 109: //NotEvenCharm
+case 109: //INVALID_CASHITEM_DATA
 global::ProtoBuf.ProtoWriter.WriteInt32((int)109, dest);
 break;
-case 110: //NotExistSpring
+case 110: //INVALID_CASHITEM_ID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)110, dest);
 break;
-case 111: //NotEnoughFollowerPoint
+case 111: //INVALID_CHANNEL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)111, dest);
 break;
-case 112: //NotEnoughFollowerLv
+case 112: //INVALID_CLEAR_LEVEL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)112, dest);
 break;
-case 113: //NotEnoughFollowerElixirPoint
+case 113: //INVALID_COST_TYPE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)113, dest);
 break;
-case 114: //LandFollowerInfo_WrongGrade
+case 114: //INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)114, dest);
 break;
-case 115: //NotFoundInventoryInfoItemIndex
+case 115: //INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH
 global::ProtoBuf.ProtoWriter.WriteInt32((int)115, dest);
 break;
-case 116: //OverCashLimit
+case 116: //INVALID_EMBLEM_FORM_ID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)116, dest);
 break;
-case 117: //OverGoldLimit
+case 117: //INVALID_EMBLEM_SYMBOL_ID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)117, dest);
 break;
-case 118: //NotEnoughLandGold
+case 118: //INVALID_ENTER_STAGE_NPC_COUNT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)118, dest);
 break;
-case 119: //InvalidVoteState
+case 119: //INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)119, dest);
 break;
-case 120: //VoteAlreadyFinished
+case 120: //INVALID_EQUIP_SLOT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)120, dest);
 break;
-case 121: //VoteIsFull
+case 121: //INVALID_EVENT_ID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)121, dest);
 break;
-case 122: //MaxSmithingCount
+case 122: //INVALID_FRIENDSHIP_COOL_TIME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)122, dest);
 break;
-case 123: //DiceFail
+case 123: //INVALID_GUILD_INTRO_FORMAT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)123, dest);
 break;
-case 124: //MailLetterNotFound
+case 124: //INVALID_GUILD_INTRO_LENGTH
 global::ProtoBuf.ProtoWriter.WriteInt32((int)124, dest);
 break;
-case 125: //VoteExist
+case 125: //INVALID_GUILD_NAME_FORMAT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)125, dest);
 break;
-case 126: //NotFoundVoteID
+case 126: //INVALID_GUILD_NAME_LENGTH
 global::ProtoBuf.ProtoWriter.WriteInt32((int)126, dest);
 break;
-case 127: //NotEnoughGoldCharm
+case 127: //INVALID_INSTAGE_ALREADY_KILLED
 global::ProtoBuf.ProtoWriter.WriteInt32((int)127, dest);
 break;
-case 128: //NotEnoughItemSmithing
+case 128: //INVALID_INSTAGE_ACTION_TIME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)128, dest);
 break;
-case 129: //NotEvenItemSmithing
+case 129: //INVALID_INSTAGE_BURST_POINT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)129, dest);
 break;
-case 130: //BestMakerCharacName
+case 130: //INVALID_INSTAGE_CANNOT_CASTER_ACTION
 global::ProtoBuf.ProtoWriter.WriteInt32((int)130, dest);
 break;
-case 131: //SmithingEnd
+case 131: //INVALID_INSTAGE_GATHERING_PARAM
 global::ProtoBuf.ProtoWriter.WriteInt32((int)131, dest);
 break;
-case 132: //StarPlayerCount
+case 132: //INVALID_INSTAGE_HP_REGEN
 global::ProtoBuf.ProtoWriter.WriteInt32((int)132, dest);
 break;
-case 133: //AlreadyInsertedName
+case 133: //INVALID_INSTAGE_INVALID_USE_SKILL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)133, dest);
 break;
-case 134: //StarCharacCount
+case 134: //INVALID_INSTAGE_NPC_SPAWN_TIME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)134, dest);
 break;
-case 135: //RankSearch_InvalidRankType
+case 135: //INVALID_INSTAGE_SKILL_COOL_TIME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)135, dest);
 break;
-case 136: //RankSearch_InvalidRankStart
+case 136: //INVALID_INSTAGE_SKILL_DAMAGE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)136, dest);
 break;
-case 137: //RankSearch_NotFix
+case 137: //INVALID_INSTAGE_TARGET_KILLED
 global::ProtoBuf.ProtoWriter.WriteInt32((int)137, dest);
 break;
-case 138: //RankSearch_NotFound
+case 138: //INVALID_ITEM_AMOUNT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)138, dest);
 break;
-case 139: //SearchName_NotFound
+case 139: //INVALID_ITEM_STAT_DATA
 global::ProtoBuf.ProtoWriter.WriteInt32((int)139, dest);
 break;
-case 140: //BuySkillVoucher_NotAvailable
+case 140: //INVALID_ITEM_SKILL_BOOST_DATA
 global::ProtoBuf.ProtoWriter.WriteInt32((int)140, dest);
 break;
-case 141: //BuyResetTicket_NotAvailable
+case 141: //INVALID_ITEM_PROC_SKILL_DATA
 global::ProtoBuf.ProtoWriter.WriteInt32((int)141, dest);
 break;
-case 142: //LevelBuy
+case 142: //INVALID_ITEM_LEVEL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)142, dest);
 break;
-case 143: //NotEnoughVoteItem
+case 143: //INVALID_ITEM_ID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)143, dest);
 break;
-case 144: //InvalidEventService
+case 144: //INVALID_INVASION_ATTACKER
 global::ProtoBuf.ProtoWriter.WriteInt32((int)144, dest);
 break;
-case 145: //NotUseKeepServiceByGrade
+case 145: //INVALID_INVASION_LAND_STATE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)145, dest);
 break;
-case 146: //FoundAlreadySameCharacName
+case 146: //INVALID_LAND_EVENT_STAGE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)146, dest);
 break;
-case 147: //HackVote
+case 147: //INVALID_LAND_INDEX
 global::ProtoBuf.ProtoWriter.WriteInt32((int)147, dest);
 break;
-case 148: //StarCharacRenewalRestrict
+case 148: //INVALID_MAIL_ID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)148, dest);
 break;
-case 149: //LandFollowerCanntUsedRenewalJob
+case 149: //INVALID_MAIL_LENGTH
 global::ProtoBuf.ProtoWriter.WriteInt32((int)149, dest);
 break;
-case 150: //LandFollower_ElixirLackPoint
+case 150: //INVALID_MAKE_SKILL_BOOK_COOL_TIME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)150, dest);
 break;
-case 151: //LandFollower_LvLackPoint
+case 151: //INVALID_MAX_SHOP_SLOT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)151, dest);
 break;
-case 152: //LandFollower_FailNotWorldRaid
+case 152: //INVALID_PC_CLASS
 global::ProtoBuf.ProtoWriter.WriteInt32((int)152, dest);
 break;
-case 153: //LandFollower_FailNotPvP
+case 153: //INVALID_PC_NAME_LENGTH
 global::ProtoBuf.ProtoWriter.WriteInt32((int)153, dest);
 break;
-case 154: //LandFollower_FailNotFoundTown
+case 154: //INVALID_PC_NAME_FORMAT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)154, dest);
 break;
-case 155: //LandFollower_FailNotReceiveCompleteBonus
+case 155: //INVALID_PCID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)155, dest);
 break;
-case 156: //LandFollower_FailNoData
+case 156: //INVALID_RANDOM_STORE_COOL_TIME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)156, dest);
 break;
-case 157: //MudoBook_NotFoundData
+case 157: //INVALID_RANDOM_STORE_INDEX
 global::ProtoBuf.ProtoWriter.WriteInt32((int)157, dest);
 break;
-case 158: //MudoBook_VoteUnderLine
+case 158: //INVALID_SPAWN_DATA
 global::ProtoBuf.ProtoWriter.WriteInt32((int)158, dest);
 break;
-case 159: //MudoBook_VoteWrongValue
+case 159: //INVALID_SPOT_ID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)159, dest);
 break;
-case 160: //MudoBook_NotPastEvent
+case 160: //INVALID_STAGE_ID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)160, dest);
 break;
-case 161: //MudoBook_NotFoundBook
+case 161: //INVALID_STAGE_REWARD
 global::ProtoBuf.ProtoWriter.WriteInt32((int)161, dest);
 break;
-case 162: //MudoBook_CantNotBuyBeforeBroadCast
+case 162: //INVALID_STAGE_OBJECT_CASTER
 global::ProtoBuf.ProtoWriter.WriteInt32((int)162, dest);
 break;
-case 163: //ClanJangRevocationWrongValue
+case 163: //INVALID_STAGE_OBJECT_TARGET
 global::ProtoBuf.ProtoWriter.WriteInt32((int)163, dest);
 break;
-case 164: //ClanJangRevocationWrongCharacID
+case 164: //INVALID_SUB_CLASS_COUNT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)164, dest);
 break;
-case 165: //AlreadyStrokeDoll_LodoryCandy
+case 165: //INVALID_TOWN_NAME_FORMAT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)165, dest);
 break;
-case 166: //CantPulling_LodoryCandy
+case 166: //INVALID_TOWN_NAME_LENGTH
 global::ProtoBuf.ProtoWriter.WriteInt32((int)166, dest);
 break;
-case 167: //Pulling_WrongState_LodoryCandy
+case 167: //INVALID_TUTORIAL_ID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)167, dest);
 break;
-case 168: //WrongEvent_LodoryCandy
+case 168: //INVALID_VISITOR
 global::ProtoBuf.ProtoWriter.WriteInt32((int)168, dest);
 break;
-case 169: //NotEnough_EventValue
+case 169: //INVALID_GIFT_COOL_TIME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)169, dest);
 break;
-case 170: //NotEnough_Tone
+case 170: //INVALID_EXTEND_SIZE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)170, dest);
 break;
-case 171: //NotExistTimeFullRecharge
+case 171: //INVALID_TOWN_DECORATION_ID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)171, dest);
 break;
-case 172: //WrongRecvTimeFullRecharge
+case 172: //INVALID_BUILDING_SITE_INDEX
 global::ProtoBuf.ProtoWriter.WriteInt32((int)172, dest);
 break;
-case 173: //NotEnoughPlusNumTiedUpNameDescr
+case 173: //INVALID_TOWN_LEVEL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)173, dest);
 break;
-case 174: //WrongStateTiedUpNameDescr
+case 174: //INVALID_INVASION_RANK_LIST_COOL_TIME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)174, dest);
 break;
-case 175: //NotExistItemTiedUpNameDescr
+case 175: //INVENTORY_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)175, dest);
 break;
-case 176: //NotRunEventTiedUpNameDescr
+case 176: //LAND_ALREADY_PLACED_WORK_NPC
 global::ProtoBuf.ProtoWriter.WriteInt32((int)176, dest);
 break;
-case 177: //OverMacine_1
+case 177: //LAND_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)177, dest);
 break;
-case 178: //OverMacine_2
+case 178: //LAND_NOT_EXISTS
 global::ProtoBuf.ProtoWriter.WriteInt32((int)178, dest);
 break;
-case 179: //OverMacine_3
+case 179: //LAND_PRODUCE_COOL_TIME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)179, dest);
 break;
-case 180: //NotSetLandLevel_10
+case 180: //LAND_SEARCH_COOL_TIME_FAILED
 global::ProtoBuf.ProtoWriter.WriteInt32((int)180, dest);
 break;
-case 181: //LimitModifyFarmerTodAdd
+case 181: //MANAGEMENT_WORKING
 global::ProtoBuf.ProtoWriter.WriteInt32((int)181, dest);
 break;
-case 182: //OverItemPrice_250M
+case 182: //MAX_ABYSSAL_TOWER_LEVEL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)182, dest);
 break;
-case 183: //OverItemPrice_1000M
+case 183: //MAX_FRIENDSHIP_POINT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)183, dest);
 break;
-case 184: //OverItemPrice
+case 184: //MAX_GOLEM_COUNT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)184, dest);
 break;
-case 185: //InvalidReformParam
+case 185: //NETWORK_STATE_UNSTABLE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)185, dest);
 break;
-case 186: //NotFoundSuccessItemReform
+case 186: //NO_AUTHORITY_CHANGE_GUILD_MASTER
 global::ProtoBuf.ProtoWriter.WriteInt32((int)186, dest);
 break;
-case 187: //NotMovingItemReform
+case 187: //NO_AUTHORITY_DISMISS_GUILD
 global::ProtoBuf.ProtoWriter.WriteInt32((int)187, dest);
 break;
-case 188: //OverAttackSpeedReform_1
+case 188: //NO_AUTHORITY_DECIDE_MEMBER_JOIN
 global::ProtoBuf.ProtoWriter.WriteInt32((int)188, dest);
 break;
-case 189: //OverAttackSpeedReform_2
+case 189: //NO_AUTHORITY_GET_LIST_JOIN_REQUEST
 global::ProtoBuf.ProtoWriter.WriteInt32((int)189, dest);
 break;
-case 190: //OverDCReform
+case 190: //NO_AUTHORITY_KICK_MEMBER
 global::ProtoBuf.ProtoWriter.WriteInt32((int)190, dest);
 break;
-case 191: //OverGetMonMoneyReform
+case 191: //NO_AUTHORITY_UPDATE_GUILD_INTRO
 global::ProtoBuf.ProtoWriter.WriteInt32((int)191, dest);
 break;
-case 192: //OverHealthRecoverReform
+case 192: //NO_FRIENDS_FOR_SHARING
 global::ProtoBuf.ProtoWriter.WriteInt32((int)192, dest);
 break;
-case 193: //OverHitReform_1
+case 193: //NO_LAND_SUPPORTABLE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)193, dest);
 break;
-case 194: //OverHitReform_2
+case 194: //NONE_BATTLE_JOIN_RECORD
 global::ProtoBuf.ProtoWriter.WriteInt32((int)194, dest);
 break;
-case 195: //OverMACReform
+case 195: //NONE_LAND_DATATABLE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)195, dest);
 break;
-case 196: //OverMagicAvoidReform_1
+case 196: //NOT_ACQUIRED_CLASS
 global::ProtoBuf.ProtoWriter.WriteInt32((int)196, dest);
 break;
-case 197: //OverMagicAvoidReform_2
+case 197: //NOT_CLEARED_REQUIRED_STAGE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)197, dest);
 break;
-case 198: //OverManaRecoverReform
+case 198: //NOT_COMPLETE_QUEST
 global::ProtoBuf.ProtoWriter.WriteInt32((int)198, dest);
 break;
-case 199: //OverMaxDCReform
+case 199: //NOT_COMPLETE_ACHIEVEMENT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)199, dest);
 break;
-case 200: //OverMaxMACReform
+case 200: //NOT_DIVIDE_SKILL_POINT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)200, dest);
 break;
-case 201: //OverMaxMCReform
+case 201: //NOT_ENOUGH_ABYSSAL_LIFE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
 break;
-case 202: //OverMaxSCReform
+case 202: //NOT_ENOUGH_AP
 global::ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
 break;
-case 203: //OverMCReform
+case 203: //NOT_ENOUGH_BOOK
 global::ProtoBuf.ProtoWriter.WriteInt32((int)203, dest);
 break;
-case 204: //OverMoveSpeedReform_1
+case 204: //NOT_ENOUGH_ESSENCE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)204, dest);
 break;
-case 205: //OverMoveSpeedReform_2
+case 205: //NOT_ENOUGH_REPLACE_ITEM_SET
 global::ProtoBuf.ProtoWriter.WriteInt32((int)205, dest);
 break;
-case 206: //OverPoisonRecoverReform
+case 206: //NOT_ENOUGH_FOOD
 global::ProtoBuf.ProtoWriter.WriteInt32((int)206, dest);
 break;
-case 207: //OverReflectToDamageReform
+case 207: //NOT_ENOUGH_FOOD_RESOURCE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)207, dest);
 break;
-case 208: //OverSCReform
+case 208: //NOT_ENOUGH_FRIENDSHIP_POINT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)208, dest);
 break;
-case 209: //NotReformItem_Special_Gach_1
+case 209: //NOT_ENOUGH_ITEM
 global::ProtoBuf.ProtoWriter.WriteInt32((int)209, dest);
 break;
-case 210: //NotReformItem_Special_Gach_2
+case 210: //NOT_ENOUGH_ITEM_GRADE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)210, dest);
 break;
-case 211: //NotReformItem_Special_Gach_3
+case 211: //NOT_ENOUGH_MAGICSTONE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)211, dest);
 break;
-case 212: //NotFoundSuccessItemReform_Special_Gach
+case 212: //NOT_ENOUGH_PP
 global::ProtoBuf.ProtoWriter.WriteInt32((int)212, dest);
 break;
-case 213: //NotEnoughGoldbon
+case 213: //NOT_ENOUGH_PROBE_LEVEL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)213, dest);
 break;
-case 214: //NotSetLandLevel_15
+case 214: //NOT_ENOUGH_RESOURCES
 global::ProtoBuf.ProtoWriter.WriteInt32((int)214, dest);
 break;
-case 215: //NotEnoughLimitDay
+case 215: //NOT_ENOUGH_RUBIT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)215, dest);
 break;
-case 216: //NotFoundData
+case 216: //NOT_ENOUGH_RUBIT_FOOD
 global::ProtoBuf.ProtoWriter.WriteInt32((int)216, dest);
 break;
-case 217: //NotSuccessCreateCharac_TCP
+case 217: //NOT_ENOUGH_RUBIT_FOOD_RESOURCE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)217, dest);
 break;
-case 218: //NotSuccessCreateCharac_DB
+case 218: //NOT_ENOUGH_RUBIT_RESOURCE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)218, dest);
 break;
-case 219: //NotFoundRanking
+case 219: //NOT_ENOUGH_SKILL_SHARD
 global::ProtoBuf.ProtoWriter.WriteInt32((int)219, dest);
 break;
-case 220: //NotExistCharac
+case 220: //NOT_ENOUGH_SKILLBOOK
 global::ProtoBuf.ProtoWriter.WriteInt32((int)220, dest);
 break;
-case 221: //NotLogOut
+case 221: //NOT_ENOUGH_SKILLPOINT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)221, dest);
 break;
-case 222: //ExpiredCompenseTime
+case 222: //NOT_ENOUGH_LAND_LEVEL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)222, dest);
 break;
-case 223: //NotEnoughGoldField
+case 223: //NOT_ENOUGH_PVP_POINT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)223, dest);
 break;
-case 224: //NotEnoughBullion
+case 224: //NOT_ENOUGH_NPC_EXP_SCROLL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)224, dest);
 break;
-case 225: //NotEnoughMakingCount
+case 225: //NOT_ENTER_EVENT_OVER_ENTER_COUNT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)225, dest);
 break;
-case 226: //NotExistBet
+case 226: //NOT_EQUAL_APPID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)226, dest);
 break;
-case 227: //AlreadyExistBet
+case 227: //NOT_EQUAL_CASHITEM_NAME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)227, dest);
 break;
-case 228: //OverBetLimitCount
+case 228: //NOT_EQUIPITEM
 global::ProtoBuf.ProtoWriter.WriteInt32((int)228, dest);
 break;
-case 229: //UsedSelectCard
+case 229: //NOT_EXIST_ARMORY
 global::ProtoBuf.ProtoWriter.WriteInt32((int)229, dest);
 break;
-case 230: //NotEliteSelectCard
+case 230: //NOT_EXIST_NEW_MAIL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)230, dest);
 break;
-case 231: //NotCreateEventItem
+case 231: //NOT_EXIST_QUEST
 global::ProtoBuf.ProtoWriter.WriteInt32((int)231, dest);
 break;
-case 232: //NotRidableEventItem
+case 232: //NOT_HAVE_EVENT_ID
 global::ProtoBuf.ProtoWriter.WriteInt32((int)232, dest);
 break;
-case 233: //NotIdentificationCodeSetting_InChou
+case 233: //NOT_IN_STAGE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)233, dest);
 break;
-case 234: //NotRidableEventItem_NotEnterIn4Col
+case 234: //NOT_INVASION_OPEN_TIME
 global::ProtoBuf.ProtoWriter.WriteInt32((int)234, dest);
 break;
-case 235: //PleaseMoveOutContentsMap
+case 235: //NOT_OPENED_SITE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)235, dest);
 break;
-case 236: //LimitRecomendFriend
+case 236: //NOT_YET_COMPLETE_TO_DISPATCH_STAGE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)236, dest);
 break;
-case 237: //ModifySkate
+case 237: //NOT_YET_REFRESH_CYCLE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)237, dest);
 break;
-case 238: //NotFotmallyRegistered
+case 238: //NOT_OPENED_STAGE_BUFF
 global::ProtoBuf.ProtoWriter.WriteInt32((int)238, dest);
 break;
-case 239: //AutoBuyRefuse
+case 239: //NPC_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)239, dest);
 break;
-case 240: //Daybonus_OverUseDate
+case 240: //NPC_SEARCH_COOL_TIME_FAILED
 global::ProtoBuf.ProtoWriter.WriteInt32((int)240, dest);
 break;
-case 241: //Daybonus_AlreadyGetBonus
+case 241: //NPC_EXP_SCROLL_FULL_CANNOT_GAIN
 global::ProtoBuf.ProtoWriter.WriteInt32((int)241, dest);
 break;
-case 242: //Daybonus_OverExpiredTime
+case 242: //NPC_EXP_SCROLL_FULL_GAIN_PARTIAL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)242, dest);
 break;
-case 243: //WrongContinueDayUseCount
+case 243: //OVER_DELETE_FRIEND_COUNT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)243, dest);
 break;
-case 244: //NotRidableEventItem_Type2
+case 244: //OVER_MAX_RESET_COUNT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)244, dest);
 break;
-case 245: //DarkSpirit_NotEnd
+case 245: //OVER_PURCHASE_MAX_COUNT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)245, dest);
 break;
-case 246: //Coopspone_Full
+case 246: //PC_ALREADY_EXISTS
 global::ProtoBuf.ProtoWriter.WriteInt32((int)246, dest);
 break;
-case 247: //Coopspone_LowLevel
+case 247: //PC_NAME_ALREADY_EXISTS
 global::ProtoBuf.ProtoWriter.WriteInt32((int)247, dest);
 break;
-case 248: //Coopspone_OverTime
+case 248: //REACH_UPPER_GRADE_LIMIT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)248, dest);
 break;
-case 249: //NotFoundRamdomBox
+case 249: //REPEAT_COUNT_IS_ZERO
 global::ProtoBuf.ProtoWriter.WriteInt32((int)249, dest);
 break;
-case 250: //OverDateRamdomBox
+case 250: //RESOURCES_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)250, dest);
 break;
-case 251: //OverSealTimeRamdomBox
+case 251: //RESOURCES_FULL_CANNOT_GAIN
 global::ProtoBuf.ProtoWriter.WriteInt32((int)251, dest);
 break;
-case 252: //NotEnoughRamdomKey
+case 252: //RESOURCES_FULL_GAIN_PARTIAL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)252, dest);
 break;
-case 253: //MessengerFull
+case 253: //RESTRICTION_USER
 global::ProtoBuf.ProtoWriter.WriteInt32((int)253, dest);
 break;
-case 254: //EliteEgg_NotEnough_Mileage
+case 254: //SAME_CHATTING_CHANNEL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)254, dest);
 break;
-case 255: //EliteEgg_NotEnough_Goldbon
+case 255: //SAME_PC
 global::ProtoBuf.ProtoWriter.WriteInt32((int)255, dest);
 break;
-case 256: //CantMoveBag
+case 256: //SAME_USER
 global::ProtoBuf.ProtoWriter.WriteInt32((int)256, dest);
 break;
-case 257: //NotFoundBagId
+case 257: //SERVER_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)257, dest);
 break;
-case 258: //NotBetterMarriageLv
+case 258: //SHAREABLE_TIME_OVER
 global::ProtoBuf.ProtoWriter.WriteInt32((int)258, dest);
 break;
-case 259: //OverpassMarriageTime
+case 259: //SITE_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)259, dest);
 break;
-case 260: //AlreadyUsedCouponJJimTaxEvent2008
+case 260: //SKILL_SHARD_FULL_CANNOT_GAIN
 global::ProtoBuf.ProtoWriter.WriteInt32((int)260, dest);
 break;
-case 261: //AlreadyStrokeDoll_Taxi
+case 261: //SKILL_SHARD_FULL_GAIN_PARTIAL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)261, dest);
 break;
-case 262: //FailMoveTown
+case 262: //SKILLBOOK_FULL_CANNOT_GAIN
 global::ProtoBuf.ProtoWriter.WriteInt32((int)262, dest);
 break;
-case 263: //AlreadyUsedEvent2008
+case 263: //SKILLBOOK_FULL_GAIN_PARTIAL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)263, dest);
 break;
-case 264: //NullEvent2008
+case 264: //TARGET_FRIEND_LIST_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)264, dest);
 break;
-case 265: //NotEnoughItemCountEvent2008
+case 265: //TARGET_FRIEND_NOT_EXIST
 global::ProtoBuf.ProtoWriter.WriteInt32((int)265, dest);
 break;
-case 266: //NotFoundMarriageInfo
+case 266: //TOO_MANY_SEND_MAIL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)266, dest);
 break;
-case 267: //NullMonmaDiary
+case 267: //TOO_MANY_TRADE_COUNT_ON_DAY
 global::ProtoBuf.ProtoWriter.WriteInt32((int)267, dest);
 break;
-case 268: //AlreadyRegisterMonmaDiary
+case 268: //TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY
 global::ProtoBuf.ProtoWriter.WriteInt32((int)268, dest);
 break;
-case 269: //RegisterFail_MonmaDiary
+case 269: //TOWN_NAME_ALREADY_EXISTS
 global::ProtoBuf.ProtoWriter.WriteInt32((int)269, dest);
 break;
-case 270: //AlreadyGetCountMonmaDiary
+case 270: //UNLUCK_NOT_TO_LEVEL_UP_ITEM
 global::ProtoBuf.ProtoWriter.WriteInt32((int)270, dest);
 break;
-case 271: //AlreadyRegisterVote
+case 271: //UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)271, dest);
 break;
-case 272: //HelransFool
+case 272: //CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)272, dest);
 break;
-case 273: //PassiveTrade
+case 273: //SYSTEM_FAULT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)273, dest);
 break;
-case 274: //NotEnoughLeopardBox
+case 274: //CANNOT_PROMOTION_ANYMORE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)274, dest);
 break;
-case 275: //LandGoldMul_OverLimit
+case 275: //PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)275, dest);
 break;
-case 276: //Identification_MoveSpeed
+case 276: //PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED
 global::ProtoBuf.ProtoWriter.WriteInt32((int)276, dest);
 break;
-case 277: //SMS_GetNewNumber
+case 277: //UNUSUAL_PLAY
 global::ProtoBuf.ProtoWriter.WriteInt32((int)277, dest);
 break;
-case 278: //SMS_AlreadyPersonalNum
+case 278: //VERIFY_DAMAGE_OVER
 global::ProtoBuf.ProtoWriter.WriteInt32((int)278, dest);
 break;
-case 279: //SMS_DonotBuyItem
+case 279: //CANNOT_CONNECT_SERVER_MAINTENANCE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)279, dest);
 break;
-case 280: //LandItemRoom_OverCreateCount
+case 280: //NOT_FOUND_ANY_INVASION_TARGET
 global::ProtoBuf.ProtoWriter.WriteInt32((int)280, dest);
 break;
-case 281: //LandItemRoom_LackItemIndex
+case 281: //ALREADY_EXIST_OTHER_INVASION
 global::ProtoBuf.ProtoWriter.WriteInt32((int)281, dest);
 break;
-case 282: //LandItemRoom_NotFoundBox
+case 282: //INVALID_CLASS_ATTRIBUTE_TYPE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)282, dest);
 break;
-case 283: //LandItemRoom_NotFoundSpace
+case 283: //NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM
 global::ProtoBuf.ProtoWriter.WriteInt32((int)283, dest);
 break;
-case 284: //LandItemRoom_NotFoundMyBox
+case 284: //NOT_FOUND_ATTRIBUTE_DATA_TABLE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)284, dest);
 break;
-case 285: //LandItemRoom_LackOfMileage
+case 285: //NOT_ENOUGH_ATTRIBUTE_PIECE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)285, dest);
 break;
-case 286: //LandItemRoom_Equiping
+case 286: //NOT_ENOUGH_CLASS_GRADE
 global::ProtoBuf.ProtoWriter.WriteInt32((int)286, dest);
 break;
-case 287: //LandCraft_LackItemIndex
+case 287: //NOT_ENOUGH_ATTRIBUTE_KEY
 global::ProtoBuf.ProtoWriter.WriteInt32((int)287, dest);
 break;
-case 288: //TownPvpMap_FailLocation
+case 288: //ALREADY_EXIST_DUNGEON_KEY
 global::ProtoBuf.ProtoWriter.WriteInt32((int)288, dest);
 break;
-case 289: //HasTemporaryItem
+case 289: //NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT
 global::ProtoBuf.ProtoWriter.WriteInt32((int)289, dest);
 break;
-case 290: //NotRegisterSkillCombo
+case 290: //RUBIT_FULL
 global::ProtoBuf.ProtoWriter.WriteInt32((int)290, dest);
 break;
 default:

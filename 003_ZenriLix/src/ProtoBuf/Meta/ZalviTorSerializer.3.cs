@@ -25,7 +25,7 @@ case 1: {
 // reader then knows the root instance before nested entries are read. This same guard is repeated
 // in every branch because any field may be the first one in the stream.
 if (((object)obj) == null) { var tmp = new ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket(); ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
-// The code is read as a signed 32-bit varint, which is why -1 can arrive and map to Error.
+// The code is read as a signed 32-bit varint, which is why -1 can arrive and map to UNKNOWN.
 int snum1 = source.ReadInt32();
 // Each wire value is mapped to its enum member explicitly instead of being cast. A member added to
 // ContentsErrorCode is rejected here until a matching case is added. The numbering runs from -1 to

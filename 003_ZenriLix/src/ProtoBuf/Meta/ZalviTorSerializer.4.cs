@@ -17,13 +17,13 @@ namespace ZenriLix.Packet.ZalviTor {
 			// The property is read once, so the default check and the switch below both see the
 			// same value.
 			ZenriLix.ContentsErrorCode fieldVal = value.ErrorCode;
-			// Intended is treated as the default and skipped entirely. A packet whose code is
-			// Intended serializes to zero bytes, and the reader has to treat a missing field 1 as
-			// Intended. Changing which member counts as the default changes the wire output of
+			// SUCCESS is treated as the default and skipped entirely. A packet whose code is
+			// SUCCESS serializes to zero bytes, and the reader has to treat a missing field 1 as
+			// SUCCESS. Changing which member counts as the default changes the wire output of
 			// every packet that carries it.
 			if (fieldVal != ZenriLix.ContentsErrorCode.SUCCESS) {
 				// Writes the field header before the value is validated. The tag is (1 << 3) | 0,
-				// which is the single byte 0x08, so a code such as ConnectionClosed goes out as
+				// which is the single byte 0x08, so a code such as COMMON_TARGET_NOT_EXISTS goes out as
 				// 0x08 followed by the varint of that member's numeric value. If the switch falls
 				// to its default and throws, this header has already gone into dest, so whoever
 				// owns the writer has to discard that output rather than send it.
@@ -39,9 +39,9 @@ namespace ZenriLix.Packet.ZalviTor {
 					// bits, so a varint holding -1 takes ten bytes on the wire, where the small
 					// positive codes take one or two.
 					case (Int32) (-1): ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.UNKNOWN), dest); break;
-					// This arm writes Intended. The check above skips any value equal to Intended,
+					// This arm writes SUCCESS. The check above skips any value equal to SUCCESS,
 					// so input only reaches this arm when the numeric value 0 and the value of
-					// Intended differ.
+					// SUCCESS differ.
 					case (Int32) 0: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.SUCCESS), dest); break;
 					// Each arm from here on follows the same pattern: the case value on the left
 					// selects the member whose numeric value is written. Reordering the arms has
@@ -74,9 +74,6 @@ namespace ZenriLix.Packet.ZalviTor {
 					case (Int32) 25: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE), dest); break;
 					case (Int32) 26: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.ALREADY_FRIEND), dest); break;
 					case (Int32) 27: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD), dest); break;
-					// From here the member names carry underscores and mixed case. They are used
-					// exactly as the enum declares them and must match it character for character,
-					// or the file will not compile.
 					case (Int32) 28: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE), dest); break;
 					case (Int32) 29: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL), dest); break;
 					case (Int32) 30: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE), dest); break;
@@ -97,10 +94,9 @@ namespace ZenriLix.Packet.ZalviTor {
 					case (Int32) 45: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED), dest); break;
 					case (Int32) 46: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING), dest); break;
 					case (Int32) 47: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT), dest); break;
-					// Cases 48 through 290 map in order to etc1 through etc243, so case n writes
-					// etc(n - 47). For example, 48 gives etc1, 100 gives etc53 and 290 gives
-					// etc243. A member added after etc243 needs its own arm here, or serializing
-					// it throws even though the enum accepts it.
+					// Cases 48 through 290 map in order to CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED through
+					// RUBIT_FULL. For example, 100 gives FOOD_FULL. A member added after RUBIT_FULL needs
+					// its own arm here, or serializing it throws even though the enum accepts it.
 					case (Int32) 48: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED), dest); break;
 					case (Int32) 49: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND), dest); break;
 					case (Int32) 50: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED), dest); break;
@@ -311,7 +307,7 @@ namespace ZenriLix.Packet.ZalviTor {
 					case (Int32) 252: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL), dest); break;
 					case (Int32) 253: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.RESTRICTION_USER), dest); break;
 					case (Int32) 254: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL), dest); break;
-					// Case 255 writes etc208 and case 256 writes etc209. Nothing here narrows the
+					// Case 255 writes SAME_PC and case 256 writes SAME_USER. Nothing here narrows the
 					// value to a byte, so codes above 255 go out unchanged as ordinary varints.
 					case (Int32) 255: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.SAME_PC), dest); break;
 					case (Int32) 256: ProtoWriter.WriteInt32((Int32) ((Int32) ZenriLix.ContentsErrorCode.SAME_USER), dest); break;

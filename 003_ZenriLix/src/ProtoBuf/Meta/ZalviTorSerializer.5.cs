@@ -37,7 +37,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// <summary>
         /// Inverse of the writer above. Keep the numbers 0–3 identical in both switches, or a value
         /// will not survive a write and read back. A wire number with no case goes to
-        /// ThrowEnumException instead of silently becoming Normal.
+        /// ThrowEnumException instead of silently becoming NONE.
         /// </summary>
         static global::ZenriLix.NewFriendMark Read(global::ZenriLix.NewFriendMark value, ProtoBuf.ProtoReader source)
         {
@@ -131,7 +131,7 @@ namespace ZenriLix.Packet.ZalviTor
         }
         /// <summary>
         /// Numbers 0–3 are the wire contract for guild marks and must match the reader below. For
-        /// example, Destruction always travels as 3.
+        /// example, JOIN_HELP_REQUEST always travels as 3.
         /// </summary>
         static void Write(global::ZenriLix.NewGuildMark obj, global::ProtoBuf.ProtoWriter dest)
         {
@@ -184,7 +184,7 @@ namespace ZenriLix.Packet.ZalviTor
             return result;
         }
         /// <summary>
-        /// Only two members are accepted: TakePart as 0 and Help as 1. Any other value raises an
+        /// Only two members are accepted: LAND_BLESS as 0 and GUILD_HELP as 1. Any other value raises an
         /// enum exception before anything past the field header is written.
         /// </summary>
         static void Write(global::ZenriLix.HelpType obj, global::ProtoBuf.ProtoWriter dest)
@@ -225,7 +225,7 @@ namespace ZenriLix.Packet.ZalviTor
             return result;
         }
         /// <summary>
-        /// StateServer travels as 0 and IntegratedChatServer as 1. The mapping must stay in step
+        /// CHANNEL travels as 0 and GUILD as 1. The mapping must stay in step
         /// with the reader.
         /// </summary>
         static void Write(global::ZenriLix.ChatServerType obj, global::ProtoBuf.ProtoWriter dest)
@@ -313,7 +313,7 @@ namespace ZenriLix.Packet.ZalviTor
             return result;
         }
         /// <summary>
-        /// Thirteen reasons map to the consecutive numbers 0–12. For example, NoHeartbeatResponse
+        /// Thirteen reasons map to the consecutive numbers 0–12. For example, PC_NOT_EXISTS
         /// is 10. New reasons must take a number not yet in use, so existing numbers keep their
         /// meaning for older peers.
         /// </summary>
@@ -368,7 +368,7 @@ namespace ZenriLix.Packet.ZalviTor
         }
         /// <summary>
         /// Wire numbers outside 0–12 are rejected. A peer that sends a newer reason number fails to
-        /// decode here rather than getting Unknown.
+        /// decode here rather than getting SYSTEM.
         /// </summary>
         static global::ZenriLix.ReturnToMainReason Read(global::ZenriLix.ReturnToMainReason value, ProtoBuf.ProtoReader source)
         {
@@ -422,7 +422,7 @@ namespace ZenriLix.Packet.ZalviTor
             return result;
         }
         /// <summary>
-        /// None, Message and Notice travel as 0, 1 and 2.
+        /// STRING, CONTENTS_ERROR_CODE and STRING_TABLE_ID travel as 0, 1 and 2.
         /// </summary>
         static void Write(global::ZenriLix.SimplePopupMessageKind obj, global::ProtoBuf.ProtoWriter dest)
         {
@@ -468,7 +468,7 @@ namespace ZenriLix.Packet.ZalviTor
             return result;
         }
         /// <summary>
-        /// Reserved is the only member with a case, so only 0 is ever written. Every other value
+        /// QUIT_ON_MENU is the only member with a case, so only 0 is ever written. Every other value
         /// raises an enum exception.
         /// </summary>
         static void Write(global::ZenriLix.AppTerminateReason obj, global::ProtoBuf.ProtoWriter dest)
@@ -637,7 +637,7 @@ namespace ZenriLix.Packet.ZalviTor
             return new global::System.Collections.Generic.KeyValuePair<global::ZenriLix.InstageBuffTarget, global::ZenriLix.BaseSkillData>(KVP_Key, KVP_Value);
         }
         /// <summary>
-        /// None, Critical and Die travel as 0, 1 and 2. The numbers must match the reader.
+        /// IMPOSSIBLE, FREE and USE_MAGIC_STONE travel as 0, 1 and 2. The numbers must match the reader.
         /// </summary>
         static void Write(global::ZenriLix.InvasionShareResource obj, global::ProtoBuf.ProtoWriter dest)
         {
@@ -834,7 +834,7 @@ namespace ZenriLix.Packet.ZalviTor
         }
         /// <summary>
         /// This standalone mapping and the inline key mapping in the InstageBuffTarget pair writer
-        /// must agree. AttackSpeedFactor is always 0, DcModifier 1 and AcModifier 2.
+        /// must agree. PC_ONLY is always 0, BOSS_ONLY 1 and ALL 2.
         /// </summary>
         static void Write(global::ZenriLix.InstageBuffTarget obj, global::ProtoBuf.ProtoWriter dest)
         {

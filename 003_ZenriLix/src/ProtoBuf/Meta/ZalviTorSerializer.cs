@@ -11,7 +11,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// an empty message. Fields may arrive in any order. A field that repeats overwrites the
         /// earlier value, so the last occurrence wins. Example: the bytes 08 0A 10 00 18 14 carry
         /// field 1 = 10, field 2 = 0 and field 3 = 20. They give DepotExtendSize 10, ErrorCode
-        /// Success and InventoryExtendSize 20.
+        /// SUCCESS and InventoryExtendSize 20.
         /// </summary>
         private static ZenriLix.Packet.ZalviTor.GCExtendInventoryAnsPacket Read(ZenriLix.Packet.ZalviTor.GCExtendInventoryAnsPacket obj, ProtoBuf.ProtoReader source)
         {
@@ -55,7 +55,7 @@ namespace ZenriLix.Packet.ZalviTor
                         // case. Reordering or renumbering members of ContentsErrorCode does not
                         // change decoding. A new code from the server is rejected until a case is
                         // added here. The accepted range is -1 to 290 with no gaps. For example,
-                        // wire 62 yields InventoryExtendMaxSizeOver and wire 291 goes to the
+                        // wire 62 yields CANNOT_STEP_UP_INVALID_BUILDING_STEP and wire 291 goes to the
                         // default branch.
                         switch (errorCodeValue)
                         {

@@ -50,7 +50,7 @@ namespace ZenriLix.Packet.ZalviTor
                         // the wrong member.
                         int enumValue = source.ReadInt32();
                         switch(enumValue) {
-                            // The wire value -1 is accepted and maps to ERR_COMMON. Negative int32
+                            // The wire value -1 is accepted and maps to UNKNOWN. Negative int32
                             // values travel on the wire as ten-byte varints, and ReadInt32 gives
                             // -1 back, so this case is reachable.
                             case -1: fieldTemp_2 = ContentsErrorCode.UNKNOWN; break;
@@ -98,10 +98,6 @@ namespace ZenriLix.Packet.ZalviTor
                             case 41: fieldTemp_2 = ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED; break;
                             case 42: fieldTemp_2 = ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME; break;
                             case 43: fieldTemp_2 = ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT; break;
-                            // The names from 44 onward include lowercase twins of earlier
-                            // uppercase names, for example ERR_no at 44 next to ERR_NO at 1. They
-                            // are distinct enum members with their own wire numbers, and they are
-                            // not aliases. Keep each name on its own number.
                             case 44: fieldTemp_2 = ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST; break;
                             case 45: fieldTemp_2 = ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED; break;
                             case 46: fieldTemp_2 = ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING; break;

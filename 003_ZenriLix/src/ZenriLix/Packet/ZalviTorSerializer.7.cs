@@ -19,7 +19,7 @@ namespace ZenriLix.Packet.ZalviTor
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCMakeProductAnsPacket), ((object)packet).GetType());
             }
             // Category is field 1 with wire type Variant, so its tag byte is (1 << 3) | 0 = 0x08.
-            // For example, CATEGORY_GUILD, value 1, goes on the wire as 08 01.
+            // For example, TOWN_HALL, value 1, goes on the wire as 08 01.
             ZenriLix.BuildingCategory category = packet.Category;
             // Zero is the enum default and is never written. The receiver treats the absent field
             // as zero, so both ends must agree that zero is the default.

@@ -4,7 +4,7 @@ namespace ZenriLix.Packet.ZalviTor {
             
             /// <summary>
             /// Writes a GCLoadMailAnsPacket body. Field 1 carries the error code as a varint and is
-            /// left out when the code is None. Field 2 repeats once per mail entry, each as a
+            /// left out when the code is SUCCESS. Field 2 repeats once per mail entry, each as a
             /// length-delimited nested message. A null obj fails on the GetType call below, before
             /// anything reaches dest.
             /// </summary>

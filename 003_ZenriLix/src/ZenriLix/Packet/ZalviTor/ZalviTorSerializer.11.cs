@@ -33,7 +33,7 @@ namespace ZenriLix.Packet.ZalviTor {
 							}
 							// The code is sent as a plain 32-bit integer, not as a name. The
 							// switch below maps it to the enum by value. For example, 8 becomes
-							// NotEnoughGold and -1 becomes ServerDown.
+							// COMMON_INVALID_TABLE_ID and -1 becomes UNKNOWN.
 							var val = source.ReadInt32();
 							// The mapping is explicit rather than a cast, so only the listed
 							// values from -1 to 290 are accepted. A value outside that range, such

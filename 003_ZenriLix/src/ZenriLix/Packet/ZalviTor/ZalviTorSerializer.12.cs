@@ -13,7 +13,7 @@ namespace ZenriLix.Packet.ZalviTor
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCInvasionShareAnsPacket), value.GetType());
             }
             global::ZenriLix.ContentsErrorCode val = value.ErrorCode;
-            // The default code is left out, so an absent field 1 means ContentsError_Null to the
+            // The default code is left out, so an absent field 1 means SUCCESS to the
             // reader.
             if (val != global::ZenriLix.ContentsErrorCode.SUCCESS)
             {

@@ -56,7 +56,7 @@ namespace ZenriLix.Packet.ZalviTor
 						// up holding -1 itself.
 						case -1: _ErrorCode = unchecked((global::ZenriLix.ContentsErrorCode)_ErrorCode_tmp); break;
 						// 0 is the success outcome, and it is also the value ErrorCode holds when
-						// field 1 never appears, because the enum default is zero when OK is zero.
+						// field 1 never appears, because the enum default is zero when SUCCESS is zero.
 						case 0: _ErrorCode = ContentsErrorCode.SUCCESS; break;
 						case 1: _ErrorCode = ContentsErrorCode.INVALID_GAME_SERVER_STATE; break;
 						case 2: _ErrorCode = ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD; break;

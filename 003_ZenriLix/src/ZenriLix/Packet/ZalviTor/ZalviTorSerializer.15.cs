@@ -25,8 +25,8 @@ namespace ZenriLix.Packet.ZalviTor
             }
             // The enum is read once into a local, and every check after this line uses that local.
             ContentsErrorCode value = a.ErrorCode;
-            // None is the default and is skipped, so no header or value is written. A reader that
-            // finds no field 1 leaves the field at its default, which must still be None for the
+            // SUCCESS is the default and is skipped, so no header or value is written. A reader that
+            // finds no field 1 leaves the field at its default, which must still be SUCCESS for the
             // round trip to hold.
             if (value != ContentsErrorCode.SUCCESS)
             {
@@ -37,7 +37,7 @@ namespace ZenriLix.Packet.ZalviTor
                 // The chain below compares by enum name and writes an explicit number for each
                 // name, so what goes on the wire never depends on the enum's underlying values.
                 ContentsErrorCode value2 = value;
-                // Unknown maps to -1, the only negative number in the chain.
+                // UNKNOWN maps to -1, the only negative number in the chain.
                 if (value2 == ContentsErrorCode.UNKNOWN)
                 {
                     // WriteInt32 writes a negative int32 as a sign-extended varint, so -1 takes 10
@@ -46,18 +46,18 @@ namespace ZenriLix.Packet.ZalviTor
                 }
                 else if (value2 == ContentsErrorCode.SUCCESS)
                 {
-                    // Only reachable if the None check above is removed; it keeps 0 as the number
-                    // for None.
+                    // Only reachable if the SUCCESS check above is removed; it keeps 0 as the number
+                    // for SUCCESS.
                     ProtoWriter.WriteInt32(0, b);
                 }
                 else if (value2 == ContentsErrorCode.INVALID_GAME_SERVER_STATE)
                 {
-                    // Success = 1. Values 0 through 127 fit in a single varint byte.
+                    // INVALID_GAME_SERVER_STATE = 1. Values 0 through 127 fit in a single varint byte.
                     ProtoWriter.WriteInt32(1, b);
                 }
                 else if (value2 == ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD)
                 {
-                    // Fail = 2.
+                    // COMMON_CONTAINS_INVALID_WORD = 2.
                     ProtoWriter.WriteInt32(2, b);
                 }
                 else if (value2 == ContentsErrorCode.COMMON_INVALID_VALUE)
@@ -559,12 +559,12 @@ namespace ZenriLix.Packet.ZalviTor
                 }
                 else if (value2 == ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED)
                 {
-                    // SsoLogoutToSet = 127 is the largest code that fits in one varint byte.
+                    // INVALID_INSTAGE_ALREADY_KILLED = 127 is the largest code that fits in one varint byte.
                     ProtoWriter.WriteInt32(127, b);
                 }
                 else if (value2 == ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME)
                 {
-                    // SsoLogoutByRefresh = 128 is the first code that needs a two-byte varint.
+                    // INVALID_INSTAGE_ACTION_TIME = 128 is the first code that needs a two-byte varint.
                     ProtoWriter.WriteInt32(128, b);
                 }
                 else if (value2 == ContentsErrorCode.INVALID_INSTAGE_BURST_POINT)
@@ -1073,13 +1073,13 @@ namespace ZenriLix.Packet.ZalviTor
                 }
                 else if (value2 == ContentsErrorCode.SAME_PC)
                 {
-                    // AlreadyChangeCategory = 255. The wire value is a varint, not a byte, so
+                    // SAME_PC = 255. The wire value is a varint, not a byte, so
                     // codes above 255 are still written correctly.
                     ProtoWriter.WriteInt32(255, b);
                 }
                 else if (value2 == ContentsErrorCode.SAME_USER)
                 {
-                    // OverChangeCount = 256 is written as 0x80 0x02.
+                    // SAME_USER = 256 is written as 0x80 0x02.
                     ProtoWriter.WriteInt32(256, b);
                 }
                 else if (value2 == ContentsErrorCode.SERVER_FULL)
@@ -1212,12 +1212,12 @@ namespace ZenriLix.Packet.ZalviTor
                 }
                 else if (value2 == ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT)
                 {
-                    // BlockIP = 289.
+                    // NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT = 289.
                     ProtoWriter.WriteInt32(289, b);
                 }
                 else if (value2 == ContentsErrorCode.RUBIT_FULL)
                 {
-                    // SameGuideType = 290 is the highest number in the chain; the next added code
+                    // RUBIT_FULL = 290 is the highest number in the chain; the next added code
                     // would naturally take 291.
                     ProtoWriter.WriteInt32(290, b);
                 }

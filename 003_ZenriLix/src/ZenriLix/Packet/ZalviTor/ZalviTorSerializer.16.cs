@@ -22,11 +22,11 @@ namespace ZenriLix.Packet.ZalviTor
             // only this type's single field and would silently drop anything a subtype adds.
             if (a.GetType() != typeof (GCSellItemAnsPacket))
                 TypeModel.ThrowUnexpectedSubtype(typeof (GCSellItemAnsPacket), a.GetType());
-            // The code is read once, so the None check and the switch both use the same value.
+            // The code is read once, so the SUCCESS check and the switch both use the same value.
             ContentsErrorCode ca = a.ErrorCode;
-            // None is not written at all, so a reply whose ErrorCode is None carries no field 1.
+            // SUCCESS is not written at all, so a reply whose ErrorCode is SUCCESS carries no field 1.
             // The reader then sees the field as absent, which protobuf decodes as the default 0,
-            // the same number None maps to below.
+            // the same number SUCCESS maps to below.
             if (ca != ContentsErrorCode.SUCCESS)
             {
                 // The field header goes out before the value is chosen. If the default branch
@@ -40,7 +40,7 @@ namespace ZenriLix.Packet.ZalviTor
                 switch (ca)
                 {
                     case ContentsErrorCode.UNKNOWN:
-                        // Unknown is the only negative code. A negative int32 is sign-extended to
+                        // UNKNOWN is the only negative code. A negative int32 is sign-extended to
                         // 64 bits as a varint, so -1 takes ten bytes on the wire instead of one.
                         ProtoWriter.WriteInt32(-1, b);
                         break;
@@ -615,7 +615,7 @@ namespace ZenriLix.Packet.ZalviTor
                         break;
                     case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                         // The constants switch to hexadecimal here, but the sequence continues
-                        // without a gap: 0xbd is 189, one more than InvalidMsgLength's 188.
+                        // without a gap: 0xbd is 189, one more than NO_AUTHORITY_DECIDE_MEMBER_JOIN's 188.
                         ProtoWriter.WriteInt32((Int32) 0xbd, (ProtoWriter) b);
                         break;
                     case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
@@ -893,7 +893,7 @@ namespace ZenriLix.Packet.ZalviTor
                         break;
                     case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                         // The constants return to decimal here, still in sequence: 0x118 is 280,
-                        // so InventoryFull gets 281.
+                        // so ALREADY_EXIST_OTHER_INVASION gets 281.
                         ProtoWriter.WriteInt32((Int32) 281L, (ProtoWriter) b);
                         break;
                     case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:

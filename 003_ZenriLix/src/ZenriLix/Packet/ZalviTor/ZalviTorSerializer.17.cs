@@ -9,8 +9,8 @@ namespace ZenriLix.Packet.ZalviTor
 		/// <summary>
 		/// Serializes one GCLevelUpBoostItemSkillAnsPacket as protobuf field 1 (the error code) and
 		/// field 2 (the target item id). Each field is written only when it differs from its
-		/// default, so a reply with ErrorCode None and TargetItemId 0 produces an empty message.
-		/// The reader has to treat missing fields as None and 0 for the round trip to hold.
+		/// default, so a reply with ErrorCode SUCCESS and TargetItemId 0 produces an empty message.
+		/// The reader has to treat missing fields as SUCCESS and 0 for the round trip to hold.
 		/// </summary>
 		private static void Write(global::ZenriLix.Packet.ZalviTor.GCLevelUpBoostItemSkillAnsPacket obj, ProtoWriter writer)
 		{
@@ -19,9 +19,9 @@ namespace ZenriLix.Packet.ZalviTor
 			// does not know how to encode.
 			if (obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCLevelUpBoostItemSkillAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCLevelUpBoostItemSkillAnsPacket), obj.GetType());
 
-			// None is the default value and is left off the wire to keep the message compact.
-			// Because of this check, the None case inside the switch below is never reached from
-			// here. The reader restores None when field 1 is absent.
+			// SUCCESS is the default value and is left off the wire to keep the message compact.
+			// Because of this check, the SUCCESS case inside the switch below is never reached from
+			// here. The reader restores SUCCESS when field 1 is absent.
 			if (obj.ErrorCode != global::ZenriLix.ContentsErrorCode.SUCCESS)
 			{
 				// The header is written before the switch picks the value. If the code is
@@ -49,19 +49,16 @@ namespace ZenriLix.Packet.ZalviTor
 						// This break is needed even though the else path throws, because the if
 						// path falls through to it.
 						break;
-					// This case repeats the default: None maps to 0. The guard above means this
+					// This case repeats the default: SUCCESS maps to 0. The guard above means this
 					// method never reaches it, but it keeps the table complete.
 					case global::ZenriLix.ContentsErrorCode.SUCCESS:
 						ProtoWriter.WriteInt32(0, writer);
 						break;
-					// Success is sent as 1 and not folded into the omitted default. The reader can
-					// therefore tell "no outcome set" (field absent) apart from an explicit
-					// success.
+					// INVALID_GAME_SERVER_STATE is sent as 1.
 					case global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
 						ProtoWriter.WriteInt32(1, writer);
 						break;
-					// Failure is 2. It sits next to Success and Timeout, and together they form
-					// the generic outcomes at the start of the table.
+					// COMMON_CONTAINS_INVALID_WORD is 2.
 					case global::ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
 						ProtoWriter.WriteInt32(2, writer);
 						break;
@@ -74,7 +71,7 @@ namespace ZenriLix.Packet.ZalviTor
 					case global::ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
 						ProtoWriter.WriteInt32(5, writer);
 						break;
-					// HaveSkill is 6. When a request is refused, this is a code the reply can
+					// COMMON_ALREADY_EXISTS is 6. When a request is refused, this is a code the reply can
 					// carry.
 					case global::ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
 						ProtoWriter.WriteInt32(6, writer);
@@ -85,15 +82,14 @@ namespace ZenriLix.Packet.ZalviTor
 					case global::ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
 						ProtoWriter.WriteInt32(8, writer);
 						break;
-					// NoItemData is 9. This is one of the ways the reply can say the item being
-					// targeted was not found.
+					// SPECIFIC_CODE_DELIMITER is 9.
 					case global::ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
 						ProtoWriter.WriteInt32(9, writer);
 						break;
 					case global::ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
 						ProtoWriter.WriteInt32(10, writer);
 						break;
-					// NoEquipmentItemType is 11, for a target that is not an equipment type.
+					// ACCESS_TOKEN_CERTIFICATION_FAILED is 11.
 					case global::ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
 						ProtoWriter.WriteInt32(11, writer);
 						break;
@@ -786,7 +782,7 @@ namespace ZenriLix.Packet.ZalviTor
 					case global::ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
 						ProtoWriter.WriteInt32(240, writer);
 						break;
-					// TargetItemNoEquipped is 241. It is sent alongside the TargetItemId in field
+					// NPC_EXP_SCROLL_FULL_CANNOT_GAIN is 241. It is sent alongside the TargetItemId in field
 					// 2, so the client can tell which item was refused.
 					case global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
 						ProtoWriter.WriteInt32(241, writer);
@@ -935,9 +931,8 @@ namespace ZenriLix.Packet.ZalviTor
 					case global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
 						ProtoWriter.WriteInt32(288, writer);
 						break;
-					// Maximum is 289 and Minimum is 290, and both are still written as ordinary
-					// values. Their names do not bound the range: Minimum gets the highest number
-					// in the table.
+					// NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT is 289 and RUBIT_FULL is 290, and both are
+					// written as ordinary values. RUBIT_FULL gets the highest number in the table.
 					case global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
 						ProtoWriter.WriteInt32(289, writer);
 						break;

@@ -48,7 +48,7 @@ namespace ZenriLix.Packet.ZalviTor
                 ProtoWriter.EndSubItem(token, dest);
             }
             PropertyUpdateReason reason = obj.Reason;
-            // PURID_REGION_POSX is treated as the default and omitted, so a reader must assume it
+            // AbyssalTowerLifeCountRefill is treated as the default and omitted, so a reader must assume it
             // when field 3 is absent.
             if (reason != PropertyUpdateReason.AbyssalTowerLifeCountRefill)
             {

@@ -53,8 +53,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         switch (enumValue = source.ReadInt32())
                         {
                             // -1 is the only negative code, and it maps to
-                            // CONTENTS_NOT_FOUND_CONTENTS. Because of it, zero is not a "no error"
-                            // value in this mapping: 0 maps to CONTENTS_DAY_COOLTIME.
+                            // UNKNOWN; 0 maps to SUCCESS.
                             case -1:
                                 tmp = ZenriLix.ContentsErrorCode.UNKNOWN;
                                 break;
@@ -107,8 +106,6 @@ public sealed partial class ZalviTorSerializer : TypeModel
                                 tmp = ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
                                 break;
                             case 16:
-                                // The member name is spelled CONTNETS_CANT_USE on the enum itself,
-                                // so it has to stay exactly as written here.
                                 tmp = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
                                 break;
                             case 17:

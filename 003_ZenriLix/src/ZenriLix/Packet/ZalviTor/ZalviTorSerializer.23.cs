@@ -37,7 +37,7 @@ namespace ZenriLix.Packet.ZalviTor
                 switch (value)
                 {
                     case ZenriLix.ContentsErrorCode.UNKNOWN:
-                        // Unknown goes out as -1. As a negative Int32 varint it is sign-extended
+                        // UNKNOWN goes out as -1. As a negative Int32 varint it is sign-extended
                         // to the full 64-bit form, so it takes 10 bytes on the wire, against 1 or
                         // 2 bytes for the small positive codes.
                         ProtoWriter.WriteInt32((int)(-1), b);

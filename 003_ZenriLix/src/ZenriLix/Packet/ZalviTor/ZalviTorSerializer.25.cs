@@ -114,7 +114,7 @@ namespace ZenriLix.Packet.ZalviTor
                         // accepts a negative value only for -1.
                         var errorCodeValue = source.ReadInt32();
                         // Only -1 and the contiguous range 0 to 290 are accepted. For example, 290
-                        // maps to eCEC_GradeLackOfCash, while 291 or -2 goes to the default branch
+                        // maps to RUBIT_FULL, while 291 or -2 goes to the default branch
                         // and fails the whole read. A server that adds a code needs a matching
                         // case added here before clients can parse it.
                         switch (errorCodeValue) {

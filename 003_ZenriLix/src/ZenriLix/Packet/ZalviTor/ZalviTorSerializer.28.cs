@@ -49,7 +49,7 @@ namespace ZenriLix.Packet.ZalviTor {
                         case -1:
                         _errorCode = global::ZenriLix.ContentsErrorCode.UNKNOWN;
                         break;
-                        // Zero maps to NoneError. Because proto3-style writers often omit
+                        // Zero maps to SUCCESS. Because proto3-style writers often omit
                         // zero-valued fields, an answer that never carries field 1 leaves
                         // ErrorCode at whatever the instance already held. For a new instance,
                         // that is the member's default.

@@ -43,8 +43,8 @@ namespace ZenriLix.Packet.ZalviTor
 					// values do not have to match the wire.
 					int num3 = reader.ReadInt32();
 					// The table covers wire values -1 through 290, each mapped one-to-one to a
-					// ContentsErrorCode member. For example, a wire 0 becomes OK, a wire -1
-					// becomes INVALID_USESKILL, and a wire 290 becomes ADDITEM_MAXWEIGHT. New
+					// ContentsErrorCode member. For example, a wire 0 becomes SUCCESS, a wire -1
+					// becomes UNKNOWN, and a wire 290 becomes RUBIT_FULL. New
 					// codes need both a case here and the matching member in the enum. Renumbering
 					// a case changes how existing replies are read.
 					switch (num3)

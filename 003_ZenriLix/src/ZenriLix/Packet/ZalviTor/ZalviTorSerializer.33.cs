@@ -39,9 +39,9 @@ namespace ZenriLix.Packet.ZalviTor
 				// stream unbalanced for every later field.
 				ProtoWriter.EndSubItem(tok_1, dest);
 			}
-			// NoError is the default and is skipped, following the protobuf convention that a
+			// SUCCESS is the default and is skipped, following the protobuf convention that a
 			// missing field reads back as its default; a reader must therefore treat an absent
-			// field 2 as NoError.
+			// field 2 as SUCCESS.
 			if (obj.ErrorCode != ZenriLix.ContentsErrorCode.SUCCESS)
 			{
 				// The value is copied to a local once so the header, the switch and the exception
@@ -56,7 +56,7 @@ namespace ZenriLix.Packet.ZalviTor
 				// order or values change. New members need a case here or writing them throws.
 				switch(tmp_obj_2)
 				{
-					// Unknown goes out as -1; WriteInt32 sign-extends negatives, so this becomes a
+					// UNKNOWN goes out as -1; WriteInt32 sign-extends negatives, so this becomes a
 					// ten-byte varint rather than one byte.
 					case ZenriLix.ContentsErrorCode.UNKNOWN:
 						ProtoWriter.WriteInt32(-1, dest);

@@ -50,7 +50,7 @@ namespace ZenriLix.Packet.ZalviTor
                 // exception.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         var typedVal2 = propVal2;
-        // Reserved is the only code mapped to a negative number. As an int32 varint, -1 takes ten
+        // UNKNOWN is the only code mapped to a negative number. As an int32 varint, -1 takes ten
         // bytes on the wire.
         if (typedVal2 == ZenriLix.ContentsErrorCode.UNKNOWN)
         {
@@ -58,7 +58,7 @@ namespace ZenriLix.Packet.ZalviTor
         }
         else if (typedVal2 == ZenriLix.ContentsErrorCode.SUCCESS)
         {
-            // From Success onward the wire numbers run consecutively from 0 to 289 in the order of
+            // From SUCCESS onward the wire numbers run consecutively from 0 to 289 in the order of
             // this chain. A new named code needs the next free number here and in the reader's
             // table. Reusing a number would make two codes indistinguishable.
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);

@@ -63,12 +63,12 @@ namespace ZenriLix.Packet.ZalviTor
                         // case.
                         switch (tmp)
                         {
-                            // -1 is the only negative value accepted, and it maps to UnknownError.
+                            // -1 is the only negative value accepted, and it maps to UNKNOWN.
                             // Any other negative number reaches the default case.
                             case -1:
                                 nullResolver1 = ContentsErrorCode.UNKNOWN;
                                 break;
-                            // 0 maps to NoError. This is also the value an omitted field would
+                            // 0 maps to SUCCESS. This is also the value an omitted field would
                             // carry under protobuf's default rules, but an omitted field never
                             // reaches this switch.
                             case 0:

@@ -310,7 +310,7 @@ namespace ZenriLix.Packet.ZalviTor
         }
       }
       global::ZenriLix.NewFriendMark h = a.NewFriendMark;
-      // None is the default and is not written, so a reader that sees no field 2 leaves the mark
+      // NONE is the default and is not written, so a reader that sees no field 2 leaves the mark
       // as it was.
       if (h == global::ZenriLix.NewFriendMark.NONE)
         return;
@@ -398,7 +398,7 @@ namespace ZenriLix.Packet.ZalviTor
               global::ProtoBuf.ProtoReader.NoteObject((object) notify, b);
               a = notify;
             }
-            // The wire numbers 0 to 3 map to None, AddSelectFlag, AddRequstFlag and All. Any other
+            // The wire numbers 0 to 3 map to NONE, FRIEND, APPROVAL and ALL. Any other
             // number throws, so a new enum member needs a case both here and in Write.
             int value = b.ReadInt32();
             switch (value)

@@ -35,7 +35,7 @@ namespace ZenriLix.Packet.ZalviTor {
         // with the peer, so moving, reusing or renumbering a case changes what the other side
         // decodes. A new enum member needs its own case here, or writing it throws.
         switch(tmp) {
-              // NIL is the only negative code.
+              // UNKNOWN is the only negative code.
               case ContentsErrorCode.UNKNOWN:
                   // WriteInt32 sign-extends negatives to 64 bits before varint encoding. That
                   // makes -1 take ten bytes on the wire, while every other code here takes one or
@@ -50,7 +50,7 @@ namespace ZenriLix.Packet.ZalviTor {
                   // That matches the choice to omit SUCCESS.
                   ProtoWriter.WriteInt32((int)0, dest);
                   break;
-              // From ERROR onward the numbers rise by one per case with no gaps, up to 290. Any
+              // From INVALID_GAME_SERVER_STATE onward the numbers rise by one per case with no gaps, up to 290. Any
               // gap or duplicate added later would break that one-to-one mapping.
               case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
                   ProtoWriter.WriteInt32((int)1, dest);

@@ -489,7 +489,7 @@ namespace ZenriLix.Packet.ZalviTor
                         global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                         break;
 
-                    // NotEnoughPeril (80), NotEnoughPeril2 (110) and NotEnoughPeril3 (124) are
+                    // DONT_HAVE_LAND (80), INVALID_CASHITEM_ID (110) and INVALID_GUILD_INTRO_LENGTH (124) are
                     // separate wire values. Each must keep its own number.
                     case ContentsErrorCode.INVALID_CASHITEM_ID:
                         global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
