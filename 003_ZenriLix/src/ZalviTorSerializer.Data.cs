@@ -5,7 +5,7 @@ namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
-	// The data writers and readers the model calls but lacked, numbered like the packets'.
+	// Writers and readers of ZenriLix data, numbered like the packets' in ZalviTorSerializer.Packets.cs.
 	private static void Write(global::ZenriLix.AchievementGroupData instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(global::ZenriLix.AchievementGroupData))

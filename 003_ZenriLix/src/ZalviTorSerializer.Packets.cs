@@ -5,8 +5,8 @@ namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
-	// The packet writers and readers the model calls but lacked. Field numbers are those of the
-	// other direction where it exists, else protobuf-net's own (public fields in ordinal name order).
+	// Writers and readers of packets. Field numbers are those of the other direction where it
+	// exists, else protobuf-net's own (public fields in ordinal name order).
 	private static void Write(global::ZenriLix.Packet.ZalviTor.GCRefuseFriendDataAnsPacket instance, ProtoWriter writer)
 	{
 		if (instance.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCRefuseFriendDataAnsPacket))

@@ -1,7 +1,7 @@
 namespace M2Base
 {
     /// <summary>
-    /// State of an NPC as NpcAlignButtonInfo reports it; no member is named by the library yet.
+    /// State of an NPC as NpcAlignButtonInfo reports it; the library names no member.
     /// </summary>
     public enum NpcState
     {

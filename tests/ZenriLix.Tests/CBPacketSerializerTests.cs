@@ -10,7 +10,7 @@ namespace ZenriLix.Tests
 {
     using M2Base;
 
-    // J2: battle packets through the precompiled CBPacketSerializer.
+    // Battle packets through the precompiled CBPacketSerializer.
     public class CBPacketSerializerTests
     {
         private static readonly CBPacketSerializer Model = new CBPacketSerializer();

@@ -10,7 +10,7 @@ namespace ZenriLix.Tests
     // Inside the namespace, so that M2Base's data classes win over ZenriLix's of the same names.
     using M2Base;
 
-    // J4: login packets and the M2Base data they carry through CLPacketSerializer.
+    // Login packets and the M2Base data they carry through CLPacketSerializer.
     public class CLPacketSerializerTests
     {
         private static readonly CLPacketSerializer Model = new CLPacketSerializer();

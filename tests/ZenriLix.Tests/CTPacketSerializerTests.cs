@@ -6,7 +6,7 @@ using ZenriLix.Packet.CTPacket;
 
 namespace ZenriLix.Tests
 {
-    // J3: chat packets through the precompiled CTPacketSerializer.
+    // Chat packets through the precompiled CTPacketSerializer.
     public class CTPacketSerializerTests
     {
         private static readonly CTPacketSerializer Model = new CTPacketSerializer();

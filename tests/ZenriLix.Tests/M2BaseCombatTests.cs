@@ -94,7 +94,7 @@ namespace ZenriLix.Tests
         }
     }
 
-    // M2 combat resolution (SharedCombatCalculator) and M3 lasting effects (BaseApplyEffectSkillInfo).
+    // Combat resolution (SharedCombatCalculator) and lasting effects (BaseApplyEffectSkillInfo).
     public class M2BaseCombatTests
     {
         public M2BaseCombatTests()

@@ -7,7 +7,7 @@ namespace ZenriLix.Tests
 {
     using M2Base;
 
-    // The game's side of the interfaces: only the members the jobs read.
+    // The game's side of the interfaces: only the members the calculators read.
     internal struct Fx
     {
         public EffectType Type; public EffectFormulaType Formula; public StatType Stat; public int Amount;
@@ -150,7 +150,7 @@ namespace ZenriLix.Tests
         public void LogError(string message, params object[] args) { Errors.Add(string.Format(message, args)); }
     }
 
-    // M1: character stats through SharedStatCalculator with the caller's IStatConfig.
+    // Character stats through SharedStatCalculator with the caller's IStatConfig.
     public class M2BaseStatTests
     {
         private static Skill Buff(SkillTarget target, EffectFormulaType formula, StatType stat, int amount)

@@ -7,7 +7,7 @@ namespace ZenriLix.Tests
 {
     using M2Base;
 
-    // M4-M10: M2Base helpers with logic.
+    // M2Base helpers with logic.
     public class M2BaseTests
     {
         [Fact]

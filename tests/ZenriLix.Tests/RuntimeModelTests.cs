@@ -7,7 +7,7 @@ using ZenriLix.Packet.SRPacket;
 
 namespace ZenriLix.Tests
 {
-    // J5: server-to-server packets through protobuf-net's runtime model.
+    // Server-to-server packets through protobuf-net's runtime model.
     public class RuntimeModelTests
     {
         private static T RoundTrip<T>(T value)

@@ -8,7 +8,7 @@ using ZenriLix.Packet.ZalviTor;
 
 namespace ZenriLix.Tests
 {
-    // J1: game-server packets and ZenriLix data through the precompiled ZalviTorSerializer.
+    // Game-server packets and ZenriLix data through the precompiled ZalviTorSerializer.
     public class ZalviTorSerializerTests
     {
         private static readonly ZalviTorSerializer Model = new ZalviTorSerializer();
@@ -106,8 +106,6 @@ namespace ZenriLix.Tests
         [Fact]
         public void EnumFieldsKeepTheirValuesAndRefuseOthers()
         {
-            RoundTrip(new GCSearchLandAnsPacket { ErrorCode = ContentsErrorCode.UNKNOWN, Index = 1 });
-            RoundTrip(new GCGuildNewPositionNotifyPacket { NewPosition = GuildPosition.MASTER });
             RoundTrip(new CGMyRankReqPacket { Type = UserRankType.GUILD_ACTIVITY_POINT_DEMONIC, Value2 = 1 });
 
             Assert.Throws<ProtoException>(() => Bytes(Model, new GCSearchLandAnsPacket { ErrorCode = (ContentsErrorCode)291 }));

@@ -6,7 +6,7 @@ using ZenriLix.Packet.ZalviTor;
 
 namespace ZenriLix.Tests
 {
-    // Z1-Z7 and P1: the ZenriLix helpers and the GCRequestAnsPacket nesting rule.
+    // The ZenriLix helpers and the GCRequestAnsPacket nesting rule.
     public class ZenriLixTests
     {
         [Fact]
