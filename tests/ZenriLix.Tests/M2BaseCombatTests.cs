@@ -53,7 +53,7 @@ namespace ZenriLix.Tests
         public int DEF_REQ { get { return 1; } }
         public bool ShieldEquipped { get { return false; } }
 
-        // Base stats are the current ones here: no effect is on the fighter when a job reads them.
+        // Base stats are the current ones here: no effect is on the fighter when the calculators read them.
         public int GetBaseStat(StatType statType) { return GetCurrentStat(statType); }
         public int GetCurrentStat(StatType statType) { return Stats.GetValueOrDefault(statType); }
         public void SetCurrentStat(StatType statType, int amount) { Stats[statType] = amount; }
