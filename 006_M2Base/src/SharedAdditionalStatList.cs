@@ -8,10 +8,10 @@ namespace M2Base
     public class SharedAdditionalStatList
     {
         /// <summary>
-        /// Constructed without the comparer below, so lookups go by reference, not by key value;
-        /// two equal but separate keys stay as two entries.
+        /// Constructed with the comparer below, so lookups go by key value, not by reference;
+        /// two equal but separate keys share one entry.
         /// </summary>
-        private Dictionary<SharedAdditionalStatKey, int> mStatList = new Dictionary<SharedAdditionalStatKey, int>();
+        private Dictionary<SharedAdditionalStatKey, int> mStatList = new Dictionary<SharedAdditionalStatKey, int>(comparer);
 
         static SharedAdditionalStatKeyComparer comparer = new SharedAdditionalStatKeyComparer();
 

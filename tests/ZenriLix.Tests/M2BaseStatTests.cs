@@ -210,6 +210,8 @@ namespace ZenriLix.Tests
             Assert.Equal((1430, 1430, 229, 71, 50), (stat.MAX_HP, stat.CUR_HP, stat.ATK, stat.DEF, stat.ACC));
             Assert.Equal(1.5, stat.ATK_DELAY, 5); // table ATK_DELAY is in thousandths
             Assert.Single(character.SetSkills); // 3 parts of set 7, 2 required: applied once
+            var equipStats = SharedStatCalculator.GetEquipItemStat(character.EquipItems).GetAddStatDataList();
+            Assert.Equal(40, equipStats.Single(kv => kv.Key.TargetStatType == StatType.ACC).Value); // equal keys share one entry
             Assert.Empty(config.Errors);
         }
 
