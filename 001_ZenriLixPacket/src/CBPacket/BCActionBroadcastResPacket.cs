@@ -12,7 +12,7 @@ public class BCActionBroadcastResPacket : PacketBase
     /// The number passed to the base constructor is this message's type code; it must stay unique
     /// among battle messages.
     /// </summary>
-    public BCActionBroadcastResPacket() : base(13)
+    public BCActionBroadcastResPacket() : base((int)CBPacketId.BC_ActionBroadcastResPacketId)
     {
     }
     //@cs auto default the end of this line

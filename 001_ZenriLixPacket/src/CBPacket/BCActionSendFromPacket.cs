@@ -8,7 +8,7 @@ public class BCActionSendFromPacket : PacketBase
     /// <summary>
     /// Type code 15 pairs with the send-to request, code 14.
     /// </summary>
-    public BCActionSendFromPacket() : base(15)
+    public BCActionSendFromPacket() : base((int)CBPacketId.BC_ActionSendFromPacketId)
     {
     }
     //@cs auto default the end of this line

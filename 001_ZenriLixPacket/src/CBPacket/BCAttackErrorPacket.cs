@@ -8,7 +8,7 @@ public class BCAttackErrorPacket : PacketBase
     /// <summary>
     /// Type code 24 reports a failed attack instead of a result.
     /// </summary>
-    public BCAttackErrorPacket() : base(24)
+    public BCAttackErrorPacket() : base((int)CBPacketId.BC_AttackErrorPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -9,7 +9,7 @@ public class BCAttackResultPacket : PacketBase
     /// <summary>
     /// Type code 23 answers both the combo attack (21) and the skill attack (22) requests.
     /// </summary>
-    public BCAttackResultPacket() : base(23)
+    public BCAttackResultPacket() : base((int)CBPacketId.BC_AttackResultPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -9,7 +9,7 @@ public class BCBattleObjectInfoDataPacket : PacketBase
     /// <summary>
     /// Type code 20; the list may arrive null when nothing was written.
     /// </summary>
-    public BCBattleObjectInfoDataPacket() : base(20)
+    public BCBattleObjectInfoDataPacket() : base((int)CBPacketId.BC_BattleObjectInfoDataPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -9,7 +9,7 @@ public class BCBattleRoomEnterResPacket : PacketBase
     /// <summary>
     /// Type code 7 answers room enter request code 6.
     /// </summary>
-    public BCBattleRoomEnterResPacket() : base(7)
+    public BCBattleRoomEnterResPacket() : base((int)CBPacketId.BC_BattleRoomEnterResPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -8,7 +8,7 @@ public class BCBattleRoomStateUpdateResPacket : PacketBase
     /// <summary>
     /// Type code 9 carries only a result code.
     /// </summary>
-    public BCBattleRoomStateUpdateResPacket() : base(9)
+    public BCBattleRoomStateUpdateResPacket() : base((int)CBPacketId.BC_BattleRoomStateUpdateResPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -9,7 +9,7 @@ public class BCBattleVerifyAttackAnsPacket : PacketBase
     /// <summary>
     /// Type code 35 answers verify attack request code 34.
     /// </summary>
-    public BCBattleVerifyAttackAnsPacket() : base(35)
+    public BCBattleVerifyAttackAnsPacket() : base((int)CBPacketId.BC_BattleVerifyAttackAnsPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -9,7 +9,7 @@ public class BCChangeClassBctPacket : PacketBase
     /// <summary>
     /// Type code 30 answers change class request code 29, adding the target's current hp.
     /// </summary>
-    public BCChangeClassBctPacket() : base(30)
+    public BCChangeClassBctPacket() : base((int)CBPacketId.BC_ChangeClassBctPacketId)
     {
     }
     //@cs auto default the end of this line

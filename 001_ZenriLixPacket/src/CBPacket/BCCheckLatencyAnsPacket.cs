@@ -8,7 +8,7 @@ public class BCCheckLatencyAnsPacket : PacketBase
     /// <summary>
     /// Type code 39 answers latency request 38; it carries no fields.
     /// </summary>
-    public BCCheckLatencyAnsPacket() : base(39)
+    public BCCheckLatencyAnsPacket() : base((int)CBPacketId.BC_CheckLatencyAnsPacketId)
     {
     }
     //@cs auto default the end of this line

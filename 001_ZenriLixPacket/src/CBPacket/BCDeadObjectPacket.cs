@@ -9,7 +9,7 @@ public class BCDeadObjectPacket : PacketBase
     /// <summary>
     /// Type code 26; a byte per dead room object identifier.
     /// </summary>
-    public BCDeadObjectPacket() : base(26)
+    public BCDeadObjectPacket() : base((int)CBPacketId.BC_DeadObjectPacketId)
     {
     }
     //@cs auto default the end of this line

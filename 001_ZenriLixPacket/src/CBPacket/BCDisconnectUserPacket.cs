@@ -8,7 +8,7 @@ public class BCDisconnectUserPacket : PacketBase
     /// <summary>
     /// Type code 36 has no fields; its type code alone is the notice.
     /// </summary>
-    public BCDisconnectUserPacket() : base(36)
+    public BCDisconnectUserPacket() : base((int)CBPacketId.BC_DisconnectUserPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -8,7 +8,7 @@ public class BCEndBattleAnsPacket : PacketBase
     /// <summary>
     /// Type code 37 answers end battle request code 10.
     /// </summary>
-    public BCEndBattleAnsPacket() : base(37)
+    public BCEndBattleAnsPacket() : base((int)CBPacketId.BC_EndBattleAnsPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -9,7 +9,7 @@ public class BCEndBattleNotiPacket : PacketBase
     /// <summary>
     /// Type code 11 reports battle end.
     /// </summary>
-    public BCEndBattleNotiPacket() : base(11)
+    public BCEndBattleNotiPacket() : base((int)CBPacketId.BC_EndBattleNotiPacketId)
     {
     }
     //@cs auto default the end of this line

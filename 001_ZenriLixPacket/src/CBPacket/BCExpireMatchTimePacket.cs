@@ -8,7 +8,7 @@ public class BCExpireMatchTimePacket : PacketBase
     /// <summary>
     /// Type code 17 has no fields; its type code alone is the notice.
     /// </summary>
-    public BCExpireMatchTimePacket() : base(17)
+    public BCExpireMatchTimePacket() : base((int)CBPacketId.BC_ExpireMatchTimePacketId)
     {
     }
     //@cs auto default the end of this line

@@ -9,7 +9,7 @@ public class BCLoadingDonePacket : PacketBase
     /// <summary>
     /// Type code 18 carries the battle start time.
     /// </summary>
-    public BCLoadingDonePacket() : base(18)
+    public BCLoadingDonePacket() : base((int)CBPacketId.BC_LoadingDonePacketId)
     {
     }
     //@cs auto default the end of this line

@@ -8,7 +8,7 @@ public class BCLoginBattleServerResPacket : PacketBase
     /// <summary>
     /// Type code 5 answers login request code 2.
     /// </summary>
-    public BCLoginBattleServerResPacket() : base(5)
+    public BCLoginBattleServerResPacket() : base((int)CBPacketId.BC_LoginBattleServerResPacketId)
     {
     }
     //@cs auto default the end of this line

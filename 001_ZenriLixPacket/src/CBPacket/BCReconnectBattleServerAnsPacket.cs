@@ -8,7 +8,7 @@ public class BCReconnectBattleServerAnsPacket : PacketBase
     /// <summary>
     /// Type code 4 answers reconnect request code 3.
     /// </summary>
-    public BCReconnectBattleServerAnsPacket() : base(4)
+    public BCReconnectBattleServerAnsPacket() : base((int)CBPacketId.BC_ReconnectBattleServerAnsPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -11,7 +11,7 @@ public class BCSendReconnectDataPacket : PacketBase
     /// Type code 19 gives a reconnecting player the start time plus what remains of each battle
     /// object.
     /// </summary>
-    public BCSendReconnectDataPacket() : base(19)
+    public BCSendReconnectDataPacket() : base((int)CBPacketId.BC_SendReconnectDataPacketId)
     {
     }
     //@cs auto default the end of this line

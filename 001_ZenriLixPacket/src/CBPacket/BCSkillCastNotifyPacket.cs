@@ -8,7 +8,7 @@ public class BCSkillCastNotifyPacket : PacketBase
     /// <summary>
     /// Type code 28 relays cast request code 27.
     /// </summary>
-    public BCSkillCastNotifyPacket() : base(28)
+    public BCSkillCastNotifyPacket() : base((int)CBPacketId.BC_SkillCastNotifyPacketId)
     {
     }
     //@cs auto default the end of this line

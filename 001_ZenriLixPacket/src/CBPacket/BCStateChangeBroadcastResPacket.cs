@@ -8,7 +8,7 @@ public class BCStateChangeBroadcastResPacket : PacketBase
     /// <summary>
     /// Type code 16 broadcasts a player's state by slot.
     /// </summary>
-    public BCStateChangeBroadcastResPacket() : base(16)
+    public BCStateChangeBroadcastResPacket() : base((int)CBPacketId.BC_StateChangeBroadcastResPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -8,7 +8,7 @@ public class BCUseMonsterSkillAnsPacket : PacketBase
     /// <summary>
     /// Type code 33; the seed field name is spelled as it stands.
     /// </summary>
-    public BCUseMonsterSkillAnsPacket() : base(33)
+    public BCUseMonsterSkillAnsPacket() : base((int)CBPacketId.BC_UseMonsterSkillAnsPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -9,7 +9,7 @@ public class BCVerifyBattleCheckStatAnsPacket : PacketBase
     /// <summary>
     /// Type code 32 answers stat check request code 31 with a snapshot map of the same shape.
     /// </summary>
-    public BCVerifyBattleCheckStatAnsPacket() : base(32)
+    public BCVerifyBattleCheckStatAnsPacket() : base((int)CBPacketId.BC_VerifyBattleCheckStatAnsPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -8,7 +8,7 @@ public class CBActionBroadcastReqPacket : PacketBase
     /// <summary>
     /// Type code 12; the server answers with code 13.
     /// </summary>
-    public CBActionBroadcastReqPacket() : base(12)
+    public CBActionBroadcastReqPacket() : base((int)CBPacketId.CB_ActionBroadcastReqPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -8,7 +8,7 @@ public class CBActionSendToPacket : PacketBase
     /// <summary>
     /// Type code 14 pairs with send-from code 15.
     /// </summary>
-    public CBActionSendToPacket() : base(14)
+    public CBActionSendToPacket() : base((int)CBPacketId.CB_ActionSendToPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -8,7 +8,7 @@ public class CBBattleRoomEnterReqPacket : TraceablePacketBase
     /// <summary>
     /// Type code 6 derives from TraceablePacketBase, unlike most battle requests here.
     /// </summary>
-    public CBBattleRoomEnterReqPacket() : base(6)
+    public CBBattleRoomEnterReqPacket() : base((int)CBPacketId.CB_BattleRoomEnterReqPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -8,7 +8,7 @@ public class CBBattleRoomPlayerStateUpdateNotiPacket : M2Base.PacketBase // ì¤‘ì
     /// <summary>
     /// Type code 8; the trailing note marks the direction as central to battle.
     /// </summary>
-    public CBBattleRoomPlayerStateUpdateNotiPacket() : base(8)
+    public CBBattleRoomPlayerStateUpdateNotiPacket() : base((int)CBPacketId.CB_BattleRoomPlayerStateUpdateNotiPacketId)
     {
     }
     //@cs auto default the end of this line

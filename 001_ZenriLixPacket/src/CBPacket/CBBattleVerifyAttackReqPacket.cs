@@ -9,7 +9,7 @@ public class CBBattleVerifyAttackReqPacket : TraceablePacketBase
     /// <summary>
     /// Type code 34 is answered by code 35.
     /// </summary>
-    public CBBattleVerifyAttackReqPacket() : base(34)
+    public CBBattleVerifyAttackReqPacket() : base((int)CBPacketId.CB_BattleVerifyAttackReqPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -8,7 +8,7 @@ public class CBChangeClassReqPacket : PacketBase
     /// <summary>
     /// Type code 29 is answered by broadcast code 30.
     /// </summary>
-    public CBChangeClassReqPacket() : base(29)
+    public CBChangeClassReqPacket() : base((int)CBPacketId.CB_ChangeClassReqPacketId)
     {
     }
     //@cs auto default the end of this line

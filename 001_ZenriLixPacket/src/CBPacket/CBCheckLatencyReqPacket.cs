@@ -8,7 +8,7 @@ public class CBCheckLatencyReqPacket : PacketBase
     /// <summary>
     /// Type code 38 has no fields; code 39 answers it.
     /// </summary>
-    public CBCheckLatencyReqPacket() : base(38)
+    public CBCheckLatencyReqPacket() : base((int)CBPacketId.CB_CheckLatencyReqPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -9,7 +9,7 @@ public class CBComboAttackReqPacket : PacketBase
     /// <summary>
     /// Type code 21; the reply is attack result code 23 or attack error code 24.
     /// </summary>
-    public CBComboAttackReqPacket() : base(21)
+    public CBComboAttackReqPacket() : base((int)CBPacketId.CB_ComboAttackReqPacketId)
     {
     }
     //@cs auto default the end of this line

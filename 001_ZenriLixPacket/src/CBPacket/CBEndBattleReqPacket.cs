@@ -8,7 +8,7 @@ public class CBEndBattleReqPacket : PacketBase
     /// <summary>
     /// Type code 10 is answered by code 37.
     /// </summary>
-    public CBEndBattleReqPacket() : base(10)
+    public CBEndBattleReqPacket() : base((int)CBPacketId.CB_EndBattleReqPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -8,7 +8,7 @@ public class CBLoginBattleServerReqPacket : PacketBase
     /// <summary>
     /// Type code 2 is answered by code 5.
     /// </summary>
-    public CBLoginBattleServerReqPacket() : base(2)
+    public CBLoginBattleServerReqPacket() : base((int)CBPacketId.CB_LoginBattleServerReqPacketId)
     {
     }
     //@cs auto default the end of this line

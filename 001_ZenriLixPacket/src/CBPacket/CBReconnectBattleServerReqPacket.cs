@@ -8,7 +8,7 @@ public class CBReconnectBattleServerReqPacket : M2Base.PacketBase
     /// <summary>
     /// Type code 3 is answered by code 4; it adds GroupName to the login fields.
     /// </summary>
-    public CBReconnectBattleServerReqPacket() : base(3)
+    public CBReconnectBattleServerReqPacket() : base((int)CBPacketId.CB_ReconnectBattleServerReqPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -9,7 +9,7 @@ public class CBSkillAttackReqPacket : PacketBase
     /// <summary>
     /// Type code 22 is answered by result code 23.
     /// </summary>
-    public CBSkillAttackReqPacket() : base(22)
+    public CBSkillAttackReqPacket() : base((int)CBPacketId.CB_SkillAttackReqPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -8,7 +8,7 @@ public class CBSkillCastReqPacket : PacketBase
     /// <summary>
     /// Type code 27 is relayed to others as code 28.
     /// </summary>
-    public CBSkillCastReqPacket() : base(27)
+    public CBSkillCastReqPacket() : base((int)CBPacketId.CB_SkillCastReqPacketId)
     {
     }
     //@cs auto default the end of this line

@@ -8,7 +8,7 @@ public class CBTerminateAppPacket : PacketBase
     /// <summary>
     /// Type code 25 tells the battle server why the app is closing.
     /// </summary>
-    public CBTerminateAppPacket() : base(25)
+    public CBTerminateAppPacket() : base((int)CBPacketId.CB_TerminateAppPacketId)
     {
     }
     //@cs auto default the end of this line

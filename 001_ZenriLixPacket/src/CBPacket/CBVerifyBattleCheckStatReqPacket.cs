@@ -9,7 +9,7 @@ public class CBVerifyBattleCheckStatReqPacket : TraceablePacketBase
     /// <summary>
     /// Type code 31 is answered by code 32 with the same map shape.
     /// </summary>
-    public CBVerifyBattleCheckStatReqPacket() : base(31)
+    public CBVerifyBattleCheckStatReqPacket() : base((int)CBPacketId.CB_VerifyBattleCheckStatReqPacketId)
     {
     }
     //@cs auto default the end of this line
