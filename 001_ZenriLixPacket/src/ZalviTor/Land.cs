@@ -18,7 +18,7 @@ namespace ZenriLix.Packet.ZalviTor
 		/// The number passed to the base constructor is the wire id; it must stay unique and match
 		/// on client and server.
 		/// </summary>
-		public GCLandGetEnterCountAnsPacket() : base(1168) 
+		public GCLandGetEnterCountAnsPacket() : base((int)ZalviTorId.GC_LandGetEnterCountAnsPacketId) 
 		{
 		}
 	}
@@ -27,7 +27,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGLandGradeUpReqPacket : TraceablePacketBase
 	{
 		public Int16 LandIndex;
-		public CGLandGradeUpReqPacket() : base(1169) 
+		public CGLandGradeUpReqPacket() : base((int)ZalviTorId.CG_LandGradeUpReqPacketId) 
 		{
 		}
 	}
@@ -42,7 +42,7 @@ namespace ZenriLix.Packet.ZalviTor
 		public ContentsErrorCode ErrorCode;
 		public Int32 Food;
 		public Int32 Resource;
-		public GCLandGradeUpAnsPacekt() : base(1170) 
+		public GCLandGradeUpAnsPacekt() : base((int)ZalviTorId.GC_LandGradeUpAnsPacektId) 
 		{
 		}
 	}
@@ -51,7 +51,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGLandDisassembleReqPacket : TraceablePacketBase
 	{
 		public Int16 LandIndex;
-		public CGLandDisassembleReqPacket() : base(1171) 
+		public CGLandDisassembleReqPacket() : base((int)ZalviTorId.CG_LandDisassembleReqPacketId) 
 		{
 		}
 	}
@@ -65,7 +65,7 @@ namespace ZenriLix.Packet.ZalviTor
 		public Int32 ResultItemAmount;
 		public Int32 GainFood;
 		public Int32 GainResources;
-		public GCLandDisassembleAnsPacekt() : base(1172) 
+		public GCLandDisassembleAnsPacekt() : base((int)ZalviTorId.GC_LandDisassembleAnsPacektId) 
 		{
 		}
 	}
@@ -74,7 +74,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGActivateLandBoostReqPacket : TraceablePacketBase
 	{
 		public Int16 LandIndex;
-		public CGActivateLandBoostReqPacket() : base(1173) 
+		public CGActivateLandBoostReqPacket() : base((int)ZalviTorId.CG_ActivateLandBoostReqPacketId) 
 		{
 		}
 	}
@@ -84,7 +84,7 @@ namespace ZenriLix.Packet.ZalviTor
 	{
 		public ContentsErrorCode ErrorCode;
 		public Int16 LandIndex;
-		public GCActivateLandBoostAnsPacket() : base(1174) 
+		public GCActivateLandBoostAnsPacket() : base((int)ZalviTorId.GC_ActivateLandBoostAnsPacketId) 
 		{
 		}
 	}
@@ -92,7 +92,7 @@ namespace ZenriLix.Packet.ZalviTor
 	[ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
     public class CGLandGetInstantCostReqPacket : TraceablePacketBase
 	{
-		public CGLandGetInstantCostReqPacket() : base(1175) 
+		public CGLandGetInstantCostReqPacket() : base((int)ZalviTorId.CG_LandGetInstantCostReqPacketId) 
 		{
 		}
 	}
@@ -102,7 +102,7 @@ namespace ZenriLix.Packet.ZalviTor
 	{
 		public ContentsErrorCode ErrorCode;
 		public Int16 RemainInstantHarvestCount;
-		public GCLandGetInstantCostAnsPacket() : base(1176) 
+		public GCLandGetInstantCostAnsPacket() : base((int)ZalviTorId.GC_LandGetInstantCostAnsPacketId) 
 		{
 		}
 	}
@@ -122,7 +122,7 @@ namespace ZenriLix.Packet.ZalviTor
 		/// receiver then reads zero.
 		/// </summary>
 		public int InvasionId = 0;
-		public CGLandDetailInfoReqPacket() : base(1177) 
+		public CGLandDetailInfoReqPacket() : base((int)ZalviTorId.CG_LandDetailInfoReqPacketId) 
 		{			
 		}
 	}
@@ -139,7 +139,7 @@ namespace ZenriLix.Packet.ZalviTor
 		public Int32 LandIndex;
 		public InvasionDataHelp Event;
 		public LandEnterCountInfo LandEnterCountInfo;
-		public GCLandDetailInfoAnsPacket() : base(1178) 
+		public GCLandDetailInfoAnsPacket() : base((int)ZalviTorId.GC_LandDetailInfoAnsPacketId) 
 		{
 		}
 	}
@@ -148,7 +148,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCUpdateLandEnterCountNotifyPacket : PacketBase
 	{
 		public LandEnterCountInfo LandEnterCountInfo;
-		public GCUpdateLandEnterCountNotifyPacket() : base(1179) 
+		public GCUpdateLandEnterCountNotifyPacket() : base((int)ZalviTorId.GC_UpdateLandEnterCountNotifyPacketId) 
 		{
 		}
 	}
@@ -157,7 +157,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGFriendLandListReqPacket : TraceablePacketBase
 	{
 		public Int64 FriendPcId;
-		public CGFriendLandListReqPacket() : base(1180) 
+		public CGFriendLandListReqPacket() : base((int)ZalviTorId.CG_FriendLandListReqPacketId) 
 		{
 		}
 	}
@@ -172,7 +172,7 @@ namespace ZenriLix.Packet.ZalviTor
 		/// collection.
 		/// </summary>
 		public List<LandData> LandList;
-		public GCFriendLandListAnsPacket() : base(1181) 
+		public GCFriendLandListAnsPacket() : base((int)ZalviTorId.GC_FriendLandListAnsPacketId) 
 		{
 		}
 	}

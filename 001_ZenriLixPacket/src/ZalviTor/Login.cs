@@ -10,7 +10,7 @@ namespace ZenriLix.Packet.ZalviTor
 	{
 		public string MachineId;
 		public int Key;
-		public CGRetrieveGameServerReqPacket() : base(1281) 
+		public CGRetrieveGameServerReqPacket() : base((int)ZalviTorId.CG_RetrieveGameServerReqPacketId) 
 		{
 		}
 	}
@@ -21,7 +21,7 @@ namespace ZenriLix.Packet.ZalviTor
 		public ContentsErrorCode ErrorCode;
 		public string GameServerIp;
 		public int GameServerPort;
-		public GCRetrieveGameServerAnsPacket() : base(1282) 
+		public GCRetrieveGameServerAnsPacket() : base((int)ZalviTorId.GC_RetrieveGameServerAnsPacketId) 
 		{
 		}
 	}

@@ -13,7 +13,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public Int64 OldMailId;
         public CGLoadMailReqPacket()
-            : base(513)
+            : base((int)ZalviTorId.CG_LoadMailReqPacketId)
         {
         }
     }
@@ -22,7 +22,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGLoadNewMailReqPacket : TraceablePacketBase
     {
         public CGLoadNewMailReqPacket()
-            : base(514)
+            : base((int)ZalviTorId.CG_LoadNewMailReqPacketId)
         {
         }
     }
@@ -36,7 +36,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public bool Delete;
         public CGReadMailReqPacket()
-            : base(515)
+            : base((int)ZalviTorId.CG_ReadMailReqPacketId)
         {
         }
     }
@@ -46,7 +46,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public Int64 MailId;
         public CGDeleteMailReqPacket()
-            : base(516)
+            : base((int)ZalviTorId.CG_DeleteMailReqPacketId)
         {
         }
     }
@@ -57,7 +57,7 @@ namespace ZenriLix.Packet.ZalviTor
         public Int64 ReceiverPcId;
         public string Content;
         public CGSendMailReqPacket()
-            : base(517)
+            : base((int)ZalviTorId.CG_SendMailReqPacketId)
         {
         }
     }
@@ -66,7 +66,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGLoadMailInfoReqPacket : TraceablePacketBase
     {
         public CGLoadMailInfoReqPacket()
-            : base(518)
+            : base((int)ZalviTorId.CG_LoadMailInfoReqPacketId)
         {
         }
     }
@@ -77,7 +77,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public List<MailData> MailList;
         public GCLoadMailAnsPacket()
-            : base(519)
+            : base((int)ZalviTorId.GC_LoadMailAnsPacketId)
         {
         }
     }
@@ -94,7 +94,7 @@ namespace ZenriLix.Packet.ZalviTor
         public Int64 ItemId;
         public bool Delete;
         public GCReadMailAnsPacket()
-            : base(520)
+            : base((int)ZalviTorId.GC_ReadMailAnsPacketId)
         {
         }
     }
@@ -105,7 +105,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public Int64 MailId;
         public GCDeleteMailAnsPacket()
-            : base(521)
+            : base((int)ZalviTorId.GC_DeleteMailAnsPacketId)
         {
         }
     }
@@ -115,7 +115,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public GCSendMailAnsPacket()
-            : base(522)
+            : base((int)ZalviTorId.GC_SendMailAnsPacketId)
         {
         }
     }
@@ -125,7 +125,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public GCLoadMailInfoAnsPacket()
-            : base(523)
+            : base((int)ZalviTorId.GC_LoadMailInfoAnsPacketId)
         {
         }
     }
@@ -135,7 +135,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public MailInfo MailInfo;
         public GCMailInfoNotifyPacket()
-            : base(524)
+            : base((int)ZalviTorId.GC_MailInfoNotifyPacketId)
         {
         }
     }

@@ -11,7 +11,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGSearchNpcReqPacket : TraceablePacketBase
     {
         public Int32 SearchId;
-        public CGSearchNpcReqPacket() : base(577) { }
+        public CGSearchNpcReqPacket() : base((int)ZalviTorId.CG_SearchNpcReqPacketId) { }
     }
     
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -19,7 +19,7 @@ namespace ZenriLix.Packet.ZalviTor
     { 
         public ContentsErrorCode ErrorCode;
         public Int32 NpcId;
-        public GCSearchNpcAnsPacket() : base(578) { }
+        public GCSearchNpcAnsPacket() : base((int)ZalviTorId.GC_SearchNpcAnsPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -31,28 +31,28 @@ namespace ZenriLix.Packet.ZalviTor
 		/// </summary>
 		public List<BookItemData> BookItemDataList = new List<BookItemData>();
         public List<BookItemData> ScrollItemDataList = new List<BookItemData>();
-        public CGDevelopNpcReqPacket() : base(579) { }
+        public CGDevelopNpcReqPacket() : base((int)ZalviTorId.CG_DevelopNpcReqPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
     public class CGPromotionNpcReqPacket : TraceablePacketBase
     {
         public Int32 NpcId;
-        public CGPromotionNpcReqPacket() : base(580) { }
+        public CGPromotionNpcReqPacket() : base((int)ZalviTorId.CG_PromotionNpcReqPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
     public class CGRetireNpcReqPacket : TraceablePacketBase
     {
         public Int32 NpcId;
-        public CGRetireNpcReqPacket() : base(581) { }
+        public CGRetireNpcReqPacket() : base((int)ZalviTorId.CG_RetireNpcReqPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
     public class GCCreateNpcAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCCreateNpcAnsPacket() : base(582) { }
+        public GCCreateNpcAnsPacket() : base((int)ZalviTorId.GC_CreateNpcAnsPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -60,14 +60,14 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public NpcClassData NpcClassData;
         public PropertyUpdateReason Reason;
-        public GCUpdateNpcAnsPacket() : base(583) { }
+        public GCUpdateNpcAnsPacket() : base((int)ZalviTorId.GC_UpdateNpcAnsPacketId) { }
     }
     
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
     public class GCDevelopNpcAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCDevelopNpcAnsPacket() : base(584) { }
+        public GCDevelopNpcAnsPacket() : base((int)ZalviTorId.GC_DevelopNpcAnsPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -75,7 +75,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public NpcClassData NpcClassData;
-        public GCPromotionNpcAnsPacket() : base(585) { }
+        public GCPromotionNpcAnsPacket() : base((int)ZalviTorId.GC_PromotionNpcAnsPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -90,7 +90,7 @@ namespace ZenriLix.Packet.ZalviTor
         public Int16 ResultItemAmount;
         public Int32 ExpScrollItemId;
         public Int16 ExpScrollItemAmount;
-        public GCRetireNpcAnsPacket() : base(586) { }
+        public GCRetireNpcAnsPacket() : base((int)ZalviTorId.GC_RetireNpcAnsPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -101,7 +101,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// may overwrite or throw, depending on settings.
         /// </summary>
         public Dictionary<int, NpcClassData> NpcClassDataMap = new Dictionary<int, NpcClassData>();
-        public GCNpcListAnsPacket() : base(587) { }
+        public GCNpcListAnsPacket() : base((int)ZalviTorId.GC_NpcListAnsPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -111,7 +111,7 @@ namespace ZenriLix.Packet.ZalviTor
         public Int16 Level;
         public Int32 Exp;
         public Int16 SkillPoint;
-        public GCNpcLevelUpAnsPacket() : base(588) { }
+        public GCNpcLevelUpAnsPacket() : base((int)ZalviTorId.GC_NpcLevelUpAnsPacketId) { }
     }
 
 	[ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -123,7 +123,7 @@ namespace ZenriLix.Packet.ZalviTor
 		/// sender wrote no entries.
 		/// </summary>
 		public Dictionary<int, BaseSkillData> NpcSkillDataMap;
-        public GCUpdateNpcSkillListAnsPacket() : base(589) { }
+        public GCUpdateNpcSkillListAnsPacket() : base((int)ZalviTorId.GC_UpdateNpcSkillListAnsPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -136,7 +136,7 @@ namespace ZenriLix.Packet.ZalviTor
         public Int32[] NpcSlot;
 
         public CGSetLandNpcReqPacket()
-            : base(590)
+            : base((int)ZalviTorId.CG_SetLandNpcReqPacketId)
         { }
     }
 
@@ -146,7 +146,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public Int32 LandIndex;
         public GCSetLandNpcAnsPacket()
-            : base(591)
+            : base((int)ZalviTorId.GC_SetLandNpcAnsPacketId)
         {
         }
     }
@@ -157,7 +157,7 @@ namespace ZenriLix.Packet.ZalviTor
         public Int32 NpcId;
 
         public GCDeleteNpcAnsPacket()
-            : base(592)
+            : base((int)ZalviTorId.GC_DeleteNpcAnsPacketId)
         { }
     }
 	
@@ -166,6 +166,6 @@ namespace ZenriLix.Packet.ZalviTor
 	{
 		public int NpcId;
 		public Int16 SkillPoint;
-		public GCUpdateNpcSkillPointAnsPacket() : base(593) { }
+		public GCUpdateNpcSkillPointAnsPacket() : base((int)ZalviTorId.GC_UpdateNpcSkillPointAnsPacketId) { }
 	}
 }

@@ -19,7 +19,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// The number passed to the base is the packet id; a request and its answer use consecutive
         /// ids, so keep both sides in step when adding messages.
         /// </summary>
-        public CGMakeProductReqPacket(): base(1101)
+        public CGMakeProductReqPacket(): base((int)ZalviTorId.CG_MakeProductReqPacketId)
         {
         }
     }
@@ -36,7 +36,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int Value1;
         public int Value2;
 
-        public GCMakeProductAnsPacket(): base(1102)
+        public GCMakeProductAnsPacket(): base((int)ZalviTorId.GC_MakeProductAnsPacketId)
         {
         }
     }
@@ -50,7 +50,7 @@ namespace ZenriLix.Packet.ZalviTor
         public long PcId;
         public VisitorInteractionType InteractionType;
 
-        public CGVisitorInteractionPacket(): base(1103)
+        public CGVisitorInteractionPacket(): base((int)ZalviTorId.CG_VisitorInteractionPacketId)
         {
         }
     }
@@ -66,7 +66,7 @@ namespace ZenriLix.Packet.ZalviTor
         public RewardObject Reward;
         public DateTime LastUpdateGiftTime;
 
-        public GCVisitorInteractionPacket(): base(1104)
+        public GCVisitorInteractionPacket(): base((int)ZalviTorId.GC_VisitorInteractionPacketId)
         {
         }
     }
@@ -78,7 +78,7 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoContractAttribute(ImplicitFields = (ProtoBuf.ImplicitFields) 2)]
     public class CGResetMarketTradeCountReqPacket : TraceablePacketBase
     {
-        public CGResetMarketTradeCountReqPacket(): base(1105)
+        public CGResetMarketTradeCountReqPacket(): base((int)ZalviTorId.CG_ResetMarketTradeCountReqPacketId)
         {
         }
     }
@@ -88,7 +88,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
 
-        public GCResetMarketTradeCountAnsPacket(): base(1106)
+        public GCResetMarketTradeCountAnsPacket(): base((int)ZalviTorId.GC_ResetMarketTradeCountAnsPacketId)
         {
         }
     }
@@ -102,7 +102,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int TodayTradeCount;
         public DateTime LastTradeTime;
 
-        public GCMarketInfoNotifyPacket(): base(1107)
+        public GCMarketInfoNotifyPacket(): base((int)ZalviTorId.GC_MarketInfoNotifyPacketId)
         {
         }
     }
@@ -110,7 +110,7 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoContractAttribute(ImplicitFields = (ProtoBuf.ImplicitFields) 2)]
     public class CGUpdateLoginBonusReqPacket : TraceablePacketBase
     {
-        public CGUpdateLoginBonusReqPacket(): base(1108)
+        public CGUpdateLoginBonusReqPacket(): base((int)ZalviTorId.CG_UpdateLoginBonusReqPacketId)
         {
         }
     }
@@ -120,7 +120,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public LoginBonusData LoginBonusData;
 
-        public GCUpdateLoginBonusAnsPacket(): base(1109)
+        public GCUpdateLoginBonusAnsPacket(): base((int)ZalviTorId.GC_UpdateLoginBonusAnsPacketId)
         {
         }
     }
@@ -134,7 +134,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public DateTime LastUpdateGiftTime;
 
-        public GCVisitorGiftNotifyPacket(): base(1110)
+        public GCVisitorGiftNotifyPacket(): base((int)ZalviTorId.GC_VisitorGiftNotifyPacketId)
         {
         }
     }
@@ -144,7 +144,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public int TownDecorationTableId;
 
-        public CGBuyTownDecorationReqPacket(): base(1111)
+        public CGBuyTownDecorationReqPacket(): base((int)ZalviTorId.CG_BuyTownDecorationReqPacketId)
         {
         }
     }
@@ -155,7 +155,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public int TownDecorationTableId;
 
-        public GCBuyTownDecorationAnsPacket(): base(1112)
+        public GCBuyTownDecorationAnsPacket(): base((int)ZalviTorId.GC_BuyTownDecorationAnsPacketId)
         {
         }
     }
@@ -169,7 +169,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public List<int> TownDecorationTableIdList;
 
-        public CGSelectTownDecorationReqPacket(): base(1113)
+        public CGSelectTownDecorationReqPacket(): base((int)ZalviTorId.CG_SelectTownDecorationReqPacketId)
         {
         }
     }
@@ -183,7 +183,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public byte[] TownDecorationData;
 
-        public GCSelectTownDecorationAnsPacket(): base(1114)
+        public GCSelectTownDecorationAnsPacket(): base((int)ZalviTorId.GC_SelectTownDecorationAnsPacketId)
         {
         }
     }
@@ -201,7 +201,7 @@ namespace ZenriLix.Packet.ZalviTor
         public short IndexA;
         public short IndexB;
 
-        public CGChangeBuildingColorReqPacket(): base(1115)
+        public CGChangeBuildingColorReqPacket(): base((int)ZalviTorId.CG_ChangeBuildingColorReqPacketId)
         {
         }
     }
@@ -220,7 +220,7 @@ namespace ZenriLix.Packet.ZalviTor
         public short IndexB;
         public ContentsErrorCode ErrorCode;
 
-        public GCChangeBuildingColorAnsPacket(): base(1116)
+        public GCChangeBuildingColorAnsPacket(): base((int)ZalviTorId.GC_ChangeBuildingColorAnsPacketId)
         {
         }
     }
@@ -235,7 +235,7 @@ namespace ZenriLix.Packet.ZalviTor
         public List<short> FromSiteIndexList;
         public List<short> ToSiteIndexList;
 
-        public CGMoveBuildingReqPacket(): base(1117)
+        public CGMoveBuildingReqPacket(): base((int)ZalviTorId.CG_MoveBuildingReqPacketId)
         {
         }
     }
@@ -250,7 +250,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public List<BuildingData> ResultBuildingList;
 
-        public GCMoveBuildingAnsPacket(): base(1118)
+        public GCMoveBuildingAnsPacket(): base((int)ZalviTorId.GC_MoveBuildingAnsPacketId)
         {
         }
     }
@@ -264,7 +264,7 @@ namespace ZenriLix.Packet.ZalviTor
         public short TownLevel;
         public int TownExp;
 
-        public GCTownLevelUpNotifyPacket(): base(1119)
+        public GCTownLevelUpNotifyPacket(): base((int)ZalviTorId.GC_TownLevelUpNotifyPacketId)
         {
         }
     }
@@ -272,7 +272,7 @@ namespace ZenriLix.Packet.ZalviTor
     [ProtoContractAttribute(ImplicitFields = (ProtoBuf.ImplicitFields) 2)]
     public class CGTownLevelInfoReqPacket : TraceablePacketBase
     {
-        public CGTownLevelInfoReqPacket(): base(1120)
+        public CGTownLevelInfoReqPacket(): base((int)ZalviTorId.CG_TownLevelInfoReqPacketId)
         {
         }
     }
@@ -283,7 +283,7 @@ namespace ZenriLix.Packet.ZalviTor
         public short TownLevel;
         public int TownExp;
 
-        public GCTownLevelInfoAnsPacket(): base(1121)
+        public GCTownLevelInfoAnsPacket(): base((int)ZalviTorId.GC_TownLevelInfoAnsPacketId)
         {
         }
     }
@@ -297,7 +297,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public int TutorialId;
 
-        public CGStartTutorialReqPacket(): base(1217)
+        public CGStartTutorialReqPacket(): base((int)ZalviTorId.CG_StartTutorialReqPacketId)
         {
         }
     }
@@ -308,7 +308,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public int TutorialId;
 
-        public GCStartTutorialAnsPacket(): base(1218)
+        public GCStartTutorialAnsPacket(): base((int)ZalviTorId.GC_StartTutorialAnsPacketId)
         {
         }
     }
@@ -318,7 +318,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public int TutorialId;
 
-        public CGFinishTutorialReqPacket(): base(1219)
+        public CGFinishTutorialReqPacket(): base((int)ZalviTorId.CG_FinishTutorialReqPacketId)
         {
         }
     }
@@ -334,7 +334,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// <summary>
         /// RewardId is sent beside Reward as its own value.
         /// </summary>
-        public GCFinishTutorialAnsPacket(): base(1220)
+        public GCFinishTutorialAnsPacket(): base((int)ZalviTorId.GC_FinishTutorialAnsPacketId)
         {
         }
     }
@@ -347,7 +347,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public Dictionary<long, StateSnapshot> StateSnapshotMap;
 
-        public CGVerifyBattleBeginReqPacket(): base(1345)
+        public CGVerifyBattleBeginReqPacket(): base((int)ZalviTorId.CG_VerifyBattleBeginReqPacketId)
         {
         }
     }
@@ -357,7 +357,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
 
-        public GCVerifyBattleBeginAnsPAcket(): base(1346)
+        public GCVerifyBattleBeginAnsPAcket(): base((int)ZalviTorId.GC_VerifyBattleBeginAnsPAcketId)
         {
         }
     }
@@ -376,7 +376,7 @@ namespace ZenriLix.Packet.ZalviTor
         public List<long> DeadStageObjectList;
         public Dictionary<long, List<VerifyGathering>> GatheringMap;
 
-        public CGVerifyBattleFinishReqPacket(): base(1347)
+        public CGVerifyBattleFinishReqPacket(): base((int)ZalviTorId.CG_VerifyBattleFinishReqPacketId)
         {
         }
     }
@@ -386,7 +386,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
 
-        public GCVerifyBattleFinishAnsPacket(): base(1348)
+        public GCVerifyBattleFinishAnsPacket(): base((int)ZalviTorId.GC_VerifyBattleFinishAnsPacketId)
         {
         }
     }

@@ -18,7 +18,7 @@ namespace ZenriLix.Packet.ZalviTor
         public string Version;
         public PlatformType Type;
         public LanguageType Language;
-		public CGLoginPacket() : base(449) 
+		public CGLoginPacket() : base((int)ZalviTorId.CG_LoginPacketId) 
 		{
 		}
 	}
@@ -34,7 +34,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// Carries the value handed out earlier in GCLoginAnsPacket.ReconnectOtp.
         /// </summary>
         public int ReconnectOtp;
-		public CGReconnectPacket() : base(450) 
+		public CGReconnectPacket() : base((int)ZalviTorId.CG_ReconnectPacketId) 
 		{
 		}
 	}
@@ -54,7 +54,7 @@ namespace ZenriLix.Packet.ZalviTor
         public Int32 InitClassId;
         public Int32 Personality;
         public string ProfileImageUrl;
-		public CGCreatePcReqPacket() : base(451) 
+		public CGCreatePcReqPacket() : base((int)ZalviTorId.CG_CreatePcReqPacketId) 
 		{
 		}
 	}
@@ -64,7 +64,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public UserDeleteType UserDeleteType;
         public CGDeleteUserReqPacket()
-            : base(452)
+            : base((int)ZalviTorId.CG_DeleteUserReqPacketId)
         {
         }
     }
@@ -74,7 +74,7 @@ namespace ZenriLix.Packet.ZalviTor
 	{
 		public string Name;
         public string TownName;
-		public CGCheckNameReqPacket() : base(453) 
+		public CGCheckNameReqPacket() : base((int)ZalviTorId.CG_CheckNameReqPacketId) 
 		{
 		}
 	}
@@ -102,7 +102,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int ReconnectOtp;
         public ServerBootUpType BootUpType;
         public Int64 UserId;
-		public GCLoginAnsPacket() : base(454) 
+		public GCLoginAnsPacket() : base((int)ZalviTorId.GC_LoginAnsPacketId) 
 		{
 		}
 	}
@@ -112,7 +112,7 @@ namespace ZenriLix.Packet.ZalviTor
 	{
 		public bool Success;
         public DateTime StandardTime;
-		public GCReconnectAnsPacket() : base(455) 
+		public GCReconnectAnsPacket() : base((int)ZalviTorId.GC_ReconnectAnsPacketId) 
 		{
 		}
 	}
@@ -121,7 +121,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCCreatePcAnsPacket : PacketBase
 	{
 		public ContentsErrorCode ErrorCode;
-		public GCCreatePcAnsPacket() : base(456) 
+		public GCCreatePcAnsPacket() : base((int)ZalviTorId.GC_CreatePcAnsPacketId) 
 		{
 		}
 	}
@@ -154,7 +154,7 @@ namespace ZenriLix.Packet.ZalviTor
             this.ResultList.Add(packet);
         }
 
-		public GCRequestAnsPacket() : base(457) 
+		public GCRequestAnsPacket() : base((int)ZalviTorId.GC_RequestAnsPacketId) 
 		{
 		}
 	}
@@ -165,7 +165,7 @@ namespace ZenriLix.Packet.ZalviTor
         public Int64 DeletedPcId;
         public ContentsErrorCode ErrorCode;
         public GCDeletePcAnsPacket()
-            : base(458)
+            : base((int)ZalviTorId.GC_DeletePcAnsPacketId)
         {
         }
     }
@@ -174,7 +174,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCCheckNameAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-		public GCCheckNameAnsPacket() : base(459) 
+		public GCCheckNameAnsPacket() : base((int)ZalviTorId.GC_CheckNameAnsPacketId) 
 		{
 		}
 	}
@@ -184,7 +184,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ReturnToMainReason Reason;
         public GCReturnToMainPacket()
-            : base(460)
+            : base((int)ZalviTorId.GC_ReturnToMainPacketId)
         {
         }
     }
@@ -197,7 +197,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public int StringTableId;
         public GCSendSimplePopupMessagePacket()
-            : base(461)
+            : base((int)ZalviTorId.GC_SendSimplePopupMessagePacketId)
         {
         }
     }
@@ -207,7 +207,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public AnnouncementMessageData Data;
         public GCAnnouncementMessagePacket()
-            : base(462)
+            : base((int)ZalviTorId.GC_AnnouncementMessagePacketId)
         {
         }
     }
@@ -217,7 +217,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public AppTerminateReason Reason;
         public CGTerminateAppPacket()
-            : base(463)
+            : base((int)ZalviTorId.CG_TerminateAppPacketId)
         {
         }
     }
@@ -229,7 +229,7 @@ namespace ZenriLix.Packet.ZalviTor
         public string AccessToken;
         public string ProfileImageUrl;
         public CGChangeVendorReqPacket()
-            : base(464)
+            : base((int)ZalviTorId.CG_ChangeVendorReqPacketId)
         {
         }
     }
@@ -240,7 +240,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public VendorType NewVendorType;
         public GCChangeVendorAnsPacket()
-            : base(465)
+            : base((int)ZalviTorId.GC_ChangeVendorAnsPacketId)
         {
         }
     }
@@ -250,7 +250,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public string ProfileImageUrl;
         public CGUpdateProfileImageUrlReqPacket()
-            : base(466)
+            : base((int)ZalviTorId.CG_UpdateProfileImageUrlReqPacketId)
         {
         }
     }
@@ -260,7 +260,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public GCUpdateProfileImageUrlAnsPacket()
-            : base(467)
+            : base((int)ZalviTorId.GC_UpdateProfileImageUrlAnsPacketId)
         {
         }
     }
@@ -269,7 +269,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGUpdateServerTimeReqPacket : TraceablePacketBase
     {
         public CGUpdateServerTimeReqPacket()
-            : base(468)
+            : base((int)ZalviTorId.CG_UpdateServerTimeReqPacketId)
         {
         }
     }
@@ -279,7 +279,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public DateTime ServerTime;
         public GCUpdateServerTimeAnsPacket()
-            : base(469)
+            : base((int)ZalviTorId.GC_UpdateServerTimeAnsPacketId)
         {
         }
     }
@@ -291,7 +291,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class GCNotifyPatchPacket : PacketBase
     {
         public GCNotifyPatchPacket()
-            : base(470)
+            : base((int)ZalviTorId.GC_NotifyPatchPacketId)
         {
         }
     }
@@ -302,7 +302,7 @@ namespace ZenriLix.Packet.ZalviTor
         public bool PushOn;
         public bool Ios;
         public CGUpdatePushOnOffReqPacket()
-            : base(471)
+            : base((int)ZalviTorId.CG_UpdatePushOnOffReqPacketId)
         {
         }
     }
@@ -313,7 +313,7 @@ namespace ZenriLix.Packet.ZalviTor
         public ContentsErrorCode ErrorCode;
         public bool PushOn;
         public GCUpdatePushOnOffAnsPacket()
-            : base(472)
+            : base((int)ZalviTorId.GC_UpdatePushOnOffAnsPacketId)
         {
         }
     }
@@ -327,7 +327,7 @@ namespace ZenriLix.Packet.ZalviTor
         public string Name;
         public BroadCastObject BroadCastObject;
         public GCSendConnectChatServerPacket()
-            : base(473)
+            : base((int)ZalviTorId.GC_SendConnectChatServerPacketId)
         {
         }
     }

@@ -8,14 +8,14 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGAcquirePcClassReqPacket : TraceablePacketBase
     {
         public Int32 ClassId;
-        public CGAcquirePcClassReqPacket() : base(641) { }
+        public CGAcquirePcClassReqPacket() : base((int)ZalviTorId.CG_AcquirePcClassReqPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
     public class CGPromotionPcClassReqPacket : TraceablePacketBase
     {
         public Int32 ClassId;
-        public CGPromotionPcClassReqPacket() : base(642) { }
+        public CGPromotionPcClassReqPacket() : base((int)ZalviTorId.CG_PromotionPcClassReqPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -27,7 +27,7 @@ namespace ZenriLix.Packet.ZalviTor
 		/// RepresentSubClass2.
 		/// </summary>
 		public List<Int32> RepresentSubClassIdList = new List<Int32>();
-        public CGChangeRepresentClassReqPacket() : base(643) { }
+        public CGChangeRepresentClassReqPacket() : base((int)ZalviTorId.CG_ChangeRepresentClassReqPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -35,7 +35,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public Int32 ClassId;
 		public List<BookItemData> BookItemDataList = new List<BookItemData>();
-        public CGDevelopPcClassReqPacket() : base(644) { }
+        public CGDevelopPcClassReqPacket() : base((int)ZalviTorId.CG_DevelopPcClassReqPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -43,7 +43,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public PcClassData PcClassData;
-        public GCAcquirePcClassAnsPacket() : base(645) { }
+        public GCAcquirePcClassAnsPacket() : base((int)ZalviTorId.GC_AcquirePcClassAnsPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -53,7 +53,7 @@ namespace ZenriLix.Packet.ZalviTor
         public PcClassData PcClassData;
         public Int16 MaxAp;
         public Int16 MaxPp;
-        public GCPromotionPcClassAnsPacket() : base(646) { }
+        public GCPromotionPcClassAnsPacket() : base((int)ZalviTorId.GC_PromotionPcClassAnsPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -67,14 +67,14 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         public Int32 RepresentSubClass1 = 0;
 		public Int32 RepresentSubClass2 = 0;
-        public GCChangeRepresentClassAnsPacket() : base(647) { }
+        public GCChangeRepresentClassAnsPacket() : base((int)ZalviTorId.GC_ChangeRepresentClassAnsPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
     public class GCDevelopPcClassAnsPacket : PacketBase
     {
         public ContentsErrorCode ErrorCode;
-        public GCDevelopPcClassAnsPacket() : base(648) { }
+        public GCDevelopPcClassAnsPacket() : base((int)ZalviTorId.GC_DevelopPcClassAnsPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -84,7 +84,7 @@ namespace ZenriLix.Packet.ZalviTor
         public Int16 Level;
         public Int32 Exp;
 
-        public GCLevelUpPcClassAnsPacket() : base(649) { }
+        public GCLevelUpPcClassAnsPacket() : base((int)ZalviTorId.GC_LevelUpPcClassAnsPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -92,7 +92,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public Int32 ClassId;
-        public GCDeletePcClassAnsPacket() : base(650) { }
+        public GCDeletePcClassAnsPacket() : base((int)ZalviTorId.GC_DeletePcClassAnsPacketId) { }
     }
 
     /// <summary>
@@ -102,7 +102,7 @@ namespace ZenriLix.Packet.ZalviTor
     public class CGChangeCurrentClassReqPacket : PacketBase
     {
         public Int32 ClassId;
-		public CGChangeCurrentClassReqPacket() : base(651) { }
+		public CGChangeCurrentClassReqPacket() : base((int)ZalviTorId.CG_ChangeCurrentClassReqPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -110,7 +110,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public ContentsErrorCode ErrorCode;
         public Int32 ClassId;
-        public GCChangeCurrentClassAnsPacket() : base(652) { }
+        public GCChangeCurrentClassAnsPacket() : base((int)ZalviTorId.GC_ChangeCurrentClassAnsPacketId) { }
     }
 	
 	[ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -118,7 +118,7 @@ namespace ZenriLix.Packet.ZalviTor
 	{
 		public int ClassId;
 		public Int16 SkillPoint;
-		public GCUpdateClassSkillPointAnsPacket() : base(653) { }
+		public GCUpdateClassSkillPointAnsPacket() : base((int)ZalviTorId.GC_UpdateClassSkillPointAnsPacketId) { }
 	}
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -126,7 +126,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public Int32 ClassId;
         public ClassAttribute ClassAttr;
-        public CGGradeupPcClassAttributeReqPacket() : base(654) { }
+        public CGGradeupPcClassAttributeReqPacket() : base((int)ZalviTorId.CG_GradeupPcClassAttributeReqPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -139,7 +139,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// Byte grade, range 0 to 255.
         /// </summary>
         public Byte AttrGrade;
-        public GCGradeupPcClassAttributeAnsPacket() : base(655) { }
+        public GCGradeupPcClassAttributeAnsPacket() : base((int)ZalviTorId.GC_GradeupPcClassAttributeAnsPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -147,7 +147,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         public Int32 NpcId;
         public ClassAttribute ClassAttr;
-        public CGGradeupNpcClassAttributeReqPacket() : base(656) { }
+        public CGGradeupNpcClassAttributeReqPacket() : base((int)ZalviTorId.CG_GradeupNpcClassAttributeReqPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
@@ -157,14 +157,14 @@ namespace ZenriLix.Packet.ZalviTor
         public Int32 NpcId;
         public ClassAttribute ClassAttr;
         public Byte AttrGrade;
-        public GCGradeupNpcClassAttributeAnsPacket() : base(657) { }
+        public GCGradeupNpcClassAttributeAnsPacket() : base((int)ZalviTorId.GC_GradeupNpcClassAttributeAnsPacketId) { }
     }
 
     [ProtoContract(ImplicitFields=ImplicitFields.AllPublic)]
     public class CGResetPcClassAttributeReqPacket : TraceablePacketBase
     {
         public Int32 ClassId;
-        public CGResetPcClassAttributeReqPacket() : base(658) { }
+        public CGResetPcClassAttributeReqPacket() : base((int)ZalviTorId.CG_ResetPcClassAttributeReqPacketId) { }
     }
 
     /// <summary>
@@ -178,6 +178,6 @@ namespace ZenriLix.Packet.ZalviTor
 		public ClassAttribute ClassAttr;
         public Byte AttrGrade;
         public ContentsErrorCode ErrorCode;
-        public GCResetPcClassAttributeAnsPacket() : base(659) { }
+        public GCResetPcClassAttributeAnsPacket() : base((int)ZalviTorId.GC_ResetPcClassAttributeAnsPacketId) { }
     }
 }

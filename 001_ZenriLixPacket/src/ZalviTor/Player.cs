@@ -18,7 +18,7 @@ namespace ZenriLix.Packet.ZalviTor
         public Int32 Amount;
 
         public GCUpdatePlayerPropertyAnsPacket()
-            : base(705)
+            : base((int)ZalviTorId.GC_UpdatePlayerPropertyAnsPacketId)
         { }
     }
 
@@ -32,7 +32,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int OverChargePoint;
 
         public GCUpdateApPacket()
-            : base(706)
+            : base((int)ZalviTorId.GC_UpdateApPacketId)
         { }
     }
 
@@ -43,7 +43,7 @@ namespace ZenriLix.Packet.ZalviTor
         public int OverChargePoint;
 
         public GCUpdatePpPacket()
-            : base(707)
+            : base((int)ZalviTorId.GC_UpdatePpPacketId)
         { }
     }
 
@@ -57,7 +57,7 @@ namespace ZenriLix.Packet.ZalviTor
         public List<PcCoolTimeData> CoolTimeList = new List<PcCoolTimeData>();
 
         public GCPcCoolTimeListPacket()
-            : base(708)
+            : base((int)ZalviTorId.GC_PcCoolTimeListPacketId)
         { }
     }
 }
