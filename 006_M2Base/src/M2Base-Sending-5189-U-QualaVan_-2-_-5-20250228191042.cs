@@ -1004,13 +1004,12 @@ namespace M2Base {
 		}
 
 		/// <summary>
-		/// A secondary type equal to the enum default returns DUAL before the primary type is
-		/// examined. The primary mapping applies only when a secondary type is set. Unmapped
-		/// primary types give NONE.
+		/// A one-handed weapon in the secondary slot returns DUAL before the primary type is
+		/// examined; otherwise the primary mapping applies. Unmapped primary types give NONE.
 		/// </summary>
 		public static CombatType GetCombatType(ItemEquipType primaryEquipType, ItemEquipType secondaryEquipType) {
 
-			if (secondaryEquipType == default(ItemEquipType)) {
+			if (secondaryEquipType == ItemEquipType.ONEHAND) {
 				return CombatType.DUAL;
 			}
 
