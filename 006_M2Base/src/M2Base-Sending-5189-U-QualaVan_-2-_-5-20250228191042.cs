@@ -289,12 +289,12 @@ namespace M2Base {
 			StackAlways = skillInfo.StackAlways;
 
 			if (CheckTime > 0) {
-				// The total amount is spread across the ticks. c is the tick count, floored at 1,
+				// The total amount is spread across the ticks. tickCount is floored at 1,
 				// and each tick gets at least 1. Example: Duration 10000, CheckTime 1000, amount
-				// 55 gives c = 10 and Amount = 5. The remainder is dropped, and a small amount is
+				// 55 gives tickCount = 10 and Amount = 5. The remainder is dropped, and a small amount is
 				// rounded up to 1 per tick.
-				var c = Math.Max(1, Duration / CheckTime);
-				Amount = Math.Max(1, amount / c);
+				var tickCount = Math.Max(1, Duration / CheckTime);
+				Amount = Math.Max(1, amount / tickCount);
 			} else {
 				Amount = amount;
 			}
@@ -871,10 +871,10 @@ namespace M2Base {
 			// build the array. Each build produces the same contents.
 			if (mAsterisk == null) {
 				mAsterisk = new string[11];
-				StringBuilder await_str = new StringBuilder();
+				StringBuilder hearts = new StringBuilder();
 				for (int i = 0; i < mAsterisk.Length; i++) {
-					mAsterisk[i] = await_str.ToString();
-					await_str.Append("♥");
+					mAsterisk[i] = hearts.ToString();
+					hearts.Append("♥");
 				}
 			}
 

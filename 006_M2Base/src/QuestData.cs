@@ -25,7 +25,7 @@ namespace M2Base
         /// </summary>
         public object Clone()
         {
-            QuestData _Instance = new QuestData
+            QuestData clone = new QuestData
             {
                 Id = this.Id,
                 Type = this.Type,
@@ -40,7 +40,7 @@ namespace M2Base
                 Index = this.Index
             };
 
-            return _Instance;
+            return clone;
         }
     }
 
@@ -64,7 +64,7 @@ namespace M2Base
         /// </summary>
         public object Clone()
         {
-            QuestMissionData _Instance = new QuestMissionData
+            QuestMissionData clone = new QuestMissionData
             {
                 Id = this.Id,
                 ObjectiveId = this.ObjectiveId,
@@ -72,7 +72,7 @@ namespace M2Base
                 ReceiveReward = this.ReceiveReward,
             };
 
-            return _Instance;
+            return clone;
         }
     }
 }

@@ -56,9 +56,9 @@ namespace M2Base
                 addStatList.AddStat(EquipItemStat);
 
                 /// 장비 아이템에 의한 세트패시브 스킬
-                List<ISkillInfo> ecquipItemPassiveSkill = GetEquipItemSetBuffSkillList(character.EquipItems);
-                character.SetItemSetSkillList(ecquipItemPassiveSkill);
-                var equipItemPassiveStat = GetPassiveSkillStat(ecquipItemPassiveSkill,
+                List<ISkillInfo> equipItemPassiveSkill = GetEquipItemSetBuffSkillList(character.EquipItems);
+                character.SetItemSetSkillList(equipItemPassiveSkill);
+                var equipItemPassiveStat = GetPassiveSkillStat(equipItemPassiveSkill,
                     character.Attribute, character.Role, character.Class, character.Race);
                 addStatList.AddStat(equipItemPassiveStat);
             }
@@ -102,8 +102,8 @@ namespace M2Base
                     permilAddStat.SetStat(kv.Key, kv.Value);
             }
 
-            SharedStat base1 = baseStat + pointAddStat;
-            return pointAddStat + MultiplyPermil(base1, permilAddStat);
+            SharedStat baseWithPoints = baseStat + pointAddStat;
+            return pointAddStat + MultiplyPermil(baseWithPoints, permilAddStat);
         }
 
         /// <summary>
@@ -590,14 +590,14 @@ namespace M2Base
                         StatType baseStat = passive.GetBaseStatType(index);
                         StatType targetStat = passive.GetTargetStatType(index);
                         EffectFormulaType effectStatType = passive.GetEffectFormulaType(index);
-                        StatValueType statVaulueType;
+                        StatValueType statValueType;
                         // Absolute and self-additive formulas become flat points; every other
                         // formula is treated as per mille.
                         if (effectStatType == EffectFormulaType.ABSOLUTE
                             || effectStatType == EffectFormulaType.SELF_ADDITIVE)
-                            statVaulueType = StatValueType.POINT;
+                            statValueType = StatValueType.POINT;
                         else
-                            statVaulueType = StatValueType.PERMILLAGE;
+                            statValueType = StatValueType.PERMILLAGE;
 
                         KeyValuePair<SkillTargetCondition, int> statCond = passive.GetStatCondition(index);
                         KeyValuePair<SkillTargetCondition, int> countCond = passive.GetCountCondition(index);
@@ -613,7 +613,7 @@ namespace M2Base
                         if (effectType == EffectType.DEBUFF)
                             amount *= -1;
 
-                        SharedAdditionalStatData addStat = new SharedAdditionalStatData(baseStat, targetStat, statVaulueType,
+                        SharedAdditionalStatData addStat = new SharedAdditionalStatData(baseStat, targetStat, statValueType,
                             amount, statCond.Key, statCond.Value, countCond.Key, countCond.Value);
                         ret.AddStat(addStat);
                     }
