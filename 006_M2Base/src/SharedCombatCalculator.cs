@@ -283,7 +283,7 @@ namespace M2Base
 
 					if (outputResult != null)
 					{
-						outputResult.Add((IEffectResult)effectResult);
+						outputResult.Add(effectResult);
 					}
                 }
 			}
@@ -834,7 +834,7 @@ namespace M2Base
 				if (atkHealByDmgRate > 0)
 				{
 					int extraHealValue = (int)Math.Max(1, (long)result.FinalDamage * atkHealByDmgRate / 100);
-					int recoverableHp = (int)Math.Min(attacker.GetCurrentStat(StatType.MAX_HP) - attacker.GetCurrentStat(StatType.CUR_HP), extraHealValue);
+					int recoverableHp = Math.Min(attacker.GetCurrentStat(StatType.MAX_HP) - attacker.GetCurrentStat(StatType.CUR_HP), extraHealValue);
 
 					if (recoverableHp > 0)
 					{

@@ -64,7 +64,7 @@ namespace ZenriLix
         /// </summary>
         public static int GetInstageBuffCost(int baseAp, int curMaxAp)
         {
-            return ((400 + (((int)curMaxAp - (int)baseAp) * 50)));
+            return ((400 + ((curMaxAp - baseAp) * 50)));
         } 
     }
 
