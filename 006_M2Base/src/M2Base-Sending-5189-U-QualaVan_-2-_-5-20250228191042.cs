@@ -944,10 +944,10 @@ namespace M2Base {
 
 			StringBuilder regexPattern = new StringBuilder("^[a-zA-Z0-9一-龥");
 
-			// The default CheckValidSpaceType value allows spaces anywhere. ALLOW_ONLY_MIDDLE
+			// ALLOW allows spaces anywhere. ALLOW_ONLY_MIDDLE
 			// rejects a leading or trailing space first and then allows spaces. Any other value
 			// adds no space, so spaces are rejected.
-			if (option.CheckValidSpaceType == default(CheckValidSpaceType)) {
+			if (option.CheckValidSpaceType == CheckValidSpaceType.ALLOW) {
 				regexPattern.Append(" ");
 			} else if (option.CheckValidSpaceType == CheckValidSpaceType.ALLOW_ONLY_MIDDLE) {
 				char firstChar = name.First();

@@ -5,10 +5,10 @@ namespace M2Base
 {
 	public class SharedCountStatSet
 	{
-		public int[] AttributeCounts = new int[6];
-		public int[] RoleCounts = new int[4];
-		public int[] RaceCounts = new int[12];
-		public int[] ClassCounts = new int[12];
+		public int[] AttributeCounts = new int[(int)ClassAttribute.MAX];
+		public int[] RoleCounts = new int[(int)ClassRole.ALL];
+		public int[] RaceCounts = new int[(int)Race.MAX];
+		public int[] ClassCounts = new int[(int)Class.MAX];
 
 		public void AddAttributeCount(ClassAttribute attribute)
 		{

@@ -89,10 +89,10 @@ namespace ZenriLix
         public static EquipItemBaseData CreateEquipItemBaseData()
         {
             var equipItemBaseData = new EquipItemBaseData();
-            equipItemBaseData.SubStatTableId = new int[4];
-            equipItemBaseData.SubStatValue = new short[4];
+            equipItemBaseData.SubStatTableId = new int[ZenriLixdEnum.MAX_SUB_STAT_COUNT];
+            equipItemBaseData.SubStatValue = new short[ZenriLixdEnum.MAX_SUB_STAT_COUNT];
 
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < ZenriLixdEnum.MAX_SUB_STAT_COUNT; i++)
             {
                 equipItemBaseData.SubStatTableId[i] = 0;    // 부가 옵션 테이블 Id
                 equipItemBaseData.SubStatValue[i] = 0;      // 부가 옵션 값

@@ -25,7 +25,7 @@ namespace ZenriLix
         {
             // Indices 0 to 23 are the only valid land slots; any other index returns false without
             // checking the map.
-            if (index < 0 || index >= 24)
+            if (index < 0 || index >= ZenriLixdEnum.MAX_LAND_COUNT)
             {
                 return false;
             }
