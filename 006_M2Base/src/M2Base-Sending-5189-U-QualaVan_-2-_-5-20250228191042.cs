@@ -289,12 +289,12 @@ namespace M2Base {
 			StackAlways = skillInfo.StackAlways;
 
 			if (CheckTime > 0) {
-				// The total amount is spread across the ticks. c is the tick count, floored at 1,
+				// The total amount is spread across the ticks. tickCount is floored at 1,
 				// and each tick gets at least 1. Example: Duration 10000, CheckTime 1000, amount
-				// 55 gives c = 10 and Amount = 5. The remainder is dropped, and a small amount is
+				// 55 gives tickCount = 10 and Amount = 5. The remainder is dropped, and a small amount is
 				// rounded up to 1 per tick.
-				var c = Math.Max(1, Duration / CheckTime);
-				Amount = Math.Max(1, amount / c);
+				var tickCount = Math.Max(1, Duration / CheckTime);
+				Amount = Math.Max(1, amount / tickCount);
 			} else {
 				Amount = amount;
 			}
@@ -871,10 +871,10 @@ namespace M2Base {
 			// build the array. Each build produces the same contents.
 			if (mAsterisk == null) {
 				mAsterisk = new string[11];
-				StringBuilder await_str = new StringBuilder();
+				StringBuilder hearts = new StringBuilder();
 				for (int i = 0; i < mAsterisk.Length; i++) {
-					mAsterisk[i] = await_str.ToString();
-					await_str.Append("♥");
+					mAsterisk[i] = hearts.ToString();
+					hearts.Append("♥");
 				}
 			}
 
@@ -944,10 +944,10 @@ namespace M2Base {
 
 			StringBuilder regexPattern = new StringBuilder("^[a-zA-Z0-9一-龥");
 
-			// The default CheckValidSpaceType value allows spaces anywhere. ALLOW_ONLY_MIDDLE
+			// ALLOW allows spaces anywhere. ALLOW_ONLY_MIDDLE
 			// rejects a leading or trailing space first and then allows spaces. Any other value
 			// adds no space, so spaces are rejected.
-			if (option.CheckValidSpaceType == default(CheckValidSpaceType)) {
+			if (option.CheckValidSpaceType == CheckValidSpaceType.ALLOW) {
 				regexPattern.Append(" ");
 			} else if (option.CheckValidSpaceType == CheckValidSpaceType.ALLOW_ONLY_MIDDLE) {
 				char firstChar = name.First();
@@ -1004,13 +1004,12 @@ namespace M2Base {
 		}
 
 		/// <summary>
-		/// A secondary type equal to the enum default returns DUAL before the primary type is
-		/// examined. The primary mapping applies only when a secondary type is set. Unmapped
-		/// primary types give NONE.
+		/// A one-handed weapon in the secondary slot returns DUAL before the primary type is
+		/// examined; otherwise the primary mapping applies. Unmapped primary types give NONE.
 		/// </summary>
 		public static CombatType GetCombatType(ItemEquipType primaryEquipType, ItemEquipType secondaryEquipType) {
 
-			if (secondaryEquipType == default(ItemEquipType)) {
+			if (secondaryEquipType == ItemEquipType.ONEHAND) {
 				return CombatType.DUAL;
 			}
 
