@@ -6,37 +6,37 @@ namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
-    private static void Write(GCInvasionInfoAnsPacket a, ProtoWriter b)
+    private static void Write(GCInvasionInfoAnsPacket packet, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(GCInvasionInfoAnsPacket))
+        if (packet.GetType() != typeof(GCInvasionInfoAnsPacket))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GCInvasionInfoAnsPacket), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GCInvasionInfoAnsPacket), packet.GetType());
         }
-        bool d = a.Clear;
-        if (d)
+        bool clear = packet.Clear;
+        if (clear)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(d, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(clear, dest);
         }
-        int e = a.ClearCount;
-        if (e != 0)
+        int clearCount = packet.ClearCount;
+        if (clearCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(e, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(clearCount, dest);
         }
-        ContentsErrorCode f = a.ErrorCode;
-        if (f != 0)
+        ContentsErrorCode errorCode = packet.ErrorCode;
+        if (errorCode != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ContentsErrorCode c = f;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ContentsErrorCode c = errorCode;
             int value = (int)c;
             if (value < -1 || value > 290)
             {
-                ProtoWriter.ThrowEnumException(b, c);
+                ProtoWriter.ThrowEnumException(dest, c);
             }
             else
             {
-                ProtoWriter.WriteInt32(value, b);
+                ProtoWriter.WriteInt32(value, dest);
             }
         }
     }

@@ -14,7 +14,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         // This starting value is only a placeholder. ErrorCode is assigned only when field 1 is
         // present. If field 1 is absent, the object keeps whatever its own constructor sets, not
         // this value.
-        global::ZenriLix.ContentsErrorCode f = global::ZenriLix.ContentsErrorCode.SUCCESS;
+        global::ZenriLix.ContentsErrorCode errorCode = global::ZenriLix.ContentsErrorCode.SUCCESS;
         int num;
         // ReadFieldHeader returns 0 at the end of the message or group, which ends the loop. A
         // header of 0 is never a valid field.
@@ -42,881 +42,881 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 {
                     // -1 is the only negative code accepted.
                     case -1:
-                        f = global::ZenriLix.ContentsErrorCode.UNKNOWN;
+                        errorCode = global::ZenriLix.ContentsErrorCode.UNKNOWN;
                         break;
-                    // Wire value 0 maps to SUCCESS, the same value f starts with.
+                    // Wire value 0 maps to SUCCESS, the same value errorCode starts with.
                     case 0:
-                        f = global::ZenriLix.ContentsErrorCode.SUCCESS;
+                        errorCode = global::ZenriLix.ContentsErrorCode.SUCCESS;
                         break;
                     case 1:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
                         break;
                     case 2:
-                        f = global::ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
+                        errorCode = global::ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
                         break;
                     case 3:
-                        f = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
                         break;
                     case 4:
-                        f = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
+                        errorCode = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
                         break;
                     case 5:
-                        f = global::ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
+                        errorCode = global::ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
                         break;
                     case 6:
-                        f = global::ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
+                        errorCode = global::ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
                         break;
                     case 7:
-                        f = global::ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
+                        errorCode = global::ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
                         break;
                     case 8:
-                        f = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
                         break;
                     case 9:
-                        f = global::ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
+                        errorCode = global::ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
                         break;
                     case 10:
-                        f = global::ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
                         break;
                     case 11:
-                        f = global::ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
                         break;
                     case 12:
-                        f = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
                         break;
                     case 13:
-                        f = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
                         break;
                     case 14:
-                        f = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
                         break;
                     case 15:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
                         break;
                     case 16:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
                         break;
                     case 17:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
                         break;
                     case 18:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
                         break;
                     case 19:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
                         break;
                     case 20:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
                         break;
                     case 21:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
                         break;
                     case 22:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
                         break;
                     case 23:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
                         break;
                     case 24:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
                         break;
                     case 25:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
                         break;
                     case 26:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
                         break;
                     case 27:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
                         break;
                     case 28:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
                         break;
                     case 29:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
                         break;
                     case 30:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
                         break;
                     case 31:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
                         break;
                     case 32:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
                         break;
                     case 33:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
                         break;
                     case 34:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
                         break;
                     case 35:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
                         break;
                     case 36:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
                         break;
                     case 37:
-                        f = global::ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
+                        errorCode = global::ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
                         break;
                     case 38:
-                        f = global::ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
                         break;
                     case 39:
-                        f = global::ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
+                        errorCode = global::ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
                         break;
                     case 40:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
                         break;
                     case 41:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
                         break;
                     case 42:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
                         break;
                     case 43:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
                         break;
                     case 44:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
                         break;
                     case 45:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
                         break;
                     case 46:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
                         break;
                     case 47:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
                         break;
                     case 48:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
                         break;
                     case 49:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
                         break;
                     case 50:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
                         break;
                     case 51:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
                         break;
                     case 52:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
                         break;
                     case 53:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
                         break;
                     case 54:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
                         break;
                     case 55:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
                         break;
                     case 56:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
                         break;
                     case 57:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
                         break;
                     case 58:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
                         break;
                     case 59:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
                         break;
                     case 60:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
                         break;
                     case 61:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
                         break;
                     case 62:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
                         break;
                     case 63:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
                         break;
                     case 64:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
                         break;
                     case 65:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
                         break;
                     case 66:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
                         break;
                     case 67:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
                         break;
                     case 68:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
                         break;
                     case 69:
-                        f = global::ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
                         break;
                     case 70:
-                        f = global::ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
                         break;
                     case 71:
-                        f = global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
                         break;
                     case 72:
-                        f = global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
                         break;
                     case 73:
-                        f = global::ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
                         break;
                     case 74:
-                        f = global::ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
+                        errorCode = global::ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
                         break;
                     case 75:
-                        f = global::ZenriLix.ContentsErrorCode.DEPOT_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.DEPOT_FULL;
                         break;
                     case 76:
-                        f = global::ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
+                        errorCode = global::ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
                         break;
                     case 77:
-                        f = global::ZenriLix.ContentsErrorCode.DO_CREATE_PC;
+                        errorCode = global::ZenriLix.ContentsErrorCode.DO_CREATE_PC;
                         break;
                     case 78:
-                        f = global::ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
                         break;
                     case 79:
-                        f = global::ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
+                        errorCode = global::ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
                         break;
                     case 80:
-                        f = global::ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
+                        errorCode = global::ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
                         break;
                     case 81:
-                        f = global::ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
+                        errorCode = global::ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
                         break;
                     case 82:
-                        f = global::ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
                         break;
                     case 83:
-                        f = global::ZenriLix.ContentsErrorCode.END_EVENT_TIME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.END_EVENT_TIME;
                         break;
                     case 84:
-                        f = global::ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
                         break;
                     case 85:
-                        f = global::ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
                         break;
                     case 86:
-                        f = global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
                         break;
                     case 87:
-                        f = global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
                         break;
                     case 88:
-                        f = global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
+                        errorCode = global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
                         break;
                     case 89:
-                        f = global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
                         break;
                     case 90:
-                        f = global::ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
+                        errorCode = global::ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
                         break;
                     case 91:
-                        f = global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
+                        errorCode = global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
                         break;
                     case 92:
-                        f = global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
                         break;
                     case 93:
-                        f = global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
+                        errorCode = global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
                         break;
                     case 94:
-                        f = global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
                         break;
                     case 95:
-                        f = global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
+                        errorCode = global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
                         break;
                     case 96:
-                        f = global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
                         break;
                     case 97:
-                        f = global::ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
+                        errorCode = global::ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
                         break;
                     case 98:
-                        f = global::ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
+                        errorCode = global::ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
                         break;
                     case 99:
-                        f = global::ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
                         break;
                     case 100:
-                        f = global::ZenriLix.ContentsErrorCode.FOOD_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.FOOD_FULL;
                         break;
                     case 101:
-                        f = global::ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
                         break;
                     case 102:
-                        f = global::ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
                         break;
                     case 103:
-                        f = global::ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
                         break;
                     case 104:
-                        f = global::ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
                         break;
                     case 105:
-                        f = global::ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
+                        errorCode = global::ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
                         break;
                     case 106:
-                        f = global::ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
                         break;
                     case 107:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
                         break;
                     case 108:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
                         break;
                     case 109:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
                         break;
                     case 110:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
                         break;
                     case 111:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
                         break;
                     case 112:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
                         break;
                     case 113:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
                         break;
                     case 114:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
                         break;
                     case 115:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
                         break;
                     case 116:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
                         break;
                     case 117:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
                         break;
                     case 118:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
                         break;
                     case 119:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
                         break;
                     case 120:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
                         break;
                     case 121:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
                         break;
                     case 122:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
                         break;
                     case 123:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
                         break;
                     case 124:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
                         break;
                     case 125:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
                         break;
                     case 126:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
                         break;
                     case 127:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
                         break;
                     case 128:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
                         break;
                     case 129:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
                         break;
                     case 130:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
                         break;
                     case 131:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
                         break;
                     case 132:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
                         break;
                     case 133:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
                         break;
                     case 134:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
                         break;
                     case 135:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
                         break;
                     case 136:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
                         break;
                     case 137:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
                         break;
                     case 138:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
                         break;
                     case 139:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
                         break;
                     case 140:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
                         break;
                     case 141:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
                         break;
                     case 142:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
                         break;
                     case 143:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
                         break;
                     case 144:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
                         break;
                     case 145:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
                         break;
                     case 146:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
                         break;
                     case 147:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
                         break;
                     case 148:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
                         break;
                     case 149:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
                         break;
                     case 150:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
                         break;
                     case 151:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
                         break;
                     case 152:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
                         break;
                     case 153:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
                         break;
                     case 154:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
                         break;
                     case 155:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_PCID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_PCID;
                         break;
                     case 156:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
                         break;
                     case 157:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
                         break;
                     case 158:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
                         break;
                     case 159:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
                         break;
                     case 160:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
                         break;
                     case 161:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
                         break;
                     case 162:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
                         break;
                     case 163:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
                         break;
                     case 164:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
                         break;
                     case 165:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
                         break;
                     case 166:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
                         break;
                     case 167:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
                         break;
                     case 168:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_VISITOR;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_VISITOR;
                         break;
                     case 169:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
                         break;
                     case 170:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
                         break;
                     case 171:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
                         break;
                     case 172:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
                         break;
                     case 173:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
                         break;
                     case 174:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
                         break;
                     case 175:
-                        f = global::ZenriLix.ContentsErrorCode.INVENTORY_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVENTORY_FULL;
                         break;
                     case 176:
-                        f = global::ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
+                        errorCode = global::ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
                         break;
                     case 177:
-                        f = global::ZenriLix.ContentsErrorCode.LAND_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.LAND_FULL;
                         break;
                     case 178:
-                        f = global::ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
+                        errorCode = global::ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
                         break;
                     case 179:
-                        f = global::ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
                         break;
                     case 180:
-                        f = global::ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
+                        errorCode = global::ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
                         break;
                     case 181:
-                        f = global::ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
+                        errorCode = global::ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
                         break;
                     case 182:
-                        f = global::ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
                         break;
                     case 183:
-                        f = global::ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
                         break;
                     case 184:
-                        f = global::ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
                         break;
                     case 185:
-                        f = global::ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
                         break;
                     case 186:
-                        f = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
                         break;
                     case 187:
-                        f = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
                         break;
                     case 188:
-                        f = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
                         break;
                     case 189:
-                        f = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
                         break;
                     case 190:
-                        f = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
                         break;
                     case 191:
-                        f = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
                         break;
                     case 192:
-                        f = global::ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
                         break;
                     case 193:
-                        f = global::ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
                         break;
                     case 194:
-                        f = global::ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
                         break;
                     case 195:
-                        f = global::ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
                         break;
                     case 196:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
                         break;
                     case 197:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
                         break;
                     case 198:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
                         break;
                     case 199:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
                         break;
                     case 200:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
                         break;
                     case 201:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
                         break;
                     case 202:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
                         break;
                     case 203:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
                         break;
                     case 204:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
                         break;
                     case 205:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
                         break;
                     case 206:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
                         break;
                     case 207:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
                         break;
                     case 208:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
                         break;
                     case 209:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
                         break;
                     case 210:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
                         break;
                     case 211:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
                         break;
                     case 212:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
                         break;
                     case 213:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
                         break;
                     case 214:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
                         break;
                     case 215:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
                         break;
                     case 216:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
                         break;
                     case 217:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
                         break;
                     case 218:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
                         break;
                     case 219:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
                         break;
                     case 220:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
                         break;
                     case 221:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
                         break;
                     case 222:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
                         break;
                     case 223:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
                         break;
                     case 224:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
                         break;
                     case 225:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
                         break;
                     case 226:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
                         break;
                     case 227:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
                         break;
                     case 228:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
                         break;
                     case 229:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
                         break;
                     case 230:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
                         break;
                     case 231:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
                         break;
                     case 232:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
                         break;
                     case 233:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
                         break;
                     case 234:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
                         break;
                     case 235:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
                         break;
                     case 236:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
                         break;
                     case 237:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
                         break;
                     case 238:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
                         break;
                     case 239:
-                        f = global::ZenriLix.ContentsErrorCode.NPC_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NPC_FULL;
                         break;
                     case 240:
-                        f = global::ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
                         break;
                     case 241:
-                        f = global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
                         break;
                     case 242:
-                        f = global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
                         break;
                     case 243:
-                        f = global::ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
                         break;
                     case 244:
-                        f = global::ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
                         break;
                     case 245:
-                        f = global::ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
                         break;
                     case 246:
-                        f = global::ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
+                        errorCode = global::ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
                         break;
                     case 247:
-                        f = global::ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
+                        errorCode = global::ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
                         break;
                     case 248:
-                        f = global::ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
                         break;
                     case 249:
-                        f = global::ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
+                        errorCode = global::ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
                         break;
                     case 250:
-                        f = global::ZenriLix.ContentsErrorCode.RESOURCES_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.RESOURCES_FULL;
                         break;
                     case 251:
-                        f = global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
+                        errorCode = global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
                         break;
                     case 252:
-                        f = global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
                         break;
                     case 253:
-                        f = global::ZenriLix.ContentsErrorCode.RESTRICTION_USER;
+                        errorCode = global::ZenriLix.ContentsErrorCode.RESTRICTION_USER;
                         break;
                     case 254:
-                        f = global::ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
                         break;
                     case 255:
-                        f = global::ZenriLix.ContentsErrorCode.SAME_PC;
+                        errorCode = global::ZenriLix.ContentsErrorCode.SAME_PC;
                         break;
                     case 256:
-                        f = global::ZenriLix.ContentsErrorCode.SAME_USER;
+                        errorCode = global::ZenriLix.ContentsErrorCode.SAME_USER;
                         break;
                     case 257:
-                        f = global::ZenriLix.ContentsErrorCode.SERVER_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.SERVER_FULL;
                         break;
                     case 258:
-                        f = global::ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
+                        errorCode = global::ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
                         break;
                     case 259:
-                        f = global::ZenriLix.ContentsErrorCode.SITE_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.SITE_FULL;
                         break;
                     case 260:
-                        f = global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
+                        errorCode = global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
                         break;
                     case 261:
-                        f = global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
                         break;
                     case 262:
-                        f = global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
+                        errorCode = global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
                         break;
                     case 263:
-                        f = global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
                         break;
                     case 264:
-                        f = global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
                         break;
                     case 265:
-                        f = global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
+                        errorCode = global::ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
                         break;
                     case 266:
-                        f = global::ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
                         break;
                     case 267:
-                        f = global::ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
+                        errorCode = global::ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
                         break;
                     case 268:
-                        f = global::ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
+                        errorCode = global::ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
                         break;
                     case 269:
-                        f = global::ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
+                        errorCode = global::ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
                         break;
                     case 270:
-                        f = global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
+                        errorCode = global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
                         break;
                     case 271:
-                        f = global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
                         break;
                     case 272:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
                         break;
                     case 273:
-                        f = global::ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
                         break;
                     case 274:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
                         break;
                     case 275:
-                        f = global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
                         break;
                     case 276:
-                        f = global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
+                        errorCode = global::ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
                         break;
                     case 277:
-                        f = global::ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
+                        errorCode = global::ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
                         break;
                     case 278:
-                        f = global::ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
+                        errorCode = global::ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
                         break;
                     case 279:
-                        f = global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
                         break;
                     case 280:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
                         break;
                     case 281:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
                         break;
                     case 282:
-                        f = global::ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
                         break;
                     case 283:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
                         break;
                     case 284:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
                         break;
                     case 285:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
                         break;
                     case 286:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
                         break;
                     case 287:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
                         break;
                     case 288:
-                        f = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
+                        errorCode = global::ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
                         break;
                     case 289:
-                        f = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
+                        errorCode = global::ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
                         break;
                     case 290:
-                        f = global::ZenriLix.ContentsErrorCode.RUBIT_FULL;
+                        errorCode = global::ZenriLix.ContentsErrorCode.RUBIT_FULL;
                         break;
                     default:
                         // Any wire number outside -1 to 290 throws here, so the whole reply fails
@@ -929,7 +929,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 // The code is assigned after the switch has accepted it, so a rejected number
                 // never reaches the object. If field 1 appears more than once, the last value
                 // wins.
-                value.ErrorCode = f;
+                value.ErrorCode = errorCode;
                 // The switch has already read field 1's payload. Falling through to SkipField
                 // would consume the next field's bytes by mistake.
                 continue;

@@ -54,12 +54,12 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		short nu;
+		short nextLevel;
 		// NextLevel is a short, but on the wire it is a plain varint, so the header is the same as
 		// for the int fields.
-		if ((nu = instance.NextLevel) != 0) {
+		if ((nextLevel = instance.NextLevel) != 0) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt16(nu, dest);
+			ProtoWriter.WriteInt16(nextLevel, dest);
 		}
 		if ((num = instance.RemainExp) != 0) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
@@ -95,24 +95,24 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 	}
 	private static void Write(global::ZenriLix.Packet.ZalviTor.GCUpdateLandGradeLevelPacket instance, ProtoWriter dest) {
 		if (instance.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCUpdateLandGradeLevelPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCUpdateLandGradeLevelPacket), instance.GetType());
-		short nu;
-		if ((nu = instance.Grade) != 0) {
+		short gradeOrLevel;
+		if ((gradeOrLevel = instance.Grade) != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt16(nu, dest);
+			ProtoWriter.WriteInt16(gradeOrLevel, dest);
 		}
-		int n;
-		if ((n = instance.Index) != 0) {
+		int index;
+		if ((index = instance.Index) != 0) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(n, dest);
+			ProtoWriter.WriteInt32(index, dest);
 		}
-		if ((nu = instance.Level) != 0) {
+		if ((gradeOrLevel = instance.Level) != 0) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt16(nu, dest);
+			ProtoWriter.WriteInt16(gradeOrLevel, dest);
 		}
 	}
 	private static global::ZenriLix.Packet.ZalviTor.GCUpdateLandGradeLevelPacket Read(global::ZenriLix.Packet.ZalviTor.GCUpdateLandGradeLevelPacket instance, ProtoReader source) {
-		int n;
-		while ((n = source.ReadFieldHeader()) > 0) switch (n) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) switch (field) {
 			case 1:
 				if (instance == null) ProtoReader.NoteObject(instance = new global::ZenriLix.Packet.ZalviTor.GCUpdateLandGradeLevelPacket(), source);
 				instance.Grade = source.ReadInt16();
@@ -135,22 +135,22 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 	}
 	private static void Write(global::ZenriLix.Packet.ZalviTor.CGTakeLandProductReqPacket instance, ProtoWriter dest) {
 		if (instance.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGTakeLandProductReqPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGTakeLandProductReqPacket), instance.GetType());
-		int n;
-		if ((n = instance.Index) != 0) {
+		int index;
+		if ((index = instance.Index) != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(n, dest);
+			ProtoWriter.WriteInt32(index, dest);
 		}
-		bool z;
+		bool instant;
 		// Instant is written only when true, so false costs no bytes and a reader sees it only as
 		// an absent field 2.
-		if ((z = instance.Instant)) {
+		if ((instant = instance.Instant)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(z, dest);
+			ProtoWriter.WriteBoolean(instant, dest);
 		}
 	}
 	private static global::ZenriLix.Packet.ZalviTor.CGTakeLandProductReqPacket Read(global::ZenriLix.Packet.ZalviTor.CGTakeLandProductReqPacket instance, ProtoReader source) {
-		int n;
-		while ((n = source.ReadFieldHeader()) > 0) switch (n) {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0) switch (field) {
 			case 1:
 				if (instance == null) ProtoReader.NoteObject(instance = new global::ZenriLix.Packet.ZalviTor.CGTakeLandProductReqPacket(), source);
 				instance.Index = source.ReadInt32();

@@ -12,13 +12,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
 	/// StringId and the CHAT kind are left out, so readers see their defaults. A null map writes
 	/// no field-1 entries.
 	/// </summary>
-	private static void Write(AnnouncementMessageData a, ProtoWriter b)
+	private static void Write(AnnouncementMessageData value, ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(AnnouncementMessageData))
+		if (value.GetType() != typeof(AnnouncementMessageData))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(AnnouncementMessageData), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(AnnouncementMessageData), value.GetType());
 		}
-		Dictionary<string, string> dictionary = a.DynamicParamsMap;
+		Dictionary<string, string> dictionary = value.DynamicParamsMap;
 		if (dictionary != null)
 		{
 			using (Dictionary<string, string>.Enumerator enumerator = dictionary.GetEnumerator())
@@ -26,50 +26,50 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					KeyValuePair<string, string> val = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 					// Key-value pairs are structs, so no instance is passed when the nested item
 					// starts.
-					SubItemToken val2 = ProtoWriter.StartSubItem(null, b);
-					ZalviTorSerializer.Write(val, b);
-					ProtoWriter.EndSubItem(val2, b);
+					SubItemToken val2 = ProtoWriter.StartSubItem(null, dest);
+					ZalviTorSerializer.Write(val, dest);
+					ProtoWriter.EndSubItem(val2, dest);
 				}
 			}
 		}
-		DateTime endTime = a.EndTime;
+		DateTime endTime = value.EndTime;
 		// EndTime is always written, even at its default, unlike the other fields, which are left
 		// out when zero.
-		ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-		BclHelpers.WriteDateTime(endTime, b);
-		int interval = a.Interval;
+		ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+		BclHelpers.WriteDateTime(endTime, dest);
+		int interval = value.Interval;
 		if (interval != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			ProtoWriter.WriteInt32(interval, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(interval, dest);
 		}
-		AnnoucementMessageKind kind = a.Kind;
+		AnnoucementMessageKind kind = value.Kind;
 		// CHAT is the default and is never written. The reader's local default of CHAT restores
 		// it when field 4 is absent.
 		if (kind != AnnoucementMessageKind.CHAT)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			switch (kind)
 			{
 			case AnnoucementMessageKind.CHAT:
-				ProtoWriter.WriteInt32(0, b);
+				ProtoWriter.WriteInt32(0, dest);
 				break;
 			case AnnoucementMessageKind.WEB:
-				ProtoWriter.WriteInt32(1, b);
+				ProtoWriter.WriteInt32(1, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, kind);
+				ProtoWriter.ThrowEnumException(dest, kind);
 				break;
 			}
 		}
-		int stringId = a.StringId;
+		int stringId = value.StringId;
 		if (stringId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-			ProtoWriter.WriteInt32(stringId, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(stringId, dest);
 		}
 	}
 
@@ -77,28 +77,28 @@ public sealed partial class ZalviTorSerializer : TypeModel
 	/// Reads fields in any order and skips unknown field numbers. The instance is created lazily on
 	/// the first field, and an empty message still yields a new default instance, never null.
 	/// </summary>
-	private static AnnouncementMessageData Read(AnnouncementMessageData a, ProtoReader b)
+	private static AnnouncementMessageData Read(AnnouncementMessageData value, ProtoReader source)
 	{
 		AnnoucementMessageKind kind = AnnoucementMessageKind.CHAT;
 		int num;
 		// A zero header ends the loop at the end of the stream or sub-item.
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num == 1)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					AnnouncementMessageData val = new AnnouncementMessageData();
-					ProtoReader.NoteObject(val, b);
-					a = val;
+					ProtoReader.NoteObject(val, source);
+					value = val;
 				}
-				Dictionary<string, string> dictionary = a.DynamicParamsMap;
+				Dictionary<string, string> dictionary = value.DynamicParamsMap;
 				Dictionary<string, string> dictionary2 = dictionary;
 				if (dictionary == null)
 				{
 					dictionary = new Dictionary<string, string>();
 				}
-				int fieldNumber = b.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				// Every consecutive field-1 entry is one key-value pair, and all of them are
 				// consumed here. Adding through ICollection to a Dictionary throws on a duplicate
 				// key, so a repeated key in the message, or one already in an existing map, fails
@@ -106,58 +106,58 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				do
 				{
 					KeyValuePair<string, string> val2 = default(KeyValuePair<string, string>);
-					SubItemToken val3 = ProtoReader.StartSubItem(b);
-					KeyValuePair<string, string> val4 = ZalviTorSerializer.Read(val2, b);
-					ProtoReader.EndSubItem(val3, b);
+					SubItemToken val3 = ProtoReader.StartSubItem(source);
+					KeyValuePair<string, string> val4 = ZalviTorSerializer.Read(val2, source);
+					ProtoReader.EndSubItem(val3, source);
 					((ICollection<KeyValuePair<string, string>>)dictionary).Add(val4);
 				}
-				while (b.TryReadFieldHeader(fieldNumber));
+				while (source.TryReadFieldHeader(fieldNumber));
 				// Writing the map back only when a new dictionary was created; an existing map was
 				// filled in place, so it already holds the new pairs and is left as is.
 				dictionary2 = ((dictionary2 == dictionary) ? null : dictionary);
 				if (dictionary2 != null)
 				{
-					a.DynamicParamsMap = dictionary2;
+					value.DynamicParamsMap = dictionary2;
 				}
 			}
 			else if (num == 2)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					AnnouncementMessageData val5 = new AnnouncementMessageData();
-					ProtoReader.NoteObject(val5, b);
-					a = val5;
+					ProtoReader.NoteObject(val5, source);
+					value = val5;
 				}
-				DateTime endTime = BclHelpers.ReadDateTime(b);
-				a.EndTime = endTime;
+				DateTime endTime = BclHelpers.ReadDateTime(source);
+				value.EndTime = endTime;
 			}
 			else if (num == 3)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					AnnouncementMessageData val6 = new AnnouncementMessageData();
-					ProtoReader.NoteObject(val6, b);
-					a = val6;
+					ProtoReader.NoteObject(val6, source);
+					value = val6;
 				}
-				int interval = b.ReadInt32();
-				a.Interval = interval;
+				int interval = source.ReadInt32();
+				value.Interval = interval;
 			}
 			else if (num == 4)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					AnnouncementMessageData val7 = new AnnouncementMessageData();
-					ProtoReader.NoteObject(val7, b);
-					a = val7;
+					ProtoReader.NoteObject(val7, source);
+					value = val7;
 				}
-				int num2 = b.ReadInt32();
+				int num2 = source.ReadInt32();
 				if (num2 != 0)
 				{
 					if (num2 != 1)
 					{
 						// Wire values other than 0 and 1 throw instead of being kept as unnamed
 						// enum values.
-						b.ThrowEnumException(typeof(AnnoucementMessageKind), num2);
+						source.ThrowEnumException(typeof(AnnoucementMessageKind), num2);
 					}
 					else
 					{
@@ -168,81 +168,81 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					kind = AnnoucementMessageKind.CHAT;
 				}
-				a.Kind = kind;
+				value.Kind = kind;
 			}
 			else if (num == 5)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					AnnouncementMessageData val8 = new AnnouncementMessageData();
-					ProtoReader.NoteObject(val8, b);
-					a = val8;
+					ProtoReader.NoteObject(val8, source);
+					value = val8;
 				}
-				int stringId = b.ReadInt32();
-				a.StringId = stringId;
+				int stringId = source.ReadInt32();
+				value.StringId = stringId;
 			}
 			else
 			{
-				if (a == null)
+				if (value == null)
 				{
 					AnnouncementMessageData val9 = new AnnouncementMessageData();
-					ProtoReader.NoteObject(val9, b);
-					a = val9;
+					ProtoReader.NoteObject(val9, source);
+					value = val9;
 				}
 				// Unknown fields are skipped so that newer senders can add fields without breaking
 				// this reader.
-				b.SkipField();
+				source.SkipField();
 			}
 		}
-		if (a == null)
+		if (value == null)
 		{
 			AnnouncementMessageData val10 = new AnnouncementMessageData();
-			ProtoReader.NoteObject(val10, b);
-			a = val10;
+			ProtoReader.NoteObject(val10, source);
+			value = val10;
 		}
-		return a;
+		return value;
 	}
 
-	private static void Write(BroadCastObject a, ProtoWriter b)
+	private static void Write(BroadCastObject value, ProtoWriter dest)
 	{
-		if (a is BroadCastRewardObject)
+		if (value is BroadCastRewardObject)
 		{
-			BroadCastRewardObject broadCastRewardObject = a as BroadCastRewardObject;
+			BroadCastRewardObject broadCastRewardObject = value as BroadCastRewardObject;
 			// Subtype payloads go out before the base fields under their own field numbers. The
 			// reader accepts base and subtype fields in any order.
-			ProtoWriter.WriteFieldHeader(877, WireType.String, b);
-			SubItemToken val = ProtoWriter.StartSubItem(null, b);
-			ZalviTorSerializer.Write(broadCastRewardObject, b);
-			ProtoWriter.EndSubItem(val, b);
+			ProtoWriter.WriteFieldHeader(877, WireType.String, dest);
+			SubItemToken val = ProtoWriter.StartSubItem(null, dest);
+			ZalviTorSerializer.Write(broadCastRewardObject, dest);
+			ProtoWriter.EndSubItem(val, dest);
 		}
-		else if (a is BroadCastLandEvent)
+		else if (value is BroadCastLandEvent)
 		{
-			BroadCastLandEvent broadCastLandEvent = a as BroadCastLandEvent;
-			ProtoWriter.WriteFieldHeader(878, WireType.String, b);
-			SubItemToken val2 = ProtoWriter.StartSubItem(null, b);
-			ZalviTorSerializer.Write(broadCastLandEvent, b);
-			ProtoWriter.EndSubItem(val2, b);
+			BroadCastLandEvent broadCastLandEvent = value as BroadCastLandEvent;
+			ProtoWriter.WriteFieldHeader(878, WireType.String, dest);
+			SubItemToken val2 = ProtoWriter.StartSubItem(null, dest);
+			ZalviTorSerializer.Write(broadCastLandEvent, dest);
+			ProtoWriter.EndSubItem(val2, dest);
 		}
-		else if (a.GetType() != typeof(BroadCastObject))
+		else if (value.GetType() != typeof(BroadCastObject))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BroadCastObject), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BroadCastObject), value.GetType());
 		}
-		BroadCastObjectType type = a.Type;
+		BroadCastObjectType type = value.Type;
 		// REWARD_OBJECT is omitted on the wire. When field 1 is absent, Type keeps whatever the object
 		// already holds.
 		if (type != BroadCastObjectType.REWARD_OBJECT)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (type)
 			{
 			case BroadCastObjectType.REWARD_OBJECT:
-				ProtoWriter.WriteInt32(0, b);
+				ProtoWriter.WriteInt32(0, dest);
 				break;
 			case BroadCastObjectType.LAND_EVENT:
-				ProtoWriter.WriteInt32(1, b);
+				ProtoWriter.WriteInt32(1, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, type);
+				ProtoWriter.ThrowEnumException(dest, type);
 				break;
 			}
 		}
@@ -252,26 +252,26 @@ public sealed partial class ZalviTorSerializer : TypeModel
 	/// Reads a BroadCastObject or, when field 877 or 878 is present, one of its subtypes. The
 	/// returned object may therefore be a different instance from the one passed in.
 	/// </summary>
-	private static BroadCastObject Read(BroadCastObject a, ProtoReader b)
+	private static BroadCastObject Read(BroadCastObject value, ProtoReader source)
 	{
 		BroadCastObjectType type = BroadCastObjectType.REWARD_OBJECT;
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num == 1)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BroadCastObject val = new BroadCastObject();
-					ProtoReader.NoteObject(val, b);
-					a = val;
+					ProtoReader.NoteObject(val, source);
+					value = val;
 				}
-				int num2 = b.ReadInt32();
+				int num2 = source.ReadInt32();
 				if (num2 != 0)
 				{
 					if (num2 != 1)
 					{
-						b.ThrowEnumException(typeof(BroadCastObjectType), num2);
+						source.ThrowEnumException(typeof(BroadCastObjectType), num2);
 					}
 					else
 					{
@@ -282,271 +282,271 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					type = BroadCastObjectType.REWARD_OBJECT;
 				}
-				a.Type = type;
+				value.Type = type;
 			}
 			else if (num == 877)
 			{
 				// Field 1 may arrive before the subtype field, so a base BroadCastObject may
 				// already exist. Its state is merged into a new BroadCastRewardObject so earlier
 				// values such as Type are kept. The new instance is noted before the merge.
-				if (a != null && !(a is BroadCastRewardObject))
+				if (value != null && !(value is BroadCastRewardObject))
 				{
-					BroadCastObject val2 = a;
+					BroadCastObject val2 = value;
 					BroadCastRewardObject objA = new BroadCastRewardObject();
-					ProtoReader.NoteObject(objA, b);
-					a = (BroadCastObject)ProtoReader.Merge(b, val2, objA);
+					ProtoReader.NoteObject(objA, source);
+					value = (BroadCastObject)ProtoReader.Merge(source, val2, objA);
 				}
 				// If nothing was read yet, this cast yields null and the nested Read creates the
 				// subtype instance itself.
-				BroadCastRewardObject broadCastRewardObject = (BroadCastRewardObject)a;
-				SubItemToken val3 = ProtoReader.StartSubItem(b);
-				BroadCastRewardObject val4 = ZalviTorSerializer.Read(broadCastRewardObject, b);
-				ProtoReader.EndSubItem(val3, b);
-				a = val4;
+				BroadCastRewardObject broadCastRewardObject = (BroadCastRewardObject)value;
+				SubItemToken val3 = ProtoReader.StartSubItem(source);
+				BroadCastRewardObject val4 = ZalviTorSerializer.Read(broadCastRewardObject, source);
+				ProtoReader.EndSubItem(val3, source);
+				value = val4;
 			}
 			else if (num == 878)
 			{
 				// Same subtype promotion as field 877, here into BroadCastLandEvent.
-				if (a != null && !(a is BroadCastLandEvent))
+				if (value != null && !(value is BroadCastLandEvent))
 				{
-					BroadCastObject val5 = a;
+					BroadCastObject val5 = value;
 					BroadCastLandEvent objA2 = new BroadCastLandEvent();
-					ProtoReader.NoteObject(objA2, b);
-					a = (BroadCastObject)ProtoReader.Merge(b, val5, objA2);
+					ProtoReader.NoteObject(objA2, source);
+					value = (BroadCastObject)ProtoReader.Merge(source, val5, objA2);
 				}
-				BroadCastLandEvent broadCastLandEvent = (BroadCastLandEvent)a;
-				SubItemToken val6 = ProtoReader.StartSubItem(b);
-				BroadCastLandEvent val7 = ZalviTorSerializer.Read(broadCastLandEvent, b);
-				ProtoReader.EndSubItem(val6, b);
-				a = val7;
+				BroadCastLandEvent broadCastLandEvent = (BroadCastLandEvent)value;
+				SubItemToken val6 = ProtoReader.StartSubItem(source);
+				BroadCastLandEvent val7 = ZalviTorSerializer.Read(broadCastLandEvent, source);
+				ProtoReader.EndSubItem(val6, source);
+				value = val7;
 			}
 			else
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BroadCastObject val8 = new BroadCastObject();
-					ProtoReader.NoteObject(val8, b);
-					a = val8;
+					ProtoReader.NoteObject(val8, source);
+					value = val8;
 				}
-				b.SkipField();
+				source.SkipField();
 			}
 		}
-		if (a == null)
+		if (value == null)
 		{
 			BroadCastObject val9 = new BroadCastObject();
-			ProtoReader.NoteObject(val9, b);
-			a = val9;
+			ProtoReader.NoteObject(val9, source);
+			value = val9;
 		}
-		return a;
+		return value;
 	}
 
 	/// <summary>
 	/// Zero shorts and a null RewardObject are omitted.
 	/// </summary>
-	private static void Write(BroadCastRewardObject a, ProtoWriter b)
+	private static void Write(BroadCastRewardObject value, ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(BroadCastRewardObject))
+		if (value.GetType() != typeof(BroadCastRewardObject))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BroadCastRewardObject), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BroadCastRewardObject), value.GetType());
 		}
-		short acquirementIndex = a.AcquirementIndex;
+		short acquirementIndex = value.AcquirementIndex;
 		if (acquirementIndex != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt16(acquirementIndex, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoWriter.WriteInt16(acquirementIndex, dest);
 		}
-		short baseGrade = a.BaseGrade;
+		short baseGrade = value.BaseGrade;
 		if (baseGrade != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteInt16(baseGrade, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteInt16(baseGrade, dest);
 		}
-		RewardObject rewardObject = a.RewardObject;
+		RewardObject rewardObject = value.RewardObject;
 		if (rewardObject != null)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			// Unlike the map pairs, the reward object itself is passed when its nested item
 			// starts.
-			SubItemToken val = ProtoWriter.StartSubItem(rewardObject, b);
-			ZalviTorSerializer.Write(rewardObject, b);
-			ProtoWriter.EndSubItem(val, b);
+			SubItemToken val = ProtoWriter.StartSubItem(rewardObject, dest);
+			ZalviTorSerializer.Write(rewardObject, dest);
+			ProtoWriter.EndSubItem(val, dest);
 		}
 	}
 
-	private static BroadCastRewardObject Read(BroadCastRewardObject a, ProtoReader b)
+	private static BroadCastRewardObject Read(BroadCastRewardObject value, ProtoReader source)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num == 1)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BroadCastRewardObject val = new BroadCastRewardObject();
-					ProtoReader.NoteObject(val, b);
-					a = val;
+					ProtoReader.NoteObject(val, source);
+					value = val;
 				}
-				short acquirementIndex = b.ReadInt16();
-				a.AcquirementIndex = acquirementIndex;
+				short acquirementIndex = source.ReadInt16();
+				value.AcquirementIndex = acquirementIndex;
 			}
 			else if (num == 2)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BroadCastRewardObject val2 = new BroadCastRewardObject();
-					ProtoReader.NoteObject(val2, b);
-					a = val2;
+					ProtoReader.NoteObject(val2, source);
+					value = val2;
 				}
-				short baseGrade = b.ReadInt16();
-				a.BaseGrade = baseGrade;
+				short baseGrade = source.ReadInt16();
+				value.BaseGrade = baseGrade;
 			}
 			else if (num == 3)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BroadCastRewardObject val3 = new BroadCastRewardObject();
-					ProtoReader.NoteObject(val3, b);
-					a = val3;
+					ProtoReader.NoteObject(val3, source);
+					value = val3;
 				}
-				RewardObject rewardObject = a.RewardObject;
-				SubItemToken val4 = ProtoReader.StartSubItem(b);
-				RewardObject val5 = ZalviTorSerializer.Read(rewardObject, b);
-				ProtoReader.EndSubItem(val4, b);
+				RewardObject rewardObject = value.RewardObject;
+				SubItemToken val4 = ProtoReader.StartSubItem(source);
+				RewardObject val5 = ZalviTorSerializer.Read(rewardObject, source);
+				ProtoReader.EndSubItem(val4, source);
 				rewardObject = val5;
 				// A null nested result leaves the existing RewardObject in place.
 				if (rewardObject != null)
 				{
-					a.RewardObject = rewardObject;
+					value.RewardObject = rewardObject;
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BroadCastRewardObject val6 = new BroadCastRewardObject();
-					ProtoReader.NoteObject(val6, b);
-					a = val6;
+					ProtoReader.NoteObject(val6, source);
+					value = val6;
 				}
-				b.SkipField();
+				source.SkipField();
 			}
 		}
-		if (a == null)
+		if (value == null)
 		{
 			BroadCastRewardObject val7 = new BroadCastRewardObject();
-			ProtoReader.NoteObject(val7, b);
-			a = val7;
+			ProtoReader.NoteObject(val7, source);
+			value = val7;
 		}
-		return a;
+		return value;
 	}
 
 	/// <summary>
 	/// Zero level and table id and a null obj are omitted.
 	/// </summary>
-	private static void Write(BroadCastLandEvent a, ProtoWriter b)
+	private static void Write(BroadCastLandEvent value, ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(BroadCastLandEvent))
+		if (value.GetType() != typeof(BroadCastLandEvent))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BroadCastLandEvent), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BroadCastLandEvent), value.GetType());
 		}
-		int landLevel = a.LandLevel;
+		int landLevel = value.LandLevel;
 		if (landLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(landLevel, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(landLevel, dest);
 		}
-		int landTableId = a.LandTableId;
+		int landTableId = value.LandTableId;
 		if (landTableId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteInt32(landTableId, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(landTableId, dest);
 		}
-		InvasionDataHelp obj = a.obj;
+		InvasionDataHelp obj = value.obj;
 		if (obj != null)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-			SubItemToken val = ProtoWriter.StartSubItem(obj, b);
-			ZalviTorSerializer.Write(obj, b);
-			ProtoWriter.EndSubItem(val, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			SubItemToken val = ProtoWriter.StartSubItem(obj, dest);
+			ZalviTorSerializer.Write(obj, dest);
+			ProtoWriter.EndSubItem(val, dest);
 		}
 	}
 
-	private static BroadCastLandEvent Read(BroadCastLandEvent a, ProtoReader b)
+	private static BroadCastLandEvent Read(BroadCastLandEvent value, ProtoReader source)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num == 1)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BroadCastLandEvent val = new BroadCastLandEvent();
-					ProtoReader.NoteObject(val, b);
-					a = val;
+					ProtoReader.NoteObject(val, source);
+					value = val;
 				}
-				int landLevel = b.ReadInt32();
-				a.LandLevel = landLevel;
+				int landLevel = source.ReadInt32();
+				value.LandLevel = landLevel;
 			}
 			else if (num == 2)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BroadCastLandEvent val2 = new BroadCastLandEvent();
-					ProtoReader.NoteObject(val2, b);
-					a = val2;
+					ProtoReader.NoteObject(val2, source);
+					value = val2;
 				}
-				int landTableId = b.ReadInt32();
-				a.LandTableId = landTableId;
+				int landTableId = source.ReadInt32();
+				value.LandTableId = landTableId;
 			}
 			else if (num == 3)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BroadCastLandEvent val3 = new BroadCastLandEvent();
-					ProtoReader.NoteObject(val3, b);
-					a = val3;
+					ProtoReader.NoteObject(val3, source);
+					value = val3;
 				}
-				InvasionDataHelp obj = a.obj;
-				SubItemToken val4 = ProtoReader.StartSubItem(b);
-				InvasionDataHelp val5 = ZalviTorSerializer.Read(obj, b);
-				ProtoReader.EndSubItem(val4, b);
+				InvasionDataHelp obj = value.obj;
+				SubItemToken val4 = ProtoReader.StartSubItem(source);
+				InvasionDataHelp val5 = ZalviTorSerializer.Read(obj, source);
+				ProtoReader.EndSubItem(val4, source);
 				obj = val5;
 				// A null nested result leaves the existing obj in place.
 				if (obj != null)
 				{
-					a.obj = obj;
+					value.obj = obj;
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (value == null)
 				{
 					BroadCastLandEvent val6 = new BroadCastLandEvent();
-					ProtoReader.NoteObject(val6, b);
-					a = val6;
+					ProtoReader.NoteObject(val6, source);
+					value = val6;
 				}
-				b.SkipField();
+				source.SkipField();
 			}
 		}
-		if (a == null)
+		if (value == null)
 		{
 			BroadCastLandEvent val7 = new BroadCastLandEvent();
-			ProtoReader.NoteObject(val7, b);
-			a = val7;
+			ProtoReader.NoteObject(val7, source);
+			value = val7;
 		}
-		return a;
+		return value;
 	}
 
 	/// <summary>
 	/// Writes the dead-NPC list unpacked, so a list of [3, 7] becomes two separate field-1 entries.
 	/// The other counters are written only when they are non-zero.
 	/// </summary>
-	private static void Write(AbyssalValue a, ProtoWriter b)
+	private static void Write(AbyssalValue value, ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(AbyssalValue))
+		if (value.GetType() != typeof(AbyssalValue))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(AbyssalValue), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(AbyssalValue), value.GetType());
 		}
-		List<int> deadNpcIdList = a.DeadNpcIdList;
+		List<int> deadNpcIdList = value.DeadNpcIdList;
 		if (deadNpcIdList != null)
 		{
 			using (List<int>.Enumerator enumerator = deadNpcIdList.GetEnumerator())
@@ -556,34 +556,34 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					int num = enumerator.Current;
 					// Each element carries its own header. An empty or null list writes nothing,
 					// which the reader cannot tell apart.
-					ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-					ProtoWriter.WriteInt32(num, b);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+					ProtoWriter.WriteInt32(num, dest);
 				}
 			}
 		}
-		int maxClearLevel = a.MaxClearLevel;
+		int maxClearLevel = value.MaxClearLevel;
 		if (maxClearLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteInt32(maxClearLevel, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(maxClearLevel, dest);
 		}
-		int remainLifeCount = a.RemainLifeCount;
+		int remainLifeCount = value.RemainLifeCount;
 		if (remainLifeCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			ProtoWriter.WriteInt32(remainLifeCount, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(remainLifeCount, dest);
 		}
-		int remainResetLifeCount = a.RemainResetLifeCount;
+		int remainResetLifeCount = value.RemainResetLifeCount;
 		if (remainResetLifeCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-			ProtoWriter.WriteInt32(remainResetLifeCount, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(remainResetLifeCount, dest);
 		}
-		int seasonIndex = a.SeasonIndex;
+		int seasonIndex = value.SeasonIndex;
 		if (seasonIndex != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-			ProtoWriter.WriteInt32(seasonIndex, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(seasonIndex, dest);
 		}
 	}
 
@@ -591,20 +591,20 @@ public sealed partial class ZalviTorSerializer : TypeModel
 	/// List entries from repeated field-1 runs are appended to any existing list rather than
 	/// replacing it.
 	/// </summary>
-	private static AbyssalValue Read(AbyssalValue a, ProtoReader b)
+	private static AbyssalValue Read(AbyssalValue value, ProtoReader source)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			if (num == 1)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					AbyssalValue val = new AbyssalValue();
-					ProtoReader.NoteObject(val, b);
-					a = val;
+					ProtoReader.NoteObject(val, source);
+					value = val;
 				}
-				List<int> list = a.DeadNpcIdList;
+				List<int> list = value.DeadNpcIdList;
 				List<int> list2 = list;
 				if (list == null)
 				{
@@ -613,213 +613,213 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// Both the unpacked form (one header per number) and the packed form (one
 				// length-prefixed block) are accepted, so either writer layout reads back into the
 				// same list.
-				if (b.WireType != WireType.String)
+				if (source.WireType != WireType.String)
 				{
-					int fieldNumber = b.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						list.Add(b.ReadInt32());
+						list.Add(source.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber));
+					while (source.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken val2 = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Variant, b))
+					SubItemToken val2 = ProtoReader.StartSubItem(source);
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
-						list.Add(b.ReadInt32());
+						list.Add(source.ReadInt32());
 					}
-					ProtoReader.EndSubItem(val2, b);
+					ProtoReader.EndSubItem(val2, source);
 				}
 				// Assigned back only when the list was newly created; an existing list was
 				// appended in place.
 				list2 = ((list2 == list) ? null : list);
 				if (list2 != null)
 				{
-					a.DeadNpcIdList = list2;
+					value.DeadNpcIdList = list2;
 				}
 			}
 			else if (num == 2)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					AbyssalValue val3 = new AbyssalValue();
-					ProtoReader.NoteObject(val3, b);
-					a = val3;
+					ProtoReader.NoteObject(val3, source);
+					value = val3;
 				}
-				int maxClearLevel = b.ReadInt32();
-				a.MaxClearLevel = maxClearLevel;
+				int maxClearLevel = source.ReadInt32();
+				value.MaxClearLevel = maxClearLevel;
 			}
 			else if (num == 3)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					AbyssalValue val4 = new AbyssalValue();
-					ProtoReader.NoteObject(val4, b);
-					a = val4;
+					ProtoReader.NoteObject(val4, source);
+					value = val4;
 				}
-				int remainLifeCount = b.ReadInt32();
-				a.RemainLifeCount = remainLifeCount;
+				int remainLifeCount = source.ReadInt32();
+				value.RemainLifeCount = remainLifeCount;
 			}
 			else if (num == 4)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					AbyssalValue val5 = new AbyssalValue();
-					ProtoReader.NoteObject(val5, b);
-					a = val5;
+					ProtoReader.NoteObject(val5, source);
+					value = val5;
 				}
-				int remainResetLifeCount = b.ReadInt32();
-				a.RemainResetLifeCount = remainResetLifeCount;
+				int remainResetLifeCount = source.ReadInt32();
+				value.RemainResetLifeCount = remainResetLifeCount;
 			}
 			else if (num == 5)
 			{
-				if (a == null)
+				if (value == null)
 				{
 					AbyssalValue val6 = new AbyssalValue();
-					ProtoReader.NoteObject(val6, b);
-					a = val6;
+					ProtoReader.NoteObject(val6, source);
+					value = val6;
 				}
-				int seasonIndex = b.ReadInt32();
-				a.SeasonIndex = seasonIndex;
+				int seasonIndex = source.ReadInt32();
+				value.SeasonIndex = seasonIndex;
 			}
 			else
 			{
-				if (a == null)
+				if (value == null)
 				{
 					AbyssalValue val7 = new AbyssalValue();
-					ProtoReader.NoteObject(val7, b);
-					a = val7;
+					ProtoReader.NoteObject(val7, source);
+					value = val7;
 				}
-				b.SkipField();
+				source.SkipField();
 			}
 		}
-		if (a == null)
+		if (value == null)
 		{
 			AbyssalValue val8 = new AbyssalValue();
-			ProtoReader.NoteObject(val8, b);
-			a = val8;
+			ProtoReader.NoteObject(val8, source);
+			value = val8;
 		}
-		return a;
+		return value;
 	}
 
 	/// <summary>
 	/// Writes stat fields 1 to 18 in numeric order, and zero values are left out. A snapshot with
 	/// all stats at zero serializes to an empty message.
 	/// </summary>
-	private static void Write(StateSnapshot a, ProtoWriter b)
+	private static void Write(StateSnapshot value, ProtoWriter dest)
 	{
-		if (a.GetType() != typeof(StateSnapshot))
+		if (value.GetType() != typeof(StateSnapshot))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(StateSnapshot), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(StateSnapshot), value.GetType());
 		}
-		int aCC = a.ACC;
+		int aCC = value.ACC;
 		if (aCC != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(aCC, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(aCC, dest);
 		}
-		int aTK = a.ATK;
+		int aTK = value.ATK;
 		if (aTK != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteInt32(aTK, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(aTK, dest);
 		}
-		int aTK_RND = a.ATK_RND;
+		int aTK_RND = value.ATK_RND;
 		if (aTK_RND != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			ProtoWriter.WriteInt32(aTK_RND, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(aTK_RND, dest);
 		}
-		int aTK_SPEED = a.ATK_SPEED;
+		int aTK_SPEED = value.ATK_SPEED;
 		if (aTK_SPEED != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-			ProtoWriter.WriteInt32(aTK_SPEED, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(aTK_SPEED, dest);
 		}
-		int bLK = a.BLK;
+		int bLK = value.BLK;
 		if (bLK != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-			ProtoWriter.WriteInt32(bLK, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(bLK, dest);
 		}
-		int cRI = a.CRI;
+		int cRI = value.CRI;
 		if (cRI != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-			ProtoWriter.WriteInt32(cRI, b);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(cRI, dest);
 		}
-		int cRI_DMG_RATE = a.CRI_DMG_RATE;
+		int cRI_DMG_RATE = value.CRI_DMG_RATE;
 		if (cRI_DMG_RATE != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-			ProtoWriter.WriteInt32(cRI_DMG_RATE, b);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(cRI_DMG_RATE, dest);
 		}
-		int cRI_RESISTANCE = a.CRI_RESISTANCE;
+		int cRI_RESISTANCE = value.CRI_RESISTANCE;
 		if (cRI_RESISTANCE != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-			ProtoWriter.WriteInt32(cRI_RESISTANCE, b);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(cRI_RESISTANCE, dest);
 		}
-		int dEF = a.DEF;
+		int dEF = value.DEF;
 		if (dEF != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-			ProtoWriter.WriteInt32(dEF, b);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(dEF, dest);
 		}
-		int dEF_PENETRATION = a.DEF_PENETRATION;
+		int dEF_PENETRATION = value.DEF_PENETRATION;
 		if (dEF_PENETRATION != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-			ProtoWriter.WriteInt32(dEF_PENETRATION, b);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(dEF_PENETRATION, dest);
 		}
-		int eVA = a.EVA;
+		int eVA = value.EVA;
 		if (eVA != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-			ProtoWriter.WriteInt32(eVA, b);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(eVA, dest);
 		}
-		int hP_REGEN = a.HP_REGEN;
+		int hP_REGEN = value.HP_REGEN;
 		if (hP_REGEN != 0)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-			ProtoWriter.WriteInt32(hP_REGEN, b);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(hP_REGEN, dest);
 		}
-		int mAX_DEF_RATE = a.MAX_DEF_RATE;
+		int mAX_DEF_RATE = value.MAX_DEF_RATE;
 		if (mAX_DEF_RATE != 0)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-			ProtoWriter.WriteInt32(mAX_DEF_RATE, b);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(mAX_DEF_RATE, dest);
 		}
-		int mAX_HP = a.MAX_HP;
+		int mAX_HP = value.MAX_HP;
 		if (mAX_HP != 0)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-			ProtoWriter.WriteInt32(mAX_HP, b);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(mAX_HP, dest);
 		}
-		int mV_SPEED = a.MV_SPEED;
+		int mV_SPEED = value.MV_SPEED;
 		if (mV_SPEED != 0)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-			ProtoWriter.WriteInt32(mV_SPEED, b);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(mV_SPEED, dest);
 		}
-		int pARRY = a.PARRY;
+		int pARRY = value.PARRY;
 		if (pARRY != 0)
 		{
-			ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-			ProtoWriter.WriteInt32(pARRY, b);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(pARRY, dest);
 		}
-		int rESISTANCE = a.RESISTANCE;
+		int rESISTANCE = value.RESISTANCE;
 		if (rESISTANCE != 0)
 		{
-			ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
-			ProtoWriter.WriteInt32(rESISTANCE, b);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(rESISTANCE, dest);
 		}
-		int sKILL_ACC = a.SKILL_ACC;
+		int sKILL_ACC = value.SKILL_ACC;
 		if (sKILL_ACC != 0)
 		{
-			ProtoWriter.WriteFieldHeader(18, WireType.Variant, b);
-			ProtoWriter.WriteInt32(sKILL_ACC, b);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(sKILL_ACC, dest);
 		}
 	}
 }

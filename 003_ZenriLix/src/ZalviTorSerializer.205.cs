@@ -119,14 +119,14 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 				if ((object) list1 == null) list1 = new List<ZenriLix.PcCoolTimeData>();
 				// Repeated entries come as consecutive field-1 headers, so the loop keeps reading
 				// while the next header has the same field number.
-				int i1 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do {
 					List<ZenriLix.PcCoolTimeData> list2 = list1;
 					SubItemToken token3 = ProtoReader.StartSubItem(source);
 					ZenriLix.PcCoolTimeData item1 = Read((ZenriLix.PcCoolTimeData) null, source);
 					ProtoReader.EndSubItem(token3, source);
 					list2.Add(item1);
-				} while(source.TryReadFieldHeader(i1));
+				} while(source.TryReadFieldHeader(fieldNumber));
 				// Calls the setter only when a new list was created; an existing list was filled
 				// in place.
 				local1 = (object) local1 == (object) list1 ? null : list1;

@@ -2,10 +2,10 @@ namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Merges fields from the stream into x, or into a new packet when x is null; an empty stream
+    /// Merges fields from the stream into value, or into a new packet when value is null; an empty stream
     /// still yields a new packet with the default error code.
     /// </summary>
-    private static ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket Read(ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket x, ProtoBuf.ProtoReader source)
+    private static ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket Read(ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket value, ProtoBuf.ProtoReader source)
     {
         ZenriLix.ContentsErrorCode errorCode = default(ZenriLix.ContentsErrorCode);
         int fieldNumber;
@@ -15,10 +15,10 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             switch (fieldNumber)
             {
                 case 1: // ErrorCode
-                    if(x == null)
+                    if(value == null)
                     {
-                        x = new ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(x, source);
+                        value = new ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
                     int rawValue = source.ReadInt32();
                     // Only -1 through 290 are accepted as error codes; any other value throws
@@ -31,25 +31,25 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     {
                         source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), rawValue);
                     }
-                    x.ErrorCode = errorCode;
+                    value.ErrorCode = errorCode;
                     break;
                 default:
-                    if(x == null)
+                    if(value == null)
                     {
-                        x = new ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket();
+                        value = new ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket();
                         // Creating and noting the object before skipping keeps it registered with
                         // the reader even when no known field arrives.
-                        ProtoBuf.ProtoReader.NoteObject(x, source);
+                        ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
                     source.SkipField();
                 break;
             }
         }
-        if(x == null)
+        if(value == null)
         {
-            x = new ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket();
-            ProtoBuf.ProtoReader.NoteObject(x, source);
+            value = new ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket();
+            ProtoBuf.ProtoReader.NoteObject(value, source);
         }
-        return x;
+        return value;
     }
 }

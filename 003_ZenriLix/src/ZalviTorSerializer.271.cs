@@ -933,13 +933,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         }
         // The decoration's table id is field 2. Zero is omitted, so a reader sees an absent field
         // 2 as 0.
-        int i = obj.TownDecorationTableId;
-        if (i != 0)
+        int townDecorationTableId = obj.TownDecorationTableId;
+        if (townDecorationTableId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // A negative id is sign-extended and takes ten bytes, the same as -1 above. A positive
             // id takes one to five bytes; for example, 300 is written as 0xAC 0x02.
-            ProtoBuf.ProtoWriter.WriteInt32(i, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(townDecorationTableId, dest);
         }
     }
 }

@@ -18,9 +18,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// Reward is written length-prefixed between StartSubItem and EndSubItem; a null reward
 		// omits field 2 entirely.
 		if(obj.Reward != null) {ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        var t = ProtoWriter.StartSubItem(obj.Reward, writer);
+        var token = ProtoWriter.StartSubItem(obj.Reward, writer);
 		Write(obj.Reward, writer);
-		ProtoWriter.EndSubItem(t, writer);}
+		ProtoWriter.EndSubItem(token, writer);}
 		if(obj.RewardId != default(long)) {ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64(obj.RewardId, writer);}
 		if(obj.TutorialId != default(int)) {ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);

@@ -15,10 +15,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// must stay in step with whatever writes these numbers. Inserting an entry in the middle would
     /// shift every later number and change the meaning of stored or in-flight data.
     /// </summary>
-    private static global::ZenriLix.QuestObjectiveType Read(global::ZenriLix.QuestObjectiveType value, ProtoReader r)
+    private static global::ZenriLix.QuestObjectiveType Read(global::ZenriLix.QuestObjectiveType value, ProtoReader reader)
     {
         global::ZenriLix.QuestObjectiveType result = default(global::ZenriLix.QuestObjectiveType);
-        int num = r.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0: result = global::ZenriLix.QuestObjectiveType.STAGE_CLEAR_COUNT; break;
@@ -112,7 +112,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // The wire number is not a known objective, so reading stops with an enum error
             // instead of returning a made-up value.
             default:
-                r.ThrowEnumException(typeof(global::ZenriLix.QuestObjectiveType), num);
+                reader.ThrowEnumException(typeof(global::ZenriLix.QuestObjectiveType), num);
                 break;
         }
         return result;
@@ -124,24 +124,24 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// leaves the wire form unchanged, but editing a case changes the protocol. Each Write table
     /// must mirror its Read table exactly.
     /// </summary>
-    private static void Write(global::ZenriLix.AchievementGroup value, ProtoWriter w)
+    private static void Write(global::ZenriLix.AchievementGroup value, ProtoWriter writer)
     {
         // The header comes before the switch, so on an unknown value the header is already written
         // when the exception is raised. The partly written message should not be used.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case global::ZenriLix.AchievementGroup.NONE: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.AchievementGroup.BATTLE: ProtoWriter.WriteInt32(1, w); break;
-            case global::ZenriLix.AchievementGroup.NPC: ProtoWriter.WriteInt32(2, w); break;
-            case global::ZenriLix.AchievementGroup.PC: ProtoWriter.WriteInt32(3, w); break;
-            case global::ZenriLix.AchievementGroup.POWER: ProtoWriter.WriteInt32(4, w); break;
-            case global::ZenriLix.AchievementGroup.QUEST: ProtoWriter.WriteInt32(5, w); break;
-            case global::ZenriLix.AchievementGroup.RESOURCES: ProtoWriter.WriteInt32(6, w); break;
+            case global::ZenriLix.AchievementGroup.NONE: ProtoWriter.WriteInt32(0, writer); break;
+            case global::ZenriLix.AchievementGroup.BATTLE: ProtoWriter.WriteInt32(1, writer); break;
+            case global::ZenriLix.AchievementGroup.NPC: ProtoWriter.WriteInt32(2, writer); break;
+            case global::ZenriLix.AchievementGroup.PC: ProtoWriter.WriteInt32(3, writer); break;
+            case global::ZenriLix.AchievementGroup.POWER: ProtoWriter.WriteInt32(4, writer); break;
+            case global::ZenriLix.AchievementGroup.QUEST: ProtoWriter.WriteInt32(5, writer); break;
+            case global::ZenriLix.AchievementGroup.RESOURCES: ProtoWriter.WriteInt32(6, writer); break;
             // An enum value outside the listed members, for example one cast from an arbitrary
             // int, is refused instead of being sent as a raw number.
             default:
-                ProtoWriter.ThrowEnumException(w, value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -149,10 +149,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// This is the inverse of the AchievementGroup writer: 0 is NONE through 6 is RESOURCES. A
     /// number outside 0..6 throws.
     /// </summary>
-    private static global::ZenriLix.AchievementGroup Read(global::ZenriLix.AchievementGroup value, ProtoReader r)
+    private static global::ZenriLix.AchievementGroup Read(global::ZenriLix.AchievementGroup value, ProtoReader reader)
     {
         global::ZenriLix.AchievementGroup result = default(global::ZenriLix.AchievementGroup);
-        int num = r.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0: result = global::ZenriLix.AchievementGroup.NONE; break;
@@ -163,7 +163,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             case 5: result = global::ZenriLix.AchievementGroup.QUEST; break;
             case 6: result = global::ZenriLix.AchievementGroup.RESOURCES; break;
             default:
-                r.ThrowEnumException(typeof(global::ZenriLix.AchievementGroup), num);
+                reader.ThrowEnumException(typeof(global::ZenriLix.AchievementGroup), num);
                 break;
         }
         return result;
@@ -172,33 +172,33 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// <summary>
     /// The CheckValidSpaceType wire numbers are 0 ALLOW, 1 ALLOW_ONLY_MIDDLE and 2 DO_NOT_ALLOW.
     /// </summary>
-    private static void Write(global::ZenriLix.CheckValidSpaceType value, ProtoWriter w)
+    private static void Write(global::ZenriLix.CheckValidSpaceType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case global::ZenriLix.CheckValidSpaceType.ALLOW: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.CheckValidSpaceType.ALLOW_ONLY_MIDDLE: ProtoWriter.WriteInt32(1, w); break;
-            case global::ZenriLix.CheckValidSpaceType.DO_NOT_ALLOW: ProtoWriter.WriteInt32(2, w); break;
+            case global::ZenriLix.CheckValidSpaceType.ALLOW: ProtoWriter.WriteInt32(0, writer); break;
+            case global::ZenriLix.CheckValidSpaceType.ALLOW_ONLY_MIDDLE: ProtoWriter.WriteInt32(1, writer); break;
+            case global::ZenriLix.CheckValidSpaceType.DO_NOT_ALLOW: ProtoWriter.WriteInt32(2, writer); break;
             default:
-                ProtoWriter.ThrowEnumException(w, value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
     /// <summary>
     /// This accepts only 0, 1 or 2. Anything else throws instead of falling back to ALLOW.
     /// </summary>
-    private static global::ZenriLix.CheckValidSpaceType Read(global::ZenriLix.CheckValidSpaceType value, ProtoReader r)
+    private static global::ZenriLix.CheckValidSpaceType Read(global::ZenriLix.CheckValidSpaceType value, ProtoReader reader)
     {
         global::ZenriLix.CheckValidSpaceType result = default(global::ZenriLix.CheckValidSpaceType);
-        int num = r.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0: result = global::ZenriLix.CheckValidSpaceType.ALLOW; break;
             case 1: result = global::ZenriLix.CheckValidSpaceType.ALLOW_ONLY_MIDDLE; break;
             case 2: result = global::ZenriLix.CheckValidSpaceType.DO_NOT_ALLOW; break;
             default:
-                r.ThrowEnumException(typeof(global::ZenriLix.CheckValidSpaceType), num);
+                reader.ThrowEnumException(typeof(global::ZenriLix.CheckValidSpaceType), num);
                 break;
         }
         return result;
@@ -274,28 +274,28 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// <summary>
     /// AnnoucementMessageKind has two wire values: CHAT is 0 and WEB is 1.
     /// </summary>
-    private static void Write(global::ZenriLix.AnnoucementMessageKind value, ProtoWriter w)
+    private static void Write(global::ZenriLix.AnnoucementMessageKind value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case global::ZenriLix.AnnoucementMessageKind.CHAT: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.AnnoucementMessageKind.WEB: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.AnnoucementMessageKind.CHAT: ProtoWriter.WriteInt32(0, writer); break;
+            case global::ZenriLix.AnnoucementMessageKind.WEB: ProtoWriter.WriteInt32(1, writer); break;
             default:
-                ProtoWriter.ThrowEnumException(w, value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
-    private static global::ZenriLix.AnnoucementMessageKind Read(global::ZenriLix.AnnoucementMessageKind value, ProtoReader r)
+    private static global::ZenriLix.AnnoucementMessageKind Read(global::ZenriLix.AnnoucementMessageKind value, ProtoReader reader)
     {
         global::ZenriLix.AnnoucementMessageKind result = default(global::ZenriLix.AnnoucementMessageKind);
-        int num = r.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0: result = global::ZenriLix.AnnoucementMessageKind.CHAT; break;
             case 1: result = global::ZenriLix.AnnoucementMessageKind.WEB; break;
             default:
-                r.ThrowEnumException(typeof(global::ZenriLix.AnnoucementMessageKind), num);
+                reader.ThrowEnumException(typeof(global::ZenriLix.AnnoucementMessageKind), num);
                 break;
         }
         return result;
@@ -304,28 +304,28 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// <summary>
     /// BroadCastObjectType has two wire values: REWARD_OBJECT is 0 and LAND_EVENT is 1.
     /// </summary>
-    private static void Write(global::ZenriLix.BroadCastObjectType value, ProtoWriter w)
+    private static void Write(global::ZenriLix.BroadCastObjectType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case global::ZenriLix.BroadCastObjectType.REWARD_OBJECT: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.BroadCastObjectType.LAND_EVENT: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.BroadCastObjectType.REWARD_OBJECT: ProtoWriter.WriteInt32(0, writer); break;
+            case global::ZenriLix.BroadCastObjectType.LAND_EVENT: ProtoWriter.WriteInt32(1, writer); break;
             default:
-                ProtoWriter.ThrowEnumException(w, value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
-    private static global::ZenriLix.BroadCastObjectType Read(global::ZenriLix.BroadCastObjectType value, ProtoReader r)
+    private static global::ZenriLix.BroadCastObjectType Read(global::ZenriLix.BroadCastObjectType value, ProtoReader reader)
     {
         global::ZenriLix.BroadCastObjectType result = default(global::ZenriLix.BroadCastObjectType);
-        int num = r.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0: result = global::ZenriLix.BroadCastObjectType.REWARD_OBJECT; break;
             case 1: result = global::ZenriLix.BroadCastObjectType.LAND_EVENT; break;
             default:
-                r.ThrowEnumException(typeof(global::ZenriLix.BroadCastObjectType), num);
+                reader.ThrowEnumException(typeof(global::ZenriLix.BroadCastObjectType), num);
                 break;
         }
         return result;
@@ -335,30 +335,30 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// DayOfWeek is written with an explicit table, Sunday 0 through Saturday 6. This matches the
     /// numbering of System.DayOfWeek, but the wire form comes from this table, not from a cast.
     /// </summary>
-    private static void Write(global::System.DayOfWeek value, ProtoWriter w)
+    private static void Write(global::System.DayOfWeek value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case global::System.DayOfWeek.Sunday: ProtoWriter.WriteInt32(0, w); break;
-            case global::System.DayOfWeek.Monday: ProtoWriter.WriteInt32(1, w); break;
-            case global::System.DayOfWeek.Tuesday: ProtoWriter.WriteInt32(2, w); break;
-            case global::System.DayOfWeek.Wednesday: ProtoWriter.WriteInt32(3, w); break;
-            case global::System.DayOfWeek.Thursday: ProtoWriter.WriteInt32(4, w); break;
-            case global::System.DayOfWeek.Friday: ProtoWriter.WriteInt32(5, w); break;
-            case global::System.DayOfWeek.Saturday: ProtoWriter.WriteInt32(6, w); break;
+            case global::System.DayOfWeek.Sunday: ProtoWriter.WriteInt32(0, writer); break;
+            case global::System.DayOfWeek.Monday: ProtoWriter.WriteInt32(1, writer); break;
+            case global::System.DayOfWeek.Tuesday: ProtoWriter.WriteInt32(2, writer); break;
+            case global::System.DayOfWeek.Wednesday: ProtoWriter.WriteInt32(3, writer); break;
+            case global::System.DayOfWeek.Thursday: ProtoWriter.WriteInt32(4, writer); break;
+            case global::System.DayOfWeek.Friday: ProtoWriter.WriteInt32(5, writer); break;
+            case global::System.DayOfWeek.Saturday: ProtoWriter.WriteInt32(6, writer); break;
             default:
-                ProtoWriter.ThrowEnumException(w, value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
     /// <summary>
     /// This accepts 0..6 with Sunday as 0. For example, 3 reads back as Wednesday, and 7 throws.
     /// </summary>
-    private static global::System.DayOfWeek Read(global::System.DayOfWeek value, ProtoReader r)
+    private static global::System.DayOfWeek Read(global::System.DayOfWeek value, ProtoReader reader)
     {
         global::System.DayOfWeek result = default(global::System.DayOfWeek);
-        int num = r.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0: result = global::System.DayOfWeek.Sunday; break;
@@ -369,7 +369,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             case 5: result = global::System.DayOfWeek.Friday; break;
             case 6: result = global::System.DayOfWeek.Saturday; break;
             default:
-                r.ThrowEnumException(typeof(global::System.DayOfWeek), num);
+                reader.ThrowEnumException(typeof(global::System.DayOfWeek), num);
                 break;
         }
         return result;
@@ -378,27 +378,27 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// <summary>
     /// The SaleCashPurchaseCountType wire numbers are NONE 0, ACCOUNT 1, MONTHLY 2 and WEEKLY 3.
     /// </summary>
-    private static void Write(global::ZenriLix.SaleCashPurchaseCountType value, ProtoWriter w)
+    private static void Write(global::ZenriLix.SaleCashPurchaseCountType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case global::ZenriLix.SaleCashPurchaseCountType.NONE: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.SaleCashPurchaseCountType.ACCOUNT: ProtoWriter.WriteInt32(1, w); break;
-            case global::ZenriLix.SaleCashPurchaseCountType.MONTHLY: ProtoWriter.WriteInt32(2, w); break;
-            case global::ZenriLix.SaleCashPurchaseCountType.WEEKLY: ProtoWriter.WriteInt32(3, w); break;
+            case global::ZenriLix.SaleCashPurchaseCountType.NONE: ProtoWriter.WriteInt32(0, writer); break;
+            case global::ZenriLix.SaleCashPurchaseCountType.ACCOUNT: ProtoWriter.WriteInt32(1, writer); break;
+            case global::ZenriLix.SaleCashPurchaseCountType.MONTHLY: ProtoWriter.WriteInt32(2, writer); break;
+            case global::ZenriLix.SaleCashPurchaseCountType.WEEKLY: ProtoWriter.WriteInt32(3, writer); break;
             default:
-                ProtoWriter.ThrowEnumException(w, value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
     /// <summary>
     /// This accepts 0..3. Any other number throws and never silently becomes NONE.
     /// </summary>
-    private static global::ZenriLix.SaleCashPurchaseCountType Read(global::ZenriLix.SaleCashPurchaseCountType value, ProtoReader r)
+    private static global::ZenriLix.SaleCashPurchaseCountType Read(global::ZenriLix.SaleCashPurchaseCountType value, ProtoReader reader)
     {
         global::ZenriLix.SaleCashPurchaseCountType result = default(global::ZenriLix.SaleCashPurchaseCountType);
-        int num = r.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0: result = global::ZenriLix.SaleCashPurchaseCountType.NONE; break;
@@ -406,7 +406,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             case 2: result = global::ZenriLix.SaleCashPurchaseCountType.MONTHLY; break;
             case 3: result = global::ZenriLix.SaleCashPurchaseCountType.WEEKLY; break;
             default:
-                r.ThrowEnumException(typeof(global::ZenriLix.SaleCashPurchaseCountType), num);
+                reader.ThrowEnumException(typeof(global::ZenriLix.SaleCashPurchaseCountType), num);
                 break;
         }
         return result;
@@ -466,27 +466,27 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// <summary>
     /// The InvasionTab wire numbers run from TARGET 0 to MAX 3, in tab order.
     /// </summary>
-    private static void Write(global::ZenriLix.InvasionTab value, ProtoWriter w)
+    private static void Write(global::ZenriLix.InvasionTab value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case global::ZenriLix.InvasionTab.TARGET: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.InvasionTab.REVENGE: ProtoWriter.WriteInt32(1, w); break;
-            case global::ZenriLix.InvasionTab.SHARE: ProtoWriter.WriteInt32(2, w); break;
-            case global::ZenriLix.InvasionTab.MAX: ProtoWriter.WriteInt32(3, w); break;
+            case global::ZenriLix.InvasionTab.TARGET: ProtoWriter.WriteInt32(0, writer); break;
+            case global::ZenriLix.InvasionTab.REVENGE: ProtoWriter.WriteInt32(1, writer); break;
+            case global::ZenriLix.InvasionTab.SHARE: ProtoWriter.WriteInt32(2, writer); break;
+            case global::ZenriLix.InvasionTab.MAX: ProtoWriter.WriteInt32(3, writer); break;
             default:
-                ProtoWriter.ThrowEnumException(w, value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
     /// <summary>
     /// This accepts only 0..3. Other numbers throw.
     /// </summary>
-    private static global::ZenriLix.InvasionTab Read(global::ZenriLix.InvasionTab value, ProtoReader r)
+    private static global::ZenriLix.InvasionTab Read(global::ZenriLix.InvasionTab value, ProtoReader reader)
     {
         global::ZenriLix.InvasionTab result = default(global::ZenriLix.InvasionTab);
-        int num = r.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0: result = global::ZenriLix.InvasionTab.TARGET; break;
@@ -494,7 +494,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             case 2: result = global::ZenriLix.InvasionTab.SHARE; break;
             case 3: result = global::ZenriLix.InvasionTab.MAX; break;
             default:
-                r.ThrowEnumException(typeof(global::ZenriLix.InvasionTab), num);
+                reader.ThrowEnumException(typeof(global::ZenriLix.InvasionTab), num);
                 break;
         }
         return result;
@@ -503,28 +503,28 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// <summary>
     /// InvasionProgressType has two wire values: FREE is 0 and USE_MAGIC_STONE is 1.
     /// </summary>
-    private static void Write(global::ZenriLix.InvasionProgressType value, ProtoWriter w)
+    private static void Write(global::ZenriLix.InvasionProgressType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case global::ZenriLix.InvasionProgressType.FREE: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.InvasionProgressType.USE_MAGIC_STONE: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.InvasionProgressType.FREE: ProtoWriter.WriteInt32(0, writer); break;
+            case global::ZenriLix.InvasionProgressType.USE_MAGIC_STONE: ProtoWriter.WriteInt32(1, writer); break;
             default:
-                ProtoWriter.ThrowEnumException(w, value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
-    private static global::ZenriLix.InvasionProgressType Read(global::ZenriLix.InvasionProgressType value, ProtoReader r)
+    private static global::ZenriLix.InvasionProgressType Read(global::ZenriLix.InvasionProgressType value, ProtoReader reader)
     {
         global::ZenriLix.InvasionProgressType result = default(global::ZenriLix.InvasionProgressType);
-        int num = r.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0: result = global::ZenriLix.InvasionProgressType.FREE; break;
             case 1: result = global::ZenriLix.InvasionProgressType.USE_MAGIC_STONE; break;
             default:
-                r.ThrowEnumException(typeof(global::ZenriLix.InvasionProgressType), num);
+                reader.ThrowEnumException(typeof(global::ZenriLix.InvasionProgressType), num);
                 break;
         }
         return result;
@@ -533,31 +533,31 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// <summary>
     /// StorageType is written as 0 for INVENTORY and 1 for STORAGE.
     /// </summary>
-    private static void Write(global::ZenriLix.StorageType value, ProtoWriter w)
+    private static void Write(global::ZenriLix.StorageType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, w);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case global::ZenriLix.StorageType.INVENTORY: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.StorageType.STORAGE: ProtoWriter.WriteInt32(1, w); break;
+            case global::ZenriLix.StorageType.INVENTORY: ProtoWriter.WriteInt32(0, writer); break;
+            case global::ZenriLix.StorageType.STORAGE: ProtoWriter.WriteInt32(1, writer); break;
             default:
-                ProtoWriter.ThrowEnumException(w, value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
     /// <summary>
     /// This accepts only 0 or 1. Anything else throws.
     /// </summary>
-    private static global::ZenriLix.StorageType Read(global::ZenriLix.StorageType value, ProtoReader r)
+    private static global::ZenriLix.StorageType Read(global::ZenriLix.StorageType value, ProtoReader reader)
     {
         global::ZenriLix.StorageType result = default(global::ZenriLix.StorageType);
-        int num = r.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0: result = global::ZenriLix.StorageType.INVENTORY; break;
             case 1: result = global::ZenriLix.StorageType.STORAGE; break;
             default:
-                r.ThrowEnumException(typeof(global::ZenriLix.StorageType), num);
+                reader.ThrowEnumException(typeof(global::ZenriLix.StorageType), num);
                 break;
         }
         return result;
@@ -567,22 +567,22 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// LanguageType is the one enum here whose wire numbers start at -1. The value JP is 3, and
     /// MAXCOUNT comes after it as 4.
     /// </summary>
-    private static void Write(global::ZenriLix.LanguageType value, ProtoWriter w)
+    private static void Write(global::ZenriLix.LanguageType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             // INVALID goes out as -1 and comes back through case -1 in Read. A negative Int32 is
             // sign-extended to a 64-bit varint, so this one value takes ten bytes on the wire
             // while the others take one.
-            case global::ZenriLix.LanguageType.INVALID: ProtoWriter.WriteInt32(-1, w); break;
-            case global::ZenriLix.LanguageType.KR: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.LanguageType.EN: ProtoWriter.WriteInt32(1, w); break;
-            case global::ZenriLix.LanguageType.ZH: ProtoWriter.WriteInt32(2, w); break;
-            case global::ZenriLix.LanguageType.JP: ProtoWriter.WriteInt32(3, w); break;
-            case global::ZenriLix.LanguageType.MAXCOUNT: ProtoWriter.WriteInt32(4, w); break;
+            case global::ZenriLix.LanguageType.INVALID: ProtoWriter.WriteInt32(-1, writer); break;
+            case global::ZenriLix.LanguageType.KR: ProtoWriter.WriteInt32(0, writer); break;
+            case global::ZenriLix.LanguageType.EN: ProtoWriter.WriteInt32(1, writer); break;
+            case global::ZenriLix.LanguageType.ZH: ProtoWriter.WriteInt32(2, writer); break;
+            case global::ZenriLix.LanguageType.JP: ProtoWriter.WriteInt32(3, writer); break;
+            case global::ZenriLix.LanguageType.MAXCOUNT: ProtoWriter.WriteInt32(4, writer); break;
             default:
-                ProtoWriter.ThrowEnumException(w, value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -590,10 +590,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// This is the inverse of the LanguageType writer. It accepts -1..4, and the method's default
     /// result plays no part in the mapping.
     /// </summary>
-    private static global::ZenriLix.LanguageType Read(global::ZenriLix.LanguageType value, ProtoReader r)
+    private static global::ZenriLix.LanguageType Read(global::ZenriLix.LanguageType value, ProtoReader reader)
     {
         global::ZenriLix.LanguageType result = default(global::ZenriLix.LanguageType);
-        int num = r.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             // This accepts -1, which is what Write emits for INVALID. Any other negative number is
@@ -605,7 +605,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             case 3: result = global::ZenriLix.LanguageType.JP; break;
             case 4: result = global::ZenriLix.LanguageType.MAXCOUNT; break;
             default:
-                r.ThrowEnumException(typeof(global::ZenriLix.LanguageType), num);
+                reader.ThrowEnumException(typeof(global::ZenriLix.LanguageType), num);
                 break;
         }
         return result;
@@ -614,18 +614,18 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// <summary>
     /// The PlatformType wire numbers are ANDROID 0, IOS 1, PC_WINDOWS 2, MOBILE_WINDOWS 3 and ETC 4.
     /// </summary>
-    private static void Write(global::ZenriLix.PlatformType value, ProtoWriter w)
+    private static void Write(global::ZenriLix.PlatformType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, w);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case global::ZenriLix.PlatformType.ANDROID: ProtoWriter.WriteInt32(0, w); break;
-            case global::ZenriLix.PlatformType.IOS: ProtoWriter.WriteInt32(1, w); break;
-            case global::ZenriLix.PlatformType.PC_WINDOWS: ProtoWriter.WriteInt32(2, w); break;
-            case global::ZenriLix.PlatformType.MOBILE_WINDOWS: ProtoWriter.WriteInt32(3, w); break;
-            case global::ZenriLix.PlatformType.ETC: ProtoWriter.WriteInt32(4, w); break;
+            case global::ZenriLix.PlatformType.ANDROID: ProtoWriter.WriteInt32(0, writer); break;
+            case global::ZenriLix.PlatformType.IOS: ProtoWriter.WriteInt32(1, writer); break;
+            case global::ZenriLix.PlatformType.PC_WINDOWS: ProtoWriter.WriteInt32(2, writer); break;
+            case global::ZenriLix.PlatformType.MOBILE_WINDOWS: ProtoWriter.WriteInt32(3, writer); break;
+            case global::ZenriLix.PlatformType.ETC: ProtoWriter.WriteInt32(4, writer); break;
             default:
-                ProtoWriter.ThrowEnumException(w, value);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
@@ -633,10 +633,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// This accepts 0..4. Unknown numbers throw, so a newer platform value is rejected rather than
     /// read as ANDROID.
     /// </summary>
-    private static global::ZenriLix.PlatformType Read(global::ZenriLix.PlatformType value, ProtoReader r)
+    private static global::ZenriLix.PlatformType Read(global::ZenriLix.PlatformType value, ProtoReader reader)
     {
         global::ZenriLix.PlatformType result = default(global::ZenriLix.PlatformType);
-        int num = r.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0: result = global::ZenriLix.PlatformType.ANDROID; break;
@@ -645,7 +645,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             case 3: result = global::ZenriLix.PlatformType.MOBILE_WINDOWS; break;
             case 4: result = global::ZenriLix.PlatformType.ETC; break;
             default:
-                r.ThrowEnumException(typeof(global::ZenriLix.PlatformType), num);
+                reader.ThrowEnumException(typeof(global::ZenriLix.PlatformType), num);
                 break;
         }
         return result;

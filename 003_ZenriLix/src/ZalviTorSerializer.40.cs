@@ -6,14 +6,14 @@ namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
-	private static void Write(ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket p, ProtoWriter dest)
+	private static void Write(ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket value, ProtoWriter dest)
 	{
 		// Only the exact packet type is accepted. A subclass instance throws here instead of being
 		// written with its extra members silently dropped.
-		if (p.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket)) ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket), p.GetType());
+		if (value.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket)) ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket), value.GetType());
 		// The error code is read once into a local so the zero test and the switch below see the
 		// same value.
-		ZenriLix.ContentsErrorCode errorCode = p.ErrorCode;
+		ZenriLix.ContentsErrorCode errorCode = value.ErrorCode;
 		// A code whose numeric value is zero is not written at all: no field header and no value.
 		// A reader then finds field 1 absent and falls back to its own default, so zero costs no
 		// bytes on the wire.
@@ -924,7 +924,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		}
 		// The summary record is optional. When it is null, field 2 is left out entirely, and a
 		// reader must treat the record as absent rather than empty.
-		ZenriLix.SimplePcData simplePcData = p.PcInfo;
+		ZenriLix.SimplePcData simplePcData = value.PcInfo;
 		// This early return must stay the last step of the method. Anything added after it would
 		// be skipped whenever PcInfo is null.
 		if (object.ReferenceEquals(simplePcData, null)) return;

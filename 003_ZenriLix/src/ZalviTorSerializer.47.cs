@@ -10,13 +10,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static ZenriLix.Packet.ZalviTor.GCGiveLandBlessAnsPacket Read(ZenriLix.Packet.ZalviTor.GCGiveLandBlessAnsPacket obj, ProtoBuf.ProtoReader source)
     {
         ZenriLix.ContentsErrorCode val = default(ZenriLix.ContentsErrorCode);
-        int i;
+        int field;
         // A header of zero or less ends the message; fields may arrive in any order, and a
         // repeated field overwrites the earlier value.
-        while((i = source.ReadFieldHeader()) > 0)
+        while((field = source.ReadFieldHeader()) > 0)
         {
             
-            switch(i)
+            switch(field)
             {
                 case 1:
                     if(obj == null)

@@ -8,28 +8,28 @@ namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel
 {
-    private static void Write(GCGuildJoinAcceptedNotifyPacket a, ProtoWriter b)
+    private static void Write(GCGuildJoinAcceptedNotifyPacket packet, ProtoWriter writer)
     {
         // Only the exact type is encoded. A derived instance is rejected because its extra members
         // would be silently dropped.
-        if (a.GetType() != typeof(GCGuildJoinAcceptedNotifyPacket))
+        if (packet.GetType() != typeof(GCGuildJoinAcceptedNotifyPacket))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildJoinAcceptedNotifyPacket), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildJoinAcceptedNotifyPacket), packet.GetType());
         }
-        long guildId = a.GuildId;
+        long guildId = packet.GuildId;
         // Zero is the default and is not written, so a zero id and an absent field look the same
         // to the reader.
         if (guildId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt64(guildId, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(guildId, writer);
         }
-        string guildName = a.GuildName;
+        string guildName = packet.GuildName;
         // A null name is omitted. An empty string is still written as a zero-length field.
         if (guildName != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(guildName, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(guildName, writer);
         }
     }
 
@@ -37,10 +37,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// Fields may arrive in any order and may repeat, with the last value winning. Unknown field
     /// numbers are skipped, so a newer sender with extra fields can still be read.
     /// </summary>
-    private static GCGuildJoinAcceptedNotifyPacket Read(GCGuildJoinAcceptedNotifyPacket a, ProtoReader b)
+    private static GCGuildJoinAcceptedNotifyPacket Read(GCGuildJoinAcceptedNotifyPacket packet, ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             if (fieldNumber != 1)
             {
@@ -49,190 +49,190 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // The instance is created lazily and registered with the reader through
                     // NoteObject before any field is assigned, so reference tracking sees the same
                     // object that gets filled in.
-                    if (a == null)
+                    if (packet == null)
                     {
-                        ProtoReader.NoteObject(a = new GCGuildJoinAcceptedNotifyPacket(), b);
+                        ProtoReader.NoteObject(packet = new GCGuildJoinAcceptedNotifyPacket(), reader);
                     }
-                    b.SkipField();
+                    reader.SkipField();
                 }
                 else
                 {
-                    if (a == null)
+                    if (packet == null)
                     {
-                        ProtoReader.NoteObject(a = new GCGuildJoinAcceptedNotifyPacket(), b);
+                        ProtoReader.NoteObject(packet = new GCGuildJoinAcceptedNotifyPacket(), reader);
                     }
-                    string value = b.ReadString();
+                    string value = reader.ReadString();
                     // A null result leaves any existing GuildName untouched rather than clearing
                     // it.
                     if (value != null)
                     {
-                        a.GuildName = value;
+                        packet.GuildName = value;
                     }
                 }
             }
             else
             {
-                if (a == null)
+                if (packet == null)
                 {
-                    ProtoReader.NoteObject(a = new GCGuildJoinAcceptedNotifyPacket(), b);
+                    ProtoReader.NoteObject(packet = new GCGuildJoinAcceptedNotifyPacket(), reader);
                 }
-                long guildId = b.ReadInt64();
-                a.GuildId = guildId;
+                long guildId = reader.ReadInt64();
+                packet.GuildId = guildId;
             }
         }
         // An empty message still yields a fresh instance with default values, never null.
-        if (a == null)
+        if (packet == null)
         {
-            ProtoReader.NoteObject(a = new GCGuildJoinAcceptedNotifyPacket(), b);
+            ProtoReader.NoteObject(packet = new GCGuildJoinAcceptedNotifyPacket(), reader);
         }
-        return a;
+        return packet;
     }
-    private static void Write(GCGuildJoinRefusedNotifyPacket a, ProtoWriter b)
+    private static void Write(GCGuildJoinRefusedNotifyPacket packet, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(GCGuildJoinRefusedNotifyPacket))
+        if (packet.GetType() != typeof(GCGuildJoinRefusedNotifyPacket))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildJoinRefusedNotifyPacket), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildJoinRefusedNotifyPacket), packet.GetType());
         }
-        long guildId = a.GuildId;
+        long guildId = packet.GuildId;
         if (guildId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt64(guildId, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(guildId, writer);
         }
     }
 
-    private static GCGuildJoinRefusedNotifyPacket Read(GCGuildJoinRefusedNotifyPacket a, ProtoReader b)
+    private static GCGuildJoinRefusedNotifyPacket Read(GCGuildJoinRefusedNotifyPacket packet, ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             if (fieldNumber != 1)
             {
-                if (a == null)
+                if (packet == null)
                 {
-                    ProtoReader.NoteObject(a = new GCGuildJoinRefusedNotifyPacket(), b);
+                    ProtoReader.NoteObject(packet = new GCGuildJoinRefusedNotifyPacket(), reader);
                 }
-                b.SkipField();
+                reader.SkipField();
             }
             else
             {
-                if (a == null)
+                if (packet == null)
                 {
-                    ProtoReader.NoteObject(a = new GCGuildJoinRefusedNotifyPacket(), b);
+                    ProtoReader.NoteObject(packet = new GCGuildJoinRefusedNotifyPacket(), reader);
                 }
-                long guildId = b.ReadInt64();
-                a.GuildId = guildId;
+                long guildId = reader.ReadInt64();
+                packet.GuildId = guildId;
             }
         }
-        if (a == null)
+        if (packet == null)
         {
-            ProtoReader.NoteObject(a = new GCGuildJoinRefusedNotifyPacket(), b);
+            ProtoReader.NoteObject(packet = new GCGuildJoinRefusedNotifyPacket(), reader);
         }
-        return a;
+        return packet;
     }
-    private static void Write(GCGuildKickedNotifyPacket a, ProtoWriter b)
+    private static void Write(GCGuildKickedNotifyPacket packet, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(GCGuildKickedNotifyPacket))
+        if (packet.GetType() != typeof(GCGuildKickedNotifyPacket))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildKickedNotifyPacket), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildKickedNotifyPacket), packet.GetType());
         }
-        long guildId = a.GuildId;
+        long guildId = packet.GuildId;
         if (guildId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt64(guildId, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(guildId, writer);
         }
     }
 
-    private static GCGuildKickedNotifyPacket Read(GCGuildKickedNotifyPacket a, ProtoReader b)
+    private static GCGuildKickedNotifyPacket Read(GCGuildKickedNotifyPacket packet, ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             if (fieldNumber != 1)
             {
-                if (a == null)
+                if (packet == null)
                 {
-                    ProtoReader.NoteObject(a = new GCGuildKickedNotifyPacket(), b);
+                    ProtoReader.NoteObject(packet = new GCGuildKickedNotifyPacket(), reader);
                 }
-                b.SkipField();
+                reader.SkipField();
             }
             else
             {
-                if (a == null)
+                if (packet == null)
                 {
-                    ProtoReader.NoteObject(a = new GCGuildKickedNotifyPacket(), b);
+                    ProtoReader.NoteObject(packet = new GCGuildKickedNotifyPacket(), reader);
                 }
-                long guildId = b.ReadInt64();
-                a.GuildId = guildId;
+                long guildId = reader.ReadInt64();
+                packet.GuildId = guildId;
             }
         }
-        if (a == null)
+        if (packet == null)
         {
-            ProtoReader.NoteObject(a = new GCGuildKickedNotifyPacket(), b);
+            ProtoReader.NoteObject(packet = new GCGuildKickedNotifyPacket(), reader);
         }
-        return a;
+        return packet;
     }
 
-    private static void Write(GCGuildNewPositionNotifyPacket a, ProtoWriter b)
+    private static void Write(GCGuildNewPositionNotifyPacket packet, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(GCGuildNewPositionNotifyPacket))
+        if (packet.GetType() != typeof(GCGuildNewPositionNotifyPacket))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildNewPositionNotifyPacket), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildNewPositionNotifyPacket), packet.GetType());
         }
-        GuildPosition newPosition = a.NewPosition;
+        GuildPosition newPosition = packet.NewPosition;
         // RELATIONLESS is the default and is left off the wire entirely, so a reader that sees no field 1
         // keeps NewPosition at its default.
         if (newPosition != GuildPosition.RELATIONLESS)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The wire values are sparse (2, 4, 10), not a running count: MASTER goes out as the
             // varint 10. Reordering or renumbering the enum members must not change these numbers,
             // or older peers will reject or misread the rank.
             switch (newPosition)
             {
                 case GuildPosition.RELATIONLESS:
-                    ProtoWriter.WriteInt32(0, b);
+                    ProtoWriter.WriteInt32(0, writer);
                     return;
                 case GuildPosition.APPLY_ADMISSION:
-                    ProtoWriter.WriteInt32(2, b);
+                    ProtoWriter.WriteInt32(2, writer);
                     return;
 
                 case GuildPosition.NORMAL:
-                    ProtoWriter.WriteInt32(4, b);
+                    ProtoWriter.WriteInt32(4, writer);
                     return;
 
                 case GuildPosition.MASTER:
-                    ProtoWriter.WriteInt32(10, b);
+                    ProtoWriter.WriteInt32(10, writer);
                     return;
             }
             // Any value outside the listed members fails here instead of being sent as a raw
             // integer.
-            ProtoWriter.ThrowEnumException(b, newPosition);
+            ProtoWriter.ThrowEnumException(writer, newPosition);
         }
     }
 
-    private static GCGuildNewPositionNotifyPacket Read(GCGuildNewPositionNotifyPacket a, ProtoReader b)
+    private static GCGuildNewPositionNotifyPacket Read(GCGuildNewPositionNotifyPacket packet, ProtoReader reader)
     {
         GuildPosition newPosition = default(GuildPosition);
         int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             if (fieldNumber != 1)
             {
-                if (a == null)
+                if (packet == null)
                 {
-                    ProtoReader.NoteObject(a = new GCGuildNewPositionNotifyPacket(), b);
+                    ProtoReader.NoteObject(packet = new GCGuildNewPositionNotifyPacket(), reader);
                 }
-                b.SkipField();
+                reader.SkipField();
             }
             else
             {
-                if (a == null)
+                if (packet == null)
                 {
-                    ProtoReader.NoteObject(a = new GCGuildNewPositionNotifyPacket(), b);
+                    ProtoReader.NoteObject(packet = new GCGuildNewPositionNotifyPacket(), reader);
                 }
-                int value = b.ReadInt32();
+                int value = reader.ReadInt32();
                 // This must mirror the writer's table exactly: 10 becomes MASTER, 4 NORMAL, 2
                 // APPLY_ADMISSION. Values such as 1 or 3 are not ranks and make the read fail.
                 switch (value)
@@ -250,24 +250,24 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         newPosition = GuildPosition.MASTER;
                         break;
                     default:
-                        b.ThrowEnumException(typeof(GuildPosition), value);
+                        reader.ThrowEnumException(typeof(GuildPosition), value);
                         break;
                 }
                 // If field 1 appears more than once, the last occurrence wins.
-                a.NewPosition = newPosition;
+                packet.NewPosition = newPosition;
             }
         }
-        if (a == null)
+        if (packet == null)
         {
-            ProtoReader.NoteObject(a = new GCGuildNewPositionNotifyPacket(), b);
+            ProtoReader.NoteObject(packet = new GCGuildNewPositionNotifyPacket(), reader);
         }
-        return a;
+        return packet;
     }
-    private static void Write(CGGuildNewMarkReqPacket a, ProtoWriter b)
+    private static void Write(CGGuildNewMarkReqPacket packet, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(CGGuildNewMarkReqPacket))
+        if (packet.GetType() != typeof(CGGuildNewMarkReqPacket))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(CGGuildNewMarkReqPacket), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(CGGuildNewMarkReqPacket), packet.GetType());
         }
     }
 
@@ -275,77 +275,77 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// This request has no fields. Everything present is skipped, and the result is always a new or
     /// reused instance.
     /// </summary>
-    private static CGGuildNewMarkReqPacket Read(CGGuildNewMarkReqPacket a, ProtoReader b)
+    private static CGGuildNewMarkReqPacket Read(CGGuildNewMarkReqPacket packet, ProtoReader reader)
     {
         int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
+            if (packet == null)
             {
-                ProtoReader.NoteObject(a = new CGGuildNewMarkReqPacket(), b);
+                ProtoReader.NoteObject(packet = new CGGuildNewMarkReqPacket(), reader);
             }
-            b.SkipField();
+            reader.SkipField();
         }
-        if (a == null)
+        if (packet == null)
         {
-            ProtoReader.NoteObject(a = new CGGuildNewMarkReqPacket(), b);
+            ProtoReader.NoteObject(packet = new CGGuildNewMarkReqPacket(), reader);
         }
-        return a;
+        return packet;
     }
-    private static void Write(GCGuildNewMarkAnsPacket a, ProtoWriter b)
+    private static void Write(GCGuildNewMarkAnsPacket packet, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(GCGuildNewMarkAnsPacket))
+        if (packet.GetType() != typeof(GCGuildNewMarkAnsPacket))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildNewMarkAnsPacket), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildNewMarkAnsPacket), packet.GetType());
         }
-        NewGuildMark newGuildMark = a.NewGuildMark;
+        NewGuildMark newGuildMark = packet.NewGuildMark;
         // NONE is the default and is never sent. The remaining states use the consecutive
         // wire values 1 to 3.
         if (newGuildMark != NewGuildMark.NONE)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (newGuildMark)
             {
                 case NewGuildMark.NONE:
-                    ProtoWriter.WriteInt32(0, b);
+                    ProtoWriter.WriteInt32(0, writer);
                     return;
                 case NewGuildMark.JOIN_REQUEST:
-                    ProtoWriter.WriteInt32(1, b);
+                    ProtoWriter.WriteInt32(1, writer);
                     return;
 
                 case NewGuildMark.HELP_REQUEST:
-                    ProtoWriter.WriteInt32(2, b);
+                    ProtoWriter.WriteInt32(2, writer);
                     return;
 
                 case NewGuildMark.JOIN_HELP_REQUEST:
-                    ProtoWriter.WriteInt32(3, b);
+                    ProtoWriter.WriteInt32(3, writer);
                     return;
             }
-            ProtoWriter.ThrowEnumException(b, newGuildMark);
+            ProtoWriter.ThrowEnumException(writer, newGuildMark);
         }
     }
 
-    private static GCGuildNewMarkAnsPacket Read(GCGuildNewMarkAnsPacket a, ProtoReader b)
+    private static GCGuildNewMarkAnsPacket Read(GCGuildNewMarkAnsPacket packet, ProtoReader reader)
     {
         NewGuildMark newGuildMark = default(NewGuildMark);
         int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             if (fieldNumber != 1)
             {
-                if (a == null)
+                if (packet == null)
                 {
-                    ProtoReader.NoteObject(a = new GCGuildNewMarkAnsPacket(), b);
+                    ProtoReader.NoteObject(packet = new GCGuildNewMarkAnsPacket(), reader);
                 }
-                b.SkipField();
+                reader.SkipField();
             }
             else
             {
-                if (a == null)
+                if (packet == null)
                 {
-                    ProtoReader.NoteObject(a = new GCGuildNewMarkAnsPacket(), b);
+                    ProtoReader.NoteObject(packet = new GCGuildNewMarkAnsPacket(), reader);
                 }
-                int value = b.ReadInt32();
+                int value = reader.ReadInt32();
                 // Wire value 3 becomes JOIN_HELP_REQUEST. Anything above 3 or below 0 makes the read
                 // fail.
                 switch (value)
@@ -363,72 +363,72 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         newGuildMark = NewGuildMark.JOIN_HELP_REQUEST;
                         break;
                     default:
-                        b.ThrowEnumException(typeof(NewGuildMark), value);
+                        reader.ThrowEnumException(typeof(NewGuildMark), value);
                         break;
                 }
-                a.NewGuildMark = newGuildMark;
+                packet.NewGuildMark = newGuildMark;
             }
         }
-        if (a == null)
+        if (packet == null)
         {
-            ProtoReader.NoteObject(a = new GCGuildNewMarkAnsPacket(), b);
+            ProtoReader.NoteObject(packet = new GCGuildNewMarkAnsPacket(), reader);
         }
-        return a;
+        return packet;
     }
-    private static void Write(CGInvasionListReqPacket a, ProtoWriter b)
+    private static void Write(CGInvasionListReqPacket packet, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(CGInvasionListReqPacket))
+        if (packet.GetType() != typeof(CGInvasionListReqPacket))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(CGInvasionListReqPacket), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(CGInvasionListReqPacket), packet.GetType());
         }
-        InvasionTab tab = a.Tab;
+        InvasionTab tab = packet.Tab;
         // TARGET is the default tab and is never written, so a request for TARGET arrives as an empty
         // message.
         if (tab != InvasionTab.TARGET)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (tab)
             {
                 case InvasionTab.TARGET:
-                    ProtoWriter.WriteInt32(0, b);
+                    ProtoWriter.WriteInt32(0, writer);
                     return;
                 case InvasionTab.REVENGE:
-                    ProtoWriter.WriteInt32(1, b);
+                    ProtoWriter.WriteInt32(1, writer);
                     return;
 
                 case InvasionTab.SHARE:
-                    ProtoWriter.WriteInt32(2, b);
+                    ProtoWriter.WriteInt32(2, writer);
                     return;
 
                 case InvasionTab.MAX:
-                    ProtoWriter.WriteInt32(3, b);
+                    ProtoWriter.WriteInt32(3, writer);
                     return;
             }
-            ProtoWriter.ThrowEnumException(b, tab);
+            ProtoWriter.ThrowEnumException(writer, tab);
         }
     }
 
-    private static CGInvasionListReqPacket Read(CGInvasionListReqPacket a, ProtoReader b)
+    private static CGInvasionListReqPacket Read(CGInvasionListReqPacket packet, ProtoReader reader)
     {
         InvasionTab tab = default(InvasionTab);
         int fieldNumber;
-        while ((fieldNumber = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             if (fieldNumber != 1)
             {
-                if (a == null)
+                if (packet == null)
                 {
-                    ProtoReader.NoteObject(a = new CGInvasionListReqPacket(), b);
+                    ProtoReader.NoteObject(packet = new CGInvasionListReqPacket(), reader);
                 }
-                b.SkipField();
+                reader.SkipField();
             }
             else
             {
-                if (a == null)
+                if (packet == null)
                 {
-                    ProtoReader.NoteObject(a = new CGInvasionListReqPacket(), b);
+                    ProtoReader.NoteObject(packet = new CGInvasionListReqPacket(), reader);
                 }
-                int value = b.ReadInt32();
+                int value = reader.ReadInt32();
                 // A missing field leaves the tab at its default, TARGET. Only 0 to 3 are accepted.
                 switch (value)
                 {
@@ -445,16 +445,16 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         tab = InvasionTab.MAX;
                         break;
                     default:
-                        b.ThrowEnumException(typeof(InvasionTab), value);
+                        reader.ThrowEnumException(typeof(InvasionTab), value);
                         break;
                 }
-                a.Tab = tab;
+                packet.Tab = tab;
             }
         }
-        if (a == null)
+        if (packet == null)
         {
-            ProtoReader.NoteObject(a = new CGInvasionListReqPacket(), b);
+            ProtoReader.NoteObject(packet = new CGInvasionListReqPacket(), reader);
         }
-        return a;
+        return packet;
     }
 }

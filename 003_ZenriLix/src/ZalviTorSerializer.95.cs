@@ -5,10 +5,10 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 	/// message still yields a new packet rather than null.
 	/// </summary>
 	private static ZenriLix.Packet.ZalviTor.GCLandEventListAnsPacket Read(ZenriLix.Packet.ZalviTor.GCLandEventListAnsPacket value, global::ProtoBuf.ProtoReader source) {
-		ZenriLix.ContentsErrorCode f0 = default(ZenriLix.ContentsErrorCode);
+		ZenriLix.ContentsErrorCode errorCode = default(ZenriLix.ContentsErrorCode);
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) {
-			int i;
+			int wireValue;
 			switch (num) {
 				case 1:
 					if (value == null) {
@@ -16,14 +16,14 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(@object, source);
 						value = @object;
 					}
-					i = source.ReadInt32();
+					wireValue = source.ReadInt32();
 					// Only values from -1 to 290 are accepted as ContentsErrorCode; anything else
 					// throws instead of storing an unknown code.
-					if (i < -1 || i > 290)
-						source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), i);
+					if (wireValue < -1 || wireValue > 290)
+						source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), wireValue);
 					else
-						f0 = (ZenriLix.ContentsErrorCode)i;
-					value.ErrorCode = f0;
+						errorCode = (ZenriLix.ContentsErrorCode)wireValue;
+					value.ErrorCode = errorCode;
 					break;
 				case 2:
 					if (value == null) {
@@ -35,7 +35,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 					global::System.Collections.Generic.List<ZenriLix.InvasionDataHelp> lhs = list;
 					if (list == null)
 						list = new global::System.Collections.Generic.List<ZenriLix.InvasionDataHelp>();
-					i = source.FieldNumber;
+					wireValue = source.FieldNumber;
 					// Repeated field 2 entries arrive back to back, so each sub-message is read
 					// and appended until a different field header appears.
 					do {
@@ -44,7 +44,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 						ZenriLix.InvasionDataHelp item = Read((ZenriLix.InvasionDataHelp)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						obj.Add(item);
-					} while (source.TryReadFieldHeader(i));
+					} while (source.TryReadFieldHeader(wireValue));
 					// The list is written back only when it was newly created; an existing
 					// EventList is appended to in place.
 					lhs = ReferenceEquals(lhs, list) ? null : list;

@@ -18,12 +18,12 @@ namespace ZenriLix.Packet.ZalviTor
                 {
                     while (enumerator.MoveNext())
                     {
-                        ZenriLix.InvasionDataHelp t = enumerator.Current;
+                        ZenriLix.InvasionDataHelp item = enumerator.Current;
                         ProtoWriter.WriteFieldHeader((int)1, WireType.String, dest);
                         // The token marks where the length prefix goes; EndSubItem fills it once
                         // the element's size is known.
-                        SubItemToken token = ProtoWriter.StartSubItem(t, dest);
-                        Write(t, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                        Write(item, dest);
                         ProtoWriter.EndSubItem(token, dest);
                     }
                 }

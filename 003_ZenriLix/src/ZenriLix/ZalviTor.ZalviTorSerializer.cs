@@ -32,11 +32,11 @@ namespace ZenriLix.Packet.ZalviTor
                 // an instance even when only unknown fields arrive.
                 if (instance == null)
                 {
-                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket created = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
                     // Registers the new object with the reader before any of its fields are set,
                     // which keeps object references made while reading consistent.
-                    ProtoBuf.ProtoReader.NoteObject(_, source);
-                    instance = _;
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 num2 = source.ReadInt16();
                 instance.ColorTableIdA = num2;
@@ -44,9 +44,9 @@ namespace ZenriLix.Packet.ZalviTor
                 case 2:
                 if (instance == null)
                 {
-                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
-                    ProtoBuf.ProtoReader.NoteObject(_, source);
-                    instance = _;
+                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket created = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 num2 = source.ReadInt16();
                 instance.ColorTableIdB = num2;
@@ -54,9 +54,9 @@ namespace ZenriLix.Packet.ZalviTor
                 case 3:
                 if (instance == null)
                 {
-                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
-                    ProtoBuf.ProtoReader.NoteObject(_, source);
-                    instance = _;
+                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket created = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 var subValue = source.ReadInt32();
                 // Only result codes from -1 to 290 are accepted; any other value throws instead of
@@ -75,9 +75,9 @@ namespace ZenriLix.Packet.ZalviTor
                 case 4:
                 if (instance == null)
                 {
-                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
-                    ProtoBuf.ProtoReader.NoteObject(_, source);
-                    instance = _;
+                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket created = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 num2 = source.ReadInt16();
                 instance.IndexA = num2;
@@ -85,9 +85,9 @@ namespace ZenriLix.Packet.ZalviTor
                 case 5:
                 if (instance == null)
                 {
-                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
-                    ProtoBuf.ProtoReader.NoteObject(_, source);
-                    instance = _;
+                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket created = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 num2 = source.ReadInt16();
                 instance.IndexB = num2;
@@ -95,9 +95,9 @@ namespace ZenriLix.Packet.ZalviTor
                 case 6:
                 if (instance == null)
                 {
-                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
-                    ProtoBuf.ProtoReader.NoteObject(_, source);
-                    instance = _;
+                    ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket created = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 // Reuses num for the site index; this is harmless because the loop condition reads
                 // a fresh field header before num is checked again.
@@ -107,9 +107,9 @@ namespace ZenriLix.Packet.ZalviTor
                 default:
                     if (instance == null)
                     {
-                        ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(_, source);
-                        instance = _;
+                        ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket created = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                 // Unknown field numbers are skipped, so replies that carry extra fields still read
                 // without error.
@@ -119,9 +119,9 @@ namespace ZenriLix.Packet.ZalviTor
             }
             if (instance == null)
             {
-                        ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket _ = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(_, source);
-                        instance = _;
+                        ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket created = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
             }
             return instance;
         }

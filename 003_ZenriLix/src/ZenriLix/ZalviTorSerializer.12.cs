@@ -7,15 +7,15 @@ namespace ZenriLix.Packet.ZalviTor
     {
         /// <summary>
         /// Reads one GCCreatePcAnsPacket from the current protobuf message, filling the instance
-        /// passed in as i or creating one when i is null. The method always returns a non-null
+        /// passed in as packet or creating one when packet is null. The method always returns a non-null
         /// packet, even for an empty message, so callers need no null check on the result. Only
         /// field 1, the result code, is decoded; every other field number is skipped, so fields
         /// added later by a newer sender do not break this reader.
         /// </summary>
-        private static global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket i, ProtoReader protoReader)
+        private static global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket packet, ProtoReader protoReader)
         {
             // Holds the decoded result code between the inner switch and the assignment to
-            // i.ErrorCode. It starts at the enum's default so it always has a value, but each case
+            // packet.ErrorCode. It starts at the enum's default so it always has a value, but each case
             // that reaches the assignment sets it first, because an unknown number never gets past
             // ThrowEnumException.
             global::ZenriLix.ContentsErrorCode field = default(global::ZenriLix.ContentsErrorCode);
@@ -35,16 +35,16 @@ namespace ZenriLix.Packet.ZalviTor
                         // instance given by the caller is filled in place rather than replaced.
                         // The same check repeats in the default branch and after the loop, so
                         // whichever path runs first creates the object, and the later checks see a
-                        // non-null i and do nothing.
-                        if (i == null)
+                        // non-null packet and do nothing.
+                        if (packet == null)
                         {
                             var obj = new global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket();
                             // NoteObject registers the new instance with the reader before any of
                             // its fields are stored. protobuf-net uses this registration for
                             // object tracking, so it needs the object at the moment of creation,
-                            // before the assignment to i and the reading of the value.
+                            // before the assignment to packet and the reading of the value.
                             ProtoReader.NoteObject((object)obj, protoReader);
-                            i = obj;
+                            packet = obj;
                         }
                         // The wire value is read as a signed 32-bit integer, which is why -1 can
                         // appear as a valid code. On the wire a negative Int32 is written as a
@@ -959,9 +959,9 @@ namespace ZenriLix.Packet.ZalviTor
                                 break;
                         }
                         // Reached only after a known number was mapped, since the default branch
-                        // throws. i is already non-null because the creation check at the top of
+                        // throws. packet is already non-null because the creation check at the top of
                         // this case ran first.
-                        i.ErrorCode = field;
+                        packet.ErrorCode = field;
                         // continue jumps straight back to the loop to read the next field header,
                         // so nothing after the outer switch runs for this field.
                         continue;
@@ -969,11 +969,11 @@ namespace ZenriLix.Packet.ZalviTor
                     // skipped rather than treated as an error. The instance is still created
                     // first, so a message holding only unknown fields still produces a packet.
                     default:
-                        if (i == null)
+                        if (packet == null)
                         {
                             var obj = new global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket();
                             ProtoReader.NoteObject((object)obj, protoReader);
-                            i = obj;
+                            packet = obj;
                         }
                         // SkipField consumes the value of the current field according to its wire
                         // type. If it were left out, the next ReadFieldHeader would read from
@@ -983,15 +983,15 @@ namespace ZenriLix.Packet.ZalviTor
                 }
             // Covers the empty message, where the loop body never ran and no field created the
             // instance. Without this check the method could return null for zero bytes of input.
-            if (i == null)
+            if (packet == null)
             {
                 var obj = new global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket();
                 ProtoReader.NoteObject((object)obj, protoReader);
-                i = obj;
+                packet = obj;
             }
             // Always non-null here. If the message held no field 1, ErrorCode keeps its previous
             // value on a reused instance, or the enum default on a new one.
-            return i;
+            return packet;
         }
     }
 }

@@ -8,24 +8,24 @@ namespace ZenriLix.Packet.ZalviTor
 		private const int LowestErrorCodeValue = -1;
 		private const int HighestErrorCodeValue = 290;
 
-		private static void Write(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket a, ProtoWriter b)
+		private static void Write(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket value, ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket), a.GetType());
+			if (value.GetType() != typeof(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(Packet.ZalviTor.GCResetMarketTradeCountAnsPacket), value.GetType());
 			// SUCCESS is never written, so a reader that finds no field 1 keeps the default, which
 			// must equal SUCCESS for the reply to round-trip.
-			if (a.ErrorCode != ContentsErrorCode.SUCCESS)
+			if (value.ErrorCode != ContentsErrorCode.SUCCESS)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				int errorCodeValue = (int)a.ErrorCode;
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+				int errorCodeValue = (int)value.ErrorCode;
 				// Values from -1 through 290 inclusive are accepted; anything else throws after
 				// the field header has already been written.
 				if (errorCodeValue >= LowestErrorCodeValue && errorCodeValue <= HighestErrorCodeValue)
 				{
-					ProtoWriter.WriteInt32(errorCodeValue, b);
+					ProtoWriter.WriteInt32(errorCodeValue, dest);
 				}
 				else
 				{
-					ProtoWriter.ThrowEnumException(b, a.ErrorCode);
+					ProtoWriter.ThrowEnumException(dest, value.ErrorCode);
 				}
 			}
 		}

@@ -33,7 +33,7 @@ namespace ZenriLix.Packet.ZalviTor
         {
             // Holds the decoded class until it is assigned; a missing field 1 leaves ClassAttr at
             // the object's initial value.
-            global::ZenriLix.ClassAttribute k = default(global::ZenriLix.ClassAttribute);
+            global::ZenriLix.ClassAttribute classAttr = default(global::ZenriLix.ClassAttribute);
             int fieldNumber;
             while ((fieldNumber = ctx.ReadFieldHeader()) > 0)
             {
@@ -48,15 +48,15 @@ namespace ZenriLix.Packet.ZalviTor
                         int value = ctx.ReadInt32();
                         switch (value)
                         {
-                            case 0: k = global::ZenriLix.ClassAttribute.NEUTRAL; break;
-                            case 1: k = global::ZenriLix.ClassAttribute.FIRE; break;
-                            case 2: k = global::ZenriLix.ClassAttribute.WATER; break;
-                            case 3: k = global::ZenriLix.ClassAttribute.WOOD; break;
+                            case 0: classAttr = global::ZenriLix.ClassAttribute.NEUTRAL; break;
+                            case 1: classAttr = global::ZenriLix.ClassAttribute.FIRE; break;
+                            case 2: classAttr = global::ZenriLix.ClassAttribute.WATER; break;
+                            case 3: classAttr = global::ZenriLix.ClassAttribute.WOOD; break;
                             // Wire numbers outside 0 to 3 throw, so an unknown class never reaches
                             // the packet.
                             default: ctx.ThrowEnumException(typeof(global::ZenriLix.ClassAttribute), value); break;
                         }
-                        obj.ClassAttr = k;
+                        obj.ClassAttr = classAttr;
                         // Repeated fields are allowed; the last one read wins.
                         continue;
                     case 2:

@@ -16,14 +16,14 @@ namespace ZenriLix.Packet.ZalviTor
         /// Writes a sell-item reply as at most one varint field, number 1, holding the result code.
         /// a must be non-null, since GetType is called on it first.
         /// </summary>
-        private static void Write(GCSellItemAnsPacket a, ProtoWriter b)
+        private static void Write(GCSellItemAnsPacket value, ProtoWriter dest)
         {
             // Only the exact type is accepted. A subclass is rejected, because this method writes
             // only this type's single field and would silently drop anything a subtype adds.
-            if (a.GetType() != typeof (GCSellItemAnsPacket))
-                TypeModel.ThrowUnexpectedSubtype(typeof (GCSellItemAnsPacket), a.GetType());
+            if (value.GetType() != typeof (GCSellItemAnsPacket))
+                TypeModel.ThrowUnexpectedSubtype(typeof (GCSellItemAnsPacket), value.GetType());
             // The code is read once, so the SUCCESS check and the switch both use the same value.
-            ContentsErrorCode ca = a.ErrorCode;
+            ContentsErrorCode ca = value.ErrorCode;
             // SUCCESS is not written at all, so a reply whose ErrorCode is SUCCESS carries no field 1.
             // The reader then sees the field as absent, which protobuf decodes as the default 0,
             // the same number SUCCESS maps to below.
@@ -32,7 +32,7 @@ namespace ZenriLix.Packet.ZalviTor
                 // The field header goes out before the value is chosen. If the default branch
                 // throws, the header has already been emitted, so the caller must throw away the
                 // partial output.
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // Each wire number is written as an explicit constant, not as a cast of the enum.
                 // Reordering or renumbering ContentsErrorCode does not change what is sent, but
                 // adding a member means adding a case here, or the new value throws. The numbers
@@ -42,893 +42,893 @@ namespace ZenriLix.Packet.ZalviTor
                     case ContentsErrorCode.UNKNOWN:
                         // UNKNOWN is the only negative code. A negative int32 is sign-extended to
                         // 64 bits as a varint, so -1 takes ten bytes on the wire instead of one.
-                        ProtoWriter.WriteInt32(-1, b);
+                        ProtoWriter.WriteInt32(-1, dest);
                         break;
                     case ContentsErrorCode.SUCCESS:
                         // The long literal cast to Int32 does not change the value; every constant
                         // in this switch fits in an int32.
-                        ProtoWriter.WriteInt32((Int32) 0L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_GAME_SERVER_STATE:
-                        ProtoWriter.WriteInt32((Int32) 1L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 1L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
-                        ProtoWriter.WriteInt32((Int32) 2L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 2L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.COMMON_INVALID_VALUE:
-                        ProtoWriter.WriteInt32((Int32) 3L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 3L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.COMMON_INVALID_COMMAND:
-                        ProtoWriter.WriteInt32((Int32) 4L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 4L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
-                        ProtoWriter.WriteInt32((Int32) 5L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 5L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.COMMON_ALREADY_EXISTS:
-                        ProtoWriter.WriteInt32((Int32) 6L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 6L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.COMMON_MAX_VALUE_OVER:
-                        ProtoWriter.WriteInt32((Int32) 7L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 7L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.COMMON_INVALID_TABLE_ID:
-                        ProtoWriter.WriteInt32((Int32) 8L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 8L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
-                        ProtoWriter.WriteInt32((Int32) 9L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 9L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
-                        ProtoWriter.WriteInt32((Int32) 10L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 10L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
-                        ProtoWriter.WriteInt32((Int32) 11L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 11L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
-                        ProtoWriter.WriteInt32((Int32) 12L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 12L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
-                        ProtoWriter.WriteInt32((Int32) 13L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 13L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
-                        ProtoWriter.WriteInt32((Int32) 14L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 14L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
-                        ProtoWriter.WriteInt32((Int32) 15L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 15L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
-                        ProtoWriter.WriteInt32((Int32) 16L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 16L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
-                        ProtoWriter.WriteInt32((Int32) 17L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 17L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
-                        ProtoWriter.WriteInt32((Int32) 18L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 18L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_DELETE_FRIEND:
-                        ProtoWriter.WriteInt32((Int32) 19L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 19L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
-                        ProtoWriter.WriteInt32((Int32) 20L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 20L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_DISPATCHED_NPC:
-                        ProtoWriter.WriteInt32((Int32) 21L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 21L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
-                        ProtoWriter.WriteInt32((Int32) 22L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 22L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
-                        ProtoWriter.WriteInt32((Int32) 23L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 23L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
-                        ProtoWriter.WriteInt32((Int32) 24L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 24L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_ENTERED_BATTLE:
-                        ProtoWriter.WriteInt32((Int32) 25L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 25L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_FRIEND:
-                        ProtoWriter.WriteInt32((Int32) 26L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 26L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_HAVE_GUILD:
-                        ProtoWriter.WriteInt32((Int32) 27L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 27L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_MAX_GRADE:
-                        ProtoWriter.WriteInt32((Int32) 28L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 28L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_MAX_LEVEL:
-                        ProtoWriter.WriteInt32((Int32) 29L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 29L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_OPENED_SITE:
-                        ProtoWriter.WriteInt32((Int32) 30L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 30L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_PROCESSED:
-                        ProtoWriter.WriteInt32((Int32) 31L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 31L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_READ_MAIL:
-                        ProtoWriter.WriteInt32((Int32) 32L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 32L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
-                        ProtoWriter.WriteInt32((Int32) 33L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 33L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
-                        ProtoWriter.WriteInt32((Int32) 34L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 34L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_SUPPORTED:
-                        ProtoWriter.WriteInt32((Int32) 35L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 35L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
-                        ProtoWriter.WriteInt32((Int32) 36L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 36L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((Int32) 37L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 37L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((Int32) 38L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 38L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.BUILDING_NOT_EXISTS:
-                        ProtoWriter.WriteInt32((Int32) 39L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 39L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
-                        ProtoWriter.WriteInt32((Int32) 40L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 40L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
-                        ProtoWriter.WriteInt32((Int32) 41L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 41L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
-                        ProtoWriter.WriteInt32((Int32) 42L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 42L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
-                        ProtoWriter.WriteInt32((Int32) 43L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 43L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
-                        ProtoWriter.WriteInt32((Int32) 44L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 44L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
-                        ProtoWriter.WriteInt32((Int32) 45L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 45L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
-                        ProtoWriter.WriteInt32((Int32) 46L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 46L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
-                        ProtoWriter.WriteInt32((Int32) 47L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 47L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
-                        ProtoWriter.WriteInt32((Int32) 48L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 48L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
-                        ProtoWriter.WriteInt32((Int32) 49L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 49L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
-                        ProtoWriter.WriteInt32((Int32) 50L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 50L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
-                        ProtoWriter.WriteInt32((Int32) 51L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 51L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
-                        ProtoWriter.WriteInt32((Int32) 52L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 52L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
-                        ProtoWriter.WriteInt32((Int32) 53L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 53L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
-                        ProtoWriter.WriteInt32((Int32) 54L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 54L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
-                        ProtoWriter.WriteInt32((Int32) 55L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 55L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
-                        ProtoWriter.WriteInt32((Int32) 56L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 56L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
-                        ProtoWriter.WriteInt32((Int32) 57L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 57L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
-                        ProtoWriter.WriteInt32((Int32) 58L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 58L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
-                        ProtoWriter.WriteInt32((Int32) 59L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 59L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
-                        ProtoWriter.WriteInt32((Int32) 60L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 60L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
-                        ProtoWriter.WriteInt32((Int32) 61L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 61L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
-                        ProtoWriter.WriteInt32((Int32) 62L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 62L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
-                        ProtoWriter.WriteInt32((Int32) 63L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 63L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
-                        ProtoWriter.WriteInt32((Int32) 64L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 64L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
-                        ProtoWriter.WriteInt32((Int32) 65L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 65L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
-                        ProtoWriter.WriteInt32((Int32) 66L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 66L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
-                        ProtoWriter.WriteInt32((Int32) 67L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 67L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
-                        ProtoWriter.WriteInt32((Int32) 68L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 68L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANT_USE_SCRIPT:
-                        ProtoWriter.WriteInt32((Int32) 69L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 69L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CHATTING_CHANNEL_FULL:
-                        ProtoWriter.WriteInt32((Int32) 70L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 70L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
-                        ProtoWriter.WriteInt32((Int32) 71L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 71L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
-                        ProtoWriter.WriteInt32((Int32) 72L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 72L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CREATED_CSV_FILE:
-                        ProtoWriter.WriteInt32((Int32) 73L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 73L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.DELETED_CHARACTER:
-                        ProtoWriter.WriteInt32((Int32) 74L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 74L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.DEPOT_FULL:
-                        ProtoWriter.WriteInt32((Int32) 75L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 75L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.DIFFERENT_FACTION:
-                        ProtoWriter.WriteInt32((Int32) 76L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 76L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.DO_CREATE_PC:
-                        ProtoWriter.WriteInt32((Int32) 77L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 77L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.DO_NOT_CLEAR_STAGE:
-                        ProtoWriter.WriteInt32((Int32) 78L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 78L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.DONT_HAVE_GUILD:
-                        ProtoWriter.WriteInt32((Int32) 79L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 79L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.DONT_HAVE_LAND:
-                        ProtoWriter.WriteInt32((Int32) 80L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 80L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
-                        ProtoWriter.WriteInt32((Int32) 81L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 81L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.DUPLICATE_GUILD_NAME:
-                        ProtoWriter.WriteInt32((Int32) 82L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 82L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.END_EVENT_TIME:
-                        ProtoWriter.WriteInt32((Int32) 83L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 83L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
-                        ProtoWriter.WriteInt32((Int32) 84L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 84L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
-                        ProtoWriter.WriteInt32((Int32) 85L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 85L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((Int32) 86L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 86L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((Int32) 87L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 87L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((Int32) 88L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 88L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((Int32) 89L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 89L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
-                        ProtoWriter.WriteInt32((Int32) 90L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 90L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
-                        ProtoWriter.WriteInt32((Int32) 91L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 91L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
-                        ProtoWriter.WriteInt32((Int32) 92L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 92L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
-                        ProtoWriter.WriteInt32((Int32) 93L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 93L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
-                        ProtoWriter.WriteInt32((Int32) 94L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 94L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
-                        ProtoWriter.WriteInt32((Int32) 95L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 95L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
-                        ProtoWriter.WriteInt32((Int32) 96L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 96L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.FAIL_VERIFY_CASHITEM:
-                        ProtoWriter.WriteInt32((Int32) 97L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 97L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((Int32) 98L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 98L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((Int32) 99L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 99L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.FOOD_FULL:
-                        ProtoWriter.WriteInt32((Int32) 100L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 100L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.FOOD_RESOURCES_FULL:
-                        ProtoWriter.WriteInt32((Int32) 101L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 101L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.FRIEND_LIST_FULL:
-                        ProtoWriter.WriteInt32((Int32) 102L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 102L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
-                        ProtoWriter.WriteInt32((Int32) 103L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 103L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.GUILD_MEMBER_IS_FULL:
-                        ProtoWriter.WriteInt32((Int32) 104L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 104L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.HAVE_TO_HARVEST:
-                        ProtoWriter.WriteInt32((Int32) 105L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 105L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INCLUDE_DEAD_NPC:
-                        ProtoWriter.WriteInt32((Int32) 106L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 106L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_BUILDING_LEVEL:
-                        ProtoWriter.WriteInt32((Int32) 107L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 107L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_CASHDATA:
-                        ProtoWriter.WriteInt32((Int32) 108L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 108L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_CASHITEM_DATA:
-                        ProtoWriter.WriteInt32((Int32) 109L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 109L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_CASHITEM_ID:
-                        ProtoWriter.WriteInt32((Int32) 110L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 110L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_CHANNEL:
-                        ProtoWriter.WriteInt32((Int32) 111L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 111L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_CLEAR_LEVEL:
-                        ProtoWriter.WriteInt32((Int32) 112L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 112L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_COST_TYPE:
-                        ProtoWriter.WriteInt32((Int32) 113L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 113L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
-                        ProtoWriter.WriteInt32((Int32) 114L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 114L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
-                        ProtoWriter.WriteInt32((Int32) 115L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 115L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
-                        ProtoWriter.WriteInt32((Int32) 116L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 116L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
-                        ProtoWriter.WriteInt32((Int32) 117L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 117L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
-                        ProtoWriter.WriteInt32((Int32) 118L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 118L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
-                        ProtoWriter.WriteInt32((Int32) 119L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 119L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_EQUIP_SLOT:
-                        ProtoWriter.WriteInt32((Int32) 120L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 120L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_EVENT_ID:
-                        ProtoWriter.WriteInt32((Int32) 121L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 121L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
-                        ProtoWriter.WriteInt32((Int32) 122L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 122L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
-                        ProtoWriter.WriteInt32((Int32) 123L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 123L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
-                        ProtoWriter.WriteInt32((Int32) 124L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 124L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
-                        ProtoWriter.WriteInt32((Int32) 125L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 125L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
-                        ProtoWriter.WriteInt32((Int32) 126L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 126L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
-                        ProtoWriter.WriteInt32((Int32) 127L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 127L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
-                        ProtoWriter.WriteInt32((Int32) 128L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 128L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
-                        ProtoWriter.WriteInt32((Int32) 129L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 129L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
-                        ProtoWriter.WriteInt32((Int32) 130L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 130L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
-                        ProtoWriter.WriteInt32((Int32) 131L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 131L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
-                        ProtoWriter.WriteInt32((Int32) 132L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 132L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
-                        ProtoWriter.WriteInt32((Int32) 133L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 133L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
-                        ProtoWriter.WriteInt32((Int32) 134L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 134L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
-                        ProtoWriter.WriteInt32((Int32) 135L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 135L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
-                        ProtoWriter.WriteInt32((Int32) 136L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 136L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
-                        ProtoWriter.WriteInt32((Int32) 137L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 137L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_ITEM_AMOUNT:
-                        ProtoWriter.WriteInt32((Int32) 138L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 138L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_ITEM_STAT_DATA:
-                        ProtoWriter.WriteInt32((Int32) 139L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 139L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
-                        ProtoWriter.WriteInt32((Int32) 140L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 140L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
-                        ProtoWriter.WriteInt32((Int32) 141L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 141L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_ITEM_LEVEL:
-                        ProtoWriter.WriteInt32((Int32) 142L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 142L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_ITEM_ID:
-                        ProtoWriter.WriteInt32((Int32) 143L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 143L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_INVASION_ATTACKER:
-                        ProtoWriter.WriteInt32((Int32) 144L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 144L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_INVASION_LAND_STATE:
-                        ProtoWriter.WriteInt32((Int32) 145L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 145L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
-                        ProtoWriter.WriteInt32((Int32) 146L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 146L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_LAND_INDEX:
-                        ProtoWriter.WriteInt32((Int32) 147L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 147L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_MAIL_ID:
-                        ProtoWriter.WriteInt32((Int32) 148L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 148L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_MAIL_LENGTH:
-                        ProtoWriter.WriteInt32((Int32) 149L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 149L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
-                        ProtoWriter.WriteInt32((Int32) 150L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 150L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
-                        ProtoWriter.WriteInt32((Int32) 151L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 151L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_PC_CLASS:
-                        ProtoWriter.WriteInt32((Int32) 152L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 152L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_PC_NAME_LENGTH:
-                        ProtoWriter.WriteInt32((Int32) 153L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 153L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_PC_NAME_FORMAT:
-                        ProtoWriter.WriteInt32((Int32) 154L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 154L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_PCID:
-                        ProtoWriter.WriteInt32((Int32) 155L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 155L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
-                        ProtoWriter.WriteInt32((Int32) 156L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 156L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
-                        ProtoWriter.WriteInt32((Int32) 157L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 157L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_SPAWN_DATA:
-                        ProtoWriter.WriteInt32((Int32) 158L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 158L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_SPOT_ID:
-                        ProtoWriter.WriteInt32((Int32) 159L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 159L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_STAGE_ID:
-                        ProtoWriter.WriteInt32((Int32) 160L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 160L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_STAGE_REWARD:
-                        ProtoWriter.WriteInt32((Int32) 161L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 161L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
-                        ProtoWriter.WriteInt32((Int32) 162L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 162L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
-                        ProtoWriter.WriteInt32((Int32) 163L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 163L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
-                        ProtoWriter.WriteInt32((Int32) 164L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 164L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
-                        ProtoWriter.WriteInt32((Int32) 165L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 165L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
-                        ProtoWriter.WriteInt32((Int32) 166L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 166L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_TUTORIAL_ID:
-                        ProtoWriter.WriteInt32((Int32) 167L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 167L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_VISITOR:
-                        ProtoWriter.WriteInt32((Int32) 168L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 168L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_GIFT_COOL_TIME:
-                        ProtoWriter.WriteInt32((Int32) 169L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 169L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_EXTEND_SIZE:
-                        ProtoWriter.WriteInt32((Int32) 170L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 170L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
-                        ProtoWriter.WriteInt32((Int32) 171L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 171L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
-                        ProtoWriter.WriteInt32((Int32) 172L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 172L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_TOWN_LEVEL:
-                        ProtoWriter.WriteInt32((Int32) 173L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 173L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
-                        ProtoWriter.WriteInt32((Int32) 174L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 174L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVENTORY_FULL:
-                        ProtoWriter.WriteInt32((Int32) 175L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 175L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
-                        ProtoWriter.WriteInt32((Int32) 176L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 176L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.LAND_FULL:
-                        ProtoWriter.WriteInt32((Int32) 177L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 177L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.LAND_NOT_EXISTS:
-                        ProtoWriter.WriteInt32((Int32) 178L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 178L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
-                        ProtoWriter.WriteInt32((Int32) 179L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 179L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
-                        ProtoWriter.WriteInt32((Int32) 180L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 180L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.MANAGEMENT_WORKING:
-                        ProtoWriter.WriteInt32((Int32) 181L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 181L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
-                        ProtoWriter.WriteInt32((Int32) 182L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 182L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.MAX_FRIENDSHIP_POINT:
-                        ProtoWriter.WriteInt32((Int32) 183L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 183L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.MAX_GOLEM_COUNT:
-                        ProtoWriter.WriteInt32((Int32) 184L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 184L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NETWORK_STATE_UNSTABLE:
-                        ProtoWriter.WriteInt32((Int32) 185L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 185L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
-                        ProtoWriter.WriteInt32((Int32) 186L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 186L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
-                        ProtoWriter.WriteInt32((Int32) 187L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 187L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
-                        ProtoWriter.WriteInt32((Int32) 188L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 188L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
                         // The constants switch to hexadecimal here, but the sequence continues
                         // without a gap: 0xbd is 189, one more than NO_AUTHORITY_DECIDE_MEMBER_JOIN's 188.
-                        ProtoWriter.WriteInt32((Int32) 0xbd, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xbd, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
-                        ProtoWriter.WriteInt32((Int32) 0xbe, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xbe, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
-                        ProtoWriter.WriteInt32((Int32) 0xbf, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xbf, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
-                        ProtoWriter.WriteInt32((Int32) 0xc0, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xc0, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NO_LAND_SUPPORTABLE:
-                        ProtoWriter.WriteInt32((Int32) 0xc1, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xc1, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
-                        ProtoWriter.WriteInt32((Int32) 0xc2, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xc2, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NONE_LAND_DATATABLE:
-                        ProtoWriter.WriteInt32((Int32) 0xc3, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xc3, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ACQUIRED_CLASS:
-                        ProtoWriter.WriteInt32((Int32) 0xc4, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xc4, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
-                        ProtoWriter.WriteInt32((Int32) 0xc5, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xc5, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_COMPLETE_QUEST:
-                        ProtoWriter.WriteInt32((Int32) 0xc6, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xc6, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
-                        ProtoWriter.WriteInt32((Int32) 0xc7, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xc7, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
-                        ProtoWriter.WriteInt32((Int32) 0xc8, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xc8, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
-                        ProtoWriter.WriteInt32((Int32) 0xc9, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xc9, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_AP:
-                        ProtoWriter.WriteInt32((Int32) 0xca, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xca, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_BOOK:
-                        ProtoWriter.WriteInt32((Int32) 0xcb, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xcb, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_ESSENCE:
-                        ProtoWriter.WriteInt32((Int32) 0xcc, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xcc, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
-                        ProtoWriter.WriteInt32((Int32) 0xcd, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xcd, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_FOOD:
-                        ProtoWriter.WriteInt32((Int32) 0xce, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xce, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
-                        ProtoWriter.WriteInt32((Int32) 0xcf, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xcf, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
-                        ProtoWriter.WriteInt32((Int32) 0xd0, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xd0, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_ITEM:
-                        ProtoWriter.WriteInt32((Int32) 0xd1, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xd1, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
-                        ProtoWriter.WriteInt32((Int32) 0xd2, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xd2, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
-                        ProtoWriter.WriteInt32((Int32) 0xd3, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xd3, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_PP:
-                        ProtoWriter.WriteInt32((Int32) 0xd4, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xd4, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
-                        ProtoWriter.WriteInt32((Int32) 0xd5, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xd5, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_RESOURCES:
-                        ProtoWriter.WriteInt32((Int32) 0xd6, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xd6, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_RUBIT:
-                        ProtoWriter.WriteInt32((Int32) 0xd7, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xd7, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
-                        ProtoWriter.WriteInt32((Int32) 0xd8, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xd8, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
-                        ProtoWriter.WriteInt32((Int32) 0xd9, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xd9, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
-                        ProtoWriter.WriteInt32((Int32) 0xda, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xda, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
-                        ProtoWriter.WriteInt32((Int32) 0xdb, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xdb, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
-                        ProtoWriter.WriteInt32((Int32) 0xdc, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xdc, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
-                        ProtoWriter.WriteInt32((Int32) 0xdd, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xdd, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
-                        ProtoWriter.WriteInt32((Int32) 0xde, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xde, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
-                        ProtoWriter.WriteInt32((Int32) 0xdf, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xdf, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
-                        ProtoWriter.WriteInt32((Int32) 0xe0, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xe0, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
-                        ProtoWriter.WriteInt32((Int32) 0xe1, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xe1, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_EQUAL_APPID:
-                        ProtoWriter.WriteInt32((Int32) 0xe2, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xe2, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
-                        ProtoWriter.WriteInt32((Int32) 0xe3, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xe3, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_EQUIPITEM:
-                        ProtoWriter.WriteInt32((Int32) 0xe4, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xe4, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_EXIST_ARMORY:
-                        ProtoWriter.WriteInt32((Int32) 0xe5, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xe5, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_EXIST_NEW_MAIL:
-                        ProtoWriter.WriteInt32((Int32) 0xe6, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xe6, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_EXIST_QUEST:
-                        ProtoWriter.WriteInt32((Int32) 0xe7, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xe7, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_HAVE_EVENT_ID:
-                        ProtoWriter.WriteInt32((Int32) 0xe8, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xe8, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_IN_STAGE:
-                        ProtoWriter.WriteInt32((Int32) 0xe9, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xe9, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_INVASION_OPEN_TIME:
-                        ProtoWriter.WriteInt32((Int32) 0xea, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xea, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_OPENED_SITE:
-                        ProtoWriter.WriteInt32((Int32) 0xeb, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xeb, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
-                        ProtoWriter.WriteInt32((Int32) 0xec, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xec, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
-                        ProtoWriter.WriteInt32((Int32) 0xed, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xed, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
-                        ProtoWriter.WriteInt32((Int32) 0xee, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xee, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NPC_FULL:
-                        ProtoWriter.WriteInt32((Int32) 0xef, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xef, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
-                        ProtoWriter.WriteInt32((Int32) 0xf0, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xf0, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((Int32) 0xf1, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xf1, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((Int32) 0xf2, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xf2, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
-                        ProtoWriter.WriteInt32((Int32) 0xf3, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xf3, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.OVER_MAX_RESET_COUNT:
-                        ProtoWriter.WriteInt32((Int32) 0xf4, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xf4, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
-                        ProtoWriter.WriteInt32((Int32) 0xf5, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xf5, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.PC_ALREADY_EXISTS:
-                        ProtoWriter.WriteInt32((Int32) 0xf6, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xf6, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
-                        ProtoWriter.WriteInt32((Int32) 0xf7, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xf7, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
-                        ProtoWriter.WriteInt32((Int32) 0xf8, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xf8, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
-                        ProtoWriter.WriteInt32((Int32) 0xf9, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xf9, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.RESOURCES_FULL:
-                        ProtoWriter.WriteInt32((Int32) 0xfa, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xfa, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((Int32) 0xfb, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xfb, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((Int32) 0xfc, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xfc, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.RESTRICTION_USER:
-                        ProtoWriter.WriteInt32((Int32) 0xfd, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xfd, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.SAME_CHATTING_CHANNEL:
-                        ProtoWriter.WriteInt32((Int32) 0xfe, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xfe, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.SAME_PC:
-                        ProtoWriter.WriteInt32((Int32) 0xff, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0xff, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.SAME_USER:
-                        ProtoWriter.WriteInt32((Int32) 0x100, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x100, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.SERVER_FULL:
-                        ProtoWriter.WriteInt32((Int32) 0x101, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x101, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.SHAREABLE_TIME_OVER:
-                        ProtoWriter.WriteInt32((Int32) 0x102, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x102, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.SITE_FULL:
-                        ProtoWriter.WriteInt32((Int32) 0x103, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x103, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((Int32) 0x104, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x104, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((Int32) 0x105, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x105, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((Int32) 0x106, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x106, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((Int32) 0x107, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x107, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
-                        ProtoWriter.WriteInt32((Int32) 0x108, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x108, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
-                        ProtoWriter.WriteInt32((Int32) 0x109, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x109, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.TOO_MANY_SEND_MAIL:
-                        ProtoWriter.WriteInt32((Int32) 0x10a, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x10a, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
-                        ProtoWriter.WriteInt32((Int32) 0x10b, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x10b, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
-                        ProtoWriter.WriteInt32((Int32) 0x10c, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x10c, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
-                        ProtoWriter.WriteInt32((Int32) 0x10d, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x10d, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
-                        ProtoWriter.WriteInt32((Int32) 0x10e, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x10e, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
-                        ProtoWriter.WriteInt32((Int32) 0x10f, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x10f, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
-                        ProtoWriter.WriteInt32((Int32) 0x110, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x110, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.SYSTEM_FAULT:
-                        ProtoWriter.WriteInt32((Int32) 0x111, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x111, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
-                        ProtoWriter.WriteInt32((Int32) 0x112, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x112, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
-                        ProtoWriter.WriteInt32((Int32) 0x113, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x113, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
-                        ProtoWriter.WriteInt32((Int32) 0x114, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x114, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.UNUSUAL_PLAY:
-                        ProtoWriter.WriteInt32((Int32) 0x115, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x115, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.VERIFY_DAMAGE_OVER:
-                        ProtoWriter.WriteInt32((Int32) 0x116, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x116, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
-                        ProtoWriter.WriteInt32((Int32) 0x117, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x117, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
-                        ProtoWriter.WriteInt32((Int32) 0x118, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 0x118, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
                         // The constants return to decimal here, still in sequence: 0x118 is 280,
                         // so ALREADY_EXIST_OTHER_INVASION gets 281.
-                        ProtoWriter.WriteInt32((Int32) 281L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 281L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
-                        ProtoWriter.WriteInt32((Int32) 282L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 282L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
-                        ProtoWriter.WriteInt32((Int32) 283L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 283L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
-                        ProtoWriter.WriteInt32((Int32) 284L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 284L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
-                        ProtoWriter.WriteInt32((Int32) 285L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 285L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
-                        ProtoWriter.WriteInt32((Int32) 286L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 286L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
-                        ProtoWriter.WriteInt32((Int32) 287L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 287L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
-                        ProtoWriter.WriteInt32((Int32) 288L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 288L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
-                        ProtoWriter.WriteInt32((Int32) 289L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 289L, (ProtoWriter) dest);
                         break;
                     case ContentsErrorCode.RUBIT_FULL:
-                        ProtoWriter.WriteInt32((Int32) 290L, (ProtoWriter) b);
+                        ProtoWriter.WriteInt32((Int32) 290L, (ProtoWriter) dest);
                         break;
                     default:
                         // This is reached by any value with no case above, for example an integer
                         // cast into ContentsErrorCode that names no listed member. It throws
                         // instead of writing a number the client cannot map, and by then the field
                         // header is already in the output.
-                        ProtoWriter.ThrowEnumException(b, ca);
+                        ProtoWriter.ThrowEnumException(dest, ca);
                         break;
                 }
             }

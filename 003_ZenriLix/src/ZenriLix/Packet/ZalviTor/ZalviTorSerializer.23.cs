@@ -13,13 +13,13 @@ namespace ZenriLix.Packet.ZalviTor
         /// by field 2, the remaining instant harvest count (varint). A field holding its default
         /// value of zero is omitted. Fields are always written in ascending number order.
         /// </summary>
-        private static void Write(ZenriLix.Packet.ZalviTor.GCLandGetInstantCostAnsPacket a, ProtoBuf.ProtoWriter b)
+        private static void Write(ZenriLix.Packet.ZalviTor.GCLandGetInstantCostAnsPacket packet, ProtoBuf.ProtoWriter dest)
         {
             // Only the exact type is accepted. A derived instance is rejected here rather than
             // silently losing whatever fields the subclass adds. The parameter a must also be
             // non-null, since GetType is called on it.
-            if (a.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCLandGetInstantCostAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCLandGetInstantCostAnsPacket), a.GetType());
-            ZenriLix.ContentsErrorCode valueToSerialize = a.ErrorCode;
+            if (packet.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCLandGetInstantCostAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCLandGetInstantCostAnsPacket), packet.GetType());
+            ZenriLix.ContentsErrorCode valueToSerialize = packet.ErrorCode;
             // The omission test compares the enum's underlying value with 0, not the wire number
             // chosen by the switch below. When it is zero, field 1 is left out entirely and a
             // reader falls back to its default. Any member whose underlying value is zero can
@@ -28,7 +28,7 @@ namespace ZenriLix.Packet.ZalviTor
             {
                 // The header must precede the value and is written only inside the non-default
                 // branch. Writing it for a zero code would leave a header with no value.
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ZenriLix.ContentsErrorCode value = valueToSerialize;
                 // Each member is mapped to a fixed wire number from -1 to 290, in the order the
                 // cases appear. The number sent is taken from this table, not from the member's
@@ -40,883 +40,883 @@ namespace ZenriLix.Packet.ZalviTor
                         // UNKNOWN goes out as -1. As a negative Int32 varint it is sign-extended
                         // to the full 64-bit form, so it takes 10 bytes on the wire, against 1 or
                         // 2 bytes for the small positive codes.
-                        ProtoWriter.WriteInt32((int)(-1), b);
+                        ProtoWriter.WriteInt32((int)(-1), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.SUCCESS:
-                        ProtoWriter.WriteInt32((int)(0), b);
+                        ProtoWriter.WriteInt32((int)(0), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE:
-                        ProtoWriter.WriteInt32((int)(1), b);
+                        ProtoWriter.WriteInt32((int)(1), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD:
-                        ProtoWriter.WriteInt32((int)(2), b);
+                        ProtoWriter.WriteInt32((int)(2), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE:
-                        ProtoWriter.WriteInt32((int)(3), b);
+                        ProtoWriter.WriteInt32((int)(3), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND:
-                        ProtoWriter.WriteInt32((int)(4), b);
+                        ProtoWriter.WriteInt32((int)(4), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS:
-                        ProtoWriter.WriteInt32((int)(5), b);
+                        ProtoWriter.WriteInt32((int)(5), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS:
-                        ProtoWriter.WriteInt32((int)(6), b);
+                        ProtoWriter.WriteInt32((int)(6), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER:
-                        ProtoWriter.WriteInt32((int)(7), b);
+                        ProtoWriter.WriteInt32((int)(7), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID:
-                        ProtoWriter.WriteInt32((int)(8), b);
+                        ProtoWriter.WriteInt32((int)(8), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER:
-                        ProtoWriter.WriteInt32((int)(9), b);
+                        ProtoWriter.WriteInt32((int)(9), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED:
-                        ProtoWriter.WriteInt32((int)(10), b);
+                        ProtoWriter.WriteInt32((int)(10), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED:
-                        ProtoWriter.WriteInt32((int)(11), b);
+                        ProtoWriter.WriteInt32((int)(11), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE:
-                        ProtoWriter.WriteInt32((int)(12), b);
+                        ProtoWriter.WriteInt32((int)(12), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH:
-                        ProtoWriter.WriteInt32((int)(13), b);
+                        ProtoWriter.WriteInt32((int)(13), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW:
-                        ProtoWriter.WriteInt32((int)(14), b);
+                        ProtoWriter.WriteInt32((int)(14), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL:
-                        ProtoWriter.WriteInt32((int)(15), b);
+                        ProtoWriter.WriteInt32((int)(15), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST:
-                        ProtoWriter.WriteInt32((int)(16), b);
+                        ProtoWriter.WriteInt32((int)(16), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST:
-                        ProtoWriter.WriteInt32((int)(17), b);
+                        ProtoWriter.WriteInt32((int)(17), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND:
-                        ProtoWriter.WriteInt32((int)(18), b);
+                        ProtoWriter.WriteInt32((int)(18), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND:
-                        ProtoWriter.WriteInt32((int)(19), b);
+                        ProtoWriter.WriteInt32((int)(19), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE:
-                        ProtoWriter.WriteInt32((int)(20), b);
+                        ProtoWriter.WriteInt32((int)(20), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC:
-                        ProtoWriter.WriteInt32((int)(21), b);
+                        ProtoWriter.WriteInt32((int)(21), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT:
-                        ProtoWriter.WriteInt32((int)(22), b);
+                        ProtoWriter.WriteInt32((int)(22), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT:
-                        ProtoWriter.WriteInt32((int)(23), b);
+                        ProtoWriter.WriteInt32((int)(23), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST:
-                        ProtoWriter.WriteInt32((int)(24), b);
+                        ProtoWriter.WriteInt32((int)(24), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE:
-                        ProtoWriter.WriteInt32((int)(25), b);
+                        ProtoWriter.WriteInt32((int)(25), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_FRIEND:
-                        ProtoWriter.WriteInt32((int)(26), b);
+                        ProtoWriter.WriteInt32((int)(26), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD:
-                        ProtoWriter.WriteInt32((int)(27), b);
+                        ProtoWriter.WriteInt32((int)(27), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE:
-                        ProtoWriter.WriteInt32((int)(28), b);
+                        ProtoWriter.WriteInt32((int)(28), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL:
-                        ProtoWriter.WriteInt32((int)(29), b);
+                        ProtoWriter.WriteInt32((int)(29), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE:
-                        ProtoWriter.WriteInt32((int)(30), b);
+                        ProtoWriter.WriteInt32((int)(30), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_PROCESSED:
-                        ProtoWriter.WriteInt32((int)(31), b);
+                        ProtoWriter.WriteInt32((int)(31), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL:
-                        ProtoWriter.WriteInt32((int)(32), b);
+                        ProtoWriter.WriteInt32((int)(32), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD:
-                        ProtoWriter.WriteInt32((int)(33), b);
+                        ProtoWriter.WriteInt32((int)(33), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL:
-                        ProtoWriter.WriteInt32((int)(34), b);
+                        ProtoWriter.WriteInt32((int)(34), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED:
-                        ProtoWriter.WriteInt32((int)(35), b);
+                        ProtoWriter.WriteInt32((int)(35), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION:
-                        ProtoWriter.WriteInt32((int)(36), b);
+                        ProtoWriter.WriteInt32((int)(36), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((int)(37), b);
+                        ProtoWriter.WriteInt32((int)(37), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((int)(38), b);
+                        ProtoWriter.WriteInt32((int)(38), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS:
-                        ProtoWriter.WriteInt32((int)(39), b);
+                        ProtoWriter.WriteInt32((int)(39), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY:
-                        ProtoWriter.WriteInt32((int)(40), b);
+                        ProtoWriter.WriteInt32((int)(40), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED:
-                        ProtoWriter.WriteInt32((int)(41), b);
+                        ProtoWriter.WriteInt32((int)(41), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME:
-                        ProtoWriter.WriteInt32((int)(42), b);
+                        ProtoWriter.WriteInt32((int)(42), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT:
-                        ProtoWriter.WriteInt32((int)(43), b);
+                        ProtoWriter.WriteInt32((int)(43), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST:
-                        ProtoWriter.WriteInt32((int)(44), b);
+                        ProtoWriter.WriteInt32((int)(44), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED:
-                        ProtoWriter.WriteInt32((int)(45), b);
+                        ProtoWriter.WriteInt32((int)(45), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING:
-                        ProtoWriter.WriteInt32((int)(46), b);
+                        ProtoWriter.WriteInt32((int)(46), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT:
-                        ProtoWriter.WriteInt32((int)(47), b);
+                        ProtoWriter.WriteInt32((int)(47), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED:
-                        ProtoWriter.WriteInt32((int)(48), b);
+                        ProtoWriter.WriteInt32((int)(48), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND:
-                        ProtoWriter.WriteInt32((int)(49), b);
+                        ProtoWriter.WriteInt32((int)(49), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED:
-                        ProtoWriter.WriteInt32((int)(50), b);
+                        ProtoWriter.WriteInt32((int)(50), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD:
-                        ProtoWriter.WriteInt32((int)(51), b);
+                        ProtoWriter.WriteInt32((int)(51), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE:
-                        ProtoWriter.WriteInt32((int)(52), b);
+                        ProtoWriter.WriteInt32((int)(52), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE:
-                        ProtoWriter.WriteInt32((int)(53), b);
+                        ProtoWriter.WriteInt32((int)(53), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST:
-                        ProtoWriter.WriteInt32((int)(54), b);
+                        ProtoWriter.WriteInt32((int)(54), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST:
-                        ProtoWriter.WriteInt32((int)(55), b);
+                        ProtoWriter.WriteInt32((int)(55), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL:
-                        ProtoWriter.WriteInt32((int)(56), b);
+                        ProtoWriter.WriteInt32((int)(56), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO:
-                        ProtoWriter.WriteInt32((int)(57), b);
+                        ProtoWriter.WriteInt32((int)(57), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER:
-                        ProtoWriter.WriteInt32((int)(58), b);
+                        ProtoWriter.WriteInt32((int)(58), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER:
-                        ProtoWriter.WriteInt32((int)(59), b);
+                        ProtoWriter.WriteInt32((int)(59), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE:
-                        ProtoWriter.WriteInt32((int)(60), b);
+                        ProtoWriter.WriteInt32((int)(60), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS:
-                        ProtoWriter.WriteInt32((int)(61), b);
+                        ProtoWriter.WriteInt32((int)(61), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP:
-                        ProtoWriter.WriteInt32((int)(62), b);
+                        ProtoWriter.WriteInt32((int)(62), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING:
-                        ProtoWriter.WriteInt32((int)(63), b);
+                        ProtoWriter.WriteInt32((int)(63), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE:
-                        ProtoWriter.WriteInt32((int)(64), b);
+                        ProtoWriter.WriteInt32((int)(64), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE:
-                        ProtoWriter.WriteInt32((int)(65), b);
+                        ProtoWriter.WriteInt32((int)(65), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT:
-                        ProtoWriter.WriteInt32((int)(66), b);
+                        ProtoWriter.WriteInt32((int)(66), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY:
-                        ProtoWriter.WriteInt32((int)(67), b);
+                        ProtoWriter.WriteInt32((int)(67), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP:
-                        ProtoWriter.WriteInt32((int)(68), b);
+                        ProtoWriter.WriteInt32((int)(68), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT:
-                        ProtoWriter.WriteInt32((int)(69), b);
+                        ProtoWriter.WriteInt32((int)(69), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL:
-                        ProtoWriter.WriteInt32((int)(70), b);
+                        ProtoWriter.WriteInt32((int)(70), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID:
-                        ProtoWriter.WriteInt32((int)(71), b);
+                        ProtoWriter.WriteInt32((int)(71), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER:
-                        ProtoWriter.WriteInt32((int)(72), b);
+                        ProtoWriter.WriteInt32((int)(72), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CREATED_CSV_FILE:
-                        ProtoWriter.WriteInt32((int)(73), b);
+                        ProtoWriter.WriteInt32((int)(73), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.DELETED_CHARACTER:
-                        ProtoWriter.WriteInt32((int)(74), b);
+                        ProtoWriter.WriteInt32((int)(74), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.DEPOT_FULL:
-                        ProtoWriter.WriteInt32((int)(75), b);
+                        ProtoWriter.WriteInt32((int)(75), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.DIFFERENT_FACTION:
-                        ProtoWriter.WriteInt32((int)(76), b);
+                        ProtoWriter.WriteInt32((int)(76), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.DO_CREATE_PC:
-                        ProtoWriter.WriteInt32((int)(77), b);
+                        ProtoWriter.WriteInt32((int)(77), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE:
-                        ProtoWriter.WriteInt32((int)(78), b);
+                        ProtoWriter.WriteInt32((int)(78), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD:
-                        ProtoWriter.WriteInt32((int)(79), b);
+                        ProtoWriter.WriteInt32((int)(79), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.DONT_HAVE_LAND:
-                        ProtoWriter.WriteInt32((int)(80), b);
+                        ProtoWriter.WriteInt32((int)(80), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA:
-                        ProtoWriter.WriteInt32((int)(81), b);
+                        ProtoWriter.WriteInt32((int)(81), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME:
-                        ProtoWriter.WriteInt32((int)(82), b);
+                        ProtoWriter.WriteInt32((int)(82), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.END_EVENT_TIME:
-                        ProtoWriter.WriteInt32((int)(83), b);
+                        ProtoWriter.WriteInt32((int)(83), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL:
-                        ProtoWriter.WriteInt32((int)(84), b);
+                        ProtoWriter.WriteInt32((int)(84), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL:
-                        ProtoWriter.WriteInt32((int)(85), b);
+                        ProtoWriter.WriteInt32((int)(85), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((int)(86), b);
+                        ProtoWriter.WriteInt32((int)(86), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((int)(87), b);
+                        ProtoWriter.WriteInt32((int)(87), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((int)(88), b);
+                        ProtoWriter.WriteInt32((int)(88), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((int)(89), b);
+                        ProtoWriter.WriteInt32((int)(89), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM:
-                        ProtoWriter.WriteInt32((int)(90), b);
+                        ProtoWriter.WriteInt32((int)(90), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD:
-                        ProtoWriter.WriteInt32((int)(91), b);
+                        ProtoWriter.WriteInt32((int)(91), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE:
-                        ProtoWriter.WriteInt32((int)(92), b);
+                        ProtoWriter.WriteInt32((int)(92), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD:
-                        ProtoWriter.WriteInt32((int)(93), b);
+                        ProtoWriter.WriteInt32((int)(93), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE:
-                        ProtoWriter.WriteInt32((int)(94), b);
+                        ProtoWriter.WriteInt32((int)(94), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD:
-                        ProtoWriter.WriteInt32((int)(95), b);
+                        ProtoWriter.WriteInt32((int)(95), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE:
-                        ProtoWriter.WriteInt32((int)(96), b);
+                        ProtoWriter.WriteInt32((int)(96), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM:
-                        ProtoWriter.WriteInt32((int)(97), b);
+                        ProtoWriter.WriteInt32((int)(97), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((int)(98), b);
+                        ProtoWriter.WriteInt32((int)(98), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((int)(99), b);
+                        ProtoWriter.WriteInt32((int)(99), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.FOOD_FULL:
-                        ProtoWriter.WriteInt32((int)(100), b);
+                        ProtoWriter.WriteInt32((int)(100), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL:
-                        ProtoWriter.WriteInt32((int)(101), b);
+                        ProtoWriter.WriteInt32((int)(101), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL:
-                        ProtoWriter.WriteInt32((int)(102), b);
+                        ProtoWriter.WriteInt32((int)(102), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL:
-                        ProtoWriter.WriteInt32((int)(103), b);
+                        ProtoWriter.WriteInt32((int)(103), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL:
-                        ProtoWriter.WriteInt32((int)(104), b);
+                        ProtoWriter.WriteInt32((int)(104), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST:
-                        ProtoWriter.WriteInt32((int)(105), b);
+                        ProtoWriter.WriteInt32((int)(105), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC:
-                        ProtoWriter.WriteInt32((int)(106), b);
+                        ProtoWriter.WriteInt32((int)(106), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL:
-                        ProtoWriter.WriteInt32((int)(107), b);
+                        ProtoWriter.WriteInt32((int)(107), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_CASHDATA:
-                        ProtoWriter.WriteInt32((int)(108), b);
+                        ProtoWriter.WriteInt32((int)(108), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA:
-                        ProtoWriter.WriteInt32((int)(109), b);
+                        ProtoWriter.WriteInt32((int)(109), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID:
-                        ProtoWriter.WriteInt32((int)(110), b);
+                        ProtoWriter.WriteInt32((int)(110), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_CHANNEL:
-                        ProtoWriter.WriteInt32((int)(111), b);
+                        ProtoWriter.WriteInt32((int)(111), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL:
-                        ProtoWriter.WriteInt32((int)(112), b);
+                        ProtoWriter.WriteInt32((int)(112), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_COST_TYPE:
-                        ProtoWriter.WriteInt32((int)(113), b);
+                        ProtoWriter.WriteInt32((int)(113), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT:
-                        ProtoWriter.WriteInt32((int)(114), b);
+                        ProtoWriter.WriteInt32((int)(114), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH:
-                        ProtoWriter.WriteInt32((int)(115), b);
+                        ProtoWriter.WriteInt32((int)(115), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID:
-                        ProtoWriter.WriteInt32((int)(116), b);
+                        ProtoWriter.WriteInt32((int)(116), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID:
-                        ProtoWriter.WriteInt32((int)(117), b);
+                        ProtoWriter.WriteInt32((int)(117), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT:
-                        ProtoWriter.WriteInt32((int)(118), b);
+                        ProtoWriter.WriteInt32((int)(118), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME:
-                        ProtoWriter.WriteInt32((int)(119), b);
+                        ProtoWriter.WriteInt32((int)(119), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT:
-                        ProtoWriter.WriteInt32((int)(120), b);
+                        ProtoWriter.WriteInt32((int)(120), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_EVENT_ID:
-                        ProtoWriter.WriteInt32((int)(121), b);
+                        ProtoWriter.WriteInt32((int)(121), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME:
-                        ProtoWriter.WriteInt32((int)(122), b);
+                        ProtoWriter.WriteInt32((int)(122), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT:
-                        ProtoWriter.WriteInt32((int)(123), b);
+                        ProtoWriter.WriteInt32((int)(123), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH:
-                        ProtoWriter.WriteInt32((int)(124), b);
+                        ProtoWriter.WriteInt32((int)(124), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT:
-                        ProtoWriter.WriteInt32((int)(125), b);
+                        ProtoWriter.WriteInt32((int)(125), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH:
-                        ProtoWriter.WriteInt32((int)(126), b);
+                        ProtoWriter.WriteInt32((int)(126), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED:
-                        ProtoWriter.WriteInt32((int)(127), b);
+                        ProtoWriter.WriteInt32((int)(127), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME:
-                        ProtoWriter.WriteInt32((int)(128), b);
+                        ProtoWriter.WriteInt32((int)(128), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT:
-                        ProtoWriter.WriteInt32((int)(129), b);
+                        ProtoWriter.WriteInt32((int)(129), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION:
-                        ProtoWriter.WriteInt32((int)(130), b);
+                        ProtoWriter.WriteInt32((int)(130), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM:
-                        ProtoWriter.WriteInt32((int)(131), b);
+                        ProtoWriter.WriteInt32((int)(131), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN:
-                        ProtoWriter.WriteInt32((int)(132), b);
+                        ProtoWriter.WriteInt32((int)(132), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL:
-                        ProtoWriter.WriteInt32((int)(133), b);
+                        ProtoWriter.WriteInt32((int)(133), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME:
-                        ProtoWriter.WriteInt32((int)(134), b);
+                        ProtoWriter.WriteInt32((int)(134), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME:
-                        ProtoWriter.WriteInt32((int)(135), b);
+                        ProtoWriter.WriteInt32((int)(135), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE:
-                        ProtoWriter.WriteInt32((int)(136), b);
+                        ProtoWriter.WriteInt32((int)(136), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED:
-                        ProtoWriter.WriteInt32((int)(137), b);
+                        ProtoWriter.WriteInt32((int)(137), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT:
-                        ProtoWriter.WriteInt32((int)(138), b);
+                        ProtoWriter.WriteInt32((int)(138), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA:
-                        ProtoWriter.WriteInt32((int)(139), b);
+                        ProtoWriter.WriteInt32((int)(139), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA:
-                        ProtoWriter.WriteInt32((int)(140), b);
+                        ProtoWriter.WriteInt32((int)(140), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA:
-                        ProtoWriter.WriteInt32((int)(141), b);
+                        ProtoWriter.WriteInt32((int)(141), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL:
-                        ProtoWriter.WriteInt32((int)(142), b);
+                        ProtoWriter.WriteInt32((int)(142), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_ITEM_ID:
-                        ProtoWriter.WriteInt32((int)(143), b);
+                        ProtoWriter.WriteInt32((int)(143), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER:
-                        ProtoWriter.WriteInt32((int)(144), b);
+                        ProtoWriter.WriteInt32((int)(144), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE:
-                        ProtoWriter.WriteInt32((int)(145), b);
+                        ProtoWriter.WriteInt32((int)(145), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE:
-                        ProtoWriter.WriteInt32((int)(146), b);
+                        ProtoWriter.WriteInt32((int)(146), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX:
-                        ProtoWriter.WriteInt32((int)(147), b);
+                        ProtoWriter.WriteInt32((int)(147), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_MAIL_ID:
-                        ProtoWriter.WriteInt32((int)(148), b);
+                        ProtoWriter.WriteInt32((int)(148), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH:
-                        ProtoWriter.WriteInt32((int)(149), b);
+                        ProtoWriter.WriteInt32((int)(149), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME:
-                        ProtoWriter.WriteInt32((int)(150), b);
+                        ProtoWriter.WriteInt32((int)(150), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT:
-                        ProtoWriter.WriteInt32((int)(151), b);
+                        ProtoWriter.WriteInt32((int)(151), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_PC_CLASS:
-                        ProtoWriter.WriteInt32((int)(152), b);
+                        ProtoWriter.WriteInt32((int)(152), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH:
-                        ProtoWriter.WriteInt32((int)(153), b);
+                        ProtoWriter.WriteInt32((int)(153), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT:
-                        ProtoWriter.WriteInt32((int)(154), b);
+                        ProtoWriter.WriteInt32((int)(154), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_PCID:
-                        ProtoWriter.WriteInt32((int)(155), b);
+                        ProtoWriter.WriteInt32((int)(155), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME:
-                        ProtoWriter.WriteInt32((int)(156), b);
+                        ProtoWriter.WriteInt32((int)(156), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX:
-                        ProtoWriter.WriteInt32((int)(157), b);
+                        ProtoWriter.WriteInt32((int)(157), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA:
-                        ProtoWriter.WriteInt32((int)(158), b);
+                        ProtoWriter.WriteInt32((int)(158), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_SPOT_ID:
-                        ProtoWriter.WriteInt32((int)(159), b);
+                        ProtoWriter.WriteInt32((int)(159), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_STAGE_ID:
-                        ProtoWriter.WriteInt32((int)(160), b);
+                        ProtoWriter.WriteInt32((int)(160), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD:
-                        ProtoWriter.WriteInt32((int)(161), b);
+                        ProtoWriter.WriteInt32((int)(161), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER:
-                        ProtoWriter.WriteInt32((int)(162), b);
+                        ProtoWriter.WriteInt32((int)(162), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET:
-                        ProtoWriter.WriteInt32((int)(163), b);
+                        ProtoWriter.WriteInt32((int)(163), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT:
-                        ProtoWriter.WriteInt32((int)(164), b);
+                        ProtoWriter.WriteInt32((int)(164), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT:
-                        ProtoWriter.WriteInt32((int)(165), b);
+                        ProtoWriter.WriteInt32((int)(165), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH:
-                        ProtoWriter.WriteInt32((int)(166), b);
+                        ProtoWriter.WriteInt32((int)(166), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID:
-                        ProtoWriter.WriteInt32((int)(167), b);
+                        ProtoWriter.WriteInt32((int)(167), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_VISITOR:
-                        ProtoWriter.WriteInt32((int)(168), b);
+                        ProtoWriter.WriteInt32((int)(168), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME:
-                        ProtoWriter.WriteInt32((int)(169), b);
+                        ProtoWriter.WriteInt32((int)(169), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE:
-                        ProtoWriter.WriteInt32((int)(170), b);
+                        ProtoWriter.WriteInt32((int)(170), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID:
-                        ProtoWriter.WriteInt32((int)(171), b);
+                        ProtoWriter.WriteInt32((int)(171), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX:
-                        ProtoWriter.WriteInt32((int)(172), b);
+                        ProtoWriter.WriteInt32((int)(172), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL:
-                        ProtoWriter.WriteInt32((int)(173), b);
+                        ProtoWriter.WriteInt32((int)(173), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME:
-                        ProtoWriter.WriteInt32((int)(174), b);
+                        ProtoWriter.WriteInt32((int)(174), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVENTORY_FULL:
-                        ProtoWriter.WriteInt32((int)(175), b);
+                        ProtoWriter.WriteInt32((int)(175), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC:
-                        ProtoWriter.WriteInt32((int)(176), b);
+                        ProtoWriter.WriteInt32((int)(176), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.LAND_FULL:
-                        ProtoWriter.WriteInt32((int)(177), b);
+                        ProtoWriter.WriteInt32((int)(177), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS:
-                        ProtoWriter.WriteInt32((int)(178), b);
+                        ProtoWriter.WriteInt32((int)(178), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME:
-                        ProtoWriter.WriteInt32((int)(179), b);
+                        ProtoWriter.WriteInt32((int)(179), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED:
-                        ProtoWriter.WriteInt32((int)(180), b);
+                        ProtoWriter.WriteInt32((int)(180), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING:
-                        ProtoWriter.WriteInt32((int)(181), b);
+                        ProtoWriter.WriteInt32((int)(181), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL:
-                        ProtoWriter.WriteInt32((int)(182), b);
+                        ProtoWriter.WriteInt32((int)(182), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT:
-                        ProtoWriter.WriteInt32((int)(183), b);
+                        ProtoWriter.WriteInt32((int)(183), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT:
-                        ProtoWriter.WriteInt32((int)(184), b);
+                        ProtoWriter.WriteInt32((int)(184), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE:
-                        ProtoWriter.WriteInt32((int)(185), b);
+                        ProtoWriter.WriteInt32((int)(185), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER:
-                        ProtoWriter.WriteInt32((int)(186), b);
+                        ProtoWriter.WriteInt32((int)(186), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD:
-                        ProtoWriter.WriteInt32((int)(187), b);
+                        ProtoWriter.WriteInt32((int)(187), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN:
-                        ProtoWriter.WriteInt32((int)(188), b);
+                        ProtoWriter.WriteInt32((int)(188), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST:
-                        ProtoWriter.WriteInt32((int)(189), b);
+                        ProtoWriter.WriteInt32((int)(189), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER:
-                        ProtoWriter.WriteInt32((int)(190), b);
+                        ProtoWriter.WriteInt32((int)(190), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO:
-                        ProtoWriter.WriteInt32((int)(191), b);
+                        ProtoWriter.WriteInt32((int)(191), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING:
-                        ProtoWriter.WriteInt32((int)(192), b);
+                        ProtoWriter.WriteInt32((int)(192), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE:
-                        ProtoWriter.WriteInt32((int)(193), b);
+                        ProtoWriter.WriteInt32((int)(193), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD:
-                        ProtoWriter.WriteInt32((int)(194), b);
+                        ProtoWriter.WriteInt32((int)(194), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE:
-                        ProtoWriter.WriteInt32((int)(195), b);
+                        ProtoWriter.WriteInt32((int)(195), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS:
-                        ProtoWriter.WriteInt32((int)(196), b);
+                        ProtoWriter.WriteInt32((int)(196), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE:
-                        ProtoWriter.WriteInt32((int)(197), b);
+                        ProtoWriter.WriteInt32((int)(197), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST:
-                        ProtoWriter.WriteInt32((int)(198), b);
+                        ProtoWriter.WriteInt32((int)(198), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT:
-                        ProtoWriter.WriteInt32((int)(199), b);
+                        ProtoWriter.WriteInt32((int)(199), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT:
-                        ProtoWriter.WriteInt32((int)(200), b);
+                        ProtoWriter.WriteInt32((int)(200), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE:
-                        ProtoWriter.WriteInt32((int)(201), b);
+                        ProtoWriter.WriteInt32((int)(201), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP:
-                        ProtoWriter.WriteInt32((int)(202), b);
+                        ProtoWriter.WriteInt32((int)(202), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK:
-                        ProtoWriter.WriteInt32((int)(203), b);
+                        ProtoWriter.WriteInt32((int)(203), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE:
-                        ProtoWriter.WriteInt32((int)(204), b);
+                        ProtoWriter.WriteInt32((int)(204), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET:
-                        ProtoWriter.WriteInt32((int)(205), b);
+                        ProtoWriter.WriteInt32((int)(205), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD:
-                        ProtoWriter.WriteInt32((int)(206), b);
+                        ProtoWriter.WriteInt32((int)(206), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE:
-                        ProtoWriter.WriteInt32((int)(207), b);
+                        ProtoWriter.WriteInt32((int)(207), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT:
-                        ProtoWriter.WriteInt32((int)(208), b);
+                        ProtoWriter.WriteInt32((int)(208), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM:
-                        ProtoWriter.WriteInt32((int)(209), b);
+                        ProtoWriter.WriteInt32((int)(209), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE:
-                        ProtoWriter.WriteInt32((int)(210), b);
+                        ProtoWriter.WriteInt32((int)(210), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE:
-                        ProtoWriter.WriteInt32((int)(211), b);
+                        ProtoWriter.WriteInt32((int)(211), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP:
-                        ProtoWriter.WriteInt32((int)(212), b);
+                        ProtoWriter.WriteInt32((int)(212), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL:
-                        ProtoWriter.WriteInt32((int)(213), b);
+                        ProtoWriter.WriteInt32((int)(213), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES:
-                        ProtoWriter.WriteInt32((int)(214), b);
+                        ProtoWriter.WriteInt32((int)(214), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT:
-                        ProtoWriter.WriteInt32((int)(215), b);
+                        ProtoWriter.WriteInt32((int)(215), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD:
-                        ProtoWriter.WriteInt32((int)(216), b);
+                        ProtoWriter.WriteInt32((int)(216), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE:
-                        ProtoWriter.WriteInt32((int)(217), b);
+                        ProtoWriter.WriteInt32((int)(217), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE:
-                        ProtoWriter.WriteInt32((int)(218), b);
+                        ProtoWriter.WriteInt32((int)(218), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD:
-                        ProtoWriter.WriteInt32((int)(219), b);
+                        ProtoWriter.WriteInt32((int)(219), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK:
-                        ProtoWriter.WriteInt32((int)(220), b);
+                        ProtoWriter.WriteInt32((int)(220), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT:
-                        ProtoWriter.WriteInt32((int)(221), b);
+                        ProtoWriter.WriteInt32((int)(221), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL:
-                        ProtoWriter.WriteInt32((int)(222), b);
+                        ProtoWriter.WriteInt32((int)(222), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT:
-                        ProtoWriter.WriteInt32((int)(223), b);
+                        ProtoWriter.WriteInt32((int)(223), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL:
-                        ProtoWriter.WriteInt32((int)(224), b);
+                        ProtoWriter.WriteInt32((int)(224), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT:
-                        ProtoWriter.WriteInt32((int)(225), b);
+                        ProtoWriter.WriteInt32((int)(225), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID:
-                        ProtoWriter.WriteInt32((int)(226), b);
+                        ProtoWriter.WriteInt32((int)(226), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME:
-                        ProtoWriter.WriteInt32((int)(227), b);
+                        ProtoWriter.WriteInt32((int)(227), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_EQUIPITEM:
-                        ProtoWriter.WriteInt32((int)(228), b);
+                        ProtoWriter.WriteInt32((int)(228), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY:
-                        ProtoWriter.WriteInt32((int)(229), b);
+                        ProtoWriter.WriteInt32((int)(229), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL:
-                        ProtoWriter.WriteInt32((int)(230), b);
+                        ProtoWriter.WriteInt32((int)(230), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST:
-                        ProtoWriter.WriteInt32((int)(231), b);
+                        ProtoWriter.WriteInt32((int)(231), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID:
-                        ProtoWriter.WriteInt32((int)(232), b);
+                        ProtoWriter.WriteInt32((int)(232), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_IN_STAGE:
-                        ProtoWriter.WriteInt32((int)(233), b);
+                        ProtoWriter.WriteInt32((int)(233), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME:
-                        ProtoWriter.WriteInt32((int)(234), b);
+                        ProtoWriter.WriteInt32((int)(234), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_OPENED_SITE:
-                        ProtoWriter.WriteInt32((int)(235), b);
+                        ProtoWriter.WriteInt32((int)(235), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE:
-                        ProtoWriter.WriteInt32((int)(236), b);
+                        ProtoWriter.WriteInt32((int)(236), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE:
-                        ProtoWriter.WriteInt32((int)(237), b);
+                        ProtoWriter.WriteInt32((int)(237), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF:
-                        ProtoWriter.WriteInt32((int)(238), b);
+                        ProtoWriter.WriteInt32((int)(238), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NPC_FULL:
-                        ProtoWriter.WriteInt32((int)(239), b);
+                        ProtoWriter.WriteInt32((int)(239), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED:
-                        ProtoWriter.WriteInt32((int)(240), b);
+                        ProtoWriter.WriteInt32((int)(240), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((int)(241), b);
+                        ProtoWriter.WriteInt32((int)(241), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((int)(242), b);
+                        ProtoWriter.WriteInt32((int)(242), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT:
-                        ProtoWriter.WriteInt32((int)(243), b);
+                        ProtoWriter.WriteInt32((int)(243), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT:
-                        ProtoWriter.WriteInt32((int)(244), b);
+                        ProtoWriter.WriteInt32((int)(244), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT:
-                        ProtoWriter.WriteInt32((int)(245), b);
+                        ProtoWriter.WriteInt32((int)(245), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS:
-                        ProtoWriter.WriteInt32((int)(246), b);
+                        ProtoWriter.WriteInt32((int)(246), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS:
-                        ProtoWriter.WriteInt32((int)(247), b);
+                        ProtoWriter.WriteInt32((int)(247), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT:
-                        ProtoWriter.WriteInt32((int)(248), b);
+                        ProtoWriter.WriteInt32((int)(248), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO:
-                        ProtoWriter.WriteInt32((int)(249), b);
+                        ProtoWriter.WriteInt32((int)(249), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.RESOURCES_FULL:
-                        ProtoWriter.WriteInt32((int)(250), b);
+                        ProtoWriter.WriteInt32((int)(250), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((int)(251), b);
+                        ProtoWriter.WriteInt32((int)(251), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((int)(252), b);
+                        ProtoWriter.WriteInt32((int)(252), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.RESTRICTION_USER:
-                        ProtoWriter.WriteInt32((int)(253), b);
+                        ProtoWriter.WriteInt32((int)(253), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL:
-                        ProtoWriter.WriteInt32((int)(254), b);
+                        ProtoWriter.WriteInt32((int)(254), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.SAME_PC:
-                        ProtoWriter.WriteInt32((int)(255), b);
+                        ProtoWriter.WriteInt32((int)(255), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.SAME_USER:
-                        ProtoWriter.WriteInt32((int)(256), b);
+                        ProtoWriter.WriteInt32((int)(256), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.SERVER_FULL:
-                        ProtoWriter.WriteInt32((int)(257), b);
+                        ProtoWriter.WriteInt32((int)(257), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER:
-                        ProtoWriter.WriteInt32((int)(258), b);
+                        ProtoWriter.WriteInt32((int)(258), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.SITE_FULL:
-                        ProtoWriter.WriteInt32((int)(259), b);
+                        ProtoWriter.WriteInt32((int)(259), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((int)(260), b);
+                        ProtoWriter.WriteInt32((int)(260), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((int)(261), b);
+                        ProtoWriter.WriteInt32((int)(261), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN:
-                        ProtoWriter.WriteInt32((int)(262), b);
+                        ProtoWriter.WriteInt32((int)(262), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL:
-                        ProtoWriter.WriteInt32((int)(263), b);
+                        ProtoWriter.WriteInt32((int)(263), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL:
-                        ProtoWriter.WriteInt32((int)(264), b);
+                        ProtoWriter.WriteInt32((int)(264), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST:
-                        ProtoWriter.WriteInt32((int)(265), b);
+                        ProtoWriter.WriteInt32((int)(265), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL:
-                        ProtoWriter.WriteInt32((int)(266), b);
+                        ProtoWriter.WriteInt32((int)(266), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY:
-                        ProtoWriter.WriteInt32((int)(267), b);
+                        ProtoWriter.WriteInt32((int)(267), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY:
-                        ProtoWriter.WriteInt32((int)(268), b);
+                        ProtoWriter.WriteInt32((int)(268), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS:
-                        ProtoWriter.WriteInt32((int)(269), b);
+                        ProtoWriter.WriteInt32((int)(269), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM:
-                        ProtoWriter.WriteInt32((int)(270), b);
+                        ProtoWriter.WriteInt32((int)(270), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL:
-                        ProtoWriter.WriteInt32((int)(271), b);
+                        ProtoWriter.WriteInt32((int)(271), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT:
-                        ProtoWriter.WriteInt32((int)(272), b);
+                        ProtoWriter.WriteInt32((int)(272), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.SYSTEM_FAULT:
-                        ProtoWriter.WriteInt32((int)(273), b);
+                        ProtoWriter.WriteInt32((int)(273), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE:
-                        ProtoWriter.WriteInt32((int)(274), b);
+                        ProtoWriter.WriteInt32((int)(274), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT:
-                        ProtoWriter.WriteInt32((int)(275), b);
+                        ProtoWriter.WriteInt32((int)(275), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED:
-                        ProtoWriter.WriteInt32((int)(276), b);
+                        ProtoWriter.WriteInt32((int)(276), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.UNUSUAL_PLAY:
-                        ProtoWriter.WriteInt32((int)(277), b);
+                        ProtoWriter.WriteInt32((int)(277), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER:
-                        ProtoWriter.WriteInt32((int)(278), b);
+                        ProtoWriter.WriteInt32((int)(278), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE:
-                        ProtoWriter.WriteInt32((int)(279), b);
+                        ProtoWriter.WriteInt32((int)(279), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET:
-                        ProtoWriter.WriteInt32((int)(280), b);
+                        ProtoWriter.WriteInt32((int)(280), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION:
-                        ProtoWriter.WriteInt32((int)(281), b);
+                        ProtoWriter.WriteInt32((int)(281), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE:
-                        ProtoWriter.WriteInt32((int)(282), b);
+                        ProtoWriter.WriteInt32((int)(282), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM:
-                        ProtoWriter.WriteInt32((int)(283), b);
+                        ProtoWriter.WriteInt32((int)(283), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE:
-                        ProtoWriter.WriteInt32((int)(284), b);
+                        ProtoWriter.WriteInt32((int)(284), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE:
-                        ProtoWriter.WriteInt32((int)(285), b);
+                        ProtoWriter.WriteInt32((int)(285), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE:
-                        ProtoWriter.WriteInt32((int)(286), b);
+                        ProtoWriter.WriteInt32((int)(286), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY:
-                        ProtoWriter.WriteInt32((int)(287), b);
+                        ProtoWriter.WriteInt32((int)(287), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY:
-                        ProtoWriter.WriteInt32((int)(288), b);
+                        ProtoWriter.WriteInt32((int)(288), dest);
                         break;
                     case ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT:
-                        ProtoWriter.WriteInt32((int)(289), b);
+                        ProtoWriter.WriteInt32((int)(289), dest);
                         break;
                     // Wire number 290 is matched by a raw cast rather than a named member, so an
                     // enum value of 290 still serializes instead of falling through to the error
                     // branch.
                     case (ZenriLix.ContentsErrorCode)290:
-                        ProtoWriter.WriteInt32((int)(290), b);
+                        ProtoWriter.WriteInt32((int)(290), dest);
                         break;
                     default:
                         // Any value with no case here raises an error, including a new enum member
@@ -924,17 +924,17 @@ namespace ZenriLix.Packet.ZalviTor
                         // by this point, so the writer is left holding a header with no value. The
                         // exception is what stops that partial message from being treated as
                         // complete.
-                        ProtoBuf.ProtoWriter.ThrowEnumException(b, value);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                         break;
                 }
 
             }
             // The count is written only when non-zero. A reader that finds field 2 absent treats
             // it as 0, so 0 and "not sent" mean the same thing.
-            short valueToSerialize1 = a.RemainInstantHarvestCount;
+            short valueToSerialize1 = packet.RemainInstantHarvestCount;
             // Field 2 is written as a varint. A negative count would be sign-extended, just like
             // the -1 code above, and take the long 10-byte form rather than one or two bytes.
-            if (((short)valueToSerialize1) != ((int)0)) { ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b); ProtoWriter.WriteInt16(valueToSerialize1, b); }
+            if (((short)valueToSerialize1) != ((int)0)) { ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); ProtoWriter.WriteInt16(valueToSerialize1, dest); }
         }
     }
 

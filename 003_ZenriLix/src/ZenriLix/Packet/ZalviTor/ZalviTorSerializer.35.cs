@@ -19,7 +19,7 @@ namespace ZenriLix.Packet.ZalviTor  {
         // loop. Fields may arrive in any order and may repeat, so each case handles one field and
         // goes round again.
         while ((num = reader.ReadFieldHeader()) > 0) {
-            int i;
+            int townDecorationTableId;
             switch (num) {
               case 1 :
             {
@@ -37,13 +37,13 @@ namespace ZenriLix.Packet.ZalviTor  {
                 // Field 1 is read as a 32-bit integer, and only then checked against the known
                 // codes. A value that does not fit in an int fails inside the reader before this
                 // switch is reached.
-                i = reader.ReadInt32();
+                townDecorationTableId = reader.ReadInt32();
                 // Each known wire number maps to an enum member by name, not by numeric cast, so
                 // this table must be kept in step with ContentsErrorCode. Reordering or
                 // renumbering enum members without updating these cases would silently give a
                 // different code for the same wire value. Both -1 and 0 are accepted, and they
                 // stay distinct results.
-                switch (i) {
+                switch (townDecorationTableId) {
                   
                   case -1: 
                     {
@@ -1264,14 +1264,14 @@ namespace ZenriLix.Packet.ZalviTor  {
                         // ContentsErrorCode. If the enum grows past 290, or gains a member below
                         // 201 that has no case above, this bound and the switch must change with
                         // it.
-                        if (i >= 201 && i <= 290) {
-                                f_1 = (global::ZenriLix.ContentsErrorCode)i;
+                        if (townDecorationTableId >= 201 && townDecorationTableId <= 290) {
+                                f_1 = (global::ZenriLix.ContentsErrorCode)townDecorationTableId;
                         } else {
                                 // Any value outside -1..290 makes the reader throw, so one
                                 // out-of-range code fails the whole packet instead of being kept
                                 // as a raw number. Example: a wire value of 291 or -2 ends the
                                 // read with an exception, and no object is returned.
-                                reader.ThrowEnumException(typeof (global::ZenriLix.ContentsErrorCode), i);
+                                reader.ThrowEnumException(typeof (global::ZenriLix.ContentsErrorCode), townDecorationTableId);
                         }
                         break;
                     }
@@ -1295,8 +1295,8 @@ namespace ZenriLix.Packet.ZalviTor  {
                 // The id is stored exactly as read, with no range check. Zero or a negative value
                 // is kept as is. A repeated field 2 overwrites the earlier value, so the last one
                 // wins.
-                i = reader.ReadInt32();
-                obj.TownDecorationTableId = i;
+                townDecorationTableId = reader.ReadInt32();
+                obj.TownDecorationTableId = townDecorationTableId;
                 continue;
             } 
             // Unknown field numbers still force the object to exist, and then their payload is

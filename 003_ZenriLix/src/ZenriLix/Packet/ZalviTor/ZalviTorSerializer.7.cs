@@ -9,16 +9,16 @@ namespace ZenriLix.Packet.ZalviTor
   public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
   {
     
-    private static void Write(global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket packet, global::ProtoBuf.ProtoWriter writer)
     {
       // Only the exact packet type is accepted. A derived instance throws rather than being
       // written without its extra fields.
-      if (((object) a).GetType() != typeof (global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket), ((object) a).GetType());
-      Dictionary<long, int> h = a.ContributeFriendShipPointMap;
-      if (h != null)
+      if (((object) packet).GetType() != typeof (global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket), ((object) packet).GetType());
+      Dictionary<long, int> contributeFriendShipPointMap = packet.ContributeFriendShipPointMap;
+      if (contributeFriendShipPointMap != null)
       {
-        Dictionary<long, int>.Enumerator enumerator = h.GetEnumerator();
+        Dictionary<long, int>.Enumerator enumerator = contributeFriendShipPointMap.GetEnumerator();
         try
         {
           while (enumerator.MoveNext())
@@ -27,10 +27,10 @@ namespace ZenriLix.Packet.ZalviTor
             // Each map entry is its own length-delimited field-1 record holding the key and value.
             // An empty or null map writes nothing, and either case reads back as a null map on a
             // new packet.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) null, b);
-            ZalviTorSerializer.Write(current, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+            ZalviTorSerializer.Write(current, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
         }
         finally
@@ -38,20 +38,20 @@ namespace ZenriLix.Packet.ZalviTor
           ((IDisposable) enumerator).Dispose();
         }
       }
-      Dictionary<long, global::ZenriLix.FriendData> j = a.FriendDataMap;
-      if (j != null)
+      Dictionary<long, global::ZenriLix.FriendData> friendDataMap = packet.FriendDataMap;
+      if (friendDataMap != null)
       {
-        Dictionary<long, global::ZenriLix.FriendData>.Enumerator enumerator = j.GetEnumerator();
+        Dictionary<long, global::ZenriLix.FriendData>.Enumerator enumerator = friendDataMap.GetEnumerator();
         try
         {
           while (enumerator.MoveNext())
           {
             KeyValuePair<long, global::ZenriLix.FriendData> current = enumerator.Current;
             // Friend data entries use field 2 in the same per-entry record form as field 1.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) null, b);
-            ZalviTorSerializer.Write(current, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+            ZalviTorSerializer.Write(current, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
         }
         finally
@@ -59,41 +59,41 @@ namespace ZenriLix.Packet.ZalviTor
           ((IDisposable) enumerator).Dispose();
         }
       }
-      bool l = a.Refresh;
+      bool refresh = packet.Refresh;
       // A false Refresh is never written. A reader that sees no field 3 keeps the value the target
       // packet already had, which is false on a new packet.
-      if (!l)
+      if (!refresh)
         return;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(l, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(refresh, writer);
     }
 
     /// <summary>
-    /// Fills an existing packet when a is not null; otherwise it creates one on the first field.
+    /// Fills an existing packet when packet is not null; otherwise it creates one on the first field.
     /// Fields can arrive in any order and repeat. For the maps and the list, later occurrences add
     /// to the entries already read.
     /// </summary>
-    private static global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket a, global::ProtoBuf.ProtoReader b)
+    private static global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket packet, global::ProtoBuf.ProtoReader reader)
     {
       int field1;
-      while ((field1 = b.ReadFieldHeader()) > 0)
+      while ((field1 = reader.ReadFieldHeader()) > 0)
       {
         switch (field1)
         {
           case 1:
-            if (a == null)
+            if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket listDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket();
               // Registering the new packet before reading its members lets the reader resolve
               // references back to it.
-              global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, b);
-              a = listDataAnsPacket;
+              global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, reader);
+              packet = listDataAnsPacket;
             }
-            Dictionary<long, int> contributeFriendShipPointMap = a.ContributeFriendShipPointMap;
+            Dictionary<long, int> contributeFriendShipPointMap = packet.ContributeFriendShipPointMap;
             Dictionary<long, int> dictionary1 = contributeFriendShipPointMap;
             if (contributeFriendShipPointMap == null)
               contributeFriendShipPointMap = new Dictionary<long, int>();
-            int fieldNumber1 = b.FieldNumber;
+            int fieldNumber1 = reader.FieldNumber;
             // Consumes every consecutive entry with the same field number in one pass. A later,
             // non-adjacent run of field 1 is merged through the switch again.
             do
@@ -101,90 +101,90 @@ namespace ZenriLix.Packet.ZalviTor
               Dictionary<long, int> dictionary2 = contributeFriendShipPointMap;
               KeyValuePair<long, int> keyValuePair = new KeyValuePair<long, int>();
               KeyValuePair<long, int> kvp = keyValuePair;
-              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-              KeyValuePair<long, int> keyValuePair1 = ZalviTorSerializer.Read(kvp, b);
-              global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              KeyValuePair<long, int> keyValuePair1 = ZalviTorSerializer.Read(kvp, reader);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
               ((ICollection<KeyValuePair<long, int>>) dictionary2).Add(keyValuePair1);
             }
-            while (b.TryReadFieldHeader(fieldNumber1));
+            while (reader.TryReadFieldHeader(fieldNumber1));
             // A map that existed before reading was filled in place, so it is not assigned again.
             // Only a map newly created here for a null property is stored back.
             Dictionary<long, int> dictionary3 = (object) dictionary1 == (object) contributeFriendShipPointMap ? (Dictionary<long, int>) null : contributeFriendShipPointMap;
             if (dictionary3 == null)
               continue;
-            a.ContributeFriendShipPointMap = dictionary3;
+            packet.ContributeFriendShipPointMap = dictionary3;
             continue;
           case 2:
-            if (a == null)
+            if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket listDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, b);
-              a = listDataAnsPacket;
+              global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, reader);
+              packet = listDataAnsPacket;
             }
-            Dictionary<long, global::ZenriLix.FriendData> dictionary4 = a.FriendDataMap;
+            Dictionary<long, global::ZenriLix.FriendData> dictionary4 = packet.FriendDataMap;
             Dictionary<long, global::ZenriLix.FriendData> dictionary5 = dictionary4;
             if (dictionary4 == null)
               dictionary4 = new Dictionary<long, global::ZenriLix.FriendData>();
-            int fieldNumber2 = b.FieldNumber;
+            int fieldNumber2 = reader.FieldNumber;
             do
             {
               Dictionary<long, global::ZenriLix.FriendData> dictionary2 = dictionary4;
               KeyValuePair<long, global::ZenriLix.FriendData> keyValuePair = new KeyValuePair<long, global::ZenriLix.FriendData>();
               KeyValuePair<long, global::ZenriLix.FriendData> kvp = keyValuePair;
-              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-              KeyValuePair<long, global::ZenriLix.FriendData> keyValuePair1 = ZalviTorSerializer.Read(kvp, b);
-              global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              KeyValuePair<long, global::ZenriLix.FriendData> keyValuePair1 = ZalviTorSerializer.Read(kvp, reader);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
               ((ICollection<KeyValuePair<long, global::ZenriLix.FriendData>>) dictionary2).Add(keyValuePair1);
             }
-            while (b.TryReadFieldHeader(fieldNumber2));
+            while (reader.TryReadFieldHeader(fieldNumber2));
             // As with field 1, the property is set only when this call created the map. A map
             // already on the instance was filled directly.
             Dictionary<long, global::ZenriLix.FriendData> dictionary6 = (object) dictionary5 == (object) dictionary4 ? (Dictionary<long, global::ZenriLix.FriendData>) null : dictionary4;
             if (dictionary6 == null)
               continue;
-            a.FriendDataMap = dictionary6;
+            packet.FriendDataMap = dictionary6;
             continue;
           case 3:
-            if (a == null)
+            if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket listDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, b);
-              a = listDataAnsPacket;
+              global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, reader);
+              packet = listDataAnsPacket;
             }
-            bool flag = b.ReadBoolean();
-            a.Refresh = flag;
+            bool flag = reader.ReadBoolean();
+            packet.Refresh = flag;
             continue;
           default:
             // Unknown field numbers are skipped, so messages from a sender with extra fields still
             // parse.
-            if (a == null)
+            if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket listDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, b);
-              a = listDataAnsPacket;
+              global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, reader);
+              packet = listDataAnsPacket;
             }
-            b.SkipField();
+            reader.SkipField();
             continue;
         }
       }
       // Empty input still returns a packet with default values, never null.
-      if (a == null)
+      if (packet == null)
       {
         global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket listDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket();
-        global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, b);
-        a = listDataAnsPacket;
+        global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, reader);
+        packet = listDataAnsPacket;
       }
-      return a;
+      return packet;
     }
 
-    private static void Write(global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket packet, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object) a).GetType() != typeof (global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket), ((object) a).GetType());
-      Dictionary<long, global::ZenriLix.FriendData> f = a.ApprovalFriendDataMap;
-      if (f != null)
+      if (((object) packet).GetType() != typeof (global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket), ((object) packet).GetType());
+      Dictionary<long, global::ZenriLix.FriendData> approvalFriendDataMap = packet.ApprovalFriendDataMap;
+      if (approvalFriendDataMap != null)
       {
-        Dictionary<long, global::ZenriLix.FriendData>.Enumerator enumerator = f.GetEnumerator();
+        Dictionary<long, global::ZenriLix.FriendData>.Enumerator enumerator = approvalFriendDataMap.GetEnumerator();
         try
         {
           while (enumerator.MoveNext())
@@ -192,10 +192,10 @@ namespace ZenriLix.Packet.ZalviTor
             KeyValuePair<long, global::ZenriLix.FriendData> current = enumerator.Current;
             // Each pending approval entry is written as one length-delimited field-1 record. A
             // null or empty map produces no bytes.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) null, b);
-            ZalviTorSerializer.Write(current, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+            ZalviTorSerializer.Write(current, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
         }
         finally
@@ -203,105 +203,105 @@ namespace ZenriLix.Packet.ZalviTor
           ((IDisposable) enumerator).Dispose();
         }
       }
-      bool h = a.Refresh;
+      bool refresh = packet.Refresh;
       // A false Refresh is omitted. Reading it back leaves the target's existing value, which is
       // false on a fresh packet.
-      if (!h)
+      if (!refresh)
         return;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(h, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(refresh, writer);
     }
 
     /// <summary>
     /// Same merge rules as the friend list read: maps are filled in place, and a missing Refresh
     /// keeps its previous value.
     /// </summary>
-    private static global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket a, global::ProtoBuf.ProtoReader b)
+    private static global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket packet, global::ProtoBuf.ProtoReader reader)
     {
       int field1;
-      while ((field1 = b.ReadFieldHeader()) > 0)
+      while ((field1 = reader.ReadFieldHeader()) > 0)
       {
         switch (field1)
         {
           case 1:
-            if (a == null)
+            if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket approvalFriendListDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) approvalFriendListDataAnsPacket, b);
-              a = approvalFriendListDataAnsPacket;
+              global::ProtoBuf.ProtoReader.NoteObject((object) approvalFriendListDataAnsPacket, reader);
+              packet = approvalFriendListDataAnsPacket;
             }
-            Dictionary<long, global::ZenriLix.FriendData> approvalFriendDataMap = a.ApprovalFriendDataMap;
+            Dictionary<long, global::ZenriLix.FriendData> approvalFriendDataMap = packet.ApprovalFriendDataMap;
             Dictionary<long, global::ZenriLix.FriendData> dictionary1 = approvalFriendDataMap;
             if (approvalFriendDataMap == null)
               approvalFriendDataMap = new Dictionary<long, global::ZenriLix.FriendData>();
-            int fieldNumber = b.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do
             {
               Dictionary<long, global::ZenriLix.FriendData> dictionary2 = approvalFriendDataMap;
               KeyValuePair<long, global::ZenriLix.FriendData> keyValuePair = new KeyValuePair<long, global::ZenriLix.FriendData>();
               KeyValuePair<long, global::ZenriLix.FriendData> kvp = keyValuePair;
-              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-              KeyValuePair<long, global::ZenriLix.FriendData> keyValuePair1 = ZalviTorSerializer.Read(kvp, b);
-              global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              KeyValuePair<long, global::ZenriLix.FriendData> keyValuePair1 = ZalviTorSerializer.Read(kvp, reader);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
               ((ICollection<KeyValuePair<long, global::ZenriLix.FriendData>>) dictionary2).Add(keyValuePair1);
             }
-            while (b.TryReadFieldHeader(fieldNumber));
+            while (reader.TryReadFieldHeader(fieldNumber));
             // The property is set only when a new map was created here. A map already present has
             // had its entries added in place.
             Dictionary<long, global::ZenriLix.FriendData> dictionary3 = (object) dictionary1 == (object) approvalFriendDataMap ? (Dictionary<long, global::ZenriLix.FriendData>) null : approvalFriendDataMap;
             if (dictionary3 == null)
               continue;
-            a.ApprovalFriendDataMap = dictionary3;
+            packet.ApprovalFriendDataMap = dictionary3;
             continue;
           case 2:
-            if (a == null)
+            if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket approvalFriendListDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) approvalFriendListDataAnsPacket, b);
-              a = approvalFriendListDataAnsPacket;
+              global::ProtoBuf.ProtoReader.NoteObject((object) approvalFriendListDataAnsPacket, reader);
+              packet = approvalFriendListDataAnsPacket;
             }
-            bool flag = b.ReadBoolean();
-            a.Refresh = flag;
+            bool flag = reader.ReadBoolean();
+            packet.Refresh = flag;
             continue;
           default:
             // Unknown fields are skipped, so extra fields from a newer sender do not fail the
             // read.
-            if (a == null)
+            if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket approvalFriendListDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) approvalFriendListDataAnsPacket, b);
-              a = approvalFriendListDataAnsPacket;
+              global::ProtoBuf.ProtoReader.NoteObject((object) approvalFriendListDataAnsPacket, reader);
+              packet = approvalFriendListDataAnsPacket;
             }
-            b.SkipField();
+            reader.SkipField();
             continue;
         }
       }
       // A message with no fields yields a new packet with default values.
-      if (a == null)
+      if (packet == null)
       {
         global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket approvalFriendListDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket();
-        global::ProtoBuf.ProtoReader.NoteObject((object) approvalFriendListDataAnsPacket, b);
-        a = approvalFriendListDataAnsPacket;
+        global::ProtoBuf.ProtoReader.NoteObject((object) approvalFriendListDataAnsPacket, reader);
+        packet = approvalFriendListDataAnsPacket;
       }
-      return a;
+      return packet;
     }
 
-    private static void Write(global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket packet, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object) a).GetType() != typeof (global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket), ((object) a).GetType());
-      List<long> f = a.NewFriendIdList;
-      if (f != null)
+      if (((object) packet).GetType() != typeof (global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket), ((object) packet).GetType());
+      List<long> newFriendIdList = packet.NewFriendIdList;
+      if (newFriendIdList != null)
       {
-        List<long>.Enumerator enumerator = f.GetEnumerator();
+        List<long>.Enumerator enumerator = newFriendIdList.GetEnumerator();
         try
         {
           while (enumerator.MoveNext())
           {
             long current = enumerator.Current;
             // Each id is written unpacked, with its own header. Read also accepts the packed form.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt64(current, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(current, writer);
           }
         }
         finally
@@ -309,98 +309,98 @@ namespace ZenriLix.Packet.ZalviTor
           ((IDisposable) enumerator).Dispose();
         }
       }
-      global::ZenriLix.NewFriendMark h = a.NewFriendMark;
+      global::ZenriLix.NewFriendMark newFriendMark = packet.NewFriendMark;
       // NONE is the default and is not written, so a reader that sees no field 2 leaves the mark
       // as it was.
-      if (h == global::ZenriLix.NewFriendMark.NONE)
+      if (newFriendMark == global::ZenriLix.NewFriendMark.NONE)
         return;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       // These numbers are the wire contract shared with Read. Reordering the enum members must not
       // change them.
-      switch (h)
+      switch (newFriendMark)
       {
         case global::ZenriLix.NewFriendMark.NONE:
-          global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
         case global::ZenriLix.NewFriendMark.FRIEND:
-          global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         case global::ZenriLix.NewFriendMark.APPROVAL:
-          global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         case global::ZenriLix.NewFriendMark.ALL:
-          global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         default:
           // Any NewFriendMark value outside the four mapped members throws instead of being
           // written as a raw number.
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) h);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) newFriendMark);
           break;
       }
     }
 
     /// <summary>
-    /// Merges into a if given. Ids are appended to any existing list, and a missing mark field
+    /// Merges into packet if given. Ids are appended to any existing list, and a missing mark field
     /// leaves the packet's current mark unchanged.
     /// </summary>
-    private static global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket a, global::ProtoBuf.ProtoReader b)
+    private static global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket packet, global::ProtoBuf.ProtoReader reader)
     {
       // This is the default value, which is always replaced before use because the enum read
       // either assigns a member or throws.
       global::ZenriLix.NewFriendMark newFriendMark = new global::ZenriLix.NewFriendMark();
       int field1;
-      while ((field1 = b.ReadFieldHeader()) > 0)
+      while ((field1 = reader.ReadFieldHeader()) > 0)
       {
         switch (field1)
         {
           case 1:
-            if (a == null)
+            if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket notify = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) notify, b);
-              a = notify;
+              global::ProtoBuf.ProtoReader.NoteObject((object) notify, reader);
+              packet = notify;
             }
-            List<long> newFriendIdList = a.NewFriendIdList;
+            List<long> newFriendIdList = packet.NewFriendIdList;
             List<long> longList1 = newFriendIdList;
             if (newFriendIdList == null)
               newFriendIdList = new List<long>();
             // Both list encodings are read. With the unpacked form, each id has its own field-1
             // header. With the packed form, one length-delimited block holds consecutive varints.
-            if (b.WireType != global::ProtoBuf.WireType.String)
+            if (reader.WireType != global::ProtoBuf.WireType.String)
             {
-              int fieldNumber = b.FieldNumber;
+              int fieldNumber = reader.FieldNumber;
               do
               {
-                newFriendIdList.Add(b.ReadInt64());
+                newFriendIdList.Add(reader.ReadInt64());
               }
-              while (b.TryReadFieldHeader(fieldNumber));
+              while (reader.TryReadFieldHeader(fieldNumber));
             }
             else
             {
-              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               // Reads varints until the packed block's length is used up. An empty block adds
               // nothing, and the list is still created.
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
-                newFriendIdList.Add(b.ReadInt64());
-              global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
+                newFriendIdList.Add(reader.ReadInt64());
+              global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             }
             // The property is set only when a new list was created here. A list already on the
             // packet was appended to in place.
             List<long> longList2 = (object) longList1 == (object) newFriendIdList ? (List<long>) null : newFriendIdList;
             if (longList2 == null)
               continue;
-            a.NewFriendIdList = longList2;
+            packet.NewFriendIdList = longList2;
             continue;
           case 2:
-            if (a == null)
+            if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket notify = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) notify, b);
-              a = notify;
+              global::ProtoBuf.ProtoReader.NoteObject((object) notify, reader);
+              packet = notify;
             }
             // The wire numbers 0 to 3 map to NONE, FRIEND, APPROVAL and ALL. Any other
             // number throws, so a new enum member needs a case both here and in Write.
-            int value = b.ReadInt32();
+            int value = reader.ReadInt32();
             switch (value)
             {
               case 0:
@@ -416,32 +416,32 @@ namespace ZenriLix.Packet.ZalviTor
                 newFriendMark = global::ZenriLix.NewFriendMark.ALL;
                 break;
               default:
-                b.ThrowEnumException(typeof (global::ZenriLix.NewFriendMark), value);
+                reader.ThrowEnumException(typeof (global::ZenriLix.NewFriendMark), value);
                 break;
             }
             global::ZenriLix.NewFriendMark newFriendMark1 = newFriendMark;
-            a.NewFriendMark = newFriendMark1;
+            packet.NewFriendMark = newFriendMark1;
             continue;
           default:
             // Unknown fields are skipped for forward compatibility.
-            if (a == null)
+            if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket notify = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) notify, b);
-              a = notify;
+              global::ProtoBuf.ProtoReader.NoteObject((object) notify, reader);
+              packet = notify;
             }
-            b.SkipField();
+            reader.SkipField();
             continue;
         }
       }
       // Empty input gives a packet with default values rather than null.
-      if (a == null)
+      if (packet == null)
       {
         global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket notify = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
-        global::ProtoBuf.ProtoReader.NoteObject((object) notify, b);
-        a = notify;
+        global::ProtoBuf.ProtoReader.NoteObject((object) notify, reader);
+        packet = notify;
       }
-      return a;
+      return packet;
     }
   }
 }
