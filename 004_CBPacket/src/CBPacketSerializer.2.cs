@@ -33,14 +33,14 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket Read(global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket value, global::ProtoBuf.ProtoReader source)
     {
         int num;
-        string s;
+        string authKey;
         while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
             case 1:
                 // The object is only created once a field is actually seen, and NoteObject
                 // registers it with the reader so any reference tracking points at this instance.
                 if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                s = source.ReadString();
-                if(s != null) value.AuthKey = s;
+                authKey = source.ReadString();
+                if(authKey != null) value.AuthKey = authKey;
                 break;
             case 2:
                 if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -71,38 +71,38 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         // A subclass would be written with only this type's fields and would read back as the base
         // type, so any runtime type other than the exact packet type is rejected.
         if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket), value.GetType());
-        string s;
-        long i;
-        s = value.AuthKey;
+        string text;
+        long id;
+        text = value.AuthKey;
         // A null AuthKey is left out of the output, and Read then leaves the property untouched,
         // so null round-trips as whatever the default constructor sets.
-        if(s != null)
+        if(text != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(s, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
 
-        i = value.BattleRoomId;
+        id = value.BattleRoomId;
         // A BattleRoomId of 0 is left out of the output, so a room id of 0 cannot be told apart
         // from an id that was never set.
-        if (i != default(long))
+        if (id != default(long))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(i, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(id, dest);
         }
 
-        s = value.GroupName;
-        if(s != null)
+        text = value.GroupName;
+        if(text != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(s, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
 
-        i = value.PcId;
-        if (i != default(long))
+        id = value.PcId;
+        if (id != default(long))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(i, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(id, dest);
         }
 
     }
@@ -113,12 +113,12 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket Read(global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket value, global::ProtoBuf.ProtoReader source)
     {
         int num;
-        string s;
+        string text;
         while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
             case 1:
                 if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                s = source.ReadString();
-                if(s != null) value.AuthKey = s;
+                text = source.ReadString();
+                if(text != null) value.AuthKey = text;
                 break;
             case 2:
                 if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -126,9 +126,9 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             case 3:
                 if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                s = source.ReadString();
+                text = source.ReadString();
                 // A null string from the reader does not overwrite a value already on the object.
-                if(s != null) value.GroupName = s;
+                if(text != null) value.GroupName = text;
                 break;
             case 4:
                 if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -146,16 +146,16 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket value, global::ProtoBuf.ProtoWriter dest)
     {
         if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket), value.GetType());
-        global::M2Base.ContentsErrorCode i;
-        i = value.ErrorCode;
+        global::M2Base.ContentsErrorCode errorCode;
+        errorCode = value.ErrorCode;
         // A zero ErrorCode is left out of the output; Read leaves the property at its default,
         // which is the same zero value.
-        if (i != default(global::M2Base.ContentsErrorCode))
+        if (errorCode != default(global::M2Base.ContentsErrorCode))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // The enum goes out as its int value, so renumbering ContentsErrorCode members would
             // change how earlier peers read it.
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) i, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) errorCode, dest);
         }
 
     }
@@ -179,12 +179,12 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket value, global::ProtoBuf.ProtoWriter dest)
     {
         if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket), value.GetType());
-        global::M2Base.ContentsErrorCode i;
-        i = value.ReturnCode;
-        if (i != default(global::M2Base.ContentsErrorCode))
+        global::M2Base.ContentsErrorCode returnCode;
+        returnCode = value.ReturnCode;
+        if (returnCode != default(global::M2Base.ContentsErrorCode))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) i, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) returnCode, dest);
         }
 
     }
@@ -208,12 +208,12 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket value, global::ProtoBuf.ProtoWriter dest)
     {
         if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket), value.GetType());
-        long i;
-        i = value.BattleRoomId;
-        if (i != default(long))
+        long battleRoomId;
+        battleRoomId = value.BattleRoomId;
+        if (battleRoomId != default(long))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(i, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(battleRoomId, dest);
         }
 
     }
@@ -241,11 +241,11 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket value, global::ProtoBuf.ProtoWriter dest)
     {
         if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket), value.GetType());
-        global::System.Collections.Generic.List<global::M2Base.BattleObjectInfo> m;
-        m = value.BattleObjectInfoList;
+        global::System.Collections.Generic.List<global::M2Base.BattleObjectInfo> battleObjectInfoList;
+        battleObjectInfoList = value.BattleObjectInfoList;
         // Elements are written in list order, and Read appends them in the same order, so order
         // survives a round trip.
-        if(m != null) { foreach (var subValue in m)
+        if(battleObjectInfoList != null) { foreach (var subValue in battleObjectInfoList)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             // Each list element goes out as its own length-delimited field 1 entry, so the list is
@@ -256,9 +256,9 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         } }
 
-        global::System.Collections.Generic.List<global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>> l;
-        l = value.PcDataList;
-        if(l != null) { foreach (var subValue in l)
+        global::System.Collections.Generic.List<global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>> pcDataList;
+        pcDataList = value.PcDataList;
+        if(pcDataList != null) { foreach (var subValue in pcDataList)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             // Each key/value pair is a struct with no reference identity, so the sub-item is
@@ -268,12 +268,12 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         } }
 
-        global::M2Base.ContentsErrorCode i;
-        i = value.ReturnCode;
-        if (i != default(global::M2Base.ContentsErrorCode))
+        global::M2Base.ContentsErrorCode returnCode;
+        returnCode = value.ReturnCode;
+        if (returnCode != default(global::M2Base.ContentsErrorCode))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) i, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) returnCode, dest);
         }
 
     }
@@ -360,22 +360,22 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket value, global::ProtoBuf.ProtoWriter dest)
     {
         if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket), value.GetType());
-        long i;
-        i = value.BattleRoomId;
-        if (i != default(long))
+        long battleRoomId;
+        battleRoomId = value.BattleRoomId;
+        if (battleRoomId != default(long))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(i, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(battleRoomId, dest);
         }
 
-        global::M2Base.BattlePlayerState j;
-        j = value.State;
-        if (j != default(global::M2Base.BattlePlayerState))
+        global::M2Base.BattlePlayerState state;
+        state = value.State;
+        if (state != default(global::M2Base.BattlePlayerState))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // The state is widened to int on write, but the reader only accepts values that fit in
             // a byte.
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) j, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) state, dest);
         }
 
     }
@@ -406,12 +406,12 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket value, global::ProtoBuf.ProtoWriter dest)
     {
         if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket), value.GetType());
-        global::M2Base.ContentsErrorCode i;
-        i = value.ReturnCode;
-        if (i != default(global::M2Base.ContentsErrorCode))
+        global::M2Base.ContentsErrorCode returnCode;
+        returnCode = value.ReturnCode;
+        if (returnCode != default(global::M2Base.ContentsErrorCode))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) i, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) returnCode, dest);
         }
 
     }
@@ -435,12 +435,12 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket value, global::ProtoBuf.ProtoWriter dest)
     {
         if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket), value.GetType());
-        long i;
-        i = value.BattleRoomId;
-        if (i != default(long))
+        long battleRoomId;
+        battleRoomId = value.BattleRoomId;
+        if (battleRoomId != default(long))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(i, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(battleRoomId, dest);
         }
 
     }
@@ -469,9 +469,9 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket value, global::ProtoBuf.ProtoWriter dest)
     {
         if ((object)value.GetType() != typeof(global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket), value.GetType());
-        global::System.Collections.Generic.List<global::M2Base.EndBattleResultData> i;
-        i = value.EndBattleResultDataList;
-        if(i != null) { foreach (var subValue in i)
+        global::System.Collections.Generic.List<global::M2Base.EndBattleResultData> endBattleResultDataList;
+        endBattleResultDataList = value.EndBattleResultDataList;
+        if(endBattleResultDataList != null) { foreach (var subValue in endBattleResultDataList)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subValue, dest);
@@ -479,33 +479,33 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         } }
 
-        global::M2Base.ContentsErrorCode l;
-        l = value.ErrorCode;
-        if (l != default(global::M2Base.ContentsErrorCode))
+        global::M2Base.ContentsErrorCode errorCode;
+        errorCode = value.ErrorCode;
+        if (errorCode != default(global::M2Base.ContentsErrorCode))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) l, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) errorCode, dest);
         }
 
-        byte m;
-        m = value.LastDeadPcRoomObjId;
+        byte lastDeadPcRoomObjId;
+        lastDeadPcRoomObjId = value.LastDeadPcRoomObjId;
         // Zero is left out of the output, so a LastDeadPcRoomObjId of 0 reads back the same as an
         // absent one.
-        if (m != default(byte))
+        if (lastDeadPcRoomObjId != default(byte))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             // Sent as a varint, so a value of 128 or more takes two bytes on the wire.
-            global::ProtoBuf.ProtoWriter.WriteByte(m, dest);
+            global::ProtoBuf.ProtoWriter.WriteByte(lastDeadPcRoomObjId, dest);
         }
 
-        global::M2Base.PvpBattleTeamType n;
-        n = value.WinTeam;
+        global::M2Base.PvpBattleTeamType winTeam;
+        winTeam = value.WinTeam;
         // A WinTeam equal to the enum default is left out, so that team value is carried by the
         // field being absent.
-        if (n != default(global::M2Base.PvpBattleTeamType))
+        if (winTeam != default(global::M2Base.PvpBattleTeamType))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) n, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) winTeam, dest);
         }
 
     }

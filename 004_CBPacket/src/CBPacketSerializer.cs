@@ -1610,8 +1610,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 6: {
                 if(value == null) { value = new global::M2Base.PcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string s = source.ReadString();
-                if (s != null) value.GuildName = s;
+                string text = source.ReadString();
+                if (text != null) value.GuildName = text;
                 break; }
             case 7: {
                 if(value == null) { value = new global::M2Base.PcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -1623,8 +1623,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 9: {
                 if(value == null) { value = new global::M2Base.PcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string s = source.ReadString();
-                if (s != null) value.Name = s;
+                string text = source.ReadString();
+                if (text != null) value.Name = text;
                 break; }
             case 10: {
                 if(value == null) { value = new global::M2Base.PcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -2028,8 +2028,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 22: {
                 if(value == null) { value = new global::M2Base.BasicInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string s = source.ReadString();
-                if (s != null) value.TownName = s;
+                string townName = source.ReadString();
+                if (townName != null) value.TownName = townName;
                 break; }
             case 23: {
                 if(value == null) { value = new global::M2Base.BasicInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -3080,8 +3080,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 7: {
                 if(value == null) { value = new global::M2Base.SimplePcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string s = source.ReadString();
-                if (s != null) value.GuildName = s;
+                string text = source.ReadString();
+                if (text != null) value.GuildName = text;
                 break; }
             case 8: {
                 if(value == null) { value = new global::M2Base.SimplePcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -3093,8 +3093,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 10: {
                 if(value == null) { value = new global::M2Base.SimplePcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string s = source.ReadString();
-                if (s != null) value.Name = s;
+                string text = source.ReadString();
+                if (text != null) value.Name = text;
                 break; }
             case 11: {
                 if(value == null) { value = new global::M2Base.SimplePcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -3268,8 +3268,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 2: {
                 if(value == null) { value = new global::M2Base.TownPcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string s = source.ReadString();
-                if (s != null) value.HelloMessage = s;
+                string helloMessage = source.ReadString();
+                if (helloMessage != null) value.HelloMessage = helloMessage;
                 break; }
             case 3: {
                 if(value == null) { value = new global::M2Base.TownPcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -4468,8 +4468,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 3: {
                 if(value == null) { value = new global::M2Base.BattlePlayerInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string s = source.ReadString();
-                if (s != null) value.GroupName = s;
+                string text = source.ReadString();
+                if (text != null) value.GroupName = text;
                 break; }
             case 4: {
                 if(value == null) { value = new global::M2Base.BattlePlayerInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -4504,8 +4504,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 5: {
                 if(value == null) { value = new global::M2Base.BattlePlayerInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string s = source.ReadString();
-                if (s != null) value.Name = s;
+                string text = source.ReadString();
+                if (text != null) value.Name = text;
                 break; }
             case 6: {
                 if(value == null) { value = new global::M2Base.BattlePlayerInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -4643,8 +4643,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 4: {
                 if(value == null) { value = new global::M2Base.BattleObjectInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string s = source.ReadString();
-                if (s != null) value.GroupName = s;
+                string groupName = source.ReadString();
+                if (groupName != null) value.GroupName = groupName;
                 break; }
             case 5: {
                 if(value == null) { value = new global::M2Base.BattleObjectInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -5333,8 +5333,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 6: {
                 if(value == null) { value = new global::M2Base.EndBattleResultData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string s = source.ReadString();
-                if (s != null) value.GroupName = s;
+                string groupName = source.ReadString();
+                if (groupName != null) value.GroupName = groupName;
                 break; }
             case 7: {
                 if(value == null) { value = new global::M2Base.EndBattleResultData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -5390,8 +5390,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
             case 1: {
                 if(value == null) { value = new global::M2Base.BattleAbuseInfoCln(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string s = source.ReadString();
-                if (s != null) value.AbuseStr = s;
+                string abuseStr = source.ReadString();
+                if (abuseStr != null) value.AbuseStr = abuseStr;
                 break; }
             case 2: {
                 if(value == null) { value = new global::M2Base.BattleAbuseInfoCln(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -5565,8 +5565,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 key = (global::M2Base.GreetingType)source.ReadInt32();
                 break; }
             case 2: {
-                string s = source.ReadString();
-                if (s != null) val = s;
+                string text = source.ReadString();
+                if (text != null) val = text;
                 break; }
             default:
                 source.SkipField();
