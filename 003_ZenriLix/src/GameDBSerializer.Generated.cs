@@ -35,7 +35,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					// The packet is created on the first field seen rather than up front, so a
 					// caller-supplied instance is reused. This same null check appears in every
 					// case, and in the final fallback, so any field order works.
-					if (value == (object)null)
+					if (value == null)
 					{
 						value = new ZenriLix.Packet.ZalviTor.GCIosBillingAnsPacket();
 						// NoteObject registers the new instance with the reader before its fields
@@ -51,7 +51,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				}
 				case 2:
 				{
-					if (value == (object)null)
+					if (value == null)
 					{
 						value = new ZenriLix.Packet.ZalviTor.GCIosBillingAnsPacket();
 						ProtoReader.NoteObject(value, source);
@@ -960,7 +960,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				}
 				case 3:
 				{
-					if (value == (object)null)
+					if (value == null)
 					{
 						value = new ZenriLix.Packet.ZalviTor.GCIosBillingAnsPacket();
 						ProtoReader.NoteObject(value, source);
@@ -974,7 +974,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				}
 				case 4:
 				{
-					if (value == (object)null)
+					if (value == null)
 					{
 						value = new ZenriLix.Packet.ZalviTor.GCIosBillingAnsPacket();
 						ProtoReader.NoteObject(value, source);
@@ -987,7 +987,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				}
 				case 5:
 				{
-					if (value == (object)null)
+					if (value == null)
 					{
 						value = new ZenriLix.Packet.ZalviTor.GCIosBillingAnsPacket();
 						ProtoReader.NoteObject(value, source);
@@ -1000,7 +1000,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				}
 				case 6:
 				{
-					if (value == (object)null)
+					if (value == null)
 					{
 						value = new ZenriLix.Packet.ZalviTor.GCIosBillingAnsPacket();
 						ProtoReader.NoteObject(value, source);
@@ -1015,7 +1015,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// without breaking this reader. The packet is still created first, so a message
 				// made only of unknown fields yields an empty packet rather than null.
 				default:
-				    if (value == (object)null)
+				    if (value == null)
 				    {
 				        value = new ZenriLix.Packet.ZalviTor.GCIosBillingAnsPacket();
 				        ProtoReader.NoteObject(value, source);
@@ -1028,7 +1028,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		}
 		// This covers an empty message, or a null value with no fields at all. The caller still
 		// receives a registered, default-filled packet instead of null.
-		if (value == (object)null)
+		if (value == null)
 		{
 			value = new ZenriLix.Packet.ZalviTor.GCIosBillingAnsPacket();
 			ProtoReader.NoteObject(value, source);

@@ -6,8 +6,8 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 	
 	private static void Write(ZenriLix.Packet.ZalviTor.GCOpenRandomStoreAdditionalSlotAnsPacket packet, ProtoWriter dest) {
 		// Exact type match only; subclasses are rejected rather than written as this packet.
-		if ((object)((object)packet).GetType() != (object)typeof(ZenriLix.Packet.ZalviTor.GCOpenRandomStoreAdditionalSlotAnsPacket)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCOpenRandomStoreAdditionalSlotAnsPacket), ((object)packet).GetType());
+		if ((object)packet.GetType() != (object)typeof(ZenriLix.Packet.ZalviTor.GCOpenRandomStoreAdditionalSlotAnsPacket)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCOpenRandomStoreAdditionalSlotAnsPacket), packet.GetType());
 		}
 		ZenriLix.ContentsErrorCode errorCode = packet.ErrorCode;
 		// Zero is the default and is left off the wire; the reader restores it.
@@ -20,7 +20,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 			if (value >= -1 && value <= 290) {
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			} else {
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)c);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, c);
 			}
 		}
 		int randomStoreAdditionalSlot = packet.RandomStoreAdditionalSlot;

@@ -23,7 +23,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
        // The instance is created the first time any field is seen, so the field's value is never
        // written to null. The same guard is repeated in every case because any field can be the
        // first one on the wire.
-       if(((object)(instance)) == null) {
+       if(instance == null) {
         instance = new global::ZenriLix.Packet.ZalviTor.GCGuildSupportAnsPacket();
         // Registers the new object with the reader right after it is created and before any field
         // is stored, so the reader's object tracking sees this instance.
@@ -38,7 +38,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
        }
        break;
       case 2:
-       if(((object)(instance)) == null) {
+       if(instance == null) {
         instance = new global::ZenriLix.Packet.ZalviTor.GCGuildSupportAnsPacket();
         ProtoReader.NoteObject(instance, source);
        }
@@ -365,7 +365,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
        instance.ErrorCode = fieldValue;
        break;
       case 3:
-       if(((object)(instance)) == null) {
+       if(instance == null) {
         instance = new global::ZenriLix.Packet.ZalviTor.GCGuildSupportAnsPacket();
         ProtoReader.NoteObject(instance, source);
        }
@@ -377,7 +377,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
        }
        break;
       case 4:
-       if(((object)(instance)) == null) {
+       if(instance == null) {
         instance = new global::ZenriLix.Packet.ZalviTor.GCGuildSupportAnsPacket();
         ProtoReader.NoteObject(instance, source);
        }
@@ -394,7 +394,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
       default:
        // A message made only of unknown fields still produces an instance, for the same reason as
        // in the known cases.
-       if(((object)(instance)) == null) {
+       if(instance == null) {
         instance = new global::ZenriLix.Packet.ZalviTor.GCGuildSupportAnsPacket();
         ProtoReader.NoteObject(instance, source);
        }
@@ -407,7 +407,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
     }
     // This runs only when the loop saw no fields at all and no instance was passed in. An empty
     // message then yields a new instance with default values, not null.
-    if(((object)(instance)) == null) {
+    if(instance == null) {
      instance = new global::ZenriLix.Packet.ZalviTor.GCGuildSupportAnsPacket();
      // The object is registered with the reader here as well, so an instance made for an empty
      // message is tracked the same way as one made inside the loop.

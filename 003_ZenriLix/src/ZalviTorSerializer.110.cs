@@ -24,7 +24,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             if (code >= -1 && code <= 290)
                 ProtoWriter.WriteInt32(code, dest);
             else
-                ProtoWriter.ThrowEnumException(dest, (object)errorCode);
+                ProtoWriter.ThrowEnumException(dest, errorCode);
         }
         if (value.ItemId != 0L)
         {

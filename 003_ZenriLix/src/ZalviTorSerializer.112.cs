@@ -11,8 +11,8 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(ZenriLix.Packet.ZalviTor.GCEquipItemAnsPacket packet, ProtoBuf.ProtoWriter dest)
     {
         // Subclasses are rejected because this writer only emits the base packet's fields.
-        if (((object)packet).GetType() != (object)typeof(ZenriLix.Packet.ZalviTor.GCEquipItemAnsPacket))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCEquipItemAnsPacket), ((object)packet).GetType());
+        if (packet.GetType() != (object)typeof(ZenriLix.Packet.ZalviTor.GCEquipItemAnsPacket))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCEquipItemAnsPacket), packet.GetType());
         ZenriLix.ContentsErrorCode errorCode = packet.ErrorCode;
         // A default result code writes nothing, so the reader sees field 1 absent and falls back
         // to the default.
@@ -28,7 +28,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)errorCode);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
             }
         }
     }

@@ -923,7 +923,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 // ThrowEnumException reports the offending value instead of writing a number the
                 // reader would not recognise.
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)instance.ErrorCode);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.ErrorCode);
                     break;
             }
         }

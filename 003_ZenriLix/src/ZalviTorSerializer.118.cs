@@ -16,7 +16,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     // The type test is false only for a null value, so the instance is created
                     // lazily and registered with the reader before any field is assigned.
-                    if (!((object)value is ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket))
+                    if (!(value is ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket __newInstance = new ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
@@ -32,7 +32,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     value.ErrorCode = ErrorCode;
                     break;
                 default:
-                    if (!((object)value is ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket))
+                    if (!(value is ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket __newInstance = new ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
@@ -42,7 +42,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     source.SkipField();
                     break;
             }
-        if (!((object)value is ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket))
+        if (!(value is ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket))
         {
             ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket __newInstance = new ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket();
             ProtoBuf.ProtoReader.NoteObject(__newInstance, source);

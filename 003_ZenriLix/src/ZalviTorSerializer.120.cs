@@ -74,7 +74,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
             case 1: {
-                if (((object)obj) == null) {
+                if (obj == null) {
                     ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket tmp = new ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket();
                     // The new instance is registered with the reader before any field is assigned
                     // to it.
@@ -86,7 +86,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 break;
             }
             case 2: {
-                if (((object)obj) == null) {
+                if (obj == null) {
                     ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket tmp = new ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket();
                     ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
@@ -96,7 +96,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 break;
             }
             case 3: {
-                if (((object)obj) == null) {
+                if (obj == null) {
                     ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket tmp = new ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket();
                     ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
@@ -106,7 +106,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 break;
             }
             case 4: {
-                if (((object)obj) == null) {
+                if (obj == null) {
                     ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket tmp = new ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket();
                     ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
@@ -130,7 +130,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 break;
             }
             default: {
-                if (((object)obj) == null) {
+                if (obj == null) {
                     ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket tmp = new ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket();
                     ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
@@ -142,7 +142,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         }
         // This handles an empty message: a null obj still produces a non-null packet with all
         // fields at their defaults.
-        if (((object)obj) == null)
+        if (obj == null)
         {
             ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket tmp = new ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket();
             ProtoReader.NoteObject(tmp, source);
@@ -187,7 +187,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
             case 1: {
-                if (((object)obj) == null) {
+                if (obj == null) {
                     ZenriLix.Packet.ZalviTor.CGBoostItemSkillReqPacket tmp = new ZenriLix.Packet.ZalviTor.CGBoostItemSkillReqPacket();
                     ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
@@ -197,7 +197,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 break;
             }
             case 2: {
-                if (((object)obj) == null) {
+                if (obj == null) {
                     ZenriLix.Packet.ZalviTor.CGBoostItemSkillReqPacket tmp = new ZenriLix.Packet.ZalviTor.CGBoostItemSkillReqPacket();
                     ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
@@ -207,7 +207,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 break;
             }
             default: {
-                if (((object)obj) == null) {
+                if (obj == null) {
                     ZenriLix.Packet.ZalviTor.CGBoostItemSkillReqPacket tmp = new ZenriLix.Packet.ZalviTor.CGBoostItemSkillReqPacket();
                     ProtoReader.NoteObject(tmp, source);
                     obj = tmp;
@@ -217,7 +217,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             }
             }
         }
-        if (((object)obj) == null)
+        if (obj == null)
         {
             ZenriLix.Packet.ZalviTor.CGBoostItemSkillReqPacket tmp = new ZenriLix.Packet.ZalviTor.CGBoostItemSkillReqPacket();
             ProtoReader.NoteObject(tmp, source);

@@ -75,7 +75,7 @@ public sealed partial class ZalviTorSerializer :
             {
                 case 1:
                     {
-                        if ((object)value == null)
+                        if (value == null)
                         {
                             global::ZenriLix.Packet.ZalviTor.CGExtendInventoryReqPacket created;
                             // NoteObject registers the new instance with the reader before its
@@ -91,7 +91,7 @@ public sealed partial class ZalviTorSerializer :
                     }
                 case 2:
                     {
-                        if ((object)value == null)
+                        if (value == null)
                         {
                             global::ZenriLix.Packet.ZalviTor.CGExtendInventoryReqPacket created;
                             global::ProtoBuf.ProtoReader.NoteObject(created =
@@ -121,7 +121,7 @@ public sealed partial class ZalviTorSerializer :
                     }
                 default:
                     {
-                        if ((object)value == null)
+                        if (value == null)
                         {
                             global::ZenriLix.Packet.ZalviTor.CGExtendInventoryReqPacket created;
                             global::ProtoBuf.ProtoReader.NoteObject(created =
@@ -137,7 +137,7 @@ public sealed partial class ZalviTorSerializer :
                     }
             }
         }
-        if ((object)value == null)
+        if (value == null)
         {
             global::ZenriLix.Packet.ZalviTor.CGExtendInventoryReqPacket created;
             global::ProtoBuf.ProtoReader.NoteObject(created =

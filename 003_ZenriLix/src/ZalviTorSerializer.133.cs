@@ -940,7 +940,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                     // The rejected value is passed along so the exception can name it. No value
                     // bytes are written for it.
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)code);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
                     break;
             }
         }

@@ -19,7 +19,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
 		// Only the exact reply type is accepted. A derived instance is rejected instead of being
 		// written with only these five fields, which would silently drop whatever data the subtype
 		// adds.
-		if ((((object)(((object)obj).GetType()))) != (((Type)(typeof(global::ZenriLix.Packet.ZalviTor.GCTakeLandProductAnsPacket))))) TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCTakeLandProductAnsPacket), ((object)obj).GetType());
+		if ((((object)(obj.GetType()))) != (((Type)(typeof(global::ZenriLix.Packet.ZalviTor.GCTakeLandProductAnsPacket))))) TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCTakeLandProductAnsPacket), obj.GetType());
 		{
 			// The enum is compared and switched on as an int, so only the underlying number
 			// matters here and member names play no part.
@@ -944,7 +944,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
 				// StartSubItem and EndSubItem must always come in a pair around the nested write.
 				// The token records where the nested message begins, so its length prefix can be
 				// filled in once the message is complete.
-				global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object)(val), writer);
+				global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(val, writer);
 				// This calls the overload for StageRewardItem, not this method, and that overload
 				// writes the item's own fields inside the bracket.
 				Write(val, writer);

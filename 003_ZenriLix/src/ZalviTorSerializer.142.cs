@@ -10,12 +10,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
  private static ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket Read(ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket packet, global::ProtoBuf.ProtoReader reader) { int field; while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
  // Codes outside -1..290 throw instead of being cast, so ErrorCode only holds values in that
  // range.
- case 1: if((object)packet == null) { packet = new ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket(); ProtoBuf.ProtoReader.NoteObject(packet, reader); } int errorCode = reader.ReadInt32(); if (errorCode < -1 || errorCode > 290) reader.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), errorCode);
+ case 1: if(packet == null) { packet = new ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket(); ProtoBuf.ProtoReader.NoteObject(packet, reader); } int errorCode = reader.ReadInt32(); if (errorCode < -1 || errorCode > 290) reader.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), errorCode);
 packet.ErrorCode = (ZenriLix.ContentsErrorCode)errorCode; continue;
  // Merges into any existing LandEnterCountInfo; a null result leaves the field unchanged.
- case 2: if((object)packet == null) { packet = new ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket(); ProtoBuf.ProtoReader.NoteObject(packet, reader); } ZenriLix.LandEnterCountInfo val = packet.LandEnterCountInfo; ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader); val = Read(val, reader); ProtoBuf.ProtoReader.EndSubItem(token, reader); if((object)val != null)packet.LandEnterCountInfo = val; continue;
+ case 2: if(packet == null) { packet = new ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket(); ProtoBuf.ProtoReader.NoteObject(packet, reader); } ZenriLix.LandEnterCountInfo val = packet.LandEnterCountInfo; ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader); val = Read(val, reader); ProtoBuf.ProtoReader.EndSubItem(token, reader); if(val != null)packet.LandEnterCountInfo = val; continue;
  // Unknown field numbers are skipped so newer replies still parse.
- default:  if((object)packet == null) { packet = new ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket(); ProtoBuf.ProtoReader.NoteObject(packet, reader); } reader.SkipField(); continue;
+ default:  if(packet == null) { packet = new ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket(); ProtoBuf.ProtoReader.NoteObject(packet, reader); } reader.SkipField(); continue;
 }
-if((object)packet == null) { packet = new ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket(); ProtoBuf.ProtoReader.NoteObject(packet, reader); } return packet; }
+if(packet == null) { packet = new ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket(); ProtoBuf.ProtoReader.NoteObject(packet, reader); } return packet; }
 }

@@ -7,9 +7,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 {
     private static void Write(ZenriLix.Packet.ZalviTor.CGLandGetEnterCountReqPacket value, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)value).GetType() != typeof(ZenriLix.Packet.ZalviTor.CGLandGetEnterCountReqPacket))
+        if (value.GetType() != typeof(ZenriLix.Packet.ZalviTor.CGLandGetEnterCountReqPacket))
         {
-            ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGLandGetEnterCountReqPacket), ((object)value).GetType());
+            ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGLandGetEnterCountReqPacket), value.GetType());
         }
     }
 

@@ -14,9 +14,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 	{
 		// Only the exact type is serialized here; a derived instance is rejected rather than
 		// silently losing its extra members.
-		if (((object)obj).GetType() != typeof(GCActivateLandBoostAnsPacket))
+		if (obj.GetType() != typeof(GCActivateLandBoostAnsPacket))
 		{
-			ThrowUnexpectedSubtype(typeof(GCActivateLandBoostAnsPacket), ((object)obj).GetType());
+			ThrowUnexpectedSubtype(typeof(GCActivateLandBoostAnsPacket), obj.GetType());
 		}
 		ContentsErrorCode errorCode = obj.ErrorCode;
 		if (errorCode != 0)

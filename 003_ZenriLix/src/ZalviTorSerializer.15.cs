@@ -20,10 +20,10 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               // The instance is created lazily on the first field and registered with NoteObject
               // before it is filled. With an empty payload it is created after the loop instead,
               // so the result is never null.
-              if ((object) value == null)
+              if (value == null)
               {
                 ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject((object) notifyEventData, source);
+                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
                 value = notifyEventData;
               }
               str = source.ReadString();
@@ -33,10 +33,10 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 value.EndDate = str;
               break;
             case 2:
-              if ((object) value == null)
+              if (value == null)
               {
                 ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject((object) notifyEventData, source);
+                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
                 value = notifyEventData;
               }
               // The value is read as Int16. A wire value outside the short range makes the reader
@@ -45,40 +45,40 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               value.EndDay = num1;
               break;
             case 3:
-              if ((object) value == null)
+              if (value == null)
               {
                 ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject((object) notifyEventData, source);
+                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
                 value = notifyEventData;
               }
               short num2 = source.ReadInt16();
               value.EndTime = num2;
               break;
             case 4:
-              if ((object) value == null)
+              if (value == null)
               {
                 ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject((object) notifyEventData, source);
+                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
                 value = notifyEventData;
               }
               int num3 = source.ReadInt32();
               value.EventSpotId = num3;
               break;
             case 5:
-              if ((object) value == null)
+              if (value == null)
               {
                 ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject((object) notifyEventData, source);
+                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
                 value = notifyEventData;
               }
               int num4 = source.ReadInt32();
               value.Id = num4;
               break;
             case 6:
-              if ((object) value == null)
+              if (value == null)
               {
                 ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject((object) notifyEventData, source);
+                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
                 value = notifyEventData;
               }
               str = source.ReadString();
@@ -86,30 +86,30 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 value.StartDate = str;
               break;
             case 7:
-              if ((object) value == null)
+              if (value == null)
               {
                 ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject((object) notifyEventData, source);
+                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
                 value = notifyEventData;
               }
               short num5 = source.ReadInt16();
               value.StartDay = num5;
               break;
             case 8:
-              if ((object) value == null)
+              if (value == null)
               {
                 ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject((object) notifyEventData, source);
+                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
                 value = notifyEventData;
               }
               short num6 = source.ReadInt16();
               value.StartTime = num6;
               break;
             default:
-              if ((object) value == null)
+              if (value == null)
               {
                 ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject((object) notifyEventData, source);
+                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
                 value = notifyEventData;
               }
               // Unknown field numbers are skipped by wire type, so extra fields added by a sender
@@ -120,10 +120,10 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         }
         // An empty message still yields an instance, so callers never receive null from this
         // method.
-        if ((object) value == null)
+        if (value == null)
         {
           ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-          ProtoBuf.ProtoReader.NoteObject((object) notifyEventData, source);
+          ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
           value = notifyEventData;
         }
         return value;
@@ -165,10 +165,10 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         switch (num)
         {
           case 1:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.EventData eventData = new ZenriLix.EventData();
-              ProtoBuf.ProtoReader.NoteObject((object) eventData, source);
+              ProtoBuf.ProtoReader.NoteObject(eventData, source);
               value = eventData;
             }
             // This must be read with BclHelpers so that it matches the sub-message format used in
@@ -177,40 +177,40 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             value.EndTime = dateTime;
             break;
           case 2:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.EventData eventData = new ZenriLix.EventData();
-              ProtoBuf.ProtoReader.NoteObject((object) eventData, source);
+              ProtoBuf.ProtoReader.NoteObject(eventData, source);
               value = eventData;
             }
             int num1 = source.ReadInt32();
             value.EventId = num1;
             break;
           case 3:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.EventData eventData = new ZenriLix.EventData();
-              ProtoBuf.ProtoReader.NoteObject((object) eventData, source);
+              ProtoBuf.ProtoReader.NoteObject(eventData, source);
               value = eventData;
             }
             int num2 = source.ReadInt32();
             value.EventSpotId = num2;
             break;
           default:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.EventData eventData = new ZenriLix.EventData();
-              ProtoBuf.ProtoReader.NoteObject((object) eventData, source);
+              ProtoBuf.ProtoReader.NoteObject(eventData, source);
               value = eventData;
             }
             source.SkipField();
             break;
         }
       }
-      if ((object) value == null)
+      if (value == null)
       {
         ZenriLix.EventData eventData = new ZenriLix.EventData();
-        ProtoBuf.ProtoReader.NoteObject((object) eventData, source);
+        ProtoBuf.ProtoReader.NoteObject(eventData, source);
         value = eventData;
       }
       return value;
@@ -287,10 +287,10 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         switch (num)
         {
           case 1:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject((object) guildEmblem, source);
+              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
               value = guildEmblem;
             }
             // The value is read back as a byte. A varint above 255 from a sender fails the read.
@@ -298,90 +298,90 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             value.FormBlue = num1;
             break;
           case 2:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject((object) guildEmblem, source);
+              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
               value = guildEmblem;
             }
             byte num2 = source.ReadByte();
             value.FormGreen = num2;
             break;
           case 3:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject((object) guildEmblem, source);
+              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
               value = guildEmblem;
             }
             byte num3 = source.ReadByte();
             value.FormId = num3;
             break;
           case 4:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject((object) guildEmblem, source);
+              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
               value = guildEmblem;
             }
             byte num4 = source.ReadByte();
             value.FormRed = num4;
             break;
           case 5:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject((object) guildEmblem, source);
+              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
               value = guildEmblem;
             }
             byte num5 = source.ReadByte();
             value.SymbolBlue = num5;
             break;
           case 6:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject((object) guildEmblem, source);
+              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
               value = guildEmblem;
             }
             byte num6 = source.ReadByte();
             value.SymbolGreen = num6;
             break;
           case 7:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject((object) guildEmblem, source);
+              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
               value = guildEmblem;
             }
             byte num7 = source.ReadByte();
             value.SymbolId = num7;
             break;
           case 8:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject((object) guildEmblem, source);
+              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
               value = guildEmblem;
             }
             byte num8 = source.ReadByte();
             value.SymbolRed = num8;
             break;
           default:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject((object) guildEmblem, source);
+              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
               value = guildEmblem;
             }
             source.SkipField();
             break;
         }
       }
-      if ((object) value == null)
+      if (value == null)
       {
         ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-        ProtoBuf.ProtoReader.NoteObject((object) guildEmblem, source);
+        ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
         value = guildEmblem;
       }
       return value;
@@ -404,12 +404,12 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
       ZenriLix.GuildEmblem emblem = value.Emblem;
       // A null emblem omits field 2 entirely. Because of that, a decoded GuildInfo keeps whatever
       // Emblem its constructor set.
-      if ((object) emblem != null)
+      if (emblem != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         // The sub-item token frames the nested emblem with a length prefix. The reader must pair
         // StartSubItem with EndSubItem in the same way.
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) emblem, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(emblem, writer);
         Write(emblem, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -458,7 +458,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoWriter.WriteInt32(2, writer);
               break;
             default:
-              ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) masterGender);
+              ProtoBuf.ProtoWriter.ThrowEnumException(writer, masterGender);
               break;
           }
       }
@@ -504,20 +504,20 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         switch (num)
         {
           case 1:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
               value = guildInfo;
             }
             short num1 = source.ReadInt16();
             value.CurrentMemberCount = num1;
             break;
           case 2:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
               value = guildInfo;
             }
             // The existing emblem is passed in so that nested fields merge into it. The reader
@@ -532,30 +532,30 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               value.Emblem = guildEmblem;
             break;
           case 3:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
               value = guildInfo;
             }
             long num2 = source.ReadInt64();
             value.GuildId = num2;
             break;
           case 4:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
               value = guildInfo;
             }
             short num3 = source.ReadInt16();
             value.GuildLevel = num3;
             break;
           case 5:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
               value = guildInfo;
             }
             string str1 = source.ReadString();
@@ -563,10 +563,10 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               value.GuildName = str1;
             break;
           case 6:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
               value = guildInfo;
             }
             string str2 = source.ReadString();
@@ -574,10 +574,10 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               value.MasterCharacterName = str2;
             break;
           case 7:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
               value = guildInfo;
             }
             int key = source.ReadInt32();
@@ -600,20 +600,20 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             value.MasterGender = masterGender;
             break;
           case 8:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
               value = guildInfo;
             }
             long num4 = source.ReadInt64();
             value.MasterPcId = num4;
             break;
           case 9:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
               value = guildInfo;
             }
             string str3 = source.ReadString();
@@ -621,50 +621,50 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               value.MasterProfileImageUrl = str3;
             break;
           case 10:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
               value = guildInfo;
             }
             int num5 = source.ReadInt32();
             value.Rank = num5;
             break;
           case 11:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
               value = guildInfo;
             }
             long num6 = source.ReadInt64();
             value.TotalActivityPoint = num6;
             break;
           case 12:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
               value = guildInfo;
             }
             long num7 = source.ReadInt64();
             value.WeekActivityPoint = num7;
             break;
           default:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
               value = guildInfo;
             }
             source.SkipField();
             break;
         }
       }
-      if ((object) value == null)
+      if (value == null)
       {
         ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-        ProtoBuf.ProtoReader.NoteObject((object) guildInfo, source);
+        ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
         value = guildInfo;
       }
       return value;
@@ -681,7 +681,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(533, ProtoBuf.WireType.String, writer);
         // A null object is passed here, unlike the emblem sub-item in GuildInfo, which passes the
         // emblem itself.
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(requestInfo, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -715,7 +715,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoWriter.WriteInt32(10, writer);
               break;
             default:
-              ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) position);
+              ProtoBuf.ProtoWriter.ThrowEnumException(writer, position);
               break;
           }
       }
@@ -744,10 +744,10 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         switch (num)
         {
           case 1:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildMemberInfo guildMemberInfo = new ZenriLix.GuildMemberInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildMemberInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildMemberInfo, source);
               value = guildMemberInfo;
             }
             int key = source.ReadInt32();
@@ -772,20 +772,20 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             value.Position = guildPosition;
             break;
           case 2:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildMemberInfo guildMemberInfo = new ZenriLix.GuildMemberInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildMemberInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildMemberInfo, source);
               value = guildMemberInfo;
             }
             long num1 = source.ReadInt64();
             value.TotalActivityPoint = num1;
             break;
           case 3:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildMemberInfo guildMemberInfo = new ZenriLix.GuildMemberInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildMemberInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildMemberInfo, source);
               value = guildMemberInfo;
             }
             int num2 = source.ReadInt32();
@@ -795,11 +795,11 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
           // GuildMemberInfo, Merge copies it into a new GuildHelpRequestInfo, so base fields read
           // earlier keep their values once the subtype turns up.
           case 533:
-            if ((object) value != null && !(value is ZenriLix.GuildHelpRequestInfo))
+            if (value != null && !(value is ZenriLix.GuildHelpRequestInfo))
             {
               ZenriLix.GuildHelpRequestInfo helpRequestInfo = new ZenriLix.GuildHelpRequestInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) helpRequestInfo, source);
-              value = (ZenriLix.GuildMemberInfo) ProtoBuf.ProtoReader.Merge(source, (object) value, (object) helpRequestInfo);
+              ProtoBuf.ProtoReader.NoteObject(helpRequestInfo, source);
+              value = (ZenriLix.GuildMemberInfo) ProtoBuf.ProtoReader.Merge(source, value, helpRequestInfo);
             }
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             // If value is null here, the cast passes null through and the subtype reader creates
@@ -812,20 +812,20 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             value = requestInfo;
             break;
           default:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildMemberInfo guildMemberInfo = new ZenriLix.GuildMemberInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) guildMemberInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(guildMemberInfo, source);
               value = guildMemberInfo;
             }
             source.SkipField();
             break;
         }
       }
-      if ((object) value == null)
+      if (value == null)
       {
         ZenriLix.GuildMemberInfo guildMemberInfo = new ZenriLix.GuildMemberInfo();
-        ProtoBuf.ProtoReader.NoteObject((object) guildMemberInfo, source);
+        ProtoBuf.ProtoReader.NoteObject(guildMemberInfo, source);
         value = guildMemberInfo;
       }
       return value;
@@ -868,10 +868,10 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         switch (num)
         {
           case 1:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildHelpRequestInfo requestInfo = new ZenriLix.GuildHelpRequestInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) requestInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(requestInfo, source);
               value = requestInfo;
             }
             // Any non-zero varint reads as true.
@@ -879,40 +879,40 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             value.CanHelp = flag;
             break;
           case 2:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildHelpRequestInfo requestInfo = new ZenriLix.GuildHelpRequestInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) requestInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(requestInfo, source);
               value = requestInfo;
             }
             short num1 = source.ReadInt16();
             value.CurrentHelpCount = num1;
             break;
           case 3:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildHelpRequestInfo requestInfo = new ZenriLix.GuildHelpRequestInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) requestInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(requestInfo, source);
               value = requestInfo;
             }
             short num2 = source.ReadInt16();
             value.MaxHelpCount = num2;
             break;
           default:
-            if ((object) value == null)
+            if (value == null)
             {
               ZenriLix.GuildHelpRequestInfo requestInfo = new ZenriLix.GuildHelpRequestInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) requestInfo, source);
+              ProtoBuf.ProtoReader.NoteObject(requestInfo, source);
               value = requestInfo;
             }
             source.SkipField();
             break;
         }
       }
-      if ((object) value == null)
+      if (value == null)
       {
         ZenriLix.GuildHelpRequestInfo requestInfo = new ZenriLix.GuildHelpRequestInfo();
-        ProtoBuf.ProtoReader.NoteObject((object) requestInfo, source);
+        ProtoBuf.ProtoReader.NoteObject(requestInfo, source);
         value = requestInfo;
       }
       return value;

@@ -14,7 +14,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             int value;
             switch(field) {
                 case 1: {
-                    if ((object)packet == null) {
+                    if (packet == null) {
                         global::ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket newObj = new global::ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket();
                         // The new packet is registered with the reader before any of its fields
                         // are assigned.
@@ -33,7 +33,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     break;
                 }
                 case 2: {
-                    if ((object)packet == null) {
+                    if (packet == null) {
                         global::ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket newObj = new global::ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket();
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, reader);
                         packet = newObj;
@@ -48,13 +48,13 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     global::ProtoBuf.ProtoReader.EndSubItem(token6, reader);
                     ZenriLix.InvasionDataHelp newObj4 = newObj3;
                     // If the nested read returns null, the previous Event is kept.
-                    if((object)newObj4 != null) {
+                    if(newObj4 != null) {
                         packet.Event = newObj4;
                     }
                     break;
                 }
                 case 3: {
-                    if ((object)packet == null) {
+                    if (packet == null) {
                         global::ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket newObj = new global::ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket();
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, reader);
                         packet = newObj;
@@ -64,13 +64,13 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     ZenriLix.LandEnterCountInfo newObj6 = Read(newObj5, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token10, reader);
                     ZenriLix.LandEnterCountInfo newObj7 = newObj6;
-                    if((object)newObj7 != null) {
+                    if(newObj7 != null) {
                         packet.LandEnterCountInfo = newObj7;
                     }
                     break;
                 }
                 case 4: {
-                    if ((object)packet == null) {
+                    if (packet == null) {
                         global::ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket newObj = new global::ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket();
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, reader);
                         packet = newObj;
@@ -80,7 +80,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     break;
                 }
                 case 5: {
-                    if ((object)packet == null) {
+                    if (packet == null) {
                         global::ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket newObj = new global::ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket();
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, reader);
                         packet = newObj;
@@ -90,7 +90,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     break;
                 }
                 default: {
-                    if ((object)packet == null) {
+                    if (packet == null) {
                         global::ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket newObj = new global::ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket();
                         global::ProtoBuf.ProtoReader.NoteObject(newObj, reader);
                         packet = newObj;
@@ -103,7 +103,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             }
         }
         // An empty message reaches here with no packet and still gets a fresh one.
-        if ((object)packet == null) {
+        if (packet == null) {
             global::ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket newObj = new global::ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket();
             global::ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             packet = newObj;

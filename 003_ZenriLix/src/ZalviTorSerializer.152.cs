@@ -11,7 +11,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
         {ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
        // The nested message is length-prefixed, so Write must sit between StartSubItem and
        // EndSubItem.
-       ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)obj.LandEnterCountInfo, writer);
+       ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.LandEnterCountInfo, writer);
        Write(obj.LandEnterCountInfo, writer);
        ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
     }

@@ -11,7 +11,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // it is rejected instead.
         if (value.GetType() != typeof(CGRetrieveGameServerReqPacket))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(CGRetrieveGameServerReqPacket), ((object)value).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(CGRetrieveGameServerReqPacket), value.GetType());
         }
         int field_0_Key = value.@Key;
         // A zero key is never sent, so a reader leaves Key as the object already holds it.

@@ -3,8 +3,8 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(ZenriLix.Packet.ZalviTor.CGUpdateServerTimeReqPacket obj, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted, because this writer emits just this type's fields.
             // Any subclass instance throws instead of silently losing its extra data.
-            if(((object)(obj)).GetType() != typeof(ZenriLix.Packet.ZalviTor.CGUpdateServerTimeReqPacket)) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGUpdateServerTimeReqPacket), ((object)(obj)).GetType());
+            if(obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.CGUpdateServerTimeReqPacket)) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGUpdateServerTimeReqPacket), obj.GetType());
             }
         }
     /// <summary>
@@ -33,8 +33,8 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             return obj;
         }
     private static void Write(ZenriLix.Packet.ZalviTor.GCUpdateServerTimeAnsPacket obj, global::ProtoBuf.ProtoWriter writer) {
-            if(((object)(obj)).GetType() != typeof(ZenriLix.Packet.ZalviTor.GCUpdateServerTimeAnsPacket)) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCUpdateServerTimeAnsPacket), ((object)(obj)).GetType());
+            if(obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCUpdateServerTimeAnsPacket)) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCUpdateServerTimeAnsPacket), obj.GetType());
             }
             System.DateTime __val_serverTime = obj.ServerTime;
             // ServerTime is always written, even at its default value, unlike the bool fields
@@ -74,8 +74,8 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             return obj;
         }
     private static void Write(ZenriLix.Packet.ZalviTor.GCNotifyPatchPacket obj, global::ProtoBuf.ProtoWriter writer) {
-            if(((object)(obj)).GetType() != typeof(ZenriLix.Packet.ZalviTor.GCNotifyPatchPacket)) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCNotifyPatchPacket), ((object)(obj)).GetType());
+            if(obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCNotifyPatchPacket)) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCNotifyPatchPacket), obj.GetType());
             }
         }
     private static ZenriLix.Packet.ZalviTor.GCNotifyPatchPacket Read(ZenriLix.Packet.ZalviTor.GCNotifyPatchPacket obj, global::ProtoBuf.ProtoReader reader) {
@@ -96,8 +96,8 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             return obj;
         }
     private static void Write(ZenriLix.Packet.ZalviTor.CGUpdatePushOnOffReqPacket obj, global::ProtoBuf.ProtoWriter writer) {
-            if(((object)(obj)).GetType() != typeof(ZenriLix.Packet.ZalviTor.CGUpdatePushOnOffReqPacket)) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGUpdatePushOnOffReqPacket), ((object)(obj)).GetType());
+            if(obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.CGUpdatePushOnOffReqPacket)) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGUpdatePushOnOffReqPacket), obj.GetType());
             }
             bool __val_ios = obj.Ios;
             // False is never written, so a reader that starts from an existing object keeps

@@ -17,7 +17,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		// any bytes reach the writer, because its extra members would otherwise be silently
 		// dropped. Registering a subtype would need its own handling rather than passing through
 		// this method.
-		if(((object)value).GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCReadMailAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCReadMailAnsPacket), ((object)value).GetType());
+		if(value.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCReadMailAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCReadMailAnsPacket), value.GetType());
 		// A false Delete is not written. The tag byte for field 1 with wire type Variant is (1 <<
 		// 3) | 0 = 0x08, so a true Delete encodes as the two bytes 0x08 0x01.
 		if(value.Delete) {

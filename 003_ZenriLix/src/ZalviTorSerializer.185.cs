@@ -11,8 +11,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static void Write(ZenriLix.Packet.ZalviTor.GCSetLandNpcAnsPacket obj, ProtoWriter dest)
     {
         // Subtypes are rejected because only this exact type's fields get written.
-        if (((object)obj).GetType() != typeof(ZenriLix.Packet.ZalviTor.GCSetLandNpcAnsPacket))
-            ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCSetLandNpcAnsPacket), ((object)obj).GetType());
+        if (obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCSetLandNpcAnsPacket))
+            ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCSetLandNpcAnsPacket), obj.GetType());
         ZenriLix.ContentsErrorCode errorCode = obj.ErrorCode;
         // Zero is the default and is left off the wire, so the reader gets zero back when field 1
         // is absent.

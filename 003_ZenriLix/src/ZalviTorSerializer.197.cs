@@ -36,7 +36,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 					
 					// The instance is created only when a field arrives. It is registered with
 					// NoteObject before any member is set, so reference tracking sees it first.
-					if((object)obj == null)
+					if(obj == null)
 					{
 						ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket objInstance = new ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket();
 						ProtoBuf.ProtoReader.NoteObject(objInstance, reader);
@@ -47,7 +47,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 					break;
 				case 2:
 					
-					if((object)obj == null)
+					if(obj == null)
 					{
 						ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket objInstance = new ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket();
 						ProtoBuf.ProtoReader.NoteObject(objInstance, reader);
@@ -58,7 +58,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 					break;
 				default:
 					
-					if((object)obj == null)
+					if(obj == null)
 					{
 						ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket objInstance = new ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket();
 						ProtoBuf.ProtoReader.NoteObject(objInstance, reader);
@@ -71,7 +71,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		// An empty message still gives a fresh instance, with every member at its default.
-		if((object)obj == null)
+		if(obj == null)
 		{
 			ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket objInstance = new ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket();
 			ProtoBuf.ProtoReader.NoteObject(objInstance, reader);
@@ -131,7 +131,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			{
 				case 1:
 					
-					if((object)obj == null)
+					if(obj == null)
 					{
 						ZenriLix.Packet.ZalviTor.CGGradeupPcClassAttributeReqPacket objInstance = new ZenriLix.Packet.ZalviTor.CGGradeupPcClassAttributeReqPacket();
 						ProtoBuf.ProtoReader.NoteObject(objInstance, reader);
@@ -166,7 +166,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 					break;
 				case 2:
 					
-					if((object)obj == null)
+					if(obj == null)
 					{
 						ZenriLix.Packet.ZalviTor.CGGradeupPcClassAttributeReqPacket objInstance = new ZenriLix.Packet.ZalviTor.CGGradeupPcClassAttributeReqPacket();
 						ProtoBuf.ProtoReader.NoteObject(objInstance, reader);
@@ -177,7 +177,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 					break;
 				default:
 					
-					if((object)obj == null)
+					if(obj == null)
 					{
 						ZenriLix.Packet.ZalviTor.CGGradeupPcClassAttributeReqPacket objInstance = new ZenriLix.Packet.ZalviTor.CGGradeupPcClassAttributeReqPacket();
 						ProtoBuf.ProtoReader.NoteObject(objInstance, reader);
@@ -187,7 +187,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 					break;
 			}
 		}
-		if((object)obj == null)
+		if(obj == null)
 		{
 			ZenriLix.Packet.ZalviTor.CGGradeupPcClassAttributeReqPacket objInstance = new ZenriLix.Packet.ZalviTor.CGGradeupPcClassAttributeReqPacket();
 			ProtoBuf.ProtoReader.NoteObject(objInstance, reader);

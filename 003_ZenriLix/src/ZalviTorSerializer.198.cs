@@ -7,7 +7,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
   private static void Write(ZenriLix.Packet.ZalviTor.GCGradeupPcClassAttributeAnsPacket obj, ProtoWriter writer)
   {
     // Subtypes are rejected, since only these four fields get written.
-    if (!object.ReferenceEquals((object) obj.GetType(), (object) typeof (ZenriLix.Packet.ZalviTor.GCGradeupPcClassAttributeAnsPacket)))
+    if (!object.ReferenceEquals(obj.GetType(), typeof (ZenriLix.Packet.ZalviTor.GCGradeupPcClassAttributeAnsPacket)))
       TypeModel.ThrowUnexpectedSubtype(typeof (ZenriLix.Packet.ZalviTor.GCGradeupPcClassAttributeAnsPacket), obj.GetType());
     byte num = obj.AttrGrade;
     // Default values are skipped; an absent field reads back as its default.
@@ -32,7 +32,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
           ProtoWriter.WriteInt32((int) classAttribute, writer);
           break;
         default:
-          ProtoWriter.ThrowEnumException(writer, (object) classAttribute);
+          ProtoWriter.ThrowEnumException(writer, classAttribute);
           break;
       }
     }
@@ -51,7 +51,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
       if (code >= -1 && code <= 290)
         ProtoWriter.WriteInt32(code, writer);
       else
-        ProtoWriter.ThrowEnumException(writer, (object) errorCode);
+        ProtoWriter.ThrowEnumException(writer, errorCode);
     }
   }
 }

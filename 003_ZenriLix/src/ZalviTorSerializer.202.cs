@@ -63,7 +63,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
           // int to ClassAttribute, is rejected with an exception instead of being sent as an
           // unknown number.
           default:
-            ProtoWriter.ThrowEnumException(dest, (object) num2);
+            ProtoWriter.ThrowEnumException(dest, num2);
             break;
         }
       }
@@ -979,7 +979,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
           // enum member fails at serialization time until a case with its wire number is added
           // here.
           default:
-            ProtoWriter.ThrowEnumException(dest, (object) num4);
+            ProtoWriter.ThrowEnumException(dest, num4);
             break;
         }
       }

@@ -23,8 +23,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
     // rejected rather than serialized as its base, where any extra members would be dropped
     // without notice. This check runs before any field is written, so a rejected object leaves
     // nothing in the stream.
-    if (((object) obj).GetType() != typeof (GCUpdatePlayerPropertyAnsPacket))
-      TypeModel.ThrowUnexpectedSubtype(typeof (GCUpdatePlayerPropertyAnsPacket), ((object) obj).GetType());
+    if (obj.GetType() != typeof (GCUpdatePlayerPropertyAnsPacket))
+      TypeModel.ThrowUnexpectedSubtype(typeof (GCUpdatePlayerPropertyAnsPacket), obj.GetType());
     // Field 1 carries Amount as a plain int32 varint. The header for field 1 with wire type varint
     // is the single byte 0x08, so an amount of 300 is written as 08 AC 02.
     int amount = obj.Amount;
@@ -945,7 +945,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
           // Any value with no case above ends up here, including integers cast into the enum that
           // name no member. ThrowEnumException raises an exception, so nothing further is written
           // and the message is left incomplete after the field-2 header.
-          ProtoWriter.ThrowEnumException(writer, (object) errorCode);
+          ProtoWriter.ThrowEnumException(writer, errorCode);
           break;
       }
     }
@@ -1016,7 +1016,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         default:
           // A type value with no matching case throws from here. Fields 1 and 2 have already been
           // written by then, so the stream holds a partial message.
-          ProtoWriter.ThrowEnumException(writer, (object) type);
+          ProtoWriter.ThrowEnumException(writer, type);
           break;
       }
     }

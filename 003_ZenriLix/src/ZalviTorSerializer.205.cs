@@ -116,7 +116,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 				if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket(), source);
 				List<ZenriLix.PcCoolTimeData> list1 = obj.CoolTimeList;
 				List<ZenriLix.PcCoolTimeData> local1 = list1;
-				if ((object) list1 == null) list1 = new List<ZenriLix.PcCoolTimeData>();
+				if (list1 == null) list1 = new List<ZenriLix.PcCoolTimeData>();
 				// Repeated entries come as consecutive field-1 headers, so the loop keeps reading
 				// while the next header has the same field number.
 				int fieldNumber = source.FieldNumber;
@@ -129,8 +129,8 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 				} while(source.TryReadFieldHeader(fieldNumber));
 				// Calls the setter only when a new list was created; an existing list was filled
 				// in place.
-				local1 = (object) local1 == (object) list1 ? null : list1;
-				if ((object) local1 != null) obj.CoolTimeList = local1;
+				local1 = local1 == list1 ? null : list1;
+				if (local1 != null) obj.CoolTimeList = local1;
 				continue;
 			}
 			default: {

@@ -934,7 +934,7 @@ if (((global::ZenriLix.ContentsErrorCode)(packet.ErrorCode)) != default(global::
     // ThrowEnumException stops serialization, with the unmapped value boxed for the exception. As
     // noted at the header write, field 1's header has already been emitted, so dest holds an
     // incomplete message.
-    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)((global::ZenriLix.ContentsErrorCode)(packet.ErrorCode)));
+    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ((global::ZenriLix.ContentsErrorCode)(packet.ErrorCode)));
         break;
 }
    

@@ -21,7 +21,7 @@ int num;
 while ((num = source.ReadFieldHeader()) > 0)
 switch(num) {
 case 1:
-if((object)instance == null)
+if(instance == null)
 {
 // The new packet is passed to NoteObject right after it is created and before any field is stored.
 // The reader then knows the object it is building. Every branch that creates the packet repeats
@@ -336,7 +336,7 @@ val = val;
 instance.ErrorCode = val;
 break;
 case 2:
-if((object)instance == null)
+if(instance == null)
 {
 ProtoBuf.ProtoReader.NoteObject(instance = new ZenriLix.Packet.ZalviTor.GCBuyRandomStoreObjectAnsPacket(), source);
 }
@@ -348,7 +348,7 @@ break;
 // parses here. The packet is still created first, so a message holding only unknown fields yields
 // an object and not null.
 default:
-if((object)instance == null)
+if(instance == null)
 {
 ProtoBuf.ProtoReader.NoteObject(instance = new ZenriLix.Packet.ZalviTor.GCBuyRandomStoreObjectAnsPacket(), source);
 }
@@ -358,7 +358,7 @@ break;
 // This runs only when the stream had no fields at all, as in an empty message with a null instance
 // passed in. It still gives back a new, registered packet so callers never get null. In that case
 // ErrorCode and ObjectIndex keep whatever the constructor set.
-if((object)instance == null)
+if(instance == null)
 {
 ProtoBuf.ProtoReader.NoteObject(instance = new ZenriLix.Packet.ZalviTor.GCBuyRandomStoreObjectAnsPacket(), source);
 }

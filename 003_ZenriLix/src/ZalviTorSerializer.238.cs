@@ -18,7 +18,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			ZenriLix.DispatchData v49;
 			if (fieldNumber == 1)
 			{
-				if (((object)object1) == null)
+				if (object1 == null)
 				{
 					var value58 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
 					ProtoBuf.ProtoReader.NoteObject(value58, protoReader);
@@ -34,7 +34,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoReader.EndSubItem(dispatchDataToken, protoReader);
 				v49 = value60;
 				// A null result leaves the current DispatchData as it is.
-				if (((object)v49) != null)
+				if (v49 != null)
 				{
 					((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).DispatchData = v49;
 				}
@@ -44,7 +44,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 				int v48;
 				if (fieldNumber == 2)
 				{
-					if (((object)object1) == null)
+					if (object1 == null)
 					{
 						var value61 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
 						ProtoBuf.ProtoReader.NoteObject(value61, protoReader);
@@ -57,7 +57,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (fieldNumber == 3)
 					{
-						if (((object)object1) == null)
+						if (object1 == null)
 						{
 							var value62 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
 							ProtoBuf.ProtoReader.NoteObject(value62, protoReader);
@@ -70,7 +70,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 					{
 						if (fieldNumber == 4)
 						{
-							if (((object)object1) == null)
+							if (object1 == null)
 							{
 								var value63 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
 								ProtoBuf.ProtoReader.NoteObject(value63, protoReader);
@@ -83,7 +83,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 						{
 							// Unknown field numbers are skipped rather than rejected, but the
 							// packet is still created so the caller never gets null.
-							if (((object)object1) == null)
+							if (object1 == null)
 							{
 								var value65 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
 								ProtoBuf.ProtoReader.NoteObject(value65, protoReader);
@@ -96,7 +96,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		// With empty input and no target object, a new default packet is returned instead of null.
-		if (((object)object1) == null)
+		if (object1 == null)
 		{
 			var value66 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
 			ProtoBuf.ProtoReader.NoteObject(value66, protoReader);
@@ -108,9 +108,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact packet type is accepted. A subclass instance throws here rather than
 		// being written without its extra members.
-		if (((object)((System.Object)object1).GetType()) != ((object)typeof(ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket)))
+		if (((object)object1.GetType()) != ((object)typeof(ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket)))
 		{
-			ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket), ((System.Object)object1).GetType());
+			ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket), object1.GetType());
 		}
 		var value52 = ((ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket)object1).DispatchNo;
 		// A zero count is left off the wire. The reader then leaves the property untouched, so
@@ -131,7 +131,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		{
 			if (fieldNumber == 1)
 			{
-				if (((object)object1) == null)
+				if (object1 == null)
 				{
 					var value50 = new ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket();
 					ProtoBuf.ProtoReader.NoteObject(value50, protoReader);
@@ -143,7 +143,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			else
 			{
 				// An unrecognised field still forces creation of the packet before it is skipped.
-				if (((object)object1) == null)
+				if (object1 == null)
 				{
 					var value52 = new ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket();
 					ProtoBuf.ProtoReader.NoteObject(value52, protoReader);
@@ -152,7 +152,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 				protoReader.SkipField();
 			}
 		}
-		if (((object)object1) == null)
+		if (object1 == null)
 		{
 			var value53 = new ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket();
 			ProtoBuf.ProtoReader.NoteObject(value53, protoReader);
@@ -165,9 +165,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket object1, ProtoBuf.ProtoWriter protoWriter)
 	{
-		if (((object)((System.Object)object1).GetType()) != ((object)typeof(ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)))
+		if (((object)object1.GetType()) != ((object)typeof(ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)))
 		{
-			ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket), ((System.Object)object1).GetType());
+			ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket), object1.GetType());
 		}
 		var value52 = ((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).FriendLandDispatchCount;
 		if (value52 != 0)
@@ -188,7 +188,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		{
 			if (fieldNumber == 1)
 			{
-				if (((object)object1) == null)
+				if (object1 == null)
 				{
 					var value54 = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
 					ProtoBuf.ProtoReader.NoteObject(value54, protoReader);
@@ -201,7 +201,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (fieldNumber == 2)
 				{
-					if (((object)object1) == null)
+					if (object1 == null)
 					{
 						var value56 = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
 						ProtoBuf.ProtoReader.NoteObject(value56, protoReader);
@@ -213,7 +213,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 				else
 				{
 					// Unknown fields are skipped so that added fields do not break reading.
-					if (((object)object1) == null)
+					if (object1 == null)
 					{
 						var value58 = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
 						ProtoBuf.ProtoReader.NoteObject(value58, protoReader);
@@ -223,7 +223,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 				}
 			}
 		}
-		if (((object)object1) == null)
+		if (object1 == null)
 		{
 			var value59 = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
 			ProtoBuf.ProtoReader.NoteObject(value59, protoReader);

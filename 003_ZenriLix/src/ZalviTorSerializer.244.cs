@@ -12,9 +12,9 @@ namespace ZenriLix.Packet.ZalviTor;
         {
             // Only the exact packet type is accepted, because fields added by a subclass would
             // silently be left out of the output.
-            if ((object) ((object) packet).GetType() != (object) typeof (ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket))
+            if ((object) packet.GetType() != (object) typeof (ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket))
             {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket), ((object) packet).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket), packet.GetType());
             }
             System.Collections.Generic.List<ZenriLix.StageHistory> historyList = packet.StageHistoryList;
             if (historyList != null)
@@ -29,7 +29,7 @@ namespace ZenriLix.Packet.ZalviTor;
                         // header byte 0x0A. A null or empty list writes nothing, and the reader
                         // then leaves the list as the packet was constructed.
                         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) history, writer);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(history, writer);
                         ZalviTorSerializer.Write(history, writer);
                         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                     }
@@ -62,7 +62,7 @@ namespace ZenriLix.Packet.ZalviTor;
                         if (packet == null)
                         {
                             ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket created = new ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket();
-                            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             packet = created;
                         }
                         System.Collections.Generic.List<ZenriLix.StageHistory> list = packet.StageHistoryList;
@@ -87,7 +87,7 @@ namespace ZenriLix.Packet.ZalviTor;
                         // An existing list was filled in place, so the property is set only when a
                         // new list was created here. For example, a packet already holding 2
                         // entries that reads 3 more ends with 5.
-                        System.Collections.Generic.List<ZenriLix.StageHistory> newList = (object)originalList == (object) list ? (System.Collections.Generic.List<ZenriLix.StageHistory>) null : list;
+                        System.Collections.Generic.List<ZenriLix.StageHistory> newList = originalList == list ? (System.Collections.Generic.List<ZenriLix.StageHistory>) null : list;
                         if (newList == null)
                             continue;
                         packet.StageHistoryList = newList;
@@ -96,7 +96,7 @@ namespace ZenriLix.Packet.ZalviTor;
                         if (packet == null)
                         {
                             ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket created = new ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket();
-                            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             packet = created;
                         }
                         int slot = reader.ReadInt32();
@@ -108,7 +108,7 @@ namespace ZenriLix.Packet.ZalviTor;
                         if (packet == null)
                         {
                             ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket created = new ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket();
-                            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             packet = created;
                         }
                         reader.SkipField();
@@ -119,7 +119,7 @@ namespace ZenriLix.Packet.ZalviTor;
             if (packet == null)
             {
                 ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket created = new ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket();
-                ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 packet = created;
             }
             return packet;
@@ -127,9 +127,9 @@ namespace ZenriLix.Packet.ZalviTor;
 
     private static void Write(GCStageProgressNotifyPacket packet, ProtoWriter writer)
         {
-            if ((object) ((object) packet).GetType() != (object) typeof (ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket))
+            if ((object) packet.GetType() != (object) typeof (ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket))
             {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket), ((object) packet).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket), packet.GetType());
             }
       int stageId = packet.StageId;
             // A zero stage id is omitted from the output, so the reader cannot tell an explicit
@@ -151,7 +151,7 @@ namespace ZenriLix.Packet.ZalviTor;
                     if (packet == null)
                     {
                         ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket created = new ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         packet = created;
                     }
                     reader.SkipField();
@@ -161,7 +161,7 @@ namespace ZenriLix.Packet.ZalviTor;
                     if (packet == null)
                     {
                         ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket created = new ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         packet = created;
                     }
                     int stageId = reader.ReadInt32();
@@ -171,7 +171,7 @@ namespace ZenriLix.Packet.ZalviTor;
             if (packet == null)
             {
                 ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket created = new ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket();
-                ProtoReader.NoteObject((object) created, reader);
+                ProtoReader.NoteObject(created, reader);
                 packet = created;
             }
             return packet;
@@ -181,9 +181,9 @@ namespace ZenriLix.Packet.ZalviTor;
             ZenriLix.Packet.ZalviTor.CGUpdateDefenseSuccessMessageReqPacket packet,
             ProtoBuf.ProtoWriter writer)
         {
-            if ((object) ((object) packet).GetType() != (object) typeof (ZenriLix.Packet.ZalviTor.CGUpdateDefenseSuccessMessageReqPacket))
+            if ((object) packet.GetType() != (object) typeof (ZenriLix.Packet.ZalviTor.CGUpdateDefenseSuccessMessageReqPacket))
             {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ZenriLix.Packet.ZalviTor.CGUpdateDefenseSuccessMessageReqPacket), ((object) packet).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ZenriLix.Packet.ZalviTor.CGUpdateDefenseSuccessMessageReqPacket), packet.GetType());
             }
       string message = packet.Message;
             // Only null is omitted. An empty string is still written as a zero-length field and is
@@ -206,7 +206,7 @@ namespace ZenriLix.Packet.ZalviTor;
                     if (packet == null)
                     {
                         ZenriLix.Packet.ZalviTor.CGUpdateDefenseSuccessMessageReqPacket created = new ZenriLix.Packet.ZalviTor.CGUpdateDefenseSuccessMessageReqPacket();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         packet = created;
                     }
                     reader.SkipField();
@@ -216,7 +216,7 @@ namespace ZenriLix.Packet.ZalviTor;
                     if (packet == null)
                     {
                         ZenriLix.Packet.ZalviTor.CGUpdateDefenseSuccessMessageReqPacket created = new ZenriLix.Packet.ZalviTor.CGUpdateDefenseSuccessMessageReqPacket();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         packet = created;
                     }
                     string message = reader.ReadString();
@@ -228,7 +228,7 @@ namespace ZenriLix.Packet.ZalviTor;
             if (packet == null)
             {
                 ZenriLix.Packet.ZalviTor.CGUpdateDefenseSuccessMessageReqPacket created = new ZenriLix.Packet.ZalviTor.CGUpdateDefenseSuccessMessageReqPacket();
-                ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
                 packet = created;
             }
             return packet;

@@ -23,8 +23,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // Only the exact type is accepted. A derived instance is rejected here, because this
         // writer emits only the base fields, and a subtype's extra data would otherwise be dropped
         // without notice.
-        if (((object)packet).GetType() != typeof(GCAbyssalTowerInfoAnsPacket))
-            TypeModel.ThrowUnexpectedSubtype(typeof(GCAbyssalTowerInfoAnsPacket), ((object)packet).GetType());
+        if (packet.GetType() != typeof(GCAbyssalTowerInfoAnsPacket))
+            TypeModel.ThrowUnexpectedSubtype(typeof(GCAbyssalTowerInfoAnsPacket), packet.GetType());
         // The enum is read once into a local, so the SUCCESS test and the switch below both work on
         // the same value.
         ErrorCode errorCode = packet.ErrorCode;
@@ -1053,7 +1053,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // later without a mapping here, fails serialization instead of sending an
                 // undefined number. A new enum member therefore needs a new case here.
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                    ProtoWriter.ThrowEnumException(writer, errorCode);
                     break;
             }
         }
@@ -1067,7 +1067,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
         // StartSubItem and EndSubItem must stay paired around the nested write, since the length
         // prefix for field 2 is completed from what is written between them.
-        SubItemToken token = ProtoWriter.StartSubItem((object)abyssalValue, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(abyssalValue, writer);
         // This calls the overload for AbyssalValue on this same serializer, which writes the
         // fields of the nested message.
         ZalviTorSerializer.Write(abyssalValue, writer);

@@ -211,7 +211,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                         }
                         ProtoBuf.ProtoReader.EndSubItem(meg17094532183, source);
                     }
-                    meg15396420079 = ((object)meg15396420079 == (object)meg13263427641) ? null : meg13263427641;
+                    meg15396420079 = (meg15396420079 == meg13263427641) ? null : meg13263427641;
                     if (meg15396420079 != null)
                     {
                         instance.WandererPcIdList = meg13263427641;

@@ -16,8 +16,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // Only the exact GCBuySiteAnsPacket type is accepted. A subclass is rejected rather than
         // written, because this method writes only the two fields it knows, and any extra state in
         // the subclass would never reach the wire.
-        if (((object) packet).GetType() != typeof(GCBuySiteAnsPacket))
-            ThrowUnexpectedSubtype(typeof(GCBuySiteAnsPacket), ((object) packet).GetType());
+        if (packet.GetType() != typeof(GCBuySiteAnsPacket))
+            ThrowUnexpectedSubtype(typeof(GCBuySiteAnsPacket), packet.GetType());
         ContentsErrorCode errorCode = packet.ErrorCode;
         // SUCCESS is the default and is never written. The case for SUCCESS in the switch below
         // therefore cannot be reached from this path. It is kept only so the table lists every
@@ -928,7 +928,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // ContentsErrorCode that names no member. Such a value raises an error instead of
                 // sending a number the client does not know.
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object) contentsErrorCode);
+                    ProtoWriter.ThrowEnumException(writer, contentsErrorCode);
                     break;
             }
         }

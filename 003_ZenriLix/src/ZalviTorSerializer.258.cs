@@ -16,14 +16,14 @@ private static void Write(ZalviTor.GCConstructAnsPacket value, ProtoWriter dest)
 {
 	// An exact type match is required. A subclass of GCConstructAnsPacket is rejected rather than
 	// written with this layout, because its extra members would be silently lost.
-	if ((object)((object)value).GetType() != (object)typeof(ZalviTor.GCConstructAnsPacket))
+	if ((object)value.GetType() != (object)typeof(ZalviTor.GCConstructAnsPacket))
 	{
-		TypeModel.ThrowUnexpectedSubtype(typeof(ZalviTor.GCConstructAnsPacket), ((object)value).GetType());
+		TypeModel.ThrowUnexpectedSubtype(typeof(ZalviTor.GCConstructAnsPacket), value.GetType());
 	}
 	BuildingData buildingData = value.BuildingData;
 	// When the building data is null, field 1 is not written at all. This is the usual protobuf
 	// way to mark it absent, so the reader leaves its own BuildingData at its default.
-	if ((object)buildingData != (object)null)
+	if (buildingData != null)
 	{
 		// Field 1 is written with the length-delimited wire type, which protobuf uses for nested
 		// messages as well as strings. The header must come before StartSubItem, because the
@@ -33,7 +33,7 @@ private static void Write(ZalviTor.GCConstructAnsPacket value, ProtoWriter dest)
 		// its length prefix. Every StartSubItem must be paired with exactly one EndSubItem on the
 		// same writer, in nested order. An exception thrown before EndSubItem leaves the writer
 		// unusable.
-		SubItemToken val = ProtoWriter.StartSubItem((object)buildingData, dest);
+		SubItemToken val = ProtoWriter.StartSubItem(buildingData, dest);
 		// This calls the BuildingData overload of Write from the same serializer, which writes the
 		// nested message's own fields between the start and end markers.
 		Write(buildingData, dest);
@@ -937,7 +937,7 @@ private static void Write(ZalviTor.GCConstructAnsPacket value, ProtoWriter dest)
 		// field 1 have already gone to the writer. The caller must discard that partial output and
 		// not send it.
 		default:
-			ProtoWriter.ThrowEnumException(dest, (object)errorCode);
+			ProtoWriter.ThrowEnumException(dest, errorCode);
 			break;
 		}
 	}

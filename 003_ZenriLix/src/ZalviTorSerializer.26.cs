@@ -31,7 +31,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket packet = new ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket();
                     // Registers the new object with the reader before any value is read, so
                     // references to it within the same message resolve to this instance.
-                    ProtoBuf.ProtoReader.NoteObject((object)packet, reader);
+                    ProtoBuf.ProtoReader.NoteObject(packet, reader);
                     obj = packet;
                 }
                 value = reader.ReadInt32();
@@ -42,7 +42,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket packet = new ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket();
-                    ProtoBuf.ProtoReader.NoteObject((object)packet, reader);
+                    ProtoBuf.ProtoReader.NoteObject(packet, reader);
                     obj = packet;
                 }
                 value = reader.ReadInt32();
@@ -66,7 +66,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket packet = new ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject((object)packet, reader);
+                        ProtoBuf.ProtoReader.NoteObject(packet, reader);
                         obj = packet;
                     }
                     // Field 3 is read with the protobuf-net DateTime encoding, not as a plain
@@ -79,7 +79,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket packet = new ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject((object)packet, reader);
+                        ProtoBuf.ProtoReader.NoteObject(packet, reader);
                         obj = packet;
                     }
                     value = reader.ReadInt32();
@@ -90,7 +90,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket packet = new ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject((object)packet, reader);
+                        ProtoBuf.ProtoReader.NoteObject(packet, reader);
                         obj = packet;
                     }
                     value = reader.ReadInt32();
@@ -101,7 +101,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket packet = new ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject((object)packet, reader);
+                        ProtoBuf.ProtoReader.NoteObject(packet, reader);
                         obj = packet;
                     }
                     dateTime = ProtoBuf.BclHelpers.ReadDateTime(reader);
@@ -114,7 +114,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket packet = new ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject((object)packet, reader);
+                        ProtoBuf.ProtoReader.NoteObject(packet, reader);
                         obj = packet;
                     }
                     // Skipping unknown fields lets a newer sender add fields without breaking this
@@ -126,7 +126,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket packet = new ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket();
-            ProtoBuf.ProtoReader.NoteObject((object)packet, reader);
+            ProtoBuf.ProtoReader.NoteObject(packet, reader);
             obj = packet;
         }
         return obj;

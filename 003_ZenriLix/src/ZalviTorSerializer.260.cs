@@ -22,7 +22,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                 // Registers the new object with the reader before any fields are
                                 // read into it, so later references to it in the stream can
                                 // resolve.
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 packet = created;
                             }
                             global::ZenriLix.BuildingData existingBuildingData = packet.BuildingData;
@@ -43,7 +43,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                             if (packet == null)
                             {
                                 global::ZenriLix.Packet.ZalviTor.GCStepUpBuildingAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCStepUpBuildingAnsPacket();
-                                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 packet = created;
                             }
                             int value = reader.ReadInt32();
@@ -66,7 +66,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                 if (packet == null)
                 {
                     global::ZenriLix.Packet.ZalviTor.GCStepUpBuildingAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCStepUpBuildingAnsPacket();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     packet = created;
                 }
                 // Unknown field numbers are skipped so newer senders with extra fields still
@@ -76,7 +76,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             if (packet == null)
             {
                 global::ZenriLix.Packet.ZalviTor.GCStepUpBuildingAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCStepUpBuildingAnsPacket();
-                global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 packet = created;
             }
             return packet;

@@ -23,7 +23,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             if (obj == null)
             {
               obj = new CGEnterMarketReqPacket();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             // The message defines no fields, so every field received is skipped.
             reader.SkipField();
@@ -35,7 +35,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         if (obj == null)
         {
           obj = new CGEnterMarketReqPacket();
-          ProtoReader.NoteObject((object) obj, reader);
+          ProtoReader.NoteObject(obj, reader);
         }
         return obj;
      }

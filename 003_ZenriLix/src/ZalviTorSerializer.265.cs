@@ -97,7 +97,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 				// than writing a number the reader would reject.
 				default:
 				{
-					ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)buildingCategory);
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, buildingCategory);
 				}
 					break;
 			}

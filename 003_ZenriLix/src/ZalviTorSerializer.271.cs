@@ -15,9 +15,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass could carry data this writer knows nothing
         // about, so ThrowUnexpectedSubtype throws rather than silently dropping it.
-        if (((object)obj).GetType() != typeof(ZenriLix.Packet.ZalviTor.GCBuyTownDecorationAnsPacket))
+        if (obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCBuyTownDecorationAnsPacket))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCBuyTownDecorationAnsPacket), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCBuyTownDecorationAnsPacket), obj.GetType());
         }
         // The code is read once, so the zero test and the switch see the same value.
         ZenriLix.ContentsErrorCode val = obj.ErrorCode;

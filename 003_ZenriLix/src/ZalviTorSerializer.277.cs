@@ -39,7 +39,7 @@ case 2: {
 				} while (reader.TryReadFieldHeader(field));
 				// Write back only when a new list was created; an existing list was already filled
 				// in place.
-				oldVal = (object)oldVal == (object)overwrite ? null : overwrite;
+				oldVal = oldVal == overwrite ? null : overwrite;
 				if (oldVal != null) obj.ResultBuildingList = oldVal;
 				} break;
 default: {

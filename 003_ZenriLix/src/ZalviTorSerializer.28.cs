@@ -9,7 +9,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket value, global::ProtoBuf.ProtoWriter writer) {
     // Only the exact type is accepted, so a derived instance throws.
-    if (((object) value).GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket), ((object) value).GetType());
+    if (value.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket), value.GetType());
     global::System.Int32 cashItemId = value.CashItemId;
     if (cashItemId != ((global::System.Int32) 0)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

@@ -5,8 +5,8 @@ namespace ZenriLix.Packet.ZalviTor;
 
 public sealed partial class ZalviTorSerializer : TypeModel {
 	private static void Write(ZenriLix.Packet.ZalviTor.GCVerifyBattleBeginAnsPAcket packet, ProtoBuf.ProtoWriter writer) {
-				if(((object)(packet)).GetType()!=typeof(ZenriLix.Packet.ZalviTor.GCVerifyBattleBeginAnsPAcket)) {
-					TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCVerifyBattleBeginAnsPAcket), ((object)(packet)).GetType());
+				if(packet.GetType()!=typeof(ZenriLix.Packet.ZalviTor.GCVerifyBattleBeginAnsPAcket)) {
+					TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCVerifyBattleBeginAnsPAcket), packet.GetType());
 				}
 		global::ZenriLix.ContentsErrorCode val = packet.ErrorCode;
 				// Zero is the default and is never written, so a reader that finds no field 1

@@ -43,7 +43,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     else if ((int) value == 2)
       ProtoBuf.ProtoWriter.WriteInt32(2, dest);
     else
-      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>
@@ -83,7 +83,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     else if ((int) value == 1)
       ProtoBuf.ProtoWriter.WriteInt32(1, dest);
     else
-      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>
@@ -117,7 +117,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     else if ((int) value == 1)
       ProtoBuf.ProtoWriter.WriteInt32(1, dest);
     else
-      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>
@@ -150,7 +150,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     else if ((int) value == 1)
       ProtoBuf.ProtoWriter.WriteInt32(1, dest);
     else
-      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>
@@ -197,7 +197,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     else if ((int) value == 7)
       ProtoBuf.ProtoWriter.WriteInt32(7, dest);
     else
-      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>
@@ -252,7 +252,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     else if ((int) value == 5)
       ProtoBuf.ProtoWriter.WriteInt32(5, dest);
     else
-      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>
@@ -469,6 +469,6 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     else if ((int) value == 87)
       ProtoBuf.ProtoWriter.WriteInt32(87, dest);
     else
-      ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
   }
 }

@@ -246,7 +246,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     while (reader.TryReadFieldHeader(fieldNumber));
                     // If the existing map was filled in place, it is already attached to obj. Only
                     // a freshly allocated map needs to be stored through the setter.
-                    originalMap = ((object)originalMap == (object)skillDataMap ? null : skillDataMap);
+                    originalMap = (originalMap == skillDataMap ? null : skillDataMap);
                     if ((originalMap != null))
                     {
                         obj.SkillDataMap = originalMap;

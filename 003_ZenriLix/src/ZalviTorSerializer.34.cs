@@ -26,7 +26,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     // The instance is created the first time it is needed and registered with the
                     // reader through NoteObject. An instance supplied by the caller is reused, not
                     // replaced.
-                    if((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ZenriLix.Packet.ZalviTor.GCApprovalFriendAnsPacket(), source); }
+                    if(obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ZenriLix.Packet.ZalviTor.GCApprovalFriendAnsPacket(), source); }
                     // Under the standard int32 encoding, the negative code -1 arrives as a
                     // ten-byte varint. ReadInt32 turns it back into -1.
                     int value = source.ReadInt32();
@@ -348,7 +348,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             }
             // This is reached for every field number other than 1. The instance is still created,
             // so once any field has been seen, obj is non-null even if field 1 never arrives.
-            if((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ZenriLix.Packet.ZalviTor.GCApprovalFriendAnsPacket(), source); }
+            if(obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ZenriLix.Packet.ZalviTor.GCApprovalFriendAnsPacket(), source); }
             // SkipField consumes the unknown field's payload according to its wire type, so the
             // next ReadFieldHeader starts at a field boundary. Because of this, messages carrying
             // extra fields still read without error, and those fields are simply dropped.
@@ -356,7 +356,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // This covers a message with no fields at all, or a zero-length payload. In that case the
         // loop body never ran, and this line is what guarantees a non-null result.
-        if((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ZenriLix.Packet.ZalviTor.GCApprovalFriendAnsPacket(), source); }
+        if(obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ZenriLix.Packet.ZalviTor.GCApprovalFriendAnsPacket(), source); }
         // The returned object is the caller's instance when one was passed in, otherwise the newly
         // created one.
         return obj;

@@ -9,8 +9,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static void Write(GCDeleteFriendAnsPacket packet, ProtoWriter dest)
     {
         // Exact type only; a subtype's extra fields would otherwise be silently dropped.
-        if (((object) packet).GetType() != typeof (GCDeleteFriendAnsPacket))
-            TypeModel.ThrowUnexpectedSubtype(typeof (GCDeleteFriendAnsPacket), ((object) packet).GetType());
+        if (packet.GetType() != typeof (GCDeleteFriendAnsPacket))
+            TypeModel.ThrowUnexpectedSubtype(typeof (GCDeleteFriendAnsPacket), packet.GetType());
         ContentsErrorCode errorCode = packet.ErrorCode;
         // Zero values of both fields are skipped; a protobuf reader treats an absent field as
         // zero.
@@ -21,7 +21,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             if (code >= -1 && code <= 290)
                 ProtoWriter.WriteInt32(code, dest);
             else
-                ProtoWriter.ThrowEnumException(dest, (object) errorCode);
+                ProtoWriter.ThrowEnumException(dest, errorCode);
         }
         long recvPcId = packet.TargetPcId;
         if (recvPcId == 0L)

@@ -9,18 +9,18 @@ public sealed partial class ZalviTorSerializer : TypeModel {
     private static void Write(GCUpdateFriendInfoNotifyPacket packet, ProtoWriter writer) {
         // Only the exact type is written; a derived packet would lose its extra fields, so any
         // subtype is rejected before anything reaches the stream.
-        if ((object)((object)packet).GetType() != (object)typeof(GCUpdateFriendInfoNotifyPacket)) {
-            ThrowUnexpectedSubtype(typeof(GCUpdateFriendInfoNotifyPacket), ((object)packet).GetType());
+        if ((object)packet.GetType() != (object)typeof(GCUpdateFriendInfoNotifyPacket)) {
+            ThrowUnexpectedSubtype(typeof(GCUpdateFriendInfoNotifyPacket), packet.GetType());
         }
         FriendData friendInfo = packet.FriendInfo;
         // A null friend emits no field at all, so the reader leaves FriendInfo at whatever the new
         // or passed-in packet holds.
-        if ((object)friendInfo == null) {
+        if (friendInfo == null) {
         } else {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             // Field 1 is length-delimited; the token must be closed with EndSubItem or the
             // enclosing length is never fixed up.
-            global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object)friendInfo, writer);
+            global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(friendInfo, writer);
             Write((SimplePcData)friendInfo, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -33,26 +33,26 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             } else {
                 // The packet is created lazily and registered with NoteObject before its fields
                 // are read, so object references later in the stream can resolve to it.
-                if ((object)packet == null) {
+                if (packet == null) {
                     GCUpdateFriendInfoNotifyPacket created = new GCUpdateFriendInfoNotifyPacket();
-                    ProtoReader.NoteObject((object)created, reader);
+                    ProtoReader.NoteObject(created, reader);
                     packet = created;
                 }
                 FriendData existing = packet.FriendInfo;
                 global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
                 // The existing FriendInfo is passed in so the nested read merges into it instead
                 // of replacing it.
-                FriendData readValue = (FriendData)(object)Read((SimplePcData)existing, reader);
+                FriendData readValue = (FriendData)Read((SimplePcData)existing, reader);
                 ProtoReader.EndSubItem(token, reader);
                 FriendData friendInfo = readValue;
-                if ((object)friendInfo != null) {
+                if (friendInfo != null) {
                     packet.FriendInfo = friendInfo;
                 }
                 continue;
             }
-            if ((object)packet == null) {
+            if (packet == null) {
                 GCUpdateFriendInfoNotifyPacket created = new GCUpdateFriendInfoNotifyPacket();
-                ProtoReader.NoteObject((object)created, reader);
+                ProtoReader.NoteObject(created, reader);
                 packet = created;
             }
             // Unknown field numbers are skipped rather than rejected, so messages carrying extra
@@ -60,17 +60,17 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             reader.SkipField();
         }
         // An empty message still yields a fresh packet, never null.
-        if ((object)packet == null) {
+        if (packet == null) {
             GCUpdateFriendInfoNotifyPacket created = new GCUpdateFriendInfoNotifyPacket();
-            ProtoReader.NoteObject((object)created, reader);
+            ProtoReader.NoteObject(created, reader);
             packet = created;
         }
         return packet;
     }
 
     private static void Write(CGTownPcDataListReqPacket packet, ProtoWriter writer) {
-        if ((object)((object)packet).GetType() != (object)typeof(CGTownPcDataListReqPacket)) {
-            ThrowUnexpectedSubtype(typeof(CGTownPcDataListReqPacket), ((object)packet).GetType());
+        if ((object)packet.GetType() != (object)typeof(CGTownPcDataListReqPacket)) {
+            ThrowUnexpectedSubtype(typeof(CGTownPcDataListReqPacket), packet.GetType());
         }
         bool includeFriendList = packet.IncludeFriendList;
         // False is the default and is never written; an absent field 1 reads back as false.
@@ -86,25 +86,25 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
             if (fieldNumber != 1) {
             } else {
-                if ((object)packet == null) {
+                if (packet == null) {
                     CGTownPcDataListReqPacket created = new CGTownPcDataListReqPacket();
-                    ProtoReader.NoteObject((object)created, reader);
+                    ProtoReader.NoteObject(created, reader);
                     packet = created;
                 }
                 bool includeFriendList = (bool)reader.ReadBoolean();
                 packet.IncludeFriendList = includeFriendList;
                 continue;
             }
-            if ((object)packet == null) {
+            if (packet == null) {
                 CGTownPcDataListReqPacket created = new CGTownPcDataListReqPacket();
-                ProtoReader.NoteObject((object)created, reader);
+                ProtoReader.NoteObject(created, reader);
                 packet = created;
             }
             reader.SkipField();
         }
-        if ((object)packet == null) {
+        if (packet == null) {
             CGTownPcDataListReqPacket created = new CGTownPcDataListReqPacket();
-            ProtoReader.NoteObject((object)created, reader);
+            ProtoReader.NoteObject(created, reader);
             packet = created;
         }
         return packet;

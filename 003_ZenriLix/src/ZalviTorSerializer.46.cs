@@ -16,9 +16,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// Only the exact packet type is accepted. A derived type could carry members that this
 		// writer has no fields for, so it throws instead of quietly dropping them. A null packet
 		// fails at the GetType call before any bytes are written.
-		if (((object)packet).GetType() != typeof(ZenriLix.Packet.ZalviTor.GCGiveLandBlessAnsPacket))
+		if (packet.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCGiveLandBlessAnsPacket))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCGiveLandBlessAnsPacket), ((object)packet).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCGiveLandBlessAnsPacket), packet.GetType());
 		}
 		// The code is read once into a local, so the check and the mapping below both work from
 		// the same value.

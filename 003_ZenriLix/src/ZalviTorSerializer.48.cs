@@ -13,8 +13,8 @@ public sealed partial class ZalviTorSerializer: TypeModel {
   /// character); receivers depend on these field numbers.
   /// </summary>
   private static void Write(GCFriendRecommendListAnsPacket obj, ProtoBuf.ProtoWriter writer) {
-    if (((object) obj).GetType() != typeof (GCFriendRecommendListAnsPacket))
-      ThrowUnexpectedSubtype(typeof (GCFriendRecommendListAnsPacket), ((object) obj).GetType());
+    if (obj.GetType() != typeof (GCFriendRecommendListAnsPacket))
+      ThrowUnexpectedSubtype(typeof (GCFriendRecommendListAnsPacket), obj.GetType());
     ContentsErrorCode errorCode = obj.ErrorCode;
     // SUCCESS is never written, so a reader sees the field as absent.
     if ((errorCode) != ContentsErrorCode.SUCCESS) {
@@ -24,7 +24,7 @@ public sealed partial class ZalviTorSerializer: TypeModel {
       if (value >= -1 && value <= 290)
         ProtoWriter.WriteInt32(value, writer);
       else
-        ProtoWriter.ThrowEnumException(writer, (object) errorCode);
+        ProtoWriter.ThrowEnumException(writer, errorCode);
     }
     List<SimplePcData> recommendList = obj.RecommendList;
     // A null list writes no field 2 at all, same as an empty one.

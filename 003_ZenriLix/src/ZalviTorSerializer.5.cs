@@ -59,7 +59,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
     private static void Write(BuildingData obj, ProtoWriter writer) {
         // Exact type match is required: a subclass would lose its extra members, so it is rejected
         // instead of being written as the base type.
-        if (((object)obj).GetType() != typeof(BuildingData)) TypeModel.ThrowUnexpectedSubtype(typeof(BuildingData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(BuildingData)) TypeModel.ThrowUnexpectedSubtype(typeof(BuildingData), obj.GetType());
         long __table1 = ((long)obj.BuildingId);
         // Each numeric field is written only when non-zero, relying on the reader leaving absent
         // fields at their default of zero.
@@ -90,7 +90,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 case (BuildingCategory)9: ProtoWriter.WriteInt32((int)9, writer); break;
                 // Values outside 0 to 9 throw while writing; the zero case inside the switch is
                 // never reached because zero is skipped by the check above.
-                default: ProtoWriter.ThrowEnumException(writer, (object)__table3); break;
+                default: ProtoWriter.ThrowEnumException(writer, __table3); break;
             }
         }
         short __table4 = ((short)obj.ColorIndexA);
@@ -219,7 +219,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
     /// Writes a farm land; field numbers here must stay aligned with the reader that follows.
     /// </summary>
     private static void Write(LandData obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(LandData)) TypeModel.ThrowUnexpectedSubtype(typeof(LandData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(LandData)) TypeModel.ThrowUnexpectedSubtype(typeof(LandData), obj.GetType());
         short __table1 = ((short)obj.BaseGrade);
         if (__table1 != ((short)0)) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -249,7 +249,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 case (EquipItemBoostType)2: ProtoWriter.WriteInt32((int)2, writer); break;
                 case (EquipItemBoostType)3: ProtoWriter.WriteInt32((int)3, writer); break;
                 case (EquipItemBoostType)4: ProtoWriter.WriteInt32((int)4, writer); break;
-                default: ProtoWriter.ThrowEnumException(writer, (object)__table5); break;
+                default: ProtoWriter.ThrowEnumException(writer, __table5); break;
             }
         }
         DateTime __table6 = ((DateTime)obj.CreatedTime);
@@ -449,7 +449,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
     /// field order 1 to 7.
     /// </summary>
     private static void Write(TownData obj, ProtoWriter writer) {
-        if (((object)obj).GetType() != typeof(TownData)) TypeModel.ThrowUnexpectedSubtype(typeof(TownData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(TownData)) TypeModel.ThrowUnexpectedSubtype(typeof(TownData), obj.GetType());
         // Each dictionary entry is written as its own field-1 sub-message holding the key and
         // value; order follows dictionary enumeration, which is not a stable sort order.
         Dictionary<BuildingCategory, BuildingData> __table1 = ((Dictionary<BuildingCategory, BuildingData>)obj.BuildingMapCategory);

@@ -58,7 +58,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 ZenriLix.GuildInfo readGuildInfo = Read(currentGuildInfo, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 ZenriLix.GuildInfo guildInfo = readGuildInfo;
-                if ((object)guildInfo != null)
+                if (guildInfo != null)
                 {
                     packet.GuildInfo = guildInfo;
                 }

@@ -9,9 +9,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
     {
         // Only the exact type is serialized; a derived packet would carry fields this writer does
         // not emit, so it is rejected rather than silently truncated.
-        if ((object)((object)pValue).GetType() != (object)typeof(GCGuildJoinRequestListAnsPacket))
+        if ((object)pValue.GetType() != (object)typeof(GCGuildJoinRequestListAnsPacket))
         {
-            ThrowUnexpectedSubtype(typeof(GCGuildJoinRequestListAnsPacket), ((object)pValue).GetType());
+            ThrowUnexpectedSubtype(typeof(GCGuildJoinRequestListAnsPacket), pValue.GetType());
         }
         ZenriLix.ContentsErrorCode val = pValue.ErrorCode;
         // A zero code is left out entirely, as protobuf treats an absent field as its default.
@@ -42,7 +42,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // Each entry repeats field 2 as a length-delimited sub-message; a null or
                     // empty list writes nothing.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, pWriter);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, pWriter);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, pWriter);
                     Write(current, pWriter);
                     ProtoBuf.ProtoWriter.EndSubItem(token, pWriter);
                 }

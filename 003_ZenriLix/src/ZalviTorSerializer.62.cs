@@ -21,9 +21,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
                 // registers it with the reader before any nested data is read, so reference
                 // tracking inside the stream can resolve back to it. The same guard is repeated in
                 // every branch because any field may come first.
-                if ((object)value == null) {
+                if (value == null) {
                     ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket tmp = new ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket();
-                    ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+                    ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     value = tmp;
                 }
                 ZenriLix.ContentsErrorCode tmp2;
@@ -315,9 +315,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
                 break;
             }
             case 2: {
-                if ((object)value == null) {
+                if (value == null) {
                     ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket tmp = new ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket();
-                    ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+                    ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     value = tmp;
                 }
                 // An existing list on the instance is reused and appended to, so entries already
@@ -353,16 +353,16 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
                 // If the list read back from the property was reused, nothing needs to be set.
                 // Only a newly created list is assigned back, which also means an existing list is
                 // never replaced.
-                tmp3 = (object)tmp3 == (object)obj ? null : obj;
+                tmp3 = tmp3 == obj ? null : obj;
                 if (tmp3 != null) {
                     value.RequestList = tmp3;
                 }
                 break;
             }
             default: {
-                if ((object)value == null) {
+                if (value == null) {
                     ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket tmp = new ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket();
-                    ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+                    ProtoBuf.ProtoReader.NoteObject(tmp, source);
                     value = tmp;
                 }
                 // Unknown field numbers are skipped according to their wire type, so added fields
@@ -375,9 +375,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
         // This covers an input with no fields at all, where no branch ever ran. Returning an empty
         // instance, rather than null, lets callers rely on a non-null result: ErrorCode keeps its
         // default and RequestList keeps whatever the constructor set.
-        if ((object)value == null) {
+        if (value == null) {
             ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket tmp = new ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket();
-            ProtoBuf.ProtoReader.NoteObject((object)tmp, source);
+            ProtoBuf.ProtoReader.NoteObject(tmp, source);
             value = tmp;
         }
         return value;

@@ -20,17 +20,17 @@ public sealed partial class ZalviTorSerializer:TypeModel
     int field;while((field=reader.ReadFieldHeader())>0)switch(field)
       {
       case 1:
-      if((object)packet==null){CGGuildKickReqPacket created=new CGGuildKickReqPacket();ProtoBuf.ProtoReader.NoteObject(created,reader);packet=created;}
+      if(packet==null){CGGuildKickReqPacket created=new CGGuildKickReqPacket();ProtoBuf.ProtoReader.NoteObject(created,reader);packet=created;}
       long kickPcId=reader.ReadInt64();
       packet.KickPcId=kickPcId;
       break;
       default:
-      if((object)packet==null){CGGuildKickReqPacket skipped=new CGGuildKickReqPacket();ProtoBuf.ProtoReader.NoteObject(skipped,reader);packet=skipped;}
+      if(packet==null){CGGuildKickReqPacket skipped=new CGGuildKickReqPacket();ProtoBuf.ProtoReader.NoteObject(skipped,reader);packet=skipped;}
       reader.SkipField();
       break;
       }
   // An empty message still returns a new request rather than null.
-  if((object)packet==null){CGGuildKickReqPacket empty=new CGGuildKickReqPacket();ProtoBuf.ProtoReader.NoteObject(empty,reader);packet=empty;}
+  if(packet==null){CGGuildKickReqPacket empty=new CGGuildKickReqPacket();ProtoBuf.ProtoReader.NoteObject(empty,reader);packet=empty;}
   return packet;
   }
 }

@@ -16,7 +16,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         // declared on GCGuildKickAnsPacket. A derived instance would lose its extra data, so it is
         // rejected through ThrowUnexpectedSubtype. Nothing has been written to the writer at that
         // point.
-        if ((object)((object)packet).GetType() != (object)typeof(ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket), ((object)packet).GetType());
+        if ((object)packet.GetType() != (object)typeof(ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket), packet.GetType());
         // The value is read once, so the zero check, the switch and the exception report all see
         // the same value.
         ZenriLix.ContentsErrorCode errorCode = packet.ErrorCode;
@@ -337,7 +337,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 // Any value not listed above, such as -2 or 291, is reported through
                 // ThrowEnumException and nothing follows the header. For example, 290 itself is
                 // accepted and encodes as 0xA2 0x02, because 290 = 2 * 128 + 34.
-                default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode); break;
+                default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode); break;
             }
         }
     }

@@ -5,7 +5,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(global::ZenriLix.Packet.ZalviTor.CGGuildDismissReqPacket value, ProtoBuf.ProtoWriter writer) {
 		// The exact-type check rejects subclasses, since any fields a subclass adds would be
 		// silently dropped when only the base type is written.
-		if (((object)value).@GetType() != (object)typeof(global::ZenriLix.Packet.ZalviTor.CGGuildDismissReqPacket)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGGuildDismissReqPacket), ((object)value).@GetType()); }
+		if (value.@GetType() != (object)typeof(global::ZenriLix.Packet.ZalviTor.CGGuildDismissReqPacket)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGGuildDismissReqPacket), value.@GetType()); }
 	}
 
 	private static global::ZenriLix.Packet.ZalviTor.CGGuildDismissReqPacket Read(global::ZenriLix.Packet.ZalviTor.CGGuildDismissReqPacket value, ProtoBuf.ProtoReader reader) {

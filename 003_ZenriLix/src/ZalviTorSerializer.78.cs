@@ -16,9 +16,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
     {
         // The type must match exactly, so a subclass instance throws here instead of being written
         // with only the fields this method knows about.
-        if (((object)value).GetType() != typeof(GCGuildHelpListAnsPacket))
+        if (value.GetType() != typeof(GCGuildHelpListAnsPacket))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildHelpListAnsPacket), ((object)value).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GCGuildHelpListAnsPacket), value.GetType());
         }
         // Field 1 is written only when true. A reader that finds no field 1 sees the default,
         // false, so false and absent mean the same thing on the wire.
@@ -1221,7 +1221,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 // Any value without a branch, such as an undefined cast integer, stops
                 // serialization with an exception instead of sending an unmapped number.
-                ProtoWriter.ThrowEnumException(dest, (object)c);
+                ProtoWriter.ThrowEnumException(dest, c);
             }
 
         }
@@ -1245,7 +1245,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // StartSubItem opens the length-prefixed block, and EndSubItem must be called
                     // with the same token to close it. A sub-message that is opened but never
                     // ended corrupts the length of everything after it.
-                    SubItemToken token = ProtoWriter.StartSubItem((object)item, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                     // The element is passed to the SimplePcData overload, so the sub-message holds
                     // the fields that overload writes for that type.
                     Write((SimplePcData)item, dest);

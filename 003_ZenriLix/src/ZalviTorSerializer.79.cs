@@ -5,9 +5,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact packet type is handled here; a derived instance would carry members this
         // writer cannot encode, so it is rejected rather than silently truncated.
-        if (((object)value).GetType() != typeof(ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket))
+        if (value.GetType() != typeof(ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket), value.GetType());
         }
         long num = value.SupportPcId;
         // Zero is the protobuf default, so omitting field 1 costs nothing: the reader leaves
@@ -27,29 +27,29 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             // fields stay readable.
             if (num == 1)
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket val = new ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket();
-                    ProtoBuf.ProtoReader.NoteObject((object)val, reader);
+                    ProtoBuf.ProtoReader.NoteObject(val, reader);
                     value = val;
                 }
                 long num2 = reader.ReadInt64();
                 value.SupportPcId = num2;
                 continue;
             }
-            if ((object)value == null)
+            if (value == null)
             {
                 ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket val2 = new ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket();
-                ProtoBuf.ProtoReader.NoteObject((object)val2, reader);
+                ProtoBuf.ProtoReader.NoteObject(val2, reader);
                 value = val2;
             }
             reader.SkipField();
         }
         // An empty message still yields a new instance, so callers never receive null.
-        if ((object)value == null)
+        if (value == null)
         {
             ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket val3 = new ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket();
-            ProtoBuf.ProtoReader.NoteObject((object)val3, reader);
+            ProtoBuf.ProtoReader.NoteObject(val3, reader);
             value = val3;
         }
         return value;

@@ -926,7 +926,7 @@ public sealed partial class ZalviTorSerializer : TypeModel{
 					// The field header for field 2 has already been written at this point, so the
 					// throw leaves the writer partway through a field. The output must be
 					// discarded and never sent.
-					ProtoWriter.ThrowEnumException(writer,(object)errorCode);
+					ProtoWriter.ThrowEnumException(writer,errorCode);
 					break;
 			}
 		}

@@ -30,7 +30,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             switch (tmp)
             {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         ZenriLix.Packet.ZalviTor.CGGuildUpdateIntroReqPacket tExt = new ZenriLix.Packet.ZalviTor.CGGuildUpdateIntroReqPacket();
                         // Registers the new object with the reader before any field is assigned.
@@ -44,7 +44,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     }
                     break;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         ZenriLix.Packet.ZalviTor.CGGuildUpdateIntroReqPacket tExtA = new ZenriLix.Packet.ZalviTor.CGGuildUpdateIntroReqPacket();
                         ProtoBuf.ProtoReader.NoteObject(tExtA, reader);
@@ -56,7 +56,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             }
         }
         // An empty message still returns a new instance, never null.
-        if ((object)obj == null)
+        if (obj == null)
         {
             ZenriLix.Packet.ZalviTor.CGGuildUpdateIntroReqPacket tExt2 = new ZenriLix.Packet.ZalviTor.CGGuildUpdateIntroReqPacket();
             ProtoBuf.ProtoReader.NoteObject(tExt2, reader);

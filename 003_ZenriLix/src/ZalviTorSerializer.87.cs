@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : TypeModel {
 	private static void Write(global::ZenriLix.Packet.ZalviTor.@GCInvasionListAnsPacket obj, global::ProtoBuf.ProtoWriter dest) {
-	if ((object)((object)obj).GetType() != (object)typeof(global::ZenriLix.Packet.ZalviTor.@GCInvasionListAnsPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.@GCInvasionListAnsPacket), ((object)obj).GetType());
+	if ((object)obj.GetType() != (object)typeof(global::ZenriLix.Packet.ZalviTor.@GCInvasionListAnsPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.@GCInvasionListAnsPacket), obj.GetType());
 		// ErrorCode
 		{
 			global::ZenriLix.@ContentsErrorCode val = obj.@ErrorCode;

@@ -8,9 +8,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 	private static void Write(global::ZenriLix.Packet.ZalviTor.GCLandEventListAnsPacket model, ProtoWriter writer)
 	{
 		// Derived types are rejected because this writer only knows this exact type's fields.
-		if (((object)model).GetType() != (object)typeof(global::ZenriLix.Packet.ZalviTor.GCLandEventListAnsPacket))
+		if (model.GetType() != (object)typeof(global::ZenriLix.Packet.ZalviTor.GCLandEventListAnsPacket))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((Type)typeof(global::ZenriLix.Packet.ZalviTor.GCLandEventListAnsPacket), ((object)model).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((Type)typeof(global::ZenriLix.Packet.ZalviTor.GCLandEventListAnsPacket), model.GetType());
 		}
 		global::ZenriLix.ContentsErrorCode errorCode = model.ErrorCode;
 		// A zero code is omitted entirely, so readers see it as the default.
@@ -26,7 +26,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			}
 			else
 			{
-				ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
 			}
 		}
 		global::System.Collections.Generic.List<global::ZenriLix.InvasionDataHelp> eventList = model.EventList;

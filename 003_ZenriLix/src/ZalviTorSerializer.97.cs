@@ -21,7 +21,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		Type typeFromHandle = typeof(GCInvasionRankListAnsPacket);
 		// `GetType` is called on `obj` directly, so `obj` must not be null. A null packet throws
 		// here before any field is written.
-		Type type = ((object)obj).GetType();
+		Type type = obj.GetType();
 		// A derived type fails this check even though it is assignable. Its extra members would
 		// not be serialized, so the method rejects it and does not send a partial packet.
 		if (type != typeFromHandle)

@@ -22,7 +22,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     // The instance is created lazily on the first field and passed to NoteObject
                     // before any value is set. That registers it with the reader's object
                     // tracking, and the same pattern repeats in every branch.
-                    if (((object)(obj)) == null)
+                    if (obj == null)
                     {
                         global::ZenriLix.StateSnapshot tmp8 = new global::ZenriLix.StateSnapshot();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp8, source);
@@ -37,7 +37,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (num)
                     {
                         case 2:
-                            if (((object)(obj)) == null)
+                            if (obj == null)
                             {
                                 global::ZenriLix.StateSnapshot tmp9 = new global::ZenriLix.StateSnapshot();
                                 global::ProtoBuf.ProtoReader.NoteObject(tmp9, source);
@@ -50,7 +50,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                             switch (num)
                             {
                                 case 3:
-                                    if (((object)(obj)) == null)
+                                    if (obj == null)
                                     {
                                         global::ZenriLix.StateSnapshot tmp10 = new global::ZenriLix.StateSnapshot();
                                         global::ProtoBuf.ProtoReader.NoteObject(tmp10, source);
@@ -63,7 +63,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                     switch (num)
                                     {
                                         case 4:
-                                            if (((object)(obj)) == null)
+                                            if (obj == null)
                                             {
                                                 global::ZenriLix.StateSnapshot tmp11 = new global::ZenriLix.StateSnapshot();
                                                 global::ProtoBuf.ProtoReader.NoteObject(tmp11, source);
@@ -76,7 +76,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                             switch (num)
                                             {
                                                 case 5:
-                                                    if (((object)(obj)) == null)
+                                                    if (obj == null)
                                                     {
                                                         global::ZenriLix.StateSnapshot tmp12 = new global::ZenriLix.StateSnapshot();
                                                         global::ProtoBuf.ProtoReader.NoteObject(tmp12, source);
@@ -89,7 +89,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                     switch (num)
                                                     {
                                                         case 6:
-                                                            if (((object)(obj)) == null)
+                                                            if (obj == null)
                                                             {
                                                                 global::ZenriLix.StateSnapshot tmp13 = new global::ZenriLix.StateSnapshot();
                                                                 global::ProtoBuf.ProtoReader.NoteObject(tmp13, source);
@@ -102,7 +102,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                             switch (num)
                                                             {
                                                                 case 7:
-                                                                    if (((object)(obj)) == null)
+                                                                    if (obj == null)
                                                                     {
                                                                         global::ZenriLix.StateSnapshot tmp14 = new global::ZenriLix.StateSnapshot();
                                                                         global::ProtoBuf.ProtoReader.NoteObject(tmp14, source);
@@ -115,7 +115,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                     switch (num)
                                                                     {
                                                                         case 8:
-                                                                            if (((object)(obj)) == null)
+                                                                            if (obj == null)
                                                                             {
                                                                                 global::ZenriLix.StateSnapshot tmp15 = new global::ZenriLix.StateSnapshot();
                                                                                 global::ProtoBuf.ProtoReader.NoteObject(tmp15, source);
@@ -128,7 +128,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                             switch (num)
                                                                             {
                                                                                 case 9:
-                                                                                    if (((object)(obj)) == null)
+                                                                                    if (obj == null)
                                                                                     {
                                                                                         global::ZenriLix.StateSnapshot tmp16 = new global::ZenriLix.StateSnapshot();
                                                                                         global::ProtoBuf.ProtoReader.NoteObject(tmp16, source);
@@ -141,7 +141,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                     switch (num)
                                                                                     {
                                                                                         case 10:
-                                                                                            if (((object)(obj)) == null)
+                                                                                            if (obj == null)
                                                                                             {
                                                                                                 global::ZenriLix.StateSnapshot tmp17 = new global::ZenriLix.StateSnapshot();
                                                                                                 global::ProtoBuf.ProtoReader.NoteObject(tmp17, source);
@@ -154,7 +154,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                             switch (num)
                                                                                             {
                                                                                                 case 11:
-                                                                                                    if (((object)(obj)) == null)
+                                                                                                    if (obj == null)
                                                                                                     {
                                                                                                         global::ZenriLix.StateSnapshot tmp18 = new global::ZenriLix.StateSnapshot();
                                                                                                         global::ProtoBuf.ProtoReader.NoteObject(tmp18, source);
@@ -167,7 +167,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                     switch (num)
                                                                                                     {
                                                                                                         case 12:
-                                                                                                            if (((object)(obj)) == null)
+                                                                                                            if (obj == null)
                                                                                                             {
                                                                                                                 global::ZenriLix.StateSnapshot tmp19 = new global::ZenriLix.StateSnapshot();
                                                                                                                 global::ProtoBuf.ProtoReader.NoteObject(tmp19, source);
@@ -180,7 +180,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                             switch (num)
                                                                                                             {
                                                                                                                 case 13:
-                                                                                                                    if (((object)(obj)) == null)
+                                                                                                                    if (obj == null)
                                                                                                                     {
                                                                                                                         global::ZenriLix.StateSnapshot tmp20 = new global::ZenriLix.StateSnapshot();
                                                                                                                         global::ProtoBuf.ProtoReader.NoteObject(tmp20, source);
@@ -193,7 +193,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                                     switch (num)
                                                                                                                     {
                                                                                                                         case 14:
-                                                                                                                            if (((object)(obj)) == null)
+                                                                                                                            if (obj == null)
                                                                                                                             {
                                                                                                                                 global::ZenriLix.StateSnapshot tmp21 = new global::ZenriLix.StateSnapshot();
                                                                                                                                 global::ProtoBuf.ProtoReader.NoteObject(tmp21, source);
@@ -206,7 +206,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                                             switch (num)
                                                                                                                             {
                                                                                                                                 case 15:
-                                                                                                                                    if (((object)(obj)) == null)
+                                                                                                                                    if (obj == null)
                                                                                                                                     {
                                                                                                                                         global::ZenriLix.StateSnapshot tmp22 = new global::ZenriLix.StateSnapshot();
                                                                                                                                         global::ProtoBuf.ProtoReader.NoteObject(tmp22, source);
@@ -219,7 +219,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                                                     switch (num)
                                                                                                                                     {
                                                                                                                                         case 16:
-                                                                                                                                            if (((object)(obj)) == null)
+                                                                                                                                            if (obj == null)
                                                                                                                                             {
                                                                                                                                                 global::ZenriLix.StateSnapshot tmp23 = new global::ZenriLix.StateSnapshot();
                                                                                                                                                 global::ProtoBuf.ProtoReader.NoteObject(tmp23, source);
@@ -232,7 +232,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                                                             switch (num)
                                                                                                                                             {
                                                                                                                                                 case 17:
-                                                                                                                                                    if (((object)(obj)) == null)
+                                                                                                                                                    if (obj == null)
                                                                                                                                                     {
                                                                                                                                                         global::ZenriLix.StateSnapshot tmp24 = new global::ZenriLix.StateSnapshot();
                                                                                                                                                         global::ProtoBuf.ProtoReader.NoteObject(tmp24, source);
@@ -245,7 +245,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                                                                     switch (num)
                                                                                                                                                     {
                                                                                                                                                         case 18:
-                                                                                                                                                            if (((object)(obj)) == null)
+                                                                                                                                                            if (obj == null)
                                                                                                                                                             {
                                                                                                                                                                 global::ZenriLix.StateSnapshot tmp25 = new global::ZenriLix.StateSnapshot();
                                                                                                                                                                 global::ProtoBuf.ProtoReader.NoteObject(tmp25, source);
@@ -258,7 +258,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                                                                             // Unknown field numbers are skipped whatever their
                                                                                                                                                             // wire type, so newer senders can add fields. obj is
                                                                                                                                                             // still created first.
-                                                                                                                                                            if (((object)(obj)) == null)
+                                                                                                                                                            if (obj == null)
                                                                                                                                                             {
                                                                                                                                                                 global::ZenriLix.StateSnapshot tmp26 = new global::ZenriLix.StateSnapshot();
                                                                                                                                                                 global::ProtoBuf.ProtoReader.NoteObject(tmp26, source);
@@ -304,7 +304,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Covers an empty message: the result is never null, and a new default StateSnapshot is
         // returned.
-        if (((object)(obj)) == null)
+        if (obj == null)
         {
             global::ZenriLix.StateSnapshot tmp27 = new global::ZenriLix.StateSnapshot();
             global::ProtoBuf.ProtoReader.NoteObject(tmp27, source);
@@ -320,7 +320,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::ZenriLix.VerifySkill obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type type = ((object)(obj)).GetType();
+        global::System.Type type = obj.GetType();
         // Only the exact type is accepted, and a subclass throws. obj must not be null, because
         // GetType is called on it.
         if ((type != typeof(global::ZenriLix.VerifySkill)))
@@ -362,7 +362,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     // Created lazily and passed to NoteObject before assignment, as in every
                     // branch.
-                    if (((object)(obj)) == null)
+                    if (obj == null)
                     {
                         global::ZenriLix.VerifySkill tmp3 = new global::ZenriLix.VerifySkill();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
@@ -375,7 +375,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (num)
                     {
                         case 2:
-                            if (((object)(obj)) == null)
+                            if (obj == null)
                             {
                                 global::ZenriLix.VerifySkill tmp4 = new global::ZenriLix.VerifySkill();
                                 global::ProtoBuf.ProtoReader.NoteObject(tmp4, source);
@@ -388,7 +388,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                             switch (num)
                             {
                                 case 3:
-                                    if (((object)(obj)) == null)
+                                    if (obj == null)
                                     {
                                         global::ZenriLix.VerifySkill tmp5 = new global::ZenriLix.VerifySkill();
                                         global::ProtoBuf.ProtoReader.NoteObject(tmp5, source);
@@ -399,7 +399,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                     break;
                                 default:
                                     // Unknown fields are skipped after making sure obj exists.
-                                    if (((object)(obj)) == null)
+                                    if (obj == null)
                                     {
                                         global::ZenriLix.VerifySkill tmp6 = new global::ZenriLix.VerifySkill();
                                         global::ProtoBuf.ProtoReader.NoteObject(tmp6, source);
@@ -414,7 +414,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         // An empty message returns a new default instance, never null.
-        if (((object)(obj)) == null)
+        if (obj == null)
         {
             global::ZenriLix.VerifySkill tmp7 = new global::ZenriLix.VerifySkill();
             global::ProtoBuf.ProtoReader.NoteObject(tmp7, source);
@@ -429,7 +429,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::ZenriLix.VerifySummonNpc obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type type = ((object)(obj)).GetType();
+        global::System.Type type = obj.GetType();
         if ((type != typeof(global::ZenriLix.VerifySummonNpc)))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.VerifySummonNpc), type);
@@ -466,7 +466,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if (((object)(obj)) == null)
+                    if (obj == null)
                     {
                         global::ZenriLix.VerifySummonNpc tmp6 = new global::ZenriLix.VerifySummonNpc();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp6, source);
@@ -479,7 +479,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (num)
                     {
                         case 2:
-                            if (((object)(obj)) == null)
+                            if (obj == null)
                             {
                                 global::ZenriLix.VerifySummonNpc tmp7 = new global::ZenriLix.VerifySummonNpc();
                                 global::ProtoBuf.ProtoReader.NoteObject(tmp7, source);
@@ -494,7 +494,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                             switch (num)
                             {
                                 case 3:
-                                    if (((object)(obj)) == null)
+                                    if (obj == null)
                                     {
                                         global::ZenriLix.VerifySummonNpc tmp8 = new global::ZenriLix.VerifySummonNpc();
                                         global::ProtoBuf.ProtoReader.NoteObject(tmp8, source);
@@ -508,7 +508,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                     break;
                                 default:
                                     // Unknown fields are skipped after obj is ensured.
-                                    if (((object)(obj)) == null)
+                                    if (obj == null)
                                     {
                                         global::ZenriLix.VerifySummonNpc tmp9 = new global::ZenriLix.VerifySummonNpc();
                                         global::ProtoBuf.ProtoReader.NoteObject(tmp9, source);
@@ -523,7 +523,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         // An empty message returns a new default instance, never null.
-        if (((object)(obj)) == null)
+        if (obj == null)
         {
             global::ZenriLix.VerifySummonNpc tmp10 = new global::ZenriLix.VerifySummonNpc();
             global::ProtoBuf.ProtoReader.NoteObject(tmp10, source);
@@ -538,7 +538,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::ZenriLix.VerifyMaxDamage obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type type = ((object)(obj)).GetType();
+        global::System.Type type = obj.GetType();
         // Only the exact type is accepted, and obj must be non-null.
         if ((type != typeof(global::ZenriLix.VerifyMaxDamage)))
         {
@@ -570,7 +570,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if (((object)(obj)) == null)
+                    if (obj == null)
                     {
                         global::ZenriLix.VerifyMaxDamage tmp2 = new global::ZenriLix.VerifyMaxDamage();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp2, source);
@@ -583,7 +583,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (num)
                     {
                         case 2:
-                            if (((object)(obj)) == null)
+                            if (obj == null)
                             {
                                 global::ZenriLix.VerifyMaxDamage tmp3 = new global::ZenriLix.VerifyMaxDamage();
                                 global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
@@ -594,7 +594,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                             break;
                         default:
                             // Unknown fields are skipped after obj is ensured.
-                            if (((object)(obj)) == null)
+                            if (obj == null)
                             {
                                 global::ZenriLix.VerifyMaxDamage tmp4 = new global::ZenriLix.VerifyMaxDamage();
                                 global::ProtoBuf.ProtoReader.NoteObject(tmp4, source);
@@ -607,7 +607,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         // An empty message returns a new default instance, never null.
-        if (((object)(obj)) == null)
+        if (obj == null)
         {
             global::ZenriLix.VerifyMaxDamage tmp5 = new global::ZenriLix.VerifyMaxDamage();
             global::ProtoBuf.ProtoReader.NoteObject(tmp5, source);
@@ -622,7 +622,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::ZenriLix.VerifyGathering obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::System.Type type = ((object)(obj)).GetType();
+        global::System.Type type = obj.GetType();
         // Only the exact type is accepted, and obj must be non-null.
         if ((type != typeof(global::ZenriLix.VerifyGathering)))
         {
@@ -650,7 +650,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if (((object)(obj)) == null)
+                    if (obj == null)
                     {
                         global::ZenriLix.VerifyGathering tmp1 = new global::ZenriLix.VerifyGathering();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
@@ -661,7 +661,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     break;
                 default:
                     // Unknown fields are skipped after obj is ensured.
-                    if (((object)(obj)) == null)
+                    if (obj == null)
                     {
                         global::ZenriLix.VerifyGathering tmp2 = new global::ZenriLix.VerifyGathering();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp2, source);
@@ -672,7 +672,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         // An empty message returns a new default instance, never null.
-        if (((object)(obj)) == null)
+        if (obj == null)
         {
             global::ZenriLix.VerifyGathering tmp3 = new global::ZenriLix.VerifyGathering();
             global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
@@ -690,7 +690,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass instance throws instead of having its extra
         // members silently dropped.
-        global::System.Type type = ((object)(obj)).GetType();
+        global::System.Type type = obj.GetType();
         if ((type != typeof(global::ZenriLix.AbyssalTowerSeasonWeekData)))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.AbyssalTowerSeasonWeekData), type);
@@ -757,7 +757,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                             break;
                                                                         default:
                                                                             global::System.DayOfWeek tmp1 = tmp0;
-                                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ((object)(tmp1)));
+                                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ((tmp1)));
                                                                             break;
                                                                     }
                                                                     break;
@@ -839,7 +839,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                             break;
                                                                         default:
                                                                             global::System.DayOfWeek tmp4 = tmp3;
-                                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ((object)(tmp4)));
+                                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ((tmp4)));
                                                                             break;
                                                                     }
                                                                     break;
@@ -919,7 +919,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                             break;
                                                                         default:
                                                                             global::System.DayOfWeek tmp7 = tmp6;
-                                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ((object)(tmp7)));
+                                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ((tmp7)));
                                                                             break;
                                                                     }
                                                                     break;
@@ -958,7 +958,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if (((object)(obj)) == null)
+                    if (obj == null)
                     {
                         global::ZenriLix.AbyssalTowerSeasonWeekData tmp22 = new global::ZenriLix.AbyssalTowerSeasonWeekData();
                         global::ProtoBuf.ProtoReader.NoteObject(tmp22, source);
@@ -1132,7 +1132,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     // Assign only when a fresh list was created, i.e. the property was null. An
                     // existing list has already been filled in place, so the setter is not called
                     // again.
-                    var tmp12 = ((((object)(val22)) != ((object)(old22))) ? val22 : null);
+                    var tmp12 = ((val22 != old22) ? val22 : null);
                     if ((tmp12 != null))
                     {
                         obj.DailySeasonWeekdayList = tmp12;
@@ -1142,7 +1142,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (num)
                     {
                         case 2:
-                            if (((object)(obj)) == null)
+                            if (obj == null)
                             {
                                 global::ZenriLix.AbyssalTowerSeasonWeekData tmp23 = new global::ZenriLix.AbyssalTowerSeasonWeekData();
                                 global::ProtoBuf.ProtoReader.NoteObject(tmp23, source);
@@ -1300,7 +1300,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                             }
                             // Set the property only when a new list was created because it was
                             // null.
-                            var tmp15 = ((((object)(val23)) != ((object)(old23))) ? val23 : null);
+                            var tmp15 = ((val23 != old23) ? val23 : null);
                             if ((tmp15 != null))
                             {
                                 obj.MiniSeasonWeekdayList = tmp15;
@@ -1310,7 +1310,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                             switch (num)
                             {
                                 case 3:
-                                    if (((object)(obj)) == null)
+                                    if (obj == null)
                                     {
                                         global::ZenriLix.AbyssalTowerSeasonWeekData tmp24 = new global::ZenriLix.AbyssalTowerSeasonWeekData();
                                         global::ProtoBuf.ProtoReader.NoteObject(tmp24, source);
@@ -1469,7 +1469,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                     }
                                     // Set the property only when a new list was created because it
                                     // was null.
-                                    var tmp18 = ((((object)(val24)) != ((object)(old24))) ? val24 : null);
+                                    var tmp18 = ((val24 != old24) ? val24 : null);
                                     if ((tmp18 != null))
                                     {
                                         obj.SeasonWeekdayList = tmp18;
@@ -1479,7 +1479,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                     // Unknown field numbers are skipped, but obj is still created
                                     // first. A message made only of unknown fields therefore
                                     // yields an empty instance rather than null.
-                                    if (((object)(obj)) == null)
+                                    if (obj == null)
                                     {
                                         global::ZenriLix.AbyssalTowerSeasonWeekData tmp25 = new global::ZenriLix.AbyssalTowerSeasonWeekData();
                                         global::ProtoBuf.ProtoReader.NoteObject(tmp25, source);
@@ -1495,7 +1495,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // With empty input the loop body never runs. This guarantees a non-null result: a new
         // default instance, registered with NoteObject like the others.
-        if (((object)(obj)) == null)
+        if (obj == null)
         {
             global::ZenriLix.AbyssalTowerSeasonWeekData tmp26 = new global::ZenriLix.AbyssalTowerSeasonWeekData();
             global::ProtoBuf.ProtoReader.NoteObject(tmp26, source);

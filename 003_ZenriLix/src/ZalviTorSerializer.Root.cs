@@ -20,7 +20,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             switch (fieldNumber)
             {
                 case 534:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.TraceablePacketBase))
+                    if (obj != null && !(obj is ZenriLix.Packet.TraceablePacketBase))
                     {
                         ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(ZenriLix.Packet.TraceablePacketBase));
                     }
@@ -29,7 +29,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 536:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCAdminCommandAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCAdminCommandAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCAdminCommandAnsPacket gCAdminCommandAnsPacket = new ZenriLix.Packet.ZalviTor.GCAdminCommandAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCAdminCommandAnsPacket, source);
@@ -40,7 +40,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 537:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.CGAdminCommandNoTraceableReqPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.CGAdminCommandNoTraceableReqPacket))
                     {
                         ZenriLix.Packet.ZalviTor.CGAdminCommandNoTraceableReqPacket cGAdminCommandNoTraceableReqPacket = new ZenriLix.Packet.ZalviTor.CGAdminCommandNoTraceableReqPacket();
                         ProtoBuf.ProtoReader.NoteObject(cGAdminCommandNoTraceableReqPacket, source);
@@ -51,7 +51,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 540:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCIosBillingAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCIosBillingAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCIosBillingAnsPacket gCIosBillingAnsPacket = new ZenriLix.Packet.ZalviTor.GCIosBillingAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCIosBillingAnsPacket, source);
@@ -62,7 +62,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 541:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGoogleBillingAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGoogleBillingAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGoogleBillingAnsPacket gCGoogleBillingAnsPacket = new ZenriLix.Packet.ZalviTor.GCGoogleBillingAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGoogleBillingAnsPacket, source);
@@ -73,7 +73,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 543:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket gCBuyCashItemAnsPacket = new ZenriLix.Packet.ZalviTor.GCBuyCashItemAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCBuyCashItemAnsPacket, source);
@@ -84,7 +84,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 557:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSearchFriendAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSearchFriendAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSearchFriendAnsPacket gCSearchFriendAnsPacket = new ZenriLix.Packet.ZalviTor.GCSearchFriendAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSearchFriendAnsPacket, source);
@@ -95,7 +95,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 558:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSearchFriendDataAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSearchFriendDataAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSearchFriendDataAnsPacket gCSearchFriendDataAnsPacket = new ZenriLix.Packet.ZalviTor.GCSearchFriendDataAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSearchFriendDataAnsPacket, source);
@@ -106,7 +106,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 559:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCRequestFriendAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCRequestFriendAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCRequestFriendAnsPacket gCRequestFriendAnsPacket = new ZenriLix.Packet.ZalviTor.GCRequestFriendAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCRequestFriendAnsPacket, source);
@@ -117,7 +117,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 560:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCApprovalFriendAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCApprovalFriendAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCApprovalFriendAnsPacket gCApprovalFriendAnsPacket = new ZenriLix.Packet.ZalviTor.GCApprovalFriendAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCApprovalFriendAnsPacket, source);
@@ -128,7 +128,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 561:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCApprovalFriendDataAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCApprovalFriendDataAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCApprovalFriendDataAnsPacket gCApprovalFriendDataAnsPacket = new ZenriLix.Packet.ZalviTor.GCApprovalFriendDataAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCApprovalFriendDataAnsPacket, source);
@@ -139,7 +139,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 562:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCRefuseFriendAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCRefuseFriendAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCRefuseFriendAnsPacket gCRefuseFriendAnsPacket = new ZenriLix.Packet.ZalviTor.GCRefuseFriendAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCRefuseFriendAnsPacket, source);
@@ -150,7 +150,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 563:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCRefuseFriendDataAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCRefuseFriendDataAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCRefuseFriendDataAnsPacket gCRefuseFriendDataAnsPacket = new ZenriLix.Packet.ZalviTor.GCRefuseFriendDataAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCRefuseFriendDataAnsPacket, source);
@@ -161,7 +161,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 564:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket gCDeleteFriendAnsPacket = new ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCDeleteFriendAnsPacket, source);
@@ -172,7 +172,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 566:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCEquipItemListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCEquipItemListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCEquipItemListAnsPacket gCEquipItemListAnsPacket = new ZenriLix.Packet.ZalviTor.GCEquipItemListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCEquipItemListAnsPacket, source);
@@ -183,7 +183,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 567:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCFriendLandListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCFriendLandListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCFriendLandListAnsPacket gCFriendLandListAnsPacket = new ZenriLix.Packet.ZalviTor.GCFriendLandListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCFriendLandListAnsPacket, source);
@@ -194,7 +194,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 568:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket gCNewFriendMarkAnsPacket = new ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCNewFriendMarkAnsPacket, source);
@@ -205,7 +205,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 569:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCVisitAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCVisitAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCVisitAnsPacket gCVisitAnsPacket = new ZenriLix.Packet.ZalviTor.GCVisitAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCVisitAnsPacket, source);
@@ -216,7 +216,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 570:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket gCPcInfoAnsPacket = new ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCPcInfoAnsPacket, source);
@@ -227,7 +227,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 571:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateFriendInfoNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateFriendInfoNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateFriendInfoNotifyPacket gCUpdateFriendInfoNotifyPacket = new ZenriLix.Packet.ZalviTor.GCUpdateFriendInfoNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateFriendInfoNotifyPacket, source);
@@ -238,7 +238,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 572:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCTownPcDataListNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCTownPcDataListNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCTownPcDataListNotifyPacket gCTownPcDataListNotifyPacket = new ZenriLix.Packet.ZalviTor.GCTownPcDataListNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCTownPcDataListNotifyPacket, source);
@@ -249,7 +249,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 573:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGiveLandBlessAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGiveLandBlessAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGiveLandBlessAnsPacket gCGiveLandBlessAnsPacket = new ZenriLix.Packet.ZalviTor.GCGiveLandBlessAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGiveLandBlessAnsPacket, source);
@@ -260,7 +260,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 574:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCFriendRecommendListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCFriendRecommendListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCFriendRecommendListAnsPacket gCFriendRecommendListAnsPacket = new ZenriLix.Packet.ZalviTor.GCFriendRecommendListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCFriendRecommendListAnsPacket, source);
@@ -271,7 +271,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 576:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildCheckNameDuplicationAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildCheckNameDuplicationAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildCheckNameDuplicationAnsPacket gCGuildCheckNameDuplicationAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildCheckNameDuplicationAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildCheckNameDuplicationAnsPacket, source);
@@ -282,7 +282,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 578:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildCreateAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildCreateAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildCreateAnsPacket gCGuildCreateAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildCreateAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildCreateAnsPacket, source);
@@ -293,7 +293,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 580:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildSearchAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildSearchAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildSearchAnsPacket gCGuildSearchAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildSearchAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildSearchAnsPacket, source);
@@ -304,7 +304,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 582:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildJoinAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildJoinAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildJoinAnsPacket gCGuildJoinAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildJoinAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildJoinAnsPacket, source);
@@ -315,7 +315,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 584:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildWantJoinAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildWantJoinAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildWantJoinAnsPacket gCGuildWantJoinAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildWantJoinAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildWantJoinAnsPacket, source);
@@ -326,7 +326,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 586:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildJoinCancelAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildJoinCancelAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildJoinCancelAnsPacket gCGuildJoinCancelAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildJoinCancelAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildJoinCancelAnsPacket, source);
@@ -337,7 +337,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 588:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket gCGuildJoinRequestListAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildJoinRequestListAnsPacket, source);
@@ -348,7 +348,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 590:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildJoinDecisionAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildJoinDecisionAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildJoinDecisionAnsPacket gCGuildJoinDecisionAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildJoinDecisionAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildJoinDecisionAnsPacket, source);
@@ -359,7 +359,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 592:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket gCGuildLeaveAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildLeaveAnsPacket, source);
@@ -370,7 +370,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 594:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket gCGuildKickAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildKickAnsPacket, source);
@@ -381,7 +381,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 596:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildChangeMasterAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildChangeMasterAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildChangeMasterAnsPacket gCGuildChangeMasterAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildChangeMasterAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildChangeMasterAnsPacket, source);
@@ -392,7 +392,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 598:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildDismissAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildDismissAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildDismissAnsPacket gCGuildDismissAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildDismissAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildDismissAnsPacket, source);
@@ -403,7 +403,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 600:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket gCGuildGetInfoAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildGetInfoAnsPacket, source);
@@ -414,7 +414,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 602:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildHelpAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildHelpAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildHelpAnsPacket gCGuildHelpAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildHelpAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildHelpAnsPacket, source);
@@ -425,7 +425,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 604:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildHelpListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildHelpListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildHelpListAnsPacket gCGuildHelpListAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildHelpListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildHelpListAnsPacket, source);
@@ -436,7 +436,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 606:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildSupportAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildSupportAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildSupportAnsPacket gCGuildSupportAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildSupportAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildSupportAnsPacket, source);
@@ -447,7 +447,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 608:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildSupportAllAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildSupportAllAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildSupportAllAnsPacket gCGuildSupportAllAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildSupportAllAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildSupportAllAnsPacket, source);
@@ -458,7 +458,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 610:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildUpdateIntroAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildUpdateIntroAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildUpdateIntroAnsPacket gCGuildUpdateIntroAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildUpdateIntroAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildUpdateIntroAnsPacket, source);
@@ -469,7 +469,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 611:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildJoinAcceptedNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildJoinAcceptedNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildJoinAcceptedNotifyPacket gCGuildJoinAcceptedNotifyPacket = new ZenriLix.Packet.ZalviTor.GCGuildJoinAcceptedNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildJoinAcceptedNotifyPacket, source);
@@ -480,7 +480,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 612:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildJoinRefusedNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildJoinRefusedNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildJoinRefusedNotifyPacket gCGuildJoinRefusedNotifyPacket = new ZenriLix.Packet.ZalviTor.GCGuildJoinRefusedNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildJoinRefusedNotifyPacket, source);
@@ -491,7 +491,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 613:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildKickedNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildKickedNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildKickedNotifyPacket gCGuildKickedNotifyPacket = new ZenriLix.Packet.ZalviTor.GCGuildKickedNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildKickedNotifyPacket, source);
@@ -502,7 +502,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 614:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildNewPositionNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildNewPositionNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildNewPositionNotifyPacket gCGuildNewPositionNotifyPacket = new ZenriLix.Packet.ZalviTor.GCGuildNewPositionNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildNewPositionNotifyPacket, source);
@@ -513,7 +513,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 616:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildNewMarkAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildNewMarkAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildNewMarkAnsPacket gCGuildNewMarkAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildNewMarkAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildNewMarkAnsPacket, source);
@@ -524,7 +524,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 618:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCInvasionListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCInvasionListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCInvasionListAnsPacket gCInvasionListAnsPacket = new ZenriLix.Packet.ZalviTor.GCInvasionListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCInvasionListAnsPacket, source);
@@ -535,7 +535,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 619:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCInvasionRevengeNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCInvasionRevengeNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCInvasionRevengeNotifyPacket gCInvasionRevengeNotifyPacket = new ZenriLix.Packet.ZalviTor.GCInvasionRevengeNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCInvasionRevengeNotifyPacket, source);
@@ -546,7 +546,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 621:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCInvasionRefreshAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCInvasionRefreshAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCInvasionRefreshAnsPacket gCInvasionRefreshAnsPacket = new ZenriLix.Packet.ZalviTor.GCInvasionRefreshAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCInvasionRefreshAnsPacket, source);
@@ -557,7 +557,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 623:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCInvasionShareAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCInvasionShareAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCInvasionShareAnsPacket gCInvasionShareAnsPacket = new ZenriLix.Packet.ZalviTor.GCInvasionShareAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCInvasionShareAnsPacket, source);
@@ -568,7 +568,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 625:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandEventListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandEventListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCLandEventListAnsPacket gCLandEventListAnsPacket = new ZenriLix.Packet.ZalviTor.GCLandEventListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCLandEventListAnsPacket, source);
@@ -579,7 +579,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 626:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandEventNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandEventNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCLandEventNotifyPacket gCLandEventNotifyPacket = new ZenriLix.Packet.ZalviTor.GCLandEventNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCLandEventNotifyPacket, source);
@@ -590,7 +590,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 627:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.CGInvasionActivationStateReqPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.CGInvasionActivationStateReqPacket))
                     {
                         ZenriLix.Packet.ZalviTor.CGInvasionActivationStateReqPacket cGInvasionActivationStateReqPacket = new ZenriLix.Packet.ZalviTor.CGInvasionActivationStateReqPacket();
                         ProtoBuf.ProtoReader.NoteObject(cGInvasionActivationStateReqPacket, source);
@@ -601,7 +601,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 628:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket gCInvasionActivationStateAnsPacket = new ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCInvasionActivationStateAnsPacket, source);
@@ -612,7 +612,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 635:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCFullItemListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCFullItemListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCFullItemListAnsPacket gCFullItemListAnsPacket = new ZenriLix.Packet.ZalviTor.GCFullItemListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCFullItemListAnsPacket, source);
@@ -623,7 +623,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 636:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSyncItemNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSyncItemNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSyncItemNotifyPacket gCSyncItemNotifyPacket = new ZenriLix.Packet.ZalviTor.GCSyncItemNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSyncItemNotifyPacket, source);
@@ -634,7 +634,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 637:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSyncEquipItemNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSyncEquipItemNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSyncEquipItemNotifyPacket gCSyncEquipItemNotifyPacket = new ZenriLix.Packet.ZalviTor.GCSyncEquipItemNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSyncEquipItemNotifyPacket, source);
@@ -645,7 +645,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 638:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCDeleteItemNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCDeleteItemNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCDeleteItemNotifyPacket gCDeleteItemNotifyPacket = new ZenriLix.Packet.ZalviTor.GCDeleteItemNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCDeleteItemNotifyPacket, source);
@@ -656,7 +656,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 639:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCFullItemListNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCFullItemListNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCFullItemListNotifyPacket gCFullItemListNotifyPacket = new ZenriLix.Packet.ZalviTor.GCFullItemListNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCFullItemListNotifyPacket, source);
@@ -667,7 +667,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 640:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCEquipItemListNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCEquipItemListNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCEquipItemListNotifyPacket gCEquipItemListNotifyPacket = new ZenriLix.Packet.ZalviTor.GCEquipItemListNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCEquipItemListNotifyPacket, source);
@@ -678,7 +678,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 641:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCCubeTicketItemNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCCubeTicketItemNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCCubeTicketItemNotifyPacket gCCubeTicketItemNotifyPacket = new ZenriLix.Packet.ZalviTor.GCCubeTicketItemNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCCubeTicketItemNotifyPacket, source);
@@ -689,7 +689,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 642:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpgradeEquipLevelAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpgradeEquipLevelAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpgradeEquipLevelAnsPacket gCUpgradeEquipLevelAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpgradeEquipLevelAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpgradeEquipLevelAnsPacket, source);
@@ -700,7 +700,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 643:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpgradeEquipGradeAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpgradeEquipGradeAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpgradeEquipGradeAnsPacket gCUpgradeEquipGradeAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpgradeEquipGradeAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpgradeEquipGradeAnsPacket, source);
@@ -711,7 +711,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 644:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSellItemListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSellItemListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSellItemListAnsPacket gCSellItemListAnsPacket = new ZenriLix.Packet.ZalviTor.GCSellItemListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSellItemListAnsPacket, source);
@@ -722,7 +722,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 645:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSellItemAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSellItemAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSellItemAnsPacket gCSellItemAnsPacket = new ZenriLix.Packet.ZalviTor.GCSellItemAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSellItemAnsPacket, source);
@@ -733,7 +733,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 646:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket gCComposeEquipItemAnsPacket = new ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCComposeEquipItemAnsPacket, source);
@@ -744,7 +744,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 648:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCEquipItemAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCEquipItemAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCEquipItemAnsPacket gCEquipItemAnsPacket = new ZenriLix.Packet.ZalviTor.GCEquipItemAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCEquipItemAnsPacket, source);
@@ -755,7 +755,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 650:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket gCUnequipItemAnsPacket = new ZenriLix.Packet.ZalviTor.GCUnequipItemAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUnequipItemAnsPacket, source);
@@ -766,7 +766,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 652:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUseItemAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUseItemAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUseItemAnsPacket gCUseItemAnsPacket = new ZenriLix.Packet.ZalviTor.GCUseItemAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUseItemAnsPacket, source);
@@ -777,7 +777,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 653:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket gCCubeResultNotifyPacket = new ZenriLix.Packet.ZalviTor.GCCubeResultNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCCubeResultNotifyPacket, source);
@@ -788,7 +788,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 655:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCBoostItemSkillAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCBoostItemSkillAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCBoostItemSkillAnsPacket gCBoostItemSkillAnsPacket = new ZenriLix.Packet.ZalviTor.GCBoostItemSkillAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCBoostItemSkillAnsPacket, source);
@@ -799,7 +799,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 657:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCLevelUpBoostItemSkillAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCLevelUpBoostItemSkillAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCLevelUpBoostItemSkillAnsPacket gCLevelUpBoostItemSkillAnsPacket = new ZenriLix.Packet.ZalviTor.GCLevelUpBoostItemSkillAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCLevelUpBoostItemSkillAnsPacket, source);
@@ -810,7 +810,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 659:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket gCCombineAttributePieceAnsPacket = new ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCCombineAttributePieceAnsPacket, source);
@@ -821,7 +821,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 662:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCExtendInventoryAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCExtendInventoryAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCExtendInventoryAnsPacket gCExtendInventoryAnsPacket = new ZenriLix.Packet.ZalviTor.GCExtendInventoryAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCExtendInventoryAnsPacket, source);
@@ -832,7 +832,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 664:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCMoveToDepotAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCMoveToDepotAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCMoveToDepotAnsPacket gCMoveToDepotAnsPacket = new ZenriLix.Packet.ZalviTor.GCMoveToDepotAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCMoveToDepotAnsPacket, source);
@@ -843,7 +843,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 666:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCReplaceItemSetAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCReplaceItemSetAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCReplaceItemSetAnsPacket gCReplaceItemSetAnsPacket = new ZenriLix.Packet.ZalviTor.GCReplaceItemSetAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCReplaceItemSetAnsPacket, source);
@@ -854,7 +854,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 668:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSearchLandAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSearchLandAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSearchLandAnsPacket gCSearchLandAnsPacket = new ZenriLix.Packet.ZalviTor.GCSearchLandAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSearchLandAnsPacket, source);
@@ -865,7 +865,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 669:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCCreateLandPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCCreateLandPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCCreateLandPacket gCCreateLandPacket = new ZenriLix.Packet.ZalviTor.GCCreateLandPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCCreateLandPacket, source);
@@ -876,7 +876,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 670:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCDeleteLandPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCDeleteLandPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCDeleteLandPacket gCDeleteLandPacket = new ZenriLix.Packet.ZalviTor.GCDeleteLandPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCDeleteLandPacket, source);
@@ -887,7 +887,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 671:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateLandLevelExpPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateLandLevelExpPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateLandLevelExpPacket gCUpdateLandLevelExpPacket = new ZenriLix.Packet.ZalviTor.GCUpdateLandLevelExpPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateLandLevelExpPacket, source);
@@ -898,7 +898,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 672:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateLandGradeLevelPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateLandGradeLevelPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateLandGradeLevelPacket gCUpdateLandGradeLevelPacket = new ZenriLix.Packet.ZalviTor.GCUpdateLandGradeLevelPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateLandGradeLevelPacket, source);
@@ -909,7 +909,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 674:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCTakeLandProductAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCTakeLandProductAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCTakeLandProductAnsPacket gCTakeLandProductAnsPacket = new ZenriLix.Packet.ZalviTor.GCTakeLandProductAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCTakeLandProductAnsPacket, source);
@@ -920,7 +920,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 676:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandDevelopmentAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandDevelopmentAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCLandDevelopmentAnsPacket gCLandDevelopmentAnsPacket = new ZenriLix.Packet.ZalviTor.GCLandDevelopmentAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCLandDevelopmentAnsPacket, source);
@@ -931,7 +931,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 677:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandUpdatePacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandUpdatePacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCLandUpdatePacket gCLandUpdatePacket = new ZenriLix.Packet.ZalviTor.GCLandUpdatePacket();
                         ProtoBuf.ProtoReader.NoteObject(gCLandUpdatePacket, source);
@@ -942,7 +942,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 678:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket gCNotifyHelpAnsPacket = new ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCNotifyHelpAnsPacket, source);
@@ -953,7 +953,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 680:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket gCRefillLandEnterCountAnsPacket = new ZenriLix.Packet.ZalviTor.GCRefillLandEnterCountAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCRefillLandEnterCountAnsPacket, source);
@@ -964,7 +964,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 682:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandGetEnterCountAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandGetEnterCountAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCLandGetEnterCountAnsPacket gCLandGetEnterCountAnsPacket = new ZenriLix.Packet.ZalviTor.GCLandGetEnterCountAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCLandGetEnterCountAnsPacket, source);
@@ -975,7 +975,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 684:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandGradeUpAnsPacekt))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandGradeUpAnsPacekt))
                     {
                         ZenriLix.Packet.ZalviTor.GCLandGradeUpAnsPacekt gCLandGradeUpAnsPacekt = new ZenriLix.Packet.ZalviTor.GCLandGradeUpAnsPacekt();
                         ProtoBuf.ProtoReader.NoteObject(gCLandGradeUpAnsPacekt, source);
@@ -986,7 +986,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 686:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt))
                     {
                         ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt gCLandDisassembleAnsPacekt = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt();
                         ProtoBuf.ProtoReader.NoteObject(gCLandDisassembleAnsPacekt, source);
@@ -997,7 +997,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 688:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket gCRetrieveGameServerAnsPacket = new ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCRetrieveGameServerAnsPacket, source);
@@ -1008,7 +1008,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 690:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCCombinePropertyAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCCombinePropertyAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCCombinePropertyAnsPacket gCCombinePropertyAnsPacket = new ZenriLix.Packet.ZalviTor.GCCombinePropertyAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCCombinePropertyAnsPacket, source);
@@ -1019,7 +1019,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 692:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket gCRefillDungeonKeyAnsPacket = new ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCRefillDungeonKeyAnsPacket, source);
@@ -1030,7 +1030,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 693:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCNotifyDungeonKeyResetAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCNotifyDungeonKeyResetAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCNotifyDungeonKeyResetAnsPacket gCNotifyDungeonKeyResetAnsPacket = new ZenriLix.Packet.ZalviTor.GCNotifyDungeonKeyResetAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCNotifyDungeonKeyResetAnsPacket, source);
@@ -1041,7 +1041,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 694:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket gCSendConnectChatServerPacket = new ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSendConnectChatServerPacket, source);
@@ -1052,7 +1052,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 701:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCLoginAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCLoginAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCLoginAnsPacket gCLoginAnsPacket = new ZenriLix.Packet.ZalviTor.GCLoginAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCLoginAnsPacket, source);
@@ -1063,7 +1063,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 702:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCReconnectAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCReconnectAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCReconnectAnsPacket gCReconnectAnsPacket = new ZenriLix.Packet.ZalviTor.GCReconnectAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCReconnectAnsPacket, source);
@@ -1074,7 +1074,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 703:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket gCCreatePcAnsPacket = new ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCCreatePcAnsPacket, source);
@@ -1085,7 +1085,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 705:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCDeletePcAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCDeletePcAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCDeletePcAnsPacket gCDeletePcAnsPacket = new ZenriLix.Packet.ZalviTor.GCDeletePcAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCDeletePcAnsPacket, source);
@@ -1096,7 +1096,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 706:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCCheckNameAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCCheckNameAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCCheckNameAnsPacket gCCheckNameAnsPacket = new ZenriLix.Packet.ZalviTor.GCCheckNameAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCCheckNameAnsPacket, source);
@@ -1107,7 +1107,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 707:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCReturnToMainPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCReturnToMainPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCReturnToMainPacket gCReturnToMainPacket = new ZenriLix.Packet.ZalviTor.GCReturnToMainPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCReturnToMainPacket, source);
@@ -1118,7 +1118,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 708:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSendSimplePopupMessagePacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSendSimplePopupMessagePacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSendSimplePopupMessagePacket gCSendSimplePopupMessagePacket = new ZenriLix.Packet.ZalviTor.GCSendSimplePopupMessagePacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSendSimplePopupMessagePacket, source);
@@ -1129,7 +1129,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 709:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCAnnouncementMessagePacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCAnnouncementMessagePacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCAnnouncementMessagePacket gCAnnouncementMessagePacket = new ZenriLix.Packet.ZalviTor.GCAnnouncementMessagePacket();
                         ProtoBuf.ProtoReader.NoteObject(gCAnnouncementMessagePacket, source);
@@ -1140,7 +1140,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 710:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.CGTerminateAppPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.CGTerminateAppPacket))
                     {
                         ZenriLix.Packet.ZalviTor.CGTerminateAppPacket cGTerminateAppPacket = new ZenriLix.Packet.ZalviTor.CGTerminateAppPacket();
                         ProtoBuf.ProtoReader.NoteObject(cGTerminateAppPacket, source);
@@ -1151,7 +1151,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 712:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCChangeVendorAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCChangeVendorAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCChangeVendorAnsPacket gCChangeVendorAnsPacket = new ZenriLix.Packet.ZalviTor.GCChangeVendorAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCChangeVendorAnsPacket, source);
@@ -1162,7 +1162,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 719:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket gCLoadMailAnsPacket = new ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCLoadMailAnsPacket, source);
@@ -1173,7 +1173,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 720:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCReadMailAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCReadMailAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCReadMailAnsPacket gCReadMailAnsPacket = new ZenriLix.Packet.ZalviTor.GCReadMailAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCReadMailAnsPacket, source);
@@ -1184,7 +1184,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 721:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCDeleteMailAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCDeleteMailAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCDeleteMailAnsPacket gCDeleteMailAnsPacket = new ZenriLix.Packet.ZalviTor.GCDeleteMailAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCDeleteMailAnsPacket, source);
@@ -1195,7 +1195,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 722:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSendMailAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSendMailAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSendMailAnsPacket gCSendMailAnsPacket = new ZenriLix.Packet.ZalviTor.GCSendMailAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSendMailAnsPacket, source);
@@ -1206,7 +1206,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 723:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCLoadMailInfoAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCLoadMailInfoAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCLoadMailInfoAnsPacket gCLoadMailInfoAnsPacket = new ZenriLix.Packet.ZalviTor.GCLoadMailInfoAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCLoadMailInfoAnsPacket, source);
@@ -1217,7 +1217,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 724:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCMailInfoNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCMailInfoNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCMailInfoNotifyPacket gCMailInfoNotifyPacket = new ZenriLix.Packet.ZalviTor.GCMailInfoNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCMailInfoNotifyPacket, source);
@@ -1228,7 +1228,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 726:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSearchNpcAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSearchNpcAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSearchNpcAnsPacket gCSearchNpcAnsPacket = new ZenriLix.Packet.ZalviTor.GCSearchNpcAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSearchNpcAnsPacket, source);
@@ -1239,7 +1239,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 730:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCCreateNpcAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCCreateNpcAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCCreateNpcAnsPacket gCCreateNpcAnsPacket = new ZenriLix.Packet.ZalviTor.GCCreateNpcAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCCreateNpcAnsPacket, source);
@@ -1250,7 +1250,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 731:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateNpcAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateNpcAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateNpcAnsPacket gCUpdateNpcAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpdateNpcAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateNpcAnsPacket, source);
@@ -1261,7 +1261,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 732:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCDevelopNpcAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCDevelopNpcAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCDevelopNpcAnsPacket gCDevelopNpcAnsPacket = new ZenriLix.Packet.ZalviTor.GCDevelopNpcAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCDevelopNpcAnsPacket, source);
@@ -1272,7 +1272,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 733:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCPromotionNpcAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCPromotionNpcAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCPromotionNpcAnsPacket gCPromotionNpcAnsPacket = new ZenriLix.Packet.ZalviTor.GCPromotionNpcAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCPromotionNpcAnsPacket, source);
@@ -1283,7 +1283,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 734:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCRetireNpcAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCRetireNpcAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCRetireNpcAnsPacket gCRetireNpcAnsPacket = new ZenriLix.Packet.ZalviTor.GCRetireNpcAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCRetireNpcAnsPacket, source);
@@ -1294,7 +1294,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 735:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCNpcListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCNpcListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCNpcListAnsPacket gCNpcListAnsPacket = new ZenriLix.Packet.ZalviTor.GCNpcListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCNpcListAnsPacket, source);
@@ -1305,7 +1305,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 736:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCNpcLevelUpAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCNpcLevelUpAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCNpcLevelUpAnsPacket gCNpcLevelUpAnsPacket = new ZenriLix.Packet.ZalviTor.GCNpcLevelUpAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCNpcLevelUpAnsPacket, source);
@@ -1316,7 +1316,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 737:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillListAnsPacket gCUpdateNpcSkillListAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateNpcSkillListAnsPacket, source);
@@ -1327,7 +1327,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 739:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSetLandNpcAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSetLandNpcAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSetLandNpcAnsPacket gCSetLandNpcAnsPacket = new ZenriLix.Packet.ZalviTor.GCSetLandNpcAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSetLandNpcAnsPacket, source);
@@ -1338,7 +1338,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 740:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCDeleteNpcAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCDeleteNpcAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCDeleteNpcAnsPacket gCDeleteNpcAnsPacket = new ZenriLix.Packet.ZalviTor.GCDeleteNpcAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCDeleteNpcAnsPacket, source);
@@ -1349,7 +1349,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 741:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillPointAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillPointAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillPointAnsPacket gCUpdateNpcSkillPointAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillPointAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateNpcSkillPointAnsPacket, source);
@@ -1360,7 +1360,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 746:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCAcquirePcClassAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCAcquirePcClassAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCAcquirePcClassAnsPacket gCAcquirePcClassAnsPacket = new ZenriLix.Packet.ZalviTor.GCAcquirePcClassAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCAcquirePcClassAnsPacket, source);
@@ -1371,7 +1371,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 747:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCPromotionPcClassAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCPromotionPcClassAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCPromotionPcClassAnsPacket gCPromotionPcClassAnsPacket = new ZenriLix.Packet.ZalviTor.GCPromotionPcClassAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCPromotionPcClassAnsPacket, source);
@@ -1382,7 +1382,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 748:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCChangeRepresentClassAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCChangeRepresentClassAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCChangeRepresentClassAnsPacket gCChangeRepresentClassAnsPacket = new ZenriLix.Packet.ZalviTor.GCChangeRepresentClassAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCChangeRepresentClassAnsPacket, source);
@@ -1393,7 +1393,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 749:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCDevelopPcClassAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCDevelopPcClassAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCDevelopPcClassAnsPacket gCDevelopPcClassAnsPacket = new ZenriLix.Packet.ZalviTor.GCDevelopPcClassAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCDevelopPcClassAnsPacket, source);
@@ -1404,7 +1404,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 750:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCLevelUpPcClassAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCLevelUpPcClassAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCLevelUpPcClassAnsPacket gCLevelUpPcClassAnsPacket = new ZenriLix.Packet.ZalviTor.GCLevelUpPcClassAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCLevelUpPcClassAnsPacket, source);
@@ -1415,7 +1415,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 751:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCDeletePcClassAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCDeletePcClassAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCDeletePcClassAnsPacket gCDeletePcClassAnsPacket = new ZenriLix.Packet.ZalviTor.GCDeletePcClassAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCDeletePcClassAnsPacket, source);
@@ -1426,7 +1426,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 752:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.CGChangeCurrentClassReqPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.CGChangeCurrentClassReqPacket))
                     {
                         ZenriLix.Packet.ZalviTor.CGChangeCurrentClassReqPacket cGChangeCurrentClassReqPacket = new ZenriLix.Packet.ZalviTor.CGChangeCurrentClassReqPacket();
                         ProtoBuf.ProtoReader.NoteObject(cGChangeCurrentClassReqPacket, source);
@@ -1437,7 +1437,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 753:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCChangeCurrentClassAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCChangeCurrentClassAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCChangeCurrentClassAnsPacket gCChangeCurrentClassAnsPacket = new ZenriLix.Packet.ZalviTor.GCChangeCurrentClassAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCChangeCurrentClassAnsPacket, source);
@@ -1448,7 +1448,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 754:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdatePlayerPropertyAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdatePlayerPropertyAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdatePlayerPropertyAnsPacket gCUpdatePlayerPropertyAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpdatePlayerPropertyAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdatePlayerPropertyAnsPacket, source);
@@ -1459,7 +1459,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 755:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateApPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateApPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateApPacket gCUpdateApPacket = new ZenriLix.Packet.ZalviTor.GCUpdateApPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateApPacket, source);
@@ -1470,7 +1470,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 756:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdatePpPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdatePpPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdatePpPacket gCUpdatePpPacket = new ZenriLix.Packet.ZalviTor.GCUpdatePpPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdatePpPacket, source);
@@ -1481,7 +1481,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 757:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket gCPcCoolTimeListPacket = new ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCPcCoolTimeListPacket, source);
@@ -1492,7 +1492,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 758:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCPcCoolTimeApplyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCPcCoolTimeApplyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCPcCoolTimeApplyPacket gCPcCoolTimeApplyPacket = new ZenriLix.Packet.ZalviTor.GCPcCoolTimeApplyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCPcCoolTimeApplyPacket, source);
@@ -1503,7 +1503,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 765:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCRequestDailyQuestListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCRequestDailyQuestListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCRequestDailyQuestListAnsPacket gCRequestDailyQuestListAnsPacket = new ZenriLix.Packet.ZalviTor.GCRequestDailyQuestListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCRequestDailyQuestListAnsPacket, source);
@@ -1514,7 +1514,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 766:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket gCReceiveRewardAnsPacket = new ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCReceiveRewardAnsPacket, source);
@@ -1525,7 +1525,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 767:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCNotifyCompleteQuestAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCNotifyCompleteQuestAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCNotifyCompleteQuestAnsPacket gCNotifyCompleteQuestAnsPacket = new ZenriLix.Packet.ZalviTor.GCNotifyCompleteQuestAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCNotifyCompleteQuestAnsPacket, source);
@@ -1536,7 +1536,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 768:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateQuestObjectiveCountAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateQuestObjectiveCountAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateQuestObjectiveCountAnsPacket gCUpdateQuestObjectiveCountAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpdateQuestObjectiveCountAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateQuestObjectiveCountAnsPacket, source);
@@ -1547,7 +1547,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 769:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCRequestNpcQuestListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCRequestNpcQuestListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCRequestNpcQuestListAnsPacket gCRequestNpcQuestListAnsPacket = new ZenriLix.Packet.ZalviTor.GCRequestNpcQuestListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCRequestNpcQuestListAnsPacket, source);
@@ -1558,7 +1558,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 770:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCConfirmNpcQuestAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCConfirmNpcQuestAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCConfirmNpcQuestAnsPacket gCConfirmNpcQuestAnsPacket = new ZenriLix.Packet.ZalviTor.GCConfirmNpcQuestAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCConfirmNpcQuestAnsPacket, source);
@@ -1569,7 +1569,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 771:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGiveUpNpcQuestAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGiveUpNpcQuestAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGiveUpNpcQuestAnsPacket gCGiveUpNpcQuestAnsPacket = new ZenriLix.Packet.ZalviTor.GCGiveUpNpcQuestAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGiveUpNpcQuestAnsPacket, source);
@@ -1580,7 +1580,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 772:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateAchievementDataPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateAchievementDataPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateAchievementDataPacket gCUpdateAchievementDataPacket = new ZenriLix.Packet.ZalviTor.GCUpdateAchievementDataPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateAchievementDataPacket, source);
@@ -1591,7 +1591,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 773:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateAchievementGroupPointPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateAchievementGroupPointPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateAchievementGroupPointPacket gCUpdateAchievementGroupPointPacket = new ZenriLix.Packet.ZalviTor.GCUpdateAchievementGroupPointPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateAchievementGroupPointPacket, source);
@@ -1602,7 +1602,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 774:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCNotifyPatchPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCNotifyPatchPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCNotifyPatchPacket gCNotifyPatchPacket = new ZenriLix.Packet.ZalviTor.GCNotifyPatchPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCNotifyPatchPacket, source);
@@ -1613,7 +1613,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 775:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCConfirmStoryQuestAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCConfirmStoryQuestAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCConfirmStoryQuestAnsPacket gCConfirmStoryQuestAnsPacket = new ZenriLix.Packet.ZalviTor.GCConfirmStoryQuestAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCConfirmStoryQuestAnsPacket, source);
@@ -1624,7 +1624,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 781:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCRandomStoreListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCRandomStoreListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCRandomStoreListAnsPacket gCRandomStoreListAnsPacket = new ZenriLix.Packet.ZalviTor.GCRandomStoreListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCRandomStoreListAnsPacket, source);
@@ -1635,7 +1635,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 782:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGenerateRandomStoreAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGenerateRandomStoreAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGenerateRandomStoreAnsPacket gCGenerateRandomStoreAnsPacket = new ZenriLix.Packet.ZalviTor.GCGenerateRandomStoreAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGenerateRandomStoreAnsPacket, source);
@@ -1646,7 +1646,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 783:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCInitAndGenerateRandomStoreAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCInitAndGenerateRandomStoreAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCInitAndGenerateRandomStoreAnsPacket gCInitAndGenerateRandomStoreAnsPacket = new ZenriLix.Packet.ZalviTor.GCInitAndGenerateRandomStoreAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCInitAndGenerateRandomStoreAnsPacket, source);
@@ -1657,7 +1657,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 784:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCBuyRandomStoreObjectAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCBuyRandomStoreObjectAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCBuyRandomStoreObjectAnsPacket gCBuyRandomStoreObjectAnsPacket = new ZenriLix.Packet.ZalviTor.GCBuyRandomStoreObjectAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCBuyRandomStoreObjectAnsPacket, source);
@@ -1668,7 +1668,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 785:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCOpenRandomStoreAdditionalSlotAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCOpenRandomStoreAdditionalSlotAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCOpenRandomStoreAdditionalSlotAnsPacket gCOpenRandomStoreAdditionalSlotAnsPacket = new ZenriLix.Packet.ZalviTor.GCOpenRandomStoreAdditionalSlotAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCOpenRandomStoreAdditionalSlotAnsPacket, source);
@@ -1679,7 +1679,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 786:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCRandomStoreListNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCRandomStoreListNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCRandomStoreListNotifyPacket gCRandomStoreListNotifyPacket = new ZenriLix.Packet.ZalviTor.GCRandomStoreListNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCRandomStoreListNotifyPacket, source);
@@ -1690,7 +1690,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 787:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCRandomStoreAdditionalListNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCRandomStoreAdditionalListNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCRandomStoreAdditionalListNotifyPacket gCRandomStoreAdditionalListNotifyPacket = new ZenriLix.Packet.ZalviTor.GCRandomStoreAdditionalListNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCRandomStoreAdditionalListNotifyPacket, source);
@@ -1701,7 +1701,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 792:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUserRankListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUserRankListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUserRankListAnsPacket gCUserRankListAnsPacket = new ZenriLix.Packet.ZalviTor.GCUserRankListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUserRankListAnsPacket, source);
@@ -1712,7 +1712,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 793:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildRankListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGuildRankListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildRankListAnsPacket gCGuildRankListAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildRankListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGuildRankListAnsPacket, source);
@@ -1723,7 +1723,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 794:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCMyRankAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCMyRankAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCMyRankAnsPacket gCMyRankAnsPacket = new ZenriLix.Packet.ZalviTor.GCMyRankAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCMyRankAnsPacket, source);
@@ -1734,7 +1734,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 795:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCMyGuildRankAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCMyGuildRankAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCMyGuildRankAnsPacket gCMyGuildRankAnsPacket = new ZenriLix.Packet.ZalviTor.GCMyGuildRankAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCMyGuildRankAnsPacket, source);
@@ -1745,7 +1745,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 799:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket gCUpdateSkillListAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateSkillListAnsPacket, source);
@@ -1756,7 +1756,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 800:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCResetSkillPointAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCResetSkillPointAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCResetSkillPointAnsPacket gCResetSkillPointAnsPacket = new ZenriLix.Packet.ZalviTor.GCResetSkillPointAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCResetSkillPointAnsPacket, source);
@@ -1767,7 +1767,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 801:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCDevelopSkillLevelAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCDevelopSkillLevelAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCDevelopSkillLevelAnsPacket gCDevelopSkillLevelAnsPacket = new ZenriLix.Packet.ZalviTor.GCDevelopSkillLevelAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCDevelopSkillLevelAnsPacket, source);
@@ -1778,7 +1778,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 802:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUseSkillBookAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUseSkillBookAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUseSkillBookAnsPacket gCUseSkillBookAnsPacket = new ZenriLix.Packet.ZalviTor.GCUseSkillBookAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUseSkillBookAnsPacket, source);
@@ -1789,7 +1789,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 810:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.CGUpdateSkyIsleReqPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.CGUpdateSkyIsleReqPacket))
                     {
                         ZenriLix.Packet.ZalviTor.CGUpdateSkyIsleReqPacket cGUpdateSkyIsleReqPacket = new ZenriLix.Packet.ZalviTor.CGUpdateSkyIsleReqPacket();
                         ProtoBuf.ProtoReader.NoteObject(cGUpdateSkyIsleReqPacket, source);
@@ -1800,7 +1800,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 811:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateSkyIsleAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateSkyIsleAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateSkyIsleAnsPacket gCUpdateSkyIsleAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpdateSkyIsleAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateSkyIsleAnsPacket, source);
@@ -1811,7 +1811,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 812:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCEnterStageAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCEnterStageAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCEnterStageAnsPacket gCEnterStageAnsPacket = new ZenriLix.Packet.ZalviTor.GCEnterStageAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCEnterStageAnsPacket, source);
@@ -1822,7 +1822,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 813:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCFinishStageAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCFinishStageAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCFinishStageAnsPacket gCFinishStageAnsPacket = new ZenriLix.Packet.ZalviTor.GCFinishStageAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCFinishStageAnsPacket, source);
@@ -1833,7 +1833,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 814:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCDispatchStageAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCDispatchStageAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCDispatchStageAnsPacket gCDispatchStageAnsPacket = new ZenriLix.Packet.ZalviTor.GCDispatchStageAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCDispatchStageAnsPacket, source);
@@ -1844,7 +1844,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 815:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCFinishStageNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCFinishStageNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCFinishStageNotifyPacket gCFinishStageNotifyPacket = new ZenriLix.Packet.ZalviTor.GCFinishStageNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCFinishStageNotifyPacket, source);
@@ -1855,7 +1855,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 816:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCDispatchStageNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCDispatchStageNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCDispatchStageNotifyPacket gCDispatchStageNotifyPacket = new ZenriLix.Packet.ZalviTor.GCDispatchStageNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCDispatchStageNotifyPacket, source);
@@ -1866,7 +1866,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 817:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket gCAddDispatchStageNotifyPacket = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCAddDispatchStageNotifyPacket, source);
@@ -1877,7 +1877,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 818:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket gCRemoveDispatchStageNotifyPacket = new ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCRemoveDispatchStageNotifyPacket, source);
@@ -1888,7 +1888,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 819:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket gCFriendLandDispatchNotifyPacket = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCFriendLandDispatchNotifyPacket, source);
@@ -1899,7 +1899,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 820:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCCompleteToDispatchStageAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCCompleteToDispatchStageAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCCompleteToDispatchStageAnsPacket gCCompleteToDispatchStageAnsPacket = new ZenriLix.Packet.ZalviTor.GCCompleteToDispatchStageAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCCompleteToDispatchStageAnsPacket, source);
@@ -1910,7 +1910,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 821:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCFullStageHistoryAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCFullStageHistoryAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCFullStageHistoryAnsPacket gCFullStageHistoryAnsPacket = new ZenriLix.Packet.ZalviTor.GCFullStageHistoryAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCFullStageHistoryAnsPacket, source);
@@ -1921,7 +1921,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 822:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCInStageActionCheckAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCInStageActionCheckAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCInStageActionCheckAnsPacket gCInStageActionCheckAnsPacket = new ZenriLix.Packet.ZalviTor.GCInStageActionCheckAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCInStageActionCheckAnsPacket, source);
@@ -1932,7 +1932,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 823:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket gCFullStageHistoryNotifyPacket = new ZenriLix.Packet.ZalviTor.GCFullStageHistoryNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCFullStageHistoryNotifyPacket, source);
@@ -1943,7 +1943,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 824:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket gCStageProgressNotifyPacket = new ZenriLix.Packet.ZalviTor.GCStageProgressNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCStageProgressNotifyPacket, source);
@@ -1954,7 +1954,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 827:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket gCUpdateDefenseSuccessMessageAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpdateDefenseSuccessMessageAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateDefenseSuccessMessageAnsPacket, source);
@@ -1965,7 +1965,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 831:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCBuySiteAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCBuySiteAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCBuySiteAnsPacket gCBuySiteAnsPacket = new ZenriLix.Packet.ZalviTor.GCBuySiteAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCBuySiteAnsPacket, source);
@@ -1976,7 +1976,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 833:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCConstructAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCConstructAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCConstructAnsPacket gCConstructAnsPacket = new ZenriLix.Packet.ZalviTor.GCConstructAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCConstructAnsPacket, source);
@@ -1987,7 +1987,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 835:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCStepUpBuildingAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCStepUpBuildingAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCStepUpBuildingAnsPacket gCStepUpBuildingAnsPacket = new ZenriLix.Packet.ZalviTor.GCStepUpBuildingAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCStepUpBuildingAnsPacket, source);
@@ -1998,7 +1998,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 836:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCTownDataPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCTownDataPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCTownDataPacket gCTownDataPacket = new ZenriLix.Packet.ZalviTor.GCTownDataPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCTownDataPacket, source);
@@ -2009,7 +2009,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 838:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSellProductAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSellProductAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSellProductAnsPacket gCSellProductAnsPacket = new ZenriLix.Packet.ZalviTor.GCSellProductAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSellProductAnsPacket, source);
@@ -2020,7 +2020,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 840:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCEnterMarketAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCEnterMarketAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCEnterMarketAnsPacket gCEnterMarketAnsPacket = new ZenriLix.Packet.ZalviTor.GCEnterMarketAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCEnterMarketAnsPacket, source);
@@ -2031,7 +2031,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 841:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.CGEnterTownPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.CGEnterTownPacket))
                     {
                         ZenriLix.Packet.ZalviTor.CGEnterTownPacket cGEnterTownPacket = new ZenriLix.Packet.ZalviTor.CGEnterTownPacket();
                         ProtoBuf.ProtoReader.NoteObject(cGEnterTownPacket, source);
@@ -2042,7 +2042,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 843:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCMakeProductAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCMakeProductAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCMakeProductAnsPacket gCMakeProductAnsPacket = new ZenriLix.Packet.ZalviTor.GCMakeProductAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCMakeProductAnsPacket, source);
@@ -2053,7 +2053,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 845:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCVisitorInteractionPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCVisitorInteractionPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCVisitorInteractionPacket gCVisitorInteractionPacket = new ZenriLix.Packet.ZalviTor.GCVisitorInteractionPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCVisitorInteractionPacket, source);
@@ -2064,7 +2064,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 846:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateCashItemCondRewardPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateCashItemCondRewardPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateCashItemCondRewardPacket gCUpdateCashItemCondRewardPacket = new ZenriLix.Packet.ZalviTor.GCUpdateCashItemCondRewardPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateCashItemCondRewardPacket, source);
@@ -2075,7 +2075,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 848:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateServerTimeAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateServerTimeAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateServerTimeAnsPacket gCUpdateServerTimeAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpdateServerTimeAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateServerTimeAnsPacket, source);
@@ -2086,7 +2086,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 850:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCResetMarketTradeCountAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCResetMarketTradeCountAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCResetMarketTradeCountAnsPacket gCResetMarketTradeCountAnsPacket = new ZenriLix.Packet.ZalviTor.GCResetMarketTradeCountAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCResetMarketTradeCountAnsPacket, source);
@@ -2097,7 +2097,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 851:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCMarketInfoNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCMarketInfoNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCMarketInfoNotifyPacket gCMarketInfoNotifyPacket = new ZenriLix.Packet.ZalviTor.GCMarketInfoNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCMarketInfoNotifyPacket, source);
@@ -2108,7 +2108,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 853:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateLoginBonusAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateLoginBonusAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateLoginBonusAnsPacket gCUpdateLoginBonusAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpdateLoginBonusAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateLoginBonusAnsPacket, source);
@@ -2119,7 +2119,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 854:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCVisitorGiftNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCVisitorGiftNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCVisitorGiftNotifyPacket gCVisitorGiftNotifyPacket = new ZenriLix.Packet.ZalviTor.GCVisitorGiftNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCVisitorGiftNotifyPacket, source);
@@ -2130,7 +2130,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 856:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket gCCastEtherealBoxAnsPacket = new ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCCastEtherealBoxAnsPacket, source);
@@ -2141,7 +2141,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 858:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCBuyTownDecorationAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCBuyTownDecorationAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCBuyTownDecorationAnsPacket gCBuyTownDecorationAnsPacket = new ZenriLix.Packet.ZalviTor.GCBuyTownDecorationAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCBuyTownDecorationAnsPacket, source);
@@ -2152,7 +2152,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 860:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSelectTownDecorationAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSelectTownDecorationAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSelectTownDecorationAnsPacket gCSelectTownDecorationAnsPacket = new ZenriLix.Packet.ZalviTor.GCSelectTownDecorationAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSelectTownDecorationAnsPacket, source);
@@ -2163,7 +2163,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 862:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket gCChangeBuildingColorAnsPacket = new ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCChangeBuildingColorAnsPacket, source);
@@ -2174,7 +2174,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 864:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCMoveBuildingAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCMoveBuildingAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCMoveBuildingAnsPacket gCMoveBuildingAnsPacket = new ZenriLix.Packet.ZalviTor.GCMoveBuildingAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCMoveBuildingAnsPacket, source);
@@ -2185,7 +2185,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 866:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCFinishTutorialAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCFinishTutorialAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCFinishTutorialAnsPacket gCFinishTutorialAnsPacket = new ZenriLix.Packet.ZalviTor.GCFinishTutorialAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCFinishTutorialAnsPacket, source);
@@ -2196,7 +2196,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 867:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCTownLevelUpNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCTownLevelUpNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCTownLevelUpNotifyPacket gCTownLevelUpNotifyPacket = new ZenriLix.Packet.ZalviTor.GCTownLevelUpNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCTownLevelUpNotifyPacket, source);
@@ -2207,7 +2207,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 869:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCTownLevelInfoAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCTownLevelInfoAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCTownLevelInfoAnsPacket gCTownLevelInfoAnsPacket = new ZenriLix.Packet.ZalviTor.GCTownLevelInfoAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCTownLevelInfoAnsPacket, source);
@@ -2218,7 +2218,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 871:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket gCUpdateClassSkillPointAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpdateClassSkillPointAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateClassSkillPointAnsPacket, source);
@@ -2229,7 +2229,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 872:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCTownPcDataListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCTownPcDataListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCTownPcDataListAnsPacket gCTownPcDataListAnsPacket = new ZenriLix.Packet.ZalviTor.GCTownPcDataListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCTownPcDataListAnsPacket, source);
@@ -2240,7 +2240,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 874:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCActivateLandBoostAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCActivateLandBoostAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCActivateLandBoostAnsPacket gCActivateLandBoostAnsPacket = new ZenriLix.Packet.ZalviTor.GCActivateLandBoostAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCActivateLandBoostAnsPacket, source);
@@ -2251,7 +2251,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 876:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandGetInstantCostAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandGetInstantCostAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCLandGetInstantCostAnsPacket gCLandGetInstantCostAnsPacket = new ZenriLix.Packet.ZalviTor.GCLandGetInstantCostAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCLandGetInstantCostAnsPacket, source);
@@ -2262,7 +2262,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 880:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCAbyssalTowerInfoAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCAbyssalTowerInfoAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCAbyssalTowerInfoAnsPacket gCAbyssalTowerInfoAnsPacket = new ZenriLix.Packet.ZalviTor.GCAbyssalTowerInfoAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCAbyssalTowerInfoAnsPacket, source);
@@ -2273,7 +2273,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 882:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCAbyssalTowerRefillLifeAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCAbyssalTowerRefillLifeAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCAbyssalTowerRefillLifeAnsPacket gCAbyssalTowerRefillLifeAnsPacket = new ZenriLix.Packet.ZalviTor.GCAbyssalTowerRefillLifeAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCAbyssalTowerRefillLifeAnsPacket, source);
@@ -2284,7 +2284,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 884:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCVerifyBattleBeginAnsPAcket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCVerifyBattleBeginAnsPAcket))
                     {
                         ZenriLix.Packet.ZalviTor.GCVerifyBattleBeginAnsPAcket gCVerifyBattleBeginAnsPAcket = new ZenriLix.Packet.ZalviTor.GCVerifyBattleBeginAnsPAcket();
                         ProtoBuf.ProtoReader.NoteObject(gCVerifyBattleBeginAnsPAcket, source);
@@ -2295,7 +2295,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 886:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCVerifyBattleFinishAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCVerifyBattleFinishAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCVerifyBattleFinishAnsPacket gCVerifyBattleFinishAnsPacket = new ZenriLix.Packet.ZalviTor.GCVerifyBattleFinishAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCVerifyBattleFinishAnsPacket, source);
@@ -2306,7 +2306,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 888:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCInvasionRankListAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCInvasionRankListAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCInvasionRankListAnsPacket gCInvasionRankListAnsPacket = new ZenriLix.Packet.ZalviTor.GCInvasionRankListAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCInvasionRankListAnsPacket, source);
@@ -2317,7 +2317,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 889:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.CGRetrieveGameServerReqPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.CGRetrieveGameServerReqPacket))
                     {
                         ZenriLix.Packet.ZalviTor.CGRetrieveGameServerReqPacket cGRetrieveGameServerReqPacket = new ZenriLix.Packet.ZalviTor.CGRetrieveGameServerReqPacket();
                         ProtoBuf.ProtoReader.NoteObject(cGRetrieveGameServerReqPacket, source);
@@ -2328,7 +2328,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 891:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCCashItemCondRewardAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCCashItemCondRewardAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCCashItemCondRewardAnsPacket gCCashItemCondRewardAnsPacket = new ZenriLix.Packet.ZalviTor.GCCashItemCondRewardAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCCashItemCondRewardAnsPacket, source);
@@ -2339,7 +2339,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 892:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCStartTutorialAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCStartTutorialAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCStartTutorialAnsPacket gCStartTutorialAnsPacket = new ZenriLix.Packet.ZalviTor.GCStartTutorialAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCStartTutorialAnsPacket, source);
@@ -2350,7 +2350,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 895:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket gCLandDetailInfoAnsPacket = new ZenriLix.Packet.ZalviTor.GCLandDetailInfoAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCLandDetailInfoAnsPacket, source);
@@ -2361,7 +2361,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 896:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCPartyFormationAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCPartyFormationAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCPartyFormationAnsPacket gCPartyFormationAnsPacket = new ZenriLix.Packet.ZalviTor.GCPartyFormationAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCPartyFormationAnsPacket, source);
@@ -2372,7 +2372,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 897:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateLandEnterCountNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateLandEnterCountNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateLandEnterCountNotifyPacket gCUpdateLandEnterCountNotifyPacket = new ZenriLix.Packet.ZalviTor.GCUpdateLandEnterCountNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateLandEnterCountNotifyPacket, source);
@@ -2383,7 +2383,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 898:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateCashItemProvidePacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateCashItemProvidePacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateCashItemProvidePacket gCUpdateCashItemProvidePacket = new ZenriLix.Packet.ZalviTor.GCUpdateCashItemProvidePacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateCashItemProvidePacket, source);
@@ -2394,7 +2394,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 900:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket gCSendFriendListDataAnsPacket = new ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSendFriendListDataAnsPacket, source);
@@ -2405,7 +2405,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 901:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket gCSendApprovalFriendListDataAnsPacket = new ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCSendApprovalFriendListDataAnsPacket, source);
@@ -2416,7 +2416,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 902:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateProfileImageUrlAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdateProfileImageUrlAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdateProfileImageUrlAnsPacket gCUpdateProfileImageUrlAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpdateProfileImageUrlAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdateProfileImageUrlAnsPacket, source);
@@ -2427,7 +2427,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 904:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCInvasionInfoAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCInvasionInfoAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCInvasionInfoAnsPacket gCInvasionInfoAnsPacket = new ZenriLix.Packet.ZalviTor.GCInvasionInfoAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCInvasionInfoAnsPacket, source);
@@ -2438,7 +2438,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 906:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCPrintMessageNotifyPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCPrintMessageNotifyPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCPrintMessageNotifyPacket gCPrintMessageNotifyPacket = new ZenriLix.Packet.ZalviTor.GCPrintMessageNotifyPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCPrintMessageNotifyPacket, source);
@@ -2449,7 +2449,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 907:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket gCCheckCashItemCountAnsPacket = new ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCCheckCashItemCountAnsPacket, source);
@@ -2460,7 +2460,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 909:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdatePushOnOffAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCUpdatePushOnOffAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCUpdatePushOnOffAnsPacket gCUpdatePushOnOffAnsPacket = new ZenriLix.Packet.ZalviTor.GCUpdatePushOnOffAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCUpdatePushOnOffAnsPacket, source);
@@ -2471,7 +2471,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 910:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGradeupPcClassAttributeAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGradeupPcClassAttributeAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGradeupPcClassAttributeAnsPacket gCGradeupPcClassAttributeAnsPacket = new ZenriLix.Packet.ZalviTor.GCGradeupPcClassAttributeAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGradeupPcClassAttributeAnsPacket, source);
@@ -2482,7 +2482,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 912:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCGradeupNpcClassAttributeAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCGradeupNpcClassAttributeAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCGradeupNpcClassAttributeAnsPacket gCGradeupNpcClassAttributeAnsPacket = new ZenriLix.Packet.ZalviTor.GCGradeupNpcClassAttributeAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCGradeupNpcClassAttributeAnsPacket, source);
@@ -2493,7 +2493,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 case 914:
-                    if (((object)obj) != null && !(obj is ZenriLix.Packet.ZalviTor.GCResetPcClassAttributeAnsPacket))
+                    if (obj != null && !(obj is ZenriLix.Packet.ZalviTor.GCResetPcClassAttributeAnsPacket))
                     {
                         ZenriLix.Packet.ZalviTor.GCResetPcClassAttributeAnsPacket gCResetPcClassAttributeAnsPacket = new ZenriLix.Packet.ZalviTor.GCResetPcClassAttributeAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(gCResetPcClassAttributeAnsPacket, source);
@@ -2504,7 +2504,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     continue;
                 default:
-                    if (((object)obj) == null)
+                    if (obj == null)
                     {
                         ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(ZenriLix.Packet.PacketBase));
                     }
@@ -2512,7 +2512,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     continue;
             }
         }
-        if (((object)obj) == null)
+        if (obj == null)
         {
             ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(ZenriLix.Packet.PacketBase));
         }

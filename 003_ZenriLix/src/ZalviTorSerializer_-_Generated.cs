@@ -18,9 +18,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
     {
         // Only the exact type is accepted: a derived packet would carry members this writer does
         // not encode, so it is rejected rather than silently truncated.
-        if (((object)obj).GetType() != typeof(GCUpdateCashItemCondRewardPacket))
+        if (obj.GetType() != typeof(GCUpdateCashItemCondRewardPacket))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GCUpdateCashItemCondRewardPacket), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GCUpdateCashItemCondRewardPacket), obj.GetType());
         }
         int value = obj.CondRewardId;
         if (value != 0)
@@ -97,9 +97,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
     private static void Write(GCUpdateCashItemProvidePacket obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(GCUpdateCashItemProvidePacket))
+        if (obj.GetType() != typeof(GCUpdateCashItemProvidePacket))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GCUpdateCashItemProvidePacket), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GCUpdateCashItemProvidePacket), obj.GetType());
         }
         int value = obj.CashItemId;
         if (value != 0)
@@ -173,9 +173,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// </summary>
     private static void Write(CGCheckCashItemCountReqPacket obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(CGCheckCashItemCountReqPacket))
+        if (obj.GetType() != typeof(CGCheckCashItemCountReqPacket))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(CGCheckCashItemCountReqPacket), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(CGCheckCashItemCountReqPacket), obj.GetType());
         }
         int value = obj.CashItemId;
         if (value != 0)

@@ -35,7 +35,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
           while (source.TryReadFieldHeader(propertyNumber));
           // An existing list is appended to in place, so the property is only assigned when a new
           // list was created.
-          if((object)oldVal0 != (object)_EquipItemList) instance.EquipItemList = _EquipItemList;
+          if(oldVal0 != _EquipItemList) instance.EquipItemList = _EquipItemList;
             continue;
           }
           case 2: {
@@ -67,7 +67,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
             tmp5.Add(item);
           }
           while (source.TryReadFieldHeader(propertyNumber));
-          if((object)oldVal4 != (object)tmp5) instance.ItemList = tmp5;
+          if(oldVal4 != tmp5) instance.ItemList = tmp5;
             continue;
           }
           case 4: {
@@ -89,7 +89,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
             tmp7.Add(pair.Key, pair.Value);
           }
           while (source.TryReadFieldHeader(propertyNumber));
-          if((object)oldVal6 != (object)tmp7) instance.NpcClassDataMap = tmp7;
+          if(oldVal6 != tmp7) instance.NpcClassDataMap = tmp7;
             continue;
           }
           case 5: {
@@ -101,7 +101,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
           // into one object rather than replacing it.
           var newVal8 = Read(oldVal8, source);
           ProtoBuf.ProtoReader.EndSubItem(tmp9, source);
-          if((object)newVal8 != null) instance.PcData = newVal8;
+          if(newVal8 != null) instance.PcData = newVal8;
             continue;
           }
         }

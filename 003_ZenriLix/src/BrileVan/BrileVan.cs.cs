@@ -16,7 +16,7 @@ namespace ZenriLix.Packet.ZalviTor
                 {
                     case 1:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 ZenriLix.Packet.ZalviTor.GCGuildWantJoinAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildWantJoinAnsPacket();
                                 // Registers the new object with the reader before its fields are
@@ -40,7 +40,7 @@ namespace ZenriLix.Packet.ZalviTor
                         }
                     case 2:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 ZenriLix.Packet.ZalviTor.GCGuildWantJoinAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildWantJoinAnsPacket();
                                 ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -58,7 +58,7 @@ namespace ZenriLix.Packet.ZalviTor
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             ZenriLix.GuildInfo guild = readGuild;
                             // A null result leaves any guild already set untouched.
-                            if ((object)guild != null)
+                            if (guild != null)
                             {
                                 instance.WantJoinGuild = guild;
                             }
@@ -68,7 +68,7 @@ namespace ZenriLix.Packet.ZalviTor
                         {
                             // Unknown field numbers still create the packet, then are skipped so
                             // newer senders can add fields.
-                            if ((object)instance == null)
+                            if (instance == null)
                             {
                                 ZenriLix.Packet.ZalviTor.GCGuildWantJoinAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildWantJoinAnsPacket();
                                 ProtoBuf.ProtoReader.NoteObject(created, source);
@@ -80,7 +80,7 @@ namespace ZenriLix.Packet.ZalviTor
                 }
             }
             // An empty message still yields a packet with default values, never null.
-            if ((object)instance == null)
+            if (instance == null)
             {
                 ZenriLix.Packet.ZalviTor.GCGuildWantJoinAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildWantJoinAnsPacket();
                 ProtoBuf.ProtoReader.NoteObject(created, source);

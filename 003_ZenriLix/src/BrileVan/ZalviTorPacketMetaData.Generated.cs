@@ -286,7 +286,7 @@ namespace ZenriLix.Packet.ZalviTor {
 						// codes will start throwing. A value of -1 goes out as a ten-byte varint,
 						// because protobuf encodes negative Int32 values sign-extended to 64 bits.
 						if((int) value.ErrorCode >= -1 && (int) value.ErrorCode <= 290) global::ProtoBuf.ProtoWriter.WriteInt32((int) value.ErrorCode, dest);
-						else ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value.ErrorCode);
+						else ProtoBuf.ProtoWriter.ThrowEnumException(dest, value.ErrorCode);
 						// The value has been written or an exception has been raised, so nothing
 						// else is added after field 1.
 						break;

@@ -11,7 +11,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0){
             switch (fieldNumber){
-                case 1: {if ((object)obj == null) {obj = new ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket();ProtoReader.NoteObject(obj, reader);}
+                case 1: {if (obj == null) {obj = new ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket();ProtoReader.NoteObject(obj, reader);}
                     int __enum = reader.ReadInt32();
                     // Values outside -1..290 are rejected with an exception instead of being cast
                     // into an undefined error code.
@@ -19,23 +19,23 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     _errorCode = (ZenriLix.ContentsErrorCode)__enum; obj.ErrorCode = _errorCode;
                 }
                 break;
-                case 2: {if ((object)obj == null) {obj = new ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket();ProtoReader.NoteObject(obj, reader);}
+                case 2: {if (obj == null) {obj = new ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket();ProtoReader.NoteObject(obj, reader);}
                     // A null string leaves the existing address untouched.
                     var __tmpw1 = reader.ReadString(); if (__tmpw1 != null) obj.GameServerIp = __tmpw1;
                 }
                 break;
-                case 3: {if ((object)obj == null) {obj = new ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket();ProtoReader.NoteObject(obj, reader);}
+                case 3: {if (obj == null) {obj = new ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket();ProtoReader.NoteObject(obj, reader);}
                     var __tmpw2 = reader.ReadInt32(); obj.GameServerPort = __tmpw2;
                 }
                 break;
-                default: {if ((object)obj == null) {obj = new ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket();ProtoReader.NoteObject(obj, reader);}
+                default: {if (obj == null) {obj = new ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket();ProtoReader.NoteObject(obj, reader);}
                     // Unknown field numbers are skipped so newer senders stay readable.
                     reader.SkipField();
                 }
                 break;
             }
         }
-        if ((object)obj == null) {obj = new ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket();ProtoReader.NoteObject(obj, reader);}
+        if (obj == null) {obj = new ZenriLix.Packet.ZalviTor.GCRetrieveGameServerAnsPacket();ProtoReader.NoteObject(obj, reader);}
         return obj;
     }
 }

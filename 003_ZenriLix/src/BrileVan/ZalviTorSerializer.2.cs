@@ -6,7 +6,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
         private static void Write(global::ZenriLix.Packet.ZalviTor.CGGuildWantJoinReqPacket obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGGuildWantJoinReqPacket)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGGuildWantJoinReqPacket), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGGuildWantJoinReqPacket)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGGuildWantJoinReqPacket), obj.GetType());
         }
         private static global::ZenriLix.Packet.ZalviTor.CGGuildWantJoinReqPacket Read(global::ZenriLix.Packet.ZalviTor.CGGuildWantJoinReqPacket obj, global::ProtoBuf.ProtoReader reader)
         {

@@ -43,7 +43,7 @@ namespace ZenriLix.Packet.ZalviTor
                             // its fields are stored. protobuf-net uses this registration for
                             // object tracking, so it needs the object at the moment of creation,
                             // before the assignment to packet and the reading of the value.
-                            ProtoReader.NoteObject((object)obj, protoReader);
+                            ProtoReader.NoteObject(obj, protoReader);
                             packet = obj;
                         }
                         // The wire value is read as a signed 32-bit integer, which is why -1 can
@@ -972,7 +972,7 @@ namespace ZenriLix.Packet.ZalviTor
                         if (packet == null)
                         {
                             var obj = new global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket();
-                            ProtoReader.NoteObject((object)obj, protoReader);
+                            ProtoReader.NoteObject(obj, protoReader);
                             packet = obj;
                         }
                         // SkipField consumes the value of the current field according to its wire
@@ -986,7 +986,7 @@ namespace ZenriLix.Packet.ZalviTor
             if (packet == null)
             {
                 var obj = new global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket();
-                ProtoReader.NoteObject((object)obj, protoReader);
+                ProtoReader.NoteObject(obj, protoReader);
                 packet = obj;
             }
             // Always non-null here. If the message held no field 1, ErrorCode keeps its previous

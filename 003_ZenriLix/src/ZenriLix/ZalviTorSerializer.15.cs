@@ -7,8 +7,8 @@ namespace ZenriLix.Packet.ZalviTor {
     public sealed partial class ZalviTorSerializer : TypeModel {
         private static void Write(GCPromotionNpcAnsPacket packet, ProtoWriter writer) {
             // Only the exact type is accepted; subclasses throw.
-            if(((object)packet).GetType() != (object)typeof(GCPromotionNpcAnsPacket)) {
-                ThrowUnexpectedSubtype(typeof(GCPromotionNpcAnsPacket), ((object)packet).GetType());
+            if(packet.GetType() != (object)typeof(GCPromotionNpcAnsPacket)) {
+                ThrowUnexpectedSubtype(typeof(GCPromotionNpcAnsPacket), packet.GetType());
             }
             global::ZenriLix.ContentsErrorCode errorCode = packet.ErrorCode;
             // Zero is the default and is omitted, so a reader must treat a missing field 1 as 0.
@@ -36,7 +36,7 @@ namespace ZenriLix.Packet.ZalviTor {
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 // Field 2 is length-prefixed, so StartSubItem and EndSubItem must bracket the
                 // nested write.
-                SubItemToken token = ProtoWriter.StartSubItem((object)npcClassData, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(npcClassData, writer);
                 Write((global::ZenriLix.BaseClassData)npcClassData, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }

@@ -10,8 +10,8 @@ namespace ZenriLix.Packet.ZalviTor {
             // Only the exact packet type is accepted. A subclass would have members this method
             // never writes, so it is rejected through ThrowUnexpectedSubtype and is not silently
             // cut down to these six fields.
-            if(((object)(obj)).GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket), ((object)(obj)).GetType());
+            if(obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCChangeBuildingColorAnsPacket), obj.GetType());
             // Each property is read once into a local. The value that was checked against zero is
             // then the same value that gets written, even if a getter returns something different
             // on a second read.

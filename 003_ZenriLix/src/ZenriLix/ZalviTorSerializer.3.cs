@@ -8,9 +8,9 @@ namespace  ZenriLix.Packet.ZalviTor
 	{
 		private static void Write(ZenriLix.Packet.ZalviTor.GCCashItemCondRewardAnsPacket packet, ProtoWriter writer)
 		{
-			if (((object) packet).GetType() != typeof(ZenriLix.Packet.ZalviTor.GCCashItemCondRewardAnsPacket))
+			if (packet.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCCashItemCondRewardAnsPacket))
 			{
-				ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCCashItemCondRewardAnsPacket), ((object) packet).GetType());
+				ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCCashItemCondRewardAnsPacket), packet.GetType());
 			}
 			ContentsErrorCode errorCode = packet.ErrorCode;
 			// Field 1 is omitted when the code equals the enum default, so a reader sees the

@@ -25,7 +25,7 @@ namespace ZenriLix.Packet.ZalviTor
                     if (packet == null)
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket local = new ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)local, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(local, reader);
                         packet = local;
                     }
                     int value = reader.ReadInt32();
@@ -47,7 +47,7 @@ namespace ZenriLix.Packet.ZalviTor
                     if (packet == null)
                     {
                         ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket local = new ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)local, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(local, reader);
                         packet = local;
                     }
                     reader.SkipField();
@@ -57,7 +57,7 @@ namespace ZenriLix.Packet.ZalviTor
             if (packet == null)
             {
                 ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket local = new ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket();
-                global::ProtoBuf.ProtoReader.NoteObject((object)local, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(local, reader);
                 packet = local;
             }
             return packet;

@@ -67,7 +67,7 @@ namespace ZenriLix.Packet.ZalviTor
                             // Each entry is a length-delimited sub-message, so StartSubItem and
                             // EndSubItem must bracket the read to keep the reader positioned
                             // correctly.
-                            var item = (GuildHelpRequestInfo)(object)Read((SimplePcData)null, source);
+                            var item = (GuildHelpRequestInfo)Read((SimplePcData)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
                         }

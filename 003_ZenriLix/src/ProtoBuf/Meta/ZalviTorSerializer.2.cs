@@ -5,7 +5,7 @@ namespace ZenriLix.Packet.ZalviTor {
         private static void Write(global::ZenriLix.Packet.ZalviTor.CGLandDisassembleReqPacket obj, ProtoBuf.ProtoWriter writer)
         {
             // A derived type throws here rather than being written as this exact packet.
-            if((((object)obj)!= null) && (((object)obj).GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGLandDisassembleReqPacket))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGLandDisassembleReqPacket), ((object)obj).GetType()); }
+            if((obj!= null) && (obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGLandDisassembleReqPacket))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGLandDisassembleReqPacket), obj.GetType()); }
             {
                 short val = obj.LandIndex;
                 // Zero is never written, so a missing field 1 reads back as LandIndex zero and

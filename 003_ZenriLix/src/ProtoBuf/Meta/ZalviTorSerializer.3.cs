@@ -24,7 +24,7 @@ case 1: {
 // The packet is created and registered with NoteObject before any of its content is read. The
 // reader then knows the root instance before nested entries are read. This same guard is repeated
 // in every branch because any field may be the first one in the stream.
-if (((object)obj) == null) { var tmp = new ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket(); ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+if (obj == null) { var tmp = new ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket(); ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
 // The code is read as a signed 32-bit varint, which is why -1 can arrive and map to UNKNOWN.
 int snum1 = source.ReadInt32();
 // Each wire value is mapped to its enum member explicitly instead of being cast. A member added to
@@ -335,7 +335,7 @@ obj.ErrorCode = val1;
 continue;
 }
 case 2: {
-if (((object)obj) == null) { var tmp = new ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket(); ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+if (obj == null) { var tmp = new ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket(); ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
 // Entries are appended to any list already on obj, never cleared first. For example, if
 // obj.MailList already holds 2 entries and the stream carries 3, the result holds 5. val3
 // remembers the original reference so the setter is only called when a new list had to be made.
@@ -363,8 +363,8 @@ while (source.TryReadFieldHeader(num2));
 // When the list was reused, val3 becomes null and MailList is not set again. When MailList was
 // null, val3 becomes the new list and is assigned. A stream that carries a field-2 entry therefore
 // never leaves MailList null.
-val3 = (((object)val3)==((object)val2)) ? null : val2;
-if (((object)val3)!=null) {
+val3 = (val3==val2) ? null : val2;
+if (val3!=null) {
 obj.MailList = val3;
 }
 continue;
@@ -373,7 +373,7 @@ continue;
 // fields still read. The instance is still created first, keeping the non-null return the same
 // whatever fields arrive.
 default: {
-if (((object)obj) == null) { var tmp = new ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket(); ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+if (obj == null) { var tmp = new ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket(); ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
 source.SkipField();
 break;
 }
@@ -381,7 +381,7 @@ break;
 }
 // Covers an empty message, where the loop never runs. The caller then gets a new packet with no
 // fields set instead of null.
-if (((object)obj) == null) { var tmp = new ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket(); ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
+if (obj == null) { var tmp = new ZenriLix.Packet.ZalviTor.GCLoadMailAnsPacket(); ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
 return obj;
 }
 }

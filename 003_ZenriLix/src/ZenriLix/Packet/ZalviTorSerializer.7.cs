@@ -14,9 +14,9 @@ namespace ZenriLix.Packet.ZalviTor
         {
             // This method only knows the fields of this exact type. A subclass instance is
             // rejected here rather than written without its extra members.
-            if ((object)((object)packet).GetType() != (object)typeof(ZenriLix.Packet.ZalviTor.GCMakeProductAnsPacket))
+            if ((object)packet.GetType() != (object)typeof(ZenriLix.Packet.ZalviTor.GCMakeProductAnsPacket))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCMakeProductAnsPacket), ((object)packet).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCMakeProductAnsPacket), packet.GetType());
             }
             // Category is field 1 with wire type Variant, so its tag byte is (1 << 3) | 0 = 0x08.
             // For example, TOWN_HALL, value 1, goes on the wire as 08 01.

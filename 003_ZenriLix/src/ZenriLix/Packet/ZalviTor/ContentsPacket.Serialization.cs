@@ -12,8 +12,8 @@ public sealed partial class ZalviTorSerializer : TypeModel {
     private static void Write(global::ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket packet, global::ProtoBuf.ProtoWriter writer) {
         // Exact type match is required, so a derived packet type throws instead of being written
         // with only these fields.
-        if ((object)((object)packet).GetType() != (object)typeof(global::ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket), ((object)packet).GetType());
+        if ((object)packet.GetType() != (object)typeof(global::ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket), packet.GetType());
         }
         global::ZenriLix.ContentsErrorCode errorCode = packet.ErrorCode;
         if (errorCode != (global::ZenriLix.ContentsErrorCode)0) {
@@ -25,7 +25,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             if (value >= -1 && value <= 290) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             } else {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
             }
         }
     }

@@ -27,7 +27,7 @@ namespace ZenriLix.Packet.ZalviTor
                 }
                 else
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
                 }
             }
         }

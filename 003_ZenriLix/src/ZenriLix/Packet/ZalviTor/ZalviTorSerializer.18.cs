@@ -46,7 +46,7 @@ namespace ZenriLix.Packet.ZalviTor
                             // construction. protobuf-net uses this for reference tracking, and it
                             // must happen before any property is set so that references back to
                             // this object resolve to the same instance.
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket()), source);
+                            global::ProtoBuf.ProtoReader.NoteObject((instance = new global::ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket()), source);
                         }
                         intValue = source.ReadInt32();
                         instance.Amount = intValue;
@@ -58,7 +58,7 @@ namespace ZenriLix.Packet.ZalviTor
                     case 2:
                         if (instance == null)
                         {
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket()), source);
+                            global::ProtoBuf.ProtoReader.NoteObject((instance = new global::ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket()), source);
                         }
                         intValue = source.ReadInt32();
                         // The accepted wire values run from -1 to 290 with no gaps. Adding a new
@@ -385,7 +385,7 @@ namespace ZenriLix.Packet.ZalviTor
                     case 3:
                         if (instance == null)
                         {
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket()), source);
+                            global::ProtoBuf.ProtoReader.NoteObject((instance = new global::ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket()), source);
                         }
                         intValue = source.ReadInt32();
                         instance.ItemTableId = intValue;
@@ -396,7 +396,7 @@ namespace ZenriLix.Packet.ZalviTor
                     case 4:
                         if (instance == null)
                         {
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket()), source);
+                            global::ProtoBuf.ProtoReader.NoteObject((instance = new global::ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket()), source);
                         }
                         // This is declared inside the case because only field 4 carries a 64-bit
                         // value.
@@ -412,7 +412,7 @@ namespace ZenriLix.Packet.ZalviTor
                         {
                             // The instance is still created for an unknown field, so a message
                             // made only of unknown fields still yields an object.
-                            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket()), source);
+                            global::ProtoBuf.ProtoReader.NoteObject((instance = new global::ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket()), source);
                         }
                         // SkipField uses the wire type from the last header to jump over exactly
                         // one value, whether varint, fixed-size, length-delimited or group. This
@@ -425,7 +425,7 @@ namespace ZenriLix.Packet.ZalviTor
             // returns a registered new packet with default values instead of null.
             if (instance == null)
             {
-                global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket()), source);
+                global::ProtoBuf.ProtoReader.NoteObject((instance = new global::ZenriLix.Packet.ZalviTor.GCCastEtherealBoxAnsPacket()), source);
             }
             // The returned reference is either the caller's instance or the one created above.
             // Callers that passed a non-null instance get that same object back.

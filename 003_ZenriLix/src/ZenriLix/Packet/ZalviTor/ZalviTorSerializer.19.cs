@@ -57,7 +57,7 @@ namespace ZenriLix.Packet.ZalviTor
 						{
 							// The packet is created lazily on the first field so that a
 							// caller-supplied instance is filled instead of replaced.
-							if ((object)packet == null)
+							if (packet == null)
 							{
 								global::ZenriLix.Packet.ZalviTor.CGCombinePropertyReqPacket created = new global::ZenriLix.Packet.ZalviTor.CGCombinePropertyReqPacket();
 								global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -69,7 +69,7 @@ namespace ZenriLix.Packet.ZalviTor
 						}
 					case 2:
 						{
-							if ((object)packet == null)
+							if (packet == null)
 							{
 								global::ZenriLix.Packet.ZalviTor.CGCombinePropertyReqPacket created = new global::ZenriLix.Packet.ZalviTor.CGCombinePropertyReqPacket();
 								global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -98,7 +98,7 @@ namespace ZenriLix.Packet.ZalviTor
 							while (reader.TryReadFieldHeader(listFieldNumber));
 							// Assign back only when a new dictionary was created; an existing one
 							// was filled in place, so reassigning is skipped.
-							original = ((object)original == (object)useItems) ? null : useItems;
+							original = (original == useItems) ? null : useItems;
 							if (original != null)
 							{
 								packet.UseItems = original;
@@ -107,7 +107,7 @@ namespace ZenriLix.Packet.ZalviTor
 						}
 					default:
 						{
-							if ((object)packet == null)
+							if (packet == null)
 							{
 								global::ZenriLix.Packet.ZalviTor.CGCombinePropertyReqPacket created = new global::ZenriLix.Packet.ZalviTor.CGCombinePropertyReqPacket();
 								global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -119,7 +119,7 @@ namespace ZenriLix.Packet.ZalviTor
 				}
 			}
 			// With no fields at all an empty packet is still returned, never null.
-			if ((object)packet == null)
+			if (packet == null)
 			{
 				global::ZenriLix.Packet.ZalviTor.CGCombinePropertyReqPacket created = new global::ZenriLix.Packet.ZalviTor.CGCombinePropertyReqPacket();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);

@@ -34,7 +34,7 @@ namespace ZenriLix.Packet.ZalviTor
                         // This is the lazy creation that every field case repeats. The object
                         // exists before any property is set and is registered with the reader
                         // immediately.
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new global::ZenriLix.Packet.ZalviTor.GCLoginAnsPacket();
                             // The new instance is registered with the reader at once, before any
                             // nested read. Reference tracking in the reader can then resolve to
@@ -83,7 +83,7 @@ namespace ZenriLix.Packet.ZalviTor
                         break;
                     }
                     case 2: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new global::ZenriLix.Packet.ZalviTor.GCLoginAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -106,7 +106,7 @@ namespace ZenriLix.Packet.ZalviTor
                         break;
                     }
                     case 3: {
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new global::ZenriLix.Packet.ZalviTor.GCLoginAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -419,7 +419,7 @@ namespace ZenriLix.Packet.ZalviTor
                         break;
                     }
                     case 4:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new global::ZenriLix.Packet.ZalviTor.GCLoginAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
@@ -434,7 +434,7 @@ namespace ZenriLix.Packet.ZalviTor
                         }
                         break;
                     case 5:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new global::ZenriLix.Packet.ZalviTor.GCLoginAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
@@ -455,14 +455,14 @@ namespace ZenriLix.Packet.ZalviTor
                         global::ProtoBuf.ProtoReader.EndSubItem(Token7, source);
                         // The property is set only when the nested read produced an object. The
                         // property is never cleared to null from the wire.
-                        if ((object)value10 != null)
+                        if (value10 != null)
                         {
                             instance.LoginBonusData = (ZenriLix.LoginBonusData)value10;
                         }
                         }
                         break;
                     case 6:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new global::ZenriLix.Packet.ZalviTor.GCLoginAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
@@ -478,7 +478,7 @@ namespace ZenriLix.Packet.ZalviTor
                         }
                         break;
                     case 7:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new global::ZenriLix.Packet.ZalviTor.GCLoginAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
@@ -488,7 +488,7 @@ namespace ZenriLix.Packet.ZalviTor
                         instance.ReconnectOtp = source.ReadInt32();
                         break;
                     case 8:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new global::ZenriLix.Packet.ZalviTor.GCLoginAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
@@ -503,7 +503,7 @@ namespace ZenriLix.Packet.ZalviTor
                         instance.StandardTime = value11;
                         break;
                     case 9:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new global::ZenriLix.Packet.ZalviTor.GCLoginAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
@@ -520,14 +520,14 @@ namespace ZenriLix.Packet.ZalviTor
                         // limit before the next header.
                         global::ProtoBuf.ProtoReader.EndSubItem(Token8, source);
                         // As with the login bonus, UserData is only ever set to a non-null result.
-                        if ((object)value12 != null)
+                        if (value12 != null)
                         {
                             instance.UserData = (ZenriLix.UserCommonData)value12;
                         }
                         }
                         break;
                     case 10:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new global::ZenriLix.Packet.ZalviTor.GCLoginAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
@@ -540,7 +540,7 @@ namespace ZenriLix.Packet.ZalviTor
                         instance.UserId = value13;
                         break;
                     case 11:
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new global::ZenriLix.Packet.ZalviTor.GCLoginAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
@@ -552,7 +552,7 @@ namespace ZenriLix.Packet.ZalviTor
                     default:
                         // The instance is created even for a skipped field. A message containing
                         // only unknown fields still returns an object with default values.
-                        if ((object)instance == null) {
+                        if (instance == null) {
                             instance = new global::ZenriLix.Packet.ZalviTor.GCLoginAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
@@ -566,7 +566,7 @@ namespace ZenriLix.Packet.ZalviTor
             }
             // With zero fields, for example an empty sub-message, nothing above ran. A default
             // instance is created here so the method never returns null.
-            if ((object)instance == null) {
+            if (instance == null) {
                 instance = new global::ZenriLix.Packet.ZalviTor.GCLoginAnsPacket();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }

@@ -12,8 +12,8 @@ namespace ZenriLix.Packet.ZalviTor
         {
             // Only the exact type is accepted; a subclass instance would carry fields this writer
             // never emits, so it is rejected instead of being written partially.
-            if ((object)((object)obj).GetType() != (object)typeof(GCConfirmNpcQuestAnsPacket))
-                TypeModel.ThrowUnexpectedSubtype(typeof(GCConfirmNpcQuestAnsPacket), ((object)obj).GetType());
+            if ((object)obj.GetType() != (object)typeof(GCConfirmNpcQuestAnsPacket))
+                TypeModel.ThrowUnexpectedSubtype(typeof(GCConfirmNpcQuestAnsPacket), obj.GetType());
 
             ContentsErrorCode enumVal = obj.ErrorCode;
             // A zero error code is skipped so the default is left off the wire, and a reader sees

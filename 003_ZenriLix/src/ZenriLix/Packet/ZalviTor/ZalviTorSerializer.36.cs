@@ -7,7 +7,7 @@ namespace ZenriLix.Packet.ZalviTor
     {
       // Only the exact type is accepted, because a subtype's extra fields would never be written
       // by this method.
-      if(((object)obj).GetType() != typeof(ZenriLix.Packet.ZalviTor.CGChangeBuildingColorReqPacket)) ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGChangeBuildingColorReqPacket), ((object)obj).GetType());
+      if(obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.CGChangeBuildingColorReqPacket)) ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGChangeBuildingColorReqPacket), obj.GetType());
       var __value1 = obj.ColorTableIdA;
       // Zero is not sent. When reading into an existing object, its current value stays in place
       // rather than being reset to zero.

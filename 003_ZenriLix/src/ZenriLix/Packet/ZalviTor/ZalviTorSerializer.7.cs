@@ -13,8 +13,8 @@ namespace ZenriLix.Packet.ZalviTor
     {
       // Only the exact packet type is accepted. A derived instance throws rather than being
       // written without its extra fields.
-      if (((object) packet).GetType() != typeof (global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket), ((object) packet).GetType());
+      if (packet.GetType() != typeof (global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket), packet.GetType());
       Dictionary<long, int> contributeFriendShipPointMap = packet.ContributeFriendShipPointMap;
       if (contributeFriendShipPointMap != null)
       {
@@ -28,7 +28,7 @@ namespace ZenriLix.Packet.ZalviTor
             // An empty or null map writes nothing, and either case reads back as a null map on a
             // new packet.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
             ZalviTorSerializer.Write(current, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
@@ -49,7 +49,7 @@ namespace ZenriLix.Packet.ZalviTor
             KeyValuePair<long, global::ZenriLix.FriendData> current = enumerator.Current;
             // Friend data entries use field 2 in the same per-entry record form as field 1.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
             ZalviTorSerializer.Write(current, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
@@ -86,7 +86,7 @@ namespace ZenriLix.Packet.ZalviTor
               global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket listDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket();
               // Registering the new packet before reading its members lets the reader resolve
               // references back to it.
-              global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(listDataAnsPacket, reader);
               packet = listDataAnsPacket;
             }
             Dictionary<long, int> contributeFriendShipPointMap = packet.ContributeFriendShipPointMap;
@@ -109,7 +109,7 @@ namespace ZenriLix.Packet.ZalviTor
             while (reader.TryReadFieldHeader(fieldNumber1));
             // A map that existed before reading was filled in place, so it is not assigned again.
             // Only a map newly created here for a null property is stored back.
-            Dictionary<long, int> dictionary3 = (object) dictionary1 == (object) contributeFriendShipPointMap ? (Dictionary<long, int>) null : contributeFriendShipPointMap;
+            Dictionary<long, int> dictionary3 = dictionary1 == contributeFriendShipPointMap ? (Dictionary<long, int>) null : contributeFriendShipPointMap;
             if (dictionary3 == null)
               continue;
             packet.ContributeFriendShipPointMap = dictionary3;
@@ -118,7 +118,7 @@ namespace ZenriLix.Packet.ZalviTor
             if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket listDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(listDataAnsPacket, reader);
               packet = listDataAnsPacket;
             }
             Dictionary<long, global::ZenriLix.FriendData> dictionary4 = packet.FriendDataMap;
@@ -139,7 +139,7 @@ namespace ZenriLix.Packet.ZalviTor
             while (reader.TryReadFieldHeader(fieldNumber2));
             // As with field 1, the property is set only when this call created the map. A map
             // already on the instance was filled directly.
-            Dictionary<long, global::ZenriLix.FriendData> dictionary6 = (object) dictionary5 == (object) dictionary4 ? (Dictionary<long, global::ZenriLix.FriendData>) null : dictionary4;
+            Dictionary<long, global::ZenriLix.FriendData> dictionary6 = dictionary5 == dictionary4 ? (Dictionary<long, global::ZenriLix.FriendData>) null : dictionary4;
             if (dictionary6 == null)
               continue;
             packet.FriendDataMap = dictionary6;
@@ -148,7 +148,7 @@ namespace ZenriLix.Packet.ZalviTor
             if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket listDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(listDataAnsPacket, reader);
               packet = listDataAnsPacket;
             }
             bool flag = reader.ReadBoolean();
@@ -160,7 +160,7 @@ namespace ZenriLix.Packet.ZalviTor
             if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket listDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(listDataAnsPacket, reader);
               packet = listDataAnsPacket;
             }
             reader.SkipField();
@@ -171,7 +171,7 @@ namespace ZenriLix.Packet.ZalviTor
       if (packet == null)
       {
         global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket listDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket();
-        global::ProtoBuf.ProtoReader.NoteObject((object) listDataAnsPacket, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(listDataAnsPacket, reader);
         packet = listDataAnsPacket;
       }
       return packet;
@@ -179,8 +179,8 @@ namespace ZenriLix.Packet.ZalviTor
 
     private static void Write(global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket packet, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object) packet).GetType() != typeof (global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket), ((object) packet).GetType());
+      if (packet.GetType() != typeof (global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket), packet.GetType());
       Dictionary<long, global::ZenriLix.FriendData> approvalFriendDataMap = packet.ApprovalFriendDataMap;
       if (approvalFriendDataMap != null)
       {
@@ -193,7 +193,7 @@ namespace ZenriLix.Packet.ZalviTor
             // Each pending approval entry is written as one length-delimited field-1 record. A
             // null or empty map produces no bytes.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) null, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
             ZalviTorSerializer.Write(current, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
@@ -227,7 +227,7 @@ namespace ZenriLix.Packet.ZalviTor
             if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket approvalFriendListDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) approvalFriendListDataAnsPacket, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(approvalFriendListDataAnsPacket, reader);
               packet = approvalFriendListDataAnsPacket;
             }
             Dictionary<long, global::ZenriLix.FriendData> approvalFriendDataMap = packet.ApprovalFriendDataMap;
@@ -248,7 +248,7 @@ namespace ZenriLix.Packet.ZalviTor
             while (reader.TryReadFieldHeader(fieldNumber));
             // The property is set only when a new map was created here. A map already present has
             // had its entries added in place.
-            Dictionary<long, global::ZenriLix.FriendData> dictionary3 = (object) dictionary1 == (object) approvalFriendDataMap ? (Dictionary<long, global::ZenriLix.FriendData>) null : approvalFriendDataMap;
+            Dictionary<long, global::ZenriLix.FriendData> dictionary3 = dictionary1 == approvalFriendDataMap ? (Dictionary<long, global::ZenriLix.FriendData>) null : approvalFriendDataMap;
             if (dictionary3 == null)
               continue;
             packet.ApprovalFriendDataMap = dictionary3;
@@ -257,7 +257,7 @@ namespace ZenriLix.Packet.ZalviTor
             if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket approvalFriendListDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) approvalFriendListDataAnsPacket, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(approvalFriendListDataAnsPacket, reader);
               packet = approvalFriendListDataAnsPacket;
             }
             bool flag = reader.ReadBoolean();
@@ -269,7 +269,7 @@ namespace ZenriLix.Packet.ZalviTor
             if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket approvalFriendListDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) approvalFriendListDataAnsPacket, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(approvalFriendListDataAnsPacket, reader);
               packet = approvalFriendListDataAnsPacket;
             }
             reader.SkipField();
@@ -280,7 +280,7 @@ namespace ZenriLix.Packet.ZalviTor
       if (packet == null)
       {
         global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket approvalFriendListDataAnsPacket = new global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket();
-        global::ProtoBuf.ProtoReader.NoteObject((object) approvalFriendListDataAnsPacket, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(approvalFriendListDataAnsPacket, reader);
         packet = approvalFriendListDataAnsPacket;
       }
       return packet;
@@ -288,8 +288,8 @@ namespace ZenriLix.Packet.ZalviTor
 
     private static void Write(global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket packet, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object) packet).GetType() != typeof (global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket), ((object) packet).GetType());
+      if (packet.GetType() != typeof (global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket), packet.GetType());
       List<long> newFriendIdList = packet.NewFriendIdList;
       if (newFriendIdList != null)
       {
@@ -334,7 +334,7 @@ namespace ZenriLix.Packet.ZalviTor
         default:
           // Any NewFriendMark value outside the four mapped members throws instead of being
           // written as a raw number.
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) newFriendMark);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, newFriendMark);
           break;
       }
     }
@@ -357,7 +357,7 @@ namespace ZenriLix.Packet.ZalviTor
             if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket notify = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) notify, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(notify, reader);
               packet = notify;
             }
             List<long> newFriendIdList = packet.NewFriendIdList;
@@ -386,7 +386,7 @@ namespace ZenriLix.Packet.ZalviTor
             }
             // The property is set only when a new list was created here. A list already on the
             // packet was appended to in place.
-            List<long> longList2 = (object) longList1 == (object) newFriendIdList ? (List<long>) null : newFriendIdList;
+            List<long> longList2 = longList1 == newFriendIdList ? (List<long>) null : newFriendIdList;
             if (longList2 == null)
               continue;
             packet.NewFriendIdList = longList2;
@@ -395,7 +395,7 @@ namespace ZenriLix.Packet.ZalviTor
             if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket notify = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) notify, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(notify, reader);
               packet = notify;
             }
             // The wire numbers 0 to 3 map to NONE, FRIEND, APPROVAL and ALL. Any other
@@ -427,7 +427,7 @@ namespace ZenriLix.Packet.ZalviTor
             if (packet == null)
             {
               global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket notify = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject((object) notify, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(notify, reader);
               packet = notify;
             }
             reader.SkipField();
@@ -438,7 +438,7 @@ namespace ZenriLix.Packet.ZalviTor
       if (packet == null)
       {
         global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket notify = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
-        global::ProtoBuf.ProtoReader.NoteObject((object) notify, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(notify, reader);
         packet = notify;
       }
       return packet;

@@ -35,7 +35,7 @@ namespace ZenriLix.Packet.ZalviTor
                         // No instance can be made here for the abstract-looking base, so a message
                         // that opens with field 1 and no instance passed in ends in an exception
                         // instead of a half-built packet.
-                        if (((object)__type) == null)
+                        if (__type == null)
                         {
                             TypeModel.ThrowCannotCreateInstance(typeof(TraceablePacketBase));
                             // The throw never returns. This assignment only satisfies the
@@ -57,7 +57,7 @@ namespace ZenriLix.Packet.ZalviTor
                         // cast, which gives null. The recursive Read for the subtype then has to
                         // create the instance itself. When __type is already the right subtype, no
                         // copy is made and reading goes on into the same object.
-                        if (((object)__type) != null && !(__type is ZalviTor.CGAdminCommandReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGAdminCommandReqPacket))
                         {
                             ZalviTor.CGAdminCommandReqPacket cGAdminCommandReqPacketMergeTarget = new ZalviTor.CGAdminCommandReqPacket();
                             // The new target is registered with the reader before the merge. Later
@@ -93,7 +93,7 @@ namespace ZenriLix.Packet.ZalviTor
 
                         // Same merge-or-keep rule as the case above, for this field number and its
                         // subtype.
-                        if (((object)__type) != null && !(__type is ZalviTor.CGIosBillingReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGIosBillingReqPacket))
                         {
                             ZalviTor.CGIosBillingReqPacket cGIosBillingReqPacketMergeTarget = new ZalviTor.CGIosBillingReqPacket();
                             ProtoReader.NoteObject(cGIosBillingReqPacketMergeTarget, reader);
@@ -109,7 +109,7 @@ namespace ZenriLix.Packet.ZalviTor
 
                         // A message may carry more than one subtype field. The last one read
                         // decides the final type, and each switch merges the earlier data forward.
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGoogleBillingReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGoogleBillingReqPacket))
                         {
                             ZalviTor.CGGoogleBillingReqPacket cGGoogleBillingReqPacketMergeTarget = new ZalviTor.CGGoogleBillingReqPacket();
                             ProtoReader.NoteObject(cGGoogleBillingReqPacketMergeTarget, reader);
@@ -123,7 +123,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 542:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGBuyCashItemReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGBuyCashItemReqPacket))
                         {
                             ZalviTor.CGBuyCashItemReqPacket cGBuyCashItemReqPacketMergeTarget = new ZalviTor.CGBuyCashItemReqPacket();
                             ProtoReader.NoteObject(cGBuyCashItemReqPacketMergeTarget, reader);
@@ -137,7 +137,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 544:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGSearchFriendReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGSearchFriendReqPacket))
                         {
                             ZalviTor.CGSearchFriendReqPacket cGSearchFriendReqPacketMergeTarget = new ZalviTor.CGSearchFriendReqPacket();
                             ProtoReader.NoteObject(cGSearchFriendReqPacketMergeTarget, reader);
@@ -151,7 +151,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 545:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGRequestFriendReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGRequestFriendReqPacket))
                         {
                             ZalviTor.CGRequestFriendReqPacket cGRequestFriendReqPacketMergeTarget = new ZalviTor.CGRequestFriendReqPacket();
                             ProtoReader.NoteObject(cGRequestFriendReqPacketMergeTarget, reader);
@@ -165,7 +165,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 546:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGApprovalFriendReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGApprovalFriendReqPacket))
                         {
                             ZalviTor.CGApprovalFriendReqPacket cGApprovalFriendReqPacketMergeTarget = new ZalviTor.CGApprovalFriendReqPacket();
                             ProtoReader.NoteObject(cGApprovalFriendReqPacketMergeTarget, reader);
@@ -179,7 +179,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 547:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGRefuseFriendReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGRefuseFriendReqPacket))
                         {
                             ZalviTor.CGRefuseFriendReqPacket cGRefuseFriendReqPacketMergeTarget = new ZalviTor.CGRefuseFriendReqPacket();
                             ProtoReader.NoteObject(cGRefuseFriendReqPacketMergeTarget, reader);
@@ -193,7 +193,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 548:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGDeleteFriendReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGDeleteFriendReqPacket))
                         {
                             ZalviTor.CGDeleteFriendReqPacket cGDeleteFriendReqPacketMergeTarget = new ZalviTor.CGDeleteFriendReqPacket();
                             ProtoReader.NoteObject(cGDeleteFriendReqPacketMergeTarget, reader);
@@ -207,7 +207,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 549:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGSendFriendListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGSendFriendListReqPacket))
                         {
                             ZalviTor.CGSendFriendListReqPacket cGSendFriendListReqPacketMergeTarget = new ZalviTor.CGSendFriendListReqPacket();
                             ProtoReader.NoteObject(cGSendFriendListReqPacketMergeTarget, reader);
@@ -221,7 +221,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 550:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGSendApprovalFriendListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGSendApprovalFriendListReqPacket))
                         {
                             ZalviTor.CGSendApprovalFriendListReqPacket cGSendApprovalFriendListReqPacketMergeTarget = new ZalviTor.CGSendApprovalFriendListReqPacket();
                             ProtoReader.NoteObject(cGSendApprovalFriendListReqPacketMergeTarget, reader);
@@ -235,7 +235,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 551:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGNewFriendMarkReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGNewFriendMarkReqPacket))
                         {
                             ZalviTor.CGNewFriendMarkReqPacket cGNewFriendMarkReqPacketMergeTarget = new ZalviTor.CGNewFriendMarkReqPacket();
                             ProtoReader.NoteObject(cGNewFriendMarkReqPacketMergeTarget, reader);
@@ -249,7 +249,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 552:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGVisitReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGVisitReqPacket))
                         {
                             ZalviTor.CGVisitReqPacket cGVisitReqPacketMergeTarget = new ZalviTor.CGVisitReqPacket();
                             ProtoReader.NoteObject(cGVisitReqPacketMergeTarget, reader);
@@ -263,7 +263,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 553:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGPcInfoReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGPcInfoReqPacket))
                         {
                             ZalviTor.CGPcInfoReqPacket cGPcInfoReqPacketMergeTarget = new ZalviTor.CGPcInfoReqPacket();
                             ProtoReader.NoteObject(cGPcInfoReqPacketMergeTarget, reader);
@@ -277,7 +277,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 554:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGEquipItemListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGEquipItemListReqPacket))
                         {
                             ZalviTor.CGEquipItemListReqPacket cGEquipItemListReqPacketMergeTarget = new ZalviTor.CGEquipItemListReqPacket();
                             ProtoReader.NoteObject(cGEquipItemListReqPacketMergeTarget, reader);
@@ -291,7 +291,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 555:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGiveLandBlessReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGiveLandBlessReqPacket))
                         {
                             ZalviTor.CGGiveLandBlessReqPacket cGGiveLandBlessReqPacketMergeTarget = new ZalviTor.CGGiveLandBlessReqPacket();
                             ProtoReader.NoteObject(cGGiveLandBlessReqPacketMergeTarget, reader);
@@ -305,7 +305,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 556:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGFriendRecommendListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGFriendRecommendListReqPacket))
                         {
                             ZalviTor.CGFriendRecommendListReqPacket cGFriendRecommendListReqPacketMergeTarget = new ZalviTor.CGFriendRecommendListReqPacket();
                             ProtoReader.NoteObject(cGFriendRecommendListReqPacketMergeTarget, reader);
@@ -319,7 +319,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 565:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGFriendLandListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGFriendLandListReqPacket))
                         {
                             ZalviTor.CGFriendLandListReqPacket cGFriendLandListReqPacketMergeTarget = new ZalviTor.CGFriendLandListReqPacket();
                             ProtoReader.NoteObject(cGFriendLandListReqPacketMergeTarget, reader);
@@ -333,7 +333,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 575:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildCheckNameDuplicationReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildCheckNameDuplicationReqPacket))
                         {
                             ZalviTor.CGGuildCheckNameDuplicationReqPacket cGGuildCheckNameDuplicationReqPacketMergeTarget = new ZalviTor.CGGuildCheckNameDuplicationReqPacket();
                             ProtoReader.NoteObject(cGGuildCheckNameDuplicationReqPacketMergeTarget, reader);
@@ -347,7 +347,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 577:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildCreateReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildCreateReqPacket))
                         {
                             ZalviTor.CGGuildCreateReqPacket cGGuildCreateReqPacketMergeTarget = new ZalviTor.CGGuildCreateReqPacket();
                             ProtoReader.NoteObject(cGGuildCreateReqPacketMergeTarget, reader);
@@ -361,7 +361,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 579:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildSearchReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildSearchReqPacket))
                         {
                             ZalviTor.CGGuildSearchReqPacket cGGuildSearchReqPacketMergeTarget = new ZalviTor.CGGuildSearchReqPacket();
                             ProtoReader.NoteObject(cGGuildSearchReqPacketMergeTarget, reader);
@@ -375,7 +375,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 581:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildJoinReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildJoinReqPacket))
                         {
                             ZalviTor.CGGuildJoinReqPacket cGGuildJoinReqPacketMergeTarget = new ZalviTor.CGGuildJoinReqPacket();
                             ProtoReader.NoteObject(cGGuildJoinReqPacketMergeTarget, reader);
@@ -389,7 +389,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 583:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildWantJoinReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildWantJoinReqPacket))
                         {
                             ZalviTor.CGGuildWantJoinReqPacket cGGuildWantJoinReqPacketMergeTarget = new ZalviTor.CGGuildWantJoinReqPacket();
                             ProtoReader.NoteObject(cGGuildWantJoinReqPacketMergeTarget, reader);
@@ -403,7 +403,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 585:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildJoinCancelReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildJoinCancelReqPacket))
                         {
                             ZalviTor.CGGuildJoinCancelReqPacket cGGuildJoinCancelReqPacketMergeTarget = new ZalviTor.CGGuildJoinCancelReqPacket();
                             ProtoReader.NoteObject(cGGuildJoinCancelReqPacketMergeTarget, reader);
@@ -417,7 +417,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 587:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildJoinRequestListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildJoinRequestListReqPacket))
                         {
                             ZalviTor.CGGuildJoinRequestListReqPacket cGGuildJoinRequestListReqPacketMergeTarget = new ZalviTor.CGGuildJoinRequestListReqPacket();
                             ProtoReader.NoteObject(cGGuildJoinRequestListReqPacketMergeTarget, reader);
@@ -431,7 +431,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 589:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildJoinDecisionReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildJoinDecisionReqPacket))
                         {
                             ZalviTor.CGGuildJoinDecisionReqPacket cGGuildJoinDecisionReqPacketMergeTarget = new ZalviTor.CGGuildJoinDecisionReqPacket();
                             ProtoReader.NoteObject(cGGuildJoinDecisionReqPacketMergeTarget, reader);
@@ -445,7 +445,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 591:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildLeaveReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildLeaveReqPacket))
                         {
                             ZalviTor.CGGuildLeaveReqPacket cGGuildLeaveReqPacketMergeTarget = new ZalviTor.CGGuildLeaveReqPacket();
                             ProtoReader.NoteObject(cGGuildLeaveReqPacketMergeTarget, reader);
@@ -459,7 +459,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 593:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildKickReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildKickReqPacket))
                         {
                             ZalviTor.CGGuildKickReqPacket cGGuildKickReqPacketMergeTarget = new ZalviTor.CGGuildKickReqPacket();
                             ProtoReader.NoteObject(cGGuildKickReqPacketMergeTarget, reader);
@@ -473,7 +473,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 595:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildChangeMasterReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildChangeMasterReqPacket))
                         {
                             ZalviTor.CGGuildChangeMasterReqPacket cGGuildChangeMasterReqPacketMergeTarget = new ZalviTor.CGGuildChangeMasterReqPacket();
                             ProtoReader.NoteObject(cGGuildChangeMasterReqPacketMergeTarget, reader);
@@ -487,7 +487,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 597:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildDismissReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildDismissReqPacket))
                         {
                             ZalviTor.CGGuildDismissReqPacket cGGuildDismissReqPacketMergeTarget = new ZalviTor.CGGuildDismissReqPacket();
                             ProtoReader.NoteObject(cGGuildDismissReqPacketMergeTarget, reader);
@@ -501,7 +501,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 599:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildGetInfoReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildGetInfoReqPacket))
                         {
                             ZalviTor.CGGuildGetInfoReqPacket cGGuildGetInfoReqPacketMergeTarget = new ZalviTor.CGGuildGetInfoReqPacket();
                             ProtoReader.NoteObject(cGGuildGetInfoReqPacketMergeTarget, reader);
@@ -515,7 +515,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 601:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildHelpReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildHelpReqPacket))
                         {
                             ZalviTor.CGGuildHelpReqPacket cGGuildHelpReqPacketMergeTarget = new ZalviTor.CGGuildHelpReqPacket();
                             ProtoReader.NoteObject(cGGuildHelpReqPacketMergeTarget, reader);
@@ -529,7 +529,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 603:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildHelpListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildHelpListReqPacket))
                         {
                             ZalviTor.CGGuildHelpListReqPacket cGGuildHelpListReqPacketMergeTarget = new ZalviTor.CGGuildHelpListReqPacket();
                             ProtoReader.NoteObject(cGGuildHelpListReqPacketMergeTarget, reader);
@@ -543,7 +543,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 605:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildSupportReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildSupportReqPacket))
                         {
                             ZalviTor.CGGuildSupportReqPacket cGGuildSupportReqPacketMergeTarget = new ZalviTor.CGGuildSupportReqPacket();
                             ProtoReader.NoteObject(cGGuildSupportReqPacketMergeTarget, reader);
@@ -557,7 +557,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 607:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildSupportAllReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildSupportAllReqPacket))
                         {
                             ZalviTor.CGGuildSupportAllReqPacket cGGuildSupportAllReqPacketMergeTarget = new ZalviTor.CGGuildSupportAllReqPacket();
                             ProtoReader.NoteObject(cGGuildSupportAllReqPacketMergeTarget, reader);
@@ -571,7 +571,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 609:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildUpdateIntroReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildUpdateIntroReqPacket))
                         {
                             ZalviTor.CGGuildUpdateIntroReqPacket cGGuildUpdateIntroReqPacketMergeTarget = new ZalviTor.CGGuildUpdateIntroReqPacket();
                             ProtoReader.NoteObject(cGGuildUpdateIntroReqPacketMergeTarget, reader);
@@ -585,7 +585,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 615:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildNewMarkReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildNewMarkReqPacket))
                         {
                             ZalviTor.CGGuildNewMarkReqPacket cGGuildNewMarkReqPacketMergeTarget = new ZalviTor.CGGuildNewMarkReqPacket();
                             ProtoReader.NoteObject(cGGuildNewMarkReqPacketMergeTarget, reader);
@@ -599,7 +599,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 617:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGInvasionListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGInvasionListReqPacket))
                         {
                             ZalviTor.CGInvasionListReqPacket cGInvasionListReqPacketMergeTarget = new ZalviTor.CGInvasionListReqPacket();
                             ProtoReader.NoteObject(cGInvasionListReqPacketMergeTarget, reader);
@@ -613,7 +613,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 620:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGInvasionRefreshReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGInvasionRefreshReqPacket))
                         {
                             ZalviTor.CGInvasionRefreshReqPacket cGInvasionRefreshReqPacketMergeTarget = new ZalviTor.CGInvasionRefreshReqPacket();
                             ProtoReader.NoteObject(cGInvasionRefreshReqPacketMergeTarget, reader);
@@ -627,7 +627,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 622:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGInvasionShareReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGInvasionShareReqPacket))
                         {
                             ZalviTor.CGInvasionShareReqPacket cGInvasionShareReqPacketMergeTarget = new ZalviTor.CGInvasionShareReqPacket();
                             ProtoReader.NoteObject(cGInvasionShareReqPacketMergeTarget, reader);
@@ -641,7 +641,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 624:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGLandEventListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGLandEventListReqPacket))
                         {
                             ZalviTor.CGLandEventListReqPacket cGLandEventListReqPacketMergeTarget = new ZalviTor.CGLandEventListReqPacket();
                             ProtoReader.NoteObject(cGLandEventListReqPacketMergeTarget, reader);
@@ -655,7 +655,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 629:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGFullItemListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGFullItemListReqPacket))
                         {
                             ZalviTor.CGFullItemListReqPacket cGFullItemListReqPacketMergeTarget = new ZalviTor.CGFullItemListReqPacket();
                             ProtoReader.NoteObject(cGFullItemListReqPacketMergeTarget, reader);
@@ -669,7 +669,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 630:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGUpgradeEquipLevelReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGUpgradeEquipLevelReqPacket))
                         {
                             ZalviTor.CGUpgradeEquipLevelReqPacket cGUpgradeEquipLevelReqPacketMergeTarget = new ZalviTor.CGUpgradeEquipLevelReqPacket();
                             ProtoReader.NoteObject(cGUpgradeEquipLevelReqPacketMergeTarget, reader);
@@ -683,7 +683,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 631:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGUpgradeEquipGradeReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGUpgradeEquipGradeReqPacket))
                         {
                             ZalviTor.CGUpgradeEquipGradeReqPacket cGUpgradeEquipGradeReqPacketMergeTarget = new ZalviTor.CGUpgradeEquipGradeReqPacket();
                             ProtoReader.NoteObject(cGUpgradeEquipGradeReqPacketMergeTarget, reader);
@@ -697,7 +697,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 632:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGSellItemListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGSellItemListReqPacket))
                         {
                             ZalviTor.CGSellItemListReqPacket cGSellItemListReqPacketMergeTarget = new ZalviTor.CGSellItemListReqPacket();
                             ProtoReader.NoteObject(cGSellItemListReqPacketMergeTarget, reader);
@@ -711,7 +711,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 633:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGSellItemReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGSellItemReqPacket))
                         {
                             ZalviTor.CGSellItemReqPacket cGSellItemReqPacketMergeTarget = new ZalviTor.CGSellItemReqPacket();
                             ProtoReader.NoteObject(cGSellItemReqPacketMergeTarget, reader);
@@ -725,7 +725,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 634:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGComposeEquipItemReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGComposeEquipItemReqPacket))
                         {
                             ZalviTor.CGComposeEquipItemReqPacket cGComposeEquipItemReqPacketMergeTarget = new ZalviTor.CGComposeEquipItemReqPacket();
                             ProtoReader.NoteObject(cGComposeEquipItemReqPacketMergeTarget, reader);
@@ -739,7 +739,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 647:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGEquipItemReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGEquipItemReqPacket))
                         {
                             ZalviTor.CGEquipItemReqPacket cGEquipItemReqPacketMergeTarget = new ZalviTor.CGEquipItemReqPacket();
                             ProtoReader.NoteObject(cGEquipItemReqPacketMergeTarget, reader);
@@ -753,7 +753,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 649:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGUnequipItemReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGUnequipItemReqPacket))
                         {
                             ZalviTor.CGUnequipItemReqPacket cGUnequipItemReqPacketMergeTarget = new ZalviTor.CGUnequipItemReqPacket();
                             ProtoReader.NoteObject(cGUnequipItemReqPacketMergeTarget, reader);
@@ -767,7 +767,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 651:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGUseItemReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGUseItemReqPacket))
                         {
                             ZalviTor.CGUseItemReqPacket cGUseItemReqPacketMergeTarget = new ZalviTor.CGUseItemReqPacket();
                             ProtoReader.NoteObject(cGUseItemReqPacketMergeTarget, reader);
@@ -781,7 +781,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 654:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGBoostItemSkillReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGBoostItemSkillReqPacket))
                         {
                             ZalviTor.CGBoostItemSkillReqPacket cGBoostItemSkillReqPacketMergeTarget = new ZalviTor.CGBoostItemSkillReqPacket();
                             ProtoReader.NoteObject(cGBoostItemSkillReqPacketMergeTarget, reader);
@@ -795,7 +795,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 656:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGLevelUpBoostItemSkillReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGLevelUpBoostItemSkillReqPacket))
                         {
                             ZalviTor.CGLevelUpBoostItemSkillReqPacket cGLevelUpBoostItemSkillReqPacketMergeTarget = new ZalviTor.CGLevelUpBoostItemSkillReqPacket();
                             ProtoReader.NoteObject(cGLevelUpBoostItemSkillReqPacketMergeTarget, reader);
@@ -809,7 +809,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 658:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGCombineAttributePieceReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGCombineAttributePieceReqPacket))
                         {
                             ZalviTor.CGCombineAttributePieceReqPacket cGCombineAttributePieceReqPacketMergeTarget = new ZalviTor.CGCombineAttributePieceReqPacket();
                             ProtoReader.NoteObject(cGCombineAttributePieceReqPacketMergeTarget, reader);
@@ -823,7 +823,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 660:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGradeupPcClassAttributeReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGradeupPcClassAttributeReqPacket))
                         {
                             ZalviTor.CGGradeupPcClassAttributeReqPacket cGGradeupPcClassAttributeReqPacketMergeTarget = new ZalviTor.CGGradeupPcClassAttributeReqPacket();
                             ProtoReader.NoteObject(cGGradeupPcClassAttributeReqPacketMergeTarget, reader);
@@ -837,7 +837,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 661:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGExtendInventoryReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGExtendInventoryReqPacket))
                         {
                             ZalviTor.CGExtendInventoryReqPacket cGExtendInventoryReqPacketMergeTarget = new ZalviTor.CGExtendInventoryReqPacket();
                             ProtoReader.NoteObject(cGExtendInventoryReqPacketMergeTarget, reader);
@@ -851,7 +851,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 663:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGMoveToDepotReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGMoveToDepotReqPacket))
                         {
                             ZalviTor.CGMoveToDepotReqPacket cGMoveToDepotReqPacketMergeTarget = new ZalviTor.CGMoveToDepotReqPacket();
                             ProtoReader.NoteObject(cGMoveToDepotReqPacketMergeTarget, reader);
@@ -865,7 +865,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 665:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGReplaceItemSetReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGReplaceItemSetReqPacket))
                         {
                             ZalviTor.CGReplaceItemSetReqPacket cGReplaceItemSetReqPacketMergeTarget = new ZalviTor.CGReplaceItemSetReqPacket();
                             ProtoReader.NoteObject(cGReplaceItemSetReqPacketMergeTarget, reader);
@@ -879,7 +879,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 667:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGSearchLandReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGSearchLandReqPacket))
                         {
                             ZalviTor.CGSearchLandReqPacket cGSearchLandReqPacketMergeTarget = new ZalviTor.CGSearchLandReqPacket();
                             ProtoReader.NoteObject(cGSearchLandReqPacketMergeTarget, reader);
@@ -893,7 +893,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 673:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGTakeLandProductReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGTakeLandProductReqPacket))
                         {
                             ZalviTor.CGTakeLandProductReqPacket cGTakeLandProductReqPacketMergeTarget = new ZalviTor.CGTakeLandProductReqPacket();
                             ProtoReader.NoteObject(cGTakeLandProductReqPacketMergeTarget, reader);
@@ -907,7 +907,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 675:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGLandDevelopmentReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGLandDevelopmentReqPacket))
                         {
                             ZalviTor.CGLandDevelopmentReqPacket cGLandDevelopmentReqPacketMergeTarget = new ZalviTor.CGLandDevelopmentReqPacket();
                             ProtoReader.NoteObject(cGLandDevelopmentReqPacketMergeTarget, reader);
@@ -921,7 +921,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 679:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGRefillLandEnterCountReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGRefillLandEnterCountReqPacket))
                         {
                             ZalviTor.CGRefillLandEnterCountReqPacket cGRefillLandEnterCountReqPacketMergeTarget = new ZalviTor.CGRefillLandEnterCountReqPacket();
                             ProtoReader.NoteObject(cGRefillLandEnterCountReqPacketMergeTarget, reader);
@@ -935,7 +935,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 681:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGLandGetEnterCountReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGLandGetEnterCountReqPacket))
                         {
                             ZalviTor.CGLandGetEnterCountReqPacket cGLandGetEnterCountReqPacketMergeTarget = new ZalviTor.CGLandGetEnterCountReqPacket();
                             ProtoReader.NoteObject(cGLandGetEnterCountReqPacketMergeTarget, reader);
@@ -949,7 +949,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 683:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGLandGradeUpReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGLandGradeUpReqPacket))
                         {
                             ZalviTor.CGLandGradeUpReqPacket cGLandGradeUpReqPacketMergeTarget = new ZalviTor.CGLandGradeUpReqPacket();
                             ProtoReader.NoteObject(cGLandGradeUpReqPacketMergeTarget, reader);
@@ -963,7 +963,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 685:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGLandDisassembleReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGLandDisassembleReqPacket))
                         {
                             ZalviTor.CGLandDisassembleReqPacket cGLandDisassembleReqPacketMergeTarget = new ZalviTor.CGLandDisassembleReqPacket();
                             ProtoReader.NoteObject(cGLandDisassembleReqPacketMergeTarget, reader);
@@ -977,7 +977,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 687:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGStartTutorialReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGStartTutorialReqPacket))
                         {
                             ZalviTor.CGStartTutorialReqPacket cGStartTutorialReqPacketMergeTarget = new ZalviTor.CGStartTutorialReqPacket();
                             ProtoReader.NoteObject(cGStartTutorialReqPacketMergeTarget, reader);
@@ -991,7 +991,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 689:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGCombinePropertyReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGCombinePropertyReqPacket))
                         {
                             ZalviTor.CGCombinePropertyReqPacket cGCombinePropertyReqPacketMergeTarget = new ZalviTor.CGCombinePropertyReqPacket();
                             ProtoReader.NoteObject(cGCombinePropertyReqPacketMergeTarget, reader);
@@ -1005,7 +1005,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 691:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGRefillDungeonKeyReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGRefillDungeonKeyReqPacket))
                         {
                             ZalviTor.CGRefillDungeonKeyReqPacket cGRefillDungeonKeyReqPacketMergeTarget = new ZalviTor.CGRefillDungeonKeyReqPacket();
                             ProtoReader.NoteObject(cGRefillDungeonKeyReqPacketMergeTarget, reader);
@@ -1019,7 +1019,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 696:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGLoginPacket))
+                        if (__type != null && !(__type is ZalviTor.CGLoginPacket))
                         {
                             ZalviTor.CGLoginPacket cGLoginPacketMergeTarget = new ZalviTor.CGLoginPacket();
                             ProtoReader.NoteObject(cGLoginPacketMergeTarget, reader);
@@ -1033,7 +1033,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 697:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGReconnectPacket))
+                        if (__type != null && !(__type is ZalviTor.CGReconnectPacket))
                         {
                             ZalviTor.CGReconnectPacket cGReconnectPacketMergeTarget = new ZalviTor.CGReconnectPacket();
                             ProtoReader.NoteObject(cGReconnectPacketMergeTarget, reader);
@@ -1047,7 +1047,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 698:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGCreatePcReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGCreatePcReqPacket))
                         {
                             ZalviTor.CGCreatePcReqPacket cGCreatePcReqPacketMergeTarget = new ZalviTor.CGCreatePcReqPacket();
                             ProtoReader.NoteObject(cGCreatePcReqPacketMergeTarget, reader);
@@ -1061,7 +1061,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 699:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGDeleteUserReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGDeleteUserReqPacket))
                         {
                             ZalviTor.CGDeleteUserReqPacket cGDeleteUserReqPacketMergeTarget = new ZalviTor.CGDeleteUserReqPacket();
                             ProtoReader.NoteObject(cGDeleteUserReqPacketMergeTarget, reader);
@@ -1075,7 +1075,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 700:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGCheckNameReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGCheckNameReqPacket))
                         {
                             ZalviTor.CGCheckNameReqPacket cGCheckNameReqPacketMergeTarget = new ZalviTor.CGCheckNameReqPacket();
                             ProtoReader.NoteObject(cGCheckNameReqPacketMergeTarget, reader);
@@ -1094,7 +1094,7 @@ namespace ZenriLix.Packet.ZalviTor
 
                         // Same merge-or-keep rule as the cases above, for this field number and
                         // its subtype.
-                        if (((object)__type) != null && !(__type is ZalviTor.GCRequestAnsPacket))
+                        if (__type != null && !(__type is ZalviTor.GCRequestAnsPacket))
                         {
                             ZalviTor.GCRequestAnsPacket gCRequestAnsPacketMergeTarget = new ZalviTor.GCRequestAnsPacket();
                             ProtoReader.NoteObject(gCRequestAnsPacketMergeTarget, reader);
@@ -1108,7 +1108,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 711:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGChangeVendorReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGChangeVendorReqPacket))
                         {
                             ZalviTor.CGChangeVendorReqPacket cGChangeVendorReqPacketMergeTarget = new ZalviTor.CGChangeVendorReqPacket();
                             ProtoReader.NoteObject(cGChangeVendorReqPacketMergeTarget, reader);
@@ -1122,7 +1122,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 713:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGLoadMailReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGLoadMailReqPacket))
                         {
                             ZalviTor.CGLoadMailReqPacket cGLoadMailReqPacketMergeTarget = new ZalviTor.CGLoadMailReqPacket();
                             ProtoReader.NoteObject(cGLoadMailReqPacketMergeTarget, reader);
@@ -1136,7 +1136,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 714:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGLoadNewMailReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGLoadNewMailReqPacket))
                         {
                             ZalviTor.CGLoadNewMailReqPacket cGLoadNewMailReqPacketMergeTarget = new ZalviTor.CGLoadNewMailReqPacket();
                             ProtoReader.NoteObject(cGLoadNewMailReqPacketMergeTarget, reader);
@@ -1150,7 +1150,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 715:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGReadMailReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGReadMailReqPacket))
                         {
                             ZalviTor.CGReadMailReqPacket cGReadMailReqPacketMergeTarget = new ZalviTor.CGReadMailReqPacket();
                             ProtoReader.NoteObject(cGReadMailReqPacketMergeTarget, reader);
@@ -1164,7 +1164,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 716:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGDeleteMailReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGDeleteMailReqPacket))
                         {
                             ZalviTor.CGDeleteMailReqPacket cGDeleteMailReqPacketMergeTarget = new ZalviTor.CGDeleteMailReqPacket();
                             ProtoReader.NoteObject(cGDeleteMailReqPacketMergeTarget, reader);
@@ -1178,7 +1178,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 717:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGSendMailReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGSendMailReqPacket))
                         {
                             ZalviTor.CGSendMailReqPacket cGSendMailReqPacketMergeTarget = new ZalviTor.CGSendMailReqPacket();
                             ProtoReader.NoteObject(cGSendMailReqPacketMergeTarget, reader);
@@ -1192,7 +1192,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 718:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGLoadMailInfoReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGLoadMailInfoReqPacket))
                         {
                             ZalviTor.CGLoadMailInfoReqPacket cGLoadMailInfoReqPacketMergeTarget = new ZalviTor.CGLoadMailInfoReqPacket();
                             ProtoReader.NoteObject(cGLoadMailInfoReqPacketMergeTarget, reader);
@@ -1206,7 +1206,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 725:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGSearchNpcReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGSearchNpcReqPacket))
                         {
                             ZalviTor.CGSearchNpcReqPacket cGSearchNpcReqPacketMergeTarget = new ZalviTor.CGSearchNpcReqPacket();
                             ProtoReader.NoteObject(cGSearchNpcReqPacketMergeTarget, reader);
@@ -1220,7 +1220,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 727:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGDevelopNpcReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGDevelopNpcReqPacket))
                         {
                             ZalviTor.CGDevelopNpcReqPacket cGDevelopNpcReqPacketMergeTarget = new ZalviTor.CGDevelopNpcReqPacket();
                             ProtoReader.NoteObject(cGDevelopNpcReqPacketMergeTarget, reader);
@@ -1234,7 +1234,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 728:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGPromotionNpcReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGPromotionNpcReqPacket))
                         {
                             ZalviTor.CGPromotionNpcReqPacket cGPromotionNpcReqPacketMergeTarget = new ZalviTor.CGPromotionNpcReqPacket();
                             ProtoReader.NoteObject(cGPromotionNpcReqPacketMergeTarget, reader);
@@ -1248,7 +1248,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 729:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGRetireNpcReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGRetireNpcReqPacket))
                         {
                             ZalviTor.CGRetireNpcReqPacket cGRetireNpcReqPacketMergeTarget = new ZalviTor.CGRetireNpcReqPacket();
                             ProtoReader.NoteObject(cGRetireNpcReqPacketMergeTarget, reader);
@@ -1262,7 +1262,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 738:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGSetLandNpcReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGSetLandNpcReqPacket))
                         {
                             ZalviTor.CGSetLandNpcReqPacket cGSetLandNpcReqPacketMergeTarget = new ZalviTor.CGSetLandNpcReqPacket();
                             ProtoReader.NoteObject(cGSetLandNpcReqPacketMergeTarget, reader);
@@ -1276,7 +1276,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 742:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGAcquirePcClassReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGAcquirePcClassReqPacket))
                         {
                             ZalviTor.CGAcquirePcClassReqPacket cGAcquirePcClassReqPacketMergeTarget = new ZalviTor.CGAcquirePcClassReqPacket();
                             ProtoReader.NoteObject(cGAcquirePcClassReqPacketMergeTarget, reader);
@@ -1290,7 +1290,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 743:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGPromotionPcClassReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGPromotionPcClassReqPacket))
                         {
                             ZalviTor.CGPromotionPcClassReqPacket cGPromotionPcClassReqPacketMergeTarget = new ZalviTor.CGPromotionPcClassReqPacket();
                             ProtoReader.NoteObject(cGPromotionPcClassReqPacketMergeTarget, reader);
@@ -1304,7 +1304,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 744:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGChangeRepresentClassReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGChangeRepresentClassReqPacket))
                         {
                             ZalviTor.CGChangeRepresentClassReqPacket cGChangeRepresentClassReqPacketMergeTarget = new ZalviTor.CGChangeRepresentClassReqPacket();
                             ProtoReader.NoteObject(cGChangeRepresentClassReqPacketMergeTarget, reader);
@@ -1318,7 +1318,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 745:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGDevelopPcClassReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGDevelopPcClassReqPacket))
                         {
                             ZalviTor.CGDevelopPcClassReqPacket cGDevelopPcClassReqPacketMergeTarget = new ZalviTor.CGDevelopPcClassReqPacket();
                             ProtoReader.NoteObject(cGDevelopPcClassReqPacketMergeTarget, reader);
@@ -1332,7 +1332,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 759:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGRequestDailyQuestListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGRequestDailyQuestListReqPacket))
                         {
                             ZalviTor.CGRequestDailyQuestListReqPacket cGRequestDailyQuestListReqPacketMergeTarget = new ZalviTor.CGRequestDailyQuestListReqPacket();
                             ProtoReader.NoteObject(cGRequestDailyQuestListReqPacketMergeTarget, reader);
@@ -1346,7 +1346,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 760:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGReceiveRewardReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGReceiveRewardReqPacket))
                         {
                             ZalviTor.CGReceiveRewardReqPacket cGReceiveRewardReqPacketMergeTarget = new ZalviTor.CGReceiveRewardReqPacket();
                             ProtoReader.NoteObject(cGReceiveRewardReqPacketMergeTarget, reader);
@@ -1360,7 +1360,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 761:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGRequestNpcQuestListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGRequestNpcQuestListReqPacket))
                         {
                             ZalviTor.CGRequestNpcQuestListReqPacket cGRequestNpcQuestListReqPacketMergeTarget = new ZalviTor.CGRequestNpcQuestListReqPacket();
                             ProtoReader.NoteObject(cGRequestNpcQuestListReqPacketMergeTarget, reader);
@@ -1374,7 +1374,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 762:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGConfirmNpcQuestReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGConfirmNpcQuestReqPacket))
                         {
                             ZalviTor.CGConfirmNpcQuestReqPacket cGConfirmNpcQuestReqPacketMergeTarget = new ZalviTor.CGConfirmNpcQuestReqPacket();
                             ProtoReader.NoteObject(cGConfirmNpcQuestReqPacketMergeTarget, reader);
@@ -1388,7 +1388,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 763:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGiveUpNpcQuestReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGiveUpNpcQuestReqPacket))
                         {
                             ZalviTor.CGGiveUpNpcQuestReqPacket cGGiveUpNpcQuestReqPacketMergeTarget = new ZalviTor.CGGiveUpNpcQuestReqPacket();
                             ProtoReader.NoteObject(cGGiveUpNpcQuestReqPacketMergeTarget, reader);
@@ -1402,7 +1402,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 764:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGConfirmStoryQuestReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGConfirmStoryQuestReqPacket))
                         {
                             ZalviTor.CGConfirmStoryQuestReqPacket cGConfirmStoryQuestReqPacketMergeTarget = new ZalviTor.CGConfirmStoryQuestReqPacket();
                             ProtoReader.NoteObject(cGConfirmStoryQuestReqPacketMergeTarget, reader);
@@ -1416,7 +1416,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 776:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGRandomStoreListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGRandomStoreListReqPacket))
                         {
                             ZalviTor.CGRandomStoreListReqPacket cGRandomStoreListReqPacketMergeTarget = new ZalviTor.CGRandomStoreListReqPacket();
                             ProtoReader.NoteObject(cGRandomStoreListReqPacketMergeTarget, reader);
@@ -1430,7 +1430,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 777:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGenerateRandomStoreReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGenerateRandomStoreReqPacket))
                         {
                             ZalviTor.CGGenerateRandomStoreReqPacket cGGenerateRandomStoreReqPacketMergeTarget = new ZalviTor.CGGenerateRandomStoreReqPacket();
                             ProtoReader.NoteObject(cGGenerateRandomStoreReqPacketMergeTarget, reader);
@@ -1444,7 +1444,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 778:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGInitAndGenerateRandomStoreReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGInitAndGenerateRandomStoreReqPacket))
                         {
                             ZalviTor.CGInitAndGenerateRandomStoreReqPacket cGInitAndGenerateRandomStoreReqPacketMergeTarget = new ZalviTor.CGInitAndGenerateRandomStoreReqPacket();
                             ProtoReader.NoteObject(cGInitAndGenerateRandomStoreReqPacketMergeTarget, reader);
@@ -1458,7 +1458,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 779:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGBuyRandomStoreObjectReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGBuyRandomStoreObjectReqPacket))
                         {
                             ZalviTor.CGBuyRandomStoreObjectReqPacket cGBuyRandomStoreObjectReqPacketMergeTarget = new ZalviTor.CGBuyRandomStoreObjectReqPacket();
                             ProtoReader.NoteObject(cGBuyRandomStoreObjectReqPacketMergeTarget, reader);
@@ -1472,7 +1472,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 780:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGOpenRandomStoreAdditionalSlotReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGOpenRandomStoreAdditionalSlotReqPacket))
                         {
                             ZalviTor.CGOpenRandomStoreAdditionalSlotReqPacket cGOpenRandomStoreAdditionalSlotReqPacketMergeTarget = new ZalviTor.CGOpenRandomStoreAdditionalSlotReqPacket();
                             ProtoReader.NoteObject(cGOpenRandomStoreAdditionalSlotReqPacketMergeTarget, reader);
@@ -1486,7 +1486,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 788:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGUserRankListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGUserRankListReqPacket))
                         {
                             ZalviTor.CGUserRankListReqPacket cGUserRankListReqPacketMergeTarget = new ZalviTor.CGUserRankListReqPacket();
                             ProtoReader.NoteObject(cGUserRankListReqPacketMergeTarget, reader);
@@ -1500,7 +1500,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 789:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGuildRankListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGuildRankListReqPacket))
                         {
                             ZalviTor.CGGuildRankListReqPacket cGGuildRankListReqPacketMergeTarget = new ZalviTor.CGGuildRankListReqPacket();
                             ProtoReader.NoteObject(cGGuildRankListReqPacketMergeTarget, reader);
@@ -1514,7 +1514,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 790:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGMyRankReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGMyRankReqPacket))
                         {
                             ZalviTor.CGMyRankReqPacket cGMyRankReqPacketMergeTarget = new ZalviTor.CGMyRankReqPacket();
                             ProtoReader.NoteObject(cGMyRankReqPacketMergeTarget, reader);
@@ -1528,7 +1528,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 791:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGMyGuildRankReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGMyGuildRankReqPacket))
                         {
                             ZalviTor.CGMyGuildRankReqPacket cGMyGuildRankReqPacketMergeTarget = new ZalviTor.CGMyGuildRankReqPacket();
                             ProtoReader.NoteObject(cGMyGuildRankReqPacketMergeTarget, reader);
@@ -1542,7 +1542,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 796:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGResetSkillPointReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGResetSkillPointReqPacket))
                         {
                             ZalviTor.CGResetSkillPointReqPacket cGResetSkillPointReqPacketMergeTarget = new ZalviTor.CGResetSkillPointReqPacket();
                             ProtoReader.NoteObject(cGResetSkillPointReqPacketMergeTarget, reader);
@@ -1556,7 +1556,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 797:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGDevelopSkillLevelReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGDevelopSkillLevelReqPacket))
                         {
                             ZalviTor.CGDevelopSkillLevelReqPacket cGDevelopSkillLevelReqPacketMergeTarget = new ZalviTor.CGDevelopSkillLevelReqPacket();
                             ProtoReader.NoteObject(cGDevelopSkillLevelReqPacketMergeTarget, reader);
@@ -1570,7 +1570,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 798:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGUseSkillBookReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGUseSkillBookReqPacket))
                         {
                             ZalviTor.CGUseSkillBookReqPacket cGUseSkillBookReqPacketMergeTarget = new ZalviTor.CGUseSkillBookReqPacket();
                             ProtoReader.NoteObject(cGUseSkillBookReqPacketMergeTarget, reader);
@@ -1584,7 +1584,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 803:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGEnterStageReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGEnterStageReqPacket))
                         {
                             ZalviTor.CGEnterStageReqPacket cGEnterStageReqPacketMergeTarget = new ZalviTor.CGEnterStageReqPacket();
                             ProtoReader.NoteObject(cGEnterStageReqPacketMergeTarget, reader);
@@ -1598,7 +1598,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 804:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGFinishStageReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGFinishStageReqPacket))
                         {
                             ZalviTor.CGFinishStageReqPacket cGFinishStageReqPacketMergeTarget = new ZalviTor.CGFinishStageReqPacket();
                             ProtoReader.NoteObject(cGFinishStageReqPacketMergeTarget, reader);
@@ -1612,7 +1612,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 805:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGDispatchStageReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGDispatchStageReqPacket))
                         {
                             ZalviTor.CGDispatchStageReqPacket cGDispatchStageReqPacketMergeTarget = new ZalviTor.CGDispatchStageReqPacket();
                             ProtoReader.NoteObject(cGDispatchStageReqPacketMergeTarget, reader);
@@ -1626,7 +1626,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 806:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGCompleteToDispatchStageReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGCompleteToDispatchStageReqPacket))
                         {
                             ZalviTor.CGCompleteToDispatchStageReqPacket cGCompleteToDispatchStageReqPacketMergeTarget = new ZalviTor.CGCompleteToDispatchStageReqPacket();
                             ProtoReader.NoteObject(cGCompleteToDispatchStageReqPacketMergeTarget, reader);
@@ -1640,7 +1640,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 807:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGFullStageHistoryReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGFullStageHistoryReqPacket))
                         {
                             ZalviTor.CGFullStageHistoryReqPacket cGFullStageHistoryReqPacketMergeTarget = new ZalviTor.CGFullStageHistoryReqPacket();
                             ProtoReader.NoteObject(cGFullStageHistoryReqPacketMergeTarget, reader);
@@ -1654,7 +1654,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 808:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGInStageActionCheckReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGInStageActionCheckReqPacket))
                         {
                             ZalviTor.CGInStageActionCheckReqPacket cGInStageActionCheckReqPacketMergeTarget = new ZalviTor.CGInStageActionCheckReqPacket();
                             ProtoReader.NoteObject(cGInStageActionCheckReqPacketMergeTarget, reader);
@@ -1668,7 +1668,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 825:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGTownPcDataListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGTownPcDataListReqPacket))
                         {
                             ZalviTor.CGTownPcDataListReqPacket cGTownPcDataListReqPacketMergeTarget = new ZalviTor.CGTownPcDataListReqPacket();
                             ProtoReader.NoteObject(cGTownPcDataListReqPacketMergeTarget, reader);
@@ -1682,7 +1682,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 826:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGUpdateDefenseSuccessMessageReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGUpdateDefenseSuccessMessageReqPacket))
                         {
                             ZalviTor.CGUpdateDefenseSuccessMessageReqPacket cGUpdateDefenseSuccessMessageReqPacketMergeTarget = new ZalviTor.CGUpdateDefenseSuccessMessageReqPacket();
                             ProtoReader.NoteObject(cGUpdateDefenseSuccessMessageReqPacketMergeTarget, reader);
@@ -1696,7 +1696,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 830:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGBuySiteReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGBuySiteReqPacket))
                         {
                             ZalviTor.CGBuySiteReqPacket cGBuySiteReqPacketMergeTarget = new ZalviTor.CGBuySiteReqPacket();
                             ProtoReader.NoteObject(cGBuySiteReqPacketMergeTarget, reader);
@@ -1710,7 +1710,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 832:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGConstructReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGConstructReqPacket))
                         {
                             ZalviTor.CGConstructReqPacket cGConstructReqPacketMergeTarget = new ZalviTor.CGConstructReqPacket();
                             ProtoReader.NoteObject(cGConstructReqPacketMergeTarget, reader);
@@ -1724,7 +1724,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 834:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGStepUpBuildingReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGStepUpBuildingReqPacket))
                         {
                             ZalviTor.CGStepUpBuildingReqPacket cGStepUpBuildingReqPacketMergeTarget = new ZalviTor.CGStepUpBuildingReqPacket();
                             ProtoReader.NoteObject(cGStepUpBuildingReqPacketMergeTarget, reader);
@@ -1738,7 +1738,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 837:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGSellProductReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGSellProductReqPacket))
                         {
                             ZalviTor.CGSellProductReqPacket cGSellProductReqPacketMergeTarget = new ZalviTor.CGSellProductReqPacket();
                             ProtoReader.NoteObject(cGSellProductReqPacketMergeTarget, reader);
@@ -1752,7 +1752,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 839:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGEnterMarketReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGEnterMarketReqPacket))
                         {
                             ZalviTor.CGEnterMarketReqPacket cGEnterMarketReqPacketMergeTarget = new ZalviTor.CGEnterMarketReqPacket();
                             ProtoReader.NoteObject(cGEnterMarketReqPacketMergeTarget, reader);
@@ -1766,7 +1766,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 842:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGMakeProductReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGMakeProductReqPacket))
                         {
                             ZalviTor.CGMakeProductReqPacket cGMakeProductReqPacketMergeTarget = new ZalviTor.CGMakeProductReqPacket();
                             ProtoReader.NoteObject(cGMakeProductReqPacketMergeTarget, reader);
@@ -1780,7 +1780,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 844:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGVisitorInteractionPacket))
+                        if (__type != null && !(__type is ZalviTor.CGVisitorInteractionPacket))
                         {
                             ZalviTor.CGVisitorInteractionPacket cGVisitorInteractionPacketMergeTarget = new ZalviTor.CGVisitorInteractionPacket();
                             ProtoReader.NoteObject(cGVisitorInteractionPacketMergeTarget, reader);
@@ -1794,7 +1794,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 847:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGUpdateServerTimeReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGUpdateServerTimeReqPacket))
                         {
                             ZalviTor.CGUpdateServerTimeReqPacket cGUpdateServerTimeReqPacketMergeTarget = new ZalviTor.CGUpdateServerTimeReqPacket();
                             ProtoReader.NoteObject(cGUpdateServerTimeReqPacketMergeTarget, reader);
@@ -1808,7 +1808,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 849:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGResetMarketTradeCountReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGResetMarketTradeCountReqPacket))
                         {
                             ZalviTor.CGResetMarketTradeCountReqPacket cGResetMarketTradeCountReqPacketMergeTarget = new ZalviTor.CGResetMarketTradeCountReqPacket();
                             ProtoReader.NoteObject(cGResetMarketTradeCountReqPacketMergeTarget, reader);
@@ -1822,7 +1822,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 852:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGUpdateLoginBonusReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGUpdateLoginBonusReqPacket))
                         {
                             ZalviTor.CGUpdateLoginBonusReqPacket cGUpdateLoginBonusReqPacketMergeTarget = new ZalviTor.CGUpdateLoginBonusReqPacket();
                             ProtoReader.NoteObject(cGUpdateLoginBonusReqPacketMergeTarget, reader);
@@ -1836,7 +1836,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 855:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGCastEtherealBoxReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGCastEtherealBoxReqPacket))
                         {
                             ZalviTor.CGCastEtherealBoxReqPacket cGCastEtherealBoxReqPacketMergeTarget = new ZalviTor.CGCastEtherealBoxReqPacket();
                             ProtoReader.NoteObject(cGCastEtherealBoxReqPacketMergeTarget, reader);
@@ -1850,7 +1850,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 857:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGBuyTownDecorationReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGBuyTownDecorationReqPacket))
                         {
                             ZalviTor.CGBuyTownDecorationReqPacket cGBuyTownDecorationReqPacketMergeTarget = new ZalviTor.CGBuyTownDecorationReqPacket();
                             ProtoReader.NoteObject(cGBuyTownDecorationReqPacketMergeTarget, reader);
@@ -1864,7 +1864,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 859:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGSelectTownDecorationReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGSelectTownDecorationReqPacket))
                         {
                             ZalviTor.CGSelectTownDecorationReqPacket cGSelectTownDecorationReqPacketMergeTarget = new ZalviTor.CGSelectTownDecorationReqPacket();
                             ProtoReader.NoteObject(cGSelectTownDecorationReqPacketMergeTarget, reader);
@@ -1878,7 +1878,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 861:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGChangeBuildingColorReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGChangeBuildingColorReqPacket))
                         {
                             ZalviTor.CGChangeBuildingColorReqPacket cGChangeBuildingColorReqPacketMergeTarget = new ZalviTor.CGChangeBuildingColorReqPacket();
                             ProtoReader.NoteObject(cGChangeBuildingColorReqPacketMergeTarget, reader);
@@ -1892,7 +1892,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 863:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGMoveBuildingReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGMoveBuildingReqPacket))
                         {
                             ZalviTor.CGMoveBuildingReqPacket cGMoveBuildingReqPacketMergeTarget = new ZalviTor.CGMoveBuildingReqPacket();
                             ProtoReader.NoteObject(cGMoveBuildingReqPacketMergeTarget, reader);
@@ -1906,7 +1906,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 865:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGFinishTutorialReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGFinishTutorialReqPacket))
                         {
                             ZalviTor.CGFinishTutorialReqPacket cGFinishTutorialReqPacketMergeTarget = new ZalviTor.CGFinishTutorialReqPacket();
                             ProtoReader.NoteObject(cGFinishTutorialReqPacketMergeTarget, reader);
@@ -1920,7 +1920,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 868:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGTownLevelInfoReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGTownLevelInfoReqPacket))
                         {
                             ZalviTor.CGTownLevelInfoReqPacket cGTownLevelInfoReqPacketMergeTarget = new ZalviTor.CGTownLevelInfoReqPacket();
                             ProtoReader.NoteObject(cGTownLevelInfoReqPacketMergeTarget, reader);
@@ -1934,7 +1934,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 873:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGActivateLandBoostReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGActivateLandBoostReqPacket))
                         {
                             ZalviTor.CGActivateLandBoostReqPacket cGActivateLandBoostReqPacketMergeTarget = new ZalviTor.CGActivateLandBoostReqPacket();
                             ProtoReader.NoteObject(cGActivateLandBoostReqPacketMergeTarget, reader);
@@ -1948,7 +1948,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 875:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGLandGetInstantCostReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGLandGetInstantCostReqPacket))
                         {
                             ZalviTor.CGLandGetInstantCostReqPacket cGLandGetInstantCostReqPacketMergeTarget = new ZalviTor.CGLandGetInstantCostReqPacket();
                             ProtoReader.NoteObject(cGLandGetInstantCostReqPacketMergeTarget, reader);
@@ -1962,7 +1962,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 879:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGAbyssalTowerInfoReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGAbyssalTowerInfoReqPacket))
                         {
                             ZalviTor.CGAbyssalTowerInfoReqPacket cGAbyssalTowerInfoReqPacketMergeTarget = new ZalviTor.CGAbyssalTowerInfoReqPacket();
                             ProtoReader.NoteObject(cGAbyssalTowerInfoReqPacketMergeTarget, reader);
@@ -1976,7 +1976,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 881:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGAbyssalTowerRefillLifeReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGAbyssalTowerRefillLifeReqPacket))
                         {
                             ZalviTor.CGAbyssalTowerRefillLifeReqPacket cGAbyssalTowerRefillLifeReqPacketMergeTarget = new ZalviTor.CGAbyssalTowerRefillLifeReqPacket();
                             ProtoReader.NoteObject(cGAbyssalTowerRefillLifeReqPacketMergeTarget, reader);
@@ -1990,7 +1990,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 883:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGVerifyBattleBeginReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGVerifyBattleBeginReqPacket))
                         {
                             ZalviTor.CGVerifyBattleBeginReqPacket cGVerifyBattleBeginReqPacketMergeTarget = new ZalviTor.CGVerifyBattleBeginReqPacket();
                             ProtoReader.NoteObject(cGVerifyBattleBeginReqPacketMergeTarget, reader);
@@ -2004,7 +2004,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 885:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGVerifyBattleFinishReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGVerifyBattleFinishReqPacket))
                         {
                             ZalviTor.CGVerifyBattleFinishReqPacket cGVerifyBattleFinishReqPacketMergeTarget = new ZalviTor.CGVerifyBattleFinishReqPacket();
                             ProtoReader.NoteObject(cGVerifyBattleFinishReqPacketMergeTarget, reader);
@@ -2018,7 +2018,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 887:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGInvasionRankListReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGInvasionRankListReqPacket))
                         {
                             ZalviTor.CGInvasionRankListReqPacket cGInvasionRankListReqPacketMergeTarget = new ZalviTor.CGInvasionRankListReqPacket();
                             ProtoReader.NoteObject(cGInvasionRankListReqPacketMergeTarget, reader);
@@ -2032,7 +2032,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 890:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGCashItemCondRewardReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGCashItemCondRewardReqPacket))
                         {
                             ZalviTor.CGCashItemCondRewardReqPacket cGCashItemCondRewardReqPacketMergeTarget = new ZalviTor.CGCashItemCondRewardReqPacket();
                             ProtoReader.NoteObject(cGCashItemCondRewardReqPacketMergeTarget, reader);
@@ -2046,7 +2046,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 893:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGPartyFormationReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGPartyFormationReqPacket))
                         {
                             ZalviTor.CGPartyFormationReqPacket cGPartyFormationReqPacketMergeTarget = new ZalviTor.CGPartyFormationReqPacket();
                             ProtoReader.NoteObject(cGPartyFormationReqPacketMergeTarget, reader);
@@ -2060,7 +2060,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 894:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGLandDetailInfoReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGLandDetailInfoReqPacket))
                         {
                             ZalviTor.CGLandDetailInfoReqPacket cGLandDetailInfoReqPacketMergeTarget = new ZalviTor.CGLandDetailInfoReqPacket();
                             ProtoReader.NoteObject(cGLandDetailInfoReqPacketMergeTarget, reader);
@@ -2074,7 +2074,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 899:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGUpdateProfileImageUrlReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGUpdateProfileImageUrlReqPacket))
                         {
                             ZalviTor.CGUpdateProfileImageUrlReqPacket cGUpdateProfileImageUrlReqPacketMergeTarget = new ZalviTor.CGUpdateProfileImageUrlReqPacket();
                             ProtoReader.NoteObject(cGUpdateProfileImageUrlReqPacketMergeTarget, reader);
@@ -2088,7 +2088,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 903:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGInvasionInfoReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGInvasionInfoReqPacket))
                         {
                             ZalviTor.CGInvasionInfoReqPacket cGInvasionInfoReqPacketMergeTarget = new ZalviTor.CGInvasionInfoReqPacket();
                             ProtoReader.NoteObject(cGInvasionInfoReqPacketMergeTarget, reader);
@@ -2102,7 +2102,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 905:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGCheckCashItemCountReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGCheckCashItemCountReqPacket))
                         {
                             ZalviTor.CGCheckCashItemCountReqPacket cGCheckCashItemCountReqPacketMergeTarget = new ZalviTor.CGCheckCashItemCountReqPacket();
                             ProtoReader.NoteObject(cGCheckCashItemCountReqPacketMergeTarget, reader);
@@ -2116,7 +2116,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 908:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGUpdatePushOnOffReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGUpdatePushOnOffReqPacket))
                         {
                             ZalviTor.CGUpdatePushOnOffReqPacket cGUpdatePushOnOffReqPacketMergeTarget = new ZalviTor.CGUpdatePushOnOffReqPacket();
                             ProtoReader.NoteObject(cGUpdatePushOnOffReqPacketMergeTarget, reader);
@@ -2130,7 +2130,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 911:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGGradeupNpcClassAttributeReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGGradeupNpcClassAttributeReqPacket))
                         {
                             ZalviTor.CGGradeupNpcClassAttributeReqPacket cGGradeupNpcClassAttributeReqPacketMergeTarget = new ZalviTor.CGGradeupNpcClassAttributeReqPacket();
                             ProtoReader.NoteObject(cGGradeupNpcClassAttributeReqPacketMergeTarget, reader);
@@ -2144,7 +2144,7 @@ namespace ZenriLix.Packet.ZalviTor
                         continue;
                     case 913:
 
-                        if (((object)__type) != null && !(__type is ZalviTor.CGResetPcClassAttributeReqPacket))
+                        if (__type != null && !(__type is ZalviTor.CGResetPcClassAttributeReqPacket))
                         {
                             ZalviTor.CGResetPcClassAttributeReqPacket cGResetPcClassAttributeReqPacketMergeTarget = new ZalviTor.CGResetPcClassAttributeReqPacket();
                             ProtoReader.NoteObject(cGResetPcClassAttributeReqPacketMergeTarget, reader);
@@ -2161,7 +2161,7 @@ namespace ZenriLix.Packet.ZalviTor
                     default:
                         // An unknown field on a null instance still throws, because skipping would
                         // leave nothing to return.
-                        if (((object)__type) == null)
+                        if (__type == null)
                         {
                             TypeModel.ThrowCannotCreateInstance(typeof(TraceablePacketBase));
                             // The throw never returns. This assignment only satisfies the
@@ -2179,7 +2179,7 @@ namespace ZenriLix.Packet.ZalviTor
             }
             // An empty message, with no fields at all, reaches here with the original argument. If
             // that was null, it throws instead of returning null.
-            if (((object)__type) == null)
+            if (__type == null)
             {
                 TypeModel.ThrowCannotCreateInstance(typeof(TraceablePacketBase));
                 // The throw never returns. This assignment only satisfies the compiler's
