@@ -309,7 +309,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 // Only a list this loop created is assigned back; a list already on the object was
                 // appended to in place, so repeated field 1 entries accumulate rather than replace
                 // earlier ones.
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.BattleObjectInfoList = newVal;
@@ -338,7 +338,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 } while (source.TryReadFieldHeader(tmp));
                 // As with field 1, entries read here are appended to an existing PcDataList, and
                 // only a newly created list is stored on the object.
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.PcDataList = newVal;
@@ -530,7 +530,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.EndBattleResultDataList = newVal;
@@ -569,7 +569,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         }
 
         global::M2Base.BattleMovementData data = value.Data;
-        if ((object)data != null)
+        if (data != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(data, dest);
@@ -591,7 +591,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.BattleMovementData subValue = Read(value.Data, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.Data = subValue;
+                if (subValue != null) value.Data = subValue;
                 break; }
             default:
                 if(value == null) { value = new global::ZenriLix.Packet.CBPacket.CBActionBroadcastReqPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -614,7 +614,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         }
 
         global::M2Base.BattleMovementData data = value.Data;
-        if ((object)data != null)
+        if (data != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(data, dest);
@@ -636,7 +636,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.BattleMovementData subValue = Read(value.Data, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.Data = subValue;
+                if (subValue != null) value.Data = subValue;
                 break; }
             default:
                 if(value == null) { value = new global::ZenriLix.Packet.CBPacket.BCActionBroadcastResPacket(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -827,7 +827,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.RemainBattleObjectInfoDataList = newVal;
@@ -880,7 +880,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.BattleObjectInfoList = newVal;

@@ -406,7 +406,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         // The cast to object makes this a plain reference comparison, so an overloaded == operator
         // on the type cannot change the test. When the member is null, field 1 is omitted
         // entirely. A reader then sees the member as absent and does not receive an empty message.
-        if ((object)basicInfo != null)
+        if (basicInfo != null)
         {
             // Field numbers 1 to 6 form the wire contract with the reader and must not be
             // renumbered or reused. WireType.String means length-delimited. The header for field 1
@@ -426,7 +426,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         // The deck goes into field 2 and is omitted when null, following the same pattern as field
         // 1.
         global::M2Base.DeckId deckId = value.DeckId;
-        if ((object)deckId != null)
+        if (deckId != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             token = global::ProtoBuf.ProtoWriter.StartSubItem(deckId, writer);
@@ -460,7 +460,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         // The character data goes into field 5 as a nested length-delimited message and is omitted
         // when null.
         global::M2Base.PcData pcData = value.PcData;
-        if ((object)pcData != null)
+        if (pcData != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
             token = global::ProtoBuf.ProtoWriter.StartSubItem(pcData, writer);
@@ -472,7 +472,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         // ascending order, which is the conventional protobuf layout, although readers accept them
         // in any order.
         global::M2Base.TownData townData = value.TownData;
-        if ((object)townData != null)
+        if (townData != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
             token = global::ProtoBuf.ProtoWriter.StartSubItem(townData, writer);
@@ -490,14 +490,14 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.BasicInfo subValue = Read(value.BasicInfo, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.BasicInfo = subValue;
+                if (subValue != null) value.BasicInfo = subValue;
                 break; }
             case 2: {
                 if(value == null) { value = new global::M2Base.UserCommonData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.DeckId subValue = Read(value.DeckId, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.DeckId = subValue;
+                if (subValue != null) value.DeckId = subValue;
                 break; }
             case 3: {
                 if(value == null) { value = new global::M2Base.UserCommonData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -512,14 +512,14 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.PcData subValue = Read(value.PcData, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.PcData = subValue;
+                if (subValue != null) value.PcData = subValue;
                 break; }
             case 6: {
                 if(value == null) { value = new global::M2Base.UserCommonData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.TownData subValue = Read(value.TownData, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.TownData = subValue;
+                if (subValue != null) value.TownData = subValue;
                 break; }
             default:
                 if(value == null) { value = new global::M2Base.UserCommonData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -916,7 +916,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
             case 1: {
-                if ((object)value != null && !(value is global::M2Base.TraceablePacketBase))
+                if (value != null && !(value is global::M2Base.TraceablePacketBase))
                 {
                     global::ProtoBuf.Meta.TypeModel.ThrowCannotCreateInstance(typeof(global::M2Base.TraceablePacketBase));
                 }
@@ -925,7 +925,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 6: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket target = new global::ZenriLix.Packet.CBPacket.CBLoginBattleServerReqPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -936,7 +936,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 7: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket target = new global::ZenriLix.Packet.CBPacket.CBReconnectBattleServerReqPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -947,7 +947,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 8: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket target = new global::ZenriLix.Packet.CBPacket.BCReconnectBattleServerAnsPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -958,7 +958,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 9: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket target = new global::ZenriLix.Packet.CBPacket.BCLoginBattleServerResPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -969,7 +969,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 11: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket target = new global::ZenriLix.Packet.CBPacket.BCBattleRoomEnterResPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -980,7 +980,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 12: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket target = new global::ZenriLix.Packet.CBPacket.CBBattleRoomPlayerStateUpdateNotiPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -991,7 +991,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 13: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket target = new global::ZenriLix.Packet.CBPacket.BCBattleRoomStateUpdateResPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1002,7 +1002,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 14: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket target = new global::ZenriLix.Packet.CBPacket.CBEndBattleReqPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1013,7 +1013,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 15: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket target = new global::ZenriLix.Packet.CBPacket.BCEndBattleNotiPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1024,7 +1024,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 16: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBActionBroadcastReqPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBActionBroadcastReqPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBActionBroadcastReqPacket target = new global::ZenriLix.Packet.CBPacket.CBActionBroadcastReqPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1035,7 +1035,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 17: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCActionBroadcastResPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCActionBroadcastResPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCActionBroadcastResPacket target = new global::ZenriLix.Packet.CBPacket.BCActionBroadcastResPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1046,7 +1046,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 18: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBActionSendToPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBActionSendToPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBActionSendToPacket target = new global::ZenriLix.Packet.CBPacket.CBActionSendToPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1057,7 +1057,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 19: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCActionSendFromPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCActionSendFromPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCActionSendFromPacket target = new global::ZenriLix.Packet.CBPacket.BCActionSendFromPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1068,7 +1068,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 20: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCStateChangeBroadcastResPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCStateChangeBroadcastResPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCStateChangeBroadcastResPacket target = new global::ZenriLix.Packet.CBPacket.BCStateChangeBroadcastResPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1079,7 +1079,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 21: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCExpireMatchTimePacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCExpireMatchTimePacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCExpireMatchTimePacket target = new global::ZenriLix.Packet.CBPacket.BCExpireMatchTimePacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1090,7 +1090,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 22: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCLoadingDonePacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCLoadingDonePacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCLoadingDonePacket target = new global::ZenriLix.Packet.CBPacket.BCLoadingDonePacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1101,7 +1101,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 23: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCSendReconnectDataPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCSendReconnectDataPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCSendReconnectDataPacket target = new global::ZenriLix.Packet.CBPacket.BCSendReconnectDataPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1112,7 +1112,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 24: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCBattleObjectInfoDataPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCBattleObjectInfoDataPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCBattleObjectInfoDataPacket target = new global::ZenriLix.Packet.CBPacket.BCBattleObjectInfoDataPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1123,7 +1123,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 25: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBComboAttackReqPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBComboAttackReqPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBComboAttackReqPacket target = new global::ZenriLix.Packet.CBPacket.CBComboAttackReqPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1134,7 +1134,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 26: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBSkillAttackReqPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBSkillAttackReqPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBSkillAttackReqPacket target = new global::ZenriLix.Packet.CBPacket.CBSkillAttackReqPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1145,7 +1145,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 27: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCAttackResultPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCAttackResultPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCAttackResultPacket target = new global::ZenriLix.Packet.CBPacket.BCAttackResultPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1156,7 +1156,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 28: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCAttackErrorPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCAttackErrorPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCAttackErrorPacket target = new global::ZenriLix.Packet.CBPacket.BCAttackErrorPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1167,7 +1167,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 29: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBTerminateAppPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBTerminateAppPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBTerminateAppPacket target = new global::ZenriLix.Packet.CBPacket.CBTerminateAppPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1178,7 +1178,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 30: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCDeadObjectPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCDeadObjectPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCDeadObjectPacket target = new global::ZenriLix.Packet.CBPacket.BCDeadObjectPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1189,7 +1189,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 31: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBSkillCastReqPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBSkillCastReqPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBSkillCastReqPacket target = new global::ZenriLix.Packet.CBPacket.CBSkillCastReqPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1200,7 +1200,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 32: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket target = new global::ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1211,7 +1211,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 33: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBChangeClassReqPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBChangeClassReqPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBChangeClassReqPacket target = new global::ZenriLix.Packet.CBPacket.CBChangeClassReqPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1222,7 +1222,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 34: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCChangeClassBctPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCChangeClassBctPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCChangeClassBctPacket target = new global::ZenriLix.Packet.CBPacket.BCChangeClassBctPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1233,7 +1233,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 36: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket target = new global::ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1244,7 +1244,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 37: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket target = new global::ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1255,7 +1255,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 39: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket target = new global::ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1266,7 +1266,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 40: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCDisconnectUserPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCDisconnectUserPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCDisconnectUserPacket target = new global::ZenriLix.Packet.CBPacket.BCDisconnectUserPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1277,7 +1277,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 41: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket target = new global::ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1288,7 +1288,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 42: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket target = new global::ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1299,7 +1299,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 43: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket target = new global::ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1368,7 +1368,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 value.FootPrint = source.ReadInt64();
                 break; }
             case 10: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket target = new global::ZenriLix.Packet.CBPacket.CBBattleRoomEnterReqPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1379,7 +1379,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 35: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket target = new global::ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1390,7 +1390,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 38: {
-                if ((object)value != null && !(value is global::ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket))
+                if (value != null && !(value is global::ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket))
                 {
                     global::ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket target = new global::ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -1471,7 +1471,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.NpcIdList = newVal;
@@ -1677,7 +1677,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.BclHelpers.WriteDateTime(creationTime, dest);
 
         global::M2Base.QuestData currentStoryPcQuest = value.CurrentStoryPcQuest;
-        if ((object)currentStoryPcQuest != null)
+        if (currentStoryPcQuest != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(currentStoryPcQuest, dest);
@@ -1686,7 +1686,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         }
 
         global::M2Base.QuestData currentStoryTownQuest = value.CurrentStoryTownQuest;
-        if ((object)currentStoryTownQuest != null)
+        if (currentStoryTownQuest != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(currentStoryTownQuest, dest);
@@ -1695,7 +1695,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         }
 
         global::M2Base.BaseCustomizeData customizeData = value.CustomizeData;
-        if ((object)customizeData != null)
+        if (customizeData != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(customizeData, dest);
@@ -1859,7 +1859,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.BuyTownSetList = newVal;
@@ -1882,21 +1882,21 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.QuestData subValue = (global::M2Base.QuestData)Read((global::M2Base.SimpleQuestData)value.CurrentStoryPcQuest, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.CurrentStoryPcQuest = subValue;
+                if (subValue != null) value.CurrentStoryPcQuest = subValue;
                 break; }
             case 6: {
                 if(value == null) { value = new global::M2Base.BasicInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.QuestData subValue = (global::M2Base.QuestData)Read((global::M2Base.SimpleQuestData)value.CurrentStoryTownQuest, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.CurrentStoryTownQuest = subValue;
+                if (subValue != null) value.CurrentStoryTownQuest = subValue;
                 break; }
             case 7: {
                 if(value == null) { value = new global::M2Base.BasicInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.BaseCustomizeData subValue = Read(value.CustomizeData, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.CustomizeData = subValue;
+                if (subValue != null) value.CustomizeData = subValue;
                 break; }
             case 8: {
                 if(value == null) { value = new global::M2Base.BasicInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -1918,7 +1918,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, short>>)oldVal).Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.DungeonKeyResetMap = newVal;
@@ -1944,7 +1944,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<global::M2Base.GreetingType, string>>)oldVal).Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.GreetingMap = newVal;
@@ -1986,7 +1986,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.PcClassData = newVal;
@@ -2012,7 +2012,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::M2Base.TimeAsset>>)oldVal).Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.PlayerTimeAssetMap = newVal;
@@ -2051,7 +2051,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, bool>>)oldVal).Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.TutorialIdMap = newVal;
@@ -2179,14 +2179,14 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.SkillDataList = newVal;
                 }
                 break; }
             case 7: {
-                if ((object)value != null && !(value is global::M2Base.PcClassData))
+                if (value != null && !(value is global::M2Base.PcClassData))
                 {
                     global::M2Base.PcClassData target = new global::M2Base.PcClassData();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -2197,7 +2197,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 8: {
-                if ((object)value != null && !(value is global::M2Base.NpcClassData))
+                if (value != null && !(value is global::M2Base.NpcClassData))
                 {
                     global::M2Base.NpcClassData target = new global::M2Base.NpcClassData();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -2484,7 +2484,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 value.Rarity = (global::M2Base.ItemRarity)source.ReadInt32();
                 break; }
             case 11: {
-                if ((object)value != null && !(value is global::M2Base.EquipItem))
+                if (value != null && !(value is global::M2Base.EquipItem))
                 {
                     global::M2Base.EquipItem target = new global::M2Base.EquipItem();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -2566,7 +2566,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.ItemSubStatInfoList = newVal;
@@ -2776,7 +2776,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.ProductionList = newVal;
@@ -2859,7 +2859,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::M2Base.BuildingDataBase>>)oldVal).Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.BuildingMap = newVal;
@@ -3121,7 +3121,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 value.VIPLevel = source.ReadInt16();
                 break; }
             case 17: {
-                if ((object)value != null && !(value is global::M2Base.FriendData))
+                if (value != null && !(value is global::M2Base.FriendData))
                 {
                     global::M2Base.FriendData target = new global::M2Base.FriendData();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -3132,7 +3132,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 18: {
-                if ((object)value != null && !(value is global::M2Base.TownPcData))
+                if (value != null && !(value is global::M2Base.TownPcData))
                 {
                     global::M2Base.TownPcData target = new global::M2Base.TownPcData();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -3143,7 +3143,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 19: {
-                if ((object)value != null && !(value is global::M2Base.GuildMemberInfo))
+                if (value != null && !(value is global::M2Base.GuildMemberInfo))
                 {
                     global::M2Base.GuildMemberInfo target = new global::M2Base.GuildMemberInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -3154,7 +3154,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 21: {
-                if ((object)value != null && !(value is global::M2Base.TownBattleHistory))
+                if (value != null && !(value is global::M2Base.TownBattleHistory))
                 {
                     global::M2Base.TownBattleHistory target = new global::M2Base.TownBattleHistory();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -3165,7 +3165,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 22: {
-                if ((object)value != null && !(value is global::M2Base.BreakInEnemyHistory))
+                if (value != null && !(value is global::M2Base.BreakInEnemyHistory))
                 {
                     global::M2Base.BreakInEnemyHistory target = new global::M2Base.BreakInEnemyHistory();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -3223,7 +3223,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         if ((object)value.GetType() != typeof(global::M2Base.TownPcData)) ThrowUnexpectedSubtype(typeof(global::M2Base.TownPcData), value.GetType());
 
         global::M2Base.BaseCustomizeData customizeData = value.CustomizeData;
-        if ((object)customizeData != null)
+        if (customizeData != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(customizeData, dest);
@@ -3239,7 +3239,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         }
 
         global::M2Base.PcCacheData pcCacheData = value.PcCacheData;
-        if ((object)pcCacheData != null)
+        if (pcCacheData != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pcCacheData, dest);
@@ -3264,7 +3264,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.BaseCustomizeData subValue = Read(value.CustomizeData, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.CustomizeData = subValue;
+                if (subValue != null) value.CustomizeData = subValue;
                 break; }
             case 2: {
                 if(value == null) { value = new global::M2Base.TownPcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -3276,7 +3276,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.PcCacheData subValue = Read(value.PcCacheData, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.PcCacheData = subValue;
+                if (subValue != null) value.PcCacheData = subValue;
                 break; }
             case 4: {
                 if(value == null) { value = new global::M2Base.TownPcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -3345,7 +3345,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 value.Position = (global::M2Base.GuildPosition)source.ReadInt32();
                 break; }
             case 20: {
-                if ((object)value != null && !(value is global::M2Base.GuildHelpRequestInfo))
+                if (value != null && !(value is global::M2Base.GuildHelpRequestInfo))
                 {
                     global::M2Base.GuildHelpRequestInfo target = new global::M2Base.GuildHelpRequestInfo();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -3475,7 +3475,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.PlunderAmountList = newVal;
@@ -3556,7 +3556,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         } }
 
         global::M2Base.PcClassData pcClassData = value.PcClassData;
-        if ((object)pcClassData != null)
+        if (pcClassData != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pcClassData, dest);
@@ -3591,7 +3591,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.PcClassData subValue = (global::M2Base.PcClassData)Read((global::M2Base.BaseClassData)value.PcClassData, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.PcClassData = subValue;
+                if (subValue != null) value.PcClassData = subValue;
                 break; }
             default:
                 if(value == null) { value = new global::M2Base.PcCacheData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -3636,7 +3636,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
             case 1: {
-                if ((object)value != null && !(value is global::M2Base.BattleRoomObjectKey))
+                if (value != null && !(value is global::M2Base.BattleRoomObjectKey))
                 {
                     global::M2Base.BattleRoomObjectKey target = new global::M2Base.BattleRoomObjectKey();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -3647,7 +3647,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 break; }
             case 2: {
-                if ((object)value != null && !(value is global::M2Base.StageObjectKey))
+                if (value != null && !(value is global::M2Base.StageObjectKey))
                 {
                     global::M2Base.StageObjectKey target = new global::M2Base.StageObjectKey();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -3850,7 +3850,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 value.Value2 = source.ReadInt32();
                 break; }
             case 8: {
-                if ((object)value != null && !(value is global::M2Base.QuestData))
+                if (value != null && !(value is global::M2Base.QuestData))
                 {
                     global::M2Base.QuestData target = new global::M2Base.QuestData();
                     global::ProtoBuf.ProtoReader.NoteObject(target, source);
@@ -4391,7 +4391,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         if ((object)value.GetType() != typeof(global::M2Base.BattlePlayerInfo)) ThrowUnexpectedSubtype(typeof(global::M2Base.BattlePlayerInfo), value.GetType());
 
         global::M2Base.BaseCustomizeData customizeData = value.CustomizeData;
-        if ((object)customizeData != null)
+        if (customizeData != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(customizeData, dest);
@@ -4435,7 +4435,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         }
 
         global::M2Base.SimplePcData simplePcData = value.SimplePcData;
-        if ((object)simplePcData != null)
+        if (simplePcData != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(simplePcData, dest);
@@ -4460,7 +4460,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.BaseCustomizeData subValue = Read(value.CustomizeData, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.CustomizeData = subValue;
+                if (subValue != null) value.CustomizeData = subValue;
                 break; }
             case 2: {
                 if(value == null) { value = new global::M2Base.BattlePlayerInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -4496,7 +4496,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.GuildSkillLevelList = newVal;
@@ -4516,7 +4516,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.SimplePcData subValue = Read(value.SimplePcData, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.SimplePcData = subValue;
+                if (subValue != null) value.SimplePcData = subValue;
                 break; }
             case 8: {
                 if(value == null) { value = new global::M2Base.BattlePlayerInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -4685,7 +4685,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.SkillList = newVal;
@@ -4776,7 +4776,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         } }
 
         global::M2Base.ObjectKey attackerKey = value.AttackerKey;
-        if ((object)attackerKey != null)
+        if (attackerKey != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(attackerKey, dest);
@@ -4792,7 +4792,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         } }
 
         global::M2Base.StateSnapshot attackerStat = value.AttackerStat;
-        if ((object)attackerStat != null)
+        if (attackerStat != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(attackerStat, dest);
@@ -4859,7 +4859,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         } }
 
         global::M2Base.ObjectKey targetKey = value.TargetKey;
-        if ((object)targetKey != null)
+        if (targetKey != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(targetKey, dest);
@@ -4875,7 +4875,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         } }
 
         global::M2Base.StateSnapshot targetStat = value.TargetStat;
-        if ((object)targetStat != null)
+        if (targetStat != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(targetStat, dest);
@@ -4939,7 +4939,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.AttackerAffectSkillList = newVal;
@@ -4950,7 +4950,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.ObjectKey subValue = Read(value.AttackerKey, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.AttackerKey = subValue;
+                if (subValue != null) value.AttackerKey = subValue;
                 break; }
             case 3: {
                 if(value == null) { value = new global::M2Base.BattleVerifyDamageInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -4977,7 +4977,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.AttackerNotAvailablePassiveSkillList = newVal;
@@ -4988,7 +4988,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.StateSnapshot subValue = Read(value.AttackerStat, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.AttackerStat = subValue;
+                if (subValue != null) value.AttackerStat = subValue;
                 break; }
             case 5: {
                 if(value == null) { value = new global::M2Base.BattleVerifyDamageInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -5034,7 +5034,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.TargetAffectSkillList = newVal;
@@ -5045,7 +5045,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.ObjectKey subValue = Read(value.TargetKey, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.TargetKey = subValue;
+                if (subValue != null) value.TargetKey = subValue;
                 break; }
             case 14: {
                 if(value == null) { value = new global::M2Base.BattleVerifyDamageInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -5072,7 +5072,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.TargetNotAvailablePassiveSkillList = newVal;
@@ -5083,7 +5083,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.StateSnapshot subValue = Read(value.TargetStat, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.TargetStat = subValue;
+                if (subValue != null) value.TargetStat = subValue;
                 break; }
             case 16: {
                 if(value == null) { value = new global::M2Base.BattleVerifyDamageInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -5114,7 +5114,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 do {
                     oldVal.Add(source.ReadString());
                 } while (source.TryReadFieldHeader(tmp));
-                newVal = (object)newVal == (object)oldVal ? null : oldVal;
+                newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
                     value.randomCallStack = newVal;
@@ -5134,7 +5134,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         if ((object)value.GetType() != typeof(global::M2Base.BattleVerifyAffectSkillInfo)) ThrowUnexpectedSubtype(typeof(global::M2Base.BattleVerifyAffectSkillInfo), value.GetType());
 
         global::M2Base.ObjectKey casterKey = value.CasterKey;
-        if ((object)casterKey != null)
+        if (casterKey != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(casterKey, dest);
@@ -5166,7 +5166,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.ObjectKey subValue = Read(value.CasterKey, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) value.CasterKey = subValue;
+                if (subValue != null) value.CasterKey = subValue;
                 break; }
             case 2: {
                 if(value == null) { value = new global::M2Base.BattleVerifyAffectSkillInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -5589,7 +5589,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         }
 
         global::M2Base.TimeAsset val = value.Value;
-        if ((object)val != null)
+        if (val != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
@@ -5611,7 +5611,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.TimeAsset subValue = Read(val, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) val = subValue;
+                if (subValue != null) val = subValue;
                 break; }
             default:
                 source.SkipField();
@@ -5674,7 +5674,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         }
 
         global::M2Base.BuildingDataBase val = value.Value;
-        if ((object)val != null)
+        if (val != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
@@ -5696,7 +5696,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.BuildingDataBase subValue = Read(val, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) val = subValue;
+                if (subValue != null) val = subValue;
                 break; }
             default:
                 source.SkipField();
@@ -5716,7 +5716,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt16(key, dest);
 
         global::M2Base.BattlePlayerInfo val = value.Value;
-        if ((object)val != null)
+        if (val != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
@@ -5738,7 +5738,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.BattlePlayerInfo subValue = Read(val, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) val = subValue;
+                if (subValue != null) val = subValue;
                 break; }
             default:
                 source.SkipField();
@@ -5761,7 +5761,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         }
 
         global::M2Base.StateSnapshot val = value.Value;
-        if ((object)val != null)
+        if (val != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
@@ -5783,7 +5783,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::M2Base.StateSnapshot subValue = Read(val, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if ((object)subValue != null) val = subValue;
+                if (subValue != null) val = subValue;
                 break; }
             default:
                 source.SkipField();

@@ -31,7 +31,7 @@ namespace ZenriLix.Packet
                             // Nothing is passed as the merge target, so no new instance is
                             // supplied. The cast on the next line depends on the throw above
                             // having already stopped the read.
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)null);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, null);
                         }
                         // If obj is null, the cast yields null and the nested Read decides whether
                         // it can create an instance. For this kind it throws instead.
@@ -63,7 +63,7 @@ namespace ZenriLix.Packet
                             // Merge returns the target carrying the old object's state, and that
                             // result replaces obj. The cast on the next line relies on it being
                             // the requested subtype.
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)loginPacketTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, loginPacketTarget);
                         }
                         var loginPacket = (global::ZenriLix.Packet.CTPacket.CTLoginPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -82,7 +82,7 @@ namespace ZenriLix.Packet
                         {
                             var sendMessageReqTarget = new global::ZenriLix.Packet.CTPacket.CTSendMessageReqPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(sendMessageReqTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)sendMessageReqTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, sendMessageReqTarget);
                         }
                         var sendMessageReq = (global::ZenriLix.Packet.CTPacket.CTSendMessageReqPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -95,7 +95,7 @@ namespace ZenriLix.Packet
                         {
                             var changePublicChannelReqTarget = new global::ZenriLix.Packet.CTPacket.CTChangePublicChannelReqPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(changePublicChannelReqTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)changePublicChannelReqTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, changePublicChannelReqTarget);
                         }
                         var changePublicChannelReq = (global::ZenriLix.Packet.CTPacket.CTChangePublicChannelReqPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -111,7 +111,7 @@ namespace ZenriLix.Packet
                         {
                             var loginAnsTarget = new global::ZenriLix.Packet.CTPacket.TCLoginAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(loginAnsTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)loginAnsTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, loginAnsTarget);
                         }
                         var loginAns = (global::ZenriLix.Packet.CTPacket.TCLoginAnsPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -124,7 +124,7 @@ namespace ZenriLix.Packet
                         {
                             var sendMessageToUserReqTarget = new global::ZenriLix.Packet.CTPacket.CTSendMessageToUserReqPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(sendMessageToUserReqTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)sendMessageToUserReqTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, sendMessageToUserReqTarget);
                         }
                         var sendMessageToUserReq = (global::ZenriLix.Packet.CTPacket.CTSendMessageToUserReqPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -137,7 +137,7 @@ namespace ZenriLix.Packet
                         {
                             var changePublicChannelAnsTarget = new global::ZenriLix.Packet.CTPacket.TCChangePublicChannelAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(changePublicChannelAnsTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)changePublicChannelAnsTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, changePublicChannelAnsTarget);
                         }
                         var changePublicChannelAns = (global::ZenriLix.Packet.CTPacket.TCChangePublicChannelAnsPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -150,7 +150,7 @@ namespace ZenriLix.Packet
                         {
                             var chatErrorNotifyTarget = new global::ZenriLix.Packet.CTPacket.TCChatErrorNotifyPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(chatErrorNotifyTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)chatErrorNotifyTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, chatErrorNotifyTarget);
                         }
                         var chatErrorNotify = (global::ZenriLix.Packet.CTPacket.TCChatErrorNotifyPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -163,7 +163,7 @@ namespace ZenriLix.Packet
                         {
                             var sendMessageAnsTarget = new global::ZenriLix.Packet.CTPacket.TCSendMessageAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(sendMessageAnsTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)sendMessageAnsTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, sendMessageAnsTarget);
                         }
                         var sendMessageAns = (global::ZenriLix.Packet.CTPacket.TCSendMessageAnsPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -176,7 +176,7 @@ namespace ZenriLix.Packet
                         {
                             var sendMessageNotifyTarget = new global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(sendMessageNotifyTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)sendMessageNotifyTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, sendMessageNotifyTarget);
                         }
                         var sendMessageNotify = (global::ZenriLix.Packet.CTPacket.TCSendMessageNotifyPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -189,7 +189,7 @@ namespace ZenriLix.Packet
                         {
                             var sendMessageToUserAnsTarget = new global::ZenriLix.Packet.CTPacket.TCSendMessageToUserAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(sendMessageToUserAnsTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)sendMessageToUserAnsTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, sendMessageToUserAnsTarget);
                         }
                         var sendMessageToUserAns = (global::ZenriLix.Packet.CTPacket.TCSendMessageToUserAnsPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -202,7 +202,7 @@ namespace ZenriLix.Packet
                         {
                             var sendMessageToUserNotifyTarget = new global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(sendMessageToUserNotifyTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)sendMessageToUserNotifyTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, sendMessageToUserNotifyTarget);
                         }
                         var sendMessageToUserNotify = (global::ZenriLix.Packet.CTPacket.TCSendMessageToUserNotifyPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -215,7 +215,7 @@ namespace ZenriLix.Packet
                         {
                             var broadcastAcquirementReqTarget = new global::ZenriLix.Packet.CTPacket.CTBroadcastAcquirementReqPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(broadcastAcquirementReqTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)broadcastAcquirementReqTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, broadcastAcquirementReqTarget);
                         }
                         var broadcastAcquirementReq = (global::ZenriLix.Packet.CTPacket.CTBroadcastAcquirementReqPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -228,7 +228,7 @@ namespace ZenriLix.Packet
                         {
                             var broadcastAcquirementAnsTarget = new global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(broadcastAcquirementAnsTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)broadcastAcquirementAnsTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, broadcastAcquirementAnsTarget);
                         }
                         var broadcastAcquirementAns = (global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementAnsPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -241,7 +241,7 @@ namespace ZenriLix.Packet
                         {
                             var broadcastAcquirementNotifyTarget = new global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(broadcastAcquirementNotifyTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)broadcastAcquirementNotifyTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, broadcastAcquirementNotifyTarget);
                         }
                         var broadcastAcquirementNotify = (global::ZenriLix.Packet.CTPacket.TCBroadcastAcquirementNotifyPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -254,7 +254,7 @@ namespace ZenriLix.Packet
                         {
                             var changePrivateChannelReqTarget = new global::ZenriLix.Packet.CTPacket.CTChangePrivateChannelReqPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(changePrivateChannelReqTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)changePrivateChannelReqTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, changePrivateChannelReqTarget);
                         }
                         var changePrivateChannelReq = (global::ZenriLix.Packet.CTPacket.CTChangePrivateChannelReqPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -267,7 +267,7 @@ namespace ZenriLix.Packet
                         {
                             var changePrivateChannelAnsTarget = new global::ZenriLix.Packet.CTPacket.TCChangePrivateChannelAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(changePrivateChannelAnsTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)changePrivateChannelAnsTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, changePrivateChannelAnsTarget);
                         }
                         var changePrivateChannelAns = (global::ZenriLix.Packet.CTPacket.TCChangePrivateChannelAnsPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -280,7 +280,7 @@ namespace ZenriLix.Packet
                         {
                             var exitPrivateChannelReqTarget = new global::ZenriLix.Packet.CTPacket.CTExitPrivateChannelReqPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(exitPrivateChannelReqTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)exitPrivateChannelReqTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, exitPrivateChannelReqTarget);
                         }
                         var exitPrivateChannelReq = (global::ZenriLix.Packet.CTPacket.CTExitPrivateChannelReqPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -293,7 +293,7 @@ namespace ZenriLix.Packet
                         {
                             var exitPrivateChannelAnsTarget = new global::ZenriLix.Packet.CTPacket.TCExitPrivateChannelAnsPacket();
                             global::ProtoBuf.ProtoReader.NoteObject(exitPrivateChannelAnsTarget, reader);
-                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)exitPrivateChannelAnsTarget);
+                            obj = (global::ZenriLix.Packet.PacketBase)global::ProtoBuf.ProtoReader.Merge(reader, obj, exitPrivateChannelAnsTarget);
                         }
                         var exitPrivateChannelAns = (global::ZenriLix.Packet.CTPacket.TCExitPrivateChannelAnsPacket)obj;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -426,7 +426,7 @@ namespace ZenriLix.Packet
                     default:
                         // An enum value outside the mapped members throws instead of being written
                         // as a raw number. This can happen with a value cast from an integer.
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)num);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, num);
                         break;
                 }
             }
@@ -671,7 +671,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
                         break;
                 }
             }
@@ -967,7 +967,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
                         break;
                 }
             }
@@ -1193,7 +1193,7 @@ namespace ZenriLix.Packet
                 }
                 else
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 }
             }
 
@@ -1298,7 +1298,7 @@ namespace ZenriLix.Packet
                 }
                 else
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 }
             }
         }
@@ -1376,7 +1376,7 @@ namespace ZenriLix.Packet
                 }
                 else
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 }
             }
         }
@@ -1464,7 +1464,7 @@ namespace ZenriLix.Packet
                 }
                 else
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 }
             }
         }
@@ -1545,7 +1545,7 @@ namespace ZenriLix.Packet
                 }
                 else
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 }
             }
         }
@@ -1616,7 +1616,7 @@ namespace ZenriLix.Packet
                 }
                 else
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 }
             }
         }
@@ -1687,7 +1687,7 @@ namespace ZenriLix.Packet
                 }
                 else
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 }
             }
         }
@@ -1778,7 +1778,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)faction);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, faction);
                         break;
                 }
             }
@@ -1827,7 +1827,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
                         break;
                 }
             }
@@ -2008,7 +2008,7 @@ namespace ZenriLix.Packet
                 }
                 else
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)errorCode);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                 }
             }
         }
@@ -2090,7 +2090,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)faction);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, faction);
                         break;
                 }
             }
@@ -2289,7 +2289,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
                         break;
                 }
             }
@@ -2443,7 +2443,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
                         break;
                 }
             }
@@ -2490,7 +2490,7 @@ namespace ZenriLix.Packet
                         {
                             var broadCastRewardObjectTarget = new global::ZenriLix.BroadCastRewardObject();
                             global::ProtoBuf.ProtoReader.NoteObject(broadCastRewardObjectTarget, reader);
-                            obj = (global::ZenriLix.BroadCastObject)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)broadCastRewardObjectTarget);
+                            obj = (global::ZenriLix.BroadCastObject)global::ProtoBuf.ProtoReader.Merge(reader, obj, broadCastRewardObjectTarget);
                         }
 
                         var broadCastRewardObject = (global::ZenriLix.BroadCastRewardObject)obj;
@@ -2504,7 +2504,7 @@ namespace ZenriLix.Packet
                         {
                             var broadCastLandEventTarget = new global::ZenriLix.BroadCastLandEvent();
                             global::ProtoBuf.ProtoReader.NoteObject(broadCastLandEventTarget, reader);
-                            obj = (global::ZenriLix.BroadCastObject)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)broadCastLandEventTarget);
+                            obj = (global::ZenriLix.BroadCastObject)global::ProtoBuf.ProtoReader.Merge(reader, obj, broadCastLandEventTarget);
                         }
 
                         var broadCastLandEvent = (global::ZenriLix.BroadCastLandEvent)obj;
@@ -2795,7 +2795,7 @@ namespace ZenriLix.Packet
                 }
                 else
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)reason);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, reason);
                 }
             }
 
@@ -2831,7 +2831,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
                         break;
                 }
             }
@@ -2925,7 +2925,7 @@ namespace ZenriLix.Packet
                         {
                             var rewardItemTarget = new global::ZenriLix.RewardItem();
                             global::ProtoBuf.ProtoReader.NoteObject(rewardItemTarget, reader);
-                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)rewardItemTarget);
+                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, obj, rewardItemTarget);
                         }
 
                         var rewardItem = (global::ZenriLix.RewardItem)obj;
@@ -2939,7 +2939,7 @@ namespace ZenriLix.Packet
                         {
                             var rewardEquipmentTarget = new global::ZenriLix.RewardEquipment();
                             global::ProtoBuf.ProtoReader.NoteObject(rewardEquipmentTarget, reader);
-                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)rewardEquipmentTarget);
+                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, obj, rewardEquipmentTarget);
                         }
 
                         var rewardEquipment = (global::ZenriLix.RewardEquipment)obj;
@@ -2953,7 +2953,7 @@ namespace ZenriLix.Packet
                         {
                             var rewardNpcTarget = new global::ZenriLix.RewardNpc();
                             global::ProtoBuf.ProtoReader.NoteObject(rewardNpcTarget, reader);
-                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)rewardNpcTarget);
+                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, obj, rewardNpcTarget);
                         }
 
                         var rewardNpc = (global::ZenriLix.RewardNpc)obj;
@@ -2967,7 +2967,7 @@ namespace ZenriLix.Packet
                         {
                             var rewardLandTarget = new global::ZenriLix.RewardLand();
                             global::ProtoBuf.ProtoReader.NoteObject(rewardLandTarget, reader);
-                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)rewardLandTarget);
+                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, obj, rewardLandTarget);
                         }
 
                         var rewardLand = (global::ZenriLix.RewardLand)obj;
@@ -2981,7 +2981,7 @@ namespace ZenriLix.Packet
                         {
                             var rewardEquipmentDetailTarget = new global::ZenriLix.RewardEquipmentDetail();
                             global::ProtoBuf.ProtoReader.NoteObject(rewardEquipmentDetailTarget, reader);
-                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)rewardEquipmentDetailTarget);
+                            obj = (global::ZenriLix.RewardObject)global::ProtoBuf.ProtoReader.Merge(reader, obj, rewardEquipmentDetailTarget);
                         }
 
                         var rewardEquipmentDetail = (global::ZenriLix.RewardEquipmentDetail)obj;
@@ -3135,7 +3135,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)itemRarity);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, itemRarity);
                         break;
                 }
             }
@@ -3342,7 +3342,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)attrType);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, attrType);
                         break;
                 }
             }
@@ -3742,7 +3742,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)boostType);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, boostType);
                         break;
                 }
             }
@@ -3852,7 +3852,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)rarity);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, rarity);
                         break;
                 }
             }
@@ -4251,7 +4251,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)canIEnter);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, canIEnter);
                         break;
                 }
             }
@@ -4286,7 +4286,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)eventType);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, eventType);
                         break;
                 }
             }
@@ -4343,7 +4343,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)notifyType);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, notifyType);
                         break;
                 }
             }
@@ -4367,7 +4367,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
                         break;
                 }
             }
@@ -4403,7 +4403,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)type);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
                         break;
                 }
             }
@@ -4750,7 +4750,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)attrType);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, attrType);
                         break;
                 }
             }
@@ -4778,7 +4778,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)faction);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, faction);
                         break;
                 }
             }
@@ -4799,7 +4799,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)gender);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, gender);
                         break;
                 }
             }
@@ -5122,7 +5122,7 @@ namespace ZenriLix.Packet
                         {
                             var friendDataTarget = new global::ZenriLix.FriendData();
                             global::ProtoBuf.ProtoReader.NoteObject(friendDataTarget, reader);
-                            obj = (global::ZenriLix.SimplePcData)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)friendDataTarget);
+                            obj = (global::ZenriLix.SimplePcData)global::ProtoBuf.ProtoReader.Merge(reader, obj, friendDataTarget);
                         }
 
                         var friendData = (global::ZenriLix.FriendData)obj;
@@ -5136,7 +5136,7 @@ namespace ZenriLix.Packet
                         {
                             var guildMemberInfoTarget = new global::ZenriLix.GuildMemberInfo();
                             global::ProtoBuf.ProtoReader.NoteObject(guildMemberInfoTarget, reader);
-                            obj = (global::ZenriLix.SimplePcData)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)guildMemberInfoTarget);
+                            obj = (global::ZenriLix.SimplePcData)global::ProtoBuf.ProtoReader.Merge(reader, obj, guildMemberInfoTarget);
                         }
 
                         var guildMemberInfo = (global::ZenriLix.GuildMemberInfo)obj;
@@ -5267,7 +5267,7 @@ namespace ZenriLix.Packet
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)position);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, position);
                         break;
                 }
             }
@@ -5350,7 +5350,7 @@ namespace ZenriLix.Packet
                         {
                             var guildHelpRequestInfoTarget = new global::ZenriLix.GuildHelpRequestInfo();
                             global::ProtoBuf.ProtoReader.NoteObject(guildHelpRequestInfoTarget, reader);
-                            obj = (global::ZenriLix.GuildMemberInfo)global::ProtoBuf.ProtoReader.Merge(reader, (object)obj, (object)guildHelpRequestInfoTarget);
+                            obj = (global::ZenriLix.GuildMemberInfo)global::ProtoBuf.ProtoReader.Merge(reader, obj, guildHelpRequestInfoTarget);
                         }
 
                         var guildHelpRequestInfo = (global::ZenriLix.GuildHelpRequestInfo)obj;
