@@ -13,14 +13,13 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		// Zero is the default and is left off the wire; the reader restores it.
 		if (errorCode != (ZenriLix.ContentsErrorCode)0) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			ZenriLix.ContentsErrorCode c = errorCode;
-			int value = (int)c;
+			int value = (int)errorCode;
 			// Only codes -1 through 290 are written; any other value, including an undefined cast,
 			// throws instead of sending a number the reader cannot map back.
 			if (value >= -1 && value <= 290) {
 				global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			} else {
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, c);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
 			}
 		}
 		int randomStoreAdditionalSlot = packet.RandomStoreAdditionalSlot;

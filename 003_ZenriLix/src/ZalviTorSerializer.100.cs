@@ -28,11 +28,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
         if (errorCode != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ContentsErrorCode c = errorCode;
-            int value = (int)c;
+            int value = (int)errorCode;
             if (value < -1 || value > 290)
             {
-                ProtoWriter.ThrowEnumException(dest, c);
+                ProtoWriter.ThrowEnumException(dest, errorCode);
             }
             else
             {

@@ -9,10 +9,9 @@ static void Write(ZenriLix.Packet.ZalviTor.GCDevelopNpcAnsPacket obj, ProtoBuf.P
 var tmp1 = obj.ErrorCode;
 // SUCCESS is the default and is omitted; a reader gets SUCCESS when field 1 is absent.
 if(tmp1!= ZenriLix.ContentsErrorCode.SUCCESS){ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant, dest);
-        var f = tmp1;
-        int value = (int)f;
+        int value = (int)tmp1;
         // Codes outside -1..290 throw rather than sending a value the reader's enum may not
         // define.
         if(value >= -1 && value <= 290) ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-        else ProtoBuf.ProtoWriter.ThrowEnumException(dest, f);
+        else ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp1);
 }}}

@@ -35,12 +35,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // The switch works on the int value. A member added to ContentsErrorCode without a
             // matching case here reaches the default branch and throws.
-            ZenriLix.ContentsErrorCode x = errorCode;
             // Each case writes the enum's numeric value unchanged, so the number on the wire
             // equals the enum value. Renumbering an existing member changes what clients decode.
             // Examples: 16 encodes as 08 10. 290 encodes as 08 A2 02, because 290 = 2 * 128 + 34,
             // giving 34 | 0x80 = 0xA2 followed by 0x02.
-            switch (((int)(x)))
+            switch (((int)(errorCode)))
             {
                 // -1 is accepted alongside the named members. WriteInt32 sign-extends negative
                 // values to 64 bits, so -1 takes ten varint bytes: 08 FF FF FF FF FF FF FF FF FF
@@ -1514,7 +1513,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // value. Nothing is written for the value, and the header from above stays in dest.
                 default:
                     {
-                        ProtoWriter.ThrowEnumException(dest, x);
+                        ProtoWriter.ThrowEnumException(dest, errorCode);
                         break;
                     }
             }
