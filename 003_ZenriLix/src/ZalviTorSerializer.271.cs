@@ -15,9 +15,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass could carry data this writer knows nothing
         // about, so ThrowUnexpectedSubtype throws rather than silently dropping it.
-        if (((object)obj).GetType() != typeof(ZenriLix.Packet.ZalviTor.GCBuyTownDecorationAnsPacket))
+        if (obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCBuyTownDecorationAnsPacket))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCBuyTownDecorationAnsPacket), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCBuyTownDecorationAnsPacket), obj.GetType());
         }
         // The code is read once, so the zero test and the switch see the same value.
         ZenriLix.ContentsErrorCode val = obj.ErrorCode;
@@ -933,13 +933,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         }
         // The decoration's table id is field 2. Zero is omitted, so a reader sees an absent field
         // 2 as 0.
-        int i = obj.TownDecorationTableId;
-        if (i != 0)
+        int townDecorationTableId = obj.TownDecorationTableId;
+        if (townDecorationTableId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // A negative id is sign-extended and takes ten bytes, the same as -1 above. A positive
             // id takes one to five bytes; for example, 300 is written as 0xAC 0x02.
-            ProtoBuf.ProtoWriter.WriteInt32(i, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(townDecorationTableId, dest);
         }
     }
 }
