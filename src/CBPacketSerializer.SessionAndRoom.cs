@@ -294,18 +294,17 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.List<global::M2Base.BattleObjectInfo>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 // The loop keeps reading while the next header carries the same field number, so a
                 // run of consecutive field 1 entries becomes one batch of additions to the list.
                 do {
-                    global::System.Collections.Generic.List<global::M2Base.BattleObjectInfo> tmp1 = oldVal;
-                    global::ProtoBuf.SubItemToken tmp2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // Passing null makes the element reader build a fresh BattleObjectInfo for
                     // every entry instead of reusing one instance.
-                    global::M2Base.BattleObjectInfo tmp3 = global::CBPacketSerializer.Read((global::M2Base.BattleObjectInfo)null, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tmp2, source);
-                    tmp1.Add(tmp3);
-                } while (source.TryReadFieldHeader(tmp));
+                    global::M2Base.BattleObjectInfo item = global::CBPacketSerializer.Read((global::M2Base.BattleObjectInfo)null, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    oldVal.Add(item);
+                } while (source.TryReadFieldHeader(fieldNumber));
                 // Only a list this loop created is assigned back; a list already on the object was
                 // appended to in place, so repeated field 1 entries accumulate rather than replace
                 // earlier ones.
@@ -324,18 +323,16 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.List<global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
-                    global::System.Collections.Generic.List<global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>> tmp1 = oldVal;
                     // KeyValuePair is immutable, so each entry starts from the default pair and
                     // the reader returns a new pair holding the decoded key and value.
-                    var tmp2 = default(global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>);
-                    var tmp3 = tmp2;
-                    global::ProtoBuf.SubItemToken tmp4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo> tmp5 = global::CBPacketSerializer.Read(tmp3, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(tmp4, source);
-                    tmp1.Add(tmp5);
-                } while (source.TryReadFieldHeader(tmp));
+                    var emptyPair = default(global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo> entry = global::CBPacketSerializer.Read(emptyPair, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    oldVal.Add(entry);
+                } while (source.TryReadFieldHeader(fieldNumber));
                 // As with field 1, entries read here are appended to an existing PcDataList, and
                 // only a newly created list is stored on the object.
                 newVal = newVal == oldVal ? null : oldVal;
@@ -523,13 +520,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.List<global::M2Base.EndBattleResultData>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::M2Base.EndBattleResultData item = Read((global::M2Base.EndBattleResultData)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -820,13 +817,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.List<global::M2Base.RemainBattleObjectInfoData>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::M2Base.RemainBattleObjectInfoData item = Read((global::M2Base.RemainBattleObjectInfoData)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -873,13 +870,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.List<global::M2Base.BattleObjectInfo>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::M2Base.BattleObjectInfo item = Read((global::M2Base.BattleObjectInfo)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {

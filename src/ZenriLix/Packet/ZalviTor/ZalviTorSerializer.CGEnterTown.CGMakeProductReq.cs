@@ -136,8 +136,8 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					packet = obj;
 				}
-				int num2 = reader.ReadInt32();
-				switch (num2)
+				int wireValue = reader.ReadInt32();
+				switch (wireValue)
 				{
 					case 0:
 					{
@@ -193,7 +193,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 					// categories fails as a whole instead of falling back to NONE.
 					default:
 					{
-						reader.ThrowEnumException(typeof(ZenriLix.BuildingCategory), num2);
+						reader.ThrowEnumException(typeof(ZenriLix.BuildingCategory), wireValue);
 					}
 						break;
 				}
@@ -208,8 +208,8 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					packet = obj;
 				}
-				int num2 = reader.ReadInt32();
-				packet.Value1 = num2;
+				int value1 = reader.ReadInt32();
+				packet.Value1 = value1;
 			}
 				break;
 			case 3:
@@ -220,8 +220,8 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					packet = obj;
 				}
-				int num2 = reader.ReadInt32();
-				packet.Value2 = num2;
+				int value2 = reader.ReadInt32();
+				packet.Value2 = value2;
 			}
 				break;
 			default:

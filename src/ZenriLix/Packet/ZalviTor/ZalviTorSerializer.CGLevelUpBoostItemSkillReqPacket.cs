@@ -41,8 +41,8 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             packet = gpacket;
           }
 
-          int num1 = reader.ReadInt32();
-          packet.ConsumeItemTableId = num1;
+          int consumeItemTableId = reader.ReadInt32();
+          packet.ConsumeItemTableId = consumeItemTableId;
           break;
         case 2:
           if (packet == null) {
@@ -51,8 +51,8 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             packet = gpacket;
           }
 
-          long num2 = reader.ReadInt64();
-          packet.TargetItemId = num2;
+          long targetItemId = reader.ReadInt64();
+          packet.TargetItemId = targetItemId;
           break;
         default:
           if (packet == null) {

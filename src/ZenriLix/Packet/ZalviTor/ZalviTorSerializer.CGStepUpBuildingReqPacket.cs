@@ -11,14 +11,14 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		if (instance.GetType() != typeof(CGStepUpBuildingReqPacket)) {
 			ThrowUnexpectedSubtype(typeof(CGStepUpBuildingReqPacket), instance.GetType());
 		}
-		System.Int32 num1 = instance.SiteIndex;
+		System.Int32 siteIndex = instance.SiteIndex;
 		// Zero is not written; the reader leaves SiteIndex at its default zero, so it still
 		// round-trips.
-		if (num1 == default(System.Int32)) {
+		if (siteIndex == default(System.Int32)) {
 		}
 		else {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num1, dest);
+			ProtoWriter.WriteInt32(siteIndex, dest);
 		}
 	}
 	private static CGStepUpBuildingReqPacket Read(CGStepUpBuildingReqPacket instance, ProtoReader source) {
@@ -29,8 +29,8 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 				if (instance == null) {
 					ProtoReader.NoteObject(instance = new CGStepUpBuildingReqPacket(), source);
 				}
-				int num5 = source.ReadInt32();
-				instance.SiteIndex = num5;
+				int siteIndex = source.ReadInt32();
+				instance.SiteIndex = siteIndex;
 				continue;
 			default:
 				if (instance == null) {

@@ -15,43 +15,43 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		while ((fieldNumber = protoReader.ReadFieldHeader()) > 0)
 		{
 			ProtoBuf.SubItemToken dispatchDataToken;
-			ZenriLix.DispatchData v49;
+			ZenriLix.DispatchData dispatchData;
 			if (fieldNumber == 1)
 			{
 				if (object1 == null)
 				{
-					var value58 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
-					ProtoBuf.ProtoReader.NoteObject(value58, protoReader);
-					object1 = value58;
+					var created = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
+					ProtoBuf.ProtoReader.NoteObject(created, protoReader);
+					object1 = created;
 				}
 				// The existing DispatchData is passed in so the nested read merges into it rather
 				// than replacing it.
-				ZenriLix.DispatchData value59 = ((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).DispatchData;
+				ZenriLix.DispatchData existingDispatchData = ((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).DispatchData;
 				// StartSubItem must be paired with EndSubItem using this token. Otherwise the
 				// reader's position and limit are left inside the nested message.
 				dispatchDataToken = ProtoBuf.ProtoReader.StartSubItem(protoReader);
-				ZenriLix.DispatchData value60 = Read(value59, protoReader);
+				ZenriLix.DispatchData readDispatchData = Read(existingDispatchData, protoReader);
 				ProtoBuf.ProtoReader.EndSubItem(dispatchDataToken, protoReader);
-				v49 = value60;
+				dispatchData = readDispatchData;
 				// A null result leaves the current DispatchData as it is.
-				if (v49 != null)
+				if (dispatchData != null)
 				{
-					((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).DispatchData = v49;
+					((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).DispatchData = dispatchData;
 				}
 			}
 			else
 			{
-				int v48;
+				int wireValue;
 				if (fieldNumber == 2)
 				{
 					if (object1 == null)
 					{
-						var value61 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
-						ProtoBuf.ProtoReader.NoteObject(value61, protoReader);
-						object1 = value61;
+						var created = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
+						ProtoBuf.ProtoReader.NoteObject(created, protoReader);
+						object1 = created;
 					}
-					v48 = protoReader.ReadInt32();
-					((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).DispatchNo = v48;
+					wireValue = protoReader.ReadInt32();
+					((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).DispatchNo = wireValue;
 				}
 				else
 				{
@@ -59,12 +59,12 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 					{
 						if (object1 == null)
 						{
-							var value62 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
-							ProtoBuf.ProtoReader.NoteObject(value62, protoReader);
-							object1 = value62;
+							var created = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
+							ProtoBuf.ProtoReader.NoteObject(created, protoReader);
+							object1 = created;
 						}
-						v48 = protoReader.ReadInt32();
-						((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).FriendLandDispatchCount = v48;
+						wireValue = protoReader.ReadInt32();
+						((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).FriendLandDispatchCount = wireValue;
 					}
 					else
 					{
@@ -72,12 +72,12 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 						{
 							if (object1 == null)
 							{
-								var value63 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
-								ProtoBuf.ProtoReader.NoteObject(value63, protoReader);
-								object1 = value63;
+								var created = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
+								ProtoBuf.ProtoReader.NoteObject(created, protoReader);
+								object1 = created;
 							}
-							var value64 = ProtoBuf.BclHelpers.ReadDateTime(protoReader);
-							((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).LastFriendLandDispatchTime = value64;
+							var lastFriendLandDispatchTime = ProtoBuf.BclHelpers.ReadDateTime(protoReader);
+							((ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket)object1).LastFriendLandDispatchTime = lastFriendLandDispatchTime;
 						}
 						else
 						{
@@ -85,9 +85,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 							// packet is still created so the caller never gets null.
 							if (object1 == null)
 							{
-								var value65 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
-								ProtoBuf.ProtoReader.NoteObject(value65, protoReader);
-								object1 = value65;
+								var created = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
+								ProtoBuf.ProtoReader.NoteObject(created, protoReader);
+								object1 = created;
 							}
 							protoReader.SkipField();
 						}
@@ -98,9 +98,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		// With empty input and no target object, a new default packet is returned instead of null.
 		if (object1 == null)
 		{
-			var value66 = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
-			ProtoBuf.ProtoReader.NoteObject(value66, protoReader);
-			object1 = value66;
+			var created = new ZenriLix.Packet.ZalviTor.GCAddDispatchStageNotifyPacket();
+			ProtoBuf.ProtoReader.NoteObject(created, protoReader);
+			object1 = created;
 		}
 		return object1;
 	}
@@ -112,13 +112,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket), object1.GetType());
 		}
-		var value52 = ((ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket)object1).DispatchNo;
+		var dispatchNo = ((ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket)object1).DispatchNo;
 		// A zero count is left off the wire. The reader then leaves the property untouched, so
 		// merging into an existing object keeps its old value instead of resetting it to 0.
-		if (value52 != 0)
+		if (dispatchNo != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, protoWriter);
-			ProtoBuf.ProtoWriter.WriteInt32(value52, protoWriter);
+			ProtoBuf.ProtoWriter.WriteInt32(dispatchNo, protoWriter);
 		}
 	}
 	/// <summary>
@@ -133,30 +133,30 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (object1 == null)
 				{
-					var value50 = new ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket();
-					ProtoBuf.ProtoReader.NoteObject(value50, protoReader);
-					object1 = value50;
+					var created = new ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket();
+					ProtoBuf.ProtoReader.NoteObject(created, protoReader);
+					object1 = created;
 				}
-				var value51 = protoReader.ReadInt32();
-				((ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket)object1).DispatchNo = value51;
+				var dispatchNo = protoReader.ReadInt32();
+				((ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket)object1).DispatchNo = dispatchNo;
 			}
 			else
 			{
 				// An unrecognised field still forces creation of the packet before it is skipped.
 				if (object1 == null)
 				{
-					var value52 = new ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket();
-					ProtoBuf.ProtoReader.NoteObject(value52, protoReader);
-					object1 = value52;
+					var created = new ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket();
+					ProtoBuf.ProtoReader.NoteObject(created, protoReader);
+					object1 = created;
 				}
 				protoReader.SkipField();
 			}
 		}
 		if (object1 == null)
 		{
-			var value53 = new ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket();
-			ProtoBuf.ProtoReader.NoteObject(value53, protoReader);
-			object1 = value53;
+			var created = new ZenriLix.Packet.ZalviTor.GCRemoveDispatchStageNotifyPacket();
+			ProtoBuf.ProtoReader.NoteObject(created, protoReader);
+			object1 = created;
 		}
 		return object1;
 	}
@@ -169,17 +169,17 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket), object1.GetType());
 		}
-		var value52 = ((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).FriendLandDispatchCount;
-		if (value52 != 0)
+		var friendLandDispatchCount = ((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).FriendLandDispatchCount;
+		if (friendLandDispatchCount != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, protoWriter);
-			ProtoBuf.ProtoWriter.WriteInt32(value52, protoWriter);
+			ProtoBuf.ProtoWriter.WriteInt32(friendLandDispatchCount, protoWriter);
 		}
-		var value53 = ((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).LastFriendLandDispatchTime;
+		var lastFriendLandDispatchTime = ((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).LastFriendLandDispatchTime;
 		// The time is written on every call, even a default value, unlike the count above.
 		// Removing this line changes the bytes and drops the field from the wire.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, protoWriter);
-		ProtoBuf.BclHelpers.WriteDateTime(value53, protoWriter);
+		ProtoBuf.BclHelpers.WriteDateTime(lastFriendLandDispatchTime, protoWriter);
 	}
 	private static ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket Read(ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket object1, ProtoBuf.ProtoReader protoReader)
 	{
@@ -190,12 +190,12 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (object1 == null)
 				{
-					var value54 = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
-					ProtoBuf.ProtoReader.NoteObject(value54, protoReader);
-					object1 = value54;
+					var created = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
+					ProtoBuf.ProtoReader.NoteObject(created, protoReader);
+					object1 = created;
 				}
-				var value55 = protoReader.ReadInt32();
-				((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).FriendLandDispatchCount = value55;
+				var friendLandDispatchCount = protoReader.ReadInt32();
+				((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).FriendLandDispatchCount = friendLandDispatchCount;
 			}
 			else
 			{
@@ -203,21 +203,21 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (object1 == null)
 					{
-						var value56 = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
-						ProtoBuf.ProtoReader.NoteObject(value56, protoReader);
-						object1 = value56;
+						var created = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
+						ProtoBuf.ProtoReader.NoteObject(created, protoReader);
+						object1 = created;
 					}
-					var value57 = ProtoBuf.BclHelpers.ReadDateTime(protoReader);
-					((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).LastFriendLandDispatchTime = value57;
+					var lastFriendLandDispatchTime = ProtoBuf.BclHelpers.ReadDateTime(protoReader);
+					((ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket)object1).LastFriendLandDispatchTime = lastFriendLandDispatchTime;
 				}
 				else
 				{
 					// Unknown fields are skipped so that added fields do not break reading.
 					if (object1 == null)
 					{
-						var value58 = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
-						ProtoBuf.ProtoReader.NoteObject(value58, protoReader);
-						object1 = value58;
+						var created = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
+						ProtoBuf.ProtoReader.NoteObject(created, protoReader);
+						object1 = created;
 					}
 					protoReader.SkipField();
 				}
@@ -225,9 +225,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (object1 == null)
 		{
-			var value59 = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
-			ProtoBuf.ProtoReader.NoteObject(value59, protoReader);
-			object1 = value59;
+			var created = new ZenriLix.Packet.ZalviTor.GCFriendLandDispatchNotifyPacket();
+			ProtoBuf.ProtoReader.NoteObject(created, protoReader);
+			object1 = created;
 		}
 		return object1;
 	}

@@ -234,29 +234,29 @@ public sealed partial class ZalviTorSerializer : TypeModel
     {
         string key = orig.Key;
         string value = orig.Value;
-        int fieldNumber2;
+        int fieldNumber;
         // The loop runs until ReadFieldHeader returns 0, which marks the end of the current
         // message.
-        while ((fieldNumber2 = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (fieldNumber2)
+            switch (fieldNumber)
             {
                 case 1:
-                    string key2 = reader.ReadString();
+                    string readKey = reader.ReadString();
                     // A null result leaves the earlier key in place, so a null string can never
                     // overwrite a key already set.
-                    if (key2 != null)
+                    if (readKey != null)
                     {
-                        key = key2;
+                        key = readKey;
                     }
                     break;
                 case 2:
-                    string value2 = reader.ReadString();
+                    string readValue = reader.ReadString();
                     // As with the key, a null read keeps the earlier value rather than clearing
                     // it.
-                    if (value2 != null)
+                    if (readValue != null)
                     {
-                        value = value2;
+                        value = readValue;
                     }
                     break;
                 // Any field number other than 1 or 2 is skipped, not rejected, so a sender may add
@@ -434,12 +434,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
     {
         long key = orig.Key;
         byte value = orig.Value;
-        int fieldNumber2;
+        int fieldNumber;
         // The loop runs until ReadFieldHeader returns 0 at the end of the message. Each field is
         // handled in the order it arrives.
-        while ((fieldNumber2 = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (fieldNumber2)
+            switch (fieldNumber)
             {
                 case 1:
                 {

@@ -46,10 +46,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					// object.
 					var value = Read(obj.Value, reader);
 					ProtoBuf.ProtoReader.EndSubItem(subItem, reader);
-					var value2 = value;
-					if (value2 != null)
+					if (value != null)
 					{
-						obj.Value = value2;
+						obj.Value = value;
 						continue;
 					}
 					continue;

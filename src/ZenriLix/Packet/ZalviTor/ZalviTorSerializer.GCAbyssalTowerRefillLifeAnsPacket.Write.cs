@@ -11,11 +11,11 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCAbyssalTowerRefillLifeAnsPacket), obj.GetType());
 		}
-		global::ZenriLix.ContentsErrorCode val2 = obj.ErrorCode;
-		if (val2 != 0)
+		global::ZenriLix.ContentsErrorCode errorCode = obj.ErrorCode;
+		if (errorCode != 0)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			int code = (int)val2;
+			int code = (int)errorCode;
 			// Only codes from -1 to 290 are written; any other value throws rather than emitting
 			// an unknown enum.
 			if (code >= -1 && code <= 290)
@@ -24,18 +24,18 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val2);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
 			}
 		}
-		global::ZenriLix.AbyssalValue val3 = obj.Value;
-		if (val3 != null)
+		global::ZenriLix.AbyssalValue value = obj.Value;
+		if (value != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 			// The token must be passed to EndSubItem so the nested record's length prefix is
 			// completed.
-			global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(val3, dest);
-			Write(val3, dest);
-			global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+			Write(value, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 }

@@ -25,11 +25,11 @@ namespace ZenriLix.Packet.ZalviTor
                     {
                         if (obj == null)
                         {
-                            GCChangeVendorAnsPacket obj2 = new GCChangeVendorAnsPacket();
+                            GCChangeVendorAnsPacket created = new GCChangeVendorAnsPacket();
                             // Registering the new object with the reader before reading its fields
                             // lets protobuf-net track it for reference handling.
-                            ProtoReader.NoteObject(obj2, reader);
-                            obj = obj2;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         int value = reader.ReadInt32();
                         // Only codes -1 through 290 are accepted; anything else makes the reader
@@ -49,9 +49,9 @@ namespace ZenriLix.Packet.ZalviTor
                     {
                         if (obj == null)
                         {
-                            GCChangeVendorAnsPacket obj3 = new GCChangeVendorAnsPacket();
-                            ProtoReader.NoteObject(obj3, reader);
-                            obj = obj3;
+                            GCChangeVendorAnsPacket created = new GCChangeVendorAnsPacket();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         int value = reader.ReadInt32();
                         // Vendor types are limited to 0 through 3, so a value such as 4 throws
@@ -71,9 +71,9 @@ namespace ZenriLix.Packet.ZalviTor
                     {
                         if (obj == null)
                         {
-                            GCChangeVendorAnsPacket obj4 = new GCChangeVendorAnsPacket();
-                            ProtoReader.NoteObject(obj4, reader);
-                            obj = obj4;
+                            GCChangeVendorAnsPacket created = new GCChangeVendorAnsPacket();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // Unknown field numbers are skipped so replies carrying extra fields still
                         // parse.

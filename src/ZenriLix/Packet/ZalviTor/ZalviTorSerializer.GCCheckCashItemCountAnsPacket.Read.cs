@@ -16,14 +16,14 @@ namespace ZenriLix.Packet.ZalviTor
             // Holds the mapped error code across the loop. It stays at its default until a field 2
             // arrives, and it is only written to obj.ErrorCode from inside that case. So a message
             // without field 2 leaves ErrorCode as whatever the packet already held.
-            ZenriLix.ContentsErrorCode nullResolver1 = default(ZenriLix.ContentsErrorCode);
+            ZenriLix.ContentsErrorCode errorCode = default(ZenriLix.ContentsErrorCode);
             // ReadFieldHeader returns 0 at the end of the message or group, which ends the loop.
             // Each pass handles exactly one field, so a repeated field number overwrites the
             // earlier value: the last one read wins.
             while (source.ReadFieldHeader() > 0)
             {
                 // Shared scratch value for the raw wire integer of whichever field is being read.
-                int tmp;
+                int wireValue;
                 switch (source.FieldNumber)
                 {
                     case 1:
@@ -32,15 +32,15 @@ namespace ZenriLix.Packet.ZalviTor
                         // instance being filled.
                         if (obj == null)
                         {
-                            ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket local1 = new ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket();
-                            ProtoBuf.ProtoReader.NoteObject(local1, source);
-                            obj = local1;
+                            ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket created = new ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         // A plain int32 read. A negative id is accepted as it stands, and no range
                         // check is made here.
-                        tmp = source.ReadInt32();
+                        wireValue = source.ReadInt32();
                         // A value of 0 is stored the same as any other id.
-                        obj.CashItemId = tmp;
+                        obj.CashItemId = wireValue;
                         // continue goes straight to the next header, skipping the SkipField call
                         // below. That call is only for field numbers that no case handled.
                         continue;
@@ -49,907 +49,907 @@ namespace ZenriLix.Packet.ZalviTor
                         // only field in the message.
                         if (obj == null)
                         {
-                            ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket local3 = new ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket();
-                            ProtoBuf.ProtoReader.NoteObject(local3, source);
-                            obj = local3;
+                            ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket created = new ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         // The error code travels as a signed int32. The switch below maps each
                         // known wire value to a ContentsErrorCode member one case at a time,
                         // rather than casting, so the wire numbers need not match the enum's own
                         // numeric values.
-                        tmp = source.ReadInt32();
+                        wireValue = source.ReadInt32();
                         // Known wire values run from -1 to 290 with no gaps. Each one maps to
                         // exactly one member, and anything outside that range falls to the default
                         // case.
-                        switch (tmp)
+                        switch (wireValue)
                         {
                             // -1 is the only negative value accepted, and it maps to UNKNOWN.
                             // Any other negative number reaches the default case.
                             case -1:
-                                nullResolver1 = ContentsErrorCode.UNKNOWN;
+                                errorCode = ContentsErrorCode.UNKNOWN;
                                 break;
                             // 0 maps to SUCCESS. This is also the value an omitted field would
                             // carry under protobuf's default rules, but an omitted field never
                             // reaches this switch.
                             case 0:
-                                nullResolver1 = ContentsErrorCode.SUCCESS;
+                                errorCode = ContentsErrorCode.SUCCESS;
                                 break;
                             case 1:
-                                nullResolver1 = ContentsErrorCode.INVALID_GAME_SERVER_STATE;
+                                errorCode = ContentsErrorCode.INVALID_GAME_SERVER_STATE;
                                 break;
                             case 2:
-                                nullResolver1 = ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
+                                errorCode = ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
                                 break;
                             case 3:
-                                nullResolver1 = ContentsErrorCode.COMMON_INVALID_VALUE;
+                                errorCode = ContentsErrorCode.COMMON_INVALID_VALUE;
                                 break;
                             case 4:
-                                nullResolver1 = ContentsErrorCode.COMMON_INVALID_COMMAND;
+                                errorCode = ContentsErrorCode.COMMON_INVALID_COMMAND;
                                 break;
                             case 5:
-                                nullResolver1 = ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
+                                errorCode = ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
                                 break;
                             case 6:
-                                nullResolver1 = ContentsErrorCode.COMMON_ALREADY_EXISTS;
+                                errorCode = ContentsErrorCode.COMMON_ALREADY_EXISTS;
                                 break;
                             case 7:
-                                nullResolver1 = ContentsErrorCode.COMMON_MAX_VALUE_OVER;
+                                errorCode = ContentsErrorCode.COMMON_MAX_VALUE_OVER;
                                 break;
                             case 8:
-                                nullResolver1 = ContentsErrorCode.COMMON_INVALID_TABLE_ID;
+                                errorCode = ContentsErrorCode.COMMON_INVALID_TABLE_ID;
                                 break;
                             case 9:
-                                nullResolver1 = ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
+                                errorCode = ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
                                 break;
                             case 10:
-                                nullResolver1 = ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
+                                errorCode = ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
                                 break;
                             case 11:
-                                nullResolver1 = ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
+                                errorCode = ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
                                 break;
                             case 12:
-                                nullResolver1 = ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
+                                errorCode = ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
                                 break;
                             case 13:
-                                nullResolver1 = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
+                                errorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
                                 break;
                             case 14:
-                                nullResolver1 = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
+                                errorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
                                 break;
                             case 15:
-                                nullResolver1 = ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
+                                errorCode = ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
                                 break;
                             case 16:
-                                nullResolver1 = ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
+                                errorCode = ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
                                 break;
                             case 17:
-                                nullResolver1 = ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
+                                errorCode = ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
                                 break;
                             case 18:
-                                nullResolver1 = ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
+                                errorCode = ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
                                 break;
                             case 19:
-                                nullResolver1 = ContentsErrorCode.ALREADY_DELETE_FRIEND;
+                                errorCode = ContentsErrorCode.ALREADY_DELETE_FRIEND;
                                 break;
                             case 20:
-                                nullResolver1 = ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
+                                errorCode = ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
                                 break;
                             case 21:
-                                nullResolver1 = ContentsErrorCode.ALREADY_DISPATCHED_NPC;
+                                errorCode = ContentsErrorCode.ALREADY_DISPATCHED_NPC;
                                 break;
                             case 22:
-                                nullResolver1 = ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
+                                errorCode = ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
                                 break;
                             case 23:
-                                nullResolver1 = ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
+                                errorCode = ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
                                 break;
                             case 24:
-                                nullResolver1 = ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
+                                errorCode = ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
                                 break;
                             case 25:
-                                nullResolver1 = ContentsErrorCode.ALREADY_ENTERED_BATTLE;
+                                errorCode = ContentsErrorCode.ALREADY_ENTERED_BATTLE;
                                 break;
                             case 26:
-                                nullResolver1 = ContentsErrorCode.ALREADY_FRIEND;
+                                errorCode = ContentsErrorCode.ALREADY_FRIEND;
                                 break;
                             case 27:
-                                nullResolver1 = ContentsErrorCode.ALREADY_HAVE_GUILD;
+                                errorCode = ContentsErrorCode.ALREADY_HAVE_GUILD;
                                 break;
                             case 28:
-                                nullResolver1 = ContentsErrorCode.ALREADY_MAX_GRADE;
+                                errorCode = ContentsErrorCode.ALREADY_MAX_GRADE;
                                 break;
                             case 29:
-                                nullResolver1 = ContentsErrorCode.ALREADY_MAX_LEVEL;
+                                errorCode = ContentsErrorCode.ALREADY_MAX_LEVEL;
                                 break;
                             case 30:
-                                nullResolver1 = ContentsErrorCode.ALREADY_OPENED_SITE;
+                                errorCode = ContentsErrorCode.ALREADY_OPENED_SITE;
                                 break;
                             case 31:
-                                nullResolver1 = ContentsErrorCode.ALREADY_PROCESSED;
+                                errorCode = ContentsErrorCode.ALREADY_PROCESSED;
                                 break;
                             case 32:
-                                nullResolver1 = ContentsErrorCode.ALREADY_READ_MAIL;
+                                errorCode = ContentsErrorCode.ALREADY_READ_MAIL;
                                 break;
                             case 33:
-                                nullResolver1 = ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
+                                errorCode = ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
                                 break;
                             case 34:
-                                nullResolver1 = ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
+                                errorCode = ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
                                 break;
                             case 35:
-                                nullResolver1 = ContentsErrorCode.ALREADY_SUPPORTED;
+                                errorCode = ContentsErrorCode.ALREADY_SUPPORTED;
                                 break;
                             case 36:
-                                nullResolver1 = ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
+                                errorCode = ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
                                 break;
                             case 37:
-                                nullResolver1 = ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
+                                errorCode = ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
                                 break;
                             case 38:
-                                nullResolver1 = ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
+                                errorCode = ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
                                 break;
                             case 39:
-                                nullResolver1 = ContentsErrorCode.BUILDING_NOT_EXISTS;
+                                errorCode = ContentsErrorCode.BUILDING_NOT_EXISTS;
                                 break;
                             case 40:
-                                nullResolver1 = ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
+                                errorCode = ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
                                 break;
                             case 41:
-                                nullResolver1 = ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
+                                errorCode = ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
                                 break;
                             case 42:
-                                nullResolver1 = ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
+                                errorCode = ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
                                 break;
                             case 43:
-                                nullResolver1 = ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
+                                errorCode = ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
                                 break;
                             case 44:
-                                nullResolver1 = ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
+                                errorCode = ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
                                 break;
                             case 45:
-                                nullResolver1 = ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
+                                errorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
                                 break;
                             case 46:
-                                nullResolver1 = ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
+                                errorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
                                 break;
                             case 47:
-                                nullResolver1 = ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
+                                errorCode = ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
                                 break;
                             case 48:
-                                nullResolver1 = ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
+                                errorCode = ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
                                 break;
                             case 49:
-                                nullResolver1 = ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
+                                errorCode = ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
                                 break;
                             case 50:
-                                nullResolver1 = ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
+                                errorCode = ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
                                 break;
                             case 51:
-                                nullResolver1 = ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
+                                errorCode = ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
                                 break;
                             case 52:
-                                nullResolver1 = ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
+                                errorCode = ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
                                 break;
                             case 53:
-                                nullResolver1 = ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
+                                errorCode = ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
                                 break;
                             case 54:
-                                nullResolver1 = ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
+                                errorCode = ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
                                 break;
                             case 55:
-                                nullResolver1 = ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
+                                errorCode = ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
                                 break;
                             case 56:
-                                nullResolver1 = ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
+                                errorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
                                 break;
                             case 57:
-                                nullResolver1 = ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
+                                errorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
                                 break;
                             case 58:
-                                nullResolver1 = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
+                                errorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
                                 break;
                             case 59:
-                                nullResolver1 = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
+                                errorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
                                 break;
                             case 60:
-                                nullResolver1 = ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
+                                errorCode = ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
                                 break;
                             case 61:
-                                nullResolver1 = ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
+                                errorCode = ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
                                 break;
                             case 62:
-                                nullResolver1 = ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
+                                errorCode = ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
                                 break;
                             case 63:
-                                nullResolver1 = ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
+                                errorCode = ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
                                 break;
                             case 64:
-                                nullResolver1 = ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
+                                errorCode = ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
                                 break;
                             case 65:
-                                nullResolver1 = ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
+                                errorCode = ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
                                 break;
                             case 66:
-                                nullResolver1 = ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
+                                errorCode = ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
                                 break;
                             case 67:
-                                nullResolver1 = ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
+                                errorCode = ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
                                 break;
                             case 68:
-                                nullResolver1 = ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
+                                errorCode = ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
                                 break;
                             case 69:
-                                nullResolver1 = ContentsErrorCode.CANT_USE_SCRIPT;
+                                errorCode = ContentsErrorCode.CANT_USE_SCRIPT;
                                 break;
                             case 70:
-                                nullResolver1 = ContentsErrorCode.CHATTING_CHANNEL_FULL;
+                                errorCode = ContentsErrorCode.CHATTING_CHANNEL_FULL;
                                 break;
                             case 71:
-                                nullResolver1 = ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
+                                errorCode = ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
                                 break;
                             case 72:
-                                nullResolver1 = ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
+                                errorCode = ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
                                 break;
                             case 73:
-                                nullResolver1 = ContentsErrorCode.CREATED_CSV_FILE;
+                                errorCode = ContentsErrorCode.CREATED_CSV_FILE;
                                 break;
                             case 74:
-                                nullResolver1 = ContentsErrorCode.DELETED_CHARACTER;
+                                errorCode = ContentsErrorCode.DELETED_CHARACTER;
                                 break;
                             case 75:
-                                nullResolver1 = ContentsErrorCode.DEPOT_FULL;
+                                errorCode = ContentsErrorCode.DEPOT_FULL;
                                 break;
                             case 76:
-                                nullResolver1 = ContentsErrorCode.DIFFERENT_FACTION;
+                                errorCode = ContentsErrorCode.DIFFERENT_FACTION;
                                 break;
                             case 77:
-                                nullResolver1 = ContentsErrorCode.DO_CREATE_PC;
+                                errorCode = ContentsErrorCode.DO_CREATE_PC;
                                 break;
                             case 78:
-                                nullResolver1 = ContentsErrorCode.DO_NOT_CLEAR_STAGE;
+                                errorCode = ContentsErrorCode.DO_NOT_CLEAR_STAGE;
                                 break;
                             case 79:
-                                nullResolver1 = ContentsErrorCode.DONT_HAVE_GUILD;
+                                errorCode = ContentsErrorCode.DONT_HAVE_GUILD;
                                 break;
                             case 80:
-                                nullResolver1 = ContentsErrorCode.DONT_HAVE_LAND;
+                                errorCode = ContentsErrorCode.DONT_HAVE_LAND;
                                 break;
                             case 81:
-                                nullResolver1 = ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
+                                errorCode = ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
                                 break;
                             case 82:
-                                nullResolver1 = ContentsErrorCode.DUPLICATE_GUILD_NAME;
+                                errorCode = ContentsErrorCode.DUPLICATE_GUILD_NAME;
                                 break;
                             case 83:
-                                nullResolver1 = ContentsErrorCode.END_EVENT_TIME;
+                                errorCode = ContentsErrorCode.END_EVENT_TIME;
                                 break;
                             case 84:
-                                nullResolver1 = ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
+                                errorCode = ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
                                 break;
                             case 85:
-                                nullResolver1 = ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
+                                errorCode = ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
                                 break;
                             case 86:
-                                nullResolver1 = ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
+                                errorCode = ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
                                 break;
                             case 87:
-                                nullResolver1 = ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
+                                errorCode = ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
                                 break;
                             case 88:
-                                nullResolver1 = ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
+                                errorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
                                 break;
                             case 89:
-                                nullResolver1 = ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
+                                errorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
                                 break;
                             case 90:
-                                nullResolver1 = ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
+                                errorCode = ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
                                 break;
                             case 91:
-                                nullResolver1 = ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
+                                errorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
                                 break;
                             case 92:
-                                nullResolver1 = ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
+                                errorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
                                 break;
                             case 93:
-                                nullResolver1 = ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
+                                errorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
                                 break;
                             case 94:
-                                nullResolver1 = ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
+                                errorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
                                 break;
                             case 95:
-                                nullResolver1 = ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
+                                errorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
                                 break;
                             case 96:
-                                nullResolver1 = ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
+                                errorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
                                 break;
                             case 97:
-                                nullResolver1 = ContentsErrorCode.FAIL_VERIFY_CASHITEM;
+                                errorCode = ContentsErrorCode.FAIL_VERIFY_CASHITEM;
                                 break;
                             case 98:
-                                nullResolver1 = ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
+                                errorCode = ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
                                 break;
                             case 99:
-                                nullResolver1 = ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
+                                errorCode = ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
                                 break;
                             case 100:
-                                nullResolver1 = ContentsErrorCode.FOOD_FULL;
+                                errorCode = ContentsErrorCode.FOOD_FULL;
                                 break;
                             case 101:
-                                nullResolver1 = ContentsErrorCode.FOOD_RESOURCES_FULL;
+                                errorCode = ContentsErrorCode.FOOD_RESOURCES_FULL;
                                 break;
                             case 102:
-                                nullResolver1 = ContentsErrorCode.FRIEND_LIST_FULL;
+                                errorCode = ContentsErrorCode.FRIEND_LIST_FULL;
                                 break;
                             case 103:
-                                nullResolver1 = ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
+                                errorCode = ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
                                 break;
                             case 104:
-                                nullResolver1 = ContentsErrorCode.GUILD_MEMBER_IS_FULL;
+                                errorCode = ContentsErrorCode.GUILD_MEMBER_IS_FULL;
                                 break;
                             case 105:
-                                nullResolver1 = ContentsErrorCode.HAVE_TO_HARVEST;
+                                errorCode = ContentsErrorCode.HAVE_TO_HARVEST;
                                 break;
                             case 106:
-                                nullResolver1 = ContentsErrorCode.INCLUDE_DEAD_NPC;
+                                errorCode = ContentsErrorCode.INCLUDE_DEAD_NPC;
                                 break;
                             case 107:
-                                nullResolver1 = ContentsErrorCode.INVALID_BUILDING_LEVEL;
+                                errorCode = ContentsErrorCode.INVALID_BUILDING_LEVEL;
                                 break;
                             case 108:
-                                nullResolver1 = ContentsErrorCode.INVALID_CASHDATA;
+                                errorCode = ContentsErrorCode.INVALID_CASHDATA;
                                 break;
                             case 109:
-                                nullResolver1 = ContentsErrorCode.INVALID_CASHITEM_DATA;
+                                errorCode = ContentsErrorCode.INVALID_CASHITEM_DATA;
                                 break;
                             case 110:
-                                nullResolver1 = ContentsErrorCode.INVALID_CASHITEM_ID;
+                                errorCode = ContentsErrorCode.INVALID_CASHITEM_ID;
                                 break;
                             case 111:
-                                nullResolver1 = ContentsErrorCode.INVALID_CHANNEL;
+                                errorCode = ContentsErrorCode.INVALID_CHANNEL;
                                 break;
                             case 112:
-                                nullResolver1 = ContentsErrorCode.INVALID_CLEAR_LEVEL;
+                                errorCode = ContentsErrorCode.INVALID_CLEAR_LEVEL;
                                 break;
                             case 113:
-                                nullResolver1 = ContentsErrorCode.INVALID_COST_TYPE;
+                                errorCode = ContentsErrorCode.INVALID_COST_TYPE;
                                 break;
                             case 114:
-                                nullResolver1 = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
+                                errorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
                                 break;
                             case 115:
-                                nullResolver1 = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
+                                errorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
                                 break;
                             case 116:
-                                nullResolver1 = ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
+                                errorCode = ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
                                 break;
                             case 117:
-                                nullResolver1 = ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
+                                errorCode = ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
                                 break;
                             case 118:
-                                nullResolver1 = ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
+                                errorCode = ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
                                 break;
                             case 119:
-                                nullResolver1 = ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
+                                errorCode = ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
                                 break;
                             case 120:
-                                nullResolver1 = ContentsErrorCode.INVALID_EQUIP_SLOT;
+                                errorCode = ContentsErrorCode.INVALID_EQUIP_SLOT;
                                 break;
                             case 121:
-                                nullResolver1 = ContentsErrorCode.INVALID_EVENT_ID;
+                                errorCode = ContentsErrorCode.INVALID_EVENT_ID;
                                 break;
                             case 122:
-                                nullResolver1 = ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
+                                errorCode = ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
                                 break;
                             case 123:
-                                nullResolver1 = ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
+                                errorCode = ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
                                 break;
                             case 124:
-                                nullResolver1 = ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
+                                errorCode = ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
                                 break;
                             case 125:
-                                nullResolver1 = ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
+                                errorCode = ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
                                 break;
                             case 126:
-                                nullResolver1 = ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
+                                errorCode = ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
                                 break;
                             case 127:
-                                nullResolver1 = ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
+                                errorCode = ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
                                 break;
                             case 128:
-                                nullResolver1 = ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
+                                errorCode = ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
                                 break;
                             case 129:
-                                nullResolver1 = ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
+                                errorCode = ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
                                 break;
                             case 130:
-                                nullResolver1 = ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
+                                errorCode = ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
                                 break;
                             case 131:
-                                nullResolver1 = ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
+                                errorCode = ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
                                 break;
                             case 132:
-                                nullResolver1 = ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
+                                errorCode = ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
                                 break;
                             case 133:
-                                nullResolver1 = ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
+                                errorCode = ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
                                 break;
                             case 134:
-                                nullResolver1 = ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
+                                errorCode = ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
                                 break;
                             case 135:
-                                nullResolver1 = ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
+                                errorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
                                 break;
                             case 136:
-                                nullResolver1 = ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
+                                errorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
                                 break;
                             case 137:
-                                nullResolver1 = ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
+                                errorCode = ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
                                 break;
                             case 138:
-                                nullResolver1 = ContentsErrorCode.INVALID_ITEM_AMOUNT;
+                                errorCode = ContentsErrorCode.INVALID_ITEM_AMOUNT;
                                 break;
                             case 139:
-                                nullResolver1 = ContentsErrorCode.INVALID_ITEM_STAT_DATA;
+                                errorCode = ContentsErrorCode.INVALID_ITEM_STAT_DATA;
                                 break;
                             case 140:
-                                nullResolver1 = ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
+                                errorCode = ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
                                 break;
                             case 141:
-                                nullResolver1 = ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
+                                errorCode = ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
                                 break;
                             case 142:
-                                nullResolver1 = ContentsErrorCode.INVALID_ITEM_LEVEL;
+                                errorCode = ContentsErrorCode.INVALID_ITEM_LEVEL;
                                 break;
                             case 143:
-                                nullResolver1 = ContentsErrorCode.INVALID_ITEM_ID;
+                                errorCode = ContentsErrorCode.INVALID_ITEM_ID;
                                 break;
                             case 144:
-                                nullResolver1 = ContentsErrorCode.INVALID_INVASION_ATTACKER;
+                                errorCode = ContentsErrorCode.INVALID_INVASION_ATTACKER;
                                 break;
                             case 145:
-                                nullResolver1 = ContentsErrorCode.INVALID_INVASION_LAND_STATE;
+                                errorCode = ContentsErrorCode.INVALID_INVASION_LAND_STATE;
                                 break;
                             case 146:
-                                nullResolver1 = ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
+                                errorCode = ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
                                 break;
                             case 147:
-                                nullResolver1 = ContentsErrorCode.INVALID_LAND_INDEX;
+                                errorCode = ContentsErrorCode.INVALID_LAND_INDEX;
                                 break;
                             case 148:
-                                nullResolver1 = ContentsErrorCode.INVALID_MAIL_ID;
+                                errorCode = ContentsErrorCode.INVALID_MAIL_ID;
                                 break;
                             case 149:
-                                nullResolver1 = ContentsErrorCode.INVALID_MAIL_LENGTH;
+                                errorCode = ContentsErrorCode.INVALID_MAIL_LENGTH;
                                 break;
                             case 150:
-                                nullResolver1 = ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
+                                errorCode = ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
                                 break;
                             case 151:
-                                nullResolver1 = ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
+                                errorCode = ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
                                 break;
                             case 152:
-                                nullResolver1 = ContentsErrorCode.INVALID_PC_CLASS;
+                                errorCode = ContentsErrorCode.INVALID_PC_CLASS;
                                 break;
                             case 153:
-                                nullResolver1 = ContentsErrorCode.INVALID_PC_NAME_LENGTH;
+                                errorCode = ContentsErrorCode.INVALID_PC_NAME_LENGTH;
                                 break;
                             case 154:
-                                nullResolver1 = ContentsErrorCode.INVALID_PC_NAME_FORMAT;
+                                errorCode = ContentsErrorCode.INVALID_PC_NAME_FORMAT;
                                 break;
                             case 155:
-                                nullResolver1 = ContentsErrorCode.INVALID_PCID;
+                                errorCode = ContentsErrorCode.INVALID_PCID;
                                 break;
                             case 156:
-                                nullResolver1 = ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
+                                errorCode = ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
                                 break;
                             case 157:
-                                nullResolver1 = ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
+                                errorCode = ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
                                 break;
                             case 158:
-                                nullResolver1 = ContentsErrorCode.INVALID_SPAWN_DATA;
+                                errorCode = ContentsErrorCode.INVALID_SPAWN_DATA;
                                 break;
                             case 159:
-                                nullResolver1 = ContentsErrorCode.INVALID_SPOT_ID;
+                                errorCode = ContentsErrorCode.INVALID_SPOT_ID;
                                 break;
                             case 160:
-                                nullResolver1 = ContentsErrorCode.INVALID_STAGE_ID;
+                                errorCode = ContentsErrorCode.INVALID_STAGE_ID;
                                 break;
                             case 161:
-                                nullResolver1 = ContentsErrorCode.INVALID_STAGE_REWARD;
+                                errorCode = ContentsErrorCode.INVALID_STAGE_REWARD;
                                 break;
                             case 162:
-                                nullResolver1 = ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
+                                errorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
                                 break;
                             case 163:
-                                nullResolver1 = ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
+                                errorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
                                 break;
                             case 164:
-                                nullResolver1 = ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
+                                errorCode = ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
                                 break;
                             case 165:
-                                nullResolver1 = ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
+                                errorCode = ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
                                 break;
                             case 166:
-                                nullResolver1 = ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
+                                errorCode = ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
                                 break;
                             case 167:
-                                nullResolver1 = ContentsErrorCode.INVALID_TUTORIAL_ID;
+                                errorCode = ContentsErrorCode.INVALID_TUTORIAL_ID;
                                 break;
                             case 168:
-                                nullResolver1 = ContentsErrorCode.INVALID_VISITOR;
+                                errorCode = ContentsErrorCode.INVALID_VISITOR;
                                 break;
                             case 169:
-                                nullResolver1 = ContentsErrorCode.INVALID_GIFT_COOL_TIME;
+                                errorCode = ContentsErrorCode.INVALID_GIFT_COOL_TIME;
                                 break;
                             case 170:
-                                nullResolver1 = ContentsErrorCode.INVALID_EXTEND_SIZE;
+                                errorCode = ContentsErrorCode.INVALID_EXTEND_SIZE;
                                 break;
                             case 171:
-                                nullResolver1 = ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
+                                errorCode = ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
                                 break;
                             case 172:
-                                nullResolver1 = ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
+                                errorCode = ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
                                 break;
                             case 173:
-                                nullResolver1 = ContentsErrorCode.INVALID_TOWN_LEVEL;
+                                errorCode = ContentsErrorCode.INVALID_TOWN_LEVEL;
                                 break;
                             case 174:
-                                nullResolver1 = ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
+                                errorCode = ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
                                 break;
                             case 175:
-                                nullResolver1 = ContentsErrorCode.INVENTORY_FULL;
+                                errorCode = ContentsErrorCode.INVENTORY_FULL;
                                 break;
                             case 176:
-                                nullResolver1 = ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
+                                errorCode = ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
                                 break;
                             case 177:
-                                nullResolver1 = ContentsErrorCode.LAND_FULL;
+                                errorCode = ContentsErrorCode.LAND_FULL;
                                 break;
                             case 178:
-                                nullResolver1 = ContentsErrorCode.LAND_NOT_EXISTS;
+                                errorCode = ContentsErrorCode.LAND_NOT_EXISTS;
                                 break;
                             case 179:
-                                nullResolver1 = ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
+                                errorCode = ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
                                 break;
                             case 180:
-                                nullResolver1 = ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
+                                errorCode = ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
                                 break;
                             case 181:
-                                nullResolver1 = ContentsErrorCode.MANAGEMENT_WORKING;
+                                errorCode = ContentsErrorCode.MANAGEMENT_WORKING;
                                 break;
                             case 182:
-                                nullResolver1 = ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
+                                errorCode = ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
                                 break;
                             case 183:
-                                nullResolver1 = ContentsErrorCode.MAX_FRIENDSHIP_POINT;
+                                errorCode = ContentsErrorCode.MAX_FRIENDSHIP_POINT;
                                 break;
                             case 184:
-                                nullResolver1 = ContentsErrorCode.MAX_GOLEM_COUNT;
+                                errorCode = ContentsErrorCode.MAX_GOLEM_COUNT;
                                 break;
                             case 185:
-                                nullResolver1 = ContentsErrorCode.NETWORK_STATE_UNSTABLE;
+                                errorCode = ContentsErrorCode.NETWORK_STATE_UNSTABLE;
                                 break;
                             case 186:
-                                nullResolver1 = ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
+                                errorCode = ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
                                 break;
                             case 187:
-                                nullResolver1 = ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
+                                errorCode = ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
                                 break;
                             case 188:
-                                nullResolver1 = ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
+                                errorCode = ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
                                 break;
                             case 189:
-                                nullResolver1 = ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
+                                errorCode = ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
                                 break;
                             case 190:
-                                nullResolver1 = ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
+                                errorCode = ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
                                 break;
                             case 191:
-                                nullResolver1 = ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
+                                errorCode = ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
                                 break;
                             case 192:
-                                nullResolver1 = ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
+                                errorCode = ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
                                 break;
                             case 193:
-                                nullResolver1 = ContentsErrorCode.NO_LAND_SUPPORTABLE;
+                                errorCode = ContentsErrorCode.NO_LAND_SUPPORTABLE;
                                 break;
                             case 194:
-                                nullResolver1 = ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
+                                errorCode = ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
                                 break;
                             case 195:
-                                nullResolver1 = ContentsErrorCode.NONE_LAND_DATATABLE;
+                                errorCode = ContentsErrorCode.NONE_LAND_DATATABLE;
                                 break;
                             case 196:
-                                nullResolver1 = ContentsErrorCode.NOT_ACQUIRED_CLASS;
+                                errorCode = ContentsErrorCode.NOT_ACQUIRED_CLASS;
                                 break;
                             case 197:
-                                nullResolver1 = ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
+                                errorCode = ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
                                 break;
                             case 198:
-                                nullResolver1 = ContentsErrorCode.NOT_COMPLETE_QUEST;
+                                errorCode = ContentsErrorCode.NOT_COMPLETE_QUEST;
                                 break;
                             case 199:
-                                nullResolver1 = ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
+                                errorCode = ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
                                 break;
                             case 200:
-                                nullResolver1 = ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
+                                errorCode = ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
                                 break;
                             case 201:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
                                 break;
                             case 202:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_AP;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_AP;
                                 break;
                             case 203:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_BOOK;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_BOOK;
                                 break;
                             case 204:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_ESSENCE;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_ESSENCE;
                                 break;
                             case 205:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
                                 break;
                             case 206:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_FOOD;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_FOOD;
                                 break;
                             case 207:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
                                 break;
                             case 208:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
                                 break;
                             case 209:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_ITEM;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_ITEM;
                                 break;
                             case 210:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
                                 break;
                             case 211:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
                                 break;
                             case 212:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_PP;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_PP;
                                 break;
                             case 213:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
                                 break;
                             case 214:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_RESOURCES;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_RESOURCES;
                                 break;
                             case 215:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_RUBIT;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT;
                                 break;
                             case 216:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
                                 break;
                             case 217:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
                                 break;
                             case 218:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
                                 break;
                             case 219:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
                                 break;
                             case 220:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
                                 break;
                             case 221:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
                                 break;
                             case 222:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
                                 break;
                             case 223:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
                                 break;
                             case 224:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
                                 break;
                             case 225:
-                                nullResolver1 = ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
+                                errorCode = ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
                                 break;
                             case 226:
-                                nullResolver1 = ContentsErrorCode.NOT_EQUAL_APPID;
+                                errorCode = ContentsErrorCode.NOT_EQUAL_APPID;
                                 break;
                             case 227:
-                                nullResolver1 = ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
+                                errorCode = ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
                                 break;
                             case 228:
-                                nullResolver1 = ContentsErrorCode.NOT_EQUIPITEM;
+                                errorCode = ContentsErrorCode.NOT_EQUIPITEM;
                                 break;
                             case 229:
-                                nullResolver1 = ContentsErrorCode.NOT_EXIST_ARMORY;
+                                errorCode = ContentsErrorCode.NOT_EXIST_ARMORY;
                                 break;
                             case 230:
-                                nullResolver1 = ContentsErrorCode.NOT_EXIST_NEW_MAIL;
+                                errorCode = ContentsErrorCode.NOT_EXIST_NEW_MAIL;
                                 break;
                             case 231:
-                                nullResolver1 = ContentsErrorCode.NOT_EXIST_QUEST;
+                                errorCode = ContentsErrorCode.NOT_EXIST_QUEST;
                                 break;
                             case 232:
-                                nullResolver1 = ContentsErrorCode.NOT_HAVE_EVENT_ID;
+                                errorCode = ContentsErrorCode.NOT_HAVE_EVENT_ID;
                                 break;
                             case 233:
-                                nullResolver1 = ContentsErrorCode.NOT_IN_STAGE;
+                                errorCode = ContentsErrorCode.NOT_IN_STAGE;
                                 break;
                             case 234:
-                                nullResolver1 = ContentsErrorCode.NOT_INVASION_OPEN_TIME;
+                                errorCode = ContentsErrorCode.NOT_INVASION_OPEN_TIME;
                                 break;
                             case 235:
-                                nullResolver1 = ContentsErrorCode.NOT_OPENED_SITE;
+                                errorCode = ContentsErrorCode.NOT_OPENED_SITE;
                                 break;
                             case 236:
-                                nullResolver1 = ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
+                                errorCode = ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
                                 break;
                             case 237:
-                                nullResolver1 = ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
+                                errorCode = ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
                                 break;
                             case 238:
-                                nullResolver1 = ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
+                                errorCode = ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
                                 break;
                             case 239:
-                                nullResolver1 = ContentsErrorCode.NPC_FULL;
+                                errorCode = ContentsErrorCode.NPC_FULL;
                                 break;
                             case 240:
-                                nullResolver1 = ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
+                                errorCode = ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
                                 break;
                             case 241:
-                                nullResolver1 = ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
+                                errorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
                                 break;
                             case 242:
-                                nullResolver1 = ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
+                                errorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
                                 break;
                             case 243:
-                                nullResolver1 = ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
+                                errorCode = ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
                                 break;
                             case 244:
-                                nullResolver1 = ContentsErrorCode.OVER_MAX_RESET_COUNT;
+                                errorCode = ContentsErrorCode.OVER_MAX_RESET_COUNT;
                                 break;
                             case 245:
-                                nullResolver1 = ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
+                                errorCode = ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
                                 break;
                             case 246:
-                                nullResolver1 = ContentsErrorCode.PC_ALREADY_EXISTS;
+                                errorCode = ContentsErrorCode.PC_ALREADY_EXISTS;
                                 break;
                             case 247:
-                                nullResolver1 = ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
+                                errorCode = ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
                                 break;
                             case 248:
-                                nullResolver1 = ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
+                                errorCode = ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
                                 break;
                             case 249:
-                                nullResolver1 = ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
+                                errorCode = ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
                                 break;
                             case 250:
-                                nullResolver1 = ContentsErrorCode.RESOURCES_FULL;
+                                errorCode = ContentsErrorCode.RESOURCES_FULL;
                                 break;
                             case 251:
-                                nullResolver1 = ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
+                                errorCode = ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
                                 break;
                             case 252:
-                                nullResolver1 = ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
+                                errorCode = ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
                                 break;
                             case 253:
-                                nullResolver1 = ContentsErrorCode.RESTRICTION_USER;
+                                errorCode = ContentsErrorCode.RESTRICTION_USER;
                                 break;
                             case 254:
-                                nullResolver1 = ContentsErrorCode.SAME_CHATTING_CHANNEL;
+                                errorCode = ContentsErrorCode.SAME_CHATTING_CHANNEL;
                                 break;
                             case 255:
-                                nullResolver1 = ContentsErrorCode.SAME_PC;
+                                errorCode = ContentsErrorCode.SAME_PC;
                                 break;
                             case 256:
-                                nullResolver1 = ContentsErrorCode.SAME_USER;
+                                errorCode = ContentsErrorCode.SAME_USER;
                                 break;
                             case 257:
-                                nullResolver1 = ContentsErrorCode.SERVER_FULL;
+                                errorCode = ContentsErrorCode.SERVER_FULL;
                                 break;
                             case 258:
-                                nullResolver1 = ContentsErrorCode.SHAREABLE_TIME_OVER;
+                                errorCode = ContentsErrorCode.SHAREABLE_TIME_OVER;
                                 break;
                             case 259:
-                                nullResolver1 = ContentsErrorCode.SITE_FULL;
+                                errorCode = ContentsErrorCode.SITE_FULL;
                                 break;
                             case 260:
-                                nullResolver1 = ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
+                                errorCode = ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
                                 break;
                             case 261:
-                                nullResolver1 = ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
+                                errorCode = ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
                                 break;
                             case 262:
-                                nullResolver1 = ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
+                                errorCode = ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
                                 break;
                             case 263:
-                                nullResolver1 = ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
+                                errorCode = ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
                                 break;
                             case 264:
-                                nullResolver1 = ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
+                                errorCode = ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
                                 break;
                             case 265:
-                                nullResolver1 = ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
+                                errorCode = ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
                                 break;
                             case 266:
-                                nullResolver1 = ContentsErrorCode.TOO_MANY_SEND_MAIL;
+                                errorCode = ContentsErrorCode.TOO_MANY_SEND_MAIL;
                                 break;
                             case 267:
-                                nullResolver1 = ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
+                                errorCode = ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
                                 break;
                             case 268:
-                                nullResolver1 = ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
+                                errorCode = ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
                                 break;
                             case 269:
-                                nullResolver1 = ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
+                                errorCode = ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
                                 break;
                             case 270:
-                                nullResolver1 = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
+                                errorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
                                 break;
                             case 271:
-                                nullResolver1 = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
+                                errorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
                                 break;
                             case 272:
-                                nullResolver1 = ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
+                                errorCode = ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
                                 break;
                             case 273:
-                                nullResolver1 = ContentsErrorCode.SYSTEM_FAULT;
+                                errorCode = ContentsErrorCode.SYSTEM_FAULT;
                                 break;
                             case 274:
-                                nullResolver1 = ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
+                                errorCode = ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
                                 break;
                             case 275:
-                                nullResolver1 = ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
+                                errorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
                                 break;
                             case 276:
-                                nullResolver1 = ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
+                                errorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
                                 break;
                             case 277:
-                                nullResolver1 = ContentsErrorCode.UNUSUAL_PLAY;
+                                errorCode = ContentsErrorCode.UNUSUAL_PLAY;
                                 break;
                             case 278:
-                                nullResolver1 = ContentsErrorCode.VERIFY_DAMAGE_OVER;
+                                errorCode = ContentsErrorCode.VERIFY_DAMAGE_OVER;
                                 break;
                             case 279:
-                                nullResolver1 = ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
+                                errorCode = ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
                                 break;
                             case 280:
-                                nullResolver1 = ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
+                                errorCode = ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
                                 break;
                             case 281:
-                                nullResolver1 = ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
+                                errorCode = ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
                                 break;
                             case 282:
-                                nullResolver1 = ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
+                                errorCode = ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
                                 break;
                             case 283:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
                                 break;
                             case 284:
-                                nullResolver1 = ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
+                                errorCode = ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
                                 break;
                             case 285:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
                                 break;
                             case 286:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
                                 break;
                             case 287:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
                                 break;
                             case 288:
-                                nullResolver1 = ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
+                                errorCode = ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
                                 break;
                             case 289:
-                                nullResolver1 = ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
+                                errorCode = ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
                                 break;
                             case 290:
-                                nullResolver1 = ContentsErrorCode.RUBIT_FULL;
+                                errorCode = ContentsErrorCode.RUBIT_FULL;
                                 break;
                             // An unknown wire value throws through ThrowEnumException, naming the
                             // enum type and the bad value, so the whole read fails. Example: a
                             // reply carrying 291, or -2, is rejected rather than stored as an
                             // undefined enum value.
                             default:
-                                source.ThrowEnumException(typeof(ContentsErrorCode), tmp);
+                                source.ThrowEnumException(typeof(ContentsErrorCode), wireValue);
                                 // Reached only if ThrowEnumException returns without throwing. In
                                 // that case the previous code, or the default one, would be stored
                                 // below.
@@ -957,16 +957,16 @@ namespace ZenriLix.Packet.ZalviTor
                         }
                         // Assigned after the switch, so ErrorCode is only set once the value has
                         // been mapped to a known member.
-                        obj.ErrorCode = nullResolver1;
+                        obj.ErrorCode = errorCode;
                         continue;
                 }
                 // Reached for field numbers other than 1 and 2. The packet is still created first,
                 // so a message made only of unknown fields still yields an instance.
                 if (obj == null)
                 {
-                    ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket local5 = new ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket();
-                    ProtoBuf.ProtoReader.NoteObject(local5, source);
-                    obj = local5;
+                    ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket created = new ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 // SkipField reads past the unknown field using its wire type from the header.
                 // Without this call the next header read would start in the middle of that field's
@@ -977,9 +977,9 @@ namespace ZenriLix.Packet.ZalviTor
             // fresh packet with default members, never null.
             if (obj == null)
             {
-                ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket local7 = new ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket();
-                ProtoBuf.ProtoReader.NoteObject(local7, source);
-                obj = local7;
+                ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket created = new ZenriLix.Packet.ZalviTor.GCCheckCashItemCountAnsPacket();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             // This is either the instance passed in, updated in place, or the one created above.
             return obj;

@@ -20,12 +20,12 @@ public sealed partial class ZalviTorSerializer : TypeModel {
     {
       // The value is read once into a local. The default test and the switch then both work on the
       // same value, even if the property would return something different on a second read.
-      ContentsErrorCode tmp = value.ErrorCode;
+      ContentsErrorCode errorCode = value.ErrorCode;
       // Protobuf leaves default values out of the stream, and a reader sees a missing field as the
       // default. A code that equals default(ContentsErrorCode) therefore costs zero bytes. The
       // reply then carries no field 1, which the reader treats as no error. If the enum's default
       // is ever not the member that maps to 0, this skip and the SUCCESS case below no longer match.
-      if (tmp != default(ContentsErrorCode))
+      if (errorCode != default(ContentsErrorCode))
       {
         // The header is written only after the default test passes, so an omitted field leaves no
         // dangling tag. Field number 1 with wire type Variant must match what the reader expects
@@ -37,7 +37,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         // bytes, but changing a number in this switch does. Any member not listed falls to the
         // default case and throws, so a newly added member needs its own case here before it can
         // be sent.
-        switch(tmp)
+        switch(errorCode)
         {
           // -1 is matched as a raw cast because no named member is used for it. WriteInt32 of a
           // negative value is sign-extended to 64 bits as a varint, so -1 takes ten bytes on the
@@ -948,7 +948,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // An unmapped code throws instead of writing a guessed number. The field header has
             // already been written by this point, so the output in dest is incomplete when this
             // throws. Callers must discard that output rather than send it.
-            ProtoWriter.ThrowEnumException(dest, tmp);
+            ProtoWriter.ThrowEnumException(dest, errorCode);
             break;
         }
       }}
