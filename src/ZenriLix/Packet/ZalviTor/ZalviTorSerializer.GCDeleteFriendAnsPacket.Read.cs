@@ -19,9 +19,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// track the instance before any field is stored.
 				if (obj == null)
 				{
-					ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket val = new ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket();
-					ProtoReader.NoteObject(val, reader);
-					obj = val;
+					ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket created = new ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.SkipField();
 				break;
@@ -29,21 +29,21 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket val2 = new ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket();
-					ProtoReader.NoteObject(val2, reader);
-					obj = val2;
+					ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket created = new ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				int num2 = reader.ReadInt32();
+				int wireValue = reader.ReadInt32();
 				// Values outside -1..290 throw rather than being cast, so an unknown result code
 				// fails the read instead of producing an undefined enum value.
-				if (num2 >= -1 && num2 <= 290)
+				if (wireValue >= -1 && wireValue <= 290)
 				{
-					errorCode = (ZenriLix.ContentsErrorCode)num2;
+					errorCode = (ZenriLix.ContentsErrorCode)wireValue;
 				}
 				else
 				{
 					// If this call returned, ErrorCode would keep its previous value.
-					reader.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), num2);
+					reader.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), wireValue);
 				}
 				obj.ErrorCode = errorCode;
 				break;
@@ -52,9 +52,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket val3 = new ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket();
-					ProtoReader.NoteObject(val3, reader);
-					obj = val3;
+					ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket created = new ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				long targetPcId = reader.ReadInt64();
 				obj.TargetPcId = targetPcId;
@@ -64,9 +64,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket val4 = new ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket();
-			ProtoReader.NoteObject(val4, reader);
-			obj = val4;
+			ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket created = new ZenriLix.Packet.ZalviTor.GCDeleteFriendAnsPacket();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}

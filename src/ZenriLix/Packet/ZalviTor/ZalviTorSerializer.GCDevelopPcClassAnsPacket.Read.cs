@@ -20,11 +20,11 @@ namespace ZenriLix.Packet.ZalviTor
                     {
                         if (obj == null)
                         {
-                            GCDevelopPcClassAnsPacket obj2 = new GCDevelopPcClassAnsPacket();
+                            GCDevelopPcClassAnsPacket created = new GCDevelopPcClassAnsPacket();
                             // The new object is registered with the reader straight after creation
                             // so references to it resolve while reading.
-                            ProtoReader.NoteObject(obj2, reader);
-                            obj = obj2;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         int value = reader.ReadInt32();
                         // Only codes from -1 to 290 are accepted as ContentsErrorCode; anything
@@ -40,9 +40,9 @@ namespace ZenriLix.Packet.ZalviTor
                     {
                         if (obj == null)
                         {
-                            GCDevelopPcClassAnsPacket obj3 = new GCDevelopPcClassAnsPacket();
-                            ProtoReader.NoteObject(obj3, reader);
-                            obj = obj3;
+                            GCDevelopPcClassAnsPacket created = new GCDevelopPcClassAnsPacket();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // Unknown field numbers are skipped, so messages with extra fields still
                         // read.
@@ -53,9 +53,9 @@ namespace ZenriLix.Packet.ZalviTor
             }
             if (obj == null)
             {
-                GCDevelopPcClassAnsPacket obj1 = new GCDevelopPcClassAnsPacket();
-                ProtoReader.NoteObject(obj1, reader);
-                obj = obj1;
+                GCDevelopPcClassAnsPacket created = new GCDevelopPcClassAnsPacket();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }

@@ -6,19 +6,18 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact packet type is accepted; a subclass instance throws instead of being
         // written without its extra members.
         if (obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCDispatchStageAnsPacket)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCDispatchStageAnsPacket), obj.GetType());
-        int num1 = obj.DispatchNo;
+        int dispatchNo = obj.DispatchNo;
         // A zero value is omitted, so a reader sees an absent field 1 as zero.
-        if (num1 != 0)
+        if (dispatchNo != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(dispatchNo, dest);
         }
-        ZenriLix.ContentsErrorCode contentsErrorCode1 = obj.ErrorCode;
-        if (contentsErrorCode1 != 0)
+        ZenriLix.ContentsErrorCode errorCode = obj.ErrorCode;
+        if (errorCode != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ZenriLix.ContentsErrorCode contentsErrorCode2 = contentsErrorCode1;
-            int errorValue = (int)contentsErrorCode2;
+            int errorValue = (int)errorCode;
             // Values outside -1 to 290 throw after the field-2 header is already written.
             if (errorValue >= -1 && errorValue <= 290)
             {
@@ -26,7 +25,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, contentsErrorCode2);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
             }
         }
     }

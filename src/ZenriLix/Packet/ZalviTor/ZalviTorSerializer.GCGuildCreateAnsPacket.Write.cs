@@ -30,11 +30,11 @@ namespace ZenriLix.Packet.ZalviTor {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         // The value is copied into a local so the same enum value is both switched on and passed
         // to the exception in the default branch.
-        var tmp = obj.ErrorCode;
+        var errorCode = obj.ErrorCode;
         // Each case pins one enum member to a fixed wire number. These numbers are the contract
         // with the peer, so moving, reusing or renumbering a case changes what the other side
         // decodes. A new enum member needs its own case here, or writing it throws.
-        switch(tmp) {
+        switch(errorCode) {
               // UNKNOWN is the only negative code.
               case ContentsErrorCode.UNKNOWN:
                   // WriteInt32 sign-extends negatives to 64 bits before varint encoding. That
@@ -932,7 +932,7 @@ namespace ZenriLix.Packet.ZalviTor {
               // that names no member. The write then fails instead of sending an unknown number.
               default:
                   // This throws after the field 1 header was written, as noted above.
-                  ProtoWriter.ThrowEnumException(dest, tmp);
+                  ProtoWriter.ThrowEnumException(dest, errorCode);
                   break;
         }
       }

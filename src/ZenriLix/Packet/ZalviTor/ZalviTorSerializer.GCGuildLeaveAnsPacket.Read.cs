@@ -7,7 +7,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket Read(ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket obj, global::ProtoBuf.ProtoReader reader)
     {
-        ZenriLix.ContentsErrorCode val = default(ZenriLix.ContentsErrorCode);
+        ZenriLix.ContentsErrorCode errorCode = default(ZenriLix.ContentsErrorCode);
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
@@ -27,29 +27,29 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             }
             if (obj == null)
             {
-                ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket gCGuildLeaveAnsPacket2 = new ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket();
-                ProtoBuf.ProtoReader.NoteObject(gCGuildLeaveAnsPacket2, reader);
-                obj = gCGuildLeaveAnsPacket2;
+                ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
-            int num2 = reader.ReadInt32();
+            int wireValue = reader.ReadInt32();
             // Codes outside -1..290 throw instead of being stored, so ErrorCode only ever holds a
             // value in that range.
-            if (num2 >= -1 && num2 <= 290)
+            if (wireValue >= -1 && wireValue <= 290)
             {
-                val = (ZenriLix.ContentsErrorCode)num2;
+                errorCode = (ZenriLix.ContentsErrorCode)wireValue;
             }
             else
             {
-                reader.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), num2);
+                reader.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), wireValue);
             }
-            obj.ErrorCode = val;
+            obj.ErrorCode = errorCode;
         }
         // A message with no fields still yields an object, leaving ErrorCode at its default.
         if (obj == null)
         {
-            ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket gCGuildLeaveAnsPacket3 = new ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket();
-            ProtoBuf.ProtoReader.NoteObject(gCGuildLeaveAnsPacket3, reader);
-            obj = gCGuildLeaveAnsPacket3;
+            ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildLeaveAnsPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }

@@ -6,8 +6,8 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		int num;
 		while (source.ReadFieldHeader() > 0)
 		{
-			int num2 = source.FieldNumber;
-			switch (num2)
+			int fieldNumber = source.FieldNumber;
+			switch (fieldNumber)
 			{
             case 1:
 				if (value == null)

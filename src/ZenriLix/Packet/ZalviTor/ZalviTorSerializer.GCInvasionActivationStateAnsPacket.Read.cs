@@ -17,30 +17,30 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     private static ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket Read(ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket instance, global::ProtoBuf.ProtoReader source)
     {
         ZenriLix.ContentsErrorCode _ErrorCode = default;
-        int num1;
-        while ((num1 = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num1)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)
                     {
-                        ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket local;
+                        ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket created;
                         // NoteObject registers the new packet with the reader before any field is
                         // assigned, so reference tracking sees it as the current object.
-                        ProtoReader.NoteObject(local = new ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket(), source);
-                        instance = local;
+                        ProtoReader.NoteObject(created = new ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket(), source);
+                        instance = created;
                     }
-                    int num2 = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // Only codes from -1 through 290 are accepted; any other value throws through
                     // ThrowEnumException instead of storing an undefined enum member.
-                    if (num2 >= -1 && num2 <= 290)
+                    if (wireValue >= -1 && wireValue <= 290)
                     {
-                        _ErrorCode = (ZenriLix.ContentsErrorCode)num2;
+                        _ErrorCode = (ZenriLix.ContentsErrorCode)wireValue;
                     }
                     else
                     {
-                        source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), num2);
+                        source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), wireValue);
                     }
 
                     instance.ErrorCode = _ErrorCode;
@@ -48,9 +48,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (instance == null)
                     {
-                        ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket local;
-                        ProtoReader.NoteObject(local = new ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket(), source);
-                        instance = local;
+                        ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket created;
+                        ProtoReader.NoteObject(created = new ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket(), source);
+                        instance = created;
                     }
 
                     bool _ExistHelpReq = source.ReadBoolean();
@@ -60,9 +60,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 case 3:
                     if (instance == null)
                     {
-                        ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket local;
-                        ProtoReader.NoteObject(local = new ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket(), source);
-                        instance = local;
+                        ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket created;
+                        ProtoReader.NoteObject(created = new ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket(), source);
+                        instance = created;
                     }
                     // FinishTime uses protobuf-net's BCL DateTime encoding, so the sender must
                     // write it the same way.
@@ -73,9 +73,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (instance == null)
                     {
-                        ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket local;
-                        ProtoReader.NoteObject(local = new ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket(), source);
-                        instance = local;
+                        ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket created;
+                        ProtoReader.NoteObject(created = new ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket(), source);
+                        instance = created;
                     }
                     // Unknown field numbers are skipped rather than rejected, so messages carrying
                     // fields added later still read.
@@ -87,9 +87,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         // default FinishTime.
         if (instance == null)
         {
-            ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket local;
-            ProtoReader.NoteObject(local = new ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket(), source);
-            instance = local;
+            ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket created;
+            ProtoReader.NoteObject(created = new ZenriLix.Packet.ZalviTor.GCInvasionActivationStateAnsPacket(), source);
+            instance = created;
         }
         return instance;
     }

@@ -22,12 +22,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // a valid input. If field 1 is absent, ErrorCode keeps whatever the packet already had. It
         // does not fall back to this value.
         ContentsErrorCode contentsErrorCode = ContentsErrorCode.UNKNOWN;
-        int num1;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message, or at the end of the current
         // sub-item when this is called nested. That ends the loop. Fields can arrive in any order
         // and can repeat. For a scalar field, the last occurrence wins.
-        while((num1 = source.ReadFieldHeader()) > 0) {
-            switch(num1) {
+        while((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch(fieldNumber) {
                 case 1:
                     // This lazy creation is repeated in every branch. NoteObject has to run right
                     // after construction and before any nested read, so the instance is registered
@@ -39,12 +39,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // The result code is sent as a plain varint int32. A negative value such as -1
                     // takes ten bytes on the wire. It still reads back as -1, which is why that
                     // case is listed next to the non-negative codes.
-                    int num2 = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // Each wire number maps one to one onto a ContentsErrorCode member, from -1 up
                     // through 290 with no gaps. To add a code, the sender and this table must get
                     // the new number at the same time. Renumbering an existing case changes how
                     // messages already sent are interpreted.
-                    switch(num2) {
+                    switch(wireValue) {
                         // -1 is the only negative value accepted. Any other negative value goes to
                         // the default branch and throws.
                         case -1:
@@ -929,7 +929,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         // sender that adds a code will make this reader fail until this table is
                         // extended.
                         default:
-                            source.ThrowEnumException(typeof(ContentsErrorCode), num2);
+                            source.ThrowEnumException(typeof(ContentsErrorCode), wireValue);
                             break;
                     }
                     // The code is stored only after it has been validated, so an unknown number
@@ -967,9 +967,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // This keeps the list reference from before the read. Comparing against it
                     // later shows whether a new list was created and has to be assigned back to
                     // the property.
-                    List<ZenriLix.InvasionDataSpot> invasionDataSpotList1 = value.SpotList;
+                    List<ZenriLix.InvasionDataSpot> existing = value.SpotList;
                     do {
-                        List<ZenriLix.InvasionDataSpot> invasionDataSpotList2 = invasionDataSpotList;
                         // Each spot is a length-delimited sub-message. StartSubItem and EndSubItem
                         // must stay paired around the nested Read. EndSubItem also checks that the
                         // nested read used exactly the declared length, which keeps the outer
@@ -981,7 +980,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         ProtoReader.EndSubItem(token, source);
                         // The spot is added only after its sub-item has been closed, so a spot
                         // that fails partway through never reaches the list.
-                        invasionDataSpotList2.Add(invasionDataSpot);
+                        invasionDataSpotList.Add(invasionDataSpot);
                         // FieldNumber is still 3 at this point. Using it as the tag lets
                         // TryReadFieldHeader consume the next header only if it repeats this
                         // field.
@@ -990,7 +989,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     while(source.TryReadFieldHeader(tag));
                     // The property is set only when a new list was created here. An existing list
                     // was filled in place, so it needs no reassignment.
-                    if(invasionDataSpotList1 != invasionDataSpotList) {
+                    if(existing != invasionDataSpotList) {
                         value.SpotList = invasionDataSpotList;
                         continue;
                     }

@@ -31,8 +31,8 @@ partial class ZalviTorSerializer
                     // so reference tracking sees it before any field is assigned.
                     if (value == null)
                         global::ProtoBuf.ProtoReader.NoteObject(value = new global::ZenriLix.Packet.ZalviTor.GCMakeProductAnsPacket(), source);
-                    int tmp18 = source.ReadInt32();
-                    switch (tmp18)
+                    int rawCategory = source.ReadInt32();
+                    switch (rawCategory)
                     {
                         case (int) BuildingCategory.NONE:
                             VAR_category(value, BuildingCategory.NONE);
@@ -68,20 +68,20 @@ partial class ZalviTorSerializer
                         // server with an added category fails to decode instead of carrying an
                         // unnamed value.
                         default:
-                            source.ThrowEnumException(typeof(BuildingCategory), tmp18);
+                            source.ThrowEnumException(typeof(BuildingCategory), rawCategory);
                             break;
                     }
                     break;
                 case 2:
                     if (value == null)
                         global::ProtoBuf.ProtoReader.NoteObject(value = new global::ZenriLix.Packet.ZalviTor.GCMakeProductAnsPacket(), source);
-                    int tmp19 = source.ReadInt32();
+                    int rawErrorCode = source.ReadInt32();
                     // Only codes from -1 to 290 are accepted; any other number throws rather than
                     // being stored as an undefined ContentsErrorCode.
-                    if (tmp19 >= -1 && tmp19 <= 290)
-                        VAR_errorCode(value, (ContentsErrorCode) tmp19);
+                    if (rawErrorCode >= -1 && rawErrorCode <= 290)
+                        VAR_errorCode(value, (ContentsErrorCode) rawErrorCode);
                     else
-                        source.ThrowEnumException(typeof(ContentsErrorCode), tmp19);
+                        source.ThrowEnumException(typeof(ContentsErrorCode), rawErrorCode);
                     break;
                 case 3:
                     if (value == null)

@@ -13,17 +13,17 @@ public sealed partial class ZalviTorSerializer : TypeModel
     // rejected.
     if (instance.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCMyGuildRankAnsPacket))
       TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCMyGuildRankAnsPacket), instance.GetType());
-    ContentsErrorCode value1 = instance.ErrorCode;
+    ContentsErrorCode errorCode = instance.ErrorCode;
     // The default error code is omitted, so a reader sees a missing field 1 as that default.
-    if (value1 != default(ContentsErrorCode))
+    if (errorCode != default(ContentsErrorCode))
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-      int code = (int) value1;
+      int code = (int) errorCode;
       // Codes outside -1 to 290 throw instead of being written.
       if (code >= -1 && code <= 290)
         ProtoWriter.WriteInt32(code, dest);
       else
-        ProtoWriter.ThrowEnumException(dest, value1);
+        ProtoWriter.ThrowEnumException(dest, errorCode);
     }
     GuildInfo guildInfo = instance.GuildInfo;
     // A null GuildInfo leaves field 2 out.
