@@ -18,8 +18,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCMyRankAnsPacket), instance.GetType());
 		}
 		ZenriLix.RankUser myRank = instance.MyRank;
-		bool flag2 = myRank != null;
-		if (flag2)
+		bool hasMyRank = myRank != null;
+		if (hasMyRank)
 		{
 			// The rank entry goes out as a length-prefixed sub-message, so its end must be closed
 			// with the token from StartSubItem.
@@ -31,8 +31,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		ZenriLix.UserRankType type = instance.Type;
 		// Kind 0 is never written, since the reader starts from 0 and gets the same value when the
 		// field is absent.
-		bool flag3 = type != 0;
-		if (flag3)
+		bool hasType = type != 0;
+		if (hasType)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			switch ((int)type)
@@ -61,15 +61,15 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			}
 		}
 		int value = instance.Value1;
-		bool flag4 = value != 0;
-		if (flag4)
+		bool hasValue1 = value != 0;
+		if (hasValue1)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value, dest);
 		}
 		int value2 = instance.Value2;
-		bool flag5 = value2 != 0;
-		if (flag5)
+		bool hasValue2 = value2 != 0;
+		if (hasValue2)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(value2, dest);
@@ -98,24 +98,23 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// than replacing it.
 				ZenriLix.RankUser rankUser = Read(myRank, source);
 				ProtoReader.EndSubItem(token, source);
-				ZenriLix.RankUser rankUser2 = rankUser;
-				bool flag2 = rankUser2 != null;
-				if (flag2)
+				bool hasRankUser = rankUser != null;
+				if (hasRankUser)
 				{
-					instance.MyRank = rankUser2;
+					instance.MyRank = rankUser;
 				}
 				continue;
 			}
 			case 2:
 			{
-				bool flag3 = instance == null;
-				if (flag3)
+				bool needsInstance = instance == null;
+				if (needsInstance)
 				{
 					instance = new ZenriLix.Packet.ZalviTor.GCMyRankAnsPacket();
 					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				switch (num2)
+				int rawType = source.ReadInt32();
+				switch (rawType)
 				{
 				case 0:
 				case 1:
@@ -123,11 +122,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				case 3:
 				case 4:
 				case 5:
-					value = (ZenriLix.UserRankType)num2;
+					value = (ZenriLix.UserRankType)rawType;
 					break;
 				default:
 					// An out-of-range kind throws instead of being stored.
-					source.ThrowEnumException(typeof(ZenriLix.UserRankType), num2);
+					source.ThrowEnumException(typeof(ZenriLix.UserRankType), rawType);
 					break;
 				}
 				instance.Type = value;
@@ -135,31 +134,31 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			}
 			case 3:
 			{
-				bool flag4 = instance == null;
-				if (flag4)
+				bool needsInstance = instance == null;
+				if (needsInstance)
 				{
 					instance = new ZenriLix.Packet.ZalviTor.GCMyRankAnsPacket();
 					ProtoReader.NoteObject(instance, source);
 				}
-				int num3 = source.ReadInt32();
-				instance.Value1 = num3;
+				int value1 = source.ReadInt32();
+				instance.Value1 = value1;
 				continue;
 			}
 			case 4:
 			{
-				bool flag5 = instance == null;
-				if (flag5)
+				bool needsInstance = instance == null;
+				if (needsInstance)
 				{
 					instance = new ZenriLix.Packet.ZalviTor.GCMyRankAnsPacket();
 					ProtoReader.NoteObject(instance, source);
 				}
-				int num4 = source.ReadInt32();
-				instance.Value2 = num4;
+				int value2 = source.ReadInt32();
+				instance.Value2 = value2;
 				continue;
 			}
 			}
-			bool flag6 = instance == null;
-			if (flag6)
+			bool needsInstanceToSkip = instance == null;
+			if (needsInstanceToSkip)
 			{
 				instance = new ZenriLix.Packet.ZalviTor.GCMyRankAnsPacket();
 				ProtoReader.NoteObject(instance, source);
@@ -168,8 +167,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			source.SkipField();
 		}
 		// An empty message still yields an instance with every part at its default.
-		bool flag7 = instance == null;
-		if (flag7)
+		bool isEmptyMessage = instance == null;
+		if (isEmptyMessage)
 		{
 			instance = new ZenriLix.Packet.ZalviTor.GCMyRankAnsPacket();
 			ProtoReader.NoteObject(instance, source);

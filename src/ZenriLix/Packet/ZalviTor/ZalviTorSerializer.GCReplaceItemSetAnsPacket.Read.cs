@@ -37,8 +37,8 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 case 2:
                     {
                         if (packet == null) { packet = new ZenriLix.Packet.ZalviTor.GCReplaceItemSetAnsPacket(); ProtoReader.NoteObject(packet, reader); }
-                        long num2 = reader.ReadInt64();
-                        packet.TargetItemId = num2;
+                        long targetItemId = reader.ReadInt64();
+                        packet.TargetItemId = targetItemId;
                         break;
                     }
                 default:

@@ -23,20 +23,20 @@ public sealed partial class ZalviTorSerializer : TypeModel
         TypeModel.ThrowUnexpectedSubtype(typeof (GCResetPcClassAttributeAnsPacket), source.GetType());
       // AttrGrade is a byte, so its range is 0 to 255. Zero is the proto3-style default and is
       // omitted entirely, so a grade of 0 and a missing grade look identical on the wire.
-      byte num1 = source.AttrGrade;
-      if ((int) num1 != 0)
+      byte attrGrade = source.AttrGrade;
+      if ((int) attrGrade != 0)
       {
         // Field 1 uses the Variant wire type, so its header is the single byte (1 << 3) | 0 =
         // 0x08. A grade of 200 then follows as the varint bytes 0xC8 0x01, because values of 128
         // and above need a second varint byte.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteByte(num1, dest);
+        ProtoWriter.WriteByte(attrGrade, dest);
       }
       // The default NEUTRAL is skipped, which means the NEUTRAL case inside the
       // switch can never be reached from this path. It stays so the mapping table below lists
       // every known member explicitly.
-      ClassAttribute num2 = source.ClassAttr;
-      if (num2 != ClassAttribute.NEUTRAL)
+      ClassAttribute classAttr = source.ClassAttr;
+      if (classAttr != ClassAttribute.NEUTRAL)
       {
         // The header is written before the switch resolves the value. If the default branch
         // throws, dest already holds a dangling field-2 header, so a caller must discard the
@@ -45,7 +45,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // Each enum member is mapped to a fixed wire number instead of casting the enum to int.
         // The wire numbers are therefore pinned here and will not follow any renumbering of the C#
         // enum; a new member must get its own case or it will land in the default branch.
-        switch (num2)
+        switch (classAttr)
         {
           case ClassAttribute.NEUTRAL:
             ProtoWriter.WriteInt32(0, dest);
@@ -63,25 +63,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
           // int to ClassAttribute, is rejected with an exception instead of being sent as an
           // unknown number.
           default:
-            ProtoWriter.ThrowEnumException(dest, num2);
+            ProtoWriter.ThrowEnumException(dest, classAttr);
             break;
         }
       }
       // ClassId is written as a plain int32 with no range check. Zero is treated as the default
       // and omitted.
-      int num3 = source.ClassId;
-      if (num3 != 0)
+      int classId = source.ClassId;
+      if (classId != 0)
       {
         // Field 3's header is 0x18. Through WriteInt32, a negative ClassId is encoded as a
         // ten-byte varint, because int32 negatives are sign-extended to 64 bits; a positive id
         // such as 5 takes a single byte, 0x05.
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num3, dest);
+        ProtoWriter.WriteInt32(classId, dest);
       }
       // SUCCESS, wire value 0, is the default and is omitted, so a successful reply carries no field
       // 4 at all. Every other code is written explicitly.
-      ContentsErrorCode num4 = source.ErrorCode;
-      if (num4 != ContentsErrorCode.SUCCESS)
+      ContentsErrorCode errorCode = source.ErrorCode;
+      if (errorCode != ContentsErrorCode.SUCCESS)
       {
         // Field 4's header is 0x20. Because the header goes out before the switch, an unmapped
         // code leaves a header with no value in dest when the default branch throws.
@@ -90,7 +90,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // other members run 1 through 290 in the order listed. The peer
         // decodes these numbers, not the C# names, so an existing code's number must never be
         // reassigned, and a new code needs a new case with an unused number.
-        switch (num4)
+        switch (errorCode)
         {
           case ContentsErrorCode.UNKNOWN:
             // UNKNOWN goes out as -1. As an int32 varint that is ten bytes, 0xFF repeated nine
@@ -979,7 +979,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
           // enum member fails at serialization time until a case with its wire number is added
           // here.
           default:
-            ProtoWriter.ThrowEnumException(dest, num4);
+            ProtoWriter.ThrowEnumException(dest, errorCode);
             break;
         }
       }

@@ -39,37 +39,37 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 {
                     if (obj == null)
                     {
-                        ZalviTor.GCSearchLandAnsPacket gCSearchLandAnsPacket2 = new ZalviTor.GCSearchLandAnsPacket();
-                        ProtoReader.NoteObject(gCSearchLandAnsPacket2, source);
-                        obj = gCSearchLandAnsPacket2;
+                        ZalviTor.GCSearchLandAnsPacket created = new ZalviTor.GCSearchLandAnsPacket();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int num2 = source.ReadInt32();
-                    obj.Index = num2;
+                    int index = source.ReadInt32();
+                    obj.Index = index;
                 }
             }
             else
             {
                 if (obj == null)
                 {
-                    ZalviTor.GCSearchLandAnsPacket gCSearchLandAnsPacket3 = new ZalviTor.GCSearchLandAnsPacket();
-                    ProtoReader.NoteObject(gCSearchLandAnsPacket3, source);
-                    obj = gCSearchLandAnsPacket3;
+                    ZalviTor.GCSearchLandAnsPacket created = new ZalviTor.GCSearchLandAnsPacket();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
-                int num2 = source.ReadInt32();
+                int errorCode = source.ReadInt32();
                 // Only -1 through 290 are accepted; for example 291 throws rather than being
                 // stored as an undefined ContentsErrorCode.
-                if (num2 < -1 || num2 > 290)
+                if (errorCode < -1 || errorCode > 290)
                 {
-                    source.ThrowEnumException(typeof(ContentsErrorCode), num2);
+                    source.ThrowEnumException(typeof(ContentsErrorCode), errorCode);
                 }
-                obj.ErrorCode = (ContentsErrorCode)num2;
+                obj.ErrorCode = (ContentsErrorCode)errorCode;
             }
         }
         if (obj == null)
         {
-            ZalviTor.GCSearchLandAnsPacket gCSearchLandAnsPacket4 = new ZalviTor.GCSearchLandAnsPacket();
-            ProtoReader.NoteObject(gCSearchLandAnsPacket4, source);
-            obj = gCSearchLandAnsPacket4;
+            ZalviTor.GCSearchLandAnsPacket created = new ZalviTor.GCSearchLandAnsPacket();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }

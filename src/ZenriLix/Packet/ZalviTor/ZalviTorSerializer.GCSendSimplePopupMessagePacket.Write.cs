@@ -16,11 +16,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // layout does not know about, so it is refused rather than silently cut down to the base
         // fields.
         if (obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCSendSimplePopupMessagePacket)) TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCSendSimplePopupMessagePacket), obj.GetType());
-        ZenriLix.ContentsErrorCode val0 = obj.ErrorCode;
+        ZenriLix.ContentsErrorCode errorCode = obj.ErrorCode;
         // The error code is skipped when it equals the enum member with numeric value zero. The
         // reader then gets zero back as the default, so the packet still round-trips without the
         // field.
-        if (val0 != default(ZenriLix.ContentsErrorCode))
+        if (errorCode != default(ZenriLix.ContentsErrorCode))
         {
             // The field header goes out before the value is checked. If the value turns out to be
             // unknown and the write throws, the output already holds a header with no value after
@@ -30,7 +30,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // the number on the wire; it only decides whether a value is written or refused. A new
             // enum member works without a case here as long as its number falls inside the range
             // checked in the default branch.
-            switch (val0)
+            switch (errorCode)
             {
                 case ZenriLix.ContentsErrorCode.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((Int32)ZenriLix.ContentsErrorCode.SUCCESS, writer); break;
                 case ZenriLix.ContentsErrorCode.UNKNOWN: ProtoBuf.ProtoWriter.WriteInt32((Int32)ZenriLix.ContentsErrorCode.UNKNOWN, writer); break;
@@ -228,28 +228,28 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // while 291 and -2 throw. A negative value such as -1 is encoded as a ten-byte
                     // varint under the protobuf rules for int32, whereas small positive values
                     // take one or two bytes.
-                    if ((Int32)val0 >= -1 && (Int32)val0 <= 290) ProtoBuf.ProtoWriter.WriteInt32((Int32)val0, writer);
-                    else ProtoBuf.ProtoWriter.ThrowEnumException(writer, val0);
+                    if ((Int32)errorCode >= -1 && (Int32)errorCode <= 290) ProtoBuf.ProtoWriter.WriteInt32((Int32)errorCode, writer);
+                    else ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                     break;
             }
         }
         // Kind follows the same rule as the error code: the zero-valued member is omitted, and the
         // reader sees it as the default.
-        ZenriLix.SimplePopupMessageKind val1 = obj.Kind;
-        if (val1 != default(ZenriLix.SimplePopupMessageKind))
+        ZenriLix.SimplePopupMessageKind kind = obj.Kind;
+        if (kind != default(ZenriLix.SimplePopupMessageKind))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // Unlike the error code, Kind has no numeric fallback. Any value other than the three
             // named members throws, even if it is a valid number on the read side. A new kind
             // therefore needs its own case here before it can be sent.
-            switch (val1)
+            switch (kind)
             {
                 case ZenriLix.SimplePopupMessageKind.STRING: ProtoBuf.ProtoWriter.WriteInt32((Int32)ZenriLix.SimplePopupMessageKind.STRING, writer); break;
                 case ZenriLix.SimplePopupMessageKind.CONTENTS_ERROR_CODE: ProtoBuf.ProtoWriter.WriteInt32((Int32)ZenriLix.SimplePopupMessageKind.CONTENTS_ERROR_CODE, writer); break;
                 case ZenriLix.SimplePopupMessageKind.STRING_TABLE_ID: ProtoBuf.ProtoWriter.WriteInt32((Int32)ZenriLix.SimplePopupMessageKind.STRING_TABLE_ID, writer); break;
                 // The field 2 header is already written when this throws, so the rest of the
                 // packet is never produced.
-                default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val1); break;
+                default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, kind); break;
             }
         }
         // Only null leaves the text out. An empty string is still written as field 3 with zero

@@ -14,10 +14,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // Only this exact type is accepted. A subclass could carry extra members that this method
         // would silently drop, so any subtype throws before anything is written to dest.
         if (obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCUpgradeEquipGradeAnsPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCUpgradeEquipGradeAnsPacket), obj.GetType());
-        var tmp0 = obj.ErrorCode;
+        var errorCode = obj.ErrorCode;
         // A code equal to the enum's default is never written. The reader then falls back to its
         // own default for field 1, so both sides must agree on which member is the default.
-        if (tmp0 != default(global::ZenriLix.ContentsErrorCode))
+        if (errorCode != default(global::ZenriLix.ContentsErrorCode))
         {
             // The header goes out before the switch picks a value. For field 1 with the varint
             // wire type, the key is (1 << 3) | 0 = 8, one byte.
@@ -25,7 +25,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // Each member maps to an explicit wire number instead of its C# underlying value. This
             // keeps the bytes on the wire the same if the enum is reordered or renumbered. A new
             // member with no case here falls to the default branch and throws.
-            switch (tmp0)
+            switch (errorCode)
             {
                 // WriteInt32 sign-extends negative values to 64 bits, so -1 takes ten varint bytes
                 // on the wire, against one byte for 0 through 127.
@@ -929,22 +929,22 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // This throws after the field 1 header has already gone to dest. The output is
                     // left holding a key with no value, so dest should not be used further once
                     // this fires.
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp0);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                     break;
             }
         }
         // A zero item id is indistinguishable from "no item" to the reader, because zero is never
         // written.
-        var tmp1 = obj.ItemId;
+        var itemId = obj.ItemId;
         // The comparison is against 0L. Negative ids are not default, so they are always written.
-        if (tmp1 != default(long))
+        if (itemId != default(long))
         {
             // Field 2 with the varint wire type has the key (2 << 3) | 0 = 16, one byte. It is
             // written after field 1 so tags go out in ascending order.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // A plain (not zigzag) varint is used. For example, 300 encodes as 0xAC 0x02, while
             // any negative id takes the full ten bytes.
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(itemId, dest);
         }
     }
 }

@@ -28,14 +28,14 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoReader.NoteObject(new_, source);
 				instance = new_;
 			}
-			int num2 = source.ReadInt32();
-			if (num2 >= -1 && num2 <= 290)
+			int wireValue = source.ReadInt32();
+			if (wireValue >= -1 && wireValue <= 290)
 			{
-				result = (ContentsErrorCode)num2;
+				result = (ContentsErrorCode)wireValue;
 			}
 			else
 			{
-				source.ThrowEnumException(typeof(ContentsErrorCode), num2);
+				source.ThrowEnumException(typeof(ContentsErrorCode), wireValue);
 			}
 			instance.ErrorCode = result;
 		}

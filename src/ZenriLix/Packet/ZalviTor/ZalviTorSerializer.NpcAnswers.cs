@@ -6,25 +6,25 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         if ((object)obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCNpcListAnsPacket)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCNpcListAnsPacket), obj.GetType());
         }
-        global::System.Collections.Generic.Dictionary<int, global::ZenriLix.NpcClassData> val0 = obj.NpcClassDataMap;
-        if (val0 != null) {
-            System.Collections.Generic.Dictionary<int, global::ZenriLix.NpcClassData>.Enumerator en = val0.GetEnumerator();
+        global::System.Collections.Generic.Dictionary<int, global::ZenriLix.NpcClassData> npcClassDataMap = obj.NpcClassDataMap;
+        if (npcClassDataMap != null) {
+            System.Collections.Generic.Dictionary<int, global::ZenriLix.NpcClassData>.Enumerator enumerator = npcClassDataMap.GetEnumerator();
             try {
                 // The KeyValuePair is created once before the loop and overwritten with each
                 // entry, so an empty map writes no field 1 at all.
-                var kvp1 = new global::System.Collections.Generic.KeyValuePair<int, global::ZenriLix.NpcClassData>(default, default);
-                while (en.MoveNext()) {
-                    kvp1 = en.Current;
+                var entry = new global::System.Collections.Generic.KeyValuePair<int, global::ZenriLix.NpcClassData>(default, default);
+                while (enumerator.MoveNext()) {
+                    entry = enumerator.Current;
                     // Each map entry is written as its own length-prefixed sub-message under field
                     // 1. A null map and an empty map both write nothing, so a reader cannot tell
                     // them apart.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.String, dest);
-                    var token3 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                    Write(kvp1, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+                    Write(entry, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             } finally {
-                en.Dispose();
+                enumerator.Dispose();
             }
         }
     }
@@ -45,22 +45,22 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // An existing map is reused, so entries decoded here are added to those
                     // already present instead of replacing them.
-                    var tmp5 = obj.NpcClassDataMap;
-                    if (tmp5 == null) {
-                        tmp5 = new System.Collections.Generic.Dictionary<int, global::ZenriLix.NpcClassData>();
+                    var npcClassDataMap = obj.NpcClassDataMap;
+                    if (npcClassDataMap == null) {
+                        npcClassDataMap = new System.Collections.Generic.Dictionary<int, global::ZenriLix.NpcClassData>();
                     }
                     // Repeated entries of field 1 that come one after another are read in this
                     // inner loop. A later, non-adjacent group re-enters case 1 and keeps adding to
                     // the same map.
-                    int num6 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do {
-                        var kvp7 = new global::System.Collections.Generic.KeyValuePair<int, global::ZenriLix.NpcClassData>(default, default);
-                        var tmp8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        kvp7 = Read(kvp7, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmp8, source);
-                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::ZenriLix.NpcClassData>>)tmp5).Add(kvp7);
-                    } while (source.TryReadFieldHeader(num6));
-                    if (obj.NpcClassDataMap != tmp5) obj.NpcClassDataMap = tmp5;
+                        var entry = new global::System.Collections.Generic.KeyValuePair<int, global::ZenriLix.NpcClassData>(default, default);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        entry = Read(entry, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::ZenriLix.NpcClassData>>)npcClassDataMap).Add(entry);
+                    } while (source.TryReadFieldHeader(fieldNumber));
+                    if (obj.NpcClassDataMap != npcClassDataMap) obj.NpcClassDataMap = npcClassDataMap;
                     continue;
                 }
             }
@@ -82,31 +82,31 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         if ((object)obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCNpcLevelUpAnsPacket)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCNpcLevelUpAnsPacket), obj.GetType());
         }
-        var val0 = obj.Exp;
+        var exp = obj.Exp;
         // Zero values are not written. On reading, the property keeps whatever value the packet's
         // constructor set, so a nonzero constructor default could not be sent as zero.
-        if (!global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(val0, default)) {
+        if (!global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(exp, default)) {
             // Field numbers 1 to 4 are the wire contract with the reader below. Renumbering them
             // breaks compatibility with peers already deployed.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
             // Int32 is written as a plain varint, so a negative value such as a negative Exp takes
             // 10 bytes on the wire instead of at most 5.
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(exp, dest);
         }
-        var val1 = obj.Level;
-        if (!global::System.Collections.Generic.EqualityComparer<short>.Default.Equals(val1, default)) {
+        var level = obj.Level;
+        if (!global::System.Collections.Generic.EqualityComparer<short>.Default.Equals(level, default)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt16(val1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt16(level, dest);
         }
-        var val2 = obj.NpcId;
-        if (!global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(val2, default)) {
+        var npcId = obj.NpcId;
+        if (!global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(npcId, default)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(npcId, dest);
         }
-        var val3 = obj.SkillPoint;
-        if (!global::System.Collections.Generic.EqualityComparer<short>.Default.Equals(val3, default)) {
+        var skillPoint = obj.SkillPoint;
+        if (!global::System.Collections.Generic.EqualityComparer<short>.Default.Equals(skillPoint, default)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt16(val3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt16(skillPoint, dest);
         }
     }
     /// <summary>
@@ -122,8 +122,8 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new global::ZenriLix.Packet.ZalviTor.GCNpcLevelUpAnsPacket();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    int val4 = source.ReadInt32();
-                    obj.Exp = val4;
+                    int exp = source.ReadInt32();
+                    obj.Exp = exp;
                     continue;
                 }
                 case 2: {
@@ -132,8 +132,8 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     // Level and SkillPoint travel as varints and are read back into 16-bit fields.
-                    short val5 = source.ReadInt16();
-                    obj.Level = val5;
+                    short level = source.ReadInt16();
+                    obj.Level = level;
                     continue;
                 }
                 case 3: {
@@ -141,8 +141,8 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new global::ZenriLix.Packet.ZalviTor.GCNpcLevelUpAnsPacket();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    int val6 = source.ReadInt32();
-                    obj.NpcId = val6;
+                    int npcId = source.ReadInt32();
+                    obj.NpcId = npcId;
                     continue;
                 }
                 case 4: {
@@ -150,8 +150,8 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new global::ZenriLix.Packet.ZalviTor.GCNpcLevelUpAnsPacket();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    short val7 = source.ReadInt16();
-                    obj.SkillPoint = val7;
+                    short skillPoint = source.ReadInt16();
+                    obj.SkillPoint = skillPoint;
                     continue;
                 }
             }
@@ -171,27 +171,27 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         if ((object)obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillListAnsPacket)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillListAnsPacket), obj.GetType());
         }
-        var val0 = obj.NpcId;
-        if (!global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(val0, default)) {
+        var npcId = obj.NpcId;
+        if (!global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(npcId, default)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(npcId, dest);
         }
         // The skill map follows the same per-entry sub-message layout as the NPC list, here under
         // field 2 after NpcId.
-        global::System.Collections.Generic.Dictionary<int, global::ZenriLix.BaseSkillData> val1 = obj.NpcSkillDataMap;
-        if (val1 != null) {
-            System.Collections.Generic.Dictionary<int, global::ZenriLix.BaseSkillData>.Enumerator en = val1.GetEnumerator();
+        global::System.Collections.Generic.Dictionary<int, global::ZenriLix.BaseSkillData> npcSkillDataMap = obj.NpcSkillDataMap;
+        if (npcSkillDataMap != null) {
+            System.Collections.Generic.Dictionary<int, global::ZenriLix.BaseSkillData>.Enumerator enumerator = npcSkillDataMap.GetEnumerator();
             try {
-                var kvp2 = new global::System.Collections.Generic.KeyValuePair<int, global::ZenriLix.BaseSkillData>(default, default);
-                while (en.MoveNext()) {
-                    kvp2 = en.Current;
+                var entry = new global::System.Collections.Generic.KeyValuePair<int, global::ZenriLix.BaseSkillData>(default, default);
+                while (enumerator.MoveNext()) {
+                    entry = enumerator.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.String, dest);
-                    var token4 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                    Write(kvp2, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+                    Write(entry, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             } finally {
-                en.Dispose();
+                enumerator.Dispose();
             }
         }
     }
@@ -204,8 +204,8 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new global::ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillListAnsPacket();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    int val3 = source.ReadInt32();
-                    obj.NpcId = val3;
+                    int npcId = source.ReadInt32();
+                    obj.NpcId = npcId;
                     continue;
                 }
                 case 2: {
@@ -215,19 +215,19 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // As with the NPC list, decoded skills are merged into any existing map, and a
                     // duplicate skill id throws.
-                    var tmp4 = obj.NpcSkillDataMap;
-                    if (tmp4 == null) {
-                        tmp4 = new System.Collections.Generic.Dictionary<int, global::ZenriLix.BaseSkillData>();
+                    var npcSkillDataMap = obj.NpcSkillDataMap;
+                    if (npcSkillDataMap == null) {
+                        npcSkillDataMap = new System.Collections.Generic.Dictionary<int, global::ZenriLix.BaseSkillData>();
                     }
-                    int num5 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do {
-                        var kvp6 = new global::System.Collections.Generic.KeyValuePair<int, global::ZenriLix.BaseSkillData>(default, default);
-                        var tmp7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        kvp6 = Read(kvp6, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(tmp7, source);
-                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::ZenriLix.BaseSkillData>>)tmp4).Add(kvp6);
-                    } while (source.TryReadFieldHeader(num5));
-                    if (obj.NpcSkillDataMap != tmp4) obj.NpcSkillDataMap = tmp4;
+                        var entry = new global::System.Collections.Generic.KeyValuePair<int, global::ZenriLix.BaseSkillData>(default, default);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        entry = Read(entry, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::ZenriLix.BaseSkillData>>)npcSkillDataMap).Add(entry);
+                    } while (source.TryReadFieldHeader(fieldNumber));
+                    if (obj.NpcSkillDataMap != npcSkillDataMap) obj.NpcSkillDataMap = npcSkillDataMap;
                     continue;
                 }
             }
@@ -247,23 +247,23 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         if ((object)obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGSetLandNpcReqPacket)) {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGSetLandNpcReqPacket), obj.GetType());
         }
-        var val0 = obj.LandIndex;
-        if (!global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(val0, default)) {
+        var landIndex = obj.LandIndex;
+        if (!global::System.Collections.Generic.EqualityComparer<int>.Default.Equals(landIndex, default)) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(landIndex, dest);
         }
         // NpcSlot is written unpacked, with one field-2 header per element. The reader below
         // accepts this form and the packed form.
-        var val1 = obj.NpcSlot;
-        if (val1 != null) {
-            int val2, num = val1.Length;
+        var npcSlot = obj.NpcSlot;
+        if (npcSlot != null) {
+            int item, num = npcSlot.Length;
             // Every element is written, including zeros, so slot positions keep their order and
             // count. Only a null array is omitted.
             for (int i = 0; i < num; i++)
             {
-                val2 = val1[i];
+                item = npcSlot[i];
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
     }
@@ -276,8 +276,8 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new global::ZenriLix.Packet.ZalviTor.CGSetLandNpcReqPacket();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    int val3 = source.ReadInt32();
-                    obj.LandIndex = val3;
+                    int landIndex = source.ReadInt32();
+                    obj.LandIndex = landIndex;
                     continue;
                 }
                 case 2: {
@@ -285,42 +285,42 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new global::ZenriLix.Packet.ZalviTor.CGSetLandNpcReqPacket();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    var tmp4 = obj.NpcSlot;
-                    int val5;
-                    global::System.Collections.Generic.List<int> tmp6 = new global::System.Collections.Generic.List<int>();
+                    var npcSlot = obj.NpcSlot;
+                    int number;
+                    global::System.Collections.Generic.List<int> decoded = new global::System.Collections.Generic.List<int>();
                     // A non-String wire type means unpacked varints, read one per header. String
                     // means a packed block of varints inside one length-prefixed item.
                     if (source.WireType != global::ProtoBuf.WireType.String) {
-                        int num8 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
-                            val5 = source.ReadInt32();
-                            tmp6.Add(val5);
-                        } while (source.TryReadFieldHeader(num8));
+                            number = source.ReadInt32();
+                            decoded.Add(number);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }else {
-                        var token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // This reads varints until the packed block's length is used up. An empty
                         // packed block adds no elements.
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
-                            val5 = source.ReadInt32();
-                            tmp6.Add(val5);
+                            number = source.ReadInt32();
+                            decoded.Add(number);
                         }
-                        global::ProtoBuf.ProtoReader.EndSubItem(token7, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     // The decoded values are appended to any existing array rather than replacing
                     // it. For example, an existing [4, 7] plus decoded [9] gives [4, 7, 9], and a
                     // second field-2 group later in the stream appends again.
-                    val5 = tmp4 == null ? 0 : tmp4.Length;
+                    number = npcSlot == null ? 0 : npcSlot.Length;
                     // A new array is always allocated, even when nothing was decoded, so NpcSlot
                     // is never left sharing storage with the decode buffer.
-                    int[] tmp8 = new int[val5 + tmp6.Count];
-                    if (val5 != 0) {
-                        tmp4.CopyTo(tmp8, 0);
+                    int[] combined = new int[number + decoded.Count];
+                    if (number != 0) {
+                        npcSlot.CopyTo(combined, 0);
                     }
-                    tmp6.CopyTo(tmp8, val5);
-                    tmp4 = tmp8;
-                    if (tmp4 != null) {
-                        obj.NpcSlot = tmp4;
+                    decoded.CopyTo(combined, number);
+                    npcSlot = combined;
+                    if (npcSlot != null) {
+                        obj.NpcSlot = npcSlot;
                     }
                     continue;
                 }

@@ -28,8 +28,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		List<int> list = instance.ResetSkillIdList;
 		if (list != null)
 		{
-			List<int> list2 = list;
-			using (List<int>.Enumerator enumerator = list2.GetEnumerator())
+			using (List<int>.Enumerator enumerator = list.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
@@ -93,12 +92,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				}
 				else
 				{
-					SubItemToken method2 = ProtoReader.StartSubItem(reader);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						list.Add(reader.ReadInt32());
 					}
-					ProtoReader.EndSubItem(method2, reader);
+					ProtoReader.EndSubItem(token, reader);
 				}
 				// The property is assigned only when a new list was created; an existing list was
 				// filled in place and needs no set.
@@ -141,26 +140,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			ProtoWriter.WriteInt32(value, writer);
 		}
 		// A false flag is omitted, matching how a missing field 2 reads back as false.
-		bool value2 = instance.IsNpc;
-		if (value2)
+		bool isNpc = instance.IsNpc;
+		if (isNpc)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(value2, writer);
+			ProtoWriter.WriteBoolean(isNpc, writer);
 		}
 		// Each entry is written as a length-delimited sub-message under field 3; null entries are
 		// not guarded here.
 		List<SkillDevelopData> list = instance.SkillDevelopDataList;
 		if (list != null)
 		{
-			List<SkillDevelopData> list2 = list;
-			using (List<SkillDevelopData>.Enumerator enumerator = list2.GetEnumerator())
+			using (List<SkillDevelopData>.Enumerator enumerator = list.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
-					SkillDevelopData instance2 = enumerator.Current;
+					SkillDevelopData item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-					SubItemToken token = ProtoWriter.StartSubItem(instance2, writer);
-					Write(instance2, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -192,8 +190,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					instance = new global::ZenriLix.Packet.ZalviTor.CGDevelopSkillLevelReqPacket();
 					ProtoReader.NoteObject(instance, reader);
 				}
-				bool value2 = reader.ReadBoolean();
-				instance.IsNpc = value2;
+				bool isNpc = reader.ReadBoolean();
+				instance.IsNpc = isNpc;
 				break;
 			}
 			case 3:
@@ -260,18 +258,18 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value, writer);
 		}
-		bool value2 = instance.IsNpc;
-		if (value2)
+		bool isNpc = instance.IsNpc;
+		if (isNpc)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(value2, writer);
+			ProtoWriter.WriteBoolean(isNpc, writer);
 		}
 		// A zero book item id is omitted and reads back as zero.
-		int value3 = instance.SkillBookItemId;
-		if (value3 != default(int))
+		int skillBookItemId = instance.SkillBookItemId;
+		if (skillBookItemId != default(int))
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(value3, writer);
+			ProtoWriter.WriteInt32(skillBookItemId, writer);
 		}
 	}
 
@@ -300,8 +298,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					instance = new global::ZenriLix.Packet.ZalviTor.CGUseSkillBookReqPacket();
 					ProtoReader.NoteObject(instance, reader);
 				}
-				bool value2 = reader.ReadBoolean();
-				instance.IsNpc = value2;
+				bool isNpc = reader.ReadBoolean();
+				instance.IsNpc = isNpc;
 				break;
 			}
 			case 3:
@@ -345,11 +343,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value, writer);
 		}
-		bool value2 = instance.IsNpc;
-		if (value2)
+		bool isNpc = instance.IsNpc;
+		if (isNpc)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(value2, writer);
+			ProtoWriter.WriteBoolean(isNpc, writer);
 		}
 		// Each map entry is written as its own field 3 sub-message holding the key and value pair;
 		// dictionary order decides wire order.
@@ -361,12 +359,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					KeyValuePair<int, BaseSkillData> instance2 = enumerator.Current;
+					KeyValuePair<int, BaseSkillData> item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 					// Passing null gives the writer no object to track for this entry, since a key
 					// and value pair is a value type.
 					SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-					Write(instance2, writer);
+					Write(item, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -398,8 +396,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					instance = new global::ZenriLix.Packet.ZalviTor.GCUpdateSkillListAnsPacket();
 					ProtoReader.NoteObject(instance, reader);
 				}
-				bool value2 = reader.ReadBoolean();
-				instance.IsNpc = value2;
+				bool isNpc = reader.ReadBoolean();
+				instance.IsNpc = isNpc;
 				break;
 			}
 			case 3:
@@ -418,13 +416,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				int num = reader.FieldNumber;
 				do
 				{
-					Dictionary<int, BaseSkillData> obj2 = skillDataMap;
 					// Each entry starts from an empty pair and is filled by the nested reader.
-					KeyValuePair<int, BaseSkillData> keySerializer = default(KeyValuePair<int, BaseSkillData>);
+					KeyValuePair<int, BaseSkillData> emptyPair = default(KeyValuePair<int, BaseSkillData>);
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					KeyValuePair<int, BaseSkillData> keySerializer2 = Read(keySerializer, reader);
+					KeyValuePair<int, BaseSkillData> entry = Read(emptyPair, reader);
 					ProtoReader.EndSubItem(token, reader);
-					((ICollection<KeyValuePair<int, BaseSkillData>>)obj2).Add(keySerializer2);
+					((ICollection<KeyValuePair<int, BaseSkillData>>)skillDataMap).Add(entry);
 				}
 				while (reader.TryReadFieldHeader(num));
 				// As with the lists, only a newly created map is assigned back to the instance.

@@ -75,23 +75,23 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // the derived type's data.
         if (actions.GetType() != typeof(StageSkillAction)) TypeModel.ThrowUnexpectedSubtype(typeof(StageSkillAction), actions.GetType());
         
-        short field1 = actions.AtkRnd;
+        short atkRnd = actions.AtkRnd;
         // Int16 values travel as plain varints, not zigzag. For example, 300 takes 2 bytes, but -1
         // is sign-extended and takes 10 bytes.
-        if (field1 != default(short)) 
+        if (atkRnd != default(short)) 
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt16(field1, dest);
+            ProtoWriter.WriteInt16(atkRnd, dest);
         }
 
-        AttackResult field2 = actions.AttackResult;
-        if (field2 != default(AttackResult))
+        AttackResult attackResult = actions.AttackResult;
+        if (attackResult != default(AttackResult))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // Only the listed AttackResult members can be sent. Any other value, such as an
             // unlisted cast integer, throws before a value is written. At that point the field
             // header has already gone to the writer.
-            switch (field2)
+            switch (attackResult)
             {
                 case AttackResult.NONE:
                     ProtoWriter.WriteInt32((int)AttackResult.NONE, dest);
@@ -112,26 +112,26 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoWriter.WriteInt32((int)AttackResult.NORMAL, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(dest, field2);
+                    ProtoWriter.ThrowEnumException(dest, attackResult);
                     break;
             }
         }
         // Booleans are written only when true. A false flag costs no bytes, and the reader keeps
         // its existing value.
-        bool field3 = actions.BurstMode;
-        if (field3)
+        bool burstMode = actions.BurstMode;
+        if (burstMode)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(field3, dest);
+            ProtoWriter.WriteBoolean(burstMode, dest);
         }
 
-        CombatType field4 = actions.CombatType;
-        if (field4 != default(CombatType))
+        CombatType combatType = actions.CombatType;
+        if (combatType != default(CombatType))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             // The numeric value of each CombatType member is the wire contract. Renumbering a
             // member changes what peers read, even though the names still match.
-            switch (field4)
+            switch (combatType)
             {
                 case CombatType.NONE:
                     ProtoWriter.WriteInt32((int)CombatType.NONE, dest);
@@ -161,81 +161,81 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoWriter.WriteInt32((int)CombatType.MAX, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(dest, field4);
+                    ProtoWriter.ThrowEnumException(dest, combatType);
                     break;
             }
         }
-        byte field5 = actions.ComboNum;
-        if (field5 != default(byte)) 
+        byte comboNum = actions.ComboNum;
+        if (comboNum != default(byte)) 
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             // A byte is sent as a varint. Values 0 to 127 take 1 byte, and 128 to 255 take 2.
-            ProtoWriter.WriteByte(field5, dest);
+            ProtoWriter.WriteByte(comboNum, dest);
         }
 
-        short field6 = actions.DamagePercent;
-        if (field6 != default(short)) 
+        short damagePercent = actions.DamagePercent;
+        if (damagePercent != default(short)) 
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt16(field6, dest);
+            ProtoWriter.WriteInt16(damagePercent, dest);
         }
 
-        byte field7 = actions.EffectIndex;
-        if (field7 != default(byte)) 
+        byte effectIndex = actions.EffectIndex;
+        if (effectIndex != default(byte)) 
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field7, dest);
+            ProtoWriter.WriteByte(effectIndex, dest);
         }
 
-        int field8 = actions.EffectValue;
-        if (field8 != default(int)) 
+        int effectValue = actions.EffectValue;
+        if (effectValue != default(int)) 
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             // Negative EffectValue values take 10 bytes on the wire, for the same sign-extension
             // reason as the Int16 fields.
-            ProtoWriter.WriteInt32(field8, dest);
+            ProtoWriter.WriteInt32(effectValue, dest);
         }
 
-        short field9 = actions.HealByDmgRate;
-        if (field9 != default(short)) 
+        short healByDmgRate = actions.HealByDmgRate;
+        if (healByDmgRate != default(short)) 
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-            ProtoWriter.WriteInt16(field9, dest);
+            ProtoWriter.WriteInt16(healByDmgRate, dest);
         }
 
-        bool field10 = actions.NoDef;
-        if (field10)
+        bool noDef = actions.NoDef;
+        if (noDef)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(field10, dest);
+            ProtoWriter.WriteBoolean(noDef, dest);
         }
 
-        short field11 = actions.SkillGrade;
-        if (field11 != default(short)) 
+        short skillGrade = actions.SkillGrade;
+        if (skillGrade != default(short)) 
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-            ProtoWriter.WriteInt16(field11, dest);
+            ProtoWriter.WriteInt16(skillGrade, dest);
         }
 
-        short field12 = actions.SkillLevel;
-        if (field12 != default(short)) 
+        short skillLevel = actions.SkillLevel;
+        if (skillLevel != default(short)) 
         {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-            ProtoWriter.WriteInt16(field12, dest);
+            ProtoWriter.WriteInt16(skillLevel, dest);
         }
 
-        int field13 = actions.SkillTableId;
-        if (field13 != default(int)) 
+        int skillTableId = actions.SkillTableId;
+        if (skillTableId != default(int)) 
         {
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field13, dest);
+            ProtoWriter.WriteInt32(skillTableId, dest);
         }
 
-        bool field14 = actions.TargetKilled;
-        if (field14)
+        bool targetKilled = actions.TargetKilled;
+        if (targetKilled)
         {
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(field14, dest);
+            ProtoWriter.WriteBoolean(targetKilled, dest);
         }
     }
 
@@ -417,33 +417,33 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // Derived types are rejected so that no subtype data is dropped silently.
         if (actions.GetType() != typeof(StageEffectAction)) TypeModel.ThrowUnexpectedSubtype(typeof(StageEffectAction), actions.GetType());
         
-        short field1 = actions.DamagePercent;
-        if (field1 != default(short)) 
+        short damagePercent = actions.DamagePercent;
+        if (damagePercent != default(short)) 
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt16(field1, dest);
+            ProtoWriter.WriteInt16(damagePercent, dest);
         }
 
-        byte field2 = actions.EffectIndex;
-        if (field2 != default(byte)) 
+        byte effectIndex = actions.EffectIndex;
+        if (effectIndex != default(byte)) 
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteByte(field2, dest);
+            ProtoWriter.WriteByte(effectIndex, dest);
         }
 
-        int field3 = actions.EffectValue;
-        if (field3 != default(int)) 
+        int effectValue = actions.EffectValue;
+        if (effectValue != default(int)) 
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field3, dest);
+            ProtoWriter.WriteInt32(effectValue, dest);
         }
 
-        StageEffectEventType field4 = actions.EventType;
-        if (field4 != default(StageEffectEventType))
+        StageEffectEventType eventType = actions.EventType;
+        if (eventType != default(StageEffectEventType))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             // Only these three StageEffectEventType members are accepted. Any other value throws.
-            switch (field4)
+            switch (eventType)
             {
                 case StageEffectEventType.NONE:
                     ProtoWriter.WriteInt32((int)StageEffectEventType.NONE, dest);
@@ -455,37 +455,37 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoWriter.WriteInt32((int)StageEffectEventType.DETACH, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(dest, field4);
+                    ProtoWriter.ThrowEnumException(dest, eventType);
                     break;
             }
         }
-        short field5 = actions.SkillGrade;
-        if (field5 != default(short)) 
+        short skillGrade = actions.SkillGrade;
+        if (skillGrade != default(short)) 
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt16(field5, dest);
+            ProtoWriter.WriteInt16(skillGrade, dest);
         }
 
-        short field6 = actions.SkillLevel;
-        if (field6 != default(short)) 
+        short skillLevel = actions.SkillLevel;
+        if (skillLevel != default(short)) 
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt16(field6, dest);
+            ProtoWriter.WriteInt16(skillLevel, dest);
         }
 
-        int field7 = actions.SkillTableId;
-        if (field7 != default(int)) 
+        int skillTableId = actions.SkillTableId;
+        if (skillTableId != default(int)) 
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field7, dest);
+            ProtoWriter.WriteInt32(skillTableId, dest);
         }
 
-        bool field8 = actions.TargetKilled;
+        bool targetKilled = actions.TargetKilled;
         // TargetKilled is sent only when true.
-        if (field8)
+        if (targetKilled)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(field8, dest);
+            ProtoWriter.WriteBoolean(targetKilled, dest);
         }
     }
 
@@ -579,36 +579,36 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // Only the exact type is accepted; derived instances throw.
         if (actions.GetType() != typeof(StageGatheringAction)) TypeModel.ThrowUnexpectedSubtype(typeof(StageGatheringAction), actions.GetType());
         
-        int field1 = actions.ExtendActivatedDuration;
-        if (field1 != default(int)) 
+        int extendActivatedDuration = actions.ExtendActivatedDuration;
+        if (extendActivatedDuration != default(int)) 
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field1, dest);
+            ProtoWriter.WriteInt32(extendActivatedDuration, dest);
         }
 
-        int field2 = actions.GatheringIndex;
-        if (field2 != default(int)) 
+        int gatheringIndex = actions.GatheringIndex;
+        if (gatheringIndex != default(int)) 
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field2, dest);
+            ProtoWriter.WriteInt32(gatheringIndex, dest);
         }
 
         // GatheringStart is written only when true. A false start is indistinguishable from an
         // absent field.
-        bool field3 = actions.GatheringStart;
-        if (field3)
+        bool gatheringStart = actions.GatheringStart;
+        if (gatheringStart)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(field3, dest);
+            ProtoWriter.WriteBoolean(gatheringStart, dest);
         }
 
-        PlayerPropertyType field4 = actions.ResourceType;
-        if (field4 != default(PlayerPropertyType))
+        PlayerPropertyType resourceType = actions.ResourceType;
+        if (resourceType != default(PlayerPropertyType))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             // ResourceType accepts only the listed PlayerPropertyType members. Adding a member to
             // the enum without adding a case here makes writing it throw.
-            switch (field4)
+            switch (resourceType)
             {
                 case PlayerPropertyType.MAGICSTONE:
                     ProtoWriter.WriteInt32((int)PlayerPropertyType.MAGICSTONE, dest);
@@ -659,38 +659,38 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoWriter.WriteInt32((int)PlayerPropertyType.MAX, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(dest, field4);
+                    ProtoWriter.ThrowEnumException(dest, resourceType);
                     break;
             }
         }
         // ResourceValue is written only when it is non-zero. A zero amount is therefore never
         // sent.
-        int field5 = actions.ResourceValue;
-        if (field5 != default(int)) 
+        int resourceValue = actions.ResourceValue;
+        if (resourceValue != default(int)) 
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field5, dest);
+            ProtoWriter.WriteInt32(resourceValue, dest);
         }
 
-        short field6 = actions.SkillGrade;
-        if (field6 != default(short)) 
+        short skillGrade = actions.SkillGrade;
+        if (skillGrade != default(short)) 
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt16(field6, dest);
+            ProtoWriter.WriteInt16(skillGrade, dest);
         }
 
-        short field7 = actions.SkillLevel;
-        if (field7 != default(short)) 
+        short skillLevel = actions.SkillLevel;
+        if (skillLevel != default(short)) 
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt16(field7, dest);
+            ProtoWriter.WriteInt16(skillLevel, dest);
         }
 
-        int field8 = actions.SkillTableId;
-        if (field8 != default(int)) 
+        int skillTableId = actions.SkillTableId;
+        if (skillTableId != default(int)) 
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field8, dest);
+            ProtoWriter.WriteInt32(skillTableId, dest);
         }
     }
 }

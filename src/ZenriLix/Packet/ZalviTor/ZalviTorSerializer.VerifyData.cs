@@ -24,14 +24,14 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     // tracking, and the same pattern repeats in every branch.
                     if (obj == null)
                     {
-                        global::ZenriLix.StateSnapshot tmp8 = new global::ZenriLix.StateSnapshot();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp8, source);
-                        obj = tmp8;
+                        global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // ReadInt32 reads a varint. A negative stat is valid but takes ten bytes on
                     // the wire under standard protobuf encoding.
-                    int val8 = source.ReadInt32();
-                    obj.ACC = val8;
+                    int acc = source.ReadInt32();
+                    obj.ACC = acc;
                     break;
                 default:
                     switch (num)
@@ -39,12 +39,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                         case 2:
                             if (obj == null)
                             {
-                                global::ZenriLix.StateSnapshot tmp9 = new global::ZenriLix.StateSnapshot();
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp9, source);
-                                obj = tmp9;
+                                global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                obj = created;
                             }
-                            int val9 = source.ReadInt32();
-                            obj.ATK = val9;
+                            int atk = source.ReadInt32();
+                            obj.ATK = atk;
                             break;
                         default:
                             switch (num)
@@ -52,12 +52,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                 case 3:
                                     if (obj == null)
                                     {
-                                        global::ZenriLix.StateSnapshot tmp10 = new global::ZenriLix.StateSnapshot();
-                                        global::ProtoBuf.ProtoReader.NoteObject(tmp10, source);
-                                        obj = tmp10;
+                                        global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                        obj = created;
                                     }
-                                    int val10 = source.ReadInt32();
-                                    obj.ATK_RND = val10;
+                                    int atkRnd = source.ReadInt32();
+                                    obj.ATK_RND = atkRnd;
                                     break;
                                 default:
                                     switch (num)
@@ -65,12 +65,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                         case 4:
                                             if (obj == null)
                                             {
-                                                global::ZenriLix.StateSnapshot tmp11 = new global::ZenriLix.StateSnapshot();
-                                                global::ProtoBuf.ProtoReader.NoteObject(tmp11, source);
-                                                obj = tmp11;
+                                                global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                obj = created;
                                             }
-                                            int val11 = source.ReadInt32();
-                                            obj.ATK_SPEED = val11;
+                                            int atkSpeed = source.ReadInt32();
+                                            obj.ATK_SPEED = atkSpeed;
                                             break;
                                         default:
                                             switch (num)
@@ -78,12 +78,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                 case 5:
                                                     if (obj == null)
                                                     {
-                                                        global::ZenriLix.StateSnapshot tmp12 = new global::ZenriLix.StateSnapshot();
-                                                        global::ProtoBuf.ProtoReader.NoteObject(tmp12, source);
-                                                        obj = tmp12;
+                                                        global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                        obj = created;
                                                     }
-                                                    int val12 = source.ReadInt32();
-                                                    obj.BLK = val12;
+                                                    int blk = source.ReadInt32();
+                                                    obj.BLK = blk;
                                                     break;
                                                 default:
                                                     switch (num)
@@ -91,12 +91,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                         case 6:
                                                             if (obj == null)
                                                             {
-                                                                global::ZenriLix.StateSnapshot tmp13 = new global::ZenriLix.StateSnapshot();
-                                                                global::ProtoBuf.ProtoReader.NoteObject(tmp13, source);
-                                                                obj = tmp13;
+                                                                global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                                obj = created;
                                                             }
-                                                            int val13 = source.ReadInt32();
-                                                            obj.CRI = val13;
+                                                            int cri = source.ReadInt32();
+                                                            obj.CRI = cri;
                                                             break;
                                                         default:
                                                             switch (num)
@@ -104,12 +104,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                 case 7:
                                                                     if (obj == null)
                                                                     {
-                                                                        global::ZenriLix.StateSnapshot tmp14 = new global::ZenriLix.StateSnapshot();
-                                                                        global::ProtoBuf.ProtoReader.NoteObject(tmp14, source);
-                                                                        obj = tmp14;
+                                                                        global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                                        obj = created;
                                                                     }
-                                                                    int val14 = source.ReadInt32();
-                                                                    obj.CRI_DMG_RATE = val14;
+                                                                    int criDmgRate = source.ReadInt32();
+                                                                    obj.CRI_DMG_RATE = criDmgRate;
                                                                     break;
                                                                 default:
                                                                     switch (num)
@@ -117,12 +117,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                         case 8:
                                                                             if (obj == null)
                                                                             {
-                                                                                global::ZenriLix.StateSnapshot tmp15 = new global::ZenriLix.StateSnapshot();
-                                                                                global::ProtoBuf.ProtoReader.NoteObject(tmp15, source);
-                                                                                obj = tmp15;
+                                                                                global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                                                obj = created;
                                                                             }
-                                                                            int val15 = source.ReadInt32();
-                                                                            obj.CRI_RESISTANCE = val15;
+                                                                            int criResistance = source.ReadInt32();
+                                                                            obj.CRI_RESISTANCE = criResistance;
                                                                             break;
                                                                         default:
                                                                             switch (num)
@@ -130,12 +130,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                 case 9:
                                                                                     if (obj == null)
                                                                                     {
-                                                                                        global::ZenriLix.StateSnapshot tmp16 = new global::ZenriLix.StateSnapshot();
-                                                                                        global::ProtoBuf.ProtoReader.NoteObject(tmp16, source);
-                                                                                        obj = tmp16;
+                                                                                        global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                                                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                                                        obj = created;
                                                                                     }
-                                                                                    int val16 = source.ReadInt32();
-                                                                                    obj.DEF = val16;
+                                                                                    int def = source.ReadInt32();
+                                                                                    obj.DEF = def;
                                                                                     break;
                                                                                 default:
                                                                                     switch (num)
@@ -143,12 +143,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                         case 10:
                                                                                             if (obj == null)
                                                                                             {
-                                                                                                global::ZenriLix.StateSnapshot tmp17 = new global::ZenriLix.StateSnapshot();
-                                                                                                global::ProtoBuf.ProtoReader.NoteObject(tmp17, source);
-                                                                                                obj = tmp17;
+                                                                                                global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                                                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                                                                obj = created;
                                                                                             }
-                                                                                            int val17 = source.ReadInt32();
-                                                                                            obj.DEF_PENETRATION = val17;
+                                                                                            int defPenetration = source.ReadInt32();
+                                                                                            obj.DEF_PENETRATION = defPenetration;
                                                                                             break;
                                                                                         default:
                                                                                             switch (num)
@@ -156,12 +156,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                 case 11:
                                                                                                     if (obj == null)
                                                                                                     {
-                                                                                                        global::ZenriLix.StateSnapshot tmp18 = new global::ZenriLix.StateSnapshot();
-                                                                                                        global::ProtoBuf.ProtoReader.NoteObject(tmp18, source);
-                                                                                                        obj = tmp18;
+                                                                                                        global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                                                                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                                                                        obj = created;
                                                                                                     }
-                                                                                                    int val18 = source.ReadInt32();
-                                                                                                    obj.EVA = val18;
+                                                                                                    int eva = source.ReadInt32();
+                                                                                                    obj.EVA = eva;
                                                                                                     break;
                                                                                                 default:
                                                                                                     switch (num)
@@ -169,12 +169,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                         case 12:
                                                                                                             if (obj == null)
                                                                                                             {
-                                                                                                                global::ZenriLix.StateSnapshot tmp19 = new global::ZenriLix.StateSnapshot();
-                                                                                                                global::ProtoBuf.ProtoReader.NoteObject(tmp19, source);
-                                                                                                                obj = tmp19;
+                                                                                                                global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                                                                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                                                                                obj = created;
                                                                                                             }
-                                                                                                            int val19 = source.ReadInt32();
-                                                                                                            obj.HP_REGEN = val19;
+                                                                                                            int hpRegen = source.ReadInt32();
+                                                                                                            obj.HP_REGEN = hpRegen;
                                                                                                             break;
                                                                                                         default:
                                                                                                             switch (num)
@@ -182,12 +182,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                                 case 13:
                                                                                                                     if (obj == null)
                                                                                                                     {
-                                                                                                                        global::ZenriLix.StateSnapshot tmp20 = new global::ZenriLix.StateSnapshot();
-                                                                                                                        global::ProtoBuf.ProtoReader.NoteObject(tmp20, source);
-                                                                                                                        obj = tmp20;
+                                                                                                                        global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                                                                                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                                                                                        obj = created;
                                                                                                                     }
-                                                                                                                    int val20 = source.ReadInt32();
-                                                                                                                    obj.MAX_DEF_RATE = val20;
+                                                                                                                    int maxDefRate = source.ReadInt32();
+                                                                                                                    obj.MAX_DEF_RATE = maxDefRate;
                                                                                                                     break;
                                                                                                                 default:
                                                                                                                     switch (num)
@@ -195,12 +195,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                                         case 14:
                                                                                                                             if (obj == null)
                                                                                                                             {
-                                                                                                                                global::ZenriLix.StateSnapshot tmp21 = new global::ZenriLix.StateSnapshot();
-                                                                                                                                global::ProtoBuf.ProtoReader.NoteObject(tmp21, source);
-                                                                                                                                obj = tmp21;
+                                                                                                                                global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                                                                                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                                                                                                obj = created;
                                                                                                                             }
-                                                                                                                            int val21 = source.ReadInt32();
-                                                                                                                            obj.MAX_HP = val21;
+                                                                                                                            int maxHp = source.ReadInt32();
+                                                                                                                            obj.MAX_HP = maxHp;
                                                                                                                             break;
                                                                                                                         default:
                                                                                                                             switch (num)
@@ -208,12 +208,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                                                 case 15:
                                                                                                                                     if (obj == null)
                                                                                                                                     {
-                                                                                                                                        global::ZenriLix.StateSnapshot tmp22 = new global::ZenriLix.StateSnapshot();
-                                                                                                                                        global::ProtoBuf.ProtoReader.NoteObject(tmp22, source);
-                                                                                                                                        obj = tmp22;
+                                                                                                                                        global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                                                                                                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                                                                                                        obj = created;
                                                                                                                                     }
-                                                                                                                                    int val22 = source.ReadInt32();
-                                                                                                                                    obj.MV_SPEED = val22;
+                                                                                                                                    int mvSpeed = source.ReadInt32();
+                                                                                                                                    obj.MV_SPEED = mvSpeed;
                                                                                                                                     break;
                                                                                                                                 default:
                                                                                                                                     switch (num)
@@ -221,12 +221,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                                                         case 16:
                                                                                                                                             if (obj == null)
                                                                                                                                             {
-                                                                                                                                                global::ZenriLix.StateSnapshot tmp23 = new global::ZenriLix.StateSnapshot();
-                                                                                                                                                global::ProtoBuf.ProtoReader.NoteObject(tmp23, source);
-                                                                                                                                                obj = tmp23;
+                                                                                                                                                global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                                                                                                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                                                                                                                obj = created;
                                                                                                                                             }
-                                                                                                                                            int val23 = source.ReadInt32();
-                                                                                                                                            obj.PARRY = val23;
+                                                                                                                                            int parry = source.ReadInt32();
+                                                                                                                                            obj.PARRY = parry;
                                                                                                                                             break;
                                                                                                                                         default:
                                                                                                                                             switch (num)
@@ -234,12 +234,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                                                                 case 17:
                                                                                                                                                     if (obj == null)
                                                                                                                                                     {
-                                                                                                                                                        global::ZenriLix.StateSnapshot tmp24 = new global::ZenriLix.StateSnapshot();
-                                                                                                                                                        global::ProtoBuf.ProtoReader.NoteObject(tmp24, source);
-                                                                                                                                                        obj = tmp24;
+                                                                                                                                                        global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                                                                                                                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                                                                                                                        obj = created;
                                                                                                                                                     }
-                                                                                                                                                    int val24 = source.ReadInt32();
-                                                                                                                                                    obj.RESISTANCE = val24;
+                                                                                                                                                    int resistance = source.ReadInt32();
+                                                                                                                                                    obj.RESISTANCE = resistance;
                                                                                                                                                     break;
                                                                                                                                                 default:
                                                                                                                                                     switch (num)
@@ -247,12 +247,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                                                                         case 18:
                                                                                                                                                             if (obj == null)
                                                                                                                                                             {
-                                                                                                                                                                global::ZenriLix.StateSnapshot tmp25 = new global::ZenriLix.StateSnapshot();
-                                                                                                                                                                global::ProtoBuf.ProtoReader.NoteObject(tmp25, source);
-                                                                                                                                                                obj = tmp25;
+                                                                                                                                                                global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                                                                                                                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                                                                                                                                obj = created;
                                                                                                                                                             }
-                                                                                                                                                            int val25 = source.ReadInt32();
-                                                                                                                                                            obj.SKILL_ACC = val25;
+                                                                                                                                                            int skillAcc = source.ReadInt32();
+                                                                                                                                                            obj.SKILL_ACC = skillAcc;
                                                                                                                                                             break;
                                                                                                                                                         default:
                                                                                                                                                             // Unknown field numbers are skipped whatever their
@@ -260,9 +260,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                                                                                                                             // still created first.
                                                                                                                                                             if (obj == null)
                                                                                                                                                             {
-                                                                                                                                                                global::ZenriLix.StateSnapshot tmp26 = new global::ZenriLix.StateSnapshot();
-                                                                                                                                                                global::ProtoBuf.ProtoReader.NoteObject(tmp26, source);
-                                                                                                                                                                obj = tmp26;
+                                                                                                                                                                global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+                                                                                                                                                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                                                                                                                                                obj = created;
                                                                                                                                                             }
                                                                                                                                                             source.SkipField();
                                                                                                                                                             break;
@@ -306,9 +306,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         // returned.
         if (obj == null)
         {
-            global::ZenriLix.StateSnapshot tmp27 = new global::ZenriLix.StateSnapshot();
-            global::ProtoBuf.ProtoReader.NoteObject(tmp27, source);
-            obj = tmp27;
+            global::ZenriLix.StateSnapshot created = new global::ZenriLix.StateSnapshot();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -328,23 +328,23 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.VerifySkill), type);
         }
         // A zero CheckSum is not written, so the reader sees it as absent.
-        int val = obj.CheckSum;
-        if ((val != default(int)))
+        int checkSum = obj.CheckSum;
+        if ((checkSum != default(int)))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(checkSum, dest);
         }
-        int val0 = obj.ParentSkillId;
-        if ((val0 != default(int)))
+        int parentSkillId = obj.ParentSkillId;
+        if ((parentSkillId != default(int)))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(parentSkillId, dest);
         }
-        int val1 = obj.SkillId;
-        if ((val1 != default(int)))
+        int skillId = obj.SkillId;
+        if ((skillId != default(int)))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(skillId, dest);
         }
     }
     
@@ -364,12 +364,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                     // branch.
                     if (obj == null)
                     {
-                        global::ZenriLix.VerifySkill tmp3 = new global::ZenriLix.VerifySkill();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-                        obj = tmp3;
+                        global::ZenriLix.VerifySkill created = new global::ZenriLix.VerifySkill();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int val3 = source.ReadInt32();
-                    obj.CheckSum = val3;
+                    int checkSum = source.ReadInt32();
+                    obj.CheckSum = checkSum;
                     break;
                 default:
                     switch (num)
@@ -377,12 +377,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                         case 2:
                             if (obj == null)
                             {
-                                global::ZenriLix.VerifySkill tmp4 = new global::ZenriLix.VerifySkill();
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp4, source);
-                                obj = tmp4;
+                                global::ZenriLix.VerifySkill created = new global::ZenriLix.VerifySkill();
+                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                obj = created;
                             }
-                            int val4 = source.ReadInt32();
-                            obj.ParentSkillId = val4;
+                            int parentSkillId = source.ReadInt32();
+                            obj.ParentSkillId = parentSkillId;
                             break;
                         default:
                             switch (num)
@@ -390,20 +390,20 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                 case 3:
                                     if (obj == null)
                                     {
-                                        global::ZenriLix.VerifySkill tmp5 = new global::ZenriLix.VerifySkill();
-                                        global::ProtoBuf.ProtoReader.NoteObject(tmp5, source);
-                                        obj = tmp5;
+                                        global::ZenriLix.VerifySkill created = new global::ZenriLix.VerifySkill();
+                                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                        obj = created;
                                     }
-                                    int val5 = source.ReadInt32();
-                                    obj.SkillId = val5;
+                                    int skillId = source.ReadInt32();
+                                    obj.SkillId = skillId;
                                     break;
                                 default:
                                     // Unknown fields are skipped after making sure obj exists.
                                     if (obj == null)
                                     {
-                                        global::ZenriLix.VerifySkill tmp6 = new global::ZenriLix.VerifySkill();
-                                        global::ProtoBuf.ProtoReader.NoteObject(tmp6, source);
-                                        obj = tmp6;
+                                        global::ZenriLix.VerifySkill created = new global::ZenriLix.VerifySkill();
+                                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                        obj = created;
                                     }
                                     source.SkipField();
                                     break;
@@ -416,9 +416,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         // An empty message returns a new default instance, never null.
         if (obj == null)
         {
-            global::ZenriLix.VerifySkill tmp7 = new global::ZenriLix.VerifySkill();
-            global::ProtoBuf.ProtoReader.NoteObject(tmp7, source);
-            obj = tmp7;
+            global::ZenriLix.VerifySkill created = new global::ZenriLix.VerifySkill();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -434,24 +434,24 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.VerifySummonNpc), type);
         }
-        int val = obj.NpcId;
-        if ((val != default(int)))
+        int npcId = obj.NpcId;
+        if ((npcId != default(int)))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(npcId, dest);
         }
-        bool val0 = obj.Summon;
-        if ((val0 != default(bool)))
+        bool summon = obj.Summon;
+        if ((summon != default(bool)))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(summon, dest);
         }
         // Time has no default check, so field 3 is present in every message. It uses
         // WireType.String because BclHelpers.WriteDateTime encodes the value as a nested
         // length-prefixed item rather than a single varint.
-        global::System.DateTime val1 = obj.Time;
+        global::System.DateTime time = obj.Time;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.BclHelpers.WriteDateTime(val1, dest);
+        global::ProtoBuf.BclHelpers.WriteDateTime(time, dest);
     }
     
     /// <summary>
@@ -468,12 +468,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        global::ZenriLix.VerifySummonNpc tmp6 = new global::ZenriLix.VerifySummonNpc();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp6, source);
-                        obj = tmp6;
+                        global::ZenriLix.VerifySummonNpc created = new global::ZenriLix.VerifySummonNpc();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int val6 = source.ReadInt32();
-                    obj.NpcId = val6;
+                    int npcId = source.ReadInt32();
+                    obj.NpcId = npcId;
                     break;
                 default:
                     switch (num)
@@ -481,14 +481,14 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                         case 2:
                             if (obj == null)
                             {
-                                global::ZenriLix.VerifySummonNpc tmp7 = new global::ZenriLix.VerifySummonNpc();
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp7, source);
-                                obj = tmp7;
+                                global::ZenriLix.VerifySummonNpc created = new global::ZenriLix.VerifySummonNpc();
+                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                obj = created;
                             }
                             // ReadBoolean takes a varint, so a missing field 2 leaves Summon at
                             // its existing value, which is false on a new instance.
-                            bool val7 = source.ReadBoolean();
-                            obj.Summon = val7;
+                            bool summon = source.ReadBoolean();
+                            obj.Summon = summon;
                             break;
                         default:
                             switch (num)
@@ -496,23 +496,23 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                 case 3:
                                     if (obj == null)
                                     {
-                                        global::ZenriLix.VerifySummonNpc tmp8 = new global::ZenriLix.VerifySummonNpc();
-                                        global::ProtoBuf.ProtoReader.NoteObject(tmp8, source);
-                                        obj = tmp8;
+                                        global::ZenriLix.VerifySummonNpc created = new global::ZenriLix.VerifySummonNpc();
+                                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                        obj = created;
                                     }
                                     // ReadDateTime must match the nested encoding produced by
                                     // WriteDateTime in the Write method. Changing one side alone
                                     // breaks field 3.
-                                    global::System.DateTime val8 = global::ProtoBuf.BclHelpers.ReadDateTime(source);
-                                    obj.Time = val8;
+                                    global::System.DateTime time = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                                    obj.Time = time;
                                     break;
                                 default:
                                     // Unknown fields are skipped after obj is ensured.
                                     if (obj == null)
                                     {
-                                        global::ZenriLix.VerifySummonNpc tmp9 = new global::ZenriLix.VerifySummonNpc();
-                                        global::ProtoBuf.ProtoReader.NoteObject(tmp9, source);
-                                        obj = tmp9;
+                                        global::ZenriLix.VerifySummonNpc created = new global::ZenriLix.VerifySummonNpc();
+                                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                        obj = created;
                                     }
                                     source.SkipField();
                                     break;
@@ -525,9 +525,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         // An empty message returns a new default instance, never null.
         if (obj == null)
         {
-            global::ZenriLix.VerifySummonNpc tmp10 = new global::ZenriLix.VerifySummonNpc();
-            global::ProtoBuf.ProtoReader.NoteObject(tmp10, source);
-            obj = tmp10;
+            global::ZenriLix.VerifySummonNpc created = new global::ZenriLix.VerifySummonNpc();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -544,17 +544,17 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.VerifyMaxDamage), type);
         }
-        int val = obj.MaxDamage;
-        if ((val != default(int)))
+        int maxDamage = obj.MaxDamage;
+        if ((maxDamage != default(int)))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxDamage, dest);
         }
-        int val0 = obj.MaxDamageWithCritical;
-        if ((val0 != default(int)))
+        int maxDamageWithCritical = obj.MaxDamageWithCritical;
+        if ((maxDamageWithCritical != default(int)))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(maxDamageWithCritical, dest);
         }
     }
     
@@ -572,12 +572,12 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        global::ZenriLix.VerifyMaxDamage tmp2 = new global::ZenriLix.VerifyMaxDamage();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-                        obj = tmp2;
+                        global::ZenriLix.VerifyMaxDamage created = new global::ZenriLix.VerifyMaxDamage();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int val2 = source.ReadInt32();
-                    obj.MaxDamage = val2;
+                    int maxDamage = source.ReadInt32();
+                    obj.MaxDamage = maxDamage;
                     break;
                 default:
                     switch (num)
@@ -585,20 +585,20 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                         case 2:
                             if (obj == null)
                             {
-                                global::ZenriLix.VerifyMaxDamage tmp3 = new global::ZenriLix.VerifyMaxDamage();
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-                                obj = tmp3;
+                                global::ZenriLix.VerifyMaxDamage created = new global::ZenriLix.VerifyMaxDamage();
+                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                obj = created;
                             }
-                            int val3 = source.ReadInt32();
-                            obj.MaxDamageWithCritical = val3;
+                            int maxDamageWithCritical = source.ReadInt32();
+                            obj.MaxDamageWithCritical = maxDamageWithCritical;
                             break;
                         default:
                             // Unknown fields are skipped after obj is ensured.
                             if (obj == null)
                             {
-                                global::ZenriLix.VerifyMaxDamage tmp4 = new global::ZenriLix.VerifyMaxDamage();
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp4, source);
-                                obj = tmp4;
+                                global::ZenriLix.VerifyMaxDamage created = new global::ZenriLix.VerifyMaxDamage();
+                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                obj = created;
                             }
                             source.SkipField();
                             break;
@@ -609,9 +609,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         // An empty message returns a new default instance, never null.
         if (obj == null)
         {
-            global::ZenriLix.VerifyMaxDamage tmp5 = new global::ZenriLix.VerifyMaxDamage();
-            global::ProtoBuf.ProtoReader.NoteObject(tmp5, source);
-            obj = tmp5;
+            global::ZenriLix.VerifyMaxDamage created = new global::ZenriLix.VerifyMaxDamage();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -630,11 +630,11 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // A long is written with WriteInt64. The reader must use ReadInt64, because ReadInt32
         // would fail on ids above the int range.
-        long val = obj.StageObjectId;
-        if ((val != default(long)))
+        long stageObjectId = obj.StageObjectId;
+        if ((stageObjectId != default(long)))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(stageObjectId, dest);
         }
     }
     
@@ -652,20 +652,20 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        global::ZenriLix.VerifyGathering tmp1 = new global::ZenriLix.VerifyGathering();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                        obj = tmp1;
+                        global::ZenriLix.VerifyGathering created = new global::ZenriLix.VerifyGathering();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    long val1 = source.ReadInt64();
-                    obj.StageObjectId = val1;
+                    long stageObjectId = source.ReadInt64();
+                    obj.StageObjectId = stageObjectId;
                     break;
                 default:
                     // Unknown fields are skipped after obj is ensured.
                     if (obj == null)
                     {
-                        global::ZenriLix.VerifyGathering tmp2 = new global::ZenriLix.VerifyGathering();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-                        obj = tmp2;
+                        global::ZenriLix.VerifyGathering created = new global::ZenriLix.VerifyGathering();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     break;
@@ -674,9 +674,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         // An empty message returns a new default instance, never null.
         if (obj == null)
         {
-            global::ZenriLix.VerifyGathering tmp3 = new global::ZenriLix.VerifyGathering();
-            global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-            obj = tmp3;
+            global::ZenriLix.VerifyGathering created = new global::ZenriLix.VerifyGathering();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -697,67 +697,65 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Iterates with the List enumerator, so the list must not be changed during the write or
         // the enumerator throws.
-        global::System.Collections.Generic.List<global::System.DayOfWeek> val = obj.DailySeasonWeekdayList;
-        if ((val != default(global::System.Collections.Generic.List<global::System.DayOfWeek>)))
+        global::System.Collections.Generic.List<global::System.DayOfWeek> dailySeasonWeekdayList = obj.DailySeasonWeekdayList;
+        if ((dailySeasonWeekdayList != default(global::System.Collections.Generic.List<global::System.DayOfWeek>)))
         {
-            global::System.Collections.Generic.List<global::System.DayOfWeek>.Enumerator en = val.GetEnumerator();
+            global::System.Collections.Generic.List<global::System.DayOfWeek>.Enumerator enumerator = dailySeasonWeekdayList.GetEnumerator();
             try
             {
-                while (en.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    global::System.DayOfWeek tmp = en.Current;
+                    global::System.DayOfWeek item = enumerator.Current;
                     // The header is written before the value is checked. An undefined DayOfWeek
                     // throws via ThrowEnumException after the header is already in dest, so dest
                     // must be discarded on failure.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                    global::System.DayOfWeek tmp0 = tmp;
                     // Sunday through Saturday are written as 0 to 6. For example, [Monday, Friday]
                     // becomes two field-1 entries holding 1 and 5. A value cast from outside that
                     // range, such as (DayOfWeek)7, throws.
-                    switch (tmp0)
+                    switch (item)
                     {
                         case global::System.DayOfWeek.Sunday:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                             break;
                         default:
-                            switch (tmp0)
+                            switch (item)
                             {
                                 case global::System.DayOfWeek.Monday:
                                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                                     break;
                                 default:
-                                    switch (tmp0)
+                                    switch (item)
                                     {
                                         case global::System.DayOfWeek.Tuesday:
                                             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                                             break;
                                         default:
-                                            switch (tmp0)
+                                            switch (item)
                                             {
                                                 case global::System.DayOfWeek.Wednesday:
                                                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                                                     break;
                                                 default:
-                                                    switch (tmp0)
+                                                    switch (item)
                                                     {
                                                         case global::System.DayOfWeek.Thursday:
                                                             global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                                                             break;
                                                         default:
-                                                            switch (tmp0)
+                                                            switch (item)
                                                             {
                                                                 case global::System.DayOfWeek.Friday:
                                                                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                                                                     break;
                                                                 default:
-                                                                    switch (tmp0)
+                                                                    switch (item)
                                                                     {
                                                                         case global::System.DayOfWeek.Saturday:
                                                                             global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                                                                             break;
                                                                         default:
-                                                                            global::System.DayOfWeek tmp1 = tmp0;
-                                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ((tmp1)));
+                                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ((item)));
                                                                             break;
                                                                     }
                                                                     break;
@@ -778,68 +776,66 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 // Disposing in finally releases the enumerator even when ThrowEnumException aborts
                 // the write.
-                en.Dispose();
+                enumerator.Dispose();
             }
         }
         // Same rules for field 2: null or empty writes nothing, one header per item, and an
         // out-of-range day throws.
-        global::System.Collections.Generic.List<global::System.DayOfWeek> val0 = obj.MiniSeasonWeekdayList;
-        if ((val0 != default(global::System.Collections.Generic.List<global::System.DayOfWeek>)))
+        global::System.Collections.Generic.List<global::System.DayOfWeek> miniSeasonWeekdayList = obj.MiniSeasonWeekdayList;
+        if ((miniSeasonWeekdayList != default(global::System.Collections.Generic.List<global::System.DayOfWeek>)))
         {
-            global::System.Collections.Generic.List<global::System.DayOfWeek>.Enumerator en0 = val0.GetEnumerator();
+            global::System.Collections.Generic.List<global::System.DayOfWeek>.Enumerator enumerator = miniSeasonWeekdayList.GetEnumerator();
             try
             {
-                while (en0.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    global::System.DayOfWeek tmp2 = en0.Current;
+                    global::System.DayOfWeek item = enumerator.Current;
                     // Header first, then value; a throw for a bad day leaves a dangling header in
                     // dest.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                    global::System.DayOfWeek tmp3 = tmp2;
-                    switch (tmp3)
+                    switch (item)
                     {
                         case global::System.DayOfWeek.Sunday:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                             break;
                         default:
-                            switch (tmp3)
+                            switch (item)
                             {
                                 case global::System.DayOfWeek.Monday:
                                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                                     break;
                                 default:
-                                    switch (tmp3)
+                                    switch (item)
                                     {
                                         case global::System.DayOfWeek.Tuesday:
                                             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                                             break;
                                         default:
-                                            switch (tmp3)
+                                            switch (item)
                                             {
                                                 case global::System.DayOfWeek.Wednesday:
                                                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                                                     break;
                                                 default:
-                                                    switch (tmp3)
+                                                    switch (item)
                                                     {
                                                         case global::System.DayOfWeek.Thursday:
                                                             global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                                                             break;
                                                         default:
-                                                            switch (tmp3)
+                                                            switch (item)
                                                             {
                                                                 case global::System.DayOfWeek.Friday:
                                                                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                                                                     break;
                                                                 default:
-                                                                    switch (tmp3)
+                                                                    switch (item)
                                                                     {
                                                                         case global::System.DayOfWeek.Saturday:
                                                                             global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                                                                             break;
                                                                         default:
-                                                                            global::System.DayOfWeek tmp4 = tmp3;
-                                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ((tmp4)));
+                                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ((item)));
                                                                             break;
                                                                     }
                                                                     break;
@@ -859,67 +855,65 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             finally
             {
                 // Runs even if an item throws.
-                en0.Dispose();
+                enumerator.Dispose();
             }
         }
         // Same rules for field 3.
-        global::System.Collections.Generic.List<global::System.DayOfWeek> val1 = obj.SeasonWeekdayList;
-        if ((val1 != default(global::System.Collections.Generic.List<global::System.DayOfWeek>)))
+        global::System.Collections.Generic.List<global::System.DayOfWeek> seasonWeekdayList = obj.SeasonWeekdayList;
+        if ((seasonWeekdayList != default(global::System.Collections.Generic.List<global::System.DayOfWeek>)))
         {
-            global::System.Collections.Generic.List<global::System.DayOfWeek>.Enumerator en1 = val1.GetEnumerator();
+            global::System.Collections.Generic.List<global::System.DayOfWeek>.Enumerator enumerator = seasonWeekdayList.GetEnumerator();
             try
             {
-                while (en1.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    global::System.DayOfWeek tmp5 = en1.Current;
+                    global::System.DayOfWeek item = enumerator.Current;
                     // Header first, then value; a throw for a bad day leaves a dangling header in
                     // dest.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                    global::System.DayOfWeek tmp6 = tmp5;
-                    switch (tmp6)
+                    switch (item)
                     {
                         case global::System.DayOfWeek.Sunday:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                             break;
                         default:
-                            switch (tmp6)
+                            switch (item)
                             {
                                 case global::System.DayOfWeek.Monday:
                                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                                     break;
                                 default:
-                                    switch (tmp6)
+                                    switch (item)
                                     {
                                         case global::System.DayOfWeek.Tuesday:
                                             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                                             break;
                                         default:
-                                            switch (tmp6)
+                                            switch (item)
                                             {
                                                 case global::System.DayOfWeek.Wednesday:
                                                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                                                     break;
                                                 default:
-                                                    switch (tmp6)
+                                                    switch (item)
                                                     {
                                                         case global::System.DayOfWeek.Thursday:
                                                             global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                                                             break;
                                                         default:
-                                                            switch (tmp6)
+                                                            switch (item)
                                                             {
                                                                 case global::System.DayOfWeek.Friday:
                                                                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                                                                     break;
                                                                 default:
-                                                                    switch (tmp6)
+                                                                    switch (item)
                                                                     {
                                                                         case global::System.DayOfWeek.Saturday:
                                                                             global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                                                                             break;
                                                                         default:
-                                                                            global::System.DayOfWeek tmp7 = tmp6;
-                                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ((tmp7)));
+                                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ((item)));
                                                                             break;
                                                                     }
                                                                     break;
@@ -939,7 +933,7 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             finally
             {
                 // Runs even if an item throws.
-                en1.Dispose();
+                enumerator.Dispose();
             }
         }
     }
@@ -960,18 +954,18 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        global::ZenriLix.AbyssalTowerSeasonWeekData tmp22 = new global::ZenriLix.AbyssalTowerSeasonWeekData();
-                        global::ProtoBuf.ProtoReader.NoteObject(tmp22, source);
-                        obj = tmp22;
+                        global::ZenriLix.AbyssalTowerSeasonWeekData created = new global::ZenriLix.AbyssalTowerSeasonWeekData();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    // A list already on obj is reused as the target. old22 keeps the original
-                    // reference so that, further down, the property is only assigned when a new
-                    // list had to be created.
-                    global::System.Collections.Generic.List<global::System.DayOfWeek> val22 = obj.DailySeasonWeekdayList;
-                    global::System.Collections.Generic.List<global::System.DayOfWeek> old22 = val22;
-                    if ((val22 == null))
+                    // A list already on obj is reused as the target.
+                    // existingDailySeasonWeekdayList keeps the original reference so that, further
+                    // down, the property is only assigned when a new list had to be created.
+                    global::System.Collections.Generic.List<global::System.DayOfWeek> dailySeasonWeekdayList = obj.DailySeasonWeekdayList;
+                    global::System.Collections.Generic.List<global::System.DayOfWeek> existingDailySeasonWeekdayList = dailySeasonWeekdayList;
+                    if ((dailySeasonWeekdayList == null))
                     {
-                        val22 = new global::System.Collections.Generic.List<global::System.DayOfWeek>();
+                        dailySeasonWeekdayList = new global::System.Collections.Generic.List<global::System.DayOfWeek>();
                     }
                     // Two encodings of a repeated field are accepted. A non-String wire type means
                     // one varint per field header, as the Write method emits. A String wire type
@@ -981,59 +975,58 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                         // The field number is captured so that TryReadFieldHeader below only
                         // consumes following headers for this same field. A header for any other
                         // field ends the do-loop and is handled by the outer while.
-                        int fieldNum22 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<global::System.DayOfWeek> list22 = val22;
-                            int tmp10 = source.ReadInt32();
+                            int wireValue = source.ReadInt32();
                             // Only 0 through 6 map to a DayOfWeek. Any other value, including a
                             // negative one, throws through ThrowEnumException, so one bad item
                             // fails the whole read. The Sunday=0 to Saturday=6 mapping equals the
                             // numeric value of System.DayOfWeek, so a value that passes is stored
                             // unchanged.
-                            switch (tmp10)
+                            switch (wireValue)
                             {
                                 case 0:
-                                    tmp10 = ((int)(global::System.DayOfWeek.Sunday));
+                                    wireValue = ((int)(global::System.DayOfWeek.Sunday));
                                     break;
                                 default:
-                                    switch (tmp10)
+                                    switch (wireValue)
                                     {
                                         case 1:
-                                            tmp10 = ((int)(global::System.DayOfWeek.Monday));
+                                            wireValue = ((int)(global::System.DayOfWeek.Monday));
                                             break;
                                         default:
-                                            switch (tmp10)
+                                            switch (wireValue)
                                             {
                                                 case 2:
-                                                    tmp10 = ((int)(global::System.DayOfWeek.Tuesday));
+                                                    wireValue = ((int)(global::System.DayOfWeek.Tuesday));
                                                     break;
                                                 default:
-                                                    switch (tmp10)
+                                                    switch (wireValue)
                                                     {
                                                         case 3:
-                                                            tmp10 = ((int)(global::System.DayOfWeek.Wednesday));
+                                                            wireValue = ((int)(global::System.DayOfWeek.Wednesday));
                                                             break;
                                                         default:
-                                                            switch (tmp10)
+                                                            switch (wireValue)
                                                             {
                                                                 case 4:
-                                                                    tmp10 = ((int)(global::System.DayOfWeek.Thursday));
+                                                                    wireValue = ((int)(global::System.DayOfWeek.Thursday));
                                                                     break;
                                                                 default:
-                                                                    switch (tmp10)
+                                                                    switch (wireValue)
                                                                     {
                                                                         case 5:
-                                                                            tmp10 = ((int)(global::System.DayOfWeek.Friday));
+                                                                            wireValue = ((int)(global::System.DayOfWeek.Friday));
                                                                             break;
                                                                         default:
-                                                                            switch (tmp10)
+                                                                            switch (wireValue)
                                                                             {
                                                                                 case 6:
-                                                                                    tmp10 = ((int)(global::System.DayOfWeek.Saturday));
+                                                                                    wireValue = ((int)(global::System.DayOfWeek.Saturday));
                                                                                     break;
                                                                                 default:
-                                                                                    source.ThrowEnumException(typeof(global::System.DayOfWeek), tmp10);
+                                                                                    source.ThrowEnumException(typeof(global::System.DayOfWeek), wireValue);
                                                                                     break;
                                                                             }
                                                                             break;
@@ -1048,10 +1041,10 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                     }
                                     break;
                             }
-                            global::System.DayOfWeek item22 = ((global::System.DayOfWeek)(tmp10));
-                            list22.Add(item22);
+                            global::System.DayOfWeek item = ((global::System.DayOfWeek)(wireValue));
+                            dailySeasonWeekdayList.Add(item);
                         }
-                        while (source.TryReadFieldHeader(fieldNum22));
+                        while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
@@ -1059,54 +1052,53 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                         // HasSubValue keeps reading varints until that length is used up. A
                         // zero-length block adds nothing but still allocates a list when the
                         // property was null.
-                        global::ProtoBuf.SubItemToken token22 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
-                            global::System.Collections.Generic.List<global::System.DayOfWeek> list23 = val22;
-                            int tmp11 = source.ReadInt32();
-                            switch (tmp11)
+                            int wireValue = source.ReadInt32();
+                            switch (wireValue)
                             {
                                 case 0:
-                                    tmp11 = ((int)(global::System.DayOfWeek.Sunday));
+                                    wireValue = ((int)(global::System.DayOfWeek.Sunday));
                                     break;
                                 default:
-                                    switch (tmp11)
+                                    switch (wireValue)
                                     {
                                         case 1:
-                                            tmp11 = ((int)(global::System.DayOfWeek.Monday));
+                                            wireValue = ((int)(global::System.DayOfWeek.Monday));
                                             break;
                                         default:
-                                            switch (tmp11)
+                                            switch (wireValue)
                                             {
                                                 case 2:
-                                                    tmp11 = ((int)(global::System.DayOfWeek.Tuesday));
+                                                    wireValue = ((int)(global::System.DayOfWeek.Tuesday));
                                                     break;
                                                 default:
-                                                    switch (tmp11)
+                                                    switch (wireValue)
                                                     {
                                                         case 3:
-                                                            tmp11 = ((int)(global::System.DayOfWeek.Wednesday));
+                                                            wireValue = ((int)(global::System.DayOfWeek.Wednesday));
                                                             break;
                                                         default:
-                                                            switch (tmp11)
+                                                            switch (wireValue)
                                                             {
                                                                 case 4:
-                                                                    tmp11 = ((int)(global::System.DayOfWeek.Thursday));
+                                                                    wireValue = ((int)(global::System.DayOfWeek.Thursday));
                                                                     break;
                                                                 default:
-                                                                    switch (tmp11)
+                                                                    switch (wireValue)
                                                                     {
                                                                         case 5:
-                                                                            tmp11 = ((int)(global::System.DayOfWeek.Friday));
+                                                                            wireValue = ((int)(global::System.DayOfWeek.Friday));
                                                                             break;
                                                                         default:
-                                                                            switch (tmp11)
+                                                                            switch (wireValue)
                                                                             {
                                                                                 case 6:
-                                                                                    tmp11 = ((int)(global::System.DayOfWeek.Saturday));
+                                                                                    wireValue = ((int)(global::System.DayOfWeek.Saturday));
                                                                                     break;
                                                                                 default:
-                                                                                    source.ThrowEnumException(typeof(global::System.DayOfWeek), tmp11);
+                                                                                    source.ThrowEnumException(typeof(global::System.DayOfWeek), wireValue);
                                                                                     break;
                                                                             }
                                                                             break;
@@ -1121,21 +1113,21 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                     }
                                     break;
                             }
-                            global::System.DayOfWeek item23 = ((global::System.DayOfWeek)(tmp11));
-                            list23.Add(item23);
+                            global::System.DayOfWeek item = ((global::System.DayOfWeek)(wireValue));
+                            dailySeasonWeekdayList.Add(item);
                         }
                         // EndSubItem must pair with StartSubItem to restore the outer reader's
                         // limit. Skipping it would leave later fields read against the sub-item's
                         // bounds.
-                        global::ProtoBuf.ProtoReader.EndSubItem(token22, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     // Assign only when a fresh list was created, i.e. the property was null. An
                     // existing list has already been filled in place, so the setter is not called
                     // again.
-                    var tmp12 = ((val22 != old22) ? val22 : null);
-                    if ((tmp12 != null))
+                    var createdDailySeasonWeekdayList = ((dailySeasonWeekdayList != existingDailySeasonWeekdayList) ? dailySeasonWeekdayList : null);
+                    if ((createdDailySeasonWeekdayList != null))
                     {
-                        obj.DailySeasonWeekdayList = tmp12;
+                        obj.DailySeasonWeekdayList = createdDailySeasonWeekdayList;
                     }
                     break;
                 default:
@@ -1144,70 +1136,69 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                         case 2:
                             if (obj == null)
                             {
-                                global::ZenriLix.AbyssalTowerSeasonWeekData tmp23 = new global::ZenriLix.AbyssalTowerSeasonWeekData();
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp23, source);
-                                obj = tmp23;
+                                global::ZenriLix.AbyssalTowerSeasonWeekData created = new global::ZenriLix.AbyssalTowerSeasonWeekData();
+                                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                obj = created;
                             }
                             // Same merge rule as field 1: items are appended to an existing
                             // MiniSeasonWeekdayList, and the property is set only if it was null.
-                            global::System.Collections.Generic.List<global::System.DayOfWeek> val23 = obj.MiniSeasonWeekdayList;
-                            global::System.Collections.Generic.List<global::System.DayOfWeek> old23 = val23;
-                            if ((val23 == null))
+                            global::System.Collections.Generic.List<global::System.DayOfWeek> miniSeasonWeekdayList = obj.MiniSeasonWeekdayList;
+                            global::System.Collections.Generic.List<global::System.DayOfWeek> existingMiniSeasonWeekdayList = miniSeasonWeekdayList;
+                            if ((miniSeasonWeekdayList == null))
                             {
-                                val23 = new global::System.Collections.Generic.List<global::System.DayOfWeek>();
+                                miniSeasonWeekdayList = new global::System.Collections.Generic.List<global::System.DayOfWeek>();
                             }
                             // Both unpacked and packed encodings are accepted here too, as for
                             // field 1.
                             if ((source.WireType != global::ProtoBuf.WireType.String))
                             {
-                                int fieldNum23 = source.FieldNumber;
+                                int fieldNumber = source.FieldNumber;
                                 do
                                 {
-                                    global::System.Collections.Generic.List<global::System.DayOfWeek> list24 = val23;
-                                    int tmp13 = source.ReadInt32();
-                                    switch (tmp13)
+                                    int wireValue = source.ReadInt32();
+                                    switch (wireValue)
                                     {
                                         case 0:
-                                            tmp13 = ((int)(global::System.DayOfWeek.Sunday));
+                                            wireValue = ((int)(global::System.DayOfWeek.Sunday));
                                             break;
                                         default:
-                                            switch (tmp13)
+                                            switch (wireValue)
                                             {
                                                 case 1:
-                                                    tmp13 = ((int)(global::System.DayOfWeek.Monday));
+                                                    wireValue = ((int)(global::System.DayOfWeek.Monday));
                                                     break;
                                                 default:
-                                                    switch (tmp13)
+                                                    switch (wireValue)
                                                     {
                                                         case 2:
-                                                            tmp13 = ((int)(global::System.DayOfWeek.Tuesday));
+                                                            wireValue = ((int)(global::System.DayOfWeek.Tuesday));
                                                             break;
                                                         default:
-                                                            switch (tmp13)
+                                                            switch (wireValue)
                                                             {
                                                                 case 3:
-                                                                    tmp13 = ((int)(global::System.DayOfWeek.Wednesday));
+                                                                    wireValue = ((int)(global::System.DayOfWeek.Wednesday));
                                                                     break;
                                                                 default:
-                                                                    switch (tmp13)
+                                                                    switch (wireValue)
                                                                     {
                                                                         case 4:
-                                                                            tmp13 = ((int)(global::System.DayOfWeek.Thursday));
+                                                                            wireValue = ((int)(global::System.DayOfWeek.Thursday));
                                                                             break;
                                                                         default:
-                                                                            switch (tmp13)
+                                                                            switch (wireValue)
                                                                             {
                                                                                 case 5:
-                                                                                    tmp13 = ((int)(global::System.DayOfWeek.Friday));
+                                                                                    wireValue = ((int)(global::System.DayOfWeek.Friday));
                                                                                     break;
                                                                                 default:
-                                                                                    switch (tmp13)
+                                                                                    switch (wireValue)
                                                                                     {
                                                                                         case 6:
-                                                                                            tmp13 = ((int)(global::System.DayOfWeek.Saturday));
+                                                                                            wireValue = ((int)(global::System.DayOfWeek.Saturday));
                                                                                             break;
                                                                                         default:
-                                                                                            source.ThrowEnumException(typeof(global::System.DayOfWeek), tmp13);
+                                                                                            source.ThrowEnumException(typeof(global::System.DayOfWeek), wireValue);
                                                                                             break;
                                                                                     }
                                                                                     break;
@@ -1222,63 +1213,62 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                             }
                                             break;
                                     }
-                                    global::System.DayOfWeek item24 = ((global::System.DayOfWeek)(tmp13));
-                                    list24.Add(item24);
+                                    global::System.DayOfWeek item = ((global::System.DayOfWeek)(wireValue));
+                                    miniSeasonWeekdayList.Add(item);
                                 }
-                                while (source.TryReadFieldHeader(fieldNum23));
+                                while (source.TryReadFieldHeader(fieldNumber));
                             }
                             else
                             {
                                 // The packed block is bounded by its length prefix, and EndSubItem
                                 // below must run before the outer loop continues.
-                                global::ProtoBuf.SubItemToken token23 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                 {
-                                    global::System.Collections.Generic.List<global::System.DayOfWeek> list25 = val23;
-                                    int tmp14 = source.ReadInt32();
-                                    switch (tmp14)
+                                    int wireValue = source.ReadInt32();
+                                    switch (wireValue)
                                     {
                                         case 0:
-                                            tmp14 = ((int)(global::System.DayOfWeek.Sunday));
+                                            wireValue = ((int)(global::System.DayOfWeek.Sunday));
                                             break;
                                         default:
-                                            switch (tmp14)
+                                            switch (wireValue)
                                             {
                                                 case 1:
-                                                    tmp14 = ((int)(global::System.DayOfWeek.Monday));
+                                                    wireValue = ((int)(global::System.DayOfWeek.Monday));
                                                     break;
                                                 default:
-                                                    switch (tmp14)
+                                                    switch (wireValue)
                                                     {
                                                         case 2:
-                                                            tmp14 = ((int)(global::System.DayOfWeek.Tuesday));
+                                                            wireValue = ((int)(global::System.DayOfWeek.Tuesday));
                                                             break;
                                                         default:
-                                                            switch (tmp14)
+                                                            switch (wireValue)
                                                             {
                                                                 case 3:
-                                                                    tmp14 = ((int)(global::System.DayOfWeek.Wednesday));
+                                                                    wireValue = ((int)(global::System.DayOfWeek.Wednesday));
                                                                     break;
                                                                 default:
-                                                                    switch (tmp14)
+                                                                    switch (wireValue)
                                                                     {
                                                                         case 4:
-                                                                            tmp14 = ((int)(global::System.DayOfWeek.Thursday));
+                                                                            wireValue = ((int)(global::System.DayOfWeek.Thursday));
                                                                             break;
                                                                         default:
-                                                                            switch (tmp14)
+                                                                            switch (wireValue)
                                                                             {
                                                                                 case 5:
-                                                                                    tmp14 = ((int)(global::System.DayOfWeek.Friday));
+                                                                                    wireValue = ((int)(global::System.DayOfWeek.Friday));
                                                                                     break;
                                                                                 default:
-                                                                                    switch (tmp14)
+                                                                                    switch (wireValue)
                                                                                     {
                                                                                         case 6:
-                                                                                            tmp14 = ((int)(global::System.DayOfWeek.Saturday));
+                                                                                            wireValue = ((int)(global::System.DayOfWeek.Saturday));
                                                                                             break;
                                                                                         default:
-                                                                                            source.ThrowEnumException(typeof(global::System.DayOfWeek), tmp14);
+                                                                                            source.ThrowEnumException(typeof(global::System.DayOfWeek), wireValue);
                                                                                             break;
                                                                                     }
                                                                                     break;
@@ -1293,17 +1283,17 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                             }
                                             break;
                                     }
-                                    global::System.DayOfWeek item25 = ((global::System.DayOfWeek)(tmp14));
-                                    list25.Add(item25);
+                                    global::System.DayOfWeek item = ((global::System.DayOfWeek)(wireValue));
+                                    miniSeasonWeekdayList.Add(item);
                                 }
-                                global::ProtoBuf.ProtoReader.EndSubItem(token23, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             }
                             // Set the property only when a new list was created because it was
                             // null.
-                            var tmp15 = ((val23 != old23) ? val23 : null);
-                            if ((tmp15 != null))
+                            var createdMiniSeasonWeekdayList = ((miniSeasonWeekdayList != existingMiniSeasonWeekdayList) ? miniSeasonWeekdayList : null);
+                            if ((createdMiniSeasonWeekdayList != null))
                             {
-                                obj.MiniSeasonWeekdayList = tmp15;
+                                obj.MiniSeasonWeekdayList = createdMiniSeasonWeekdayList;
                             }
                             break;
                         default:
@@ -1312,70 +1302,69 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                 case 3:
                                     if (obj == null)
                                     {
-                                        global::ZenriLix.AbyssalTowerSeasonWeekData tmp24 = new global::ZenriLix.AbyssalTowerSeasonWeekData();
-                                        global::ProtoBuf.ProtoReader.NoteObject(tmp24, source);
-                                        obj = tmp24;
+                                        global::ZenriLix.AbyssalTowerSeasonWeekData created = new global::ZenriLix.AbyssalTowerSeasonWeekData();
+                                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                        obj = created;
                                     }
                                     // Same merge rule for SeasonWeekdayList: append to an existing
                                     // list, or create and assign one if null.
-                                    global::System.Collections.Generic.List<global::System.DayOfWeek> val24 = obj.SeasonWeekdayList;
-                                    global::System.Collections.Generic.List<global::System.DayOfWeek> old24 = val24;
-                                    if ((val24 == null))
+                                    global::System.Collections.Generic.List<global::System.DayOfWeek> seasonWeekdayList = obj.SeasonWeekdayList;
+                                    global::System.Collections.Generic.List<global::System.DayOfWeek> existingSeasonWeekdayList = seasonWeekdayList;
+                                    if ((seasonWeekdayList == null))
                                     {
-                                        val24 = new global::System.Collections.Generic.List<global::System.DayOfWeek>();
+                                        seasonWeekdayList = new global::System.Collections.Generic.List<global::System.DayOfWeek>();
                                     }
                                     // Both unpacked and packed encodings are accepted, as for
                                     // fields 1 and 2.
                                     if ((source.WireType != global::ProtoBuf.WireType.String))
                                     {
-                                        int fieldNum24 = source.FieldNumber;
+                                        int fieldNumber = source.FieldNumber;
                                         do
                                         {
-                                            global::System.Collections.Generic.List<global::System.DayOfWeek> list26 = val24;
-                                            int tmp16 = source.ReadInt32();
-                                            switch (tmp16)
+                                            int wireValue = source.ReadInt32();
+                                            switch (wireValue)
                                             {
                                                 case 0:
-                                                    tmp16 = ((int)(global::System.DayOfWeek.Sunday));
+                                                    wireValue = ((int)(global::System.DayOfWeek.Sunday));
                                                     break;
                                                 default:
-                                                    switch (tmp16)
+                                                    switch (wireValue)
                                                     {
                                                         case 1:
-                                                            tmp16 = ((int)(global::System.DayOfWeek.Monday));
+                                                            wireValue = ((int)(global::System.DayOfWeek.Monday));
                                                             break;
                                                         default:
-                                                            switch (tmp16)
+                                                            switch (wireValue)
                                                             {
                                                                 case 2:
-                                                                    tmp16 = ((int)(global::System.DayOfWeek.Tuesday));
+                                                                    wireValue = ((int)(global::System.DayOfWeek.Tuesday));
                                                                     break;
                                                                 default:
-                                                                    switch (tmp16)
+                                                                    switch (wireValue)
                                                                     {
                                                                         case 3:
-                                                                            tmp16 = ((int)(global::System.DayOfWeek.Wednesday));
+                                                                            wireValue = ((int)(global::System.DayOfWeek.Wednesday));
                                                                             break;
                                                                         default:
-                                                                            switch (tmp16)
+                                                                            switch (wireValue)
                                                                             {
                                                                                 case 4:
-                                                                                    tmp16 = ((int)(global::System.DayOfWeek.Thursday));
+                                                                                    wireValue = ((int)(global::System.DayOfWeek.Thursday));
                                                                                     break;
                                                                                 default:
-                                                                                    switch (tmp16)
+                                                                                    switch (wireValue)
                                                                                     {
                                                                                         case 5:
-                                                                                            tmp16 = ((int)(global::System.DayOfWeek.Friday));
+                                                                                            wireValue = ((int)(global::System.DayOfWeek.Friday));
                                                                                             break;
                                                                                         default:
-                                                                                            switch (tmp16)
+                                                                                            switch (wireValue)
                                                                                             {
                                                                                                 case 6:
-                                                                                                    tmp16 = ((int)(global::System.DayOfWeek.Saturday));
+                                                                                                    wireValue = ((int)(global::System.DayOfWeek.Saturday));
                                                                                                     break;
                                                                                                 default:
-                                                                                                    source.ThrowEnumException(typeof(global::System.DayOfWeek), tmp16);
+                                                                                                    source.ThrowEnumException(typeof(global::System.DayOfWeek), wireValue);
                                                                                                     break;
                                                                                             }
                                                                                             break;
@@ -1390,64 +1379,63 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                     }
                                                     break;
                                             }
-                                            global::System.DayOfWeek item26 = ((global::System.DayOfWeek)(tmp16));
-                                            list26.Add(item26);
+                                            global::System.DayOfWeek item = ((global::System.DayOfWeek)(wireValue));
+                                            seasonWeekdayList.Add(item);
                                         }
-                                        while (source.TryReadFieldHeader(fieldNum24));
+                                        while (source.TryReadFieldHeader(fieldNumber));
                                     }
                                     else
                                     {
                                         // The packed block is bounded by its length prefix, and
                                         // the sub-item must be closed before returning to the
                                         // outer loop.
-                                        global::ProtoBuf.SubItemToken token24 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                         {
-                                            global::System.Collections.Generic.List<global::System.DayOfWeek> list27 = val24;
-                                            int tmp17 = source.ReadInt32();
-                                            switch (tmp17)
+                                            int wireValue = source.ReadInt32();
+                                            switch (wireValue)
                                             {
                                                 case 0:
-                                                    tmp17 = ((int)(global::System.DayOfWeek.Sunday));
+                                                    wireValue = ((int)(global::System.DayOfWeek.Sunday));
                                                     break;
                                                 default:
-                                                    switch (tmp17)
+                                                    switch (wireValue)
                                                     {
                                                         case 1:
-                                                            tmp17 = ((int)(global::System.DayOfWeek.Monday));
+                                                            wireValue = ((int)(global::System.DayOfWeek.Monday));
                                                             break;
                                                         default:
-                                                            switch (tmp17)
+                                                            switch (wireValue)
                                                             {
                                                                 case 2:
-                                                                    tmp17 = ((int)(global::System.DayOfWeek.Tuesday));
+                                                                    wireValue = ((int)(global::System.DayOfWeek.Tuesday));
                                                                     break;
                                                                 default:
-                                                                    switch (tmp17)
+                                                                    switch (wireValue)
                                                                     {
                                                                         case 3:
-                                                                            tmp17 = ((int)(global::System.DayOfWeek.Wednesday));
+                                                                            wireValue = ((int)(global::System.DayOfWeek.Wednesday));
                                                                             break;
                                                                         default:
-                                                                            switch (tmp17)
+                                                                            switch (wireValue)
                                                                             {
                                                                                 case 4:
-                                                                                    tmp17 = ((int)(global::System.DayOfWeek.Thursday));
+                                                                                    wireValue = ((int)(global::System.DayOfWeek.Thursday));
                                                                                     break;
                                                                                 default:
-                                                                                    switch (tmp17)
+                                                                                    switch (wireValue)
                                                                                     {
                                                                                         case 5:
-                                                                                            tmp17 = ((int)(global::System.DayOfWeek.Friday));
+                                                                                            wireValue = ((int)(global::System.DayOfWeek.Friday));
                                                                                             break;
                                                                                         default:
-                                                                                            switch (tmp17)
+                                                                                            switch (wireValue)
                                                                                             {
                                                                                                 case 6:
-                                                                                                    tmp17 = ((int)(global::System.DayOfWeek.Saturday));
+                                                                                                    wireValue = ((int)(global::System.DayOfWeek.Saturday));
                                                                                                     break;
                                                                                                 default:
-                                                                                                    source.ThrowEnumException(typeof(global::System.DayOfWeek), tmp17);
+                                                                                                    source.ThrowEnumException(typeof(global::System.DayOfWeek), wireValue);
                                                                                                     break;
                                                                                             }
                                                                                             break;
@@ -1462,17 +1450,17 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                                     }
                                                     break;
                                             }
-                                            global::System.DayOfWeek item27 = ((global::System.DayOfWeek)(tmp17));
-                                            list27.Add(item27);
+                                            global::System.DayOfWeek item = ((global::System.DayOfWeek)(wireValue));
+                                            seasonWeekdayList.Add(item);
                                         }
-                                        global::ProtoBuf.ProtoReader.EndSubItem(token24, source);
+                                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                                     }
                                     // Set the property only when a new list was created because it
                                     // was null.
-                                    var tmp18 = ((val24 != old24) ? val24 : null);
-                                    if ((tmp18 != null))
+                                    var createdSeasonWeekdayList = ((seasonWeekdayList != existingSeasonWeekdayList) ? seasonWeekdayList : null);
+                                    if ((createdSeasonWeekdayList != null))
                                     {
-                                        obj.SeasonWeekdayList = tmp18;
+                                        obj.SeasonWeekdayList = createdSeasonWeekdayList;
                                     }
                                     break;
                                 default:
@@ -1481,9 +1469,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
                                     // yields an empty instance rather than null.
                                     if (obj == null)
                                     {
-                                        global::ZenriLix.AbyssalTowerSeasonWeekData tmp25 = new global::ZenriLix.AbyssalTowerSeasonWeekData();
-                                        global::ProtoBuf.ProtoReader.NoteObject(tmp25, source);
-                                        obj = tmp25;
+                                        global::ZenriLix.AbyssalTowerSeasonWeekData created = new global::ZenriLix.AbyssalTowerSeasonWeekData();
+                                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                                        obj = created;
                                     }
                                     source.SkipField();
                                     break;
@@ -1497,9 +1485,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
         // default instance, registered with NoteObject like the others.
         if (obj == null)
         {
-            global::ZenriLix.AbyssalTowerSeasonWeekData tmp26 = new global::ZenriLix.AbyssalTowerSeasonWeekData();
-            global::ProtoBuf.ProtoReader.NoteObject(tmp26, source);
-            obj = tmp26;
+            global::ZenriLix.AbyssalTowerSeasonWeekData created = new global::ZenriLix.AbyssalTowerSeasonWeekData();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
