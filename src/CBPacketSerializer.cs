@@ -1457,10 +1457,10 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
 
                 if (source.WireType != global::ProtoBuf.WireType.String)
                 {
-                    var tmp = source.FieldNumber;
+                    var fieldNumber = source.FieldNumber;
                     do {
                         oldVal.Add(source.ReadInt64());
-                    } while (source.TryReadFieldHeader(tmp));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -1610,8 +1610,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 6: {
                 if(value == null) { value = new global::M2Base.PcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string text = source.ReadString();
-                if (text != null) value.GuildName = text;
+                string guildName = source.ReadString();
+                if (guildName != null) value.GuildName = guildName;
                 break; }
             case 7: {
                 if(value == null) { value = new global::M2Base.PcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -1623,8 +1623,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 9: {
                 if(value == null) { value = new global::M2Base.PcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string text = source.ReadString();
-                if (text != null) value.Name = text;
+                string name = source.ReadString();
+                if (name != null) value.Name = name;
                 break; }
             case 10: {
                 if(value == null) { value = new global::M2Base.PcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -1845,10 +1845,10 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
 
                 if (source.WireType != global::ProtoBuf.WireType.String)
                 {
-                    var tmp = source.FieldNumber;
+                    var fieldNumber = source.FieldNumber;
                     do {
                         oldVal.Add(source.ReadInt32());
-                    } while (source.TryReadFieldHeader(tmp));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -1911,13 +1911,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.Dictionary<int, short>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::System.Collections.Generic.KeyValuePair<int, short> item = Read(default(global::System.Collections.Generic.KeyValuePair<int, short>), source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, short>>)oldVal).Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -1937,13 +1937,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.Dictionary<global::M2Base.GreetingType, string>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::System.Collections.Generic.KeyValuePair<global::M2Base.GreetingType, string> item = Read(default(global::System.Collections.Generic.KeyValuePair<global::M2Base.GreetingType, string>), source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<global::M2Base.GreetingType, string>>)oldVal).Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -1979,13 +1979,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.List<global::M2Base.PcClassData>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::M2Base.PcClassData item = (global::M2Base.PcClassData)Read((global::M2Base.BaseClassData)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -2005,13 +2005,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.Dictionary<int, global::M2Base.TimeAsset>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::System.Collections.Generic.KeyValuePair<int, global::M2Base.TimeAsset> item = Read(default(global::System.Collections.Generic.KeyValuePair<int, global::M2Base.TimeAsset>), source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::M2Base.TimeAsset>>)oldVal).Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -2044,13 +2044,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.Dictionary<int, bool>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::System.Collections.Generic.KeyValuePair<int, bool> item = Read(default(global::System.Collections.Generic.KeyValuePair<int, bool>), source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, bool>>)oldVal).Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -2172,13 +2172,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.List<global::M2Base.BaseSkillData>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::M2Base.BaseSkillData item = Read((global::M2Base.BaseSkillData)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -2559,13 +2559,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.List<global::M2Base.ItemSubStatInfo>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::M2Base.ItemSubStatInfo item = Read((global::M2Base.ItemSubStatInfo)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -2769,13 +2769,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.List<global::M2Base.BuildingProduction>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::M2Base.BuildingProduction item = Read((global::M2Base.BuildingProduction)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -2852,13 +2852,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.Dictionary<int, global::M2Base.BuildingDataBase>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::System.Collections.Generic.KeyValuePair<int, global::M2Base.BuildingDataBase> item = Read(default(global::System.Collections.Generic.KeyValuePair<int, global::M2Base.BuildingDataBase>), source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, global::M2Base.BuildingDataBase>>)oldVal).Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -3080,8 +3080,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 7: {
                 if(value == null) { value = new global::M2Base.SimplePcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string text = source.ReadString();
-                if (text != null) value.GuildName = text;
+                string guildName = source.ReadString();
+                if (guildName != null) value.GuildName = guildName;
                 break; }
             case 8: {
                 if(value == null) { value = new global::M2Base.SimplePcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -3093,8 +3093,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 10: {
                 if(value == null) { value = new global::M2Base.SimplePcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string text = source.ReadString();
-                if (text != null) value.Name = text;
+                string name = source.ReadString();
+                if (name != null) value.Name = name;
                 break; }
             case 11: {
                 if(value == null) { value = new global::M2Base.SimplePcData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -3468,13 +3468,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.List<global::M2Base.PlunderAmountInfo>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::M2Base.PlunderAmountInfo item = Read((global::M2Base.PlunderAmountInfo)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -3573,12 +3573,12 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 if(value == null) { value = new global::M2Base.PcCacheData(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                 var oldVal = value.EquipItemData;
                 var list = new global::System.Collections.Generic.List<global::M2Base.EquipItem>();
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     list.Add((global::M2Base.EquipItem)Read((global::M2Base.SimpleEquipItem)null, source));
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 // Elements read here are appended to an array the object already holds.
                 int count = oldVal == null ? 0 : oldVal.Length;
                 global::M2Base.EquipItem[] newVal = new global::M2Base.EquipItem[count + list.Count];
@@ -4468,8 +4468,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 3: {
                 if(value == null) { value = new global::M2Base.BattlePlayerInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string text = source.ReadString();
-                if (text != null) value.GroupName = text;
+                string groupName = source.ReadString();
+                if (groupName != null) value.GroupName = groupName;
                 break; }
             case 4: {
                 if(value == null) { value = new global::M2Base.BattlePlayerInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -4482,10 +4482,10 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
 
                 if (source.WireType != global::ProtoBuf.WireType.String)
                 {
-                    var tmp = source.FieldNumber;
+                    var fieldNumber = source.FieldNumber;
                     do {
                         oldVal.Add(source.ReadByte());
-                    } while (source.TryReadFieldHeader(tmp));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -4504,8 +4504,8 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 5: {
                 if(value == null) { value = new global::M2Base.BattlePlayerInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                string text = source.ReadString();
-                if (text != null) value.Name = text;
+                string name = source.ReadString();
+                if (name != null) value.Name = name;
                 break; }
             case 6: {
                 if(value == null) { value = new global::M2Base.BattlePlayerInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
@@ -4624,12 +4624,12 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 if(value == null) { value = new global::M2Base.BattleObjectInfo(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                 var oldVal = value.EquipArray;
                 var list = new global::System.Collections.Generic.List<global::M2Base.EquipItem>();
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     list.Add((global::M2Base.EquipItem)Read((global::M2Base.SimpleEquipItem)null, source));
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 // Elements read here are appended to an array the object already holds.
                 int count = oldVal == null ? 0 : oldVal.Length;
                 global::M2Base.EquipItem[] newVal = new global::M2Base.EquipItem[count + list.Count];
@@ -4678,13 +4678,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.List<global::M2Base.BaseSkillData>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::M2Base.BaseSkillData item = Read((global::M2Base.BaseSkillData)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -4932,13 +4932,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.List<global::M2Base.BattleVerifyAffectSkillInfo>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::M2Base.BattleVerifyAffectSkillInfo item = Read((global::M2Base.BattleVerifyAffectSkillInfo)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -4963,10 +4963,10 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
 
                 if (source.WireType != global::ProtoBuf.WireType.String)
                 {
-                    var tmp = source.FieldNumber;
+                    var fieldNumber = source.FieldNumber;
                     do {
                         oldVal.Add(source.ReadInt32());
-                    } while (source.TryReadFieldHeader(tmp));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -5027,13 +5027,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.List<global::M2Base.BattleVerifyAffectSkillInfo>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::M2Base.BattleVerifyAffectSkillInfo item = Read((global::M2Base.BattleVerifyAffectSkillInfo)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     oldVal.Add(item);
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -5058,10 +5058,10 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
 
                 if (source.WireType != global::ProtoBuf.WireType.String)
                 {
-                    var tmp = source.FieldNumber;
+                    var fieldNumber = source.FieldNumber;
                     do {
                         oldVal.Add(source.ReadInt32());
-                    } while (source.TryReadFieldHeader(tmp));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -5110,10 +5110,10 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                     oldVal = new global::System.Collections.Generic.List<string>();
                 }
 
-                var tmp = source.FieldNumber;
+                var fieldNumber = source.FieldNumber;
                 do {
                     oldVal.Add(source.ReadString());
-                } while (source.TryReadFieldHeader(tmp));
+                } while (source.TryReadFieldHeader(fieldNumber));
                 newVal = newVal == oldVal ? null : oldVal;
                 if(newVal != null)
                 {
@@ -5510,31 +5510,31 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         }
 
-        short val = value.Value;
-        if (val != default(short))
+        short pairValue = value.Value;
+        if (pairValue != default(short))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt16(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt16(pairValue, dest);
         }
     }
 
     private static global::System.Collections.Generic.KeyValuePair<int, short> Read(global::System.Collections.Generic.KeyValuePair<int, short> value, global::ProtoBuf.ProtoReader source)
     {
         int key = value.Key;
-        short val = value.Value;
+        short pairValue = value.Value;
         int num;
         while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
             case 1: {
                 key = source.ReadInt32();
                 break; }
             case 2: {
-                val = source.ReadInt16();
+                pairValue = source.ReadInt16();
                 break; }
             default:
                 source.SkipField();
                 break;
         }}
-        return new global::System.Collections.Generic.KeyValuePair<int, short>(key, val);
+        return new global::System.Collections.Generic.KeyValuePair<int, short>(key, pairValue);
     }
 
     /// <summary>
@@ -5547,18 +5547,18 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32((int) key, dest);
 
-        string val = value.Value;
-        if (val != null)
+        string pairValue = value.Value;
+        if (pairValue != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(pairValue, dest);
         }
     }
 
     private static global::System.Collections.Generic.KeyValuePair<global::M2Base.GreetingType, string> Read(global::System.Collections.Generic.KeyValuePair<global::M2Base.GreetingType, string> value, global::ProtoBuf.ProtoReader source)
     {
         global::M2Base.GreetingType key = value.Key;
-        string val = value.Value;
+        string pairValue = value.Value;
         int num;
         while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
             case 1: {
@@ -5566,13 +5566,13 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 2: {
                 string text = source.ReadString();
-                if (text != null) val = text;
+                if (text != null) pairValue = text;
                 break; }
             default:
                 source.SkipField();
                 break;
         }}
-        return new global::System.Collections.Generic.KeyValuePair<global::M2Base.GreetingType, string>(key, val);
+        return new global::System.Collections.Generic.KeyValuePair<global::M2Base.GreetingType, string>(key, pairValue);
     }
 
     /// <summary>
@@ -5588,12 +5588,12 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         }
 
-        global::M2Base.TimeAsset val = value.Value;
-        if (val != null)
+        global::M2Base.TimeAsset pairValue = value.Value;
+        if (pairValue != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-            Write(val, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pairValue, dest);
+            Write(pairValue, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
@@ -5601,7 +5601,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::System.Collections.Generic.KeyValuePair<int, global::M2Base.TimeAsset> Read(global::System.Collections.Generic.KeyValuePair<int, global::M2Base.TimeAsset> value, global::ProtoBuf.ProtoReader source)
     {
         int key = value.Key;
-        global::M2Base.TimeAsset val = value.Value;
+        global::M2Base.TimeAsset pairValue = value.Value;
         int num;
         while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
             case 1: {
@@ -5609,15 +5609,15 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 2: {
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                global::M2Base.TimeAsset subValue = Read(val, source);
+                global::M2Base.TimeAsset subValue = Read(pairValue, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if (subValue != null) val = subValue;
+                if (subValue != null) pairValue = subValue;
                 break; }
             default:
                 source.SkipField();
                 break;
         }}
-        return new global::System.Collections.Generic.KeyValuePair<int, global::M2Base.TimeAsset>(key, val);
+        return new global::System.Collections.Generic.KeyValuePair<int, global::M2Base.TimeAsset>(key, pairValue);
     }
 
     /// <summary>
@@ -5633,31 +5633,31 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         }
 
-        bool val = value.Value;
-        if (val != default(bool))
+        bool pairValue = value.Value;
+        if (pairValue != default(bool))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(pairValue, dest);
         }
     }
 
     private static global::System.Collections.Generic.KeyValuePair<int, bool> Read(global::System.Collections.Generic.KeyValuePair<int, bool> value, global::ProtoBuf.ProtoReader source)
     {
         int key = value.Key;
-        bool val = value.Value;
+        bool pairValue = value.Value;
         int num;
         while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
             case 1: {
                 key = source.ReadInt32();
                 break; }
             case 2: {
-                val = source.ReadBoolean();
+                pairValue = source.ReadBoolean();
                 break; }
             default:
                 source.SkipField();
                 break;
         }}
-        return new global::System.Collections.Generic.KeyValuePair<int, bool>(key, val);
+        return new global::System.Collections.Generic.KeyValuePair<int, bool>(key, pairValue);
     }
 
     /// <summary>
@@ -5673,12 +5673,12 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         }
 
-        global::M2Base.BuildingDataBase val = value.Value;
-        if (val != null)
+        global::M2Base.BuildingDataBase pairValue = value.Value;
+        if (pairValue != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-            Write(val, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pairValue, dest);
+            Write(pairValue, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
@@ -5686,7 +5686,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::System.Collections.Generic.KeyValuePair<int, global::M2Base.BuildingDataBase> Read(global::System.Collections.Generic.KeyValuePair<int, global::M2Base.BuildingDataBase> value, global::ProtoBuf.ProtoReader source)
     {
         int key = value.Key;
-        global::M2Base.BuildingDataBase val = value.Value;
+        global::M2Base.BuildingDataBase pairValue = value.Value;
         int num;
         while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
             case 1: {
@@ -5694,15 +5694,15 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 2: {
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                global::M2Base.BuildingDataBase subValue = Read(val, source);
+                global::M2Base.BuildingDataBase subValue = Read(pairValue, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if (subValue != null) val = subValue;
+                if (subValue != null) pairValue = subValue;
                 break; }
             default:
                 source.SkipField();
                 break;
         }}
-        return new global::System.Collections.Generic.KeyValuePair<int, global::M2Base.BuildingDataBase>(key, val);
+        return new global::System.Collections.Generic.KeyValuePair<int, global::M2Base.BuildingDataBase>(key, pairValue);
     }
 
     /// <summary>
@@ -5715,12 +5715,12 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt16(key, dest);
 
-        global::M2Base.BattlePlayerInfo val = value.Value;
-        if (val != null)
+        global::M2Base.BattlePlayerInfo pairValue = value.Value;
+        if (pairValue != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-            Write(val, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pairValue, dest);
+            Write(pairValue, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
@@ -5728,7 +5728,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo> Read(global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo> value, global::ProtoBuf.ProtoReader source)
     {
         short key = value.Key;
-        global::M2Base.BattlePlayerInfo val = value.Value;
+        global::M2Base.BattlePlayerInfo pairValue = value.Value;
         int num;
         while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
             case 1: {
@@ -5736,15 +5736,15 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 2: {
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                global::M2Base.BattlePlayerInfo subValue = Read(val, source);
+                global::M2Base.BattlePlayerInfo subValue = Read(pairValue, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if (subValue != null) val = subValue;
+                if (subValue != null) pairValue = subValue;
                 break; }
             default:
                 source.SkipField();
                 break;
         }}
-        return new global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>(key, val);
+        return new global::System.Collections.Generic.KeyValuePair<short, global::M2Base.BattlePlayerInfo>(key, pairValue);
     }
 
     /// <summary>
@@ -5760,12 +5760,12 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteByte(key, dest);
         }
 
-        global::M2Base.StateSnapshot val = value.Value;
-        if (val != null)
+        global::M2Base.StateSnapshot pairValue = value.Value;
+        if (pairValue != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-            Write(val, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pairValue, dest);
+            Write(pairValue, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
@@ -5773,7 +5773,7 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::System.Collections.Generic.KeyValuePair<byte, global::M2Base.StateSnapshot> Read(global::System.Collections.Generic.KeyValuePair<byte, global::M2Base.StateSnapshot> value, global::ProtoBuf.ProtoReader source)
     {
         byte key = value.Key;
-        global::M2Base.StateSnapshot val = value.Value;
+        global::M2Base.StateSnapshot pairValue = value.Value;
         int num;
         while ((num = source.ReadFieldHeader()) > 0) { switch (num) {
             case 1: {
@@ -5781,14 +5781,14 @@ public sealed partial class CBPacketSerializer : global::ProtoBuf.Meta.TypeModel
                 break; }
             case 2: {
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                global::M2Base.StateSnapshot subValue = Read(val, source);
+                global::M2Base.StateSnapshot subValue = Read(pairValue, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                if (subValue != null) val = subValue;
+                if (subValue != null) pairValue = subValue;
                 break; }
             default:
                 source.SkipField();
                 break;
         }}
-        return new global::System.Collections.Generic.KeyValuePair<byte, global::M2Base.StateSnapshot>(key, val);
+        return new global::System.Collections.Generic.KeyValuePair<byte, global::M2Base.StateSnapshot>(key, pairValue);
     }
 }

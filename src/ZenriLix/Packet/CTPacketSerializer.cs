@@ -369,8 +369,8 @@ namespace ZenriLix.Packet
 
                         // The value is read as a varint int64. A negative FootPrint takes ten
                         // bytes on the wire, since WriteInt64 doesn't use zigzag encoding.
-                        var num2 = reader.ReadInt64();
-                        obj.FootPrint = num2;
+                        var footPrint = reader.ReadInt64();
+                        obj.FootPrint = footPrint;
                         continue;
                 }
 
@@ -447,29 +447,29 @@ namespace ZenriLix.Packet
                 global::ProtoBuf.ProtoWriter.WriteString(name, writer);
             }
 
-            var num2 = obj.PcId;
+            var pcId = obj.PcId;
             // PcId and UserId are written as plain varints. Zero is omitted, and a negative id
             // costs ten bytes.
-            if (num2 != default(long))
+            if (pcId != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(pcId, writer);
             }
 
-            var num3 = obj.PrivateChannel;
+            var privateChannel = obj.PrivateChannel;
             // A private channel of 0 is not sent. The receiver can't distinguish 0 from a missing
             // value.
-            if (num3 != default(int))
+            if (privateChannel != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(privateChannel, writer);
             }
 
-            var num4 = obj.UserId;
-            if (num4 != default(long))
+            var userId = obj.UserId;
+            if (userId != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(userId, writer);
             }
         }
 
@@ -525,12 +525,12 @@ namespace ZenriLix.Packet
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
 
-                        var text = reader.ReadString();
+                        var machineId = reader.ReadString();
                         // This guard keeps an already-set MachineId if the reader yields null. An
                         // empty string still overwrites it.
-                        if (text != null)
+                        if (machineId != null)
                         {
-                            obj.MachineId = text;
+                            obj.MachineId = machineId;
                         }
 
                         continue;
@@ -541,10 +541,10 @@ namespace ZenriLix.Packet
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
 
-                        var text2 = reader.ReadString();
-                        if (text2 != null)
+                        var name = reader.ReadString();
+                        if (name != null)
                         {
-                            obj.Name = text2;
+                            obj.Name = name;
                         }
 
                         continue;
@@ -555,8 +555,8 @@ namespace ZenriLix.Packet
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
 
-                        var num3 = reader.ReadInt64();
-                        obj.PcId = num3;
+                        var pcId = reader.ReadInt64();
+                        obj.PcId = pcId;
                         continue;
                     case 5:
                         if (obj == null)
@@ -565,8 +565,8 @@ namespace ZenriLix.Packet
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
 
-                        var num4 = reader.ReadInt32();
-                        obj.PrivateChannel = num4;
+                        var privateChannel = reader.ReadInt32();
+                        obj.PrivateChannel = privateChannel;
                         continue;
                     case 6:
                         if (obj == null)
@@ -577,8 +577,8 @@ namespace ZenriLix.Packet
 
                         // The same local is reused for UserId and PcId. Each value is stored
                         // before the next read, so the sharing has no effect on the result.
-                        num3 = reader.ReadInt64();
-                        obj.UserId = num3;
+                        pcId = reader.ReadInt64();
+                        obj.UserId = pcId;
                         continue;
                 }
 

@@ -24,11 +24,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket gCGuildGetInfoAnsPacket = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
+								ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
 								// Registers the new packet with the reader before any nested read
 								// so references to it resolve during the rest of the message.
-								ProtoReader.NoteObject(gCGuildGetInfoAnsPacket, source);
-								obj = gCGuildGetInfoAnsPacket;
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							source.SkipField();
 						}
@@ -36,9 +36,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket gCGuildGetInfoAnsPacket2 = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
-								ProtoBuf.ProtoReader.NoteObject(gCGuildGetInfoAnsPacket2, source);
-								obj = gCGuildGetInfoAnsPacket2;
+								ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
+								ProtoBuf.ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							System.Collections.Generic.List<ZenriLix.GuildMemberInfo> memberList = obj.MemberList;
 							System.Collections.Generic.List<ZenriLix.GuildMemberInfo> list = memberList;
@@ -52,13 +52,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
 							// pass.
 							do
 							{
-								System.Collections.Generic.List<ZenriLix.GuildMemberInfo> list2 = memberList;
 								SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 								// Member entries are read through the SimplePcData reader and
 								// cast, so each entry must decode as a GuildMemberInfo.
 								ZenriLix.GuildMemberInfo value = (ZenriLix.GuildMemberInfo)Read((ZenriLix.SimplePcData)null, source);
 								ProtoBuf.ProtoReader.EndSubItem(token, source);
-								list2.Add(value);
+								memberList.Add(value);
 							}
 							while (source.TryReadFieldHeader(num));
 							// Writes back only a newly created list; when the packet already had
@@ -74,9 +73,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket gCGuildGetInfoAnsPacket4 = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
-							ProtoBuf.ProtoReader.NoteObject(gCGuildGetInfoAnsPacket4, source);
-							obj = gCGuildGetInfoAnsPacket4;
+							ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
+							ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
 						ZenriLix.GuildInfo info = obj.Info;
 						SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -84,10 +83,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						// object rather than replacing it.
 						ZenriLix.GuildInfo guildInfo = Read(info, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						ZenriLix.GuildInfo guildInfo2 = guildInfo;
-						if (guildInfo2 != null)
+						if (guildInfo != null)
 						{
-							obj.Info = guildInfo2;
+							obj.Info = guildInfo;
 						}
 					}
 				}
@@ -95,9 +93,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket gCGuildGetInfoAnsPacket3 = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
-						ProtoBuf.ProtoReader.NoteObject(gCGuildGetInfoAnsPacket3, source);
-						obj = gCGuildGetInfoAnsPacket3;
+						ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						obj = created;
 					}
 					string guildIntro = source.ReadString();
 					// A null string leaves any earlier GuildIntro unchanged.
@@ -111,9 +109,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket gCGuildGetInfoAnsPacket5 = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
-					ProtoBuf.ProtoReader.NoteObject(gCGuildGetInfoAnsPacket5, source);
-					obj = gCGuildGetInfoAnsPacket5;
+					ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
+					ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
 				num = source.ReadInt32();
 				// Accepts only -1 through 290; any other value throws instead of storing an
@@ -131,9 +129,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket gCGuildGetInfoAnsPacket6 = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
-			ProtoReader.NoteObject(gCGuildGetInfoAnsPacket6, source);
-			obj = gCGuildGetInfoAnsPacket6;
+			ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildGetInfoAnsPacket();
+			ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}

@@ -23,16 +23,16 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
 						value = __newInstance;
 					}
 					
-					int num2 = source.ReadInt32();
+					int wireValue = source.ReadInt32();
 					// Only -1 through 290 are accepted; anything else throws rather than storing
 					// an unknown error code.
-					if (num2 < -1 || num2 > 290)
+					if (wireValue < -1 || wireValue > 290)
 					{
-						source.ThrowEnumException(typeof(ContentsErrorCode), num2);
+						source.ThrowEnumException(typeof(ContentsErrorCode), wireValue);
 					}
 					else
 					{
-						one = (ContentsErrorCode)num2;
+						one = (ContentsErrorCode)wireValue;
 					}
 				value.ErrorCode = one;
 					continue;

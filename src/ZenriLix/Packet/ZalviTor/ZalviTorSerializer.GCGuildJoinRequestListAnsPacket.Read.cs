@@ -22,9 +22,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
                 // tracking inside the stream can resolve back to it. The same guard is repeated in
                 // every branch because any field may come first.
                 if (value == null) {
-                    ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket tmp = new ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                    value = tmp;
+                    ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    value = created;
                 }
                 ZenriLix.ContentsErrorCode tmp2;
                 // The error code travels as a plain varint int32, so negative values such as -1
@@ -310,25 +310,24 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
                     // after the throw only satisfies definite-assignment rules and is never used.
                     default: source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), raw); tmp2 = default; break;
                 }
-                ZenriLix.ContentsErrorCode val = tmp2;
-                value.ErrorCode = val;
+                value.ErrorCode = tmp2;
                 break;
             }
             case 2: {
                 if (value == null) {
-                    ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket tmp = new ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                    value = tmp;
+                    ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    value = created;
                 }
                 // An existing list on the instance is reused and appended to, so entries already
                 // present are kept and new ones are added after them. A new list is made only when
                 // the property is null.
-                List<ZenriLix.SimplePcData> obj = value.RequestList;
+                List<ZenriLix.SimplePcData> requestList = value.RequestList;
                 // The original reference is kept so that, after reading, the code can tell whether
                 // the list was newly created and must be assigned back through the setter.
-                List<ZenriLix.SimplePcData> tmp3 = obj;
-                if (obj == null) {
-                    obj = new List<ZenriLix.SimplePcData>();
+                List<ZenriLix.SimplePcData> existing = requestList;
+                if (requestList == null) {
+                    requestList = new List<ZenriLix.SimplePcData>();
                 }
                 // Repeated (non-packed) entries arrive as consecutive fields with the same number.
                 // Remembering it lets the loop keep consuming them in one pass.
@@ -336,7 +335,6 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
                 // The do-while always reads at least one entry, because this branch is only
                 // reached once a field-2 header has been read.
                 do {
-                    List<ZenriLix.SimplePcData> obj2 = obj;
                     // Each entry is a length-delimited sub-message. StartSubItem limits reading to
                     // that entry's bytes, and EndSubItem must be called to pop that limit before
                     // the next header is read; dropping it would leave the reader misaligned.
@@ -347,23 +345,23 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // Entries are added in wire order. Duplicates are not filtered out, so a
                     // character sent twice appears twice in the list.
-                    obj2.Add(tmp4);
+                    requestList.Add(tmp4);
                 }
                 while (source.TryReadFieldHeader(field));
                 // If the list read back from the property was reused, nothing needs to be set.
                 // Only a newly created list is assigned back, which also means an existing list is
                 // never replaced.
-                tmp3 = tmp3 == obj ? null : obj;
-                if (tmp3 != null) {
-                    value.RequestList = tmp3;
+                existing = existing == requestList ? null : requestList;
+                if (existing != null) {
+                    value.RequestList = existing;
                 }
                 break;
             }
             default: {
                 if (value == null) {
-                    ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket tmp = new ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket();
-                    ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                    value = tmp;
+                    ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    value = created;
                 }
                 // Unknown field numbers are skipped according to their wire type, so added fields
                 // do not break parsing. Their content is discarded and not kept on the instance.
@@ -376,9 +374,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
         // instance, rather than null, lets callers rely on a non-null result: ErrorCode keeps its
         // default and RequestList keeps whatever the constructor set.
         if (value == null) {
-            ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket tmp = new ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source);
-            value = tmp;
+            ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildJoinRequestListAnsPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            value = created;
         }
         return value;
     }

@@ -13,13 +13,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(GCGuildJoinRequestListAnsPacket), pValue.GetType());
         }
-        ZenriLix.ContentsErrorCode val = pValue.ErrorCode;
+        ZenriLix.ContentsErrorCode errorCode = pValue.ErrorCode;
         // A zero code is left out entirely, as protobuf treats an absent field as its default.
-        if ((int)val != 0)
+        if ((int)errorCode != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, pWriter);
-            ZenriLix.ContentsErrorCode val2 = val;
-            int code = (int)val2;
+            int code = (int)errorCode;
             // Codes outside -1..290 throw instead of writing, so a bad enum value never reaches
             // the client.
             if (code >= -1 && code <= 290)
@@ -28,13 +27,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(pWriter, val2);
+                ProtoBuf.ProtoWriter.ThrowEnumException(pWriter, errorCode);
             }
         }
-        System.Collections.Generic.List<ZenriLix.SimplePcData> val3 = pValue.RequestList;
-        if (val3 != null)
+        System.Collections.Generic.List<ZenriLix.SimplePcData> requestList = pValue.RequestList;
+        if (requestList != null)
         {
-            using (System.Collections.Generic.List<ZenriLix.SimplePcData>.Enumerator enumerator = val3.GetEnumerator())
+            using (System.Collections.Generic.List<ZenriLix.SimplePcData>.Enumerator enumerator = requestList.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {

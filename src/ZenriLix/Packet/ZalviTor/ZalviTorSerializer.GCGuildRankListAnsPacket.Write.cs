@@ -21,12 +21,12 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         {
             // The property is read once into a local. The default check and the switch therefore
             // see the same value, even if the getter computes it on each call.
-            var tmp = obj.ErrorCode;
+            var errorCode = obj.ErrorCode;
             // The default value of the enum is the member whose underlying value is zero, and it
             // is never written. A reader that finds no field 1 must take that same default. Which
             // wire number the default member would map to does not matter here, because it never
             // reaches the switch.
-            if (tmp != default(ZenriLix.ContentsErrorCode))
+            if (errorCode != default(ZenriLix.ContentsErrorCode))
             {
                 // The field header goes out before the switch checks the value. An unrecognised
                 // enum value therefore throws after the header has already been written to dest.
@@ -39,7 +39,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 // what the client decodes, so changing one changes the meaning of an existing code
                 // on the other side. A newly added enum member gets no wire number until a case is
                 // added here. Until then, sending it lands in the default branch and throws.
-                switch(tmp) {
+                switch(errorCode) {
                     // UNKNOWN goes out as -1. WriteInt32 sign-extends negative numbers to 64 bits
                     // before varint encoding, so the value always takes ten bytes. The field
                     // header for field 1 with wire type Varint is (1 << 3) | 0 = 0x08. UNKNOWN
@@ -353,7 +353,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     // integers cast to the enum that name no member, and members added to the enum
                     // without a matching case. ThrowEnumException raises an exception instead of
                     // writing a guessed number. The header written just before remains in dest.
-                    default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
+                    default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
                 }
             }
         }
@@ -362,12 +362,12 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // Both a null list and an empty list write nothing for field 2. A reader cannot tell
             // them apart, and it will typically rebuild either one as an empty or absent
             // collection.
-            var tmp = obj.GuildInfoList;
-            if (tmp != null) {
+            var guildInfoList = obj.GuildInfoList;
+            if (guildInfoList != null) {
                 // Entries go out in enumeration order, and a reader appends them in the order
                 // received, so the ranking order is kept across the wire. Duplicate entries are
                 // written as separate records. Nothing here removes or merges them.
-                foreach (ZenriLix.GuildInfo val in tmp) {
+                foreach (ZenriLix.GuildInfo val in guildInfoList) {
                     // Field 2 is a repeated message. Messages cannot be packed, so every element
                     // gets its own header. Wire type String means length-delimited, with value 2,
                     // so the header is (2 << 3) | 2 = 0x12. A list of three guilds therefore
