@@ -43,14 +43,14 @@ namespace ZenriLix.Packet.ZalviTor
 							// The instance is created when the first field arrives. It is
 							// registered with NoteObject before its fields are filled so that
 							// reference tracking can resolve it.
-							var tmp = new CGAdminCommandNoTraceableReqPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new CGAdminCommandNoTraceableReqPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
-						string val = source.ReadString();
+						string command = source.ReadString();
 						// A null read is never assigned, so the existing value stays.
-						if (val != null)
+						if (command != null)
 						{
-							obj.Command = val;
+							obj.Command = command;
 						}
 						break;
 					}
@@ -58,8 +58,8 @@ namespace ZenriLix.Packet.ZalviTor
 					{
 						if (obj == null)
 						{
-							var tmp = new CGAdminCommandNoTraceableReqPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new CGAdminCommandNoTraceableReqPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
 						// Unknown field numbers are skipped, so a message that carries extra
 						// fields still decodes.
@@ -72,8 +72,8 @@ namespace ZenriLix.Packet.ZalviTor
 			// null.
 			if (obj == null)
 			{
-				var tmp = new CGAdminCommandNoTraceableReqPacket(); ProtoReader.NoteObject(tmp, source);
-				obj = tmp;
+				var created = new CGAdminCommandNoTraceableReqPacket(); ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			return obj;
 		}
@@ -115,13 +115,13 @@ namespace ZenriLix.Packet.ZalviTor
 					{
 						if (obj == null)
 						{
-							var tmp = new GCPrintMessageNotifyPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new GCPrintMessageNotifyPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
-						string val = source.ReadString();
-						if (val != null)
+						string message = source.ReadString();
+						if (message != null)
 						{
-							obj.Message = val;
+							obj.Message = message;
 						}
 						break;
 					}
@@ -129,19 +129,19 @@ namespace ZenriLix.Packet.ZalviTor
 					{
 						if (obj == null)
 						{
-							var tmp = new GCPrintMessageNotifyPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new GCPrintMessageNotifyPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
-						System.DateTime val2 = BclHelpers.ReadDateTime(source);
-						obj.Time = val2;
+						System.DateTime time = BclHelpers.ReadDateTime(source);
+						obj.Time = time;
 						break;
 					}
 					default:
 					{
 						if (obj == null)
 						{
-							var tmp = new GCPrintMessageNotifyPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new GCPrintMessageNotifyPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
 						source.SkipField();
 						break;
@@ -150,8 +150,8 @@ namespace ZenriLix.Packet.ZalviTor
 			}
 			if (obj == null)
 			{
-				var tmp = new GCPrintMessageNotifyPacket(); ProtoReader.NoteObject(tmp, source);
-				obj = tmp;
+				var created = new GCPrintMessageNotifyPacket(); ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			return obj;
 		}
@@ -212,13 +212,13 @@ namespace ZenriLix.Packet.ZalviTor
 					{
 						if (obj == null)
 						{
-							var tmp = new CGIosBillingReqPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new CGIosBillingReqPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
-						string val = source.ReadString();
-						if (val != null)
+						string appId = source.ReadString();
+						if (appId != null)
 						{
-							obj.AppId = val;
+							obj.AppId = appId;
 						}
 						break;
 					}
@@ -226,24 +226,24 @@ namespace ZenriLix.Packet.ZalviTor
 					{
 						if (obj == null)
 						{
-							var tmp = new CGIosBillingReqPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new CGIosBillingReqPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
-						bool val2 = source.ReadBoolean();
-						obj.IsSandBox = val2;
+						bool isSandBox = source.ReadBoolean();
+						obj.IsSandBox = isSandBox;
 						break;
 					}
 					case 3:
 					{
 						if (obj == null)
 						{
-							var tmp = new CGIosBillingReqPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new CGIosBillingReqPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
-						string val = source.ReadString();
-						if (val != null)
+						string productId = source.ReadString();
+						if (productId != null)
 						{
-							obj.ProductId = val;
+							obj.ProductId = productId;
 						}
 						break;
 					}
@@ -251,13 +251,13 @@ namespace ZenriLix.Packet.ZalviTor
 					{
 						if (obj == null)
 						{
-							var tmp = new CGIosBillingReqPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new CGIosBillingReqPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
-						string val = source.ReadString();
-						if (val != null)
+						string receiptData = source.ReadString();
+						if (receiptData != null)
 						{
-							obj.ReceiptData = val;
+							obj.ReceiptData = receiptData;
 						}
 						break;
 					}
@@ -265,19 +265,19 @@ namespace ZenriLix.Packet.ZalviTor
 					{
 						if (obj == null)
 						{
-							var tmp = new CGIosBillingReqPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new CGIosBillingReqPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
-						bool val2 = source.ReadBoolean();
-						obj.Silence = val2;
+						bool silence = source.ReadBoolean();
+						obj.Silence = silence;
 						break;
 					}
 					default:
 					{
 						if (obj == null)
 						{
-							var tmp = new CGIosBillingReqPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new CGIosBillingReqPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
 						source.SkipField();
 						break;
@@ -286,8 +286,8 @@ namespace ZenriLix.Packet.ZalviTor
 			}
 			if (obj == null)
 			{
-				var tmp = new CGIosBillingReqPacket(); ProtoReader.NoteObject(tmp, source);
-				obj = tmp;
+				var created = new CGIosBillingReqPacket(); ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			return obj;
 		}
@@ -345,13 +345,13 @@ namespace ZenriLix.Packet.ZalviTor
 					{
 						if (obj == null)
 						{
-							var tmp = new CGGoogleBillingReqPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new CGGoogleBillingReqPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
-						string val = source.ReadString();
-						if (val != null)
+						string appId = source.ReadString();
+						if (appId != null)
 						{
-							obj.AppId = val;
+							obj.AppId = appId;
 						}
 						break;
 					}
@@ -359,13 +359,13 @@ namespace ZenriLix.Packet.ZalviTor
 					{
 						if (obj == null)
 						{
-							var tmp = new CGGoogleBillingReqPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new CGGoogleBillingReqPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
-						string val = source.ReadString();
-						if (val != null)
+						string cashData = source.ReadString();
+						if (cashData != null)
 						{
-							obj.CashData = val;
+							obj.CashData = cashData;
 						}
 						break;
 					}
@@ -373,24 +373,24 @@ namespace ZenriLix.Packet.ZalviTor
 					{
 						if (obj == null)
 						{
-							var tmp = new CGGoogleBillingReqPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new CGGoogleBillingReqPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
-						int val2 = source.ReadInt32();
-						obj.CashItemId = val2;
+						int cashItemId = source.ReadInt32();
+						obj.CashItemId = cashItemId;
 						break;
 					}
 					case 4:
 					{
 						if (obj == null)
 						{
-							var tmp = new CGGoogleBillingReqPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new CGGoogleBillingReqPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
-						string val = source.ReadString();
-						if (val != null)
+						string signature = source.ReadString();
+						if (signature != null)
 						{
-							obj.Signature = val;
+							obj.Signature = signature;
 						}
 						break;
 					}
@@ -398,19 +398,19 @@ namespace ZenriLix.Packet.ZalviTor
 					{
 						if (obj == null)
 						{
-							var tmp = new CGGoogleBillingReqPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new CGGoogleBillingReqPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
-						bool val2 = source.ReadBoolean();
-						obj.Silence = val2;
+						bool silence = source.ReadBoolean();
+						obj.Silence = silence;
 						break;
 					}
 					default:
 					{
 						if (obj == null)
 						{
-							var tmp = new CGGoogleBillingReqPacket(); ProtoReader.NoteObject(tmp, source);
-							obj = tmp;
+							var created = new CGGoogleBillingReqPacket(); ProtoReader.NoteObject(created, source);
+							obj = created;
 						}
 						source.SkipField();
 						break;
@@ -419,8 +419,8 @@ namespace ZenriLix.Packet.ZalviTor
 			}
 			if (obj == null)
 			{
-				var tmp = new CGGoogleBillingReqPacket(); ProtoReader.NoteObject(tmp, source);
-				obj = tmp;
+				var created = new CGGoogleBillingReqPacket(); ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			return obj;
 		}

@@ -25,13 +25,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				while (enumerator.MoveNext())
 				{
-					KeyValuePair<string, string> val = enumerator.Current;
+					KeyValuePair<string, string> item = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 					// Key-value pairs are structs, so no instance is passed when the nested item
 					// starts.
-					SubItemToken val2 = ProtoWriter.StartSubItem(null, dest);
-					ZalviTorSerializer.Write(val, dest);
-					ProtoWriter.EndSubItem(val2, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(null, dest);
+					ZalviTorSerializer.Write(item, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
@@ -88,12 +88,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AnnouncementMessageData val = new AnnouncementMessageData();
-					ProtoReader.NoteObject(val, source);
-					value = val;
+					AnnouncementMessageData created = new AnnouncementMessageData();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				Dictionary<string, string> dictionary = value.DynamicParamsMap;
-				Dictionary<string, string> dictionary2 = dictionary;
+				Dictionary<string, string> existing = dictionary;
 				if (dictionary == null)
 				{
 					dictionary = new Dictionary<string, string>();
@@ -106,27 +106,27 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				do
 				{
 					KeyValuePair<string, string> val2 = default(KeyValuePair<string, string>);
-					SubItemToken val3 = ProtoReader.StartSubItem(source);
+					SubItemToken token = ProtoReader.StartSubItem(source);
 					KeyValuePair<string, string> val4 = ZalviTorSerializer.Read(val2, source);
-					ProtoReader.EndSubItem(val3, source);
+					ProtoReader.EndSubItem(token, source);
 					((ICollection<KeyValuePair<string, string>>)dictionary).Add(val4);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				// Writing the map back only when a new dictionary was created; an existing map was
 				// filled in place, so it already holds the new pairs and is left as is.
-				dictionary2 = ((dictionary2 == dictionary) ? null : dictionary);
-				if (dictionary2 != null)
+				existing = ((existing == dictionary) ? null : dictionary);
+				if (existing != null)
 				{
-					value.DynamicParamsMap = dictionary2;
+					value.DynamicParamsMap = existing;
 				}
 			}
 			else if (num == 2)
 			{
 				if (value == null)
 				{
-					AnnouncementMessageData val5 = new AnnouncementMessageData();
-					ProtoReader.NoteObject(val5, source);
-					value = val5;
+					AnnouncementMessageData created = new AnnouncementMessageData();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				DateTime endTime = BclHelpers.ReadDateTime(source);
 				value.EndTime = endTime;
@@ -135,9 +135,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AnnouncementMessageData val6 = new AnnouncementMessageData();
-					ProtoReader.NoteObject(val6, source);
-					value = val6;
+					AnnouncementMessageData created = new AnnouncementMessageData();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int interval = source.ReadInt32();
 				value.Interval = interval;
@@ -146,9 +146,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AnnouncementMessageData val7 = new AnnouncementMessageData();
-					ProtoReader.NoteObject(val7, source);
-					value = val7;
+					AnnouncementMessageData created = new AnnouncementMessageData();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int num2 = source.ReadInt32();
 				if (num2 != 0)
@@ -174,9 +174,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AnnouncementMessageData val8 = new AnnouncementMessageData();
-					ProtoReader.NoteObject(val8, source);
-					value = val8;
+					AnnouncementMessageData created = new AnnouncementMessageData();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int stringId = source.ReadInt32();
 				value.StringId = stringId;
@@ -185,9 +185,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AnnouncementMessageData val9 = new AnnouncementMessageData();
-					ProtoReader.NoteObject(val9, source);
-					value = val9;
+					AnnouncementMessageData created = new AnnouncementMessageData();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				// Unknown fields are skipped so that newer senders can add fields without breaking
 				// this reader.
@@ -196,9 +196,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		}
 		if (value == null)
 		{
-			AnnouncementMessageData val10 = new AnnouncementMessageData();
-			ProtoReader.NoteObject(val10, source);
-			value = val10;
+			AnnouncementMessageData created = new AnnouncementMessageData();
+			ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}
@@ -211,17 +211,17 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// Subtype payloads go out before the base fields under their own field numbers. The
 			// reader accepts base and subtype fields in any order.
 			ProtoWriter.WriteFieldHeader(877, WireType.String, dest);
-			SubItemToken val = ProtoWriter.StartSubItem(null, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(null, dest);
 			ZalviTorSerializer.Write(broadCastRewardObject, dest);
-			ProtoWriter.EndSubItem(val, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		else if (value is BroadCastLandEvent)
 		{
 			BroadCastLandEvent broadCastLandEvent = value as BroadCastLandEvent;
 			ProtoWriter.WriteFieldHeader(878, WireType.String, dest);
-			SubItemToken val2 = ProtoWriter.StartSubItem(null, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(null, dest);
 			ZalviTorSerializer.Write(broadCastLandEvent, dest);
-			ProtoWriter.EndSubItem(val2, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		else if (value.GetType() != typeof(BroadCastObject))
 		{
@@ -262,9 +262,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					BroadCastObject val = new BroadCastObject();
-					ProtoReader.NoteObject(val, source);
-					value = val;
+					BroadCastObject created = new BroadCastObject();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int num2 = source.ReadInt32();
 				if (num2 != 0)
@@ -299,9 +299,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// If nothing was read yet, this cast yields null and the nested Read creates the
 				// subtype instance itself.
 				BroadCastRewardObject broadCastRewardObject = (BroadCastRewardObject)value;
-				SubItemToken val3 = ProtoReader.StartSubItem(source);
+				SubItemToken token = ProtoReader.StartSubItem(source);
 				BroadCastRewardObject val4 = ZalviTorSerializer.Read(broadCastRewardObject, source);
-				ProtoReader.EndSubItem(val3, source);
+				ProtoReader.EndSubItem(token, source);
 				value = val4;
 			}
 			else if (num == 878)
@@ -310,32 +310,32 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				if (value != null && !(value is BroadCastLandEvent))
 				{
 					BroadCastObject val5 = value;
-					BroadCastLandEvent objA2 = new BroadCastLandEvent();
-					ProtoReader.NoteObject(objA2, source);
-					value = (BroadCastObject)ProtoReader.Merge(source, val5, objA2);
+					BroadCastLandEvent created = new BroadCastLandEvent();
+					ProtoReader.NoteObject(created, source);
+					value = (BroadCastObject)ProtoReader.Merge(source, val5, created);
 				}
 				BroadCastLandEvent broadCastLandEvent = (BroadCastLandEvent)value;
-				SubItemToken val6 = ProtoReader.StartSubItem(source);
+				SubItemToken token = ProtoReader.StartSubItem(source);
 				BroadCastLandEvent val7 = ZalviTorSerializer.Read(broadCastLandEvent, source);
-				ProtoReader.EndSubItem(val6, source);
+				ProtoReader.EndSubItem(token, source);
 				value = val7;
 			}
 			else
 			{
 				if (value == null)
 				{
-					BroadCastObject val8 = new BroadCastObject();
-					ProtoReader.NoteObject(val8, source);
-					value = val8;
+					BroadCastObject created = new BroadCastObject();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				source.SkipField();
 			}
 		}
 		if (value == null)
 		{
-			BroadCastObject val9 = new BroadCastObject();
-			ProtoReader.NoteObject(val9, source);
-			value = val9;
+			BroadCastObject created = new BroadCastObject();
+			ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}
@@ -367,9 +367,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			// Unlike the map pairs, the reward object itself is passed when its nested item
 			// starts.
-			SubItemToken val = ProtoWriter.StartSubItem(rewardObject, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(rewardObject, dest);
 			ZalviTorSerializer.Write(rewardObject, dest);
-			ProtoWriter.EndSubItem(val, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
@@ -382,9 +382,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					BroadCastRewardObject val = new BroadCastRewardObject();
-					ProtoReader.NoteObject(val, source);
-					value = val;
+					BroadCastRewardObject created = new BroadCastRewardObject();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				short acquirementIndex = source.ReadInt16();
 				value.AcquirementIndex = acquirementIndex;
@@ -393,9 +393,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					BroadCastRewardObject val2 = new BroadCastRewardObject();
-					ProtoReader.NoteObject(val2, source);
-					value = val2;
+					BroadCastRewardObject created = new BroadCastRewardObject();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				short baseGrade = source.ReadInt16();
 				value.BaseGrade = baseGrade;
@@ -404,14 +404,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					BroadCastRewardObject val3 = new BroadCastRewardObject();
-					ProtoReader.NoteObject(val3, source);
-					value = val3;
+					BroadCastRewardObject created = new BroadCastRewardObject();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				RewardObject rewardObject = value.RewardObject;
-				SubItemToken val4 = ProtoReader.StartSubItem(source);
+				SubItemToken token = ProtoReader.StartSubItem(source);
 				RewardObject val5 = ZalviTorSerializer.Read(rewardObject, source);
-				ProtoReader.EndSubItem(val4, source);
+				ProtoReader.EndSubItem(token, source);
 				rewardObject = val5;
 				// A null nested result leaves the existing RewardObject in place.
 				if (rewardObject != null)
@@ -423,18 +423,18 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					BroadCastRewardObject val6 = new BroadCastRewardObject();
-					ProtoReader.NoteObject(val6, source);
-					value = val6;
+					BroadCastRewardObject created = new BroadCastRewardObject();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				source.SkipField();
 			}
 		}
 		if (value == null)
 		{
-			BroadCastRewardObject val7 = new BroadCastRewardObject();
-			ProtoReader.NoteObject(val7, source);
-			value = val7;
+			BroadCastRewardObject created = new BroadCastRewardObject();
+			ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}
@@ -464,9 +464,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		if (obj != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			SubItemToken val = ProtoWriter.StartSubItem(obj, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(obj, dest);
 			ZalviTorSerializer.Write(obj, dest);
-			ProtoWriter.EndSubItem(val, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
@@ -479,9 +479,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					BroadCastLandEvent val = new BroadCastLandEvent();
-					ProtoReader.NoteObject(val, source);
-					value = val;
+					BroadCastLandEvent created = new BroadCastLandEvent();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int landLevel = source.ReadInt32();
 				value.LandLevel = landLevel;
@@ -490,9 +490,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					BroadCastLandEvent val2 = new BroadCastLandEvent();
-					ProtoReader.NoteObject(val2, source);
-					value = val2;
+					BroadCastLandEvent created = new BroadCastLandEvent();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int landTableId = source.ReadInt32();
 				value.LandTableId = landTableId;
@@ -501,14 +501,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					BroadCastLandEvent val3 = new BroadCastLandEvent();
-					ProtoReader.NoteObject(val3, source);
-					value = val3;
+					BroadCastLandEvent created = new BroadCastLandEvent();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				InvasionDataHelp obj = value.obj;
-				SubItemToken val4 = ProtoReader.StartSubItem(source);
+				SubItemToken token = ProtoReader.StartSubItem(source);
 				InvasionDataHelp val5 = ZalviTorSerializer.Read(obj, source);
-				ProtoReader.EndSubItem(val4, source);
+				ProtoReader.EndSubItem(token, source);
 				obj = val5;
 				// A null nested result leaves the existing obj in place.
 				if (obj != null)
@@ -520,18 +520,18 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					BroadCastLandEvent val6 = new BroadCastLandEvent();
-					ProtoReader.NoteObject(val6, source);
-					value = val6;
+					BroadCastLandEvent created = new BroadCastLandEvent();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				source.SkipField();
 			}
 		}
 		if (value == null)
 		{
-			BroadCastLandEvent val7 = new BroadCastLandEvent();
-			ProtoReader.NoteObject(val7, source);
-			value = val7;
+			BroadCastLandEvent created = new BroadCastLandEvent();
+			ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}
@@ -600,12 +600,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AbyssalValue val = new AbyssalValue();
-					ProtoReader.NoteObject(val, source);
-					value = val;
+					AbyssalValue created = new AbyssalValue();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				List<int> list = value.DeadNpcIdList;
-				List<int> list2 = list;
+				List<int> existing = list;
 				if (list == null)
 				{
 					list = new List<int>();
@@ -624,28 +624,28 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				}
 				else
 				{
-					SubItemToken val2 = ProtoReader.StartSubItem(source);
+					SubItemToken token = ProtoReader.StartSubItem(source);
 					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						list.Add(source.ReadInt32());
 					}
-					ProtoReader.EndSubItem(val2, source);
+					ProtoReader.EndSubItem(token, source);
 				}
 				// Assigned back only when the list was newly created; an existing list was
 				// appended in place.
-				list2 = ((list2 == list) ? null : list);
-				if (list2 != null)
+				existing = ((existing == list) ? null : list);
+				if (existing != null)
 				{
-					value.DeadNpcIdList = list2;
+					value.DeadNpcIdList = existing;
 				}
 			}
 			else if (num == 2)
 			{
 				if (value == null)
 				{
-					AbyssalValue val3 = new AbyssalValue();
-					ProtoReader.NoteObject(val3, source);
-					value = val3;
+					AbyssalValue created = new AbyssalValue();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int maxClearLevel = source.ReadInt32();
 				value.MaxClearLevel = maxClearLevel;
@@ -654,9 +654,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AbyssalValue val4 = new AbyssalValue();
-					ProtoReader.NoteObject(val4, source);
-					value = val4;
+					AbyssalValue created = new AbyssalValue();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int remainLifeCount = source.ReadInt32();
 				value.RemainLifeCount = remainLifeCount;
@@ -665,9 +665,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AbyssalValue val5 = new AbyssalValue();
-					ProtoReader.NoteObject(val5, source);
-					value = val5;
+					AbyssalValue created = new AbyssalValue();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int remainResetLifeCount = source.ReadInt32();
 				value.RemainResetLifeCount = remainResetLifeCount;
@@ -676,9 +676,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AbyssalValue val6 = new AbyssalValue();
-					ProtoReader.NoteObject(val6, source);
-					value = val6;
+					AbyssalValue created = new AbyssalValue();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				int seasonIndex = source.ReadInt32();
 				value.SeasonIndex = seasonIndex;
@@ -687,18 +687,18 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					AbyssalValue val7 = new AbyssalValue();
-					ProtoReader.NoteObject(val7, source);
-					value = val7;
+					AbyssalValue created = new AbyssalValue();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				source.SkipField();
 			}
 		}
 		if (value == null)
 		{
-			AbyssalValue val8 = new AbyssalValue();
-			ProtoReader.NoteObject(val8, source);
-			value = val8;
+			AbyssalValue created = new AbyssalValue();
+			ProtoReader.NoteObject(created, source);
+			value = created;
 		}
 		return value;
 	}

@@ -29,28 +29,28 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (value == null)
                 {
-                    ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket val = new ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket();
-                    ProtoBuf.ProtoReader.NoteObject(val, reader);
-                    value = val;
+                    ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket created = new ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    value = created;
                 }
-                long num2 = reader.ReadInt64();
-                value.SupportPcId = num2;
+                long supportPcId = reader.ReadInt64();
+                value.SupportPcId = supportPcId;
                 continue;
             }
             if (value == null)
             {
-                ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket val2 = new ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket();
-                ProtoBuf.ProtoReader.NoteObject(val2, reader);
-                value = val2;
+                ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket created = new ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                value = created;
             }
             reader.SkipField();
         }
         // An empty message still yields a new instance, so callers never receive null.
         if (value == null)
         {
-            ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket val3 = new ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket();
-            ProtoBuf.ProtoReader.NoteObject(val3, reader);
-            value = val3;
+            ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket created = new ZenriLix.Packet.ZalviTor.CGGuildSupportReqPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            value = created;
         }
         return value;
     }

@@ -2,22 +2,22 @@ namespace ZenriLix.Packet.ZalviTor;
 public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::ZenriLix.Packet.ZalviTor.CGVisitorInteractionPacket instance, global::ProtoBuf.ProtoWriter dest) {
 			if (instance.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGVisitorInteractionPacket)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGVisitorInteractionPacket), instance.GetType());
-            var val = instance.InteractionType;
+            var interactionType = instance.InteractionType;
             // Zero is the only mapped interaction value and is never written, so any nonzero value
             // reaches ThrowEnumException below.
-            if (val != default(global::ZenriLix.VisitorInteractionType)) {
+            if (interactionType != default(global::ZenriLix.VisitorInteractionType)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                if (val == default(global::ZenriLix.VisitorInteractionType)) {
+                if (interactionType == default(global::ZenriLix.VisitorInteractionType)) {
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 } else {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, interactionType);
                 }
             }
-            var val2 = instance.PcId;
+            var pcId = instance.PcId;
             // Zero is omitted; readers get it back as the default.
-            if (val2 != default(long)) {
+            if (pcId != default(long)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(pcId, dest);
             }
     }
 

@@ -13,16 +13,16 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {
         var __key = obj.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
-        var val = obj.Value;
+        var value = obj.Value;
         // A null value is omitted entirely. The reader then keeps whatever value it started from,
         // so null and absent cannot be told apart on the wire.
-        if (val != default)
+        if (value != default)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
           // Field 2 is length-delimited. StartSubItem and EndSubItem must stay paired around the
           // nested write so the length prefix matches the bytes written.
-          var tok = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-          Write(val, dest);
+          var tok = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+          Write(value, dest);
           ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
         }
     }
@@ -36,7 +36,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     private static System.Collections.Generic.KeyValuePair<int, ZenriLix.AchievementData> Read(System.Collections.Generic.KeyValuePair<int, ZenriLix.AchievementData> kv, ProtoBuf.ProtoReader source)
     {
         var __key = kv.Key;
-        var val = kv.Value;
+        var value = kv.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -46,22 +46,22 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                   __key = source.ReadInt32();
                   break;
               case 2:
-                  var __oldVal = val;
+                  var __oldVal = value;
                   // The sub-item token limits the nested read to field 2's length. EndSubItem must
                   // run before the outer loop reads the next header.
-                  var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var __val = Read(__oldVal, source);
-                  ProtoBuf.ProtoReader.EndSubItem(tmp, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
                   // A sub-read that yields null leaves the previous value in place rather than
                   // clearing it.
-                  if (__val != default(ZenriLix.AchievementData)) val = __val;
+                  if (__val != default(ZenriLix.AchievementData)) value = __val;
                   break;
               default:
                   source.SkipField();
                   break;
           }
         }
-        return new System.Collections.Generic.KeyValuePair<int, ZenriLix.AchievementData>(__key, val);
+        return new System.Collections.Generic.KeyValuePair<int, ZenriLix.AchievementData>(__key, value);
     }
 
 
@@ -101,27 +101,27 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, __key);
               break;
         }
-        var val = obj.Value;
-        if (val != default)
+        var value = obj.Value;
+        if (value != default)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-          var tok = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-          Write(val, dest);
+          var tok = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+          Write(value, dest);
           ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
         }
     }
 
 
     /// <summary>
-    /// __key starts as the enum default and val0 starts as the caller's key. If the record has no
-    /// field 1, the caller's key is returned unchanged. If field 1 is present, val0 takes the
+    /// __key starts as the enum default and key starts as the caller's key. If the record has no
+    /// field 1, the caller's key is returned unchanged. If field 1 is present, key takes the
     /// decoded group. When field 1 appears more than once, the last one wins.
     /// </summary>
     private static System.Collections.Generic.KeyValuePair<ZenriLix.AchievementGroup, ZenriLix.AchievementGroupData> Read(System.Collections.Generic.KeyValuePair<ZenriLix.AchievementGroup, ZenriLix.AchievementGroupData> kv, ProtoBuf.ProtoReader source)
     {
         ZenriLix.AchievementGroup __key = default;
-        var val0 = kv.Key;
-        var val = kv.Value;
+        var key = kv.Key;
+        var value = kv.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -154,26 +154,26 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                           break;
                       default:
                           // ThrowEnumException throws, so an unknown group number such as 7 never
-                          // reaches the val0 assignment below.
+                          // reaches the key assignment below.
                           source.ThrowEnumException(typeof (ZenriLix.AchievementGroup), ___key);
                           break;
                     
                   }
-                  val0 = __key;
+                  key = __key;
                   break;
               case 2:
-                  var __oldVal = val;
-                  var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var __oldVal = value;
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var __val = Read(__oldVal, source);
-                  ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                  if (__val != default(ZenriLix.AchievementGroupData)) val = __val;
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  if (__val != default(ZenriLix.AchievementGroupData)) value = __val;
                   break;
               default:
                   source.SkipField();
                   break;
           }
         }
-        return new System.Collections.Generic.KeyValuePair<ZenriLix.AchievementGroup, ZenriLix.AchievementGroupData>(val0, val);
+        return new System.Collections.Generic.KeyValuePair<ZenriLix.AchievementGroup, ZenriLix.AchievementGroupData>(key, value);
     }
 
 
@@ -185,12 +185,12 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {
         var __key = obj.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt64(__key, dest);
-        var val = obj.Value;
-        if (val != default)
+        var value = obj.Value;
+        if (value != default)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-          var tok = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-          Write((ZenriLix.SimplePcData)val, dest);
+          var tok = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+          Write((ZenriLix.SimplePcData)value, dest);
           ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
         }
     }
@@ -199,7 +199,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     private static System.Collections.Generic.KeyValuePair<long, ZenriLix.FriendData> Read(System.Collections.Generic.KeyValuePair<long, ZenriLix.FriendData> kv, ProtoBuf.ProtoReader source)
     {
         var __key = kv.Key;
-        var val = kv.Value;
+        var value = kv.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -209,20 +209,20 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                   __key = source.ReadInt64();
                   break;
               case 2:
-                  var __oldVal = val;
-                  var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var __oldVal = value;
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   // The value is decoded as SimplePcData and then cast back to FriendData. The
                   // cast throws if the nested reader returns an object that is not a FriendData.
                   var __val = (ZenriLix.FriendData)Read((ZenriLix.SimplePcData)__oldVal, source);
-                  ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                  if (__val != default(ZenriLix.FriendData)) val = __val;
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  if (__val != default(ZenriLix.FriendData)) value = __val;
                   break;
               default:
                   source.SkipField();
                   break;
           }
         }
-        return new System.Collections.Generic.KeyValuePair<long, ZenriLix.FriendData>(__key, val);
+        return new System.Collections.Generic.KeyValuePair<long, ZenriLix.FriendData>(__key, value);
     }
 
 
@@ -234,15 +234,15 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {
         var __key = obj.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
-        var val = obj.Value;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        var value = obj.Value;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(value, dest);
     }
 
 
     private static System.Collections.Generic.KeyValuePair<int, int> Read(System.Collections.Generic.KeyValuePair<int, int> kv, ProtoBuf.ProtoReader source)
     {
         var __key = kv.Key;
-        var val = kv.Value;
+        var value = kv.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -252,14 +252,14 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                   __key = source.ReadInt32();
                   break;
               case 2:
-                  val = source.ReadInt32();
+                  value = source.ReadInt32();
                   break;
               default:
                   source.SkipField();
                   break;
           }
         }
-        return new System.Collections.Generic.KeyValuePair<int, int>(__key, val);
+        return new System.Collections.Generic.KeyValuePair<int, int>(__key, value);
     }
 
 
@@ -271,13 +271,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {
         var __key = obj.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
-        var val = obj.Value;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);ProtoBuf.BclHelpers.WriteDateTime(val, dest);
+        var value = obj.Value;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);ProtoBuf.BclHelpers.WriteDateTime(value, dest);
     }
     private static System.Collections.Generic.KeyValuePair<int, System.DateTime> Read(System.Collections.Generic.KeyValuePair<int, System.DateTime> kv, ProtoBuf.ProtoReader source)
     {
         var __key = kv.Key;
-        var val = kv.Value;
+        var value = kv.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -287,14 +287,14 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                   __key = source.ReadInt32();
                   break;
               case 2:
-                  val = ProtoBuf.BclHelpers.ReadDateTime(source);
+                  value = ProtoBuf.BclHelpers.ReadDateTime(source);
                   break;
               default:
                   source.SkipField();
                   break;
           }
         }
-        return new System.Collections.Generic.KeyValuePair<int, System.DateTime>(__key, val);
+        return new System.Collections.Generic.KeyValuePair<int, System.DateTime>(__key, value);
     }
 
 
@@ -305,12 +305,12 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {
         var __key = obj.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
-        var val = obj.Value;
-        if (val != default)
+        var value = obj.Value;
+        if (value != default)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-          var tok = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-          Write(val, dest);
+          var tok = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+          Write(value, dest);
           ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
         }
     }
@@ -319,7 +319,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     private static System.Collections.Generic.KeyValuePair<int, ZenriLix.SaleCashItemPurchase> Read(System.Collections.Generic.KeyValuePair<int, ZenriLix.SaleCashItemPurchase> kv, ProtoBuf.ProtoReader source)
     {
         var __key = kv.Key;
-        var val = kv.Value;
+        var value = kv.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -329,18 +329,18 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                   __key = source.ReadInt32();
                   break;
               case 2:
-                  var __oldVal = val;
-                  var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var __oldVal = value;
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var __val = Read(__oldVal, source);
-                  ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                  if (__val != default(ZenriLix.SaleCashItemPurchase)) val = __val;
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  if (__val != default(ZenriLix.SaleCashItemPurchase)) value = __val;
                   break;
               default:
                   source.SkipField();
                   break;
           }
         }
-        return new System.Collections.Generic.KeyValuePair<int, ZenriLix.SaleCashItemPurchase>(__key, val);
+        return new System.Collections.Generic.KeyValuePair<int, ZenriLix.SaleCashItemPurchase>(__key, value);
     }
 
 
@@ -355,13 +355,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
           ProtoBuf.ProtoWriter.WriteString(__key, dest);
         }
-        var val = obj.Value;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        var value = obj.Value;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(value, dest);
     }
     private static System.Collections.Generic.KeyValuePair<string, int> Read(System.Collections.Generic.KeyValuePair<string, int> kv, ProtoBuf.ProtoReader source)
     {
         var __key = kv.Key;
-        var val = kv.Value;
+        var value = kv.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -373,14 +373,14 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                   if (__valkey != default) __key = __valkey;
                   break;
               case 2:
-                  val = source.ReadInt32();
+                  value = source.ReadInt32();
                   break;
               default:
                   source.SkipField();
                   break;
           }
         }
-        return new System.Collections.Generic.KeyValuePair<string, int>(__key, val);
+        return new System.Collections.Generic.KeyValuePair<string, int>(__key, value);
     }
 
     /// <summary>
@@ -391,10 +391,10 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {
         var __key = obj.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
-        var val = obj.Value;
+        var value = obj.Value;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
         var tok = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-        Write(val, dest);
+        Write(value, dest);
         ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
     }
 
@@ -402,7 +402,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     private static System.Collections.Generic.KeyValuePair<int, System.Collections.Generic.KeyValuePair<int, bool>> Read(System.Collections.Generic.KeyValuePair<int, System.Collections.Generic.KeyValuePair<int, bool>> kv, ProtoBuf.ProtoReader source)
     {
         var __key = kv.Key;
-        var val = kv.Value;
+        var value = kv.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -412,20 +412,20 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                   __key = source.ReadInt32();
                   break;
               case 2:
-                  var __oldVal = val;
-                  var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var __oldVal = value;
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var __val = Read(__oldVal, source);
-                  ProtoBuf.ProtoReader.EndSubItem(tmp, source);
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
                   // The nested pair is a value type, so the decoded result is assigned without a
                   // default check.
-                  val = __val;
+                  value = __val;
                   break;
               default:
                   source.SkipField();
                   break;
           }
         }
-        return new System.Collections.Generic.KeyValuePair<int, System.Collections.Generic.KeyValuePair<int, bool>>(__key, val);
+        return new System.Collections.Generic.KeyValuePair<int, System.Collections.Generic.KeyValuePair<int, bool>>(__key, value);
     }
 
     /// <summary>
@@ -436,13 +436,13 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {
         var __key = obj.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
-        var val = obj.Value;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt16(val, dest);
+        var value = obj.Value;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt16(value, dest);
     }
     private static System.Collections.Generic.KeyValuePair<int, short> Read(System.Collections.Generic.KeyValuePair<int, short> kv, ProtoBuf.ProtoReader source)
     {
         var __key = kv.Key;
-        var val = kv.Value;
+        var value = kv.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -453,14 +453,14 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                   break;
               case 2:
                   // ReadInt16 reads a varint that must fit in 16 bits.
-                  val = source.ReadInt16();
+                  value = source.ReadInt16();
                   break;
               default:
                   source.SkipField();
                   break;
           }
         }
-        return new System.Collections.Generic.KeyValuePair<int, short>(__key, val);
+        return new System.Collections.Generic.KeyValuePair<int, short>(__key, value);
     }
 
     /// <summary>
@@ -603,15 +603,15 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {
         var __key = obj.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
-        var val = obj.Value;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+        var value = obj.Value;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
     }
 
 
     private static System.Collections.Generic.KeyValuePair<int, bool> Read(System.Collections.Generic.KeyValuePair<int, bool> kv, ProtoBuf.ProtoReader source)
     {
         var __key = kv.Key;
-        var val = kv.Value;
+        var value = kv.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -621,14 +621,14 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                   __key = source.ReadInt32();
                   break;
               case 2:
-                  val = source.ReadBoolean();
+                  value = source.ReadBoolean();
                   break;
               default:
                   source.SkipField();
                   break;
           }
         }
-        return new System.Collections.Generic.KeyValuePair<int, bool>(__key, val);
+        return new System.Collections.Generic.KeyValuePair<int, bool>(__key, value);
     }
     /// <summary>
     /// ClassAttribute numbers 0 to 3 must stay in step with the Read mapping below.
@@ -682,12 +682,12 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     {
         var __key = obj.Key;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(__key, dest);
-        var val = obj.Value;
-        if (val != default)
+        var value = obj.Value;
+        if (value != default)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-          var tok = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-          Write(val, dest);
+          var tok = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+          Write(value, dest);
           ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
         }
     }
@@ -696,7 +696,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     private static System.Collections.Generic.KeyValuePair<int, ZenriLix.BaseSkillData> Read(System.Collections.Generic.KeyValuePair<int, ZenriLix.BaseSkillData> kv, ProtoBuf.ProtoReader source)
     {
         var __key = kv.Key;
-        var val = kv.Value;
+        var value = kv.Value;
         int field;
         while ((field = source.ReadFieldHeader()) > 0)
         {
@@ -706,18 +706,18 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                   __key = source.ReadInt32();
                   break;
               case 2:
-                  var __oldVal = val;
-                  var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
+                  var __oldVal = value;
+                  var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   var __val = Read(__oldVal, source);
-                  ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-                  if (__val != default(ZenriLix.BaseSkillData)) val = __val;
+                  ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  if (__val != default(ZenriLix.BaseSkillData)) value = __val;
                   break;
               default:
                   source.SkipField();
                   break;
           }
         }
-        return new System.Collections.Generic.KeyValuePair<int, ZenriLix.BaseSkillData>(__key, val);
+        return new System.Collections.Generic.KeyValuePair<int, ZenriLix.BaseSkillData>(__key, value);
     }
 
 

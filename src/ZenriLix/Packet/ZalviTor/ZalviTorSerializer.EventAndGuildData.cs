@@ -13,7 +13,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-          string str;
+          string endDate;
           switch (num)
           {
             case 1:
@@ -22,95 +22,95 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               // so the result is never null.
               if (value == null)
               {
-                ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
-                value = notifyEventData;
+                ZenriLix.NotifyEventData created = new ZenriLix.NotifyEventData();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
               }
-              str = source.ReadString();
+              endDate = source.ReadString();
               // A null string never overwrites a preset value. Only a non-null read replaces
               // EndDate.
-              if (str != null)
-                value.EndDate = str;
+              if (endDate != null)
+                value.EndDate = endDate;
               break;
             case 2:
               if (value == null)
               {
-                ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
-                value = notifyEventData;
+                ZenriLix.NotifyEventData created = new ZenriLix.NotifyEventData();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
               }
               // The value is read as Int16. A wire value outside the short range makes the reader
               // fail rather than silently truncate.
-              short num1 = source.ReadInt16();
-              value.EndDay = num1;
+              short endDay = source.ReadInt16();
+              value.EndDay = endDay;
               break;
             case 3:
               if (value == null)
               {
-                ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
-                value = notifyEventData;
+                ZenriLix.NotifyEventData created = new ZenriLix.NotifyEventData();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
               }
-              short num2 = source.ReadInt16();
-              value.EndTime = num2;
+              short endTime = source.ReadInt16();
+              value.EndTime = endTime;
               break;
             case 4:
               if (value == null)
               {
-                ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
-                value = notifyEventData;
+                ZenriLix.NotifyEventData created = new ZenriLix.NotifyEventData();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
               }
-              int num3 = source.ReadInt32();
-              value.EventSpotId = num3;
+              int eventSpotId = source.ReadInt32();
+              value.EventSpotId = eventSpotId;
               break;
             case 5:
               if (value == null)
               {
-                ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
-                value = notifyEventData;
+                ZenriLix.NotifyEventData created = new ZenriLix.NotifyEventData();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
               }
-              int num4 = source.ReadInt32();
-              value.Id = num4;
+              int id = source.ReadInt32();
+              value.Id = id;
               break;
             case 6:
               if (value == null)
               {
-                ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
-                value = notifyEventData;
+                ZenriLix.NotifyEventData created = new ZenriLix.NotifyEventData();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
               }
-              str = source.ReadString();
-              if (str != null)
-                value.StartDate = str;
+              endDate = source.ReadString();
+              if (endDate != null)
+                value.StartDate = endDate;
               break;
             case 7:
               if (value == null)
               {
-                ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
-                value = notifyEventData;
+                ZenriLix.NotifyEventData created = new ZenriLix.NotifyEventData();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
               }
-              short num5 = source.ReadInt16();
-              value.StartDay = num5;
+              short startDay = source.ReadInt16();
+              value.StartDay = startDay;
               break;
             case 8:
               if (value == null)
               {
-                ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
-                value = notifyEventData;
+                ZenriLix.NotifyEventData created = new ZenriLix.NotifyEventData();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
               }
-              short num6 = source.ReadInt16();
-              value.StartTime = num6;
+              short startTime = source.ReadInt16();
+              value.StartTime = startTime;
               break;
             default:
               if (value == null)
               {
-                ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-                ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
-                value = notifyEventData;
+                ZenriLix.NotifyEventData created = new ZenriLix.NotifyEventData();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
               }
               // Unknown field numbers are skipped by wire type, so extra fields added by a sender
               // do not break decoding.
@@ -122,9 +122,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         // method.
         if (value == null)
         {
-          ZenriLix.NotifyEventData notifyEventData = new ZenriLix.NotifyEventData();
-          ProtoBuf.ProtoReader.NoteObject(notifyEventData, source);
-          value = notifyEventData;
+          ZenriLix.NotifyEventData created = new ZenriLix.NotifyEventData();
+          ProtoBuf.ProtoReader.NoteObject(created, source);
+          value = created;
         }
         return value;
     }
@@ -167,9 +167,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
           case 1:
             if (value == null)
             {
-              ZenriLix.EventData eventData = new ZenriLix.EventData();
-              ProtoBuf.ProtoReader.NoteObject(eventData, source);
-              value = eventData;
+              ZenriLix.EventData created = new ZenriLix.EventData();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
             // This must be read with BclHelpers so that it matches the sub-message format used in
             // Write.
@@ -179,29 +179,29 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
           case 2:
             if (value == null)
             {
-              ZenriLix.EventData eventData = new ZenriLix.EventData();
-              ProtoBuf.ProtoReader.NoteObject(eventData, source);
-              value = eventData;
+              ZenriLix.EventData created = new ZenriLix.EventData();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            int num1 = source.ReadInt32();
-            value.EventId = num1;
+            int eventId = source.ReadInt32();
+            value.EventId = eventId;
             break;
           case 3:
             if (value == null)
             {
-              ZenriLix.EventData eventData = new ZenriLix.EventData();
-              ProtoBuf.ProtoReader.NoteObject(eventData, source);
-              value = eventData;
+              ZenriLix.EventData created = new ZenriLix.EventData();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            int num2 = source.ReadInt32();
-            value.EventSpotId = num2;
+            int eventSpotId = source.ReadInt32();
+            value.EventSpotId = eventSpotId;
             break;
           default:
             if (value == null)
             {
-              ZenriLix.EventData eventData = new ZenriLix.EventData();
-              ProtoBuf.ProtoReader.NoteObject(eventData, source);
-              value = eventData;
+              ZenriLix.EventData created = new ZenriLix.EventData();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
             source.SkipField();
             break;
@@ -209,9 +209,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
       }
       if (value == null)
       {
-        ZenriLix.EventData eventData = new ZenriLix.EventData();
-        ProtoBuf.ProtoReader.NoteObject(eventData, source);
-        value = eventData;
+        ZenriLix.EventData created = new ZenriLix.EventData();
+        ProtoBuf.ProtoReader.NoteObject(created, source);
+        value = created;
       }
       return value;
     }
@@ -289,90 +289,90 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
           case 1:
             if (value == null)
             {
-              ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
-              value = guildEmblem;
+              ZenriLix.GuildEmblem created = new ZenriLix.GuildEmblem();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
             // The value is read back as a byte. A varint above 255 from a sender fails the read.
-            byte num1 = source.ReadByte();
-            value.FormBlue = num1;
+            byte formBlue = source.ReadByte();
+            value.FormBlue = formBlue;
             break;
           case 2:
             if (value == null)
             {
-              ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
-              value = guildEmblem;
+              ZenriLix.GuildEmblem created = new ZenriLix.GuildEmblem();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            byte num2 = source.ReadByte();
-            value.FormGreen = num2;
+            byte formGreen = source.ReadByte();
+            value.FormGreen = formGreen;
             break;
           case 3:
             if (value == null)
             {
-              ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
-              value = guildEmblem;
+              ZenriLix.GuildEmblem created = new ZenriLix.GuildEmblem();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            byte num3 = source.ReadByte();
-            value.FormId = num3;
+            byte formId = source.ReadByte();
+            value.FormId = formId;
             break;
           case 4:
             if (value == null)
             {
-              ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
-              value = guildEmblem;
+              ZenriLix.GuildEmblem created = new ZenriLix.GuildEmblem();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            byte num4 = source.ReadByte();
-            value.FormRed = num4;
+            byte formRed = source.ReadByte();
+            value.FormRed = formRed;
             break;
           case 5:
             if (value == null)
             {
-              ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
-              value = guildEmblem;
+              ZenriLix.GuildEmblem created = new ZenriLix.GuildEmblem();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            byte num5 = source.ReadByte();
-            value.SymbolBlue = num5;
+            byte symbolBlue = source.ReadByte();
+            value.SymbolBlue = symbolBlue;
             break;
           case 6:
             if (value == null)
             {
-              ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
-              value = guildEmblem;
+              ZenriLix.GuildEmblem created = new ZenriLix.GuildEmblem();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            byte num6 = source.ReadByte();
-            value.SymbolGreen = num6;
+            byte symbolGreen = source.ReadByte();
+            value.SymbolGreen = symbolGreen;
             break;
           case 7:
             if (value == null)
             {
-              ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
-              value = guildEmblem;
+              ZenriLix.GuildEmblem created = new ZenriLix.GuildEmblem();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            byte num7 = source.ReadByte();
-            value.SymbolId = num7;
+            byte symbolId = source.ReadByte();
+            value.SymbolId = symbolId;
             break;
           case 8:
             if (value == null)
             {
-              ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
-              value = guildEmblem;
+              ZenriLix.GuildEmblem created = new ZenriLix.GuildEmblem();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            byte num8 = source.ReadByte();
-            value.SymbolRed = num8;
+            byte symbolRed = source.ReadByte();
+            value.SymbolRed = symbolRed;
             break;
           default:
             if (value == null)
             {
-              ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-              ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
-              value = guildEmblem;
+              ZenriLix.GuildEmblem created = new ZenriLix.GuildEmblem();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
             source.SkipField();
             break;
@@ -380,9 +380,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
       }
       if (value == null)
       {
-        ZenriLix.GuildEmblem guildEmblem = new ZenriLix.GuildEmblem();
-        ProtoBuf.ProtoReader.NoteObject(guildEmblem, source);
-        value = guildEmblem;
+        ZenriLix.GuildEmblem created = new ZenriLix.GuildEmblem();
+        ProtoBuf.ProtoReader.NoteObject(created, source);
+        value = created;
       }
       return value;
     }
@@ -506,26 +506,26 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
           case 1:
             if (value == null)
             {
-              ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
-              value = guildInfo;
+              ZenriLix.GuildInfo created = new ZenriLix.GuildInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            short num1 = source.ReadInt16();
-            value.CurrentMemberCount = num1;
+            short currentMemberCount = source.ReadInt16();
+            value.CurrentMemberCount = currentMemberCount;
             break;
           case 2:
             if (value == null)
             {
-              ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
-              value = guildInfo;
+              ZenriLix.GuildInfo created = new ZenriLix.GuildInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
             // The existing emblem is passed in so that nested fields merge into it. The reader
             // creates a new emblem only when none exists.
             ZenriLix.GuildEmblem emblem = value.Emblem;
-            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             ZenriLix.GuildEmblem guildEmblem = Read(emblem, source);
-            ProtoBuf.ProtoReader.EndSubItem(token1, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
             // The assignment is guarded against null, although the nested reader always returns an
             // instance.
             if (guildEmblem != null)
@@ -534,51 +534,51 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
           case 3:
             if (value == null)
             {
-              ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
-              value = guildInfo;
+              ZenriLix.GuildInfo created = new ZenriLix.GuildInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            long num2 = source.ReadInt64();
-            value.GuildId = num2;
+            long guildId = source.ReadInt64();
+            value.GuildId = guildId;
             break;
           case 4:
             if (value == null)
             {
-              ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
-              value = guildInfo;
+              ZenriLix.GuildInfo created = new ZenriLix.GuildInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            short num3 = source.ReadInt16();
-            value.GuildLevel = num3;
+            short guildLevel = source.ReadInt16();
+            value.GuildLevel = guildLevel;
             break;
           case 5:
             if (value == null)
             {
-              ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
-              value = guildInfo;
+              ZenriLix.GuildInfo created = new ZenriLix.GuildInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            string str1 = source.ReadString();
-            if (str1 != null)
-              value.GuildName = str1;
+            string guildName = source.ReadString();
+            if (guildName != null)
+              value.GuildName = guildName;
             break;
           case 6:
             if (value == null)
             {
-              ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
-              value = guildInfo;
+              ZenriLix.GuildInfo created = new ZenriLix.GuildInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            string str2 = source.ReadString();
-            if (str2 != null)
-              value.MasterCharacterName = str2;
+            string masterCharacterName = source.ReadString();
+            if (masterCharacterName != null)
+              value.MasterCharacterName = masterCharacterName;
             break;
           case 7:
             if (value == null)
             {
-              ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
-              value = guildInfo;
+              ZenriLix.GuildInfo created = new ZenriLix.GuildInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
             int key = source.ReadInt32();
               // A value outside 0 to 2 throws. The mapping has to mirror the writer.
@@ -602,60 +602,60 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
           case 8:
             if (value == null)
             {
-              ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
-              value = guildInfo;
+              ZenriLix.GuildInfo created = new ZenriLix.GuildInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            long num4 = source.ReadInt64();
-            value.MasterPcId = num4;
+            long masterPcId = source.ReadInt64();
+            value.MasterPcId = masterPcId;
             break;
           case 9:
             if (value == null)
             {
-              ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
-              value = guildInfo;
+              ZenriLix.GuildInfo created = new ZenriLix.GuildInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            string str3 = source.ReadString();
-            if (str3 != null)
-              value.MasterProfileImageUrl = str3;
+            string masterProfileImageUrl = source.ReadString();
+            if (masterProfileImageUrl != null)
+              value.MasterProfileImageUrl = masterProfileImageUrl;
             break;
           case 10:
             if (value == null)
             {
-              ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
-              value = guildInfo;
+              ZenriLix.GuildInfo created = new ZenriLix.GuildInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            int num5 = source.ReadInt32();
-            value.Rank = num5;
+            int rank = source.ReadInt32();
+            value.Rank = rank;
             break;
           case 11:
             if (value == null)
             {
-              ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
-              value = guildInfo;
+              ZenriLix.GuildInfo created = new ZenriLix.GuildInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            long num6 = source.ReadInt64();
-            value.TotalActivityPoint = num6;
+            long totalActivityPoint = source.ReadInt64();
+            value.TotalActivityPoint = totalActivityPoint;
             break;
           case 12:
             if (value == null)
             {
-              ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
-              value = guildInfo;
+              ZenriLix.GuildInfo created = new ZenriLix.GuildInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            long num7 = source.ReadInt64();
-            value.WeekActivityPoint = num7;
+            long weekActivityPoint = source.ReadInt64();
+            value.WeekActivityPoint = weekActivityPoint;
             break;
           default:
             if (value == null)
             {
-              ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
-              value = guildInfo;
+              ZenriLix.GuildInfo created = new ZenriLix.GuildInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
             source.SkipField();
             break;
@@ -663,9 +663,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
       }
       if (value == null)
       {
-        ZenriLix.GuildInfo guildInfo = new ZenriLix.GuildInfo();
-        ProtoBuf.ProtoReader.NoteObject(guildInfo, source);
-        value = guildInfo;
+        ZenriLix.GuildInfo created = new ZenriLix.GuildInfo();
+        ProtoBuf.ProtoReader.NoteObject(created, source);
+        value = created;
       }
       return value;
     }
@@ -746,9 +746,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
           case 1:
             if (value == null)
             {
-              ZenriLix.GuildMemberInfo guildMemberInfo = new ZenriLix.GuildMemberInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildMemberInfo, source);
-              value = guildMemberInfo;
+              ZenriLix.GuildMemberInfo created = new ZenriLix.GuildMemberInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
             int key = source.ReadInt32();
               switch (key)
@@ -774,22 +774,22 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
           case 2:
             if (value == null)
             {
-              ZenriLix.GuildMemberInfo guildMemberInfo = new ZenriLix.GuildMemberInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildMemberInfo, source);
-              value = guildMemberInfo;
+              ZenriLix.GuildMemberInfo created = new ZenriLix.GuildMemberInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            long num1 = source.ReadInt64();
-            value.TotalActivityPoint = num1;
+            long totalActivityPoint = source.ReadInt64();
+            value.TotalActivityPoint = totalActivityPoint;
             break;
           case 3:
             if (value == null)
             {
-              ZenriLix.GuildMemberInfo guildMemberInfo = new ZenriLix.GuildMemberInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildMemberInfo, source);
-              value = guildMemberInfo;
+              ZenriLix.GuildMemberInfo created = new ZenriLix.GuildMemberInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            int num2 = source.ReadInt32();
-            value.WeekActivityPoint = num2;
+            int weekActivityPoint = source.ReadInt32();
+            value.WeekActivityPoint = weekActivityPoint;
             break;
           // Field 533 carries the GuildHelpRequestInfo subtype. If value already exists as a plain
           // GuildMemberInfo, Merge copies it into a new GuildHelpRequestInfo, so base fields read
@@ -814,9 +814,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
           default:
             if (value == null)
             {
-              ZenriLix.GuildMemberInfo guildMemberInfo = new ZenriLix.GuildMemberInfo();
-              ProtoBuf.ProtoReader.NoteObject(guildMemberInfo, source);
-              value = guildMemberInfo;
+              ZenriLix.GuildMemberInfo created = new ZenriLix.GuildMemberInfo();
+              ProtoBuf.ProtoReader.NoteObject(created, source);
+              value = created;
             }
             source.SkipField();
             break;
@@ -824,9 +824,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
       }
       if (value == null)
       {
-        ZenriLix.GuildMemberInfo guildMemberInfo = new ZenriLix.GuildMemberInfo();
-        ProtoBuf.ProtoReader.NoteObject(guildMemberInfo, source);
-        value = guildMemberInfo;
+        ZenriLix.GuildMemberInfo created = new ZenriLix.GuildMemberInfo();
+        ProtoBuf.ProtoReader.NoteObject(created, source);
+        value = created;
       }
       return value;
     }
@@ -875,8 +875,8 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               value = requestInfo;
             }
             // Any non-zero varint reads as true.
-            bool flag = source.ReadBoolean();
-            value.CanHelp = flag;
+            bool canHelp = source.ReadBoolean();
+            value.CanHelp = canHelp;
             break;
           case 2:
             if (value == null)
@@ -885,8 +885,8 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject(requestInfo, source);
               value = requestInfo;
             }
-            short num1 = source.ReadInt16();
-            value.CurrentHelpCount = num1;
+            short currentHelpCount = source.ReadInt16();
+            value.CurrentHelpCount = currentHelpCount;
             break;
           case 3:
             if (value == null)
@@ -895,8 +895,8 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject(requestInfo, source);
               value = requestInfo;
             }
-            short num2 = source.ReadInt16();
-            value.MaxHelpCount = num2;
+            short maxHelpCount = source.ReadInt16();
+            value.MaxHelpCount = maxHelpCount;
             break;
           default:
             if (value == null)

@@ -51,9 +51,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 							// The object is registered with the reader before any field is
 							// assigned, so reference tracking sees the same instance that is
 							// returned.
-							ZenriLix.DeleteFriendData deleteFriendData = new ZenriLix.DeleteFriendData();
-							ProtoReader.NoteObject(deleteFriendData, source);
-							data = deleteFriendData;
+							ZenriLix.DeleteFriendData created = new ZenriLix.DeleteFriendData();
+							ProtoReader.NoteObject(created, source);
+							data = created;
 						}
 						// Unknown field numbers are skipped. This lets data from a writer with
 						// more fields still be read.
@@ -63,9 +63,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					{
 						if (data == null)
 						{
-							ZenriLix.DeleteFriendData deleteFriendData2 = new ZenriLix.DeleteFriendData();
-							ProtoReader.NoteObject(deleteFriendData2, source);
-							data = deleteFriendData2;
+							ZenriLix.DeleteFriendData created = new ZenriLix.DeleteFriendData();
+							ProtoReader.NoteObject(created, source);
+							data = created;
 						}
 						long pcId = source.ReadInt64();
 						data.PcId = pcId;
@@ -75,9 +75,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.DeleteFriendData deleteFriendData3 = new ZenriLix.DeleteFriendData();
-						ProtoReader.NoteObject(deleteFriendData3, source);
-						data = deleteFriendData3;
+						ZenriLix.DeleteFriendData created = new ZenriLix.DeleteFriendData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					DateTime endCoolTime = BclHelpers.ReadDateTime(source);
 					data.EndCoolTime = endCoolTime;
@@ -87,9 +87,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// null.
 			if (data == null)
 			{
-				ZenriLix.DeleteFriendData deleteFriendData4 = new ZenriLix.DeleteFriendData();
-				ProtoReader.NoteObject(deleteFriendData4, source);
-				data = deleteFriendData4;
+				ZenriLix.DeleteFriendData created = new ZenriLix.DeleteFriendData();
+				ProtoReader.NoteObject(created, source);
+				data = created;
 			}
 			return data;
 		}
@@ -318,11 +318,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						ProtoReader.NoteObject(row, source);
 						data = row;
 					}
-					string text = source.ReadString();
+					string content = source.ReadString();
 					// A null result leaves the existing Content untouched instead of clearing it.
-					if (text != null)
+					if (content != null)
 					{
-						data.Content = text;
+						data.Content = content;
 						continue;
 					}
 					continue;
@@ -331,9 +331,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row2 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row2, source);
-						data = row2;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					DateTime expireTime = BclHelpers.ReadDateTime(source);
 					data.ExpireTime = expireTime;
@@ -343,9 +343,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row3 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row3, source);
-						data = row3;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					short itemAmount = source.ReadInt16();
 					data.ItemAmount = itemAmount;
@@ -355,9 +355,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row4 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row4, source);
-						data = row4;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					int itemTableId = source.ReadInt32();
 					data.ItemTableId = itemTableId;
@@ -367,9 +367,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row5 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row5, source);
-						data = row5;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					long mailId = source.ReadInt64();
 					data.MailId = mailId;
@@ -379,9 +379,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row6 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row6, source);
-						data = row6;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					bool mailRead = source.ReadBoolean();
 					data.MailRead = mailRead;
@@ -391,9 +391,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row7 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row7, source);
-						data = row7;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					DateTime openableTime = BclHelpers.ReadDateTime(source);
 					data.OpenableTime = openableTime;
@@ -403,9 +403,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row8 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row8, source);
-						data = row8;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					// Numbers 0 to 15 map back to members in the same order the writer uses. Any
 					// other number throws, so an unknown purpose from a newer writer fails the
@@ -473,9 +473,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row9 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row9, source);
-						data = row9;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					long receiverPcId = source.ReadInt64();
 					data.ReceiverPcId = receiverPcId;
@@ -485,9 +485,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row10 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row10, source);
-						data = row10;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					long receiverUserId = source.ReadInt64();
 					data.ReceiverUserId = receiverUserId;
@@ -497,9 +497,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row11 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row11, source);
-						data = row11;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					// The current reward is passed in so that nested fields merge into it. It is
 					// replaced only when the nested read returns an object.
@@ -509,10 +509,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					ZenriLix.RewardObject rewardObject = ZalviTorSerializer.Read(rewardObj, source);
 					ProtoReader.EndSubItem(token, source);
-					ZenriLix.RewardObject rewardObject2 = rewardObject;
-					if (rewardObject2 != null)
+					if (rewardObject != null)
 					{
-						data.RewardObj = rewardObject2;
+						data.RewardObj = rewardObject;
 						continue;
 					}
 					continue;
@@ -521,9 +520,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row12 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row12, source);
-						data = row12;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					DateTime sendTime = BclHelpers.ReadDateTime(source);
 					data.SendTime = sendTime;
@@ -533,9 +532,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row13 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row13, source);
-						data = row13;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					int num2 = source.ReadInt32();
 					ZenriLix.Faction senderFaction = ZenriLix.Faction.NEUTRAL;
@@ -562,9 +561,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row14 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row14, source);
-						data = row14;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					int num3 = source.ReadInt32();
 					ZenriLix.Gender senderGender = ZenriLix.Gender.UNKNOWN;
@@ -590,14 +589,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row15 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row15, source);
-						data = row15;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
-					string text2 = source.ReadString();
-					if (text2 != null)
+					string senderName = source.ReadString();
+					if (senderName != null)
 					{
-						data.SenderName = text2;
+						data.SenderName = senderName;
 						continue;
 					}
 					continue;
@@ -606,9 +605,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row16 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row16, source);
-						data = row16;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					long senderPcId = source.ReadInt64();
 					data.SenderPcId = senderPcId;
@@ -618,14 +617,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row17 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row17, source);
-						data = row17;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
-					string text3 = source.ReadString();
-					if (text3 != null)
+					string senderProfileImageUrl = source.ReadString();
+					if (senderProfileImageUrl != null)
 					{
-						data.SenderProfileImageUrl = text3;
+						data.SenderProfileImageUrl = senderProfileImageUrl;
 						continue;
 					}
 					continue;
@@ -634,9 +633,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailData row18 = new ZenriLix.MailData();
-						ProtoReader.NoteObject(row18, source);
-						data = row18;
+						ZenriLix.MailData created = new ZenriLix.MailData();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					bool userCommon = source.ReadBoolean();
 					data.UserCommon = userCommon;
@@ -647,18 +646,18 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// still created so that the result is not null.
 				if (data == null)
 				{
-					ZenriLix.MailData row19 = new ZenriLix.MailData();
-					ProtoReader.NoteObject(row19, source);
-					data = row19;
+					ZenriLix.MailData created = new ZenriLix.MailData();
+					ProtoReader.NoteObject(created, source);
+					data = created;
 				}
 				source.SkipField();
 			}
 			// Guarantees a non-null result when the input has no fields.
 			if (data == null)
 			{
-				ZenriLix.MailData row20 = new ZenriLix.MailData();
-				ProtoReader.NoteObject(row20, source);
-				data = row20;
+				ZenriLix.MailData created = new ZenriLix.MailData();
+				ProtoReader.NoteObject(created, source);
+				data = created;
 			}
 			return data;
 		}
@@ -728,9 +727,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 									{
 										if (data == null)
 										{
-											ZenriLix.MailInfo mailInfo = new ZenriLix.MailInfo();
-											ProtoReader.NoteObject(mailInfo, source);
-											data = mailInfo;
+											ZenriLix.MailInfo created = new ZenriLix.MailInfo();
+											ProtoReader.NoteObject(created, source);
+											data = created;
 										}
 										source.SkipField();
 									}
@@ -738,9 +737,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 									{
 										if (data == null)
 										{
-											ZenriLix.MailInfo mailInfo2 = new ZenriLix.MailInfo();
-											ProtoReader.NoteObject(mailInfo2, source);
-											data = mailInfo2;
+											ZenriLix.MailInfo created = new ZenriLix.MailInfo();
+											ProtoReader.NoteObject(created, source);
+											data = created;
 										}
 										int waitMailCount = source.ReadInt32();
 										data.WaitMailCount = waitMailCount;
@@ -750,9 +749,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 								{
 									if (data == null)
 									{
-										ZenriLix.MailInfo mailInfo3 = new ZenriLix.MailInfo();
-										ProtoReader.NoteObject(mailInfo3, source);
-										data = mailInfo3;
+										ZenriLix.MailInfo created = new ZenriLix.MailInfo();
+										ProtoReader.NoteObject(created, source);
+										data = created;
 									}
 									int totalMailCount = source.ReadInt32();
 									data.TotalMailCount = totalMailCount;
@@ -762,9 +761,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 							{
 								if (data == null)
 								{
-									ZenriLix.MailInfo mailInfo4 = new ZenriLix.MailInfo();
-									ProtoReader.NoteObject(mailInfo4, source);
-									data = mailInfo4;
+									ZenriLix.MailInfo created = new ZenriLix.MailInfo();
+									ProtoReader.NoteObject(created, source);
+									data = created;
 								}
 								int todaySendMailCount = source.ReadInt32();
 								data.TodaySendMailCount = todaySendMailCount;
@@ -774,9 +773,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						{
 							if (data == null)
 							{
-								ZenriLix.MailInfo mailInfo5 = new ZenriLix.MailInfo();
-								ProtoReader.NoteObject(mailInfo5, source);
-								data = mailInfo5;
+								ZenriLix.MailInfo created = new ZenriLix.MailInfo();
+								ProtoReader.NoteObject(created, source);
+								data = created;
 							}
 							int newMailCount = source.ReadInt32();
 							data.NewMailCount = newMailCount;
@@ -786,9 +785,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					{
 						if (data == null)
 						{
-							ZenriLix.MailInfo mailInfo6 = new ZenriLix.MailInfo();
-							ProtoReader.NoteObject(mailInfo6, source);
-							data = mailInfo6;
+							ZenriLix.MailInfo created = new ZenriLix.MailInfo();
+							ProtoReader.NoteObject(created, source);
+							data = created;
 						}
 						DateTime lastSendMailTime = BclHelpers.ReadDateTime(source);
 						data.LastSendMailTime = lastSendMailTime;
@@ -798,9 +797,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				{
 					if (data == null)
 					{
-						ZenriLix.MailInfo mailInfo7 = new ZenriLix.MailInfo();
-						ProtoReader.NoteObject(mailInfo7, source);
-						data = mailInfo7;
+						ZenriLix.MailInfo created = new ZenriLix.MailInfo();
+						ProtoReader.NoteObject(created, source);
+						data = created;
 					}
 					DateTime earlyOpenableTime = BclHelpers.ReadDateTime(source);
 					data.EarlyOpenableTime = earlyOpenableTime;
@@ -809,9 +808,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// An empty input still produces a registered, empty summary.
 			if (data == null)
 			{
-				ZenriLix.MailInfo mailInfo8 = new ZenriLix.MailInfo();
-				ProtoReader.NoteObject(mailInfo8, source);
-				data = mailInfo8;
+				ZenriLix.MailInfo created = new ZenriLix.MailInfo();
+				ProtoReader.NoteObject(created, source);
+				data = created;
 			}
 			return data;
 		}

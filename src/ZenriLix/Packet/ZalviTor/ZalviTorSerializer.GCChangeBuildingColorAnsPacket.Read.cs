@@ -24,7 +24,7 @@ namespace ZenriLix.Packet.ZalviTor
             // loop.
             while ((num = source.ReadFieldHeader()) > 0)
             {
-                short num2;
+                short colorTableIdA;
                 switch (num)
                 {
                 case 1:
@@ -38,8 +38,8 @@ namespace ZenriLix.Packet.ZalviTor
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                num2 = source.ReadInt16();
-                instance.ColorTableIdA = num2;
+                colorTableIdA = source.ReadInt16();
+                instance.ColorTableIdA = colorTableIdA;
                 continue;
                 case 2:
                 if (instance == null)
@@ -48,8 +48,8 @@ namespace ZenriLix.Packet.ZalviTor
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                num2 = source.ReadInt16();
-                instance.ColorTableIdB = num2;
+                colorTableIdA = source.ReadInt16();
+                instance.ColorTableIdB = colorTableIdA;
                 continue;
                 case 3:
                 if (instance == null)
@@ -79,8 +79,8 @@ namespace ZenriLix.Packet.ZalviTor
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                num2 = source.ReadInt16();
-                instance.IndexA = num2;
+                colorTableIdA = source.ReadInt16();
+                instance.IndexA = colorTableIdA;
                 continue;
                 case 5:
                 if (instance == null)
@@ -89,8 +89,8 @@ namespace ZenriLix.Packet.ZalviTor
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                num2 = source.ReadInt16();
-                instance.IndexB = num2;
+                colorTableIdA = source.ReadInt16();
+                instance.IndexB = colorTableIdA;
                 continue;
                 case 6:
                 if (instance == null)

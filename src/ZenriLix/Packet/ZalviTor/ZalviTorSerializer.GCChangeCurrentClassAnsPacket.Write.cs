@@ -18,23 +18,23 @@ namespace ZenriLix.Packet.ZalviTor {
         // any extra members silently dropped, so it throws instead of producing a message that
         // looks complete.
         if ((object)obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCChangeCurrentClassAnsPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCChangeCurrentClassAnsPacket), obj.GetType());
-            var val = obj.ClassId;
+            var classId = obj.ClassId;
             // A zero ClassId is never written, and a reader sees a missing field 1 as 0. Class id
             // 0 therefore cannot be told apart from "not set" on the wire.
-            if (val != default(int))
+            if (classId != default(int))
             {
                 // Field 1 uses wire type Varint. A reader has to treat it as int32, so a positive
                 // id such as 300 becomes the two bytes AC 02 after the header.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // WriteInt32 sign-extends negative values, so a negative ClassId still encodes,
                 // but as a ten-byte varint.
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(classId, dest);
             }
-            var val2 = obj.ErrorCode;
+            var errorCode = obj.ErrorCode;
             // The skip test compares with the enum's default, which is whichever member has
             // underlying value zero. That member is never written, whatever wire number the switch
             // below gives it.
-            if (val2 != default(global::ZenriLix.ContentsErrorCode))
+            if (errorCode != default(global::ZenriLix.ContentsErrorCode))
             {
                 // The header is written before the switch runs. If the default branch throws, dest
                 // already holds the tag for field 2 with no value after it.
@@ -43,7 +43,7 @@ namespace ZenriLix.Packet.ZalviTor {
                 // Reordering or renumbering members of ContentsErrorCode leaves the bytes
                 // unchanged, but adding a member without a case here makes it throw. Each wire
                 // number must stay unique and must match what the receiving side decodes.
-                switch (val2)
+                switch (errorCode)
                 {
                     // UNKNOWN is sent as -1, which as an int32 varint takes ten bytes on the wire (FF
                     // FF FF FF FF FF FF FF FF 01). It is the only negative value in the table.
@@ -344,7 +344,7 @@ namespace ZenriLix.Packet.ZalviTor {
                     // Any value with no case above, such as an int cast to ContentsErrorCode,
                     // throws through protobuf-net rather than being written as a raw number. This
                     // leaves the partly written field 2 header in dest.
-                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val2); break;
+                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
                 }
             }
         }

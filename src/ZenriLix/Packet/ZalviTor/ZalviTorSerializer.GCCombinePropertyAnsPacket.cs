@@ -13,7 +13,7 @@ namespace ZenriLix.Packet.ZalviTor
 		/// </summary>
 		private static global::ZenriLix.Packet.ZalviTor.GCCombinePropertyAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCCombinePropertyAnsPacket obj, ProtoReader reader)
         {
-			global::ZenriLix.ContentsErrorCode tmp1 = default(global::ZenriLix.ContentsErrorCode);
+			global::ZenriLix.ContentsErrorCode errorCode = default(global::ZenriLix.ContentsErrorCode);
 
 			int field;
 
@@ -50,9 +50,9 @@ namespace ZenriLix.Packet.ZalviTor
 					}
 					else
 					{
-						tmp1 = (global::ZenriLix.ContentsErrorCode)errorValue;
+						errorCode = (global::ZenriLix.ContentsErrorCode)errorValue;
 					}
-					obj.ErrorCode = tmp1;
+					obj.ErrorCode = errorCode;
 				   continue;
 				}
 				case 3:

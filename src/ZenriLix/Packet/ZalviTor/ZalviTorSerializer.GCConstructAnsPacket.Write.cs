@@ -33,11 +33,11 @@ private static void Write(ZalviTor.GCConstructAnsPacket value, ProtoWriter dest)
 		// its length prefix. Every StartSubItem must be paired with exactly one EndSubItem on the
 		// same writer, in nested order. An exception thrown before EndSubItem leaves the writer
 		// unusable.
-		SubItemToken val = ProtoWriter.StartSubItem(buildingData, dest);
+		SubItemToken token = ProtoWriter.StartSubItem(buildingData, dest);
 		// This calls the BuildingData overload of Write from the same serializer, which writes the
 		// nested message's own fields between the start and end markers.
 		Write(buildingData, dest);
-		ProtoWriter.EndSubItem(val, dest);
+		ProtoWriter.EndSubItem(token, dest);
 	}
 	// The enum is read once into a local so that the zero check, the switch and any exception all
 	// see the same value.

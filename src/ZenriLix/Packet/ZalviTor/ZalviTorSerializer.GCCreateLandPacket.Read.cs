@@ -15,8 +15,8 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static ZenriLix.Packet.ZalviTor.GCCreateLandPacket Read(ZenriLix.Packet.ZalviTor.GCCreateLandPacket instance, ProtoBuf.ProtoReader source)
     {
-        ZenriLix.ContentsErrorCode val5 = default(ZenriLix.ContentsErrorCode);
-        ZenriLix.PropertyUpdateReason val6 = default(ZenriLix.PropertyUpdateReason);
+        ZenriLix.ContentsErrorCode errorCode = default(ZenriLix.ContentsErrorCode);
+        ZenriLix.PropertyUpdateReason reason = default(ZenriLix.PropertyUpdateReason);
 
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -32,11 +32,11 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     // Only codes -1 through 290 are accepted; any other value throws instead of
                     // storing an undefined enum.
                     if (value >= -1 && value <= 290)
-                        val5 = (ContentsErrorCode)value;
+                        errorCode = (ContentsErrorCode)value;
                     else
                         source.ThrowEnumException(typeof(ContentsErrorCode), value);
 
-                    instance.ErrorCode = val5;
+                    instance.ErrorCode = errorCode;
                     continue;
                 }
                 case 2:
@@ -46,12 +46,11 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 
                     // Passing the current value lets a repeated field 2 merge into the existing
                     // land data.
-                    var val7 = instance.NewLandData;
+                    var newLandData = instance.NewLandData;
                     // The sub-item token confines the nested read to that message's length.
                     SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    var val8 = Read(val7, source);
+                    var subItem = Read(newLandData, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    var subItem = val8;
 
                     if (subItem != null)
                         instance.NewLandData = subItem;
@@ -65,11 +64,11 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                     int value = source.ReadInt32();
                     // Reason must lie in 0..80, otherwise the read throws.
                     if (value >= 0 && value <= 80)
-                        val6 = (PropertyUpdateReason)value;
+                        reason = (PropertyUpdateReason)value;
                     else
                         source.ThrowEnumException(typeof(PropertyUpdateReason), value);
 
-                    instance.Reason = val6;
+                    instance.Reason = reason;
                     continue;
                 }
             }

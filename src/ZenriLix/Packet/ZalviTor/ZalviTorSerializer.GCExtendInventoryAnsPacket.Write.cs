@@ -23,25 +23,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
         if (actualObject.GetType() != typeof(GCExtendInventoryAnsPacket))
             ThrowUnexpectedSubtype(typeof(GCExtendInventoryAnsPacket), actualObject.GetType());
         // Read once into a local so the default check and the write use the same value.
-        short val1 = actualObject.DepotExtendSize;
+        short depotExtendSize = actualObject.DepotExtendSize;
         // A size of 0 is omitted, so the reader cannot tell "not sent" from "zero"; both decode as
         // 0.
-        if (val1 != default(short))
+        if (depotExtendSize != default(short))
         {
             // Field 1 as a varint gives tag byte 0x08, so a size of 40 is sent as 0x08 0x28.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Written as a plain varint, not zigzag. A positive size up to 127 takes one byte and
             // up to 16383 takes two. A negative size is sign-extended to 64 bits and takes ten
             // bytes.
-            ProtoWriter.WriteInt16((short)val1, dest);
+            ProtoWriter.WriteInt16((short)depotExtendSize, dest);
         }
         // Read once into a local for the same reason as the storage size above.
-        ContentsErrorCode val2 = actualObject.ErrorCode;
+        ContentsErrorCode errorCode = actualObject.ErrorCode;
         // default(ContentsErrorCode) is the enum value whose underlying integer is 0, whichever
         // member that is. That value never reaches the wire. A protobuf reader treats a missing
         // field as its default, so the receiver learns of it only by absence. Any other value
         // always produces a field 2.
-        if (val2 != default(ContentsErrorCode))
+        if (errorCode != default(ContentsErrorCode))
         {
             // The header goes out before the value is known to be valid; see the default branch
             // for what that means when the switch throws. Field 2 as a varint gives tag byte 0x10,
@@ -53,7 +53,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // number in this switch does change the protocol, since the peer reads the integer,
             // not the name. Numbers from 128 up take two varint bytes; 290, the highest, is 0xA2
             // 0x02.
-            switch (val2)
+            switch (errorCode)
             {
                 // This is the only negative wire number. A negative int32 written as a plain
                 // varint is sign-extended to 64 bits, so -1 takes ten bytes after the tag instead
@@ -934,25 +934,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // rather than send it. The bounds mirror the lowest and highest named wire
                     // numbers, -1 and 290. A new member above 290 needs both its own case and a
                     // higher bound here, or it will throw.
-                    if ((int)val2 >= -1 && (int)val2 <= 290)
-                        ProtoWriter.WriteInt32((int)val2, dest);
+                    if ((int)errorCode >= -1 && (int)errorCode <= 290)
+                        ProtoWriter.WriteInt32((int)errorCode, dest);
                     else
-                        ProtoWriter.ThrowEnumException(dest, val2);
+                        ProtoWriter.ThrowEnumException(dest, errorCode);
                     break;
             }
         }
         // Written last to keep the fields in ascending number order. Protobuf readers accept
         // fields in any order, but the exact bytes of this packet depend on this sequence.
-        short val3 = actualObject.InventoryExtendSize;
+        short inventoryExtendSize = actualObject.InventoryExtendSize;
         // As with the storage size, 0 is omitted and decodes as 0 on the other side.
-        if (val3 != default(short))
+        if (inventoryExtendSize != default(short))
         {
             // Field 3 as a varint gives tag byte 0x18, so an inventory size of 60 goes out as 0x18
             // 0x3C.
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             // Same encoding as field 1: one byte for 1 to 127, two up to 16383, and ten bytes for
             // a negative value.
-            ProtoWriter.WriteInt16((short)val3, dest);
+            ProtoWriter.WriteInt16((short)inventoryExtendSize, dest);
         }
     }
 }

@@ -24,11 +24,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // The enum is mapped member by member below instead of being cast to its underlying value.
         // The number sent for each member therefore comes from this switch alone, and renumbering
         // or reordering the enum's declaration does not change what the client receives.
-        global::ZenriLix.ContentsErrorCode val = obj.ErrorCode;
+        global::ZenriLix.ContentsErrorCode errorCode = obj.ErrorCode;
         // SUCCESS is the default and is not written at all, so a successful answer carries no
         // field 1. The reader sees field 1 as absent and falls back to SUCCESS, which the SUCCESS
         // case below would have sent as 0 anyway.
-        if (val != global::ZenriLix.ContentsErrorCode.SUCCESS) {
+        if (errorCode != global::ZenriLix.ContentsErrorCode.SUCCESS) {
             // The header is written before the value is chosen. If the default branch throws, dest
             // already holds the field 1 header with no value after it. The tag byte here is (1 <<
             // 3) | 0 = 0x08.
@@ -36,7 +36,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // The wire numbers run from -1 up to 290 in declaration order. Values 0 to 127 fit in
             // one varint byte and 128 to 290 need two bytes. For example, 128 is sent as 0x80 0x01
             // and 290 as 0xA2 0x02.
-            switch (val)
+            switch (errorCode)
             {
                 // This is the only negative code. As an Int32 varint, a negative value is
                 // sign-extended to 64 bits, so -1 takes ten bytes on the wire: 0xFF nine times,
@@ -343,50 +343,50 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // the enum that names no member. A new member therefore needs a case with its own
                 // unused wire number before it can be sent. Because the header was already
                 // written, dest is left holding a field 1 tag with no value after it.
-                default: ProtoWriter.ThrowEnumException(dest, val); break;
+                default: ProtoWriter.ThrowEnumException(dest, errorCode); break;
             }
         }
         // Field 2. Zero is left out, so "no food gained" and "value not set" look the same to the
         // reader. A negative amount is sign-extended and costs ten bytes. A positive amount costs
         // one byte up to 127, two bytes up to 16383, and at most five bytes. The tag byte is 0x10.
-        Int32 val2 = obj.GainFood;
+        Int32 gainFood = obj.GainFood;
         // A default(Int32) comparison leaves out only zero. Negative values are still written.
-        if (val2 != default(Int32)) {
+        if (gainFood != default(Int32)) {
             ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val2, dest);
+            ProtoWriter.WriteInt32(gainFood, dest);
         }
         // Field 3 follows the same rules as field 2: zero is left out, negatives take ten bytes,
         // and the tag byte is 0x18.
-        Int32 val3 = obj.GainResources;
-        if (val3 != default(Int32)) {
+        Int32 gainResources = obj.GainResources;
+        if (gainResources != default(Int32)) {
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val3, dest);
+            ProtoWriter.WriteInt32(gainResources, dest);
         }
         // Field 4. Slot 0 is left out like any other default, so the reader gets 0 back whether or
         // not the slot was set. The client cannot tell slot 0 apart from an unset slot, and a
         // meaning must not be given to that difference. The tag byte is 0x20.
-        Int16 val4 = obj.LandIndex;
-        if (val4 != default(Int16)) {
+        Int16 landIndex = obj.LandIndex;
+        if (landIndex != default(Int16)) {
             ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             // The Int16 is written as a varint, the same wire type as the Int32 fields. The reader
             // must narrow the value back to 16 bits. For example, slot 3 is written as 0x20 0x03.
-            ProtoWriter.WriteInt16(val4, dest);
+            ProtoWriter.WriteInt16(landIndex, dest);
         }
         // Field 5. The amount comes before the table id only because it has the lower field
         // number. Protobuf readers accept fields in any order, but keeping ascending order keeps
         // the output the same for the same input. Zero is left out. The tag byte is 0x28.
-        Int32 val5 = obj.ResultItemAmount;
-        if (val5 != default(Int32)) {
+        Int32 resultItemAmount = obj.ResultItemAmount;
+        if (resultItemAmount != default(Int32)) {
             ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val5, dest);
+            ProtoWriter.WriteInt32(resultItemAmount, dest);
         }
         // Field 6. A table id of 0 is never sent, so a reader cannot tell id 0 from "no result
         // item". The tag byte is 0x30. An id above 127 needs two or more varint bytes, so 300
         // becomes 0x30 0xAC 0x02.
-        Int32 val6 = obj.ResultItemTableId;
-        if (val6 != default(Int32)) {
+        Int32 resultItemTableId = obj.ResultItemTableId;
+        if (resultItemTableId != default(Int32)) {
             ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val6, dest);
+            ProtoWriter.WriteInt32(resultItemTableId, dest);
         }
     }
 }

@@ -14,15 +14,15 @@ public sealed partial class ZalviTorSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
     }
-    int num2 = instanceType.Exp;
-    if (num2 != 0) {
+    int exp = instanceType.Exp;
+    if (exp != 0) {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num2, writer);
+      ProtoWriter.WriteInt32(exp, writer);
     }
-    short num3 = instanceType.Level;
-    if (num3 != 0) {
+    short level = instanceType.Level;
+    if (level != 0) {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteInt16(num3, writer);
+      ProtoWriter.WriteInt16(level, writer);
     }
   }
   private static ZenriLix.Packet.ZalviTor.GCLevelUpPcClassAnsPacket Read(ZenriLix.Packet.ZalviTor.GCLevelUpPcClassAnsPacket item, ProtoReader reader) {

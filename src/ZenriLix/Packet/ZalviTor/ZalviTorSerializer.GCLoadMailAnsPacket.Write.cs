@@ -27,13 +27,13 @@ namespace ZenriLix.Packet.ZalviTor {
                         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                         // Copying the property into a local reads it once, so the value that is
                         // checked is the same value that is written.
-                        ZenriLix.ContentsErrorCode val = obj.ErrorCode;
+                        ZenriLix.ContentsErrorCode errorCode = obj.ErrorCode;
                         // The switch acts as a whitelist of named ContentsErrorCode members. Each
                         // case writes the member's own integer value, so the output matches a
                         // plain cast for every listed name. A member added to the enum later
                         // without a case here falls to the default branch and throws rather than
                         // being written.
-                        switch(val) {
+                        switch(errorCode) {
                             case ZenriLix.ContentsErrorCode.UNKNOWN:
                                 // Written with WriteInt32 under the Variant header above, so the
                                 // field is a standard protobuf int32 varint that any reader can
@@ -918,7 +918,7 @@ namespace ZenriLix.Packet.ZalviTor {
                             default:
                                 // Throws, so an unnamed code never goes on the wire as a raw
                                 // number.
-                                ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                                ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
                                 break;
                         }
                     }

@@ -442,22 +442,22 @@ namespace ZenriLix.Packet.ZalviTor
                         // The existing login bonus object, if any, is handed to the nested reader.
                         // A second occurrence of field 5 then merges into it instead of replacing
                         // it.
-                        var __value10 = instance.LoginBonusData;
+                        var loginBonusData = instance.LoginBonusData;
                         {
                         // Field 5 is length-delimited. The token keeps the nested read inside that
                         // length, and EndSubItem restores the outer limit.
-                        var Token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // The cast applies to the value passed in, which comes from a property
                         // already typed LoginBonusData.
-                        var value10 = Read( (ZenriLix.LoginBonusData)__value10, source);
+                        var loginBonusDataValue = Read( (ZenriLix.LoginBonusData)loginBonusData, source);
                         // This must close before the loop reads the next header, or the outer
                         // message's remaining fields would be misread.
-                        global::ProtoBuf.ProtoReader.EndSubItem(Token7, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // The property is set only when the nested read produced an object. The
                         // property is never cleared to null from the wire.
-                        if (value10 != null)
+                        if (loginBonusDataValue != null)
                         {
-                            instance.LoginBonusData = (ZenriLix.LoginBonusData)value10;
+                            instance.LoginBonusData = (ZenriLix.LoginBonusData)loginBonusDataValue;
                         }
                         }
                         break;
@@ -497,10 +497,10 @@ namespace ZenriLix.Packet.ZalviTor
                         // nested value and its bounds itself, which is why no StartSubItem call
                         // wraps it. The result is a DateTime, not the string form used for the
                         // maintenance time.
-                        var value11 = global::ProtoBuf.BclHelpers.ReadDateTime(source);
+                        var standardTime = global::ProtoBuf.BclHelpers.ReadDateTime(source);
                         // Repeated occurrences of field 8 overwrite one another, so the last one
                         // wins.
-                        instance.StandardTime = value11;
+                        instance.StandardTime = standardTime;
                         break;
                     case 9:
                         if (instance == null)
@@ -510,19 +510,19 @@ namespace ZenriLix.Packet.ZalviTor
                         }
                         // The existing user data object is passed in, so repeated occurrences of
                         // field 9 merge into one object rather than the last one replacing it.
-                        var __value12 = instance.UserData;
+                        var userData = instance.UserData;
                         {
                         // Field 9 is length-delimited. The token limits the nested read to exactly
                         // that length.
-                        var Token8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var value12 = Read( (ZenriLix.UserCommonData)__value12, source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var userDataValue = Read( (ZenriLix.UserCommonData)userData, source);
                         // This closes the user data sub-message and restores the login reply's
                         // limit before the next header.
-                        global::ProtoBuf.ProtoReader.EndSubItem(Token8, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // As with the login bonus, UserData is only ever set to a non-null result.
-                        if (value12 != null)
+                        if (userDataValue != null)
                         {
-                            instance.UserData = (ZenriLix.UserCommonData)value12;
+                            instance.UserData = (ZenriLix.UserCommonData)userDataValue;
                         }
                         }
                         break;
@@ -534,10 +534,10 @@ namespace ZenriLix.Packet.ZalviTor
                         }
                         // The user number is read as 64 bits. A value above the int range is kept
                         // whole.
-                        var value13 = source.ReadInt64();
+                        var userId = source.ReadInt64();
                         // Repeated occurrences of field 10 overwrite one another, so the last one
                         // wins.
-                        instance.UserId = value13;
+                        instance.UserId = userId;
                         break;
                     case 11:
                         if (instance == null)

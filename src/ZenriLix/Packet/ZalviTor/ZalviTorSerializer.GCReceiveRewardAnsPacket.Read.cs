@@ -31,13 +31,13 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 			default:
 				if (instance == null)
 				{
-					global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket obj = new global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket();
+					global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket();
 					// The new object is registered with the reader before any of its members are
 					// set. The same create-and-note step is repeated in every branch, because
 					// whichever field arrives first must create the object exactly once. A later
 					// branch sees the non-null instance and skips creation.
-					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = obj;
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// SkipField must stay here: it advances past the payload according to its wire
 				// type. Removing it would desynchronise the stream, as described above.
@@ -47,9 +47,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket obj = new global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket();
-					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = obj;
+					global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// Enum values travel as plain 32-bit integers and are translated one by one below.
 				// A value not listed here throws instead of being cast blindly, so every member
@@ -962,9 +962,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket obj = new global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket();
-					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = obj;
+					global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// The identifier is stored exactly as received. Zero, negative numbers and any
 				// other int32 are all accepted without a range check. If the field is absent, the
@@ -977,9 +977,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket obj = new global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket();
-					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = obj;
+					global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					instance = created;
 				}
 				// The quest category follows the same rules as the result code. Only 0 through 3
 				// are accepted, anything else throws, and when the field repeats the last
@@ -1021,9 +1021,9 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
 		// non-null result. The members of that result keep their constructor defaults.
 		if (instance == null)
 		{
-			global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket obj = new global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket();
-			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-			instance = obj;
+			global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCReceiveRewardAnsPacket();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}

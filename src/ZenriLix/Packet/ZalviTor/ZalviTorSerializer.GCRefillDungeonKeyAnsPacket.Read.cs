@@ -15,7 +15,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 	{
 		// Kept outside the loop, so a rejected code never reaches ErrorCode because the throw
 		// leaves first.
-		ZenriLix.ContentsErrorCode val = default(ZenriLix.ContentsErrorCode);
+		ZenriLix.ContentsErrorCode errorCode = default(ZenriLix.ContentsErrorCode);
 		int num;
 		// A header of zero or less means the message is done.
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -24,54 +24,54 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket gCRefillDungeonKeyAnsPacket = new ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket();
+					ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket created = new ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket();
 					// Registers the new instance with the reader before any field is set on it.
-					ProtoReader.NoteObject(gCRefillDungeonKeyAnsPacket, source);
-					obj = gCRefillDungeonKeyAnsPacket;
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
-				short int16 = source.ReadInt16();
-				obj.CurrResetCount = int16;
+				short currResetCount = source.ReadInt16();
+				obj.CurrResetCount = currResetCount;
 				continue;
 			}
 			if (num == 2)
 			{
 				if (obj == null)
 				{
-					ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket gCRefillDungeonKeyAnsPacket2 = new ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket();
-					ProtoReader.NoteObject(gCRefillDungeonKeyAnsPacket2, source);
-					obj = gCRefillDungeonKeyAnsPacket2;
+					ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket created = new ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
-				int num2 = source.ReadInt32();
+				int wireValue = source.ReadInt32();
 				// Only codes from -1 to 290 are accepted; 291 or -2 throws instead of being
 				// stored.
-				if (num2 >= -1 && num2 <= 290)
+				if (wireValue >= -1 && wireValue <= 290)
 				{
-					val = (ZenriLix.ContentsErrorCode)num2;
+					errorCode = (ZenriLix.ContentsErrorCode)wireValue;
 				}
 				else
 				{
-					source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), num2);
+					source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), wireValue);
 				}
-				obj.ErrorCode = val;
+				obj.ErrorCode = errorCode;
 				continue;
 			}
 			if (num == 3)
 			{
 				if (obj == null)
 				{
-					ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket gCRefillDungeonKeyAnsPacket3 = new ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket();
-					ProtoReader.NoteObject(gCRefillDungeonKeyAnsPacket3, source);
-					obj = gCRefillDungeonKeyAnsPacket3;
+					ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket created = new ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket();
+					ProtoReader.NoteObject(created, source);
+					obj = created;
 				}
-				int num3 = source.ReadInt32();
-				obj.ItemTableId = num3;
+				int itemTableId = source.ReadInt32();
+				obj.ItemTableId = itemTableId;
 				continue;
 			}
 			if (obj == null)
 			{
-				ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket gCRefillDungeonKeyAnsPacket4 = new ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket();
-				ProtoReader.NoteObject(gCRefillDungeonKeyAnsPacket4, source);
-				obj = gCRefillDungeonKeyAnsPacket4;
+				ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket created = new ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			// Unknown field numbers are skipped so newer servers can add fields.
 			source.SkipField();
@@ -79,9 +79,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// An empty message still yields a new packet with default fields, never null.
 		if (obj == null)
 		{
-			ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket gCRefillDungeonKeyAnsPacket5 = new ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket();
-			ProtoReader.NoteObject(gCRefillDungeonKeyAnsPacket5, source);
-			obj = gCRefillDungeonKeyAnsPacket5;
+			ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket created = new ZenriLix.Packet.ZalviTor.GCRefillDungeonKeyAnsPacket();
+			ProtoReader.NoteObject(created, source);
+			obj = created;
 		}
 		return obj;
 	}

@@ -17,11 +17,11 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         { // ZenriLix.ContentsErrorCode (0) enum ErrorCode
             // The enum is read into a local once, so the zero check and the switch both test the
             // same value.
-            ZenriLix.ContentsErrorCode val = instance.ErrorCode;
+            ZenriLix.ContentsErrorCode errorCode = instance.ErrorCode;
             // Zero is the protobuf default, so it is skipped. A reader that finds no field 1 gets
             // zero back. For example, an answer whose code is zero and whose details are null
             // writes no bytes at all.
-            if (val != (ZenriLix.ContentsErrorCode)0) {
+            if (errorCode != (ZenriLix.ContentsErrorCode)0) {
                 // The header must come before the value. Field 1 with the varint wire type is
                 // written as the single tag byte (1 << 3) | 0 = 8.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -29,7 +29,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 // well as enum members. Every listed case writes its own number back unchanged.
                 // Because of that, the switch only checks whether a value is known and never
                 // renumbers it.
-                switch ((int)val) {
+                switch ((int)errorCode) {
                     // -1 is accepted as a raw number. WriteInt32 writes a negative value as a
                     // ten-byte sign-extended varint, so this answer is larger on the wire than any
                     // of the positive codes.
@@ -335,7 +335,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     // later, throws here. By that point the field header has already been written
                     // to dest, so the partial message must not be sent. Any new enum member needs
                     // a case added in this switch before it can be sent.
-                    default: ProtoWriter.ThrowEnumException(dest, val); break;
+                    default: ProtoWriter.ThrowEnumException(dest, errorCode); break;
                 }
             }
         }
@@ -348,11 +348,11 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // uses the String wire type. StartSubItem and EndSubItem must be paired on the same
             // token. If they are not paired, the length is never filled in and the bytes that
             // follow cannot be read.
-            SubItemToken sub3 = ProtoWriter.StartSubItem(instance.LandEnterCountInfo, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(instance.LandEnterCountInfo, dest);
             // Calls the overload that writes the nested details type. Its fields are written
             // between the start and end of the sub-item, so they count toward the length prefix.
             Write(instance.LandEnterCountInfo, dest);
-            ProtoWriter.EndSubItem(sub3, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
     }
 }

@@ -15,28 +15,28 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         case 1: {
           if(instance == null) instance = new ZenriLix.Packet.ZalviTor.GCSendSimplePopupMessagePacket();
           global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-          int tmp = source.ReadInt32();
+          int errorCode = source.ReadInt32();
           // Only values from -1 to 290 are accepted as ContentsErrorCode. Anything outside that
           // range throws before the field is assigned.
-          if (tmp < -1 || tmp > 290) source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), tmp);
-          instance.ErrorCode =  (ZenriLix.ContentsErrorCode)tmp;
+          if (errorCode < -1 || errorCode > 290) source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), errorCode);
+          instance.ErrorCode =  (ZenriLix.ContentsErrorCode)errorCode;
           continue;
         }
         case 2: {
           if(instance == null) instance = new ZenriLix.Packet.ZalviTor.GCSendSimplePopupMessagePacket();
           global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-          int tmp2 = source.ReadInt32();
+          int kind = source.ReadInt32();
           // SimplePopupMessageKind accepts only 0, 1 or 2.
-          if (tmp2 < 0 || tmp2 > 2) source.ThrowEnumException(typeof(ZenriLix.SimplePopupMessageKind), tmp2);
-          instance.Kind =  (ZenriLix.SimplePopupMessageKind)tmp2;
+          if (kind < 0 || kind > 2) source.ThrowEnumException(typeof(ZenriLix.SimplePopupMessageKind), kind);
+          instance.Kind =  (ZenriLix.SimplePopupMessageKind)kind;
           continue;
         }
         case 3: {
           if(instance == null) instance = new ZenriLix.Packet.ZalviTor.GCSendSimplePopupMessagePacket();
           global::ProtoBuf.ProtoReader.NoteObject(instance, source);
-          var tmp3 = source.ReadString();
+          var message = source.ReadString();
           // A null read leaves the previous Message untouched instead of clearing it.
-          if (tmp3!= null) instance.Message= tmp3;
+          if (message!= null) instance.Message= message;
           continue;
         }
         case 4: {

@@ -8,12 +8,12 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 	private static void Write(ZenriLix.Packet.ZalviTor.GCUpdateApPacket obj, ProtoWriter dest) {
 		// Only the exact type is accepted, since only these fields would be written for a subtype.
 		if (obj.GetType() != typeof (ZenriLix.Packet.ZalviTor.GCUpdateApPacket)) ThrowUnexpectedSubtype(typeof (ZenriLix.Packet.ZalviTor.GCUpdateApPacket), obj.GetType());
-		int num1 = obj.OverChargePoint;
+		int overChargePoint = obj.OverChargePoint;
 		// Zero is not written, so on read the property keeps whatever the new instance starts
 		// with.
-		if (num1 != 0) {
+		if (overChargePoint != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num1, dest);
+			ProtoWriter.WriteInt32(overChargePoint, dest);
 		}
 		DateTime time = obj.StandardTime;
 		// StandardTime is always written, even at its default value, as a length-delimited field.
@@ -25,12 +25,12 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		while((num = source.ReadFieldHeader()) > 0)
 		switch(num) {
 			case 1: {
-				int num1;
+				int overChargePoint;
 				// The instance is created only when the first field arrives and is registered with
 				// the reader before its fields are set.
 				if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCUpdateApPacket(), source);
-				num1 = source.ReadInt32();
-				obj.OverChargePoint = num1;
+				overChargePoint = source.ReadInt32();
+				obj.OverChargePoint = overChargePoint;
 				continue;
 			}
 			case 2: {
@@ -56,10 +56,10 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 	/// </summary>
 	private static void Write(ZenriLix.Packet.ZalviTor.GCUpdatePpPacket obj, ProtoWriter dest) {
 		if (obj.GetType() != typeof (ZenriLix.Packet.ZalviTor.GCUpdatePpPacket)) ThrowUnexpectedSubtype(typeof (ZenriLix.Packet.ZalviTor.GCUpdatePpPacket), obj.GetType());
-		int num1 = obj.OverChargePoint;
-		if (num1 != 0) {
+		int overChargePoint = obj.OverChargePoint;
+		if (overChargePoint != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num1, dest);
+			ProtoWriter.WriteInt32(overChargePoint, dest);
 		}
 		DateTime time = obj.StandardTime;
 		ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -70,10 +70,10 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		while((num = source.ReadFieldHeader()) > 0)
 		switch(num) {
 			case 1: {
-				int num1;
+				int overChargePoint;
 				if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCUpdatePpPacket(), source);
-				num1 = source.ReadInt32();
-				obj.OverChargePoint = num1;
+				overChargePoint = source.ReadInt32();
+				obj.OverChargePoint = overChargePoint;
 				continue;
 			}
 			case 2: {
@@ -94,16 +94,16 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 	}
 	private static void Write(ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket obj, ProtoWriter dest) {
 		if (obj.GetType() != typeof (ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket)) ThrowUnexpectedSubtype(typeof (ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket), obj.GetType());
-		List<ZenriLix.PcCoolTimeData> list1 = obj.CoolTimeList;
+		List<ZenriLix.PcCoolTimeData> coolTimeList = obj.CoolTimeList;
 		// A null list writes no fields, so the reader leaves CoolTimeList as the new object holds
 		// it; an empty list reads back the same way.
-		if (list1 == null) return;
+		if (coolTimeList == null) return;
 		{
-			foreach (ZenriLix.PcCoolTimeData item1 in list1) {
+			foreach (ZenriLix.PcCoolTimeData item in coolTimeList) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken token3 = ProtoWriter.StartSubItem(item1, dest);
-				Write(item1, dest);
-				ProtoWriter.EndSubItem(token3, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 			return;
 		}
@@ -114,23 +114,22 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		switch(num1) {
 			case 1: {
 				if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket(), source);
-				List<ZenriLix.PcCoolTimeData> list1 = obj.CoolTimeList;
-				List<ZenriLix.PcCoolTimeData> local1 = list1;
-				if (list1 == null) list1 = new List<ZenriLix.PcCoolTimeData>();
+				List<ZenriLix.PcCoolTimeData> coolTimeList = obj.CoolTimeList;
+				List<ZenriLix.PcCoolTimeData> existing = coolTimeList;
+				if (coolTimeList == null) coolTimeList = new List<ZenriLix.PcCoolTimeData>();
 				// Repeated entries come as consecutive field-1 headers, so the loop keeps reading
 				// while the next header has the same field number.
 				int fieldNumber = source.FieldNumber;
 				do {
-					List<ZenriLix.PcCoolTimeData> list2 = list1;
-					SubItemToken token3 = ProtoReader.StartSubItem(source);
-					ZenriLix.PcCoolTimeData item1 = Read((ZenriLix.PcCoolTimeData) null, source);
-					ProtoReader.EndSubItem(token3, source);
-					list2.Add(item1);
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					ZenriLix.PcCoolTimeData item = Read((ZenriLix.PcCoolTimeData) null, source);
+					ProtoReader.EndSubItem(token, source);
+					coolTimeList.Add(item);
 				} while(source.TryReadFieldHeader(fieldNumber));
 				// Calls the setter only when a new list was created; an existing list was filled
 				// in place.
-				local1 = local1 == list1 ? null : list1;
-				if (local1 != null) obj.CoolTimeList = local1;
+				existing = existing == coolTimeList ? null : coolTimeList;
+				if (existing != null) obj.CoolTimeList = existing;
 				continue;
 			}
 			default: {

@@ -26,7 +26,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     {
         // Holds the decoded result code. Every known wire value in the switch below assigns it,
         // and an unknown value throws. So it is only written to the instance after a real match.
-        ZenriLix.ContentsErrorCode member0 = default(ZenriLix.ContentsErrorCode);
+        ZenriLix.ContentsErrorCode errorCode = default(ZenriLix.ContentsErrorCode);
         int fieldNumber;
         // ReadFieldHeader returns zero or less at the end of the message or group, and that ends
         // the loop. Fields may come in any order and may repeat. A repeated field overwrites the
@@ -63,883 +63,883 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         // -1 is the only negative code accepted. Any other negative number falls
                         // through to the default branch.
                         case -1:
-                            member0 = ZenriLix.ContentsErrorCode.UNKNOWN;
+                            errorCode = ZenriLix.ContentsErrorCode.UNKNOWN;
                             break;
                         // 0 maps to SUCCESS. This matches default(ContentsErrorCode) only if SUCCESS has
                         // the underlying value 0, and that is not shown here. When field 1 is
                         // absent, ErrorCode keeps whatever value the instance already held.
                         case 0:
-                            member0 = ZenriLix.ContentsErrorCode.SUCCESS;
+                            errorCode = ZenriLix.ContentsErrorCode.SUCCESS;
                             break;
                         case 1:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
                             break;
                         case 2:
-                            member0 = ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
+                            errorCode = ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
                             break;
                         case 3:
-                            member0 = ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
+                            errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
                             break;
                         case 4:
-                            member0 = ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
+                            errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
                             break;
                         case 5:
-                            member0 = ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
+                            errorCode = ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
                             break;
                         case 6:
-                            member0 = ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
+                            errorCode = ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
                             break;
                         case 7:
-                            member0 = ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
+                            errorCode = ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
                             break;
                         case 8:
-                            member0 = ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
+                            errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
                             break;
                         case 9:
-                            member0 = ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
+                            errorCode = ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
                             break;
                         case 10:
-                            member0 = ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
+                            errorCode = ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
                             break;
                         case 11:
-                            member0 = ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
+                            errorCode = ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
                             break;
                         case 12:
-                            member0 = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
+                            errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
                             break;
                         case 13:
-                            member0 = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
+                            errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
                             break;
                         case 14:
-                            member0 = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
+                            errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
                             break;
                         case 15:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
                             break;
                         case 16:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
                             break;
                         case 17:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
                             break;
                         case 18:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
                             break;
                         case 19:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
                             break;
                         case 20:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
                             break;
                         case 21:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
                             break;
                         case 22:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
                             break;
                         case 23:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
                             break;
                         case 24:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
                             break;
                         case 25:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
                             break;
                         case 26:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
                             break;
                         case 27:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
                             break;
                         case 28:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
                             break;
                         case 29:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
                             break;
                         case 30:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
                             break;
                         case 31:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
                             break;
                         case 32:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
                             break;
                         case 33:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
                             break;
                         case 34:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
                             break;
                         case 35:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
                             break;
                         case 36:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
                             break;
                         case 37:
-                            member0 = ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
+                            errorCode = ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
                             break;
                         case 38:
-                            member0 = ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
+                            errorCode = ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
                             break;
                         case 39:
-                            member0 = ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
+                            errorCode = ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
                             break;
                         case 40:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
                             break;
                         case 41:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
                             break;
                         case 42:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
                             break;
                         case 43:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
                             break;
                         case 44:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
                             break;
                         case 45:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
                             break;
                         case 46:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
                             break;
                         case 47:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
                             break;
                         case 48:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
                             break;
                         case 49:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
                             break;
                         case 50:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
                             break;
                         case 51:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
                             break;
                         case 52:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
                             break;
                         case 53:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
                             break;
                         case 54:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
                             break;
                         case 55:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
                             break;
                         case 56:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
                             break;
                         case 57:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
                             break;
                         case 58:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
                             break;
                         case 59:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
                             break;
                         case 60:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
                             break;
                         case 61:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
                             break;
                         case 62:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
                             break;
                         case 63:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
                             break;
                         case 64:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
                             break;
                         case 65:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
                             break;
                         case 66:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
                             break;
                         case 67:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
                             break;
                         case 68:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
                             break;
                         case 69:
-                            member0 = ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
+                            errorCode = ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
                             break;
                         case 70:
-                            member0 = ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
                             break;
                         case 71:
-                            member0 = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
+                            errorCode = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
                             break;
                         case 72:
-                            member0 = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
+                            errorCode = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
                             break;
                         case 73:
-                            member0 = ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
+                            errorCode = ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
                             break;
                         case 74:
-                            member0 = ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
+                            errorCode = ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
                             break;
                         case 75:
-                            member0 = ZenriLix.ContentsErrorCode.DEPOT_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.DEPOT_FULL;
                             break;
                         case 76:
-                            member0 = ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
+                            errorCode = ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
                             break;
                         case 77:
-                            member0 = ZenriLix.ContentsErrorCode.DO_CREATE_PC;
+                            errorCode = ZenriLix.ContentsErrorCode.DO_CREATE_PC;
                             break;
                         case 78:
-                            member0 = ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
+                            errorCode = ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
                             break;
                         case 79:
-                            member0 = ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
+                            errorCode = ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
                             break;
                         case 80:
-                            member0 = ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
+                            errorCode = ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
                             break;
                         case 81:
-                            member0 = ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
+                            errorCode = ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
                             break;
                         case 82:
-                            member0 = ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
+                            errorCode = ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
                             break;
                         case 83:
-                            member0 = ZenriLix.ContentsErrorCode.END_EVENT_TIME;
+                            errorCode = ZenriLix.ContentsErrorCode.END_EVENT_TIME;
                             break;
                         case 84:
-                            member0 = ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
+                            errorCode = ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
                             break;
                         case 85:
-                            member0 = ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
+                            errorCode = ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
                             break;
                         case 86:
-                            member0 = ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
+                            errorCode = ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
                             break;
                         case 87:
-                            member0 = ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
+                            errorCode = ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
                             break;
                         case 88:
-                            member0 = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
+                            errorCode = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
                             break;
                         case 89:
-                            member0 = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
+                            errorCode = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
                             break;
                         case 90:
-                            member0 = ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
+                            errorCode = ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
                             break;
                         case 91:
-                            member0 = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
+                            errorCode = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
                             break;
                         case 92:
-                            member0 = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
+                            errorCode = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
                             break;
                         case 93:
-                            member0 = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
+                            errorCode = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
                             break;
                         case 94:
-                            member0 = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
+                            errorCode = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
                             break;
                         case 95:
-                            member0 = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
+                            errorCode = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
                             break;
                         case 96:
-                            member0 = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
+                            errorCode = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
                             break;
                         case 97:
-                            member0 = ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
+                            errorCode = ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
                             break;
                         case 98:
-                            member0 = ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
+                            errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
                             break;
                         case 99:
-                            member0 = ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
+                            errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
                             break;
                         case 100:
-                            member0 = ZenriLix.ContentsErrorCode.FOOD_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL;
                             break;
                         case 101:
-                            member0 = ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
                             break;
                         case 102:
-                            member0 = ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
                             break;
                         case 103:
-                            member0 = ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
                             break;
                         case 104:
-                            member0 = ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
                             break;
                         case 105:
-                            member0 = ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
+                            errorCode = ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
                             break;
                         case 106:
-                            member0 = ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
+                            errorCode = ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
                             break;
                         case 107:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
                             break;
                         case 108:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
                             break;
                         case 109:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
                             break;
                         case 110:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
                             break;
                         case 111:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
                             break;
                         case 112:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
                             break;
                         case 113:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
                             break;
                         case 114:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
                             break;
                         case 115:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
                             break;
                         case 116:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
                             break;
                         case 117:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
                             break;
                         case 118:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
                             break;
                         case 119:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
                             break;
                         case 120:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
                             break;
                         case 121:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
                             break;
                         case 122:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
                             break;
                         case 123:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
                             break;
                         case 124:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
                             break;
                         case 125:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
                             break;
                         case 126:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
                             break;
                         case 127:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
                             break;
                         case 128:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
                             break;
                         case 129:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
                             break;
                         case 130:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
                             break;
                         case 131:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
                             break;
                         case 132:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
                             break;
                         case 133:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
                             break;
                         case 134:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
                             break;
                         case 135:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
                             break;
                         case 136:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
                             break;
                         case 137:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
                             break;
                         case 138:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
                             break;
                         case 139:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
                             break;
                         case 140:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
                             break;
                         case 141:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
                             break;
                         case 142:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
                             break;
                         case 143:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
                             break;
                         case 144:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
                             break;
                         case 145:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
                             break;
                         case 146:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
                             break;
                         case 147:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
                             break;
                         case 148:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
                             break;
                         case 149:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
                             break;
                         case 150:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
                             break;
                         case 151:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
                             break;
                         case 152:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
                             break;
                         case 153:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
                             break;
                         case 154:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
                             break;
                         case 155:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_PCID;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_PCID;
                             break;
                         case 156:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
                             break;
                         case 157:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
                             break;
                         case 158:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
                             break;
                         case 159:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
                             break;
                         case 160:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
                             break;
                         case 161:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
                             break;
                         case 162:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
                             break;
                         case 163:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
                             break;
                         case 164:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
                             break;
                         case 165:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
                             break;
                         case 166:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
                             break;
                         case 167:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
                             break;
                         case 168:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_VISITOR;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_VISITOR;
                             break;
                         case 169:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
                             break;
                         case 170:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
                             break;
                         case 171:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
                             break;
                         case 172:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
                             break;
                         case 173:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
                             break;
                         case 174:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
                             break;
                         case 175:
-                            member0 = ZenriLix.ContentsErrorCode.INVENTORY_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.INVENTORY_FULL;
                             break;
                         case 176:
-                            member0 = ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
+                            errorCode = ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
                             break;
                         case 177:
-                            member0 = ZenriLix.ContentsErrorCode.LAND_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.LAND_FULL;
                             break;
                         case 178:
-                            member0 = ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
+                            errorCode = ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
                             break;
                         case 179:
-                            member0 = ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
+                            errorCode = ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
                             break;
                         case 180:
-                            member0 = ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
+                            errorCode = ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
                             break;
                         case 181:
-                            member0 = ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
+                            errorCode = ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
                             break;
                         case 182:
-                            member0 = ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
+                            errorCode = ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
                             break;
                         case 183:
-                            member0 = ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
+                            errorCode = ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
                             break;
                         case 184:
-                            member0 = ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
+                            errorCode = ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
                             break;
                         case 185:
-                            member0 = ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
+                            errorCode = ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
                             break;
                         case 186:
-                            member0 = ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
+                            errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
                             break;
                         case 187:
-                            member0 = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
+                            errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
                             break;
                         case 188:
-                            member0 = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
+                            errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
                             break;
                         case 189:
-                            member0 = ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
+                            errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
                             break;
                         case 190:
-                            member0 = ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
+                            errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
                             break;
                         case 191:
-                            member0 = ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
+                            errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
                             break;
                         case 192:
-                            member0 = ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
+                            errorCode = ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
                             break;
                         case 193:
-                            member0 = ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
+                            errorCode = ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
                             break;
                         case 194:
-                            member0 = ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
+                            errorCode = ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
                             break;
                         case 195:
-                            member0 = ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
+                            errorCode = ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
                             break;
                         case 196:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
                             break;
                         case 197:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
                             break;
                         case 198:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
                             break;
                         case 199:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
                             break;
                         case 200:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
                             break;
                         case 201:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
                             break;
                         case 202:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
                             break;
                         case 203:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
                             break;
                         case 204:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
                             break;
                         case 205:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
                             break;
                         case 206:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
                             break;
                         case 207:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
                             break;
                         case 208:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
                             break;
                         case 209:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
                             break;
                         case 210:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
                             break;
                         case 211:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
                             break;
                         case 212:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
                             break;
                         case 213:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
                             break;
                         case 214:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
                             break;
                         case 215:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
                             break;
                         case 216:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
                             break;
                         case 217:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
                             break;
                         case 218:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
                             break;
                         case 219:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
                             break;
                         case 220:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
                             break;
                         case 221:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
                             break;
                         case 222:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
                             break;
                         case 223:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
                             break;
                         case 224:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
                             break;
                         case 225:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
                             break;
                         case 226:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
                             break;
                         case 227:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
                             break;
                         case 228:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
                             break;
                         case 229:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
                             break;
                         case 230:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
                             break;
                         case 231:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
                             break;
                         case 232:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
                             break;
                         case 233:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
                             break;
                         case 234:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
                             break;
                         case 235:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
                             break;
                         case 236:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
                             break;
                         case 237:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
                             break;
                         case 238:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
                             break;
                         case 239:
-                            member0 = ZenriLix.ContentsErrorCode.NPC_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.NPC_FULL;
                             break;
                         case 240:
-                            member0 = ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
+                            errorCode = ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
                             break;
                         case 241:
-                            member0 = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
+                            errorCode = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
                             break;
                         case 242:
-                            member0 = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
+                            errorCode = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
                             break;
                         case 243:
-                            member0 = ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
+                            errorCode = ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
                             break;
                         case 244:
-                            member0 = ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
+                            errorCode = ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
                             break;
                         case 245:
-                            member0 = ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
+                            errorCode = ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
                             break;
                         case 246:
-                            member0 = ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
+                            errorCode = ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
                             break;
                         case 247:
-                            member0 = ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
+                            errorCode = ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
                             break;
                         case 248:
-                            member0 = ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
+                            errorCode = ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
                             break;
                         case 249:
-                            member0 = ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
+                            errorCode = ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
                             break;
                         case 250:
-                            member0 = ZenriLix.ContentsErrorCode.RESOURCES_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL;
                             break;
                         case 251:
-                            member0 = ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
+                            errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
                             break;
                         case 252:
-                            member0 = ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
+                            errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
                             break;
                         case 253:
-                            member0 = ZenriLix.ContentsErrorCode.RESTRICTION_USER;
+                            errorCode = ZenriLix.ContentsErrorCode.RESTRICTION_USER;
                             break;
                         case 254:
-                            member0 = ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
+                            errorCode = ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
                             break;
                         case 255:
-                            member0 = ZenriLix.ContentsErrorCode.SAME_PC;
+                            errorCode = ZenriLix.ContentsErrorCode.SAME_PC;
                             break;
                         case 256:
-                            member0 = ZenriLix.ContentsErrorCode.SAME_USER;
+                            errorCode = ZenriLix.ContentsErrorCode.SAME_USER;
                             break;
                         case 257:
-                            member0 = ZenriLix.ContentsErrorCode.SERVER_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.SERVER_FULL;
                             break;
                         case 258:
-                            member0 = ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
+                            errorCode = ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
                             break;
                         case 259:
-                            member0 = ZenriLix.ContentsErrorCode.SITE_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.SITE_FULL;
                             break;
                         case 260:
-                            member0 = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
+                            errorCode = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
                             break;
                         case 261:
-                            member0 = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
+                            errorCode = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
                             break;
                         case 262:
-                            member0 = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
+                            errorCode = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
                             break;
                         case 263:
-                            member0 = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
+                            errorCode = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
                             break;
                         case 264:
-                            member0 = ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
                             break;
                         case 265:
-                            member0 = ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
+                            errorCode = ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
                             break;
                         case 266:
-                            member0 = ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
+                            errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
                             break;
                         case 267:
-                            member0 = ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
+                            errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
                             break;
                         case 268:
-                            member0 = ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
+                            errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
                             break;
                         case 269:
-                            member0 = ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
+                            errorCode = ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
                             break;
                         case 270:
-                            member0 = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
+                            errorCode = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
                             break;
                         case 271:
-                            member0 = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
+                            errorCode = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
                             break;
                         case 272:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
                             break;
                         case 273:
-                            member0 = ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
+                            errorCode = ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
                             break;
                         case 274:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
                             break;
                         case 275:
-                            member0 = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
+                            errorCode = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
                             break;
                         case 276:
-                            member0 = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
+                            errorCode = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
                             break;
                         case 277:
-                            member0 = ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
+                            errorCode = ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
                             break;
                         case 278:
-                            member0 = ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
+                            errorCode = ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
                             break;
                         case 279:
-                            member0 = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
+                            errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
                             break;
                         case 280:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
                             break;
                         case 281:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
                             break;
                         case 282:
-                            member0 = ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
+                            errorCode = ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
                             break;
                         case 283:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
                             break;
                         case 284:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
                             break;
                         case 285:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
                             break;
                         case 286:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
                             break;
                         case 287:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
                             break;
                         case 288:
-                            member0 = ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
+                            errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
                             break;
                         case 289:
-                            member0 = ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
+                            errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
                             break;
                         case 290:
-                            member0 = ZenriLix.ContentsErrorCode.RUBIT_FULL;
+                            errorCode = ZenriLix.ContentsErrorCode.RUBIT_FULL;
                             break;
                         // Any value outside -1..290 throws here, and the whole packet is
                         // abandoned. Nothing is coerced into an unnamed enum value. For example, a
@@ -951,10 +951,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     }
                     // The self-assignment has no effect. The value stored below is the one set by
                     // the matching case.
-                    member0 = member0;
+                    errorCode = errorCode;
                     // The code is stored only after the switch has finished. If the switch threw,
                     // the instance keeps its earlier ErrorCode.
-                    instance.ErrorCode = member0;
+                    instance.ErrorCode = errorCode;
                     break;
                 // Field 2 is the on/off setting the server now holds. ReadBoolean decodes a
                 // varint, where zero is false and any nonzero value is true.
@@ -967,8 +967,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     }
                     // If field 2 is missing, PushOn is left unchanged. For a new instance that
                     // means its default, not an explicit "off" from the server.
-                    var value38 = source.ReadBoolean();
-                    instance.PushOn = value38;
+                    var pushOn = source.ReadBoolean();
+                    instance.PushOn = pushOn;
                     break;
                 // Field numbers other than 1 and 2 are skipped whole, whatever their wire type, so
                 // newer server fields are ignored. The instance is still created here. An unknown

@@ -8,14 +8,14 @@ namespace ZenriLix.Packet.ZalviTor
         {
             // Derived types are rejected rather than serialized with this layout.
             if(obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCUseItemAnsPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCUseItemAnsPacket), obj.GetType());
-            global::ZenriLix.ContentsErrorCode val1 = obj.ErrorCode;
+            global::ZenriLix.ContentsErrorCode errorCode = obj.ErrorCode;
             // A zero error code writes nothing, so the reader sees its default.
-            if(val1 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            int raw1 = (int)val1;
+            if(errorCode != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            int raw1 = (int)errorCode;
             // Only codes from -1 through 290 are written; any other value throws through
             // ThrowEnumException, leaving the field header from line 15 already written.
             if(raw1 >= -1 && raw1 <= 290) global::ProtoBuf.ProtoWriter.WriteInt32(raw1, writer);
-            else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val1); }
+            else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode); }
 
         }
 

@@ -9,9 +9,9 @@ namespace ZenriLix.Packet.ZalviTor {
             if (obj.GetType() != typeof(ZenriLix.InvasionDataRevenge)) ThrowUnexpectedSubtype(typeof(ZenriLix.InvasionDataRevenge), obj.GetType());
             if (obj.Attacker != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				var _tok1 = ProtoBuf.ProtoWriter.StartSubItem(obj.Attacker, dest);
+				var token = ProtoBuf.ProtoWriter.StartSubItem(obj.Attacker, dest);
 				Write(obj.Attacker, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(_tok1, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			// CombatTime is always written, even at its default value, because a DateTime has no
 			// null or zero test here; the reader therefore always sees field 2.
@@ -75,13 +75,13 @@ namespace ZenriLix.Packet.ZalviTor {
 						}
 						// StartSubItem and EndSubItem must pair up; the token bounds the nested
 						// read so Read for Attacker stops at the end of the embedded message.
-						var _tmp1 = ProtoBuf.ProtoReader.StartSubItem(source);
-						var _tmp2 = Read(obj.Attacker, source);
-						ProtoBuf.ProtoReader.EndSubItem(_tmp1, source);
+						var token = ProtoBuf.ProtoReader.StartSubItem(source);
+						var attacker = Read(obj.Attacker, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
 						// A null result leaves the existing Attacker in place instead of clearing
 						// it.
-						if(_tmp2 != null) {
-							obj.Attacker = _tmp2;
+						if(attacker != null) {
+							obj.Attacker = attacker;
 						}
 					}
 					break;
@@ -116,8 +116,8 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataRevenge();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp5 = source.ReadInt32();
-						obj.InvasionId = _tmp5;
+						int invasionId = source.ReadInt32();
+						obj.InvasionId = invasionId;
 					}
 					break;
 					case 5: {
@@ -141,8 +141,8 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataRevenge();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp7 = source.ReadInt32();
-						obj.WeekPvpPointRank = _tmp7;
+						int weekPvpPointRank = source.ReadInt32();
+						obj.WeekPvpPointRank = weekPvpPointRank;
 					}
 					break;
 					// Unknown field numbers are skipped, so data from a newer schema with extra
@@ -244,15 +244,15 @@ namespace ZenriLix.Packet.ZalviTor {
 			// framing as Attacker; a null one is simply omitted.
 			if (obj.Sender != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
-				var _tok1 = ProtoBuf.ProtoWriter.StartSubItem(obj.Sender, dest);
+				var token = ProtoBuf.ProtoWriter.StartSubItem(obj.Sender, dest);
 				Write(obj.Sender, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(_tok1, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			if (obj.Target != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
-				var _tok2 = ProtoBuf.ProtoWriter.StartSubItem(obj.Target, dest);
+				var token = ProtoBuf.ProtoWriter.StartSubItem(obj.Target, dest);
 				Write(obj.Target, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(_tok2, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			if(obj.Type != (global::ZenriLix.ShareType)0) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
@@ -300,8 +300,8 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						bool _tmp2 = source.ReadBoolean();
-						obj.Clear = _tmp2;
+						bool clear = source.ReadBoolean();
+						obj.Clear = clear;
 					}
 					break;
 					case 3: {
@@ -309,8 +309,8 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp3 = source.ReadInt32();
-						obj.ClearCount = _tmp3;
+						int clearCount = source.ReadInt32();
+						obj.ClearCount = clearCount;
 					}
 					break;
 					case 4: {
@@ -341,8 +341,8 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp7 = source.ReadInt32();
-						obj.InvasionId = _tmp7;
+						int invasionId = source.ReadInt32();
+						obj.InvasionId = invasionId;
 					}
 					break;
 					case 7: {
@@ -350,8 +350,8 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp8 = source.ReadInt32();
-						obj.LandIndex = _tmp8;
+						int landIndex = source.ReadInt32();
+						obj.LandIndex = landIndex;
 					}
 					break;
 					case 8: {
@@ -359,8 +359,8 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						short _tmp9 = source.ReadInt16();
-						obj.LandLevel = _tmp9;
+						short landLevel = source.ReadInt16();
+						obj.LandLevel = landLevel;
 					}
 					break;
 					case 9: {
@@ -368,8 +368,8 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp10 = source.ReadInt32();
-						obj.LandOwnerHighestPcLevel = _tmp10;
+						int landOwnerHighestPcLevel = source.ReadInt32();
+						obj.LandOwnerHighestPcLevel = landOwnerHighestPcLevel;
 					}
 					break;
 					case 10: {
@@ -377,8 +377,8 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp11 = source.ReadInt32();
-						obj.LandTableId = _tmp11;
+						int landTableId = source.ReadInt32();
+						obj.LandTableId = landTableId;
 					}
 					break;
 					case 11: {
@@ -416,13 +416,13 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						var _tmp14 = ProtoBuf.ProtoReader.StartSubItem(source);
+						var token = ProtoBuf.ProtoReader.StartSubItem(source);
 						// Sender is read into the existing object if the target already had one,
 						// merging the nested fields rather than replacing them.
-						var _tmp15 = Read(obj.Sender, source);
-						ProtoBuf.ProtoReader.EndSubItem(_tmp14, source);
-						if(_tmp15 != null) {
-							obj.Sender = _tmp15;
+						var sender = Read(obj.Sender, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						if(sender != null) {
+							obj.Sender = sender;
 						}
 					}
 					break;
@@ -431,11 +431,11 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						var _tmp17 = ProtoBuf.ProtoReader.StartSubItem(source);
-						var _tmp18 = Read(obj.Target, source);
-						ProtoBuf.ProtoReader.EndSubItem(_tmp17, source);
-						if(_tmp18 != null) {
-							obj.Target = _tmp18;
+						var token = ProtoBuf.ProtoReader.StartSubItem(source);
+						var target = Read(obj.Target, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						if(target != null) {
+							obj.Target = target;
 						}
 					}
 					break;
@@ -458,8 +458,8 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp20 = source.ReadInt32();
-						obj.WeekPvpPointRank = _tmp20;
+						int weekPvpPointRank = source.ReadInt32();
+						obj.WeekPvpPointRank = weekPvpPointRank;
 					}
 					break;
 					default: {
@@ -492,9 +492,9 @@ namespace ZenriLix.Packet.ZalviTor {
 			ProtoBuf.BclHelpers.WriteDateTime(obj.ExpiredTime, dest);
 			if (obj.Target != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-				var _tok1 = ProtoBuf.ProtoWriter.StartSubItem(obj.Target, dest);
+				var token = ProtoBuf.ProtoWriter.StartSubItem(obj.Target, dest);
 				Write(obj.Target, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(_tok1, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			if(obj.WeekPvpPointRank != 0) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
@@ -514,8 +514,8 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataTasty();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp1 = source.ReadInt32();
-						obj.ClearCount = _tmp1;
+						int clearCount = source.ReadInt32();
+						obj.ClearCount = clearCount;
 					}
 					break;
 					case 2: {
@@ -531,11 +531,11 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataTasty();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						var _tmp3 = ProtoBuf.ProtoReader.StartSubItem(source);
-						var _tmp4 = Read(obj.Target, source);
-						ProtoBuf.ProtoReader.EndSubItem(_tmp3, source);
-						if(_tmp4 != null) {
-							obj.Target = _tmp4;
+						var token = ProtoBuf.ProtoReader.StartSubItem(source);
+						var target = Read(obj.Target, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						if(target != null) {
+							obj.Target = target;
 						}
 					}
 					break;
@@ -544,8 +544,8 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataTasty();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp5 = source.ReadInt32();
-						obj.WeekPvpPointRank = _tmp5;
+						int weekPvpPointRank = source.ReadInt32();
+						obj.WeekPvpPointRank = weekPvpPointRank;
 					}
 					break;
 					default: {

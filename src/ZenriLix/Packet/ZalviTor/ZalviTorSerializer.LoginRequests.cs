@@ -16,32 +16,32 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // Only the exact type is accepted. A subclass instance throws here, since its extra
         // members would not be written and would be silently lost.
         if (type != typeof(CGLoginPacket)) ThrowUnexpectedSubtype(typeof(CGLoginPacket), type);
-        string field1 = instance.DeviceId;
-        if (field1 != null)
+        string deviceId = instance.DeviceId;
+        if (deviceId != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(field1, dest);
+            ProtoWriter.WriteString(deviceId, dest);
         }
-        bool field2 = instance.IsPushOn;
+        bool isPushOn = instance.IsPushOn;
         // A false value is omitted, so on the wire it cannot be told apart from an absent field.
-        if (field2)
+        if (isPushOn)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(field2, dest);
+            ProtoWriter.WriteBoolean(isPushOn, dest);
         }
-        string field3 = instance.Key;
-        if (field3 != null)
+        string key = instance.Key;
+        if (key != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(field3, dest);
+            ProtoWriter.WriteString(key, dest);
         }
-        LanguageType field4 = instance.Language;
+        LanguageType language = instance.Language;
         // Fields equal to their default are not written at all, so the reader leaves them at their
         // default. Null strings and zero numbers are handled the same way.
-        if (field4 != default(LanguageType))
+        if (language != default(LanguageType))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            switch (field4)
+            switch (language)
             {
                 // LanguageType accepts -1 on the wire. Because the written value is always an
                 // Int32, -1 is encoded as a ten-byte varint.
@@ -67,21 +67,21 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // therefore fails at write time instead of producing a number the reader would
                 // reject.
                 default:
-                    ProtoWriter.ThrowEnumException(dest, field4);
+                    ProtoWriter.ThrowEnumException(dest, language);
                     break;
             }
         }
-        string field5 = instance.MachineIdOrAccessToken;
-        if (field5 != null)
+        string machineIdOrAccessToken = instance.MachineIdOrAccessToken;
+        if (machineIdOrAccessToken != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(field5, dest);
+            ProtoWriter.WriteString(machineIdOrAccessToken, dest);
         }
-        PlatformType field6 = instance.Type;
-        if (field6 != default(PlatformType))
+        PlatformType typeValue = instance.Type;
+        if (typeValue != default(PlatformType))
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            switch (field6)
+            switch (typeValue)
             {
                 case (PlatformType)0:
                     ProtoWriter.WriteInt32((Int32)0, dest);
@@ -99,15 +99,15 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoWriter.WriteInt32((Int32)4, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(dest, field6);
+                    ProtoWriter.ThrowEnumException(dest, typeValue);
                     break;
             }
         }
-        VendorType field7 = instance.VendorType;
-        if (field7 != default(VendorType))
+        VendorType vendorType = instance.VendorType;
+        if (vendorType != default(VendorType))
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            switch (field7)
+            switch (vendorType)
             {
                 case (VendorType)0:
                     ProtoWriter.WriteInt32((Int32)0, dest);
@@ -122,15 +122,15 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoWriter.WriteInt32((Int32)3, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(dest, field7);
+                    ProtoWriter.ThrowEnumException(dest, vendorType);
                     break;
             }
         }
-        string field8 = instance.Version;
-        if (field8 != null)
+        string version = instance.Version;
+        if (version != null)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-            ProtoWriter.WriteString(field8, dest);
+            ProtoWriter.WriteString(version, dest);
         }
     }
 
@@ -140,9 +140,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // the same field number replaces the earlier one. Any integer not listed in the matching
         // switch is rejected by ThrowEnumException rather than being cast into an undefined enum
         // value.
-        LanguageType field4 = default(LanguageType);
-        PlatformType field6 = default(PlatformType);
-        VendorType field7 = default(VendorType);
+        LanguageType language = default(LanguageType);
+        PlatformType type = default(PlatformType);
+        VendorType vendorType = default(VendorType);
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
@@ -155,22 +155,22 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // null. NoteObject registers it with the reader before any of its fields are
                     // filled in.
                     if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    string field1;
+                    string deviceId;
                     // Strings are assigned only when non-null, so a missing field keeps whatever
                     // value the instance already had.
-                    if ((field1 = source.ReadString()) != null) instance.DeviceId = field1;
+                    if ((deviceId = source.ReadString()) != null) instance.DeviceId = deviceId;
                     break;
 
                 case 2:
 
                     if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    bool field2 = source.ReadBoolean(); instance.IsPushOn = field2;
+                    bool isPushOn = source.ReadBoolean(); instance.IsPushOn = isPushOn;
                     break;
 
                 case 3:
                     if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    string field3;
-                    if ((field3 = source.ReadString()) != null) instance.Key = field3;
+                    string key;
+                    if ((key = source.ReadString()) != null) instance.Key = key;
                     break;
 
                 case 4:
@@ -178,52 +178,52 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     int value4 = source.ReadInt32();
                     switch (value4)
                     {
-                        case -1: field4 = (LanguageType)(-1); break;
-                        case 0: field4 = (LanguageType)0; break;
-                        case 1: field4 = (LanguageType)1; break;
-                        case 2: field4 = (LanguageType)2; break;
-                        case 3: field4 = (LanguageType)3; break;
-                        case 4: field4 = (LanguageType)4; break;
+                        case -1: language = (LanguageType)(-1); break;
+                        case 0: language = (LanguageType)0; break;
+                        case 1: language = (LanguageType)1; break;
+                        case 2: language = (LanguageType)2; break;
+                        case 3: language = (LanguageType)3; break;
+                        case 4: language = (LanguageType)4; break;
                         default: source.ThrowEnumException(typeof(LanguageType), value4); break;
                     }
-                    instance.Language = field4;
+                    instance.Language = language;
                     break;
                 case 5:
                     if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    string field5;
-                    if ((field5 = source.ReadString()) != null) instance.MachineIdOrAccessToken = field5;
+                    string machineIdOrAccessToken;
+                    if ((machineIdOrAccessToken = source.ReadString()) != null) instance.MachineIdOrAccessToken = machineIdOrAccessToken;
                     break;
                 case 6:
                     if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
                     int value6 = source.ReadInt32();
                     switch (value6)
                     {
-                        case 0: field6 = (PlatformType)0; break;
-                        case 1: field6 = PlatformType.IOS; break;
-                        case 2: field6 = PlatformType.PC_WINDOWS; break;
-                        case 3: field6 = PlatformType.MOBILE_WINDOWS; break;
-                        case 4: field6 = PlatformType.ETC; break;
+                        case 0: type = (PlatformType)0; break;
+                        case 1: type = PlatformType.IOS; break;
+                        case 2: type = PlatformType.PC_WINDOWS; break;
+                        case 3: type = PlatformType.MOBILE_WINDOWS; break;
+                        case 4: type = PlatformType.ETC; break;
                         default: source.ThrowEnumException(typeof(PlatformType), value6); break;
                     }
-                    instance.Type = field6;
+                    instance.Type = type;
                     break;
                 case 7:
                     if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
                     int value7 = source.ReadInt32();
                     switch (value7)
                     {
-                        case 0: field7 = (VendorType)0; break;
-                        case 1: field7 = VendorType.GOOGLE; break;
-                        case 2: field7 = VendorType.FACEBOOK; break;
-                        case 3: field7 = VendorType.PHEONIX; break;
+                        case 0: vendorType = (VendorType)0; break;
+                        case 1: vendorType = VendorType.GOOGLE; break;
+                        case 2: vendorType = VendorType.FACEBOOK; break;
+                        case 3: vendorType = VendorType.PHEONIX; break;
                         default: source.ThrowEnumException(typeof(VendorType), value7); break;
                     }
-                    instance.VendorType = field7;
+                    instance.VendorType = vendorType;
                     break;
                 case 8:
                     if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    string field8;
-                    if ((field8 = source.ReadString()) != null) instance.Version = field8;
+                    string version;
+                    if ((version = source.ReadString()) != null) instance.Version = version;
                     break;
                 default:
                     // Unknown field numbers are skipped so that newer senders can add fields
@@ -236,7 +236,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
         // An empty stream never enters the loop, so a default CGLoginPacket is still created and
         // returned. Callers therefore get an object with default values rather than null.
-        if (instance == null) { CGLoginPacket instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+        if (instance == null) { CGLoginPacket created = new CGLoginPacket(); ProtoReader.NoteObject(created, source); instance = created; }
         return instance;
     }
 
@@ -244,37 +244,37 @@ public sealed partial class ZalviTorSerializer : TypeModel
     {
         Type type = instance.GetType();
         if (type != typeof(CGReconnectPacket)) ThrowUnexpectedSubtype(typeof(CGReconnectPacket), type);
-        string field1 = instance.Key;
-        if (field1 != null)
+        string key = instance.Key;
+        if (key != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(field1, dest);
+            ProtoWriter.WriteString(key, dest);
         }
-        string field2 = instance.MachineId;
-        if (field2 != null)
+        string machineId = instance.MachineId;
+        if (machineId != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(field2, dest);
+            ProtoWriter.WriteString(machineId, dest);
         }
         // A zero PcId, ReconnectOtp or UserId is not sent, so the reader sees 0 for these whether
         // the value was zero or the field was absent.
-        Int64 field3 = instance.PcId;
-        if (field3 != default(Int64))
+        Int64 pcId = instance.PcId;
+        if (pcId != default(Int64))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(field3, dest);
+            ProtoWriter.WriteInt64(pcId, dest);
         }
-        Int32 field4 = instance.ReconnectOtp;
-        if (field4 != default(Int32))
+        Int32 reconnectOtp = instance.ReconnectOtp;
+        if (reconnectOtp != default(Int32))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field4, dest);
+            ProtoWriter.WriteInt32(reconnectOtp, dest);
         }
-        Int64 field5 = instance.UserId;
-        if (field5 != default(Int64))
+        Int64 userId = instance.UserId;
+        if (userId != default(Int64))
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(field5, dest);
+            ProtoWriter.WriteInt64(userId, dest);
         }
     }
 
@@ -288,27 +288,27 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 case 1:
                     if (instance == null) { instance2 = new CGReconnectPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    string field1;
-                    if ((field1 = source.ReadString()) != null) instance.Key = field1;
+                    string key;
+                    if ((key = source.ReadString()) != null) instance.Key = key;
                     break;
                 case 2:
                     if (instance == null) { instance2 = new CGReconnectPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    string field2;
-                    if ((field2 = source.ReadString()) != null) instance.MachineId = field2;
+                    string machineId;
+                    if ((machineId = source.ReadString()) != null) instance.MachineId = machineId;
                     break;
                 case 3:
                     if (instance == null) { instance2 = new CGReconnectPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
                     // A repeated scalar field simply overwrites the earlier value, so the last
                     // occurrence in the stream wins.
-                    Int64 field3 = source.ReadInt64(); instance.PcId = field3;
+                    Int64 pcId = source.ReadInt64(); instance.PcId = pcId;
                     break;
                 case 4:
                     if (instance == null) { instance2 = new CGReconnectPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    Int32 field4 = source.ReadInt32(); instance.ReconnectOtp = field4;
+                    Int32 reconnectOtp = source.ReadInt32(); instance.ReconnectOtp = reconnectOtp;
                     break;
                 case 5:
                     if (instance == null) { instance2 = new CGReconnectPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    Int64 field5 = source.ReadInt64(); instance.UserId = field5;
+                    Int64 userId = source.ReadInt64(); instance.UserId = userId;
                     break;
                 default:
                     if (instance == null) { instance2 = new CGReconnectPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
@@ -317,7 +317,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             }
         }
         // An empty payload still produces a CGReconnectPacket with all fields at their defaults.
-        if (instance == null) { CGReconnectPacket instance2 = new CGReconnectPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+        if (instance == null) { CGReconnectPacket created = new CGReconnectPacket(); ProtoReader.NoteObject(created, source); instance = created; }
         return instance;
     }
 
@@ -327,17 +327,17 @@ public sealed partial class ZalviTorSerializer : TypeModel
         if (type != typeof(CGCreatePcReqPacket)) ThrowUnexpectedSubtype(typeof(CGCreatePcReqPacket), type);
         // A non-null empty array is still written as a zero-length field, unlike the
         // default-valued enums and numbers, which are skipped entirely.
-        byte[] field1 = instance.CustomizeData;
-        if (field1 != null)
+        byte[] customizeData = instance.CustomizeData;
+        if (customizeData != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteBytes(field1, dest);
+            ProtoWriter.WriteBytes(customizeData, dest);
         }
-        Faction field2 = instance.Faction;
-        if (field2 != default(Faction))
+        Faction faction = instance.Faction;
+        if (faction != default(Faction))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            switch (field2)
+            switch (faction)
             {
                 case (Faction)0:
                     ProtoWriter.WriteInt32((Int32)0, dest);
@@ -349,15 +349,15 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoWriter.WriteInt32((Int32)2, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(dest, field2);
+                    ProtoWriter.ThrowEnumException(dest, faction);
                     break;
             }
         }
-        Gender field3 = instance.Gender;
-        if (field3 != default(Gender))
+        Gender gender = instance.Gender;
+        if (gender != default(Gender))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            switch (field3)
+            switch (gender)
             {
                 case (Gender)0:
                     ProtoWriter.WriteInt32((Int32)0, dest);
@@ -369,56 +369,56 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoWriter.WriteInt32((Int32)2, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(dest, field3);
+                    ProtoWriter.ThrowEnumException(dest, gender);
                     break;
             }
         }
-        Int32 field4 = instance.InitClassId;
-        if (field4 != default(Int32))
+        Int32 initClassId = instance.InitClassId;
+        if (initClassId != default(Int32))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field4, dest);
+            ProtoWriter.WriteInt32(initClassId, dest);
         }
-        string field5 = instance.Name;
-        if (field5 != null)
+        string name = instance.Name;
+        if (name != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(field5, dest);
+            ProtoWriter.WriteString(name, dest);
         }
-        Int32 field6 = instance.Personality;
-        if (field6 != default(Int32))
+        Int32 personality = instance.Personality;
+        if (personality != default(Int32))
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(field6, dest);
+            ProtoWriter.WriteInt32(personality, dest);
         }
-        string field7 = instance.ProfileImageUrl;
-        if (field7 != null)
+        string profileImageUrl = instance.ProfileImageUrl;
+        if (profileImageUrl != null)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            ProtoWriter.WriteString(field7, dest);
+            ProtoWriter.WriteString(profileImageUrl, dest);
         }
-        RandomStat field8 = instance.RandomStat;
-        if (field8 != null)
+        RandomStat randomStat = instance.RandomStat;
+        if (randomStat != null)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
             // The nested RandomStat is written as a length-delimited sub-message. StartSubItem
             // must come before the nested Write and EndSubItem after it so that the length prefix
             // matches the bytes written.
-            SubItemToken token = ProtoWriter.StartSubItem(field8, dest); Write(field8, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(randomStat, dest); Write(randomStat, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        string field9 = instance.TownName;
-        if (field9 != null)
+        string townName = instance.TownName;
+        if (townName != null)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-            ProtoWriter.WriteString(field9, dest);
+            ProtoWriter.WriteString(townName, dest);
         }
     }
 
     private static CGCreatePcReqPacket Read(CGCreatePcReqPacket instance, ProtoReader source)
     {
-        Faction field2 = default(Faction);
-        Gender field3 = default(Gender);
+        Faction faction = default(Faction);
+        Gender gender = default(Gender);
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
@@ -427,53 +427,53 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 case 1:
                     if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    byte[] field1;
+                    byte[] customizeData;
                     // AppendBytes is passed the existing CustomizeData, so a byte field that
                     // arrives more than once is concatenated rather than replaced. For example,
                     // chunks of 3 and 2 bytes give a 5-byte array.
-                    if ((field1 = ProtoReader.AppendBytes(instance.CustomizeData, source)) != null) instance.CustomizeData = field1;
+                    if ((customizeData = ProtoReader.AppendBytes(instance.CustomizeData, source)) != null) instance.CustomizeData = customizeData;
                     break;
                 case 2:
                     if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
                     int value2 = source.ReadInt32();
                     switch (value2)
                     {
-                        case 0: field2 = (Faction)0; break;
-                        case 1: field2 = Faction.CELESTIAL; break;
-                        case 2: field2 = Faction.DEMONIC; break;
+                        case 0: faction = (Faction)0; break;
+                        case 1: faction = Faction.CELESTIAL; break;
+                        case 2: faction = Faction.DEMONIC; break;
                         default: source.ThrowEnumException(typeof(Faction), value2); break;
                     }
-                    instance.Faction = field2;
+                    instance.Faction = faction;
                     break;
                 case 3:
                     if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
                     int value3 = source.ReadInt32();
                     switch (value3)
                     {
-                        case 0: field3 = (Gender)0; break;
-                        case 1: field3 = Gender.MALE; break;
-                        case 2: field3 = Gender.FEMALE; break;
+                        case 0: gender = (Gender)0; break;
+                        case 1: gender = Gender.MALE; break;
+                        case 2: gender = Gender.FEMALE; break;
                         default: source.ThrowEnumException(typeof(Gender), value3); break;
                     }
-                    instance.Gender = field3;
+                    instance.Gender = gender;
                     break;
                 case 4:
                     if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    Int32 field4 = source.ReadInt32(); instance.InitClassId = field4;
+                    Int32 initClassId = source.ReadInt32(); instance.InitClassId = initClassId;
                     break;
                 case 5:
                     if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    string field5;
-                    if ((field5 = source.ReadString()) != null) instance.Name = field5;
+                    string name;
+                    if ((name = source.ReadString()) != null) instance.Name = name;
                     break;
                 case 6:
                     if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    Int32 field6 = source.ReadInt32(); instance.Personality = field6;
+                    Int32 personality = source.ReadInt32(); instance.Personality = personality;
                     break;
                 case 7:
                     if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    string field7;
-                    if ((field7 = source.ReadString()) != null) instance.ProfileImageUrl = field7;
+                    string profileImageUrl;
+                    if ((profileImageUrl = source.ReadString()) != null) instance.ProfileImageUrl = profileImageUrl;
                     break;
                 case 8:
                     if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
@@ -481,17 +481,17 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // merges into the same object instead of replacing it. StartSubItem and
                     // EndSubItem bound the nested message by its length prefix, so they must stay
                     // paired around the call.
-                    RandomStat field8 = instance.RandomStat;
+                    RandomStat randomStat = instance.RandomStat;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    RandomStat value = Read(field8, source);
+                    RandomStat value = Read(randomStat, source);
                     ProtoReader.EndSubItem(token, source);
-                    RandomStat field9;
-                    if ((field9 = value) != null) instance.RandomStat = field9;
+                    RandomStat randomStatValue;
+                    if ((randomStatValue = value) != null) instance.RandomStat = randomStatValue;
                     break;
                 case 9:
                     if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    string field10;
-                    if ((field10 = source.ReadString()) != null) instance.TownName = field10;
+                    string townName;
+                    if ((townName = source.ReadString()) != null) instance.TownName = townName;
                     break;
                 default:
                     if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
@@ -499,7 +499,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     break;
             }
         }
-        if (instance == null) { CGCreatePcReqPacket instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+        if (instance == null) { CGCreatePcReqPacket created = new CGCreatePcReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
         return instance;
     }
 
@@ -507,13 +507,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
     {
         Type type = instance.GetType();
         if (type != typeof(CGDeleteUserReqPacket)) ThrowUnexpectedSubtype(typeof(CGDeleteUserReqPacket), type);
-        UserDeleteType field1 = instance.UserDeleteType;
+        UserDeleteType userDeleteType = instance.UserDeleteType;
         // Only CHANGE_VENDOR, besides the default, is a known delete type. Because default values are
         // not sent, the wire carries either nothing or 1.
-        if (field1 != default(UserDeleteType))
+        if (userDeleteType != default(UserDeleteType))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            switch (field1)
+            switch (userDeleteType)
             {
                 case (UserDeleteType)0:
                     ProtoWriter.WriteInt32((Int32)0, dest);
@@ -522,7 +522,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoWriter.WriteInt32((Int32)1, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(dest, field1);
+                    ProtoWriter.ThrowEnumException(dest, userDeleteType);
                     break;
             }
         }
@@ -532,7 +532,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     {
         // The local starts at the default, so a message without field 1 leaves UserDeleteType at
         // its default value.
-        UserDeleteType field1 = default(UserDeleteType);
+        UserDeleteType userDeleteType = default(UserDeleteType);
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
@@ -544,11 +544,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     int value1 = source.ReadInt32();
                     switch (value1)
                     {
-                        case 0: field1 = (UserDeleteType)0; break;
-                        case 1: field1 = UserDeleteType.CHANGE_VENDOR; break;
+                        case 0: userDeleteType = (UserDeleteType)0; break;
+                        case 1: userDeleteType = UserDeleteType.CHANGE_VENDOR; break;
                         default: source.ThrowEnumException(typeof(UserDeleteType), value1); break;
                     }
-                    instance.UserDeleteType = field1;
+                    instance.UserDeleteType = userDeleteType;
                     break;
                 default:
                     if (instance == null) { instance2 = new CGDeleteUserReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
@@ -556,7 +556,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     break;
             }
         }
-        if (instance == null) { CGDeleteUserReqPacket instance2 = new CGDeleteUserReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+        if (instance == null) { CGDeleteUserReqPacket created = new CGDeleteUserReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
         return instance;
     }
 
@@ -565,17 +565,17 @@ public sealed partial class ZalviTorSerializer : TypeModel
         Type type = instance.GetType();
         if (type != typeof(CGCheckNameReqPacket)) ThrowUnexpectedSubtype(typeof(CGCheckNameReqPacket), type);
         // The name and town are sent independently. Either one may be absent if it is null.
-        string field1 = instance.Name;
-        if (field1 != null)
+        string name = instance.Name;
+        if (name != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(field1, dest);
+            ProtoWriter.WriteString(name, dest);
         }
-        string field2 = instance.TownName;
-        if (field2 != null)
+        string townName = instance.TownName;
+        if (townName != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(field2, dest);
+            ProtoWriter.WriteString(townName, dest);
         }
     }
 
@@ -589,13 +589,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 case 1:
                     if (instance == null) { instance2 = new CGCheckNameReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    string field1;
-                    if ((field1 = source.ReadString()) != null) instance.Name = field1;
+                    string name;
+                    if ((name = source.ReadString()) != null) instance.Name = name;
                     break;
                 case 2:
                     if (instance == null) { instance2 = new CGCheckNameReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    string field2;
-                    if ((field2 = source.ReadString()) != null) instance.TownName = field2;
+                    string townName;
+                    if ((townName = source.ReadString()) != null) instance.TownName = townName;
                     break;
                 default:
                     if (instance == null) { instance2 = new CGCheckNameReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
@@ -605,7 +605,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
         // An empty payload still returns a CGCheckNameReqPacket, with Name and TownName left at
         // whatever the constructor sets.
-        if (instance == null) { CGCheckNameReqPacket instance2 = new CGCheckNameReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+        if (instance == null) { CGCheckNameReqPacket created = new CGCheckNameReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
         return instance;
     }
 }

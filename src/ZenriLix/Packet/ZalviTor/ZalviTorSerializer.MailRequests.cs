@@ -33,42 +33,42 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // Only the exact type is accepted, because this writer knows only these fields and a
         // subclass's extra state would be silently lost.
         if (obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket), obj.GetType());
-        var tmp1 = obj.BroadCastObject;
+        var broadCastObject = obj.BroadCastObject;
         // A null BroadCastObject writes no field at all, rather than an empty sub-message.
-        if (tmp1 != null) {
+        if (broadCastObject != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             // The nested message is length-prefixed, so StartSubItem and EndSubItem must stay
             // paired around the nested Write.
-            var tmp2 = ProtoWriter.StartSubItem(tmp1, dest);
-            Write(tmp1, dest);
-            ProtoWriter.EndSubItem(tmp2, dest);
+            var token = ProtoWriter.StartSubItem(broadCastObject, dest);
+            Write(broadCastObject, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        var tmp3 = obj.Ip;
-        if (tmp3 != null) {
+        var ip = obj.Ip;
+        if (ip != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(tmp3, dest);
+            ProtoWriter.WriteString(ip, dest);
         }
-        var tmp4 = obj.Name;
-        if (tmp4 != null) {
+        var name = obj.Name;
+        if (name != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(tmp4, dest);
+            ProtoWriter.WriteString(name, dest);
         }
-        var tmp5 = obj.Port;
+        var port = obj.Port;
         // A port of 0 is never written, so the reader cannot tell 0 from absent. For example, port
         // 5000 encodes as bytes 20 88 27: header (4 << 3) | 0, then a two-byte varint.
-        if (tmp5 != 0) {
+        if (port != 0) {
             // A negative port is still written as int32, which sign-extends to a 10-byte varint.
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp5, dest);
+            ProtoWriter.WriteInt32(port, dest);
         }
-        var tmp6 = obj.Type;
+        var type = obj.Type;
         // CHANNEL is omitted, so a reader receiving no field 5 keeps whatever Type the object
         // already holds.
-        if (tmp6 != ZenriLix.ChatServerType.CHANNEL) {
+        if (type != ZenriLix.ChatServerType.CHANNEL) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             // The wire numbers 0 and 1 are mapped explicitly here, so they stay fixed even if the
             // enum's numeric values change.
-            switch(tmp6) {
+            switch(type) {
                 case ZenriLix.ChatServerType.CHANNEL : {
                     ProtoWriter.WriteInt32(0, dest);
                     break;
@@ -80,7 +80,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 default : {
                     // Any enum value without a mapping throws rather than writing an unknown
                     // number.
-                    ProtoWriter.ThrowEnumException(dest, tmp6);
+                    ProtoWriter.ThrowEnumException(dest, type);
                     break;
                 }
             }
@@ -92,42 +92,41 @@ public sealed partial class ZalviTorSerializer : TypeModel
     /// </summary>
     private static ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket Read(ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket obj, ProtoReader source)
     {
-        ZenriLix.ChatServerType f4=default(ZenriLix.ChatServerType);int fieldNumber;
+        ZenriLix.ChatServerType type=default(ZenriLix.ChatServerType);int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
         while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber) {
             case 1 : {
                 // The instance is created on the first field and registered with the reader
                 // through NoteObject.
                 if (obj==null) {ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket(), source);}
-                var f0 = obj.BroadCastObject;
-                var tok2 = ProtoReader.StartSubItem(source);
+                var broadCastObject = obj.BroadCastObject;
+                var token = ProtoReader.StartSubItem(source);
                 // The current value is passed in so the nested Read can merge into it instead of
                 // replacing it.
-                var tmp3 = Read(f0, source);
-                ProtoReader.EndSubItem(tok2, source);
-                var tmp4 = tmp3;
+                var tmp3 = Read(broadCastObject, source);
+                ProtoReader.EndSubItem(token, source);
                 // A null result leaves the existing BroadCastObject in place.
-                if (tmp4 != null) obj.BroadCastObject = tmp4;
+                if (tmp3 != null) obj.BroadCastObject = tmp3;
                 break;
             }
             case 2 : {
                 if (obj==null) {ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket(), source);}
-                var tmp5 = source.ReadString();
+                var ip = source.ReadString();
                 // A null string never overwrites an existing Ip. The same rule applies to Name and
                 // Content.
-                if (tmp5 != null) obj.Ip = tmp5;
+                if (ip != null) obj.Ip = ip;
                 break;
             }
             case 3 : {
                 if (obj==null) {ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket(), source);}
-                var tmp6 = source.ReadString();
-                if (tmp6 != null) obj.Name = tmp6;
+                var name = source.ReadString();
+                if (name != null) obj.Name = name;
                 break;
             }
             case 4 : {
                 if (obj==null) {ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket(), source);}
-                var f7 = source.ReadInt32();
-                obj.Port = f7;
+                var port = source.ReadInt32();
+                obj.Port = port;
                 break;
             }
             case 5 : {
@@ -135,11 +134,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 var tmp8 = source.ReadInt32();
                 switch(tmp8) {
                     case 0 : {
-                        f4=ZenriLix.ChatServerType.CHANNEL;
+                        type=ZenriLix.ChatServerType.CHANNEL;
                         break;
                     }
                     case 1 : {
-                        f4=ZenriLix.ChatServerType.GUILD;
+                        type=ZenriLix.ChatServerType.GUILD;
                         break;
                     }
                     default : {
@@ -149,7 +148,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         break;
                     }
                 }
-                obj.Type = f4;
+                obj.Type = type;
                 break;
             }
             // Unknown field numbers are skipped, so messages carrying extra fields still parse.
@@ -166,11 +165,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static void Write(ZenriLix.Packet.ZalviTor.CGLoadMailReqPacket obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.CGLoadMailReqPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGLoadMailReqPacket), obj.GetType());
-        var tmp1 = obj.OldMailId;
+        var oldMailId = obj.OldMailId;
         // An id of 0 is not written, so 0 and absent look the same to the receiver.
-        if (tmp1 != 0L) {
+        if (oldMailId != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp1, dest);
+            ProtoWriter.WriteInt64(oldMailId, dest);
         }
     }
     private static ZenriLix.Packet.ZalviTor.CGLoadMailReqPacket Read(ZenriLix.Packet.ZalviTor.CGLoadMailReqPacket obj, ProtoReader source)
@@ -179,8 +178,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber) {
             case 1 : {
                 if (obj==null) {ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.CGLoadMailReqPacket(), source);}
-                var f0 = source.ReadInt64();
-                obj.OldMailId = f0;
+                var oldMailId = source.ReadInt64();
+                obj.OldMailId = oldMailId;
                 break;
             }
             default : {
@@ -214,17 +213,17 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static void Write(ZenriLix.Packet.ZalviTor.CGReadMailReqPacket obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.CGReadMailReqPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGReadMailReqPacket), obj.GetType());
-        var tmp1 = obj.Delete;
+        var delete = obj.Delete;
         // false is the default and is omitted. Only true goes on the wire, as header 08 followed
         // by 01.
-        if (tmp1) {
+        if (delete) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(tmp1, dest);
+            ProtoWriter.WriteBoolean(delete, dest);
         }
-        var tmp2 = obj.MailId;
-        if (tmp2 != 0L) {
+        var mailId = obj.MailId;
+        if (mailId != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp2, dest);
+            ProtoWriter.WriteInt64(mailId, dest);
         }
     }
     private static ZenriLix.Packet.ZalviTor.CGReadMailReqPacket Read(ZenriLix.Packet.ZalviTor.CGReadMailReqPacket obj, ProtoReader source)
@@ -233,14 +232,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
         while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber) {
             case 1 : {
                 if (obj==null) {ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.CGReadMailReqPacket(), source);}
-                var f0 = source.ReadBoolean();
-                obj.Delete = f0;
+                var delete = source.ReadBoolean();
+                obj.Delete = delete;
                 break;
             }
             case 2 : {
                 if (obj==null) {ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.CGReadMailReqPacket(), source);}
-                var f1 = source.ReadInt64();
-                obj.MailId = f1;
+                var mailId = source.ReadInt64();
+                obj.MailId = mailId;
                 break;
             }
             default : {
@@ -255,10 +254,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static void Write(ZenriLix.Packet.ZalviTor.CGDeleteMailReqPacket obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.CGDeleteMailReqPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGDeleteMailReqPacket), obj.GetType());
-        var tmp1 = obj.MailId;
-        if (tmp1 != 0L) {
+        var mailId = obj.MailId;
+        if (mailId != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp1, dest);
+            ProtoWriter.WriteInt64(mailId, dest);
         }
     }
     private static ZenriLix.Packet.ZalviTor.CGDeleteMailReqPacket Read(ZenriLix.Packet.ZalviTor.CGDeleteMailReqPacket obj, ProtoReader source)
@@ -267,8 +266,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber) {
             case 1 : {
                 if (obj==null) {ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.CGDeleteMailReqPacket(), source);}
-                var f0 = source.ReadInt64();
-                obj.MailId = f0;
+                var mailId = source.ReadInt64();
+                obj.MailId = mailId;
                 break;
             }
             default : {
@@ -283,16 +282,16 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static void Write(ZenriLix.Packet.ZalviTor.CGSendMailReqPacket obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.CGSendMailReqPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGSendMailReqPacket), obj.GetType());
-        var tmp1 = obj.Content;
+        var content = obj.Content;
         // Only null is omitted. An empty string is still written, as a field with length 0.
-        if (tmp1 != null) {
+        if (content != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(tmp1, dest);
+            ProtoWriter.WriteString(content, dest);
         }
-        var tmp2 = obj.ReceiverPcId;
-        if (tmp2 != 0L) {
+        var receiverPcId = obj.ReceiverPcId;
+        if (receiverPcId != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp2, dest);
+            ProtoWriter.WriteInt64(receiverPcId, dest);
         }
     }
     private static ZenriLix.Packet.ZalviTor.CGSendMailReqPacket Read(ZenriLix.Packet.ZalviTor.CGSendMailReqPacket obj, ProtoReader source)
@@ -301,14 +300,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
         while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber) {
             case 1 : {
                 if (obj==null) {ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.CGSendMailReqPacket(), source);}
-                var tmp0 = source.ReadString();
-                if (tmp0 != null) obj.Content = tmp0;
+                var content = source.ReadString();
+                if (content != null) obj.Content = content;
                 break;
             }
             case 2 : {
                 if (obj==null) {ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.CGSendMailReqPacket(), source);}
-                var f1 = source.ReadInt64();
-                obj.ReceiverPcId = f1;
+                var receiverPcId = source.ReadInt64();
+                obj.ReceiverPcId = receiverPcId;
                 break;
             }
             default : {

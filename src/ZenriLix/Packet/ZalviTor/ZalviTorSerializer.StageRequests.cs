@@ -82,13 +82,13 @@ namespace ZenriLix.Packet.ZalviTor {
                         // value, and packed, one length-delimited block of varints; a reader must
                         // handle either.
                         if ((source.WireType != WireType.String)) {
-                            int num2 = source.FieldNumber;
+                            int fieldNumber = source.FieldNumber;
                             // Unpacked form: keeps reading while the next header carries the same
                             // field number, so consecutive values are consumed in one pass.
                             do {
                                 __value_NpcIdList.Add(source.ReadInt32());
                             }
-                            while (source.TryReadFieldHeader(num2));
+                            while (source.TryReadFieldHeader(fieldNumber));
                         }
                         else {
                             // Packed form: reads varints until the sub-item's length is used up,
@@ -291,8 +291,7 @@ namespace ZenriLix.Packet.ZalviTor {
             if ((__value_ActionList == null)) {
                 return;
             }
-            System.Collections.Generic.List<global::ZenriLix.StageAction> __enum_ActionList = __value_ActionList;
-            foreach (global::ZenriLix.StageAction current in __enum_ActionList) {
+            foreach (global::ZenriLix.StageAction current in __value_ActionList) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 // StartSubItem reserves the length prefix and EndSubItem fills it in after the
                 // nested Write, so the action's size is known only once it has been written.
@@ -323,17 +322,16 @@ namespace ZenriLix.Packet.ZalviTor {
                         }
                         // Sub-messages cannot be packed, so consecutive headers with the same
                         // field number are read as one run of actions.
-                        int num2 = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
-                            System.Collections.Generic.List<global::ZenriLix.StageAction> __field_ActionList = __value_ActionList;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // Each action starts from null, so a new action object is created for
                             // every element rather than any earlier one being reused.
                             global::ZenriLix.StageAction __item_ActionList = Read(((global::ZenriLix.StageAction)(null)), source);
                             ProtoReader.EndSubItem(token, source);
-                            __field_ActionList.Add(__item_ActionList);
+                            __value_ActionList.Add(__item_ActionList);
                         }
-                        while (source.TryReadFieldHeader(num2));
+                        while (source.TryReadFieldHeader(fieldNumber));
                         // Same rule as the NPC list: the setter runs only when the list was newly
                         // created.
                         __tmp_ActionList = ((__tmp_ActionList == __value_ActionList) 

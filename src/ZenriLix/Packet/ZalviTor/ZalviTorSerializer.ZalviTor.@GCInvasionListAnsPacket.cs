@@ -7,10 +7,10 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 	if ((object)obj.GetType() != (object)typeof(global::ZenriLix.Packet.ZalviTor.@GCInvasionListAnsPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.@GCInvasionListAnsPacket), obj.GetType());
 		// ErrorCode
 		{
-			global::ZenriLix.@ContentsErrorCode val = obj.@ErrorCode;
-			if (val != global::ZenriLix.@ContentsErrorCode.@SUCCESS) {
+			global::ZenriLix.@ContentsErrorCode errorCode = obj.@ErrorCode;
+			if (errorCode != global::ZenriLix.@ContentsErrorCode.@SUCCESS) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				switch (val) {
+				switch (errorCode) {
 					case global::ZenriLix.@ContentsErrorCode.@UNKNOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int)-1, dest); break;
 					case global::ZenriLix.@ContentsErrorCode.@SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
 					case global::ZenriLix.@ContentsErrorCode.@INVALID_GAME_SERVER_STATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
@@ -303,16 +303,16 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 					case global::ZenriLix.@ContentsErrorCode.@ALREADY_EXIST_DUNGEON_KEY: global::ProtoBuf.ProtoWriter.WriteInt32((int)288, dest); break;
 					case global::ZenriLix.@ContentsErrorCode.@NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT: global::ProtoBuf.ProtoWriter.WriteInt32((int)289, dest); break;
 					case global::ZenriLix.@ContentsErrorCode.@RUBIT_FULL: global::ProtoBuf.ProtoWriter.WriteInt32((int)290, dest); break;
-					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
 				}
 			} else {
 			}
 		}
 		// FreeRefreshTime
 		{
-			global::System.DateTime val = obj.@FreeRefreshTime;
+			global::System.DateTime freeRefreshTime = obj.@FreeRefreshTime;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.BclHelpers.WriteDateTime(val, dest);
+			global::ProtoBuf.BclHelpers.WriteDateTime(freeRefreshTime, dest);
 		}
 		// HelpList
 		if (obj.@HelpList != null) {
@@ -343,15 +343,15 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		}
 		// Tab
 		{
-			global::ZenriLix.@InvasionTab val = obj.@Tab;
-			if (val != global::ZenriLix.@InvasionTab.@TARGET) {
+			global::ZenriLix.@InvasionTab tab = obj.@Tab;
+			if (tab != global::ZenriLix.@InvasionTab.@TARGET) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-				switch (val) {
+				switch (tab) {
 					case global::ZenriLix.@InvasionTab.@TARGET: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
 					case global::ZenriLix.@InvasionTab.@REVENGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
 					case global::ZenriLix.@InvasionTab.@SHARE: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
 					case global::ZenriLix.@InvasionTab.@MAX: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tab); break;
 				}
 			} else {
 			}
