@@ -496,11 +496,11 @@ namespace ZenriLix.Packet
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
 
-                        var num2 = reader.ReadInt32();
+                        var wireValue = reader.ReadInt32();
                         // This is the reverse of the writer's mapping. Wire values 0, 1 and 2 map
                         // to the named members, and anything else throws, so an unknown faction
                         // from a newer peer fails the whole read.
-                        switch (num2)
+                        switch (wireValue)
                         {
                             case 0:
                                 faction = global::ZenriLix.Faction.NEUTRAL;
@@ -512,7 +512,7 @@ namespace ZenriLix.Packet
                                 faction = global::ZenriLix.Faction.DEMONIC;
                                 break;
                             default:
-                                reader.ThrowEnumException(typeof(global::ZenriLix.Faction), num2);
+                                reader.ThrowEnumException(typeof(global::ZenriLix.Faction), wireValue);
                                 break;
                         }
 

@@ -105,11 +105,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// the read.
 				do
 				{
-					KeyValuePair<string, string> val2 = default(KeyValuePair<string, string>);
+					KeyValuePair<string, string> emptyPair = default(KeyValuePair<string, string>);
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					KeyValuePair<string, string> val4 = ZalviTorSerializer.Read(val2, source);
+					KeyValuePair<string, string> item = ZalviTorSerializer.Read(emptyPair, source);
 					ProtoReader.EndSubItem(token, source);
-					((ICollection<KeyValuePair<string, string>>)dictionary).Add(val4);
+					((ICollection<KeyValuePair<string, string>>)dictionary).Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				// Writing the map back only when a new dictionary was created; an existing map was
@@ -150,14 +150,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					value = created;
 				}
-				int num2 = source.ReadInt32();
-				if (num2 != 0)
+				int wireValue = source.ReadInt32();
+				if (wireValue != 0)
 				{
-					if (num2 != 1)
+					if (wireValue != 1)
 					{
 						// Wire values other than 0 and 1 throw instead of being kept as unnamed
 						// enum values.
-						source.ThrowEnumException(typeof(AnnoucementMessageKind), num2);
+						source.ThrowEnumException(typeof(AnnoucementMessageKind), wireValue);
 					}
 					else
 					{
@@ -266,12 +266,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					value = created;
 				}
-				int num2 = source.ReadInt32();
-				if (num2 != 0)
+				int wireValue = source.ReadInt32();
+				if (wireValue != 0)
 				{
-					if (num2 != 1)
+					if (wireValue != 1)
 					{
-						source.ThrowEnumException(typeof(BroadCastObjectType), num2);
+						source.ThrowEnumException(typeof(BroadCastObjectType), wireValue);
 					}
 					else
 					{
@@ -291,34 +291,34 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// values such as Type are kept. The new instance is noted before the merge.
 				if (value != null && !(value is BroadCastRewardObject))
 				{
-					BroadCastObject val2 = value;
+					BroadCastObject previous = value;
 					BroadCastRewardObject objA = new BroadCastRewardObject();
 					ProtoReader.NoteObject(objA, source);
-					value = (BroadCastObject)ProtoReader.Merge(source, val2, objA);
+					value = (BroadCastObject)ProtoReader.Merge(source, previous, objA);
 				}
 				// If nothing was read yet, this cast yields null and the nested Read creates the
 				// subtype instance itself.
 				BroadCastRewardObject broadCastRewardObject = (BroadCastRewardObject)value;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				BroadCastRewardObject val4 = ZalviTorSerializer.Read(broadCastRewardObject, source);
+				BroadCastRewardObject result = ZalviTorSerializer.Read(broadCastRewardObject, source);
 				ProtoReader.EndSubItem(token, source);
-				value = val4;
+				value = result;
 			}
 			else if (num == 878)
 			{
 				// Same subtype promotion as field 877, here into BroadCastLandEvent.
 				if (value != null && !(value is BroadCastLandEvent))
 				{
-					BroadCastObject val5 = value;
+					BroadCastObject previous = value;
 					BroadCastLandEvent created = new BroadCastLandEvent();
 					ProtoReader.NoteObject(created, source);
-					value = (BroadCastObject)ProtoReader.Merge(source, val5, created);
+					value = (BroadCastObject)ProtoReader.Merge(source, previous, created);
 				}
 				BroadCastLandEvent broadCastLandEvent = (BroadCastLandEvent)value;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				BroadCastLandEvent val7 = ZalviTorSerializer.Read(broadCastLandEvent, source);
+				BroadCastLandEvent result = ZalviTorSerializer.Read(broadCastLandEvent, source);
 				ProtoReader.EndSubItem(token, source);
-				value = val7;
+				value = result;
 			}
 			else
 			{
@@ -410,9 +410,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				}
 				RewardObject rewardObject = value.RewardObject;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				RewardObject val5 = ZalviTorSerializer.Read(rewardObject, source);
+				RewardObject result = ZalviTorSerializer.Read(rewardObject, source);
 				ProtoReader.EndSubItem(token, source);
-				rewardObject = val5;
+				rewardObject = result;
 				// A null nested result leaves the existing RewardObject in place.
 				if (rewardObject != null)
 				{
@@ -507,9 +507,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				}
 				InvasionDataHelp obj = value.obj;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				InvasionDataHelp val5 = ZalviTorSerializer.Read(obj, source);
+				InvasionDataHelp result = ZalviTorSerializer.Read(obj, source);
 				ProtoReader.EndSubItem(token, source);
-				obj = val5;
+				obj = result;
 				// A null nested result leaves the existing obj in place.
 				if (obj != null)
 				{

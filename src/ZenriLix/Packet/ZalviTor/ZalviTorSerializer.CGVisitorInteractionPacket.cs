@@ -32,11 +32,11 @@ public sealed partial class ZalviTorSerializer : global::ProtoBuf.Meta.TypeModel
             switch (fieldNumber) {
                 case 1:
 					if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ZenriLix.Packet.ZalviTor.CGVisitorInteractionPacket(), source);
-                    var val = source.ReadInt32();
+                    var wireValue = source.ReadInt32();
                     global::ZenriLix.VisitorInteractionType value = default(global::ZenriLix.VisitorInteractionType);
                     // Only zero maps to a known interaction kind; any other number fails the read.
-                    if (val != 0) {
-                        source.ThrowEnumException(typeof(global::ZenriLix.VisitorInteractionType), val);
+                    if (wireValue != 0) {
+                        source.ThrowEnumException(typeof(global::ZenriLix.VisitorInteractionType), wireValue);
                     }
                     
                     instance.InteractionType = value;

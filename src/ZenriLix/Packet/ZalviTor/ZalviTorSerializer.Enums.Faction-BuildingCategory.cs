@@ -50,11 +50,11 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                   // The sub-item token limits the nested read to field 2's length. EndSubItem must
                   // run before the outer loop reads the next header.
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                  var __val = Read(__oldVal, source);
+                  var result = Read(__oldVal, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
                   // A sub-read that yields null leaves the previous value in place rather than
                   // clearing it.
-                  if (__val != default(ZenriLix.AchievementData)) value = __val;
+                  if (result != default(ZenriLix.AchievementData)) value = result;
                   break;
               default:
                   source.SkipField();
@@ -164,9 +164,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               case 2:
                   var __oldVal = value;
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                  var __val = Read(__oldVal, source);
+                  var result = Read(__oldVal, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  if (__val != default(ZenriLix.AchievementGroupData)) value = __val;
+                  if (result != default(ZenriLix.AchievementGroupData)) value = result;
                   break;
               default:
                   source.SkipField();
@@ -213,9 +213,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
                   // The value is decoded as SimplePcData and then cast back to FriendData. The
                   // cast throws if the nested reader returns an object that is not a FriendData.
-                  var __val = (ZenriLix.FriendData)Read((ZenriLix.SimplePcData)__oldVal, source);
+                  var result = (ZenriLix.FriendData)Read((ZenriLix.SimplePcData)__oldVal, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  if (__val != default(ZenriLix.FriendData)) value = __val;
+                  if (result != default(ZenriLix.FriendData)) value = result;
                   break;
               default:
                   source.SkipField();
@@ -331,9 +331,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               case 2:
                   var __oldVal = value;
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                  var __val = Read(__oldVal, source);
+                  var result = Read(__oldVal, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  if (__val != default(ZenriLix.SaleCashItemPurchase)) value = __val;
+                  if (result != default(ZenriLix.SaleCashItemPurchase)) value = result;
                   break;
               default:
                   source.SkipField();
@@ -414,11 +414,11 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               case 2:
                   var __oldVal = value;
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                  var __val = Read(__oldVal, source);
+                  var result = Read(__oldVal, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
                   // The nested pair is a value type, so the decoded result is assigned without a
                   // default check.
-                  value = __val;
+                  value = result;
                   break;
               default:
                   source.SkipField();
@@ -708,9 +708,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
               case 2:
                   var __oldVal = value;
                   var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                  var __val = Read(__oldVal, source);
+                  var result = Read(__oldVal, source);
                   ProtoBuf.ProtoReader.EndSubItem(token, source);
-                  if (__val != default(ZenriLix.BaseSkillData)) value = __val;
+                  if (result != default(ZenriLix.BaseSkillData)) value = result;
                   break;
               default:
                   source.SkipField();

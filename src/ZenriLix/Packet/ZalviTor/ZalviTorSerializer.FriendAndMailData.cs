@@ -536,9 +536,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						ProtoReader.NoteObject(created, source);
 						data = created;
 					}
-					int num2 = source.ReadInt32();
+					int wireValue = source.ReadInt32();
 					ZenriLix.Faction senderFaction = ZenriLix.Faction.NEUTRAL;
-					switch (num2)
+					switch (wireValue)
 					{
 					case 0:
 						senderFaction = ZenriLix.Faction.NEUTRAL;
@@ -551,7 +551,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						break;
 					default:
 						// An unknown faction number throws here rather than falling back to NEUTRAL.
-						source.ThrowEnumException(typeof(ZenriLix.Faction), num2);
+						source.ThrowEnumException(typeof(ZenriLix.Faction), wireValue);
 						break;
 					}
 					data.SenderFaction = senderFaction;
@@ -565,9 +565,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						ProtoReader.NoteObject(created, source);
 						data = created;
 					}
-					int num3 = source.ReadInt32();
+					int wireValue = source.ReadInt32();
 					ZenriLix.Gender senderGender = ZenriLix.Gender.UNKNOWN;
-					switch (num3)
+					switch (wireValue)
 					{
 					case 0:
 						senderGender = ZenriLix.Gender.UNKNOWN;
@@ -579,7 +579,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						senderGender = ZenriLix.Gender.FEMALE;
 						break;
 					default:
-						source.ThrowEnumException(typeof(ZenriLix.Gender), num3);
+						source.ThrowEnumException(typeof(ZenriLix.Gender), wireValue);
 						break;
 					}
 					data.SenderGender = senderGender;

@@ -41,13 +41,13 @@ namespace ZenriLix.Packet.ZalviTor
 					// The code travels as a plain varint int32. The wire number is mapped through
 					// the explicit table below rather than cast, so the enum's own underlying
 					// values do not have to match the wire.
-					int num3 = reader.ReadInt32();
+					int wireValue = reader.ReadInt32();
 					// The table covers wire values -1 through 290, each mapped one-to-one to a
 					// ContentsErrorCode member. For example, a wire 0 becomes SUCCESS, a wire -1
 					// becomes UNKNOWN, and a wire 290 becomes RUBIT_FULL. New
 					// codes need both a case here and the matching member in the enum. Renumbering
 					// a case changes how existing replies are read.
-					switch (num3)
+					switch (wireValue)
 					{
 					// -1 is the only negative value accepted. Because int32 negatives are written
 					// as ten-byte varints on the wire, this value costs more bytes than the
@@ -934,7 +934,7 @@ namespace ZenriLix.Packet.ZalviTor
 					// exception rather than stored as an unnamed enum value. The message read is
 					// abandoned, and the packet's ErrorCode keeps whatever it held before.
 					default:
-						reader.ThrowEnumException(typeof(ContentsErrorCode), num3);
+						reader.ThrowEnumException(typeof(ContentsErrorCode), wireValue);
 						break;
 					}
 					// Assigned once per field 1 that occurs. If the field is repeated in a stream,

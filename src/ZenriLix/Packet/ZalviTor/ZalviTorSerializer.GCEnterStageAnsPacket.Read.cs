@@ -1168,9 +1168,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				}
 				// The spawn event type uses the same strict mapping as the error code. Only 0 to 5
 				// are accepted, and anything else throws.
-				int num2 = source.ReadInt32();
+				int wireValue = source.ReadInt32();
 				SpawnEventType spawnEventType;
-				switch (num2)
+				switch (wireValue)
 				{
 				case 0:
 					spawnEventType = SpawnEventType.STAGE;
@@ -1191,7 +1191,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					spawnEventType = SpawnEventType.BREAK_IN;
 					break;
 				default:
-					source.ThrowEnumException(typeof(SpawnEventType), num2);
+					source.ThrowEnumException(typeof(SpawnEventType), wireValue);
 					// This value only satisfies definite assignment. ThrowEnumException has
 					// already thrown by this point.
 					spawnEventType = SpawnEventType.STAGE;

@@ -18,7 +18,7 @@ namespace ZenriLix.Packet.ZalviTor
             // Holds the decoded result code outside the loop. If field 1 appears more than once,
             // each occurrence overwrites ErrorCode, so the last one on the wire wins.
             ContentsErrorCode key = default(ContentsErrorCode);
-            int num; int num2;
+            int num; int wireNumber;
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 switch (num)
@@ -37,8 +37,8 @@ namespace ZenriLix.Packet.ZalviTor
                             // The wire carries the code as a plain Int32. Only -1 through 290 are
                             // accepted. Any other number goes to ThrowEnumException and aborts the
                             // whole read, so ErrorCode is never set to an unknown value.
-                            num2 = source.ReadInt32();
-                            switch (num2)
+                            wireNumber = source.ReadInt32();
+                            switch (wireNumber)
                             {
                                 case -1: key = ContentsErrorCode.UNKNOWN; break;
                                 case 0: key = ContentsErrorCode.SUCCESS; break;
@@ -305,7 +305,7 @@ namespace ZenriLix.Packet.ZalviTor
                                 // becomes (ContentsErrorCode)260.
                                 case 258: case 259: case 260: case 261: case 262:
                                 case 263: case 264: case 265: case 266: case 267:
-                                    key = (ContentsErrorCode)num2; break;
+                                    key = (ContentsErrorCode)wireNumber; break;
                                 case 268: key = ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY; break;
                                 case 269: key = ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS; break;
                                 case 270: key = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM; break;
@@ -321,10 +321,10 @@ namespace ZenriLix.Packet.ZalviTor
                                 case 277: case 278: case 279: case 280: case 281:
                                 case 282: case 283: case 284: case 285: case 286:
                                 case 287: case 288: case 289: case 290:
-                                    key = (ContentsErrorCode)num2; break;
+                                    key = (ContentsErrorCode)wireNumber; break;
                                 // Throws for an out-of-range number. Execution never reaches the
                                 // assignment below with an unmapped value.
-                                default: source.ThrowEnumException(typeof(ContentsErrorCode), num2); break;
+                                default: source.ThrowEnumException(typeof(ContentsErrorCode), wireNumber); break;
                             }
                             // Stored only after the switch succeeds. A rejected code leaves the
                             // previous ErrorCode untouched, because the read is aborted.
@@ -350,10 +350,10 @@ namespace ZenriLix.Packet.ZalviTor
                             {
                                 list = new List<GuildInfo>();
                             }
-                            // The field number is saved because num2 is reused. TryReadFieldHeader
+                            // The field number is saved because wireNumber is reused. TryReadFieldHeader
                             // needs it to keep reading consecutive entries that carry the same
                             // field number.
-                            num2 = source.FieldNumber;
+                            wireNumber = source.FieldNumber;
                             // A do-while loop, because the header for the first entry has already
                             // been consumed by ReadFieldHeader. The loop stops at the first header
                             // with a different field number and leaves that header for the outer
@@ -371,7 +371,7 @@ namespace ZenriLix.Packet.ZalviTor
                                 // Entries are added in wire order, so the list keeps the order in
                                 // which the server sent the guilds.
                                 list.Add(guildInfo);
-                            } while (source.TryReadFieldHeader(num2));
+                            } while (source.TryReadFieldHeader(wireNumber));
                             // Only a newly created list needs to be assigned back. An existing
                             // list was filled in place.
                             if (original != list)

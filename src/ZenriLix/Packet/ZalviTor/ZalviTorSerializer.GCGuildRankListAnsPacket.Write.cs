@@ -367,7 +367,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 // Entries go out in enumeration order, and a reader appends them in the order
                 // received, so the ranking order is kept across the wire. Duplicate entries are
                 // written as separate records. Nothing here removes or merges them.
-                foreach (ZenriLix.GuildInfo val in guildInfoList) {
+                foreach (ZenriLix.GuildInfo item in guildInfoList) {
                     // Field 2 is a repeated message. Messages cannot be packed, so every element
                     // gets its own header. Wire type String means length-delimited, with value 2,
                     // so the header is (2 << 3) | 2 = 0x12. A list of three guilds therefore
@@ -379,12 +379,12 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     // Every StartSubItem must be matched by exactly one EndSubItem with its own
                     // token, in nesting order. Otherwise the length prefixes of this record and
                     // any enclosing records come out wrong.
-                    ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                    ProtoBuf.SubItemToken token_ = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     // This call resolves to the Write overload for ZenriLix.GuildInfo through
-                    // ordinary overload resolution on the static type of val. Everything that
+                    // ordinary overload resolution on the static type of item. Everything that
                     // overload writes falls inside the record opened just above, and its bytes are
                     // counted in this element's length prefix.
-                    Write(val, dest);
+                    Write(item, dest);
                     // This closes the record opened for this element by writing its final length.
                     // It must run before the next element's header is written. Otherwise the next
                     // guild's bytes would be counted as part of this one.

@@ -40,10 +40,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // The raw wire integer is kept separate from the enum so the switch can test
                     // it against the accepted range. A negative wire value still arrives here as a
                     // negative int32.
-                    int num1 = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // Accepted wire values are -1 and 0 through 290. Anything else falls to the
                     // default branch.
-                    switch (num1)
+                    switch (wireValue)
                     {
                         // -1 is the only negative value accepted, and it maps to
                         // UNKNOWN. For example, wire value -1 sets ErrorCode to
@@ -347,7 +347,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         // value, and the whole read fails. For example, wire value 291 or -2
                         // aborts decoding. Adding a member to ContentsErrorCode without adding a
                         // case here makes replies carrying that code fail to decode.
-                        default: source.ThrowEnumException(typeof(ContentsErrorCode), num1); break;
+                        default: source.ThrowEnumException(typeof(ContentsErrorCode), wireValue); break;
                     }
                     // This store is reached only after a matched case, because the default branch
                     // throws.

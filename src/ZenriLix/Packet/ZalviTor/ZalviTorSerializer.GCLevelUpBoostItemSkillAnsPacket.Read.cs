@@ -31,14 +31,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // reader sees the same object that will be filled.
                     if (value == null)
                         ProtoReader.NoteObject(value = new ZenriLix.Packet.ZalviTor.GCLevelUpBoostItemSkillAnsPacket(), source);
-                    // The raw wire number is kept in num2 so the default branch can report exactly
+                    // The raw wire number is kept in wireValue so the default branch can report exactly
                     // what arrived.
-                    int num2 = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // Each case fixes the link between a wire number and an enum member. Changing
                     // or reordering a case changes how a server reply is read. A new server code
                     // needs a new case here, or it falls to the default branch and the whole read
                     // fails.
-                    switch (num2)
+                    switch (wireValue)
                     {
                         // -1 is the only negative code accepted. Any other negative number goes to
                         // the default branch.
@@ -349,7 +349,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                             // The thrown error names both the enum type and the raw number, which
                             // identifies the unmapped code when the client falls behind the
                             // server's list.
-                            source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), num2);
+                            source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), wireValue);
                             break;
                     }
                     // This line is reached only after a known code was mapped, because the default

@@ -109,9 +109,9 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		}
 	}
 	private static ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket Read(ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket obj, ProtoReader source) {
-		int num1;
-		while((num1 = source.ReadFieldHeader()) > 0)
-		switch(num1) {
+		int num;
+		while((num = source.ReadFieldHeader()) > 0)
+		switch(num) {
 			case 1: {
 				if (obj == null) ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCPcCoolTimeListPacket(), source);
 				List<ZenriLix.PcCoolTimeData> coolTimeList = obj.CoolTimeList;

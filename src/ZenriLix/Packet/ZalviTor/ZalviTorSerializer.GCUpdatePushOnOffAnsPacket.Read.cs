@@ -49,16 +49,16 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         ProtoReader.NoteObject(__newRef, source);
                         instance = __newRef;
                     }
-                    int value37;
+                    int wireValue;
                     // The value is read as a signed 32-bit integer. This is why -1 can arrive and
                     // map to UNKNOWN. A negative int32 is encoded on the wire as a ten-byte
                     // varint.
-                    value37 = source.ReadInt32();
+                    wireValue = source.ReadInt32();
                     // The wire value and the enum member are tied only by this table. If a code is
                     // added or renumbered in ContentsErrorCode without a matching case here, that
                     // code is rejected with an exception instead of being decoded. The cases run
                     // from -1 to 290 with no gaps.
-                    switch (value37)
+                    switch (wireValue)
                     {
                         // -1 is the only negative code accepted. Any other negative number falls
                         // through to the default branch.
@@ -946,7 +946,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         // server that sends 291 before this table is extended makes the read fail,
                         // rather than leaving ErrorCode set to 291.
                         default:
-                            source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), value37);
+                            source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), wireValue);
                             break;
                     }
                     // The self-assignment has no effect. The value stored below is the one set by

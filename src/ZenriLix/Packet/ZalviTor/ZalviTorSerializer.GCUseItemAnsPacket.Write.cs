@@ -11,10 +11,10 @@ namespace ZenriLix.Packet.ZalviTor
             global::ZenriLix.ContentsErrorCode errorCode = obj.ErrorCode;
             // A zero error code writes nothing, so the reader sees its default.
             if(errorCode != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            int raw1 = (int)errorCode;
+            int rawErrorCode = (int)errorCode;
             // Only codes from -1 through 290 are written; any other value throws through
             // ThrowEnumException, leaving the field header from line 15 already written.
-            if(raw1 >= -1 && raw1 <= 290) global::ProtoBuf.ProtoWriter.WriteInt32(raw1, writer);
+            if(rawErrorCode >= -1 && rawErrorCode <= 290) global::ProtoBuf.ProtoWriter.WriteInt32(rawErrorCode, writer);
             else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode); }
 
         }

@@ -98,15 +98,15 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataRevenge();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp4 = source.ReadInt32();
-						switch (_tmp4) {
+						int wireValue = source.ReadInt32();
+						switch (wireValue) {
 							case 0: combatResult = (global::ZenriLix.CombatResult)0; break;
 							case 1: combatResult = (global::ZenriLix.CombatResult)1; break;
 							case 2: combatResult = (global::ZenriLix.CombatResult)2; break;
 							case 3: combatResult = (global::ZenriLix.CombatResult)3; break;
 							// An unknown enum number from the wire throws rather than being cast
 							// through, keeping the property within the defined members.
-							default: source.ThrowEnumException(typeof (global::ZenriLix.CombatResult), _tmp4); break;
+							default: source.ThrowEnumException(typeof (global::ZenriLix.CombatResult), wireValue); break;
 						}
 						obj.DefenseResult = (global::ZenriLix.CombatResult)combatResult;
 					}
@@ -125,13 +125,13 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataRevenge();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp6 = source.ReadInt32();
-						switch (_tmp6) {
+						int wireValue = source.ReadInt32();
+						switch (wireValue) {
 							case 0: combatResult = (global::ZenriLix.CombatResult)0; break;
 							case 1: combatResult = (global::ZenriLix.CombatResult)1; break;
 							case 2: combatResult = (global::ZenriLix.CombatResult)2; break;
 							case 3: combatResult = (global::ZenriLix.CombatResult)3; break;
-							default: source.ThrowEnumException(typeof (global::ZenriLix.CombatResult), _tmp6); break;
+							default: source.ThrowEnumException(typeof (global::ZenriLix.CombatResult), wireValue); break;
 						}
 						obj.Result = (global::ZenriLix.CombatResult)combatResult;
 					}
@@ -285,12 +285,12 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp1 = source.ReadInt32();
-						switch (_tmp1) {
+						int wireValue = source.ReadInt32();
+						switch (wireValue) {
 							case 0: enterable = (global::ZenriLix.Enterable)0; break;
 							case 1: enterable = (global::ZenriLix.Enterable)1; break;
 							case 2: enterable = (global::ZenriLix.Enterable)2; break;
-							default: source.ThrowEnumException(typeof (global::ZenriLix.Enterable), _tmp1); break;
+							default: source.ThrowEnumException(typeof (global::ZenriLix.Enterable), wireValue); break;
 						}
 						obj.CanIEnter = (global::ZenriLix.Enterable)enterable;
 					}
@@ -318,12 +318,12 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp4 = source.ReadInt32();
-						switch (_tmp4) {
+						int wireValue = source.ReadInt32();
+						switch (wireValue) {
 							case 0: stageType = (global::ZenriLix.LandEventStageType)0; break;
 							case 1: stageType = (global::ZenriLix.LandEventStageType)1; break;
 							case 2: stageType = (global::ZenriLix.LandEventStageType)2; break;
-							default: source.ThrowEnumException(typeof (global::ZenriLix.LandEventStageType), _tmp4); break;
+							default: source.ThrowEnumException(typeof (global::ZenriLix.LandEventStageType), wireValue); break;
 						}
 						obj.EventType = (global::ZenriLix.LandEventStageType)stageType;
 					}
@@ -386,11 +386,11 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp12 = source.ReadInt32();
-						switch (_tmp12) {
+						int wireValue = source.ReadInt32();
+						switch (wireValue) {
 							case 0: notifyType = (global::ZenriLix.LandEventNotifyType)0; break;
 							case 1: notifyType = (global::ZenriLix.LandEventNotifyType)1; break;
-							default: source.ThrowEnumException(typeof (global::ZenriLix.LandEventNotifyType), _tmp12); break;
+							default: source.ThrowEnumException(typeof (global::ZenriLix.LandEventNotifyType), wireValue); break;
 						}
 						obj.NotifyType = (global::ZenriLix.LandEventNotifyType)notifyType;
 					}
@@ -400,13 +400,13 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp13 = source.ReadInt32();
-						switch (_tmp13) {
+						int wireValue = source.ReadInt32();
+						switch (wireValue) {
 							case 0: combatResult = (global::ZenriLix.CombatResult)0; break;
 							case 1: combatResult = (global::ZenriLix.CombatResult)1; break;
 							case 2: combatResult = (global::ZenriLix.CombatResult)2; break;
 							case 3: combatResult = (global::ZenriLix.CombatResult)3; break;
-							default: source.ThrowEnumException(typeof (global::ZenriLix.CombatResult), _tmp13); break;
+							default: source.ThrowEnumException(typeof (global::ZenriLix.CombatResult), wireValue); break;
 						}
 						obj.Result = (global::ZenriLix.CombatResult)combatResult;
 					}
@@ -444,11 +444,11 @@ namespace ZenriLix.Packet.ZalviTor {
 							obj = new ZenriLix.InvasionDataHelp();
 							ProtoBuf.ProtoReader.NoteObject(obj, source);
 						}
-						int _tmp19 = source.ReadInt32();
-						switch (_tmp19) {
+						int wireValue = source.ReadInt32();
+						switch (wireValue) {
 							case 0: shareType = (global::ZenriLix.ShareType)0; break;
 							case 1: shareType = (global::ZenriLix.ShareType)1; break;
-							default: source.ThrowEnumException(typeof (global::ZenriLix.ShareType), _tmp19); break;
+							default: source.ThrowEnumException(typeof (global::ZenriLix.ShareType), wireValue); break;
 						}
 						obj.Type = (global::ZenriLix.ShareType)shareType;
 					}

@@ -146,7 +146,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            CGLoginPacket instance2;
+            CGLoginPacket created;
             switch (num)
             {
                 case 1:
@@ -154,7 +154,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // The instance is created lazily on the first field when the caller passed
                     // null. NoteObject registers it with the reader before any of its fields are
                     // filled in.
-                    if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGLoginPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     string deviceId;
                     // Strings are assigned only when non-null, so a missing field keeps whatever
                     // value the instance already had.
@@ -163,20 +163,20 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
                 case 2:
 
-                    if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGLoginPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     bool isPushOn = source.ReadBoolean(); instance.IsPushOn = isPushOn;
                     break;
 
                 case 3:
-                    if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGLoginPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     string key;
                     if ((key = source.ReadString()) != null) instance.Key = key;
                     break;
 
                 case 4:
-                    if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    int value4 = source.ReadInt32();
-                    switch (value4)
+                    if (instance == null) { created = new CGLoginPacket(); ProtoReader.NoteObject(created, source); instance = created; }
+                    int wireValue = source.ReadInt32();
+                    switch (wireValue)
                     {
                         case -1: language = (LanguageType)(-1); break;
                         case 0: language = (LanguageType)0; break;
@@ -184,44 +184,44 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         case 2: language = (LanguageType)2; break;
                         case 3: language = (LanguageType)3; break;
                         case 4: language = (LanguageType)4; break;
-                        default: source.ThrowEnumException(typeof(LanguageType), value4); break;
+                        default: source.ThrowEnumException(typeof(LanguageType), wireValue); break;
                     }
                     instance.Language = language;
                     break;
                 case 5:
-                    if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGLoginPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     string machineIdOrAccessToken;
                     if ((machineIdOrAccessToken = source.ReadString()) != null) instance.MachineIdOrAccessToken = machineIdOrAccessToken;
                     break;
                 case 6:
-                    if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    int value6 = source.ReadInt32();
-                    switch (value6)
+                    if (instance == null) { created = new CGLoginPacket(); ProtoReader.NoteObject(created, source); instance = created; }
+                    int rawType = source.ReadInt32();
+                    switch (rawType)
                     {
                         case 0: type = (PlatformType)0; break;
                         case 1: type = PlatformType.IOS; break;
                         case 2: type = PlatformType.PC_WINDOWS; break;
                         case 3: type = PlatformType.MOBILE_WINDOWS; break;
                         case 4: type = PlatformType.ETC; break;
-                        default: source.ThrowEnumException(typeof(PlatformType), value6); break;
+                        default: source.ThrowEnumException(typeof(PlatformType), rawType); break;
                     }
                     instance.Type = type;
                     break;
                 case 7:
-                    if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    int value7 = source.ReadInt32();
-                    switch (value7)
+                    if (instance == null) { created = new CGLoginPacket(); ProtoReader.NoteObject(created, source); instance = created; }
+                    int rawVendorType = source.ReadInt32();
+                    switch (rawVendorType)
                     {
                         case 0: vendorType = (VendorType)0; break;
                         case 1: vendorType = VendorType.GOOGLE; break;
                         case 2: vendorType = VendorType.FACEBOOK; break;
                         case 3: vendorType = VendorType.PHEONIX; break;
-                        default: source.ThrowEnumException(typeof(VendorType), value7); break;
+                        default: source.ThrowEnumException(typeof(VendorType), rawVendorType); break;
                     }
                     instance.VendorType = vendorType;
                     break;
                 case 8:
-                    if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGLoginPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     string version;
                     if ((version = source.ReadString()) != null) instance.Version = version;
                     break;
@@ -229,7 +229,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // Unknown field numbers are skipped so that newer senders can add fields
                     // without breaking this reader. The instance is still created, so a message
                     // holding only unknown fields yields an object rather than null.
-                    if (instance == null) { instance2 = new CGLoginPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGLoginPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     source.SkipField();
                     break;
             }
@@ -283,35 +283,35 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            CGReconnectPacket instance2;
+            CGReconnectPacket created;
             switch (num)
             {
                 case 1:
-                    if (instance == null) { instance2 = new CGReconnectPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGReconnectPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     string key;
                     if ((key = source.ReadString()) != null) instance.Key = key;
                     break;
                 case 2:
-                    if (instance == null) { instance2 = new CGReconnectPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGReconnectPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     string machineId;
                     if ((machineId = source.ReadString()) != null) instance.MachineId = machineId;
                     break;
                 case 3:
-                    if (instance == null) { instance2 = new CGReconnectPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGReconnectPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     // A repeated scalar field simply overwrites the earlier value, so the last
                     // occurrence in the stream wins.
                     Int64 pcId = source.ReadInt64(); instance.PcId = pcId;
                     break;
                 case 4:
-                    if (instance == null) { instance2 = new CGReconnectPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGReconnectPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     Int32 reconnectOtp = source.ReadInt32(); instance.ReconnectOtp = reconnectOtp;
                     break;
                 case 5:
-                    if (instance == null) { instance2 = new CGReconnectPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGReconnectPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     Int64 userId = source.ReadInt64(); instance.UserId = userId;
                     break;
                 default:
-                    if (instance == null) { instance2 = new CGReconnectPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGReconnectPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     source.SkipField();
                     break;
             }
@@ -422,11 +422,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            CGCreatePcReqPacket instance2;
+            CGCreatePcReqPacket created;
             switch (num)
             {
                 case 1:
-                    if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGCreatePcReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     byte[] customizeData;
                     // AppendBytes is passed the existing CustomizeData, so a byte field that
                     // arrives more than once is concatenated rather than replaced. For example,
@@ -434,49 +434,49 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     if ((customizeData = ProtoReader.AppendBytes(instance.CustomizeData, source)) != null) instance.CustomizeData = customizeData;
                     break;
                 case 2:
-                    if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    int value2 = source.ReadInt32();
-                    switch (value2)
+                    if (instance == null) { created = new CGCreatePcReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
+                    int wireValue = source.ReadInt32();
+                    switch (wireValue)
                     {
                         case 0: faction = (Faction)0; break;
                         case 1: faction = Faction.CELESTIAL; break;
                         case 2: faction = Faction.DEMONIC; break;
-                        default: source.ThrowEnumException(typeof(Faction), value2); break;
+                        default: source.ThrowEnumException(typeof(Faction), wireValue); break;
                     }
                     instance.Faction = faction;
                     break;
                 case 3:
-                    if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    int value3 = source.ReadInt32();
-                    switch (value3)
+                    if (instance == null) { created = new CGCreatePcReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
+                    int rawGender = source.ReadInt32();
+                    switch (rawGender)
                     {
                         case 0: gender = (Gender)0; break;
                         case 1: gender = Gender.MALE; break;
                         case 2: gender = Gender.FEMALE; break;
-                        default: source.ThrowEnumException(typeof(Gender), value3); break;
+                        default: source.ThrowEnumException(typeof(Gender), rawGender); break;
                     }
                     instance.Gender = gender;
                     break;
                 case 4:
-                    if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGCreatePcReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     Int32 initClassId = source.ReadInt32(); instance.InitClassId = initClassId;
                     break;
                 case 5:
-                    if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGCreatePcReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     string name;
                     if ((name = source.ReadString()) != null) instance.Name = name;
                     break;
                 case 6:
-                    if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGCreatePcReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     Int32 personality = source.ReadInt32(); instance.Personality = personality;
                     break;
                 case 7:
-                    if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGCreatePcReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     string profileImageUrl;
                     if ((profileImageUrl = source.ReadString()) != null) instance.ProfileImageUrl = profileImageUrl;
                     break;
                 case 8:
-                    if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGCreatePcReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     // The current RandomStat is handed to the nested Read so a repeated field 8
                     // merges into the same object instead of replacing it. StartSubItem and
                     // EndSubItem bound the nested message by its length prefix, so they must stay
@@ -489,12 +489,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     if ((randomStatValue = value) != null) instance.RandomStat = randomStatValue;
                     break;
                 case 9:
-                    if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGCreatePcReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     string townName;
                     if ((townName = source.ReadString()) != null) instance.TownName = townName;
                     break;
                 default:
-                    if (instance == null) { instance2 = new CGCreatePcReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGCreatePcReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     source.SkipField();
                     break;
             }
@@ -536,22 +536,22 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            CGDeleteUserReqPacket instance2;
+            CGDeleteUserReqPacket created;
             switch (num)
             {
                 case 1:
-                    if (instance == null) { instance2 = new CGDeleteUserReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
-                    int value1 = source.ReadInt32();
-                    switch (value1)
+                    if (instance == null) { created = new CGDeleteUserReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
+                    int wireValue = source.ReadInt32();
+                    switch (wireValue)
                     {
                         case 0: userDeleteType = (UserDeleteType)0; break;
                         case 1: userDeleteType = UserDeleteType.CHANGE_VENDOR; break;
-                        default: source.ThrowEnumException(typeof(UserDeleteType), value1); break;
+                        default: source.ThrowEnumException(typeof(UserDeleteType), wireValue); break;
                     }
                     instance.UserDeleteType = userDeleteType;
                     break;
                 default:
-                    if (instance == null) { instance2 = new CGDeleteUserReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGDeleteUserReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     source.SkipField();
                     break;
             }
@@ -584,21 +584,21 @@ public sealed partial class ZalviTorSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            CGCheckNameReqPacket instance2;
+            CGCheckNameReqPacket created;
             switch (num)
             {
                 case 1:
-                    if (instance == null) { instance2 = new CGCheckNameReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGCheckNameReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     string name;
                     if ((name = source.ReadString()) != null) instance.Name = name;
                     break;
                 case 2:
-                    if (instance == null) { instance2 = new CGCheckNameReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGCheckNameReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     string townName;
                     if ((townName = source.ReadString()) != null) instance.TownName = townName;
                     break;
                 default:
-                    if (instance == null) { instance2 = new CGCheckNameReqPacket(); ProtoReader.NoteObject(instance2, source); instance = instance2; }
+                    if (instance == null) { created = new CGCheckNameReqPacket(); ProtoReader.NoteObject(created, source); instance = created; }
                     source.SkipField();
                     break;
             }

@@ -103,10 +103,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 var token = ProtoReader.StartSubItem(source);
                 // The current value is passed in so the nested Read can merge into it instead of
                 // replacing it.
-                var tmp3 = Read(broadCastObject, source);
+                var broadCastObjectResult = Read(broadCastObject, source);
                 ProtoReader.EndSubItem(token, source);
                 // A null result leaves the existing BroadCastObject in place.
-                if (tmp3 != null) obj.BroadCastObject = tmp3;
+                if (broadCastObjectResult != null) obj.BroadCastObject = broadCastObjectResult;
                 break;
             }
             case 2 : {
@@ -131,8 +131,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
             }
             case 5 : {
                 if (obj==null) {ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.GCSendConnectChatServerPacket(), source);}
-                var tmp8 = source.ReadInt32();
-                switch(tmp8) {
+                var wireValue = source.ReadInt32();
+                switch(wireValue) {
                     case 0 : {
                         type=ZenriLix.ChatServerType.CHANNEL;
                         break;
@@ -144,7 +144,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     default : {
                         // An unmapped number throws, so a sender using a newer chat server type
                         // fails the whole message rather than falling back to CHANNEL.
-                        source.ThrowEnumException(typeof(ZenriLix.ChatServerType), tmp8);
+                        source.ThrowEnumException(typeof(ZenriLix.ChatServerType), wireValue);
                         break;
                     }
                 }

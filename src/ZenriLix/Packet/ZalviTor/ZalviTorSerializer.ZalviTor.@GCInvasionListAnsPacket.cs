@@ -316,28 +316,28 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		}
 		// HelpList
 		if (obj.@HelpList != null) {
-			foreach (global::ZenriLix.@InvasionDataHelp obj1 in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataHelp>)obj.@HelpList) {
+			foreach (global::ZenriLix.@InvasionDataHelp item in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataHelp>)obj.@HelpList) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj1, dest);
-				Write((global::ZenriLix.@InvasionDataHelp)obj1, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write((global::ZenriLix.@InvasionDataHelp)item, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// RevengeList
 		if (obj.@RevengeList != null) {
-			foreach (global::ZenriLix.@InvasionDataRevenge obj1 in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataRevenge>)obj.@RevengeList) {
+			foreach (global::ZenriLix.@InvasionDataRevenge item in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataRevenge>)obj.@RevengeList) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj1, dest);
-				Write((global::ZenriLix.@InvasionDataRevenge)obj1, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write((global::ZenriLix.@InvasionDataRevenge)item, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// SpotList
 		if (obj.@SpotList != null) {
-			foreach (global::ZenriLix.@InvasionDataSpot obj1 in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataSpot>)obj.@SpotList) {
+			foreach (global::ZenriLix.@InvasionDataSpot item in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataSpot>)obj.@SpotList) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj1, dest);
-				Write((global::ZenriLix.@InvasionDataSpot)obj1, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write((global::ZenriLix.@InvasionDataSpot)item, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
@@ -358,10 +358,10 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		}
 		// TastyList
 		if (obj.@TastyList != null) {
-			foreach (global::ZenriLix.@InvasionDataTasty obj1 in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataTasty>)obj.@TastyList) {
+			foreach (global::ZenriLix.@InvasionDataTasty item in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataTasty>)obj.@TastyList) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj1, dest);
-				Write((global::ZenriLix.@InvasionDataTasty)obj1, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write((global::ZenriLix.@InvasionDataTasty)item, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
