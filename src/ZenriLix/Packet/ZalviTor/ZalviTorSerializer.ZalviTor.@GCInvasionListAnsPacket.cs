@@ -7,10 +7,10 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 	if ((object)obj.GetType() != (object)typeof(global::ZenriLix.Packet.ZalviTor.@GCInvasionListAnsPacket)) ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.@GCInvasionListAnsPacket), obj.GetType());
 		// ErrorCode
 		{
-			global::ZenriLix.@ContentsErrorCode val = obj.@ErrorCode;
-			if (val != global::ZenriLix.@ContentsErrorCode.@SUCCESS) {
+			global::ZenriLix.@ContentsErrorCode errorCode = obj.@ErrorCode;
+			if (errorCode != global::ZenriLix.@ContentsErrorCode.@SUCCESS) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				switch (val) {
+				switch (errorCode) {
 					case global::ZenriLix.@ContentsErrorCode.@UNKNOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int)-1, dest); break;
 					case global::ZenriLix.@ContentsErrorCode.@SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
 					case global::ZenriLix.@ContentsErrorCode.@INVALID_GAME_SERVER_STATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
@@ -303,65 +303,65 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 					case global::ZenriLix.@ContentsErrorCode.@ALREADY_EXIST_DUNGEON_KEY: global::ProtoBuf.ProtoWriter.WriteInt32((int)288, dest); break;
 					case global::ZenriLix.@ContentsErrorCode.@NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT: global::ProtoBuf.ProtoWriter.WriteInt32((int)289, dest); break;
 					case global::ZenriLix.@ContentsErrorCode.@RUBIT_FULL: global::ProtoBuf.ProtoWriter.WriteInt32((int)290, dest); break;
-					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
 				}
 			} else {
 			}
 		}
 		// FreeRefreshTime
 		{
-			global::System.DateTime val = obj.@FreeRefreshTime;
+			global::System.DateTime freeRefreshTime = obj.@FreeRefreshTime;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.BclHelpers.WriteDateTime(val, dest);
+			global::ProtoBuf.BclHelpers.WriteDateTime(freeRefreshTime, dest);
 		}
 		// HelpList
 		if (obj.@HelpList != null) {
-			foreach (global::ZenriLix.@InvasionDataHelp obj1 in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataHelp>)obj.@HelpList) {
+			foreach (global::ZenriLix.@InvasionDataHelp item in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataHelp>)obj.@HelpList) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj1, dest);
-				Write((global::ZenriLix.@InvasionDataHelp)obj1, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write((global::ZenriLix.@InvasionDataHelp)item, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// RevengeList
 		if (obj.@RevengeList != null) {
-			foreach (global::ZenriLix.@InvasionDataRevenge obj1 in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataRevenge>)obj.@RevengeList) {
+			foreach (global::ZenriLix.@InvasionDataRevenge item in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataRevenge>)obj.@RevengeList) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj1, dest);
-				Write((global::ZenriLix.@InvasionDataRevenge)obj1, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write((global::ZenriLix.@InvasionDataRevenge)item, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// SpotList
 		if (obj.@SpotList != null) {
-			foreach (global::ZenriLix.@InvasionDataSpot obj1 in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataSpot>)obj.@SpotList) {
+			foreach (global::ZenriLix.@InvasionDataSpot item in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataSpot>)obj.@SpotList) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj1, dest);
-				Write((global::ZenriLix.@InvasionDataSpot)obj1, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write((global::ZenriLix.@InvasionDataSpot)item, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		// Tab
 		{
-			global::ZenriLix.@InvasionTab val = obj.@Tab;
-			if (val != global::ZenriLix.@InvasionTab.@TARGET) {
+			global::ZenriLix.@InvasionTab tab = obj.@Tab;
+			if (tab != global::ZenriLix.@InvasionTab.@TARGET) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-				switch (val) {
+				switch (tab) {
 					case global::ZenriLix.@InvasionTab.@TARGET: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
 					case global::ZenriLix.@InvasionTab.@REVENGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
 					case global::ZenriLix.@InvasionTab.@SHARE: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
 					case global::ZenriLix.@InvasionTab.@MAX: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tab); break;
 				}
 			} else {
 			}
 		}
 		// TastyList
 		if (obj.@TastyList != null) {
-			foreach (global::ZenriLix.@InvasionDataTasty obj1 in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataTasty>)obj.@TastyList) {
+			foreach (global::ZenriLix.@InvasionDataTasty item in (global::System.Collections.Generic.IEnumerable<global::ZenriLix.@InvasionDataTasty>)obj.@TastyList) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj1, dest);
-				Write((global::ZenriLix.@InvasionDataTasty)obj1, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write((global::ZenriLix.@InvasionDataTasty)item, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
