@@ -11,56 +11,56 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket), obj.GetType());
         }
         {
-            byte val = obj.AttackerKey;
+            byte attackerKey = obj.AttackerKey;
             // Zero is never written. On read, an absent field leaves the default, so an
             // AttackerKey of 0 and a missing one arrive identically. Key 0 therefore cannot be
             // told apart from "not set".
-            if ((val != default(byte))) {
+            if ((attackerKey != default(byte))) {
                 // Field numbers and wire types form the contract with the other side of the
                 // connection. Renumbering a field, or changing Varint to another type, breaks
                 // reading of existing senders.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteByte(val, dest);
+                ProtoBuf.ProtoWriter.WriteByte(attackerKey, dest);
             }
         }
         {
-            M2Base.BattleMovementData val = obj.MovementData;
+            M2Base.BattleMovementData movementData = obj.MovementData;
             // A null MovementData writes nothing, and the reader then leaves the property as the
             // constructor set it.
-            if ((val != null)) {
+            if ((movementData != null)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 // The nested message is length-prefixed through the token. StartSubItem and
                 // EndSubItem must stay paired around the inner Write, or the length written will
                 // not match the bytes that follow.
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-                Write(val, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(movementData, dest);
+                Write(movementData, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         {
-            int val = obj.RandomSeed;
-            if ((val != default(int))) {
+            int randomSeed = obj.RandomSeed;
+            if ((randomSeed != default(int))) {
                 // Int32 goes out as a plain varint, not zigzag. A negative seed such as -1 costs
                 // 10 bytes on the wire while 1 costs one byte. Zero is omitted entirely.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(randomSeed, dest);
             }
         }
         {
-            string val = obj.ResetSkillGroup;
+            string resetSkillGroup = obj.ResetSkillGroup;
             // Only null is skipped. An empty string is still written as a zero-length field and
             // read back as an empty string, so "" and null survive the round trip as different
             // values.
-            if ((val != null)) {
+            if ((resetSkillGroup != null)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(val, dest);
+                ProtoBuf.ProtoWriter.WriteString(resetSkillGroup, dest);
             }
         }
         {
-            int val = obj.SkillId;
-            if ((val != default(int))) {
+            int skillId = obj.SkillId;
+            if ((skillId != default(int))) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(skillId, dest);
             }
         }
     }
@@ -77,69 +77,68 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
                     // registers it with the reader before its members are filled, so reference
                     // tracking sees the same instance that is returned.
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket tmp = new ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket created = new ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    byte val = source.ReadByte();
-                    obj.AttackerKey = val;
+                    byte attackerKey = source.ReadByte();
+                    obj.AttackerKey = attackerKey;
                     continue;
                 }
                 case 2:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket tmp1 = new ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                        obj = tmp1;
+                        ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket created = new ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // The existing MovementData is handed to the nested reader, so a second field
                     // 2 merges into the same instance instead of replacing it. The property is
                     // assigned only when the nested read returns an object.
-                    M2Base.BattleMovementData tmp3 = obj.MovementData;
+                    M2Base.BattleMovementData movementData = obj.MovementData;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    M2Base.BattleMovementData tmp2 = Read(tmp3, source);
+                    M2Base.BattleMovementData movementDataResult = Read(movementData, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    M2Base.BattleMovementData val = tmp2;
-                    if ((val != null)) {
-                        obj.MovementData = val;
+                    if ((movementDataResult != null)) {
+                        obj.MovementData = movementDataResult;
                     }
                     continue;
                 }
                 case 3:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket tmp4 = new ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp4, source);
-                        obj = tmp4;
+                        ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket created = new ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int val = source.ReadInt32();
-                    obj.RandomSeed = val;
+                    int randomSeed = source.ReadInt32();
+                    obj.RandomSeed = randomSeed;
                     continue;
                 }
                 case 4:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket tmp5 = new ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp5, source);
-                        obj = tmp5;
+                        ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket created = new ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // A string that is absent keeps whatever the target object already held,
                     // because assignment happens only when a value was read.
-                    string val = source.ReadString();
-                    if ((val != null)) {
-                        obj.ResetSkillGroup = val;
+                    string resetSkillGroup = source.ReadString();
+                    if ((resetSkillGroup != null)) {
+                        obj.ResetSkillGroup = resetSkillGroup;
                     }
                     continue;
                 }
                 case 5:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket tmp6 = new ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp6, source);
-                        obj = tmp6;
+                        ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket created = new ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int val = source.ReadInt32();
-                    obj.SkillId = val;
+                    int skillId = source.ReadInt32();
+                    obj.SkillId = skillId;
                     continue;
                 }
                 // Unknown field numbers are skipped rather than rejected. A newer sender can add
@@ -147,9 +146,9 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
                 default:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket tmp7 = new ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp7, source);
-                        obj = tmp7;
+                        ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket created = new ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     continue;
@@ -159,9 +158,9 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
         // An empty payload still yields a new default packet, never null. Callers get a packet
         // with every member at its default.
         if ((obj == null)) {
-            ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket tmp8 = new ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
-            ProtoBuf.ProtoReader.NoteObject(tmp8, source);
-            obj = tmp8;
+            ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket created = new ZenriLix.Packet.CBPacket.BCSkillCastNotifyPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -175,17 +174,17 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.CBPacket.CBChangeClassReqPacket), obj.GetType());
         }
         {
-            byte val = obj.AttackerKey;
-            if ((val != default(byte))) {
+            byte attackerKey = obj.AttackerKey;
+            if ((attackerKey != default(byte))) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteByte(val, dest);
+                ProtoBuf.ProtoWriter.WriteByte(attackerKey, dest);
             }
         }
         {
-            byte val = obj.TargetKey;
-            if ((val != default(byte))) {
+            byte targetKey = obj.TargetKey;
+            if ((targetKey != default(byte))) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteByte(val, dest);
+                ProtoBuf.ProtoWriter.WriteByte(targetKey, dest);
             }
         }
     }
@@ -199,31 +198,31 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
                 case 1:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.CBChangeClassReqPacket tmp = new ZenriLix.Packet.CBPacket.CBChangeClassReqPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        ZenriLix.Packet.CBPacket.CBChangeClassReqPacket created = new ZenriLix.Packet.CBPacket.CBChangeClassReqPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    byte val = source.ReadByte();
-                    obj.AttackerKey = val;
+                    byte attackerKey = source.ReadByte();
+                    obj.AttackerKey = attackerKey;
                     continue;
                 }
                 case 2:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.CBChangeClassReqPacket tmp1 = new ZenriLix.Packet.CBPacket.CBChangeClassReqPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                        obj = tmp1;
+                        ZenriLix.Packet.CBPacket.CBChangeClassReqPacket created = new ZenriLix.Packet.CBPacket.CBChangeClassReqPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    byte val = source.ReadByte();
-                    obj.TargetKey = val;
+                    byte targetKey = source.ReadByte();
+                    obj.TargetKey = targetKey;
                     continue;
                 }
                 default:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.CBChangeClassReqPacket tmp2 = new ZenriLix.Packet.CBPacket.CBChangeClassReqPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-                        obj = tmp2;
+                        ZenriLix.Packet.CBPacket.CBChangeClassReqPacket created = new ZenriLix.Packet.CBPacket.CBChangeClassReqPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     continue;
@@ -231,9 +230,9 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if ((obj == null)) {
-            ZenriLix.Packet.CBPacket.CBChangeClassReqPacket tmp3 = new ZenriLix.Packet.CBPacket.CBChangeClassReqPacket();
-            ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-            obj = tmp3;
+            ZenriLix.Packet.CBPacket.CBChangeClassReqPacket created = new ZenriLix.Packet.CBPacket.CBChangeClassReqPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -243,26 +242,26 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.CBPacket.BCChangeClassBctPacket), obj.GetType());
         }
         {
-            byte val = obj.AttackerKey;
-            if ((val != default(byte))) {
+            byte attackerKey = obj.AttackerKey;
+            if ((attackerKey != default(byte))) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteByte(val, dest);
+                ProtoBuf.ProtoWriter.WriteByte(attackerKey, dest);
             }
         }
         {
             // The HP value is written signed as Int32. A negative value takes the long 10-byte
             // varint form, and 0 is not sent at all.
-            int val = obj.TargetCurrHp;
-            if ((val != default(int))) {
+            int targetCurrHp = obj.TargetCurrHp;
+            if ((targetCurrHp != default(int))) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(targetCurrHp, dest);
             }
         }
         {
-            byte val = obj.TargetKey;
-            if ((val != default(byte))) {
+            byte targetKey = obj.TargetKey;
+            if ((targetKey != default(byte))) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteByte(val, dest);
+                ProtoBuf.ProtoWriter.WriteByte(targetKey, dest);
             }
         }
     }
@@ -276,42 +275,42 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
                 case 1:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCChangeClassBctPacket tmp = new ZenriLix.Packet.CBPacket.BCChangeClassBctPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        ZenriLix.Packet.CBPacket.BCChangeClassBctPacket created = new ZenriLix.Packet.CBPacket.BCChangeClassBctPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    byte val = source.ReadByte();
-                    obj.AttackerKey = val;
+                    byte attackerKey = source.ReadByte();
+                    obj.AttackerKey = attackerKey;
                     continue;
                 }
                 case 2:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCChangeClassBctPacket tmp1 = new ZenriLix.Packet.CBPacket.BCChangeClassBctPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                        obj = tmp1;
+                        ZenriLix.Packet.CBPacket.BCChangeClassBctPacket created = new ZenriLix.Packet.CBPacket.BCChangeClassBctPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int val = source.ReadInt32();
-                    obj.TargetCurrHp = val;
+                    int targetCurrHp = source.ReadInt32();
+                    obj.TargetCurrHp = targetCurrHp;
                     continue;
                 }
                 case 3:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCChangeClassBctPacket tmp2 = new ZenriLix.Packet.CBPacket.BCChangeClassBctPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-                        obj = tmp2;
+                        ZenriLix.Packet.CBPacket.BCChangeClassBctPacket created = new ZenriLix.Packet.CBPacket.BCChangeClassBctPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    byte val = source.ReadByte();
-                    obj.TargetKey = val;
+                    byte targetKey = source.ReadByte();
+                    obj.TargetKey = targetKey;
                     continue;
                 }
                 default:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCChangeClassBctPacket tmp3 = new ZenriLix.Packet.CBPacket.BCChangeClassBctPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-                        obj = tmp3;
+                        ZenriLix.Packet.CBPacket.BCChangeClassBctPacket created = new ZenriLix.Packet.CBPacket.BCChangeClassBctPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     continue;
@@ -319,9 +318,9 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if ((obj == null)) {
-            ZenriLix.Packet.CBPacket.BCChangeClassBctPacket tmp4 = new ZenriLix.Packet.CBPacket.BCChangeClassBctPacket();
-            ProtoBuf.ProtoReader.NoteObject(tmp4, source);
-            obj = tmp4;
+            ZenriLix.Packet.CBPacket.BCChangeClassBctPacket created = new ZenriLix.Packet.CBPacket.BCChangeClassBctPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -331,26 +330,26 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket), obj.GetType());
         }
         {
-            Dictionary<byte, M2Base.StateSnapshot> val = obj.StateSnapshotMap;
-            if ((val != null)) {
+            Dictionary<byte, M2Base.StateSnapshot> stateSnapshotMap = obj.StateSnapshotMap;
+            if ((stateSnapshotMap != null)) {
                 // Entries are emitted in Dictionary enumeration order, which is not a defined
                 // order. The reader rebuilds by key, so order on the wire carries no meaning.
-                Dictionary<byte, M2Base.StateSnapshot>.Enumerator en = val.GetEnumerator();
+                Dictionary<byte, M2Base.StateSnapshot>.Enumerator enumerator = stateSnapshotMap.GetEnumerator();
                 try {
                     for (
-                    ; en.MoveNext(); 
+                    ; enumerator.MoveNext(); 
                     ) {
-                        KeyValuePair<byte, M2Base.StateSnapshot> key = en.Current;
+                        KeyValuePair<byte, M2Base.StateSnapshot> item = enumerator.Current;
                         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                         // Passing null instead of the entry skips reference tracking. A
                         // KeyValuePair is a value type and cannot take part in it.
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                        Write(key, dest);
+                        Write(item, dest);
                         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
                 }
                 finally {
-                    ((System.IDisposable)(en)).Dispose();
+                    ((System.IDisposable)(enumerator)).Dispose();
                 }
             }
         }
@@ -369,14 +368,14 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
                 case 1:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket tmp = new ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket created = new ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    Dictionary<byte, M2Base.StateSnapshot> val = obj.StateSnapshotMap;
-                    Dictionary<byte, M2Base.StateSnapshot> val1 = val;
-                    if ((val == null)) {
-                        val = new Dictionary<byte, M2Base.StateSnapshot>();
+                    Dictionary<byte, M2Base.StateSnapshot> stateSnapshotMap = obj.StateSnapshotMap;
+                    Dictionary<byte, M2Base.StateSnapshot> existing = stateSnapshotMap;
+                    if ((stateSnapshotMap == null)) {
+                        stateSnapshotMap = new Dictionary<byte, M2Base.StateSnapshot>();
                     }
                     int field = source.FieldNumber;
                     // Repeated field 1 entries that sit next to each other are drained here in one
@@ -387,34 +386,34 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
                         // Entries go in through ICollection.Add, so a key already in the map
                         // throws instead of overwriting. A payload with key 3 twice, or a reused
                         // packet whose map already holds key 3, fails the whole read.
-                        Dictionary<byte, M2Base.StateSnapshot> dict = val;
+                        Dictionary<byte, M2Base.StateSnapshot> dict = stateSnapshotMap;
                         // Each map entry arrives as its own length-delimited sub-message holding
                         // the key and the value. KeyValuePair is a struct, so every entry starts
                         // from a default pair rather than reusing the previous one.
                         KeyValuePair<byte, M2Base.StateSnapshot> reusedKvp = default(KeyValuePair<byte, M2Base.StateSnapshot>);
-                        KeyValuePair<byte, M2Base.StateSnapshot> key;
+                        KeyValuePair<byte, M2Base.StateSnapshot> item;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        KeyValuePair<byte, M2Base.StateSnapshot> tmp1 = Read(reusedKvp, source);
+                        KeyValuePair<byte, M2Base.StateSnapshot> entry = Read(reusedKvp, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        key = tmp1;
-                        ((ICollection<KeyValuePair<byte, M2Base.StateSnapshot>>)(dict)).Add(key);
+                        item = entry;
+                        ((ICollection<KeyValuePair<byte, M2Base.StateSnapshot>>)(dict)).Add(item);
                     }
                     while (source.TryReadFieldHeader(field));
                     // If the packet already held a collection, the entries were appended to it in
                     // place and nothing needs assigning. Only a freshly created dictionary is
                     // stored back, which makes a second run of field 1 merge into the same map.
-                    val = ((val1 == val) ? null : val);
-                    if ((val != null)) {
-                        obj.StateSnapshotMap = val;
+                    stateSnapshotMap = ((existing == stateSnapshotMap) ? null : stateSnapshotMap);
+                    if ((stateSnapshotMap != null)) {
+                        obj.StateSnapshotMap = stateSnapshotMap;
                     }
                     continue;
                 }
                 default:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket tmp2 = new ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-                        obj = tmp2;
+                        ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket created = new ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     continue;
@@ -422,9 +421,9 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if ((obj == null)) {
-            ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket tmp3 = new ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket();
-            ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-            obj = tmp3;
+            ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket created = new ZenriLix.Packet.CBPacket.CBVerifyBattleCheckStatReqPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -434,25 +433,25 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket), obj.GetType());
         }
         {
-            Dictionary<byte, M2Base.StateSnapshot> val = obj.StateSnapshotMap;
-            if ((val != null)) {
+            Dictionary<byte, M2Base.StateSnapshot> stateSnapshotMap = obj.StateSnapshotMap;
+            if ((stateSnapshotMap != null)) {
                 // Written as one field 1 sub-message per key/value pair. A null map writes
                 // nothing, and an empty map also writes nothing, so after a round trip the
                 // receiver cannot tell them apart.
-                Dictionary<byte, M2Base.StateSnapshot>.Enumerator en = val.GetEnumerator();
+                Dictionary<byte, M2Base.StateSnapshot>.Enumerator enumerator = stateSnapshotMap.GetEnumerator();
                 try {
                     for (
-                    ; en.MoveNext(); 
+                    ; enumerator.MoveNext(); 
                     ) {
-                        KeyValuePair<byte, M2Base.StateSnapshot> key = en.Current;
+                        KeyValuePair<byte, M2Base.StateSnapshot> item = enumerator.Current;
                         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                        Write(key, dest);
+                        Write(item, dest);
                         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
                 }
                 finally {
-                    ((System.IDisposable)(en)).Dispose();
+                    ((System.IDisposable)(enumerator)).Dispose();
                 }
             }
         }
@@ -471,41 +470,41 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
                 case 1:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket tmp = new ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket created = new ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    Dictionary<byte, M2Base.StateSnapshot> val = obj.StateSnapshotMap;
-                    Dictionary<byte, M2Base.StateSnapshot> val1 = val;
-                    if ((val == null)) {
-                        val = new Dictionary<byte, M2Base.StateSnapshot>();
+                    Dictionary<byte, M2Base.StateSnapshot> stateSnapshotMap = obj.StateSnapshotMap;
+                    Dictionary<byte, M2Base.StateSnapshot> existing = stateSnapshotMap;
+                    if ((stateSnapshotMap == null)) {
+                        stateSnapshotMap = new Dictionary<byte, M2Base.StateSnapshot>();
                     }
                     int field = source.FieldNumber;
                     do {
-                        Dictionary<byte, M2Base.StateSnapshot> dict = val;
+                        Dictionary<byte, M2Base.StateSnapshot> dict = stateSnapshotMap;
                         KeyValuePair<byte, M2Base.StateSnapshot> reusedKvp = default(KeyValuePair<byte, M2Base.StateSnapshot>);
-                        KeyValuePair<byte, M2Base.StateSnapshot> key;
+                        KeyValuePair<byte, M2Base.StateSnapshot> item;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        KeyValuePair<byte, M2Base.StateSnapshot> tmp1 = Read(reusedKvp, source);
+                        KeyValuePair<byte, M2Base.StateSnapshot> entry = Read(reusedKvp, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        key = tmp1;
-                        ((ICollection<KeyValuePair<byte, M2Base.StateSnapshot>>)(dict)).Add(key);
+                        item = entry;
+                        ((ICollection<KeyValuePair<byte, M2Base.StateSnapshot>>)(dict)).Add(item);
                     }
                     while (source.TryReadFieldHeader(field));
                     // Same in-place merge rule as the request packet. An existing map is filled
                     // directly, and only a newly allocated one is assigned to StateSnapshotMap.
-                    val = ((val1 == val) ? null : val);
-                    if ((val != null)) {
-                        obj.StateSnapshotMap = val;
+                    stateSnapshotMap = ((existing == stateSnapshotMap) ? null : stateSnapshotMap);
+                    if ((stateSnapshotMap != null)) {
+                        obj.StateSnapshotMap = stateSnapshotMap;
                     }
                     continue;
                 }
                 default:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket tmp2 = new ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-                        obj = tmp2;
+                        ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket created = new ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     continue;
@@ -513,9 +512,9 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if ((obj == null)) {
-            ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket tmp3 = new ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket();
-            ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-            obj = tmp3;
+            ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket created = new ZenriLix.Packet.CBPacket.BCVerifyBattleCheckStatAnsPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -527,26 +526,26 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
         {
             // A byte id, so valid values are 0 to 255. An id of 0 is never written and reads back
             // as the default.
-            byte val = obj.MonsterRoomObjId;
-            if ((val != default(byte))) {
+            byte monsterRoomObjId = obj.MonsterRoomObjId;
+            if ((monsterRoomObjId != default(byte))) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteByte(val, dest);
+                ProtoBuf.ProtoWriter.WriteByte(monsterRoomObjId, dest);
             }
         }
         {
             // A seed of 0 is dropped from the output and indistinguishable from an unset seed on
             // the receiving side.
-            int val = obj.MosterSeed;
-            if ((val != default(int))) {
+            int mosterSeed = obj.MosterSeed;
+            if ((mosterSeed != default(int))) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(mosterSeed, dest);
             }
         }
         {
-            int val = obj.SkillId;
-            if ((val != default(int))) {
+            int skillId = obj.SkillId;
+            if ((skillId != default(int))) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(skillId, dest);
             }
         }
     }
@@ -560,42 +559,42 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
                 case 1:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket tmp = new ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket created = new ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    byte val = source.ReadByte();
-                    obj.MonsterRoomObjId = val;
+                    byte monsterRoomObjId = source.ReadByte();
+                    obj.MonsterRoomObjId = monsterRoomObjId;
                     continue;
                 }
                 case 2:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket tmp1 = new ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                        obj = tmp1;
+                        ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket created = new ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int val = source.ReadInt32();
-                    obj.MosterSeed = val;
+                    int mosterSeed = source.ReadInt32();
+                    obj.MosterSeed = mosterSeed;
                     continue;
                 }
                 case 3:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket tmp2 = new ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-                        obj = tmp2;
+                        ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket created = new ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    int val = source.ReadInt32();
-                    obj.SkillId = val;
+                    int skillId = source.ReadInt32();
+                    obj.SkillId = skillId;
                     continue;
                 }
                 default:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket tmp3 = new ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-                        obj = tmp3;
+                        ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket created = new ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     continue;
@@ -603,9 +602,9 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if ((obj == null)) {
-            ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket tmp4 = new ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket();
-            ProtoBuf.ProtoReader.NoteObject(tmp4, source);
-            obj = tmp4;
+            ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket created = new ZenriLix.Packet.CBPacket.BCUseMonsterSkillAnsPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -615,25 +614,25 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket), obj.GetType());
         }
         {
-            List<M2Base.BattleVerifyDamageInfo> val = obj.BattleVerifyAttackInfoList;
-            if ((val != null)) {
+            List<M2Base.BattleVerifyDamageInfo> battleVerifyAttackInfoList = obj.BattleVerifyAttackInfoList;
+            if ((battleVerifyAttackInfoList != null)) {
                 // One field 1 sub-message per element, in list order. A null list and an empty
                 // list both produce no bytes, so the reader leaves the property untouched in
                 // either case.
-                List<M2Base.BattleVerifyDamageInfo>.Enumerator en = val.GetEnumerator();
+                List<M2Base.BattleVerifyDamageInfo>.Enumerator enumerator = battleVerifyAttackInfoList.GetEnumerator();
                 try {
                     for (
-                    ; en.MoveNext(); 
+                    ; enumerator.MoveNext(); 
                     ) {
-                        M2Base.BattleVerifyDamageInfo key = en.Current;
+                        M2Base.BattleVerifyDamageInfo item = enumerator.Current;
                         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(key, dest);
-                        Write(key, dest);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                        Write(item, dest);
                         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
                 }
                 finally {
-                    en.Dispose();
+                    enumerator.Dispose();
                 }
             }
         }
@@ -652,41 +651,41 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
                 case 1:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket tmp = new ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket created = new ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    List<M2Base.BattleVerifyDamageInfo> val = obj.BattleVerifyAttackInfoList;
-                    List<M2Base.BattleVerifyDamageInfo> val1 = val;
-                    if ((val == null)) {
-                        val = new List<M2Base.BattleVerifyDamageInfo>();
+                    List<M2Base.BattleVerifyDamageInfo> battleVerifyAttackInfoList = obj.BattleVerifyAttackInfoList;
+                    List<M2Base.BattleVerifyDamageInfo> existing = battleVerifyAttackInfoList;
+                    if ((battleVerifyAttackInfoList == null)) {
+                        battleVerifyAttackInfoList = new List<M2Base.BattleVerifyDamageInfo>();
                     }
                     int field = source.FieldNumber;
                     // Each element is read into a new instance, since null is passed in, and
                     // appended in wire order. List order is preserved, unlike the snapshot maps.
                     do {
-                        List<M2Base.BattleVerifyDamageInfo> list = val;
+                        List<M2Base.BattleVerifyDamageInfo> list = battleVerifyAttackInfoList;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        M2Base.BattleVerifyDamageInfo tmp1 = Read(((M2Base.BattleVerifyDamageInfo)(null)), source);
+                        M2Base.BattleVerifyDamageInfo item = Read(((M2Base.BattleVerifyDamageInfo)(null)), source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        list.Add(tmp1);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(field));
                     // When the existing list was reused, the elements are already in it, so no
                     // assignment follows. A new list is assigned only when the property was null
                     // on entry.
-                    val = ((val1 == val) ? null : val);
-                    if ((val != null)) {
-                        obj.BattleVerifyAttackInfoList = val;
+                    battleVerifyAttackInfoList = ((existing == battleVerifyAttackInfoList) ? null : battleVerifyAttackInfoList);
+                    if ((battleVerifyAttackInfoList != null)) {
+                        obj.BattleVerifyAttackInfoList = battleVerifyAttackInfoList;
                     }
                     continue;
                 }
                 default:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket tmp2 = new ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-                        obj = tmp2;
+                        ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket created = new ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     continue;
@@ -694,9 +693,9 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if ((obj == null)) {
-            ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket tmp3 = new ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket();
-            ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-            obj = tmp3;
+            ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket created = new ZenriLix.Packet.CBPacket.CBBattleVerifyAttackReqPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -706,22 +705,22 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket), obj.GetType());
         }
         {
-            List<M2Base.BattleAbuseInfoCln> val = obj.AbuseInfoList;
-            if ((val != null)) {
-                List<M2Base.BattleAbuseInfoCln>.Enumerator en = val.GetEnumerator();
+            List<M2Base.BattleAbuseInfoCln> abuseInfoList = obj.AbuseInfoList;
+            if ((abuseInfoList != null)) {
+                List<M2Base.BattleAbuseInfoCln>.Enumerator enumerator = abuseInfoList.GetEnumerator();
                 try {
                     for (
-                    ; en.MoveNext(); 
+                    ; enumerator.MoveNext(); 
                     ) {
-                        M2Base.BattleAbuseInfoCln key = en.Current;
+                        M2Base.BattleAbuseInfoCln item = enumerator.Current;
                         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(key, dest);
-                        Write(key, dest);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                        Write(item, dest);
                         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
                 }
                 finally {
-                    en.Dispose();
+                    enumerator.Dispose();
                 }
             }
         }
@@ -740,39 +739,39 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
                 case 1:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket tmp = new ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket created = new ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    List<M2Base.BattleAbuseInfoCln> val = obj.AbuseInfoList;
-                    List<M2Base.BattleAbuseInfoCln> val1 = val;
-                    if ((val == null)) {
-                        val = new List<M2Base.BattleAbuseInfoCln>();
+                    List<M2Base.BattleAbuseInfoCln> abuseInfoList = obj.AbuseInfoList;
+                    List<M2Base.BattleAbuseInfoCln> existing = abuseInfoList;
+                    if ((abuseInfoList == null)) {
+                        abuseInfoList = new List<M2Base.BattleAbuseInfoCln>();
                     }
                     int field = source.FieldNumber;
                     do {
-                        List<M2Base.BattleAbuseInfoCln> list = val;
+                        List<M2Base.BattleAbuseInfoCln> list = abuseInfoList;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        M2Base.BattleAbuseInfoCln tmp1 = Read(((M2Base.BattleAbuseInfoCln)(null)), source);
+                        M2Base.BattleAbuseInfoCln item = Read(((M2Base.BattleAbuseInfoCln)(null)), source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        list.Add(tmp1);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(field));
                     // Merge rule for AbuseInfoList. Reading into an object whose list is non-null
                     // appends to that list rather than replacing it, so reusing a packet instance
                     // accumulates entries.
-                    val = ((val1 == val) ? null : val);
-                    if ((val != null)) {
-                        obj.AbuseInfoList = val;
+                    abuseInfoList = ((existing == abuseInfoList) ? null : abuseInfoList);
+                    if ((abuseInfoList != null)) {
+                        obj.AbuseInfoList = abuseInfoList;
                     }
                     continue;
                 }
                 default:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket tmp2 = new ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-                        obj = tmp2;
+                        ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket created = new ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     continue;
@@ -780,9 +779,9 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if ((obj == null)) {
-            ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket tmp3 = new ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket();
-            ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-            obj = tmp3;
+            ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket created = new ZenriLix.Packet.CBPacket.BCBattleVerifyAttackAnsPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -807,16 +806,16 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
         ; ((fieldNumber = source.ReadFieldHeader()) > 0); 
         ) {
             if ((obj == null)) {
-                ZenriLix.Packet.CBPacket.BCDisconnectUserPacket tmp = new ZenriLix.Packet.CBPacket.BCDisconnectUserPacket();
-                ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                obj = tmp;
+                ZenriLix.Packet.CBPacket.BCDisconnectUserPacket created = new ZenriLix.Packet.CBPacket.BCDisconnectUserPacket();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             source.SkipField();
         }
         if ((obj == null)) {
-            ZenriLix.Packet.CBPacket.BCDisconnectUserPacket tmp1 = new ZenriLix.Packet.CBPacket.BCDisconnectUserPacket();
-            ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-            obj = tmp1;
+            ZenriLix.Packet.CBPacket.BCDisconnectUserPacket created = new ZenriLix.Packet.CBPacket.BCDisconnectUserPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -826,10 +825,10 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket), obj.GetType());
         }
         {
-            M2Base.ContentsErrorCode val = obj.ErrorCode;
-            if ((val != default(M2Base.ContentsErrorCode))) {
+            M2Base.ContentsErrorCode errorCode = obj.ErrorCode;
+            if ((errorCode != default(M2Base.ContentsErrorCode))) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(((int)(val)), dest);
+                ProtoBuf.ProtoWriter.WriteInt32(((int)(errorCode)), dest);
             }
         }
     }
@@ -843,20 +842,20 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
                 case 1:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket tmp = new ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket created = new ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    M2Base.ContentsErrorCode val = ((M2Base.ContentsErrorCode)(source.ReadInt32()));
-                    obj.ErrorCode = val;
+                    M2Base.ContentsErrorCode errorCode = ((M2Base.ContentsErrorCode)(source.ReadInt32()));
+                    obj.ErrorCode = errorCode;
                     continue;
                 }
                 default:
                 {
                     if ((obj == null)) {
-                        ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket tmp1 = new ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                        obj = tmp1;
+                        ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket created = new ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     continue;
@@ -864,9 +863,9 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if ((obj == null)) {
-            ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket tmp2 = new ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket();
-            ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-            obj = tmp2;
+            ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket created = new ZenriLix.Packet.CBPacket.BCEndBattleAnsPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -886,16 +885,16 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
         ; ((fieldNumber = source.ReadFieldHeader()) > 0); 
         ) {
             if ((obj == null)) {
-                ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket tmp = new ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket();
-                ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                obj = tmp;
+                ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket created = new ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             source.SkipField();
         }
         if ((obj == null)) {
-            ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket tmp1 = new ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket();
-            ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-            obj = tmp1;
+            ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket created = new ZenriLix.Packet.CBPacket.CBCheckLatencyReqPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -915,16 +914,16 @@ public sealed partial class CBPacketSerializer : ProtoBuf.Meta.TypeModel {
         ; ((fieldNumber = source.ReadFieldHeader()) > 0); 
         ) {
             if ((obj == null)) {
-                ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket tmp = new ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket();
-                ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                obj = tmp;
+                ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket created = new ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             source.SkipField();
         }
         if ((obj == null)) {
-            ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket tmp1 = new ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket();
-            ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-            obj = tmp1;
+            ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket created = new ZenriLix.Packet.CBPacket.BCCheckLatencyAnsPacket();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }

@@ -42,7 +42,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     }
 
                     long[] consumedItemIdList = packet.ConsumedItemIdList;
-                    int num2;
+                    int existingLength;
                     long[] result;
                     List<long> list = new List<long>();
                     // Any wire type other than String means unpacked form, one varint per field
@@ -67,25 +67,24 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         }
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     }
-                    long[] array = consumedItemIdList;
-                    int num3;
+                    int length;
                     if (consumedItemIdList == null)
                     {
-                        num3 = 0;
+                        length = 0;
                     }
                     else
                     {
-                        num3 = array.Length;
+                        length = consumedItemIdList.Length;
                     }
-                    num2 = num3;
+                    existingLength = length;
                     // Repeated occurrences of field 1 append to the list already held rather than
                     // replace it, keeping existing items first: 2 held plus 3 read gives 5.
-                    result = new long[num2 + list.Count];
-                    if (num2 != 0)
+                    result = new long[existingLength + list.Count];
+                    if (existingLength != 0)
                     {
                         consumedItemIdList.CopyTo(result, 0);
                     }
-                    list.CopyTo(result, num2);
+                    list.CopyTo(result, existingLength);
                     if (result != null)
                     {
                         packet.ConsumedItemIdList = result;
@@ -94,9 +93,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 default:
                     if (packet == null)
                     {
-                        ZenriLix.Packet.ZalviTor.CGCastEtherealBoxReqPacket skipped;
-                        packet = (skipped = new ZenriLix.Packet.ZalviTor.CGCastEtherealBoxReqPacket());
-                        global::ProtoBuf.ProtoReader.NoteObject(skipped, reader);
+                        ZenriLix.Packet.ZalviTor.CGCastEtherealBoxReqPacket created;
+                        packet = (created = new ZenriLix.Packet.ZalviTor.CGCastEtherealBoxReqPacket());
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     }
 
                     // Unknown field numbers are skipped, not treated as errors.
@@ -108,9 +107,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // instance.
         if (packet == null)
         {
-            ZenriLix.Packet.ZalviTor.CGCastEtherealBoxReqPacket empty;
-            packet = (empty = new ZenriLix.Packet.ZalviTor.CGCastEtherealBoxReqPacket());
-            global::ProtoBuf.ProtoReader.NoteObject(empty, reader);
+            ZenriLix.Packet.ZalviTor.CGCastEtherealBoxReqPacket created;
+            packet = (created = new ZenriLix.Packet.ZalviTor.CGCastEtherealBoxReqPacket());
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
 
         return packet;

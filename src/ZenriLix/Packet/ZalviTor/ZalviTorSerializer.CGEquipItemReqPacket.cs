@@ -8,24 +8,24 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 			// Only the exact type is written; a subtype would be rejected here rather than
 			// silently losing any extra fields.
 			if(obj.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGEquipItemReqPacket), obj.GetType());
-			var tmp0 = obj.EquipOwner;
+			var equipOwner = obj.EquipOwner;
 			// Zero is never written, so reading into an existing object leaves that field's
 			// previous value instead of resetting it to zero.
-			if(tmp0 != 0L) {
+			if(equipOwner != 0L) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-				ProtoWriter.WriteInt64(tmp0, dest);
+				ProtoWriter.WriteInt64(equipOwner, dest);
 			} else {
 			}
-			var tmp1 = obj.EquipSlot;
-			if(tmp1 != 0) {
+			var equipSlot = obj.EquipSlot;
+			if(equipSlot != 0) {
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-				ProtoWriter.WriteByte(tmp1, dest);
+				ProtoWriter.WriteByte(equipSlot, dest);
 			} else {
 			}
-			var tmp2 = obj.ItemId;
-			if(tmp2 != 0L) {
+			var itemId = obj.ItemId;
+			if(itemId != 0L) {
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-				ProtoWriter.WriteInt64(tmp2, dest);
+				ProtoWriter.WriteInt64(itemId, dest);
 			} else {
 			}
 		}

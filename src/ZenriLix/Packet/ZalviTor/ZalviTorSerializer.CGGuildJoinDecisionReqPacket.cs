@@ -11,19 +11,19 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGGuildJoinDecisionReqPacket), obj.GetType());
 		}
-		bool val1 = obj.Accept;
+		bool accept = obj.Accept;
 		// False and zero are omitted, so a missing field on read leaves the property at its
 		// default and the round trip still holds.
-		if (val1)
+		if (accept)
 		{
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(val1, writer);
+			ProtoWriter.WriteBoolean(accept, writer);
 		}
-		long val2 = obj.RequestPcId;
-		if (val2 != 0L)
+		long requestPcId = obj.RequestPcId;
+		if (requestPcId != 0L)
 		{
 			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(val2, writer);
+			ProtoWriter.WriteInt64(requestPcId, writer);
 		}
 	}
 
@@ -39,16 +39,16 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 	            {
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.CGGuildJoinDecisionReqPacket(), reader);
-                    bool val1 = reader.ReadBoolean();
-                    obj.Accept = val1;
+                    bool accept = reader.ReadBoolean();
+                    obj.Accept = accept;
 			        break;
 	            }
 	            case 2:
 	            {
                     if (obj == null)
                         ProtoReader.NoteObject(obj = new ZenriLix.Packet.ZalviTor.CGGuildJoinDecisionReqPacket(), reader);
-			        long val2 = reader.ReadInt64();
-			        obj.RequestPcId = val2;
+			        long requestPcId = reader.ReadInt64();
+			        obj.RequestPcId = requestPcId;
 			        break;
 	            }
 		        default:

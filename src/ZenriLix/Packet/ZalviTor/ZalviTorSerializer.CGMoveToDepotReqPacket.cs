@@ -16,13 +16,12 @@ namespace ZenriLix.Packet.ZalviTor
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket), type);
             }
-            ZenriLix.StorageType Dest = obj.Dest;
+            ZenriLix.StorageType storageType = obj.Dest;
             // INVENTORY is the default and is left off the wire, so a reader that finds no field 1
             // keeps Dest at INVENTORY.
-            if (Dest != ZenriLix.StorageType.INVENTORY)
+            if (storageType != ZenriLix.StorageType.INVENTORY)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ZenriLix.StorageType storageType = Dest;
                 // Storage kinds map to fixed wire numbers, INVENTORY to 0 and STORAGE to 1; any
                 // other enum value throws, so a new StorageType member needs a case here and in
                 // Read.
@@ -42,16 +41,15 @@ namespace ZenriLix.Packet.ZalviTor
             List<long> itemIdList = obj.ItemIdList;
             if (itemIdList != null)
             {
-                List<long> itemIdList2 = itemIdList;
-                using (var enumerator = itemIdList2.GetEnumerator())
+                using (var enumerator = itemIdList.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
-                        long current = enumerator.Current;
+                        long item = enumerator.Current;
                         // Each id is written as its own field 2 entry (unpacked), with no count; a
                         // null list writes nothing, and so does an empty one.
                         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                        ProtoWriter.WriteInt64(current, dest);
+                        ProtoWriter.WriteInt64(item, dest);
                     }
                 }
             }
@@ -61,18 +59,18 @@ namespace ZenriLix.Packet.ZalviTor
         {
             // Dest starts at 0 so a message without field 1 leaves obj.Dest untouched.
             ZenriLix.StorageType Dest = 0;
-            int key;
-            while ((key = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (key)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null)
                         {
 
-                            ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket obj2 = new ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket();
-                            ProtoReader.NoteObject(obj2, source);
-                            obj = obj2;
+                            ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket created = new ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         {
                             int num;
@@ -98,9 +96,9 @@ namespace ZenriLix.Packet.ZalviTor
                         if (obj == null)
                         {
              
-                            ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket obj3 = new ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket();
-                            ProtoReader.NoteObject(obj3, source);
-                            obj = obj3;
+                            ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket created = new ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         {
                             List<long> itemIdList = obj.ItemIdList;
@@ -122,12 +120,12 @@ namespace ZenriLix.Packet.ZalviTor
                             }
                             else
                             {
-                                SubItemToken value = ProtoReader.StartSubItem(source);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
                                 while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
                                     itemIdList.Add(source.ReadInt64());
                                 }
-                                ProtoReader.EndSubItem(value, source);
+                                ProtoReader.EndSubItem(token, source);
                             }
                             // The list is set back only when a new one was created, so an existing
                             // list is appended to in place.
@@ -144,9 +142,9 @@ namespace ZenriLix.Packet.ZalviTor
                         if (obj == null)
                         {
 
-                            ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket obj4 = new ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket();
-                            ProtoReader.NoteObject(obj4, source);
-                            obj = obj4;
+                            ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket created = new ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         {
                             source.SkipField();
@@ -158,9 +156,9 @@ namespace ZenriLix.Packet.ZalviTor
             // constructor leaves it.
             if (obj == null)
             {
-                ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket obj5 = new ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket();
-                ProtoReader.NoteObject(obj5, source);
-                obj = obj5;
+                ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket created = new ZenriLix.Packet.ZalviTor.CGMoveToDepotReqPacket();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }

@@ -24,146 +24,146 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
         if (obj.DeadStageObjectList != null)
         {
-            List<long>.Enumerator enumerator0;
-            enumerator0 = obj.DeadStageObjectList.GetEnumerator();
+            List<long>.Enumerator enumerator;
+            enumerator = obj.DeadStageObjectList.GetEnumerator();
 
             try
             {
-                while (enumerator0.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    long current0;
-                    current0 = enumerator0.Current;
+                    long item;
+                    item = enumerator.Current;
                     // Each id gets its own field header. For example, a list of 3 ids produces 3
                     // separate field-1 entries rather than one packed block.
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                    ProtoWriter.WriteInt64(current0, writer);
+                    ProtoWriter.WriteInt64(item, writer);
                 }
             }
             finally
             {
-                enumerator0.Dispose();
+                enumerator.Dispose();
             }
         }
 
         if (obj.GatheringMap != null)
         {
-            Dictionary<long, List<VerifyGathering>>.Enumerator enumerator1;
-            enumerator1 = obj.GatheringMap.GetEnumerator();
+            Dictionary<long, List<VerifyGathering>>.Enumerator enumerator;
+            enumerator = obj.GatheringMap.GetEnumerator();
 
             try
             {
-                while (enumerator1.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    KeyValuePair<long, List<VerifyGathering>> current1;
-                    SubItemToken token0;
-                    current1 = enumerator1.Current;
+                    KeyValuePair<long, List<VerifyGathering>> item;
+                    SubItemToken token;
+                    item = enumerator.Current;
                     // Each map entry is its own field-2 occurrence. The key/value pair is encoded
                     // by the KeyValuePair overload of Write inside a length-prefixed sub-item.
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                     // StartSubItem and EndSubItem must stay paired around the entry write, because
                     // the length prefix is fixed up at EndSubItem. An exception between them
                     // leaves the writer unusable.
-                    token0 = ProtoWriter.StartSubItem(null, writer);
-                    Write(current1, writer);
-                    ProtoWriter.EndSubItem(token0, writer);
+                    token = ProtoWriter.StartSubItem(null, writer);
+                    Write(item, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             finally
             {
-                enumerator1.Dispose();
+                enumerator.Dispose();
             }
         }
 
         if (obj.MaxDamageMap != null)
         {
-            Dictionary<long, VerifyMaxDamage>.Enumerator enumerator2;
-            enumerator2 = obj.MaxDamageMap.GetEnumerator();
+            Dictionary<long, VerifyMaxDamage>.Enumerator enumerator;
+            enumerator = obj.MaxDamageMap.GetEnumerator();
 
             try
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    KeyValuePair<long, VerifyMaxDamage> current2;
-                    SubItemToken token1;
-                    current2 = enumerator2.Current;
+                    KeyValuePair<long, VerifyMaxDamage> item;
+                    SubItemToken token;
+                    item = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                    token1 = ProtoWriter.StartSubItem(null, writer);
-                    Write(current2, writer);
-                    ProtoWriter.EndSubItem(token1, writer);
+                    token = ProtoWriter.StartSubItem(null, writer);
+                    Write(item, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             finally
             {
-                enumerator2.Dispose();
+                enumerator.Dispose();
             }
         }
 
         if (obj.StateSnapshotMap != null)
         {
-            Dictionary<long, StateSnapshot>.Enumerator enumerator3;
-            enumerator3 = obj.StateSnapshotMap.GetEnumerator();
+            Dictionary<long, StateSnapshot>.Enumerator enumerator;
+            enumerator = obj.StateSnapshotMap.GetEnumerator();
 
             try
             {
-                while (enumerator3.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    KeyValuePair<long, StateSnapshot> current3;
-                    SubItemToken token2;
-                    current3 = enumerator3.Current;
+                    KeyValuePair<long, StateSnapshot> item;
+                    SubItemToken token;
+                    item = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-                    token2 = ProtoWriter.StartSubItem(null, writer);
-                    Write(current3, writer);
-                    ProtoWriter.EndSubItem(token2, writer);
+                    token = ProtoWriter.StartSubItem(null, writer);
+                    Write(item, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             finally
             {
-                enumerator3.Dispose();
+                enumerator.Dispose();
             }
         }
 
         if (obj.SummonNpcIdList != null)
         {
-            List<long>.Enumerator enumerator4;
-            enumerator4 = obj.SummonNpcIdList.GetEnumerator();
+            List<long>.Enumerator enumerator;
+            enumerator = obj.SummonNpcIdList.GetEnumerator();
 
             try
             {
-                while (enumerator4.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    long current4;
-                    current4 = enumerator4.Current;
+                    long item;
+                    item = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-                    ProtoWriter.WriteInt64(current4, writer);
+                    ProtoWriter.WriteInt64(item, writer);
                 }
             }
             finally
             {
-                enumerator4.Dispose();
+                enumerator.Dispose();
             }
         }
 
         if (obj.UsedSkillMap != null)
         {
-            Dictionary<long, List<VerifySkill>>.Enumerator enumerator5;
-            enumerator5 = obj.UsedSkillMap.GetEnumerator();
+            Dictionary<long, List<VerifySkill>>.Enumerator enumerator;
+            enumerator = obj.UsedSkillMap.GetEnumerator();
 
             try
             {
-                while (enumerator5.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    KeyValuePair<long, List<VerifySkill>> current5;
-                    SubItemToken token3;
-                    current5 = enumerator5.Current;
+                    KeyValuePair<long, List<VerifySkill>> item;
+                    SubItemToken token;
+                    item = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-                    token3 = ProtoWriter.StartSubItem(null, writer);
-                    Write(current5, writer);
-                    ProtoWriter.EndSubItem(token3, writer);
+                    token = ProtoWriter.StartSubItem(null, writer);
+                    Write(item, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             finally
             {
-                enumerator5.Dispose();
+                enumerator.Dispose();
             }
         }
     }
@@ -177,11 +177,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static ZenriLix.Packet.ZalviTor.CGVerifyBattleFinishReqPacket Read(ZenriLix.Packet.ZalviTor.CGVerifyBattleFinishReqPacket obj, ProtoReader reader)
     {
         ZenriLix.Packet.ZalviTor.CGVerifyBattleFinishReqPacket created;
-        int fieldNumber0;
+        int fieldNumber;
 
-        while ((fieldNumber0 = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (fieldNumber0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
@@ -195,7 +195,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
                     List<long> DeadStageObjectList;
                     List<long> originalDeadStageObjectList;
-                    int num0;
+                    int deadStageObjectField;
 
                     // The current collection is remembered so that the property is only assigned
                     // when a new collection had to be created. An existing collection is filled in
@@ -216,21 +216,21 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     {
                         // Consecutive occurrences of the same field number are consumed in one
                         // pass. TryReadFieldHeader only advances when the next header matches
-                        // num0. A different field ends the loop, and the outer switch then reads
+                        // deadStageObjectField. A different field ends the loop, and the outer switch then reads
                         // that header.
-                        num0 = reader.FieldNumber;
+                        deadStageObjectField = reader.FieldNumber;
 
                         do
                         {
                             DeadStageObjectList.Add(reader.ReadInt64());
                         }
-                        while (reader.TryReadFieldHeader(num0));
+                        while (reader.TryReadFieldHeader(deadStageObjectField));
                     }
                     else
                     {
-                        SubItemToken token1;
+                        SubItemToken token;
 
-                        token1 = ProtoReader.StartSubItem(reader);
+                        token = ProtoReader.StartSubItem(reader);
 
                         // Packed block: varints are read until the sub-item's length is exhausted.
                         // An empty block adds nothing, but the list is still created and assigned.
@@ -239,7 +239,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                             DeadStageObjectList.Add(reader.ReadInt64());
                         }
 
-                        ProtoReader.EndSubItem(token1, reader);
+                        ProtoReader.EndSubItem(token, reader);
                     }
 
                     // The result is non-null only when a new list was created here. In that case
@@ -262,7 +262,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
                     Dictionary<long, List<VerifyGathering>> gatheringMap;
                     Dictionary<long, List<VerifyGathering>> originalGatheringMap;
-                    int num1;
+                    int gatheringField;
 
                     gatheringMap = obj.GatheringMap;
                     originalGatheringMap = gatheringMap;
@@ -275,25 +275,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // Map entries are read as a run of consecutive field-2 sub-messages. Each
                     // entry starts from a default pair, with key 0 and a null value, and is then
                     // filled by the KeyValuePair overload of Read.
-                    num1 = reader.FieldNumber;
+                    gatheringField = reader.FieldNumber;
 
                     do
                     {
                         Dictionary<long, List<VerifyGathering>> targetGatheringMap;
-                        KeyValuePair<long, List<VerifyGathering>> emptyPair0;
-                        KeyValuePair<long, List<VerifyGathering>> keyValuePair0;
-                        SubItemToken token0;
-                        KeyValuePair<long, List<VerifyGathering>> keyValuePair1;
+                        KeyValuePair<long, List<VerifyGathering>> emptyPair;
+                        KeyValuePair<long, List<VerifyGathering>> pair;
+                        SubItemToken token;
+                        KeyValuePair<long, List<VerifyGathering>> entry;
 
                         targetGatheringMap = gatheringMap;
-                        emptyPair0 = default(KeyValuePair<long, List<VerifyGathering>>);
-                        keyValuePair0 = emptyPair0;
-                        token0 = ProtoReader.StartSubItem(reader);
-                        keyValuePair1 = Read(keyValuePair0, reader);
-                        ProtoReader.EndSubItem(token0, reader);
-                        ((ICollection<KeyValuePair<long, List<VerifyGathering>>>)targetGatheringMap).Add(keyValuePair1);
+                        emptyPair = default(KeyValuePair<long, List<VerifyGathering>>);
+                        pair = emptyPair;
+                        token = ProtoReader.StartSubItem(reader);
+                        entry = Read(pair, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        ((ICollection<KeyValuePair<long, List<VerifyGathering>>>)targetGatheringMap).Add(entry);
                     }
-                    while (reader.TryReadFieldHeader(num1));
+                    while (reader.TryReadFieldHeader(gatheringField));
 
                     // Same store-back rule as the lists: the property is assigned only when the
                     // dictionary was created here.
@@ -314,7 +314,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
                     Dictionary<long, VerifyMaxDamage> maxDamageMap;
                     Dictionary<long, VerifyMaxDamage> originalMaxDamageMap;
-                    int num2;
+                    int maxDamageField;
 
                     maxDamageMap = obj.MaxDamageMap;
                     originalMaxDamageMap = maxDamageMap;
@@ -326,25 +326,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
                     // Field 3 maps each key to a single VerifyMaxDamage. A duplicate key throws
                     // here in the same way as for field 2.
-                    num2 = reader.FieldNumber;
+                    maxDamageField = reader.FieldNumber;
 
                     do
                     {
                         Dictionary<long, VerifyMaxDamage> targetMaxDamageMap;
-                        KeyValuePair<long, VerifyMaxDamage> emptyPair1;
-                        KeyValuePair<long, VerifyMaxDamage> keyValuePair2;
-                        SubItemToken token1;
-                        KeyValuePair<long, VerifyMaxDamage> keyValuePair3;
+                        KeyValuePair<long, VerifyMaxDamage> emptyPair;
+                        KeyValuePair<long, VerifyMaxDamage> pair;
+                        SubItemToken token;
+                        KeyValuePair<long, VerifyMaxDamage> entry;
 
                         targetMaxDamageMap = maxDamageMap;
-                        emptyPair1 = default(KeyValuePair<long, VerifyMaxDamage>);
-                        keyValuePair2 = emptyPair1;
-                        token1 = ProtoReader.StartSubItem(reader);
-                        keyValuePair3 = Read(keyValuePair2, reader);
-                        ProtoReader.EndSubItem(token1, reader);
-                        ((ICollection<KeyValuePair<long, VerifyMaxDamage>>)targetMaxDamageMap).Add(keyValuePair3);
+                        emptyPair = default(KeyValuePair<long, VerifyMaxDamage>);
+                        pair = emptyPair;
+                        token = ProtoReader.StartSubItem(reader);
+                        entry = Read(pair, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        ((ICollection<KeyValuePair<long, VerifyMaxDamage>>)targetMaxDamageMap).Add(entry);
                     }
-                    while (reader.TryReadFieldHeader(num2));
+                    while (reader.TryReadFieldHeader(maxDamageField));
 
                     originalMaxDamageMap = maxDamageMap == originalMaxDamageMap ? null : maxDamageMap;
 
@@ -363,7 +363,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
                     Dictionary<long, StateSnapshot> stateSnapshotMap;
                     Dictionary<long, StateSnapshot> originalStateSnapshotMap;
-                    int num3;
+                    int stateSnapshotField;
 
                     stateSnapshotMap = obj.StateSnapshotMap;
                     originalStateSnapshotMap = stateSnapshotMap;
@@ -375,25 +375,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
                     // Field 4 maps each key to one StateSnapshot. It follows the same
                     // read-and-merge pattern as fields 2 and 3.
-                    num3 = reader.FieldNumber;
+                    stateSnapshotField = reader.FieldNumber;
 
                     do
                     {
                         Dictionary<long, StateSnapshot> targetStateSnapshotMap;
-                        KeyValuePair<long, StateSnapshot> emptyPair2;
-                        KeyValuePair<long, StateSnapshot> keyValuePair4;
-                        SubItemToken token2;
-                        KeyValuePair<long, StateSnapshot> keyValuePair5;
+                        KeyValuePair<long, StateSnapshot> emptyPair;
+                        KeyValuePair<long, StateSnapshot> pair;
+                        SubItemToken token;
+                        KeyValuePair<long, StateSnapshot> entry;
 
                         targetStateSnapshotMap = stateSnapshotMap;
-                        emptyPair2 = default(KeyValuePair<long, StateSnapshot>);
-                        keyValuePair4 = emptyPair2;
-                        token2 = ProtoReader.StartSubItem(reader);
-                        keyValuePair5 = Read(keyValuePair4, reader);
-                        ProtoReader.EndSubItem(token2, reader);
-                        ((ICollection<KeyValuePair<long, StateSnapshot>>)targetStateSnapshotMap).Add(keyValuePair5);
+                        emptyPair = default(KeyValuePair<long, StateSnapshot>);
+                        pair = emptyPair;
+                        token = ProtoReader.StartSubItem(reader);
+                        entry = Read(pair, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        ((ICollection<KeyValuePair<long, StateSnapshot>>)targetStateSnapshotMap).Add(entry);
                     }
-                    while (reader.TryReadFieldHeader(num3));
+                    while (reader.TryReadFieldHeader(stateSnapshotField));
 
                     originalStateSnapshotMap = stateSnapshotMap == originalStateSnapshotMap ? null : stateSnapshotMap;
 
@@ -412,7 +412,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
                     List<long> SummonNpcIdList;
                     List<long> originalSummonNpcIdList;
-                    int num4;
+                    int summonNpcIdField;
 
                     SummonNpcIdList = obj.SummonNpcIdList;
                     originalSummonNpcIdList = SummonNpcIdList;
@@ -425,26 +425,26 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // Field 5 follows the same packed-or-unpacked handling as field 1.
                     if (reader.WireType != WireType.String)
                     {
-                        num4 = reader.FieldNumber;
+                        summonNpcIdField = reader.FieldNumber;
 
                         do
                         {
                             SummonNpcIdList.Add(reader.ReadInt64());
                         }
-                        while (reader.TryReadFieldHeader(num4));
+                        while (reader.TryReadFieldHeader(summonNpcIdField));
                     }
                     else
                     {
-                        SubItemToken token3;
+                        SubItemToken token;
 
-                        token3 = ProtoReader.StartSubItem(reader);
+                        token = ProtoReader.StartSubItem(reader);
 
                         while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             SummonNpcIdList.Add(reader.ReadInt64());
                         }
 
-                        ProtoReader.EndSubItem(token3, reader);
+                        ProtoReader.EndSubItem(token, reader);
                     }
 
                     originalSummonNpcIdList = SummonNpcIdList == originalSummonNpcIdList ? null : SummonNpcIdList;
@@ -464,7 +464,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
                     Dictionary<long, List<VerifySkill>> usedSkillMap;
                     Dictionary<long, List<VerifySkill>> originalUsedSkillMap;
-                    int num5;
+                    int usedSkillField;
 
                     usedSkillMap = obj.UsedSkillMap;
                     originalUsedSkillMap = usedSkillMap;
@@ -476,25 +476,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
                     // Field 6 maps each key to a list of VerifySkill entries, read one sub-message
                     // per entry.
-                    num5 = reader.FieldNumber;
+                    usedSkillField = reader.FieldNumber;
 
                     do
                     {
                         Dictionary<long, List<VerifySkill>> targetUsedSkillMap;
-                        KeyValuePair<long, List<VerifySkill>> emptyPair3;
-                        KeyValuePair<long, List<VerifySkill>> keyValuePair6;
-                        SubItemToken token4;
-                        KeyValuePair<long, List<VerifySkill>> keyValuePair7;
+                        KeyValuePair<long, List<VerifySkill>> emptyPair;
+                        KeyValuePair<long, List<VerifySkill>> pair;
+                        SubItemToken token;
+                        KeyValuePair<long, List<VerifySkill>> entry;
 
                         targetUsedSkillMap = usedSkillMap;
-                        emptyPair3 = default(KeyValuePair<long, List<VerifySkill>>);
-                        keyValuePair6 = emptyPair3;
-                        token4 = ProtoReader.StartSubItem(reader);
-                        keyValuePair7 = Read(keyValuePair6, reader);
-                        ProtoReader.EndSubItem(token4, reader);
-                        ((ICollection<KeyValuePair<long, List<VerifySkill>>>)targetUsedSkillMap).Add(keyValuePair7);
+                        emptyPair = default(KeyValuePair<long, List<VerifySkill>>);
+                        pair = emptyPair;
+                        token = ProtoReader.StartSubItem(reader);
+                        entry = Read(pair, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        ((ICollection<KeyValuePair<long, List<VerifySkill>>>)targetUsedSkillMap).Add(entry);
                     }
-                    while (reader.TryReadFieldHeader(num5));
+                    while (reader.TryReadFieldHeader(usedSkillField));
 
                     originalUsedSkillMap = usedSkillMap == originalUsedSkillMap ? null : usedSkillMap;
 

@@ -102,12 +102,11 @@ namespace ZenriLix.Packet.ZalviTor
          if (objectiveType != QuestObjectiveType.STAGE_CLEAR_COUNT)
          {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            QuestObjectiveType objective = objectiveType;
             // The wire number comes from each case, not from the enum's underlying value, so
             // reordering or inserting enum members leaves the output unchanged. For example,
             // STAGE_CLEAR_COUNT_BY_LEVEL is always sent as 6. A new member needs its own case and an unused number,
             // or it reaches the default branch.
-            switch (objective)
+            switch (objectiveType)
             {
             case QuestObjectiveType.STAGE_CLEAR_COUNT:
                ProtoWriter.WriteInt32(0, dest);
@@ -376,7 +375,7 @@ namespace ZenriLix.Packet.ZalviTor
             // An undefined value, such as a cast integer, raises an enum exception here instead of
             // writing an arbitrary number.
             default:
-               ProtoWriter.ThrowEnumException(dest, objective);
+               ProtoWriter.ThrowEnumException(dest, objectiveType);
                break;
             }
          }
@@ -395,11 +394,11 @@ namespace ZenriLix.Packet.ZalviTor
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(step, dest);
          }
-         int value = obj.Value1;
-         if (value != 0)
+         int value1 = obj.Value1;
+         if (value1 != 0)
          {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(value, dest);
+            ProtoWriter.WriteInt32(value1, dest);
          }
          int value2 = obj.Value2;
          if (value2 != 0)

@@ -23,13 +23,13 @@ namespace ZenriLix.Packet.ZalviTor
         {
           while (enumerator.MoveNext())
           {
-            KeyValuePair<long, int> current = enumerator.Current;
+            KeyValuePair<long, int> item = enumerator.Current;
             // Each map entry is its own length-delimited field-1 record holding the key and value.
             // An empty or null map writes nothing, and either case reads back as a null map on a
             // new packet.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-            ZalviTorSerializer.Write(current, writer);
+            ZalviTorSerializer.Write(item, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
         }
@@ -46,11 +46,11 @@ namespace ZenriLix.Packet.ZalviTor
         {
           while (enumerator.MoveNext())
           {
-            KeyValuePair<long, global::ZenriLix.FriendData> current = enumerator.Current;
+            KeyValuePair<long, global::ZenriLix.FriendData> item = enumerator.Current;
             // Friend data entries use field 2 in the same per-entry record form as field 1.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-            ZalviTorSerializer.Write(current, writer);
+            ZalviTorSerializer.Write(item, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
         }
@@ -75,10 +75,10 @@ namespace ZenriLix.Packet.ZalviTor
     /// </summary>
     private static global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCSendFriendListDataAnsPacket packet, global::ProtoBuf.ProtoReader reader)
     {
-      int field1;
-      while ((field1 = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        switch (field1)
+        switch (fieldNumber)
         {
           case 1:
             if (packet == null)
@@ -90,29 +90,27 @@ namespace ZenriLix.Packet.ZalviTor
               packet = listDataAnsPacket;
             }
             Dictionary<long, int> contributeFriendShipPointMap = packet.ContributeFriendShipPointMap;
-            Dictionary<long, int> dictionary1 = contributeFriendShipPointMap;
+            Dictionary<long, int> existingPointMap = contributeFriendShipPointMap;
             if (contributeFriendShipPointMap == null)
               contributeFriendShipPointMap = new Dictionary<long, int>();
-            int fieldNumber1 = reader.FieldNumber;
+            int pointMapField = reader.FieldNumber;
             // Consumes every consecutive entry with the same field number in one pass. A later,
             // non-adjacent run of field 1 is merged through the switch again.
             do
             {
-              Dictionary<long, int> dictionary2 = contributeFriendShipPointMap;
               KeyValuePair<long, int> keyValuePair = new KeyValuePair<long, int>();
-              KeyValuePair<long, int> kvp = keyValuePair;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              KeyValuePair<long, int> keyValuePair1 = ZalviTorSerializer.Read(kvp, reader);
+              KeyValuePair<long, int> entry = ZalviTorSerializer.Read(keyValuePair, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              ((ICollection<KeyValuePair<long, int>>) dictionary2).Add(keyValuePair1);
+              ((ICollection<KeyValuePair<long, int>>) contributeFriendShipPointMap).Add(entry);
             }
-            while (reader.TryReadFieldHeader(fieldNumber1));
+            while (reader.TryReadFieldHeader(pointMapField));
             // A map that existed before reading was filled in place, so it is not assigned again.
             // Only a map newly created here for a null property is stored back.
-            Dictionary<long, int> dictionary3 = dictionary1 == contributeFriendShipPointMap ? (Dictionary<long, int>) null : contributeFriendShipPointMap;
-            if (dictionary3 == null)
+            Dictionary<long, int> createdPointMap = existingPointMap == contributeFriendShipPointMap ? (Dictionary<long, int>) null : contributeFriendShipPointMap;
+            if (createdPointMap == null)
               continue;
-            packet.ContributeFriendShipPointMap = dictionary3;
+            packet.ContributeFriendShipPointMap = createdPointMap;
             continue;
           case 2:
             if (packet == null)
@@ -121,28 +119,26 @@ namespace ZenriLix.Packet.ZalviTor
               global::ProtoBuf.ProtoReader.NoteObject(listDataAnsPacket, reader);
               packet = listDataAnsPacket;
             }
-            Dictionary<long, global::ZenriLix.FriendData> dictionary4 = packet.FriendDataMap;
-            Dictionary<long, global::ZenriLix.FriendData> dictionary5 = dictionary4;
-            if (dictionary4 == null)
-              dictionary4 = new Dictionary<long, global::ZenriLix.FriendData>();
-            int fieldNumber2 = reader.FieldNumber;
+            Dictionary<long, global::ZenriLix.FriendData> friendDataMap = packet.FriendDataMap;
+            Dictionary<long, global::ZenriLix.FriendData> existingFriendDataMap = friendDataMap;
+            if (friendDataMap == null)
+              friendDataMap = new Dictionary<long, global::ZenriLix.FriendData>();
+            int friendDataMapField = reader.FieldNumber;
             do
             {
-              Dictionary<long, global::ZenriLix.FriendData> dictionary2 = dictionary4;
               KeyValuePair<long, global::ZenriLix.FriendData> keyValuePair = new KeyValuePair<long, global::ZenriLix.FriendData>();
-              KeyValuePair<long, global::ZenriLix.FriendData> kvp = keyValuePair;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              KeyValuePair<long, global::ZenriLix.FriendData> keyValuePair1 = ZalviTorSerializer.Read(kvp, reader);
+              KeyValuePair<long, global::ZenriLix.FriendData> entry = ZalviTorSerializer.Read(keyValuePair, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              ((ICollection<KeyValuePair<long, global::ZenriLix.FriendData>>) dictionary2).Add(keyValuePair1);
+              ((ICollection<KeyValuePair<long, global::ZenriLix.FriendData>>) friendDataMap).Add(entry);
             }
-            while (reader.TryReadFieldHeader(fieldNumber2));
+            while (reader.TryReadFieldHeader(friendDataMapField));
             // As with field 1, the property is set only when this call created the map. A map
             // already on the instance was filled directly.
-            Dictionary<long, global::ZenriLix.FriendData> dictionary6 = dictionary5 == dictionary4 ? (Dictionary<long, global::ZenriLix.FriendData>) null : dictionary4;
-            if (dictionary6 == null)
+            Dictionary<long, global::ZenriLix.FriendData> createdFriendDataMap = existingFriendDataMap == friendDataMap ? (Dictionary<long, global::ZenriLix.FriendData>) null : friendDataMap;
+            if (createdFriendDataMap == null)
               continue;
-            packet.FriendDataMap = dictionary6;
+            packet.FriendDataMap = createdFriendDataMap;
             continue;
           case 3:
             if (packet == null)
@@ -151,8 +147,8 @@ namespace ZenriLix.Packet.ZalviTor
               global::ProtoBuf.ProtoReader.NoteObject(listDataAnsPacket, reader);
               packet = listDataAnsPacket;
             }
-            bool flag = reader.ReadBoolean();
-            packet.Refresh = flag;
+            bool refresh = reader.ReadBoolean();
+            packet.Refresh = refresh;
             continue;
           default:
             // Unknown field numbers are skipped, so messages from a sender with extra fields still
@@ -189,12 +185,12 @@ namespace ZenriLix.Packet.ZalviTor
         {
           while (enumerator.MoveNext())
           {
-            KeyValuePair<long, global::ZenriLix.FriendData> current = enumerator.Current;
+            KeyValuePair<long, global::ZenriLix.FriendData> item = enumerator.Current;
             // Each pending approval entry is written as one length-delimited field-1 record. A
             // null or empty map produces no bytes.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-            ZalviTorSerializer.Write(current, writer);
+            ZalviTorSerializer.Write(item, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
           }
         }
@@ -218,10 +214,10 @@ namespace ZenriLix.Packet.ZalviTor
     /// </summary>
     private static global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCSendApprovalFriendListDataAnsPacket packet, global::ProtoBuf.ProtoReader reader)
     {
-      int field1;
-      while ((field1 = reader.ReadFieldHeader()) > 0)
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
       {
-        switch (field1)
+        switch (field)
         {
           case 1:
             if (packet == null)
@@ -231,27 +227,25 @@ namespace ZenriLix.Packet.ZalviTor
               packet = approvalFriendListDataAnsPacket;
             }
             Dictionary<long, global::ZenriLix.FriendData> approvalFriendDataMap = packet.ApprovalFriendDataMap;
-            Dictionary<long, global::ZenriLix.FriendData> dictionary1 = approvalFriendDataMap;
+            Dictionary<long, global::ZenriLix.FriendData> existing = approvalFriendDataMap;
             if (approvalFriendDataMap == null)
               approvalFriendDataMap = new Dictionary<long, global::ZenriLix.FriendData>();
             int fieldNumber = reader.FieldNumber;
             do
             {
-              Dictionary<long, global::ZenriLix.FriendData> dictionary2 = approvalFriendDataMap;
               KeyValuePair<long, global::ZenriLix.FriendData> keyValuePair = new KeyValuePair<long, global::ZenriLix.FriendData>();
-              KeyValuePair<long, global::ZenriLix.FriendData> kvp = keyValuePair;
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              KeyValuePair<long, global::ZenriLix.FriendData> keyValuePair1 = ZalviTorSerializer.Read(kvp, reader);
+              KeyValuePair<long, global::ZenriLix.FriendData> entry = ZalviTorSerializer.Read(keyValuePair, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              ((ICollection<KeyValuePair<long, global::ZenriLix.FriendData>>) dictionary2).Add(keyValuePair1);
+              ((ICollection<KeyValuePair<long, global::ZenriLix.FriendData>>) approvalFriendDataMap).Add(entry);
             }
             while (reader.TryReadFieldHeader(fieldNumber));
             // The property is set only when a new map was created here. A map already present has
             // had its entries added in place.
-            Dictionary<long, global::ZenriLix.FriendData> dictionary3 = dictionary1 == approvalFriendDataMap ? (Dictionary<long, global::ZenriLix.FriendData>) null : approvalFriendDataMap;
-            if (dictionary3 == null)
+            Dictionary<long, global::ZenriLix.FriendData> createdMap = existing == approvalFriendDataMap ? (Dictionary<long, global::ZenriLix.FriendData>) null : approvalFriendDataMap;
+            if (createdMap == null)
               continue;
-            packet.ApprovalFriendDataMap = dictionary3;
+            packet.ApprovalFriendDataMap = createdMap;
             continue;
           case 2:
             if (packet == null)
@@ -260,8 +254,8 @@ namespace ZenriLix.Packet.ZalviTor
               global::ProtoBuf.ProtoReader.NoteObject(approvalFriendListDataAnsPacket, reader);
               packet = approvalFriendListDataAnsPacket;
             }
-            bool flag = reader.ReadBoolean();
-            packet.Refresh = flag;
+            bool refresh = reader.ReadBoolean();
+            packet.Refresh = refresh;
             continue;
           default:
             // Unknown fields are skipped, so extra fields from a newer sender do not fail the
@@ -298,10 +292,10 @@ namespace ZenriLix.Packet.ZalviTor
         {
           while (enumerator.MoveNext())
           {
-            long current = enumerator.Current;
+            long item = enumerator.Current;
             // Each id is written unpacked, with its own header. Read also accepts the packed form.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(current, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(item, writer);
           }
         }
         finally
@@ -348,20 +342,20 @@ namespace ZenriLix.Packet.ZalviTor
       // This is the default value, which is always replaced before use because the enum read
       // either assigns a member or throws.
       global::ZenriLix.NewFriendMark newFriendMark = new global::ZenriLix.NewFriendMark();
-      int field1;
-      while ((field1 = reader.ReadFieldHeader()) > 0)
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
       {
-        switch (field1)
+        switch (field)
         {
           case 1:
             if (packet == null)
             {
-              global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket notify = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject(notify, reader);
-              packet = notify;
+              global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
+              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+              packet = created;
             }
             List<long> newFriendIdList = packet.NewFriendIdList;
-            List<long> longList1 = newFriendIdList;
+            List<long> existing = newFriendIdList;
             if (newFriendIdList == null)
               newFriendIdList = new List<long>();
             // Both list encodings are read. With the unpacked form, each id has its own field-1
@@ -386,22 +380,22 @@ namespace ZenriLix.Packet.ZalviTor
             }
             // The property is set only when a new list was created here. A list already on the
             // packet was appended to in place.
-            List<long> longList2 = longList1 == newFriendIdList ? (List<long>) null : newFriendIdList;
-            if (longList2 == null)
+            List<long> createdList = existing == newFriendIdList ? (List<long>) null : newFriendIdList;
+            if (createdList == null)
               continue;
-            packet.NewFriendIdList = longList2;
+            packet.NewFriendIdList = createdList;
             continue;
           case 2:
             if (packet == null)
             {
-              global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket notify = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject(notify, reader);
-              packet = notify;
+              global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
+              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+              packet = created;
             }
             // The wire numbers 0 to 3 map to NONE, FRIEND, APPROVAL and ALL. Any other
             // number throws, so a new enum member needs a case both here and in Write.
-            int value = reader.ReadInt32();
-            switch (value)
+            int wireValue = reader.ReadInt32();
+            switch (wireValue)
             {
               case 0:
                 newFriendMark = global::ZenriLix.NewFriendMark.NONE;
@@ -416,19 +410,18 @@ namespace ZenriLix.Packet.ZalviTor
                 newFriendMark = global::ZenriLix.NewFriendMark.ALL;
                 break;
               default:
-                reader.ThrowEnumException(typeof (global::ZenriLix.NewFriendMark), value);
+                reader.ThrowEnumException(typeof (global::ZenriLix.NewFriendMark), wireValue);
                 break;
             }
-            global::ZenriLix.NewFriendMark newFriendMark1 = newFriendMark;
-            packet.NewFriendMark = newFriendMark1;
+            packet.NewFriendMark = newFriendMark;
             continue;
           default:
             // Unknown fields are skipped for forward compatibility.
             if (packet == null)
             {
-              global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket notify = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
-              global::ProtoBuf.ProtoReader.NoteObject(notify, reader);
-              packet = notify;
+              global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
+              global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+              packet = created;
             }
             reader.SkipField();
             continue;
@@ -437,9 +430,9 @@ namespace ZenriLix.Packet.ZalviTor
       // Empty input gives a packet with default values rather than null.
       if (packet == null)
       {
-        global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket notify = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
-        global::ProtoBuf.ProtoReader.NoteObject(notify, reader);
-        packet = notify;
+        global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCNewFriendMarkAnsPacket();
+        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+        packet = created;
       }
       return packet;
     }

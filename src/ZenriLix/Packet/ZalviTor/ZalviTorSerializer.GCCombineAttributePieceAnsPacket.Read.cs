@@ -24,21 +24,21 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (value == null)
                 {
-                    global::ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket tmp = new global::ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket();
+                    global::ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket();
                     // The new instance is registered with the reader before its fields are read.
                     // This lets reference tracking in protobuf-net resolve back to this same
                     // object. The same three steps are repeated wherever the object is first
                     // needed, so every path registers exactly one instance.
-                    global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                    value = tmp;
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    value = created;
                 }
-                int obj0;
+                int wireValue;
                 // ReadInt32 reads the field as a varint. A negative value such as -1 takes ten
                 // bytes on the wire in protobuf, and it still arrives here as -1. Each case maps
                 // one wire number to one named code. The numbers are the protocol: reordering or
                 // renumbering these cases changes what every reply means, even if the enum itself
                 // is left alone. Example: wire value 26 becomes ALREADY_FRIEND.
-                switch (obj0 = source.ReadInt32())
+                switch (wireValue = source.ReadInt32())
                 {
                     // -1 is the only negative code accepted.
                     case -1:
@@ -923,7 +923,7 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
                         // to read. A server that sends a newer result code breaks this read until
                         // a matching case is added. The error is not ignored and does not fall
                         // back to UNKNOWN.
-                        source.ThrowEnumException(typeof(global::ZenriLix.ContentsErrorCode), obj0); break;
+                        source.ThrowEnumException(typeof(global::ZenriLix.ContentsErrorCode), wireValue); break;
                 }
 
                 // The code is assigned after the switch has accepted it, so a rejected number
@@ -938,9 +938,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
             // object is the one that was registered with the reader.
             if (value == null)
             {
-                global::ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket tmp = new global::ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket();
-                global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                value = tmp;
+                global::ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             // Every field number other than 1 is skipped according to its wire type. This keeps
             // the reader aligned with the fields that follow, and lets older readers accept
@@ -951,9 +951,9 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
         // rather than null.
         if (value == null)
         {
-            global::ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket tmp = new global::ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket();
-            global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-            value = tmp;
+            global::ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCCombineAttributePieceAnsPacket();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            value = created;
         }
         return value;
     }

@@ -10,47 +10,47 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         private static ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket Read(ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket instance, ProtoBuf.ProtoReader source)
         {
-            int num3;
-            ZenriLix.ContentsErrorCode enum2 = default(ZenriLix.ContentsErrorCode);
+            int fieldNumber;
+            ZenriLix.ContentsErrorCode errorCode = default(ZenriLix.ContentsErrorCode);
             // A header of zero or less marks the end of this message.
-            while ((num3 = source.ReadFieldHeader()) > 0)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num3)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
                             if (instance == null)
                             {
-                                ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket packet1 = new ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket();
+                                ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket created = new ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket();
                                 // NoteObject registers the new object with the reader so reference
                                 // tracking sees it before its fields are filled.
-                                ProtoBuf.ProtoReader.NoteObject(packet1, source);
-                                instance = packet1;
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                instance = created;
                             }
-                            int num4 = source.ReadInt32();
+                            int wireValue = source.ReadInt32();
                             // Only -1 through 290 are accepted as ContentsErrorCode; anything
                             // outside throws instead of storing an undefined enum value.
-                            if (num4 >= -1 && num4 <= 290)
+                            if (wireValue >= -1 && wireValue <= 290)
                             {
-                                enum2 = (ZenriLix.ContentsErrorCode)num4;
+                                errorCode = (ZenriLix.ContentsErrorCode)wireValue;
                             }
                             else
                             {
-                                source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), num4);
+                                source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), wireValue);
                             }
-                            instance.ErrorCode = enum2;
+                            instance.ErrorCode = errorCode;
                             continue;
                         }
                     case 2:
                         {
                             if (instance == null)
                             {
-                                ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket packet2 = new ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket();
-                                ProtoBuf.ProtoReader.NoteObject(packet2, source);
-                                instance = packet2;
+                                ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket created = new ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                instance = created;
                             }
-                            long num5 = source.ReadInt64();
-                            instance.ItemId = num5;
+                            long itemId = source.ReadInt64();
+                            instance.ItemId = itemId;
                             continue;
                         }
                 }
@@ -58,18 +58,18 @@ namespace ZenriLix.Packet.ZalviTor
                 // skipped so reading stays aligned with the stream.
                 if (instance == null)
                 {
-                    ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket packet3 = new ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket();
-                    ProtoBuf.ProtoReader.NoteObject(packet3, source);
-                    instance = packet3;
+                    ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket created = new ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.SkipField();
             }
             // Covers a reply with no fields at all.
             if (instance == null)
             {
-                ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket packet4 = new ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket();
-                ProtoBuf.ProtoReader.NoteObject(packet4, source);
-                instance = packet4;
+                ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket created = new ZenriLix.Packet.ZalviTor.GCComposeEquipItemAnsPacket();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }

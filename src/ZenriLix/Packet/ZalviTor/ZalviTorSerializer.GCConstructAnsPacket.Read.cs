@@ -26,9 +26,9 @@ namespace ZenriLix.Packet.ZalviTor
                     // NoteObject right after construction and before StartSubItem.
                     if (obj == null)
                     {
-                        global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket packet = new global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(packet, reader);
-                        obj = packet;
+                        global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // The existing BuildingData is handed to the nested reader so a second field 1
                     // in the same stream merges into the same instance rather than replacing it.
@@ -53,9 +53,9 @@ namespace ZenriLix.Packet.ZalviTor
                 {
                     if (obj == null)
                     {
-                        global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket packet = new global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(packet, reader);
-                        obj = packet;
+                        global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
 
                     // The wire carries a plain int32, and this switch is the only translation from
@@ -968,9 +968,9 @@ namespace ZenriLix.Packet.ZalviTor
                     // null.
                     if (obj == null)
                     {
-                        global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket packet = new global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket();
-                        ProtoBuf.ProtoReader.NoteObject(packet, reader);
-                        obj = packet;
+                        global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // Unknown field numbers are skipped according to their wire type. This lets a
                     // newer sender add fields without breaking this reader.
@@ -981,9 +981,9 @@ namespace ZenriLix.Packet.ZalviTor
             // the loop body never runs. The caller still receives a registered, empty packet.
             if (obj == null)
             {
-                global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket packet = new global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket();
-                ProtoBuf.ProtoReader.NoteObject(packet, reader);
-                obj = packet;
+                global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket created = new global::ZenriLix.Packet.ZalviTor.GCConstructAnsPacket();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }

@@ -38,18 +38,18 @@ namespace ZenriLix.Packet.ZalviTor
                         // non-null packet and do nothing.
                         if (packet == null)
                         {
-                            var obj = new global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket();
+                            var created = new global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket();
                             // NoteObject registers the new instance with the reader before any of
                             // its fields are stored. protobuf-net uses this registration for
                             // object tracking, so it needs the object at the moment of creation,
                             // before the assignment to packet and the reading of the value.
-                            ProtoReader.NoteObject(obj, protoReader);
-                            packet = obj;
+                            ProtoReader.NoteObject(created, protoReader);
+                            packet = created;
                         }
                         // The wire value is read as a signed 32-bit integer, which is why -1 can
                         // appear as a valid code. On the wire a negative Int32 is written as a
                         // ten-byte varint, so -1 costs more bytes than any code from 0 to 290.
-                        int num1 = protoReader.ReadInt32();
+                        int wireValue = protoReader.ReadInt32();
                         // This switch is an explicit table from wire number to enum member. It
                         // accepts only the numbers listed, -1 and 0 through 290 inclusive, and
                         // rejects anything else even if ContentsErrorCode is able to hold that
@@ -57,7 +57,7 @@ namespace ZenriLix.Packet.ZalviTor
                         // changes what older or newer peers read for the same number. Both ends
                         // must agree on each number, so when a code is added, a matching case must
                         // be added here for it to be accepted.
-                        switch (num1)
+                        switch (wireValue)
                         {
                             // The only negative number the table accepts. It is read as a plain
                             // signed Int32, so any other negative value falls through to the
@@ -955,7 +955,7 @@ namespace ZenriLix.Packet.ZalviTor
                             // here. Any code a newer sender adds therefore makes an older reader
                             // fail instead of keeping going with a wrong code.
                             default:
-                                protoReader.ThrowEnumException(typeof(global::ZenriLix.ContentsErrorCode), num1);
+                                protoReader.ThrowEnumException(typeof(global::ZenriLix.ContentsErrorCode), wireValue);
                                 break;
                         }
                         // Reached only after a known number was mapped, since the default branch
@@ -971,9 +971,9 @@ namespace ZenriLix.Packet.ZalviTor
                     default:
                         if (packet == null)
                         {
-                            var obj = new global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket();
-                            ProtoReader.NoteObject(obj, protoReader);
-                            packet = obj;
+                            var created = new global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket();
+                            ProtoReader.NoteObject(created, protoReader);
+                            packet = created;
                         }
                         // SkipField consumes the value of the current field according to its wire
                         // type. If it were left out, the next ReadFieldHeader would read from
@@ -985,9 +985,9 @@ namespace ZenriLix.Packet.ZalviTor
             // instance. Without this check the method could return null for zero bytes of input.
             if (packet == null)
             {
-                var obj = new global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket();
-                ProtoReader.NoteObject(obj, protoReader);
-                packet = obj;
+                var created = new global::ZenriLix.Packet.ZalviTor.GCCreatePcAnsPacket();
+                ProtoReader.NoteObject(created, protoReader);
+                packet = created;
             }
             // Always non-null here. If the message held no field 1, ErrorCode keeps its previous
             // value on a reused instance, or the enum default on a new one.

@@ -18,17 +18,17 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		}
 		// The property is read once into a local, so the zero check, the switch and the exception
 		// in the default branch all see the same value.
-		global::ZenriLix.ContentsErrorCode a_ErrorCode = value.ErrorCode;
+		global::ZenriLix.ContentsErrorCode errorCode = value.ErrorCode;
 		// A value whose underlying number is zero is not written at all, so the message comes out
 		// empty and a reader gets the field's default. The case for SUCCESS below runs only if SUCCESS's
 		// underlying value is not zero.
-		if(a_ErrorCode != ((global::ZenriLix.ContentsErrorCode)0)) {
+		if(errorCode != ((global::ZenriLix.ContentsErrorCode)0)) {
 			// The field header is written before the switch checks the value. If the default
 			// branch throws, the header is already in the output with no value after it, so that
 			// output cannot be used as a complete message. The header for field 1 with wire type
 			// Variant is the single byte 0x08, computed as (1 << 3) | 0.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			switch(a_ErrorCode) {
+			switch(errorCode) {
 				case global::ZenriLix.ContentsErrorCode.UNKNOWN: {
 					// UNKNOWN is sent as -1. As a protobuf int32 varint, a negative number is
 					// sign-extended to 64 bits, so this value takes 10 bytes on the wire, while
@@ -1213,7 +1213,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 					// Any value not listed above is rejected here instead of being written. For
 					// example, 291 and -2 both throw, so a new code must be given a case before it
 					// can be sent.
-					ProtoBuf.ProtoWriter.ThrowEnumException(dest, a_ErrorCode);
+					ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode);
 					break;
 				}
 			}

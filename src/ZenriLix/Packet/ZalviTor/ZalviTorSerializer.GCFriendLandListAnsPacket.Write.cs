@@ -1529,7 +1529,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // Entries are written in list order, and the client receives them in that order. The
             // list must not be changed while this loop runs, because the enumerator throws if it
             // is.
-            foreach (ZenriLix.LandData current in LandList)
+            foreach (ZenriLix.LandData item in LandList)
             {
                 // Each entry is its own length-delimited field 3 rather than a packed block. A
                 // reader appends every occurrence to one list.
@@ -1537,10 +1537,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // StartSubItem and EndSubItem must be paired around the nested write. The token
                 // ties the length prefix to this entry, and leaving one out corrupts every field
                 // that follows.
-                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
                 // Overload resolution selects the LandData writer of this partial class, which
                 // writes the entry's fields inside the sub-item.
-                ZalviTorSerializer.Write(current, writer);
+                ZalviTorSerializer.Write(item, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
