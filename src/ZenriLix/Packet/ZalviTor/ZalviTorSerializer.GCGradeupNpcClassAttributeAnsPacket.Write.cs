@@ -23,27 +23,26 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // be written through this method, which would silently drop any fields the subclass adds.
         if (instance.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCGradeupNpcClassAttributeAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCGradeupNpcClassAttributeAnsPacket), instance.GetType());
         byte
-        val1 = instance.AttrGrade;
+        attrGrade = instance.AttrGrade;
         // A zero grade is omitted. The reader cannot tell an absent field from an explicit 0, and
         // both read back as 0.
-        if (val1 != default(byte))
+        if (attrGrade != default(byte))
         {
             // Field numbers 1 to 4 and the Variant wire type form the contract with the reading
             // side. Changing either breaks decoding of the packets already exchanged.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // As a varint, grades 0 to 127 take one byte and 128 to 255 take two. For example, 200
             // is written as 0xC8 0x01.
-            global::ProtoBuf.ProtoWriter.WriteByte(val1, writer);
+            global::ProtoBuf.ProtoWriter.WriteByte(attrGrade, writer);
         }
         ZenriLix.ClassAttribute
-        val2 = instance.ClassAttr;
+        classAttr = instance.ClassAttr;
         // The attribute is written only when it differs from the enum's zero value. The NEUTRAL case
         // below can only be reached if NEUTRAL is not that zero value.
-        if (val2 != default(ZenriLix.ClassAttribute))
+        if (classAttr != default(ZenriLix.ClassAttribute))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ZenriLix.ClassAttribute val = val2;
-            switch (val)
+            switch (classAttr)
             {
                 // Class attributes map by name to wire numbers 0 to 3. These numbers must stay in
                 // step with the reader, whatever the enum members' own values are.
@@ -66,24 +65,23 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 default:
                     // Any class attribute without a case throws, including integers cast to the
                     // enum, so the write fails instead of sending an unmapped number.
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, classAttr);
                     break;
             }
 
         }
         ZenriLix.ContentsErrorCode
-        val3 = instance.ErrorCode;
+        errorCode = instance.ErrorCode;
         // The field is left out when the code equals the enum's zero value. The reader then gets
         // its own default, so whichever member has numeric value zero is never sent explicitly,
         // whatever wire number its case below would give it.
-        if (val3 != default(ZenriLix.ContentsErrorCode))
+        if (errorCode != default(ZenriLix.ContentsErrorCode))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ZenriLix.ContentsErrorCode val = val3;
             // The mapping runs from -1 for UNKNOWN, then 0 to 290 in case order. A new member needs
             // its own case with a wire number not yet used, or the default branch will throw at
             // send time.
-            switch (val)
+            switch (errorCode)
             {
                 case ZenriLix.ContentsErrorCode.UNKNOWN:
                     // This wire value does not come from the enum's own number. Each member is
@@ -1260,21 +1258,21 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 default:
                     // Any value without a case throws here and fails the whole write. This covers
                     // integers cast to the enum and members added later without a matching case.
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, errorCode);
                     break;
             }
 
         }
         int
-        val4 = instance.NpcId;
+        npcId = instance.NpcId;
         // An id of zero is omitted and reads back as 0, so zero cannot be told apart from an unset
         // id.
-        if (val4 != default(int))
+        if (npcId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             // Plain int32 varint encoding, not zigzag. A positive id such as 300 takes two bytes
             // (0xAC 0x02), but any negative id takes ten bytes.
-            global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(npcId, writer);
         }
     }
 

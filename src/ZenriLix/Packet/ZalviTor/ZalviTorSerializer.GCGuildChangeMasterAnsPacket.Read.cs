@@ -39,7 +39,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
           // The value is read as a 32-bit signed integer. It has to be signed because -1 is a
           // legal code, mapped to UNKNOWN. A value written in a wider form that does not fit
           // 32 bits is left to the reader to handle before this switch sees it.
-          int value = source.ReadInt32();
+          int wireValue = source.ReadInt32();
           // The wire integer is turned into the enum through this explicit table rather than a
           // plain cast, so a number with no matching case is rejected instead of becoming an
           // unnamed enum value. The accepted range runs without gaps from -1 to 290. For example,
@@ -47,7 +47,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
           // branch. When a member is added to ContentsErrorCode, it needs its own case here with
           // the same number the sender uses. Without one, every message carrying that code fails
           // to read.
-          switch (value)
+          switch (wireValue)
           {
             // -1 is the only negative code accepted; any other negative number falls through to
             // the default branch and fails the read.
@@ -350,7 +350,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // never runs for an unknown number. The whole read then fails rather than returning an
             // object with a partial or stale error code. It reports the enum type and the raw
             // number that failed.
-            default: source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), value); break;
+            default: source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), wireValue); break;
           }
           // Each field 1 found overwrites the property. If the stream holds field 1 more than
           // once, the last value read is the one kept, which matches how protobuf treats a

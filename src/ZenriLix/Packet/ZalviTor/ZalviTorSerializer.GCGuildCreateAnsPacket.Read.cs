@@ -33,9 +33,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				// creation point in this method.
 				if (value == null)
 				{
-					var value2 = new GCGuildCreateAnsPacket();
-					ProtoReader.NoteObject(value2, source);
-					value = value2;
+					var created = new GCGuildCreateAnsPacket();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				// Read as a signed 32-bit value because -1 is a valid code. On the wire, field 1
 				// starts with tag byte 0x08 (field 1, varint). A code of 5 then follows as the
@@ -939,9 +939,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (value == null)
 				{
-					var value3 = new GCGuildCreateAnsPacket();
-					ProtoReader.NoteObject(value3, source);
-					value = value3;
+					var created = new GCGuildCreateAnsPacket();
+					ProtoReader.NoteObject(created, source);
+					value = created;
 				}
 				// Field 2 has tag byte 0x10 (field 2, varint). The id is stored as read with no
 				// range check, so zero or negative values pass through unchanged.

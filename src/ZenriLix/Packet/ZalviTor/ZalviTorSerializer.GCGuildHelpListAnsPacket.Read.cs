@@ -14,7 +14,7 @@ namespace ZenriLix.Packet.ZalviTor
         /// </summary>
         private static GCGuildHelpListAnsPacket Read(GCGuildHelpListAnsPacket object_value, global::ProtoBuf.ProtoReader source)
         {
-            ContentsErrorCode value = default(ContentsErrorCode);
+            ContentsErrorCode errorCode = default(ContentsErrorCode);
             int field;
             while ((field = source.ReadFieldHeader()) > 0)
                 switch (field)
@@ -42,9 +42,9 @@ namespace ZenriLix.Packet.ZalviTor
                         if (rawCode < -1 || rawCode > 290)
                             source.ThrowEnumException(typeof(ContentsErrorCode), rawCode);
                         else
-                            value = (ContentsErrorCode)rawCode;
+                            errorCode = (ContentsErrorCode)rawCode;
                         // Assigned after the check so a rejected code never reaches the packet.
-                        object_value.ErrorCode = value;
+                        object_value.ErrorCode = errorCode;
                         break;
                     case 3:
                         if (object_value == null)
@@ -55,8 +55,8 @@ namespace ZenriLix.Packet.ZalviTor
                         }
                         // Items add to any list the packet already holds rather than replacing it.
                         List<GuildHelpRequestInfo> list = object_value.HelpReqList;
-                        List<GuildHelpRequestInfo> local;
-                        if ((local = list) == null) list = new List<GuildHelpRequestInfo>();
+                        List<GuildHelpRequestInfo> helpReqList;
+                        if ((helpReqList = list) == null) list = new List<GuildHelpRequestInfo>();
                         var listField = source.FieldNumber;
                         // Repeated entries arrive as consecutive fields with the same number;
                         // TryReadFieldHeader keeps consuming them so the whole run is read in one
@@ -74,8 +74,8 @@ namespace ZenriLix.Packet.ZalviTor
                         while (source.TryReadFieldHeader(listField));
                         // The property is written back only when a new list was created; an
                         // existing list was already filled in place.
-                        local = object.ReferenceEquals(local, list) ? null : list;
-                        if (local != null) object_value.HelpReqList = local;
+                        helpReqList = object.ReferenceEquals(helpReqList, list) ? null : list;
+                        if (helpReqList != null) object_value.HelpReqList = helpReqList;
                         break;
                     default:
                         if (object_value == null)

@@ -24,20 +24,20 @@ namespace ZenriLix.Packet.ZalviTor
                     // is stored, so reference tracking sees it first.
                     if (packet == null)
                     {
-                        ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket local = new ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket();
-                        global::ProtoBuf.ProtoReader.NoteObject(local, reader);
-                        packet = local;
+                        ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        packet = created;
                     }
-                    int value = reader.ReadInt32();
+                    int wireValue = reader.ReadInt32();
                     // Only codes from -1 to 290 are accepted; anything else throws instead of
                     // storing an undefined enum value.
-                    if (value >= -1 && value <= 290)
+                    if (wireValue >= -1 && wireValue <= 290)
                     {
-                        errorCode = (ZenriLix.ContentsErrorCode)value;
+                        errorCode = (ZenriLix.ContentsErrorCode)wireValue;
                     }
                     else
                     {
-                        reader.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), value);
+                        reader.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), wireValue);
                     }
                     packet.ErrorCode = errorCode;
                     continue;
@@ -46,9 +46,9 @@ namespace ZenriLix.Packet.ZalviTor
                   default:
                     if (packet == null)
                     {
-                        ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket local = new ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket();
-                        global::ProtoBuf.ProtoReader.NoteObject(local, reader);
-                        packet = local;
+                        ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        packet = created;
                     }
                     reader.SkipField();
                     continue;
@@ -56,9 +56,9 @@ namespace ZenriLix.Packet.ZalviTor
             }
             if (packet == null)
             {
-                ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket local = new ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket();
-                global::ProtoBuf.ProtoReader.NoteObject(local, reader);
-                packet = local;
+                ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket created = new ZenriLix.Packet.ZalviTor.GCGuildKickAnsPacket();
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                packet = created;
             }
             return packet;
         }

@@ -31,25 +31,22 @@ namespace ZenriLix.Packet.ZalviTor
 			
 			 // ErrorCode is read once into a local, so the zero check and the switch below both
 			 // test the same value.
-			 var oval0 = obj.ErrorCode;
+			 var errorCode = obj.ErrorCode;
 			 // Zero is never put on the wire, so a reader sees an absent field 1 and falls back to
 			 // the default of zero. For example, an ErrorCode of 0 adds no bytes for field 1, and
 			 // an ErrorCode of 10 adds a one-byte header and a one-byte value. Because of this
 			 // check, the case for 0 in the switch below is never reached from this method.
-			 if (oval0 != (ZenriLix.ContentsErrorCode)(0))
+			 if (errorCode != (ZenriLix.ContentsErrorCode)(0))
 			 {
 			  // The header must be written before the value. Field number 1 and the Variant wire
 			  // type have to match what the reading side expects for the error code. Changing
 			  // either one makes the reader skip or misread the field.
 			  ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			  // The cast adds nothing to oval0, which already has the enum type. It only gives the
-			  // switch its own local.
-			  var val0 = (ZenriLix.ContentsErrorCode)oval0;
 			  // The switch lists every accepted value from -1 to 290 and writes each one as an
 			  // Int32. Each case casts the literal to ContentsErrorCode for matching and writes
 			  // the named member cast back to Int32. The value on the wire is the named member's
 			  // underlying number, not the literal in the case label.
-			  switch (val0)
+			  switch (errorCode)
 			  {
 				// This case is taken for the one negative code. Protobuf writes a negative int32
 				// as a varint sign-extended to 64 bits, so this value costs ten bytes on the wire,
@@ -356,7 +353,7 @@ namespace ZenriLix.Packet.ZalviTor
 				// no value. The message is incomplete and must not be sent. When the enum grows,
 				// add a case here as well, or every answer carrying the new code fails at this
 				// point.
-				default: ProtoWriter.ThrowEnumException(writer, oval0); break;
+				default: ProtoWriter.ThrowEnumException(writer, errorCode); break;
 			  }
 			 }
 			// WantJoinGuild is optional. A null reference writes nothing for field 2, and the
@@ -371,13 +368,13 @@ namespace ZenriLix.Packet.ZalviTor
 			  // handed back to EndSubItem below. That is how the writer settles the length of the
 			  // nested data. Every StartSubItem needs exactly one EndSubItem with its own token,
 			  // in nesting order, or the framing of the rest of the message is wrong.
-			  SubItemToken token_guildData = ProtoWriter.StartSubItem(oguildData, writer);
+			  SubItemToken token = ProtoWriter.StartSubItem(oguildData, writer);
 			  // This resolves, by static type, to the Write overload taking ZenriLix.GuildInfo. The
 			  // guild's fields are therefore written inside the sub-item opened just above.
 			  Write(oguildData, writer);
 			  // After this call the guild block is closed. Anything written after it belongs to
 			  // the outer packet again.
-			  ProtoWriter.EndSubItem(token_guildData, writer);
+			  ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 

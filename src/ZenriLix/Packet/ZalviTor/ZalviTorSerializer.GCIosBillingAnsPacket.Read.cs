@@ -22,7 +22,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// Holds the last error code decoded from field 2. It sits outside the loop because the
 		// switch below assigns it case by case. It is copied to the packet straight after each
 		// decode, so a stale value never reaches the packet.
-		ContentsErrorCode _ErrorCode = default;
+		ContentsErrorCode errorCode = default;
 		// A header of 0 marks the end of this message. If field numbers repeat, later occurrences
 		// overwrite earlier ones, so the last value read wins.
 		while (source.ReadFieldHeader() > 0)
@@ -69,880 +69,880 @@ public sealed partial class ZalviTorSerializer : TypeModel
 						// -1 is read as a negative varint. It decodes through ReadInt32 like any
 						// other value, so it needs no special handling.
 						case -1:
-						    _ErrorCode = ContentsErrorCode.UNKNOWN;
+						    errorCode = ContentsErrorCode.UNKNOWN;
 						    break;
 						case 0:
-						    _ErrorCode = ContentsErrorCode.SUCCESS;
+						    errorCode = ContentsErrorCode.SUCCESS;
 						    break;
 						case 1:
-						    _ErrorCode = ContentsErrorCode.INVALID_GAME_SERVER_STATE;
+						    errorCode = ContentsErrorCode.INVALID_GAME_SERVER_STATE;
 						    break;
 						case 2:
-						    _ErrorCode = ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
+						    errorCode = ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
 						    break;
 						case 3:
-						    _ErrorCode = ContentsErrorCode.COMMON_INVALID_VALUE;
+						    errorCode = ContentsErrorCode.COMMON_INVALID_VALUE;
 						    break;
 						case 4:
-						    _ErrorCode = ContentsErrorCode.COMMON_INVALID_COMMAND;
+						    errorCode = ContentsErrorCode.COMMON_INVALID_COMMAND;
 						    break;
 						case 5:
-						    _ErrorCode = ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
+						    errorCode = ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
 						    break;
 						case 6:
-						    _ErrorCode = ContentsErrorCode.COMMON_ALREADY_EXISTS;
+						    errorCode = ContentsErrorCode.COMMON_ALREADY_EXISTS;
 						    break;
 						case 7:
-						    _ErrorCode = ContentsErrorCode.COMMON_MAX_VALUE_OVER;
+						    errorCode = ContentsErrorCode.COMMON_MAX_VALUE_OVER;
 						    break;
 						case 8:
-						    _ErrorCode = ContentsErrorCode.COMMON_INVALID_TABLE_ID;
+						    errorCode = ContentsErrorCode.COMMON_INVALID_TABLE_ID;
 						    break;
 						case 9:
-						    _ErrorCode = ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
+						    errorCode = ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
 						    break;
 						case 10:
-						    _ErrorCode = ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
+						    errorCode = ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
 						    break;
 						case 11:
-						    _ErrorCode = ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
+						    errorCode = ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
 						    break;
 						case 12:
-						    _ErrorCode = ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
+						    errorCode = ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
 						    break;
 						case 13:
-						    _ErrorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
+						    errorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
 						    break;
 						case 14:
-						    _ErrorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
+						    errorCode = ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
 						    break;
 						case 15:
-						    _ErrorCode = ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
+						    errorCode = ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
 						    break;
 						case 16:
-						    _ErrorCode = ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
+						    errorCode = ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
 						    break;
 						case 17:
-						    _ErrorCode = ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
+						    errorCode = ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
 						    break;
 						case 18:
-						    _ErrorCode = ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
+						    errorCode = ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
 						    break;
 						case 19:
-						    _ErrorCode = ContentsErrorCode.ALREADY_DELETE_FRIEND;
+						    errorCode = ContentsErrorCode.ALREADY_DELETE_FRIEND;
 						    break;
 						case 20:
-						    _ErrorCode = ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
+						    errorCode = ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
 						    break;
 						case 21:
-						    _ErrorCode = ContentsErrorCode.ALREADY_DISPATCHED_NPC;
+						    errorCode = ContentsErrorCode.ALREADY_DISPATCHED_NPC;
 						    break;
 						case 22:
-						    _ErrorCode = ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
+						    errorCode = ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
 						    break;
 						case 23:
-						    _ErrorCode = ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
+						    errorCode = ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
 						    break;
 						case 24:
-						    _ErrorCode = ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
+						    errorCode = ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
 						    break;
 						case 25:
-						    _ErrorCode = ContentsErrorCode.ALREADY_ENTERED_BATTLE;
+						    errorCode = ContentsErrorCode.ALREADY_ENTERED_BATTLE;
 						    break;
 						case 26:
-						    _ErrorCode = ContentsErrorCode.ALREADY_FRIEND;
+						    errorCode = ContentsErrorCode.ALREADY_FRIEND;
 						    break;
 						case 27:
-						    _ErrorCode = ContentsErrorCode.ALREADY_HAVE_GUILD;
+						    errorCode = ContentsErrorCode.ALREADY_HAVE_GUILD;
 						    break;
 						case 28:
-						    _ErrorCode = ContentsErrorCode.ALREADY_MAX_GRADE;
+						    errorCode = ContentsErrorCode.ALREADY_MAX_GRADE;
 						    break;
 						case 29:
-						    _ErrorCode = ContentsErrorCode.ALREADY_MAX_LEVEL;
+						    errorCode = ContentsErrorCode.ALREADY_MAX_LEVEL;
 						    break;
 						case 30:
-						    _ErrorCode = ContentsErrorCode.ALREADY_OPENED_SITE;
+						    errorCode = ContentsErrorCode.ALREADY_OPENED_SITE;
 						    break;
 						case 31:
-						    _ErrorCode = ContentsErrorCode.ALREADY_PROCESSED;
+						    errorCode = ContentsErrorCode.ALREADY_PROCESSED;
 						    break;
 						case 32:
-						    _ErrorCode = ContentsErrorCode.ALREADY_READ_MAIL;
+						    errorCode = ContentsErrorCode.ALREADY_READ_MAIL;
 						    break;
 						case 33:
-						    _ErrorCode = ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
+						    errorCode = ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
 						    break;
 						case 34:
-						    _ErrorCode = ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
+						    errorCode = ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
 						    break;
 						case 35:
-						    _ErrorCode = ContentsErrorCode.ALREADY_SUPPORTED;
+						    errorCode = ContentsErrorCode.ALREADY_SUPPORTED;
 						    break;
 						case 36:
-						    _ErrorCode = ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
+						    errorCode = ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
 						    break;
 						case 37:
-						    _ErrorCode = ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
+						    errorCode = ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
 						    break;
 						case 38:
-						    _ErrorCode = ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
+						    errorCode = ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
 						    break;
 						case 39:
-						    _ErrorCode = ContentsErrorCode.BUILDING_NOT_EXISTS;
+						    errorCode = ContentsErrorCode.BUILDING_NOT_EXISTS;
 						    break;
 						case 40:
-						    _ErrorCode = ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
+						    errorCode = ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
 						    break;
 						case 41:
-						    _ErrorCode = ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
+						    errorCode = ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
 						    break;
 						case 42:
-						    _ErrorCode = ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
+						    errorCode = ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
 						    break;
 						case 43:
-						    _ErrorCode = ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
+						    errorCode = ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
 						    break;
 						case 44:
-						    _ErrorCode = ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
+						    errorCode = ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
 						    break;
 						case 45:
-						    _ErrorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
+						    errorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
 						    break;
 						case 46:
-						    _ErrorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
+						    errorCode = ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
 						    break;
 						case 47:
-						    _ErrorCode = ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
+						    errorCode = ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
 						    break;
 						case 48:
-						    _ErrorCode = ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
+						    errorCode = ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
 						    break;
 						case 49:
-						    _ErrorCode = ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
+						    errorCode = ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
 						    break;
 						case 50:
-						    _ErrorCode = ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
+						    errorCode = ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
 						    break;
 						case 51:
-						    _ErrorCode = ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
+						    errorCode = ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
 						    break;
 						case 52:
-						    _ErrorCode = ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
+						    errorCode = ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
 						    break;
 						case 53:
-						    _ErrorCode = ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
+						    errorCode = ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
 						    break;
 						case 54:
-						    _ErrorCode = ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
+						    errorCode = ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
 						    break;
 						case 55:
-						    _ErrorCode = ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
+						    errorCode = ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
 						    break;
 						case 56:
-						    _ErrorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
+						    errorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
 						    break;
 						case 57:
-						    _ErrorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
+						    errorCode = ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
 						    break;
 						case 58:
-						    _ErrorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
+						    errorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
 						    break;
 						case 59:
-						    _ErrorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
+						    errorCode = ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
 						    break;
 						case 60:
-						    _ErrorCode = ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
+						    errorCode = ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
 						    break;
 						case 61:
-						    _ErrorCode = ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
+						    errorCode = ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
 						    break;
 						case 62:
-						    _ErrorCode = ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
+						    errorCode = ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
 						    break;
 						case 63:
-						    _ErrorCode = ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
+						    errorCode = ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
 						    break;
 						case 64:
-						    _ErrorCode = ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
+						    errorCode = ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
 						    break;
 						case 65:
-						    _ErrorCode = ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
+						    errorCode = ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
 						    break;
 						case 66:
-						    _ErrorCode = ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
+						    errorCode = ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
 						    break;
 						case 67:
-						    _ErrorCode = ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
+						    errorCode = ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
 						    break;
 						case 68:
-						    _ErrorCode = ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
+						    errorCode = ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
 						    break;
 						case 69:
-						    _ErrorCode = ContentsErrorCode.CANT_USE_SCRIPT;
+						    errorCode = ContentsErrorCode.CANT_USE_SCRIPT;
 						    break;
 						case 70:
-						    _ErrorCode = ContentsErrorCode.CHATTING_CHANNEL_FULL;
+						    errorCode = ContentsErrorCode.CHATTING_CHANNEL_FULL;
 						    break;
 						case 71:
-						    _ErrorCode = ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
+						    errorCode = ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
 						    break;
 						case 72:
-						    _ErrorCode = ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
+						    errorCode = ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
 						    break;
 						case 73:
-						    _ErrorCode = ContentsErrorCode.CREATED_CSV_FILE;
+						    errorCode = ContentsErrorCode.CREATED_CSV_FILE;
 						    break;
 						case 74:
-						    _ErrorCode = ContentsErrorCode.DELETED_CHARACTER;
+						    errorCode = ContentsErrorCode.DELETED_CHARACTER;
 						    break;
 						case 75:
-						    _ErrorCode = ContentsErrorCode.DEPOT_FULL;
+						    errorCode = ContentsErrorCode.DEPOT_FULL;
 						    break;
 						case 76:
-						    _ErrorCode = ContentsErrorCode.DIFFERENT_FACTION;
+						    errorCode = ContentsErrorCode.DIFFERENT_FACTION;
 						    break;
 						case 77:
-						    _ErrorCode = ContentsErrorCode.DO_CREATE_PC;
+						    errorCode = ContentsErrorCode.DO_CREATE_PC;
 						    break;
 						case 78:
-						    _ErrorCode = ContentsErrorCode.DO_NOT_CLEAR_STAGE;
+						    errorCode = ContentsErrorCode.DO_NOT_CLEAR_STAGE;
 						    break;
 						case 79:
-						    _ErrorCode = ContentsErrorCode.DONT_HAVE_GUILD;
+						    errorCode = ContentsErrorCode.DONT_HAVE_GUILD;
 						    break;
 						case 80:
-						    _ErrorCode = ContentsErrorCode.DONT_HAVE_LAND;
+						    errorCode = ContentsErrorCode.DONT_HAVE_LAND;
 						    break;
 						case 81:
-						    _ErrorCode = ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
+						    errorCode = ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
 						    break;
 						case 82:
-						    _ErrorCode = ContentsErrorCode.DUPLICATE_GUILD_NAME;
+						    errorCode = ContentsErrorCode.DUPLICATE_GUILD_NAME;
 						    break;
 						case 83:
-						    _ErrorCode = ContentsErrorCode.END_EVENT_TIME;
+						    errorCode = ContentsErrorCode.END_EVENT_TIME;
 						    break;
 						case 84:
-						    _ErrorCode = ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
+						    errorCode = ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
 						    break;
 						case 85:
-						    _ErrorCode = ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
+						    errorCode = ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
 						    break;
 						case 86:
-						    _ErrorCode = ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
+						    errorCode = ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
 						    break;
 						case 87:
-						    _ErrorCode = ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
+						    errorCode = ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
 						    break;
 						case 88:
-						    _ErrorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
+						    errorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
 						    break;
 						case 89:
-						    _ErrorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
+						    errorCode = ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
 						    break;
 						case 90:
-						    _ErrorCode = ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
+						    errorCode = ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
 						    break;
 						case 91:
-						    _ErrorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
+						    errorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
 						    break;
 						case 92:
-						    _ErrorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
+						    errorCode = ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
 						    break;
 						case 93:
-						    _ErrorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
+						    errorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
 						    break;
 						case 94:
-						    _ErrorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
+						    errorCode = ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
 						    break;
 						case 95:
-						    _ErrorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
+						    errorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
 						    break;
 						case 96:
-						    _ErrorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
+						    errorCode = ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
 						    break;
 						case 97:
-						    _ErrorCode = ContentsErrorCode.FAIL_VERIFY_CASHITEM;
+						    errorCode = ContentsErrorCode.FAIL_VERIFY_CASHITEM;
 						    break;
 						case 98:
-						    _ErrorCode = ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
+						    errorCode = ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
 						    break;
 						case 99:
-						    _ErrorCode = ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
+						    errorCode = ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
 						    break;
 						case 100:
-						    _ErrorCode = ContentsErrorCode.FOOD_FULL;
+						    errorCode = ContentsErrorCode.FOOD_FULL;
 						    break;
 						case 101:
-						    _ErrorCode = ContentsErrorCode.FOOD_RESOURCES_FULL;
+						    errorCode = ContentsErrorCode.FOOD_RESOURCES_FULL;
 						    break;
 						case 102:
-						    _ErrorCode = ContentsErrorCode.FRIEND_LIST_FULL;
+						    errorCode = ContentsErrorCode.FRIEND_LIST_FULL;
 						    break;
 						case 103:
-						    _ErrorCode = ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
+						    errorCode = ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
 						    break;
 						case 104:
-						    _ErrorCode = ContentsErrorCode.GUILD_MEMBER_IS_FULL;
+						    errorCode = ContentsErrorCode.GUILD_MEMBER_IS_FULL;
 						    break;
 						case 105:
-						    _ErrorCode = ContentsErrorCode.HAVE_TO_HARVEST;
+						    errorCode = ContentsErrorCode.HAVE_TO_HARVEST;
 						    break;
 						case 106:
-						    _ErrorCode = ContentsErrorCode.INCLUDE_DEAD_NPC;
+						    errorCode = ContentsErrorCode.INCLUDE_DEAD_NPC;
 						    break;
 						case 107:
-						    _ErrorCode = ContentsErrorCode.INVALID_BUILDING_LEVEL;
+						    errorCode = ContentsErrorCode.INVALID_BUILDING_LEVEL;
 						    break;
 						case 108:
-						    _ErrorCode = ContentsErrorCode.INVALID_CASHDATA;
+						    errorCode = ContentsErrorCode.INVALID_CASHDATA;
 						    break;
 						case 109:
-						    _ErrorCode = ContentsErrorCode.INVALID_CASHITEM_DATA;
+						    errorCode = ContentsErrorCode.INVALID_CASHITEM_DATA;
 						    break;
 						case 110:
-						    _ErrorCode = ContentsErrorCode.INVALID_CASHITEM_ID;
+						    errorCode = ContentsErrorCode.INVALID_CASHITEM_ID;
 						    break;
 						case 111:
-						    _ErrorCode = ContentsErrorCode.INVALID_CHANNEL;
+						    errorCode = ContentsErrorCode.INVALID_CHANNEL;
 						    break;
 						case 112:
-						    _ErrorCode = ContentsErrorCode.INVALID_CLEAR_LEVEL;
+						    errorCode = ContentsErrorCode.INVALID_CLEAR_LEVEL;
 						    break;
 						case 113:
-						    _ErrorCode = ContentsErrorCode.INVALID_COST_TYPE;
+						    errorCode = ContentsErrorCode.INVALID_COST_TYPE;
 						    break;
 						case 114:
-						    _ErrorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
+						    errorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
 						    break;
 						case 115:
-						    _ErrorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
+						    errorCode = ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
 						    break;
 						case 116:
-						    _ErrorCode = ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
+						    errorCode = ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
 						    break;
 						case 117:
-						    _ErrorCode = ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
+						    errorCode = ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
 						    break;
 						case 118:
-						    _ErrorCode = ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
+						    errorCode = ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
 						    break;
 						case 119:
-						    _ErrorCode = ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
+						    errorCode = ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
 						    break;
 						case 120:
-						    _ErrorCode = ContentsErrorCode.INVALID_EQUIP_SLOT;
+						    errorCode = ContentsErrorCode.INVALID_EQUIP_SLOT;
 						    break;
 						case 121:
-						    _ErrorCode = ContentsErrorCode.INVALID_EVENT_ID;
+						    errorCode = ContentsErrorCode.INVALID_EVENT_ID;
 						    break;
 						case 122:
-						    _ErrorCode = ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
+						    errorCode = ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
 						    break;
 						case 123:
-						    _ErrorCode = ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
+						    errorCode = ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
 						    break;
 						case 124:
-						    _ErrorCode = ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
+						    errorCode = ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
 						    break;
 						case 125:
-						    _ErrorCode = ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
+						    errorCode = ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
 						    break;
 						case 126:
-						    _ErrorCode = ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
+						    errorCode = ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
 						    break;
 						case 127:
-						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
+						    errorCode = ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
 						    break;
 						case 128:
-						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
+						    errorCode = ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
 						    break;
 						case 129:
-						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
+						    errorCode = ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
 						    break;
 						case 130:
-						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
+						    errorCode = ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
 						    break;
 						case 131:
-						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
+						    errorCode = ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
 						    break;
 						case 132:
-						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
+						    errorCode = ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
 						    break;
 						case 133:
-						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
+						    errorCode = ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
 						    break;
 						case 134:
-						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
+						    errorCode = ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
 						    break;
 						case 135:
-						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
+						    errorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
 						    break;
 						case 136:
-						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
+						    errorCode = ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
 						    break;
 						case 137:
-						    _ErrorCode = ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
+						    errorCode = ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
 						    break;
 						case 138:
-						    _ErrorCode = ContentsErrorCode.INVALID_ITEM_AMOUNT;
+						    errorCode = ContentsErrorCode.INVALID_ITEM_AMOUNT;
 						    break;
 						case 139:
-						    _ErrorCode = ContentsErrorCode.INVALID_ITEM_STAT_DATA;
+						    errorCode = ContentsErrorCode.INVALID_ITEM_STAT_DATA;
 						    break;
 						case 140:
-						    _ErrorCode = ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
+						    errorCode = ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
 						    break;
 						case 141:
-						    _ErrorCode = ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
+						    errorCode = ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
 						    break;
 						case 142:
-						    _ErrorCode = ContentsErrorCode.INVALID_ITEM_LEVEL;
+						    errorCode = ContentsErrorCode.INVALID_ITEM_LEVEL;
 						    break;
 						case 143:
-						    _ErrorCode = ContentsErrorCode.INVALID_ITEM_ID;
+						    errorCode = ContentsErrorCode.INVALID_ITEM_ID;
 						    break;
 						case 144:
-						    _ErrorCode = ContentsErrorCode.INVALID_INVASION_ATTACKER;
+						    errorCode = ContentsErrorCode.INVALID_INVASION_ATTACKER;
 						    break;
 						case 145:
-						    _ErrorCode = ContentsErrorCode.INVALID_INVASION_LAND_STATE;
+						    errorCode = ContentsErrorCode.INVALID_INVASION_LAND_STATE;
 						    break;
 						case 146:
-						    _ErrorCode = ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
+						    errorCode = ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
 						    break;
 						case 147:
-						    _ErrorCode = ContentsErrorCode.INVALID_LAND_INDEX;
+						    errorCode = ContentsErrorCode.INVALID_LAND_INDEX;
 						    break;
 						case 148:
-						    _ErrorCode = ContentsErrorCode.INVALID_MAIL_ID;
+						    errorCode = ContentsErrorCode.INVALID_MAIL_ID;
 						    break;
 						case 149:
-						    _ErrorCode = ContentsErrorCode.INVALID_MAIL_LENGTH;
+						    errorCode = ContentsErrorCode.INVALID_MAIL_LENGTH;
 						    break;
 						case 150:
-						    _ErrorCode = ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
+						    errorCode = ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
 						    break;
 						case 151:
-						    _ErrorCode = ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
+						    errorCode = ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
 						    break;
 						case 152:
-						    _ErrorCode = ContentsErrorCode.INVALID_PC_CLASS;
+						    errorCode = ContentsErrorCode.INVALID_PC_CLASS;
 						    break;
 						case 153:
-						    _ErrorCode = ContentsErrorCode.INVALID_PC_NAME_LENGTH;
+						    errorCode = ContentsErrorCode.INVALID_PC_NAME_LENGTH;
 						    break;
 						case 154:
-						    _ErrorCode = ContentsErrorCode.INVALID_PC_NAME_FORMAT;
+						    errorCode = ContentsErrorCode.INVALID_PC_NAME_FORMAT;
 						    break;
 						case 155:
-						    _ErrorCode = ContentsErrorCode.INVALID_PCID;
+						    errorCode = ContentsErrorCode.INVALID_PCID;
 						    break;
 						case 156:
-						    _ErrorCode = ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
+						    errorCode = ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
 						    break;
 						case 157:
-						    _ErrorCode = ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
+						    errorCode = ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
 						    break;
 						case 158:
-						    _ErrorCode = ContentsErrorCode.INVALID_SPAWN_DATA;
+						    errorCode = ContentsErrorCode.INVALID_SPAWN_DATA;
 						    break;
 						case 159:
-						    _ErrorCode = ContentsErrorCode.INVALID_SPOT_ID;
+						    errorCode = ContentsErrorCode.INVALID_SPOT_ID;
 						    break;
 						case 160:
-						    _ErrorCode = ContentsErrorCode.INVALID_STAGE_ID;
+						    errorCode = ContentsErrorCode.INVALID_STAGE_ID;
 						    break;
 						case 161:
-						    _ErrorCode = ContentsErrorCode.INVALID_STAGE_REWARD;
+						    errorCode = ContentsErrorCode.INVALID_STAGE_REWARD;
 						    break;
 						case 162:
-						    _ErrorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
+						    errorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
 						    break;
 						case 163:
-						    _ErrorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
+						    errorCode = ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
 						    break;
 						case 164:
-						    _ErrorCode = ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
+						    errorCode = ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
 						    break;
 						case 165:
-						    _ErrorCode = ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
+						    errorCode = ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
 						    break;
 						case 166:
-						    _ErrorCode = ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
+						    errorCode = ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
 						    break;
 						case 167:
-						    _ErrorCode = ContentsErrorCode.INVALID_TUTORIAL_ID;
+						    errorCode = ContentsErrorCode.INVALID_TUTORIAL_ID;
 						    break;
 						case 168:
-						    _ErrorCode = ContentsErrorCode.INVALID_VISITOR;
+						    errorCode = ContentsErrorCode.INVALID_VISITOR;
 						    break;
 						case 169:
-						    _ErrorCode = ContentsErrorCode.INVALID_GIFT_COOL_TIME;
+						    errorCode = ContentsErrorCode.INVALID_GIFT_COOL_TIME;
 						    break;
 						case 170:
-						    _ErrorCode = ContentsErrorCode.INVALID_EXTEND_SIZE;
+						    errorCode = ContentsErrorCode.INVALID_EXTEND_SIZE;
 						    break;
 						case 171:
-						    _ErrorCode = ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
+						    errorCode = ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
 						    break;
 						case 172:
-						    _ErrorCode = ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
+						    errorCode = ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
 						    break;
 						case 173:
-						    _ErrorCode = ContentsErrorCode.INVALID_TOWN_LEVEL;
+						    errorCode = ContentsErrorCode.INVALID_TOWN_LEVEL;
 						    break;
 						case 174:
-						    _ErrorCode = ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
+						    errorCode = ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
 						    break;
 						case 175:
-						    _ErrorCode = ContentsErrorCode.INVENTORY_FULL;
+						    errorCode = ContentsErrorCode.INVENTORY_FULL;
 						    break;
 						case 176:
-						    _ErrorCode = ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
+						    errorCode = ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
 						    break;
 						case 177:
-						    _ErrorCode = ContentsErrorCode.LAND_FULL;
+						    errorCode = ContentsErrorCode.LAND_FULL;
 						    break;
 						case 178:
-						    _ErrorCode = ContentsErrorCode.LAND_NOT_EXISTS;
+						    errorCode = ContentsErrorCode.LAND_NOT_EXISTS;
 						    break;
 						case 179:
-						    _ErrorCode = ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
+						    errorCode = ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
 						    break;
 						case 180:
-						    _ErrorCode = ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
+						    errorCode = ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
 						    break;
 						case 181:
-						    _ErrorCode = ContentsErrorCode.MANAGEMENT_WORKING;
+						    errorCode = ContentsErrorCode.MANAGEMENT_WORKING;
 						    break;
 						case 182:
-						    _ErrorCode = ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
+						    errorCode = ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
 						    break;
 						case 183:
-						    _ErrorCode = ContentsErrorCode.MAX_FRIENDSHIP_POINT;
+						    errorCode = ContentsErrorCode.MAX_FRIENDSHIP_POINT;
 						    break;
 						case 184:
-						    _ErrorCode = ContentsErrorCode.MAX_GOLEM_COUNT;
+						    errorCode = ContentsErrorCode.MAX_GOLEM_COUNT;
 						    break;
 						case 185:
-						    _ErrorCode = ContentsErrorCode.NETWORK_STATE_UNSTABLE;
+						    errorCode = ContentsErrorCode.NETWORK_STATE_UNSTABLE;
 						    break;
 						case 186:
-						    _ErrorCode = ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
+						    errorCode = ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
 						    break;
 						case 187:
-						    _ErrorCode = ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
+						    errorCode = ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
 						    break;
 						case 188:
-						    _ErrorCode = ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
+						    errorCode = ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
 						    break;
 						case 189:
-						    _ErrorCode = ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
+						    errorCode = ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
 						    break;
 						case 190:
-						    _ErrorCode = ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
+						    errorCode = ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
 						    break;
 						case 191:
-						    _ErrorCode = ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
+						    errorCode = ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
 						    break;
 						case 192:
-						    _ErrorCode = ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
+						    errorCode = ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
 						    break;
 						case 193:
-						    _ErrorCode = ContentsErrorCode.NO_LAND_SUPPORTABLE;
+						    errorCode = ContentsErrorCode.NO_LAND_SUPPORTABLE;
 						    break;
 						case 194:
-						    _ErrorCode = ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
+						    errorCode = ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
 						    break;
 						case 195:
-						    _ErrorCode = ContentsErrorCode.NONE_LAND_DATATABLE;
+						    errorCode = ContentsErrorCode.NONE_LAND_DATATABLE;
 						    break;
 						case 196:
-						    _ErrorCode = ContentsErrorCode.NOT_ACQUIRED_CLASS;
+						    errorCode = ContentsErrorCode.NOT_ACQUIRED_CLASS;
 						    break;
 						case 197:
-						    _ErrorCode = ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
+						    errorCode = ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
 						    break;
 						case 198:
-						    _ErrorCode = ContentsErrorCode.NOT_COMPLETE_QUEST;
+						    errorCode = ContentsErrorCode.NOT_COMPLETE_QUEST;
 						    break;
 						case 199:
-						    _ErrorCode = ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
+						    errorCode = ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
 						    break;
 						case 200:
-						    _ErrorCode = ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
+						    errorCode = ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
 						    break;
 						case 201:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
 						    break;
 						case 202:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_AP;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_AP;
 						    break;
 						case 203:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_BOOK;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_BOOK;
 						    break;
 						case 204:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_ESSENCE;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_ESSENCE;
 						    break;
 						case 205:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
 						    break;
 						case 206:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_FOOD;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_FOOD;
 						    break;
 						case 207:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
 						    break;
 						case 208:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
 						    break;
 						case 209:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_ITEM;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_ITEM;
 						    break;
 						case 210:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
 						    break;
 						case 211:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
 						    break;
 						case 212:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_PP;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_PP;
 						    break;
 						case 213:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
 						    break;
 						case 214:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_RESOURCES;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_RESOURCES;
 						    break;
 						case 215:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT;
 						    break;
 						case 216:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
 						    break;
 						case 217:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
 						    break;
 						case 218:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
 						    break;
 						case 219:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
 						    break;
 						case 220:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
 						    break;
 						case 221:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
 						    break;
 						case 222:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
 						    break;
 						case 223:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
 						    break;
 						case 224:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
 						    break;
 						case 225:
-						    _ErrorCode = ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
+						    errorCode = ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
 						    break;
 						case 226:
-						    _ErrorCode = ContentsErrorCode.NOT_EQUAL_APPID;
+						    errorCode = ContentsErrorCode.NOT_EQUAL_APPID;
 						    break;
 						case 227:
-						    _ErrorCode = ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
+						    errorCode = ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
 						    break;
 						case 228:
-						    _ErrorCode = ContentsErrorCode.NOT_EQUIPITEM;
+						    errorCode = ContentsErrorCode.NOT_EQUIPITEM;
 						    break;
 						case 229:
-						    _ErrorCode = ContentsErrorCode.NOT_EXIST_ARMORY;
+						    errorCode = ContentsErrorCode.NOT_EXIST_ARMORY;
 						    break;
 						case 230:
-						    _ErrorCode = ContentsErrorCode.NOT_EXIST_NEW_MAIL;
+						    errorCode = ContentsErrorCode.NOT_EXIST_NEW_MAIL;
 						    break;
 						case 231:
-						    _ErrorCode = ContentsErrorCode.NOT_EXIST_QUEST;
+						    errorCode = ContentsErrorCode.NOT_EXIST_QUEST;
 						    break;
 						case 232:
-						    _ErrorCode = ContentsErrorCode.NOT_HAVE_EVENT_ID;
+						    errorCode = ContentsErrorCode.NOT_HAVE_EVENT_ID;
 						    break;
 						case 233:
-						    _ErrorCode = ContentsErrorCode.NOT_IN_STAGE;
+						    errorCode = ContentsErrorCode.NOT_IN_STAGE;
 						    break;
 						case 234:
-						    _ErrorCode = ContentsErrorCode.NOT_INVASION_OPEN_TIME;
+						    errorCode = ContentsErrorCode.NOT_INVASION_OPEN_TIME;
 						    break;
 						case 235:
-						    _ErrorCode = ContentsErrorCode.NOT_OPENED_SITE;
+						    errorCode = ContentsErrorCode.NOT_OPENED_SITE;
 						    break;
 						case 236:
-						    _ErrorCode = ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
+						    errorCode = ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
 						    break;
 						case 237:
-						    _ErrorCode = ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
+						    errorCode = ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
 						    break;
 						case 238:
-						    _ErrorCode = ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
+						    errorCode = ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
 						    break;
 						case 239:
-						    _ErrorCode = ContentsErrorCode.NPC_FULL;
+						    errorCode = ContentsErrorCode.NPC_FULL;
 						    break;
 						case 240:
-						    _ErrorCode = ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
+						    errorCode = ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
 						    break;
 						case 241:
-						    _ErrorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
+						    errorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
 						    break;
 						case 242:
-						    _ErrorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
+						    errorCode = ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
 						    break;
 						case 243:
-						    _ErrorCode = ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
+						    errorCode = ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
 						    break;
 						case 244:
-						    _ErrorCode = ContentsErrorCode.OVER_MAX_RESET_COUNT;
+						    errorCode = ContentsErrorCode.OVER_MAX_RESET_COUNT;
 						    break;
 						case 245:
-						    _ErrorCode = ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
+						    errorCode = ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
 						    break;
 						case 246:
-						    _ErrorCode = ContentsErrorCode.PC_ALREADY_EXISTS;
+						    errorCode = ContentsErrorCode.PC_ALREADY_EXISTS;
 						    break;
 						case 247:
-						    _ErrorCode = ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
+						    errorCode = ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
 						    break;
 						case 248:
-						    _ErrorCode = ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
+						    errorCode = ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
 						    break;
 						case 249:
-						    _ErrorCode = ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
+						    errorCode = ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
 						    break;
 						case 250:
-						    _ErrorCode = ContentsErrorCode.RESOURCES_FULL;
+						    errorCode = ContentsErrorCode.RESOURCES_FULL;
 						    break;
 						case 251:
-						    _ErrorCode = ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
+						    errorCode = ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
 						    break;
 						case 252:
-						    _ErrorCode = ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
+						    errorCode = ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
 						    break;
 						case 253:
-						    _ErrorCode = ContentsErrorCode.RESTRICTION_USER;
+						    errorCode = ContentsErrorCode.RESTRICTION_USER;
 						    break;
 						case 254:
-						    _ErrorCode = ContentsErrorCode.SAME_CHATTING_CHANNEL;
+						    errorCode = ContentsErrorCode.SAME_CHATTING_CHANNEL;
 						    break;
 						case 255:
-						    _ErrorCode = ContentsErrorCode.SAME_PC;
+						    errorCode = ContentsErrorCode.SAME_PC;
 						    break;
 						case 256:
-						    _ErrorCode = ContentsErrorCode.SAME_USER;
+						    errorCode = ContentsErrorCode.SAME_USER;
 						    break;
 						case 257:
-						    _ErrorCode = ContentsErrorCode.SERVER_FULL;
+						    errorCode = ContentsErrorCode.SERVER_FULL;
 						    break;
 						case 258:
-						    _ErrorCode = ContentsErrorCode.SHAREABLE_TIME_OVER;
+						    errorCode = ContentsErrorCode.SHAREABLE_TIME_OVER;
 						    break;
 						case 259:
-						    _ErrorCode = ContentsErrorCode.SITE_FULL;
+						    errorCode = ContentsErrorCode.SITE_FULL;
 						    break;
 						case 260:
-						    _ErrorCode = ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
+						    errorCode = ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
 						    break;
 						case 261:
-						    _ErrorCode = ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
+						    errorCode = ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
 						    break;
 						case 262:
-						    _ErrorCode = ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
+						    errorCode = ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
 						    break;
 						case 263:
-						    _ErrorCode = ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
+						    errorCode = ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
 						    break;
 						case 264:
-						    _ErrorCode = ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
+						    errorCode = ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
 						    break;
 						case 265:
-						    _ErrorCode = ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
+						    errorCode = ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
 						    break;
 						case 266:
-						    _ErrorCode = ContentsErrorCode.TOO_MANY_SEND_MAIL;
+						    errorCode = ContentsErrorCode.TOO_MANY_SEND_MAIL;
 						    break;
 						case 267:
-						    _ErrorCode = ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
+						    errorCode = ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
 						    break;
 						case 268:
-						    _ErrorCode = ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
+						    errorCode = ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
 						    break;
 						case 269:
-						    _ErrorCode = ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
+						    errorCode = ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
 						    break;
 						case 270:
-						    _ErrorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
+						    errorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
 						    break;
 						case 271:
-						    _ErrorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
+						    errorCode = ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
 						    break;
 						case 272:
-						    _ErrorCode = ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
+						    errorCode = ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
 						    break;
 						case 273:
-						    _ErrorCode = ContentsErrorCode.SYSTEM_FAULT;
+						    errorCode = ContentsErrorCode.SYSTEM_FAULT;
 						    break;
 						case 274:
-						    _ErrorCode = ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
+						    errorCode = ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
 						    break;
 						case 275:
-						    _ErrorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
+						    errorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
 						    break;
 						case 276:
-						    _ErrorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
+						    errorCode = ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
 						    break;
 						case 277:
-						    _ErrorCode = ContentsErrorCode.UNUSUAL_PLAY;
+						    errorCode = ContentsErrorCode.UNUSUAL_PLAY;
 						    break;
 						case 278:
-						    _ErrorCode = ContentsErrorCode.VERIFY_DAMAGE_OVER;
+						    errorCode = ContentsErrorCode.VERIFY_DAMAGE_OVER;
 						    break;
 						case 279:
-						    _ErrorCode = ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
+						    errorCode = ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
 						    break;
 						case 280:
-						    _ErrorCode = ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
+						    errorCode = ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
 						    break;
 						case 281:
-						    _ErrorCode = ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
+						    errorCode = ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
 						    break;
 						case 282:
-						    _ErrorCode = ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
+						    errorCode = ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
 						    break;
 						case 283:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
 						    break;
 						case 284:
-						    _ErrorCode = ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
+						    errorCode = ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
 						    break;
 						case 285:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
 						    break;
 						case 286:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
 						    break;
 						case 287:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
 						    break;
 						case 288:
-						    _ErrorCode = ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
+						    errorCode = ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
 						    break;
 						case 289:
-						    _ErrorCode = ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
+						    errorCode = ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
 						    break;
 						case 290:
-						    _ErrorCode = ContentsErrorCode.RUBIT_FULL;
+						    errorCode = ContentsErrorCode.RUBIT_FULL;
 						    break;
 						// An unknown error number does not fall back to a default code.
 						// ThrowEnumException throws, the whole read fails, and the caller gets no
@@ -955,7 +955,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					}
 					// The decoded code is stored only after the switch, so a rejected number never
 					// overwrites a code the packet already held.
-					value.ErrorCode = _ErrorCode;
+					value.ErrorCode = errorCode;
 					break;
 				}
 				case 3:
@@ -968,8 +968,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					// Field 3 uses protobuf-net's BCL DateTime encoding rather than a plain
 					// timestamp number. The sender must write it with the matching BclHelpers
 					// format, or the time will be misread or the read will fail.
-					System.DateTime val = ProtoBuf.BclHelpers.ReadDateTime(source);
-					value.ExpirePurchaseTime = val;
+					System.DateTime expirePurchaseTime = ProtoBuf.BclHelpers.ReadDateTime(source);
+					value.ExpirePurchaseTime = expirePurchaseTime;
 					break;
 				}
 				case 4:
@@ -1007,8 +1007,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
 					}
 					// Field 6 is a varint where any nonzero value reads as true. If the field is
 					// absent, Silence keeps its existing or default value.
-					bool val2 = source.ReadBoolean();
-					value.Silence = val2;
+					bool silence = source.ReadBoolean();
+					value.Silence = silence;
 					break;
 				}
 				// Unknown field numbers are skipped, not rejected, so newer senders can add fields

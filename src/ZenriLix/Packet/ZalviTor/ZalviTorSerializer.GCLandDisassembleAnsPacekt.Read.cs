@@ -18,8 +18,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
         {
             // Holds the mapped error code between the switch and the assignment to
             // value.ErrorCode. The default initialiser only satisfies definite assignment, because
-            // every path that reaches the assignment sets tmp or throws first.
-            ZenriLix.ContentsErrorCode tmp = default;
+            // every path that reaches the assignment sets errorCode or throws first.
+            ZenriLix.ContentsErrorCode errorCode = default;
             // Despite its name, this variable also carries the plain integer fields 2, 3, 5 and 6,
             // not just the enum number of field 1.
             int enumValue;
@@ -37,13 +37,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         // this check because any field number may be the first one on the wire.
                         if (value == null)
                         {
-                            ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt tmp1;
+                            ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt created;
                             // NoteObject registers the new instance with the reader before any of
                             // its members are filled, so that references to it met later in the
                             // stream can resolve to this same object. Keep the registration ahead
                             // of the reads.
-                            ProtoReader.NoteObject(tmp1 = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
-                            value = tmp1;
+                            ProtoReader.NoteObject(created = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
+                            value = created;
                         }
 
                         // The wire number is mapped explicitly to a ContentsErrorCode member
@@ -55,880 +55,880 @@ public sealed partial class ZalviTorSerializer : TypeModel
                             // -1 is the only negative code, and it maps to
                             // UNKNOWN; 0 maps to SUCCESS.
                             case -1:
-                                tmp = ZenriLix.ContentsErrorCode.UNKNOWN;
+                                errorCode = ZenriLix.ContentsErrorCode.UNKNOWN;
                                 break;
                             case 0:
-                                tmp = ZenriLix.ContentsErrorCode.SUCCESS;
+                                errorCode = ZenriLix.ContentsErrorCode.SUCCESS;
                                 break;
                             case 1:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_GAME_SERVER_STATE;
                                 break;
                             case 2:
-                                tmp = ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
+                                errorCode = ZenriLix.ContentsErrorCode.COMMON_CONTAINS_INVALID_WORD;
                                 break;
                             case 3:
-                                tmp = ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
+                                errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_VALUE;
                                 break;
                             case 4:
-                                tmp = ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
+                                errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_COMMAND;
                                 break;
                             case 5:
-                                tmp = ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
+                                errorCode = ZenriLix.ContentsErrorCode.COMMON_TARGET_NOT_EXISTS;
                                 break;
                             case 6:
-                                tmp = ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
+                                errorCode = ZenriLix.ContentsErrorCode.COMMON_ALREADY_EXISTS;
                                 break;
                             case 7:
-                                tmp = ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
+                                errorCode = ZenriLix.ContentsErrorCode.COMMON_MAX_VALUE_OVER;
                                 break;
                             case 8:
-                                tmp = ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
+                                errorCode = ZenriLix.ContentsErrorCode.COMMON_INVALID_TABLE_ID;
                                 break;
                             case 9:
-                                tmp = ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
+                                errorCode = ZenriLix.ContentsErrorCode.SPECIFIC_CODE_DELIMITER;
                                 break;
                             case 10:
-                                tmp = ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
+                                errorCode = ZenriLix.ContentsErrorCode.ABYSSAL_SEASON_CHANGED;
                                 break;
                             case 11:
-                                tmp = ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
+                                errorCode = ZenriLix.ContentsErrorCode.ACCESS_TOKEN_CERTIFICATION_FAILED;
                                 break;
                             case 12:
-                                tmp = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
+                                errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_NOT_AVAILABLE;
                                 break;
                             case 13:
-                                tmp = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
+                                errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_NOT_MATCH;
                                 break;
                             case 14:
-                                tmp = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
+                                errorCode = ZenriLix.ContentsErrorCode.ADMIN_COMMAND_PARAMETER_OVERFLOW;
                                 break;
                             case 15:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_COMPLETE_TUTORIAL;
                                 break;
                             case 16:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_NPC_QUEST;
                                 break;
                             case 17:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_CONFIRM_STORY_QUEST;
                                 break;
                             case 18:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_CLEAR_TASTY_LAND;
                                 break;
                             case 19:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_DELETE_FRIEND;
                                 break;
                             case 20:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_STAGE;
                                 break;
                             case 21:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_DISPATCHED_NPC;
                                 break;
                             case 22:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_FACEBOOK_ACCOUNT;
                                 break;
                             case 23:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GOOGLE_ACCOUNT;
                                 break;
                             case 24:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_GUILD_JOIN_REQUEST;
                                 break;
                             case 25:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_ENTERED_BATTLE;
                                 break;
                             case 26:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_FRIEND;
                                 break;
                             case 27:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_HAVE_GUILD;
                                 break;
                             case 28:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_MAX_GRADE;
                                 break;
                             case 29:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_MAX_LEVEL;
                                 break;
                             case 30:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_OPENED_SITE;
                                 break;
                             case 31:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_PROCESSED;
                                 break;
                             case 32:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_READ_MAIL;
                                 break;
                             case 33:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_RECEIVE_QUEST_REWARD;
                                 break;
                             case 34:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_STARTED_TUTORIAL;
                                 break;
                             case 35:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_SUPPORTED;
                                 break;
                             case 36:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_BUY_TOWN_DECORATION;
                                 break;
                             case 37:
-                                tmp = ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
+                                errorCode = ZenriLix.ContentsErrorCode.BOOK_FULL_CANNOT_GAIN;
                                 break;
                             case 38:
-                                tmp = ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
+                                errorCode = ZenriLix.ContentsErrorCode.BOOK_FULL_GAIN_PARTIAL;
                                 break;
                             case 39:
-                                tmp = ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
+                                errorCode = ZenriLix.ContentsErrorCode.BUILDING_NOT_EXISTS;
                                 break;
                             case 40:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SPECIFIC_COUNTRY;
                                 break;
                             case 41:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_BUILD_REQUIREMENT_NOT_SATISFIED;
                                 break;
                             case 42:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_CREATE_GUILD_DUPLICATE_GUILD_NAME;
                                 break;
                             case 43:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_OLD_CLIENT;
                                 break;
                             case 44:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_GUILD_MEMBER_EXIST;
                                 break;
                             case 45:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_DISPATCHED;
                                 break;
                             case 46:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_DELETE_NPC_ON_WORKING;
                                 break;
                             case 47:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_DEVELOPMENT_ON_LANDEVENT;
                                 break;
                             case 48:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_DISASSEMBLE_LAND_ON_DISPATCHED;
                                 break;
                             case 49:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENTER_NOT_FRIENDS_LAND;
                                 break;
                             case 50:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_ENTER_STAGE_ON_DISPATCHED;
                                 break;
                             case 51:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_GETINFO_GUILD_U_DONT_HAVE_GUILD;
                                 break;
                             case 52:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_GUILD_MEMBER_DECISION_DATA_IS_NONE;
                                 break;
                             case 53:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_IN_EVENTING_STATE;
                                 break;
                             case 54:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_ALREADY_JOIN_REQUEST_EXIST;
                                 break;
                             case 55:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_CANCEL_NONE_REQUEST;
                                 break;
                             case 56:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_ALREADY_FULL;
                                 break;
                             case 57:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_JOIN_GUILD_THERE_IS_NO;
                                 break;
                             case 58:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_GUILD_MASTER;
                                 break;
                             case 59:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_LEAVE_GUILD_U_ARE_NOT_MEMBER;
                                 break;
                             case 60:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_RECEIVE_ACHIEVEMENT_REWARD_STATE;
                                 break;
                             case 61:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_RETRIEVE_GAME_SERVER_ADDRESS;
                                 break;
                             case 62:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_STEP_UP_INVALID_BUILDING_STEP;
                                 break;
                             case 63:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_IN_EVENTING;
                                 break;
                             case 64:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_SELL_LAND_LESS_ONE;
                                 break;
                             case 65:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_SET_NPC_IN_EVENTING_STATE;
                                 break;
                             case 66:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPDATE_GUEST_ACCOUNT;
                                 break;
                             case 67:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_DIFFERENT_CATEGORY;
                                 break;
                             case 68:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_UPGRADE_INVALID_BUILDING_STEP;
                                 break;
                             case 69:
-                                tmp = ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
+                                errorCode = ZenriLix.ContentsErrorCode.CANT_USE_SCRIPT;
                                 break;
                             case 70:
-                                tmp = ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.CHATTING_CHANNEL_FULL;
                                 break;
                             case 71:
-                                tmp = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
+                                errorCode = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_IS_INVALID;
                                 break;
                             case 72:
-                                tmp = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
+                                errorCode = ZenriLix.ContentsErrorCode.CHATTING_MESSAGE_LENGTH_IS_OVER;
                                 break;
                             case 73:
-                                tmp = ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
+                                errorCode = ZenriLix.ContentsErrorCode.CREATED_CSV_FILE;
                                 break;
                             case 74:
-                                tmp = ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
+                                errorCode = ZenriLix.ContentsErrorCode.DELETED_CHARACTER;
                                 break;
                             case 75:
-                                tmp = ZenriLix.ContentsErrorCode.DEPOT_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.DEPOT_FULL;
                                 break;
                             case 76:
-                                tmp = ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
+                                errorCode = ZenriLix.ContentsErrorCode.DIFFERENT_FACTION;
                                 break;
                             case 77:
-                                tmp = ZenriLix.ContentsErrorCode.DO_CREATE_PC;
+                                errorCode = ZenriLix.ContentsErrorCode.DO_CREATE_PC;
                                 break;
                             case 78:
-                                tmp = ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
+                                errorCode = ZenriLix.ContentsErrorCode.DO_NOT_CLEAR_STAGE;
                                 break;
                             case 79:
-                                tmp = ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
+                                errorCode = ZenriLix.ContentsErrorCode.DONT_HAVE_GUILD;
                                 break;
                             case 80:
-                                tmp = ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
+                                errorCode = ZenriLix.ContentsErrorCode.DONT_HAVE_LAND;
                                 break;
                             case 81:
-                                tmp = ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
+                                errorCode = ZenriLix.ContentsErrorCode.DOUBT_DUPLICATE_CASHITEM_DATA;
                                 break;
                             case 82:
-                                tmp = ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
+                                errorCode = ZenriLix.ContentsErrorCode.DUPLICATE_GUILD_NAME;
                                 break;
                             case 83:
-                                tmp = ZenriLix.ContentsErrorCode.END_EVENT_TIME;
+                                errorCode = ZenriLix.ContentsErrorCode.END_EVENT_TIME;
                                 break;
                             case 84:
-                                tmp = ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
+                                errorCode = ZenriLix.ContentsErrorCode.ENTER_CRITICAL_DATA_LOAD_FAIL;
                                 break;
                             case 85:
-                                tmp = ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
+                                errorCode = ZenriLix.ContentsErrorCode.ENTER_NORMAL_DATA_LOAD_FAIL;
                                 break;
                             case 86:
-                                tmp = ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
+                                errorCode = ZenriLix.ContentsErrorCode.ESSENCE_FULL_CANNOT_GAIN;
                                 break;
                             case 87:
-                                tmp = ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
+                                errorCode = ZenriLix.ContentsErrorCode.ESSENCE_FULL_GAIN_PARTIAL;
                                 break;
                             case 88:
-                                tmp = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
+                                errorCode = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_CANNOT_GAIN;
                                 break;
                             case 89:
-                                tmp = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
+                                errorCode = ZenriLix.ContentsErrorCode.REPLACE_ITEM_SET_FULL_GAIN_PARTIAL;
                                 break;
                             case 90:
-                                tmp = ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
+                                errorCode = ZenriLix.ContentsErrorCode.EXCEPTION_VERIFY_CASHITEM;
                                 break;
                             case 91:
-                                tmp = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
+                                errorCode = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_LOAD;
                                 break;
                             case 92:
-                                tmp = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
+                                errorCode = ZenriLix.ContentsErrorCode.FAIL_MONGO_DATABASE_UPDATE;
                                 break;
                             case 93:
-                                tmp = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
+                                errorCode = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_LOAD;
                                 break;
                             case 94:
-                                tmp = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
+                                errorCode = ZenriLix.ContentsErrorCode.FAIL_MSSQL_DATABASE_UPDATE;
                                 break;
                             case 95:
-                                tmp = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
+                                errorCode = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_LOAD;
                                 break;
                             case 96:
-                                tmp = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
+                                errorCode = ZenriLix.ContentsErrorCode.FAIL_REDIS_DATABASE_UPDATE;
                                 break;
                             case 97:
-                                tmp = ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
+                                errorCode = ZenriLix.ContentsErrorCode.FAIL_VERIFY_CASHITEM;
                                 break;
                             case 98:
-                                tmp = ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
+                                errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL_CANNOT_GAIN;
                                 break;
                             case 99:
-                                tmp = ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
+                                errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL_GAIN_PARTIAL;
                                 break;
                             case 100:
-                                tmp = ZenriLix.ContentsErrorCode.FOOD_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.FOOD_FULL;
                                 break;
                             case 101:
-                                tmp = ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.FOOD_RESOURCES_FULL;
                                 break;
                             case 102:
-                                tmp = ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.FRIEND_LIST_FULL;
                                 break;
                             case 103:
-                                tmp = ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.FRIEND_WAIT_LIST_FULL;
                                 break;
                             case 104:
-                                tmp = ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.GUILD_MEMBER_IS_FULL;
                                 break;
                             case 105:
-                                tmp = ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
+                                errorCode = ZenriLix.ContentsErrorCode.HAVE_TO_HARVEST;
                                 break;
                             case 106:
-                                tmp = ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
+                                errorCode = ZenriLix.ContentsErrorCode.INCLUDE_DEAD_NPC;
                                 break;
                             case 107:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_BUILDING_LEVEL;
                                 break;
                             case 108:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHDATA;
                                 break;
                             case 109:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_DATA;
                                 break;
                             case 110:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_CASHITEM_ID;
                                 break;
                             case 111:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_CHANNEL;
                                 break;
                             case 112:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_CLEAR_LEVEL;
                                 break;
                             case 113:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_COST_TYPE;
                                 break;
                             case 114:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_FORMAT;
                                 break;
                             case 115:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_DEFENSE_SUCCESS_MESSAGE_LENGTH;
                                 break;
                             case 116:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_FORM_ID;
                                 break;
                             case 117:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_EMBLEM_SYMBOL_ID;
                                 break;
                             case 118:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_NPC_COUNT;
                                 break;
                             case 119:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_ENTER_STAGE_WITH_FRIEND_LIMIT_TIME;
                                 break;
                             case 120:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_EQUIP_SLOT;
                                 break;
                             case 121:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_EVENT_ID;
                                 break;
                             case 122:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_FRIENDSHIP_COOL_TIME;
                                 break;
                             case 123:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_FORMAT;
                                 break;
                             case 124:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_INTRO_LENGTH;
                                 break;
                             case 125:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_FORMAT;
                                 break;
                             case 126:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_GUILD_NAME_LENGTH;
                                 break;
                             case 127:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ALREADY_KILLED;
                                 break;
                             case 128:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_ACTION_TIME;
                                 break;
                             case 129:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_BURST_POINT;
                                 break;
                             case 130:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_CANNOT_CASTER_ACTION;
                                 break;
                             case 131:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_GATHERING_PARAM;
                                 break;
                             case 132:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_HP_REGEN;
                                 break;
                             case 133:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_INVALID_USE_SKILL;
                                 break;
                             case 134:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_NPC_SPAWN_TIME;
                                 break;
                             case 135:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_COOL_TIME;
                                 break;
                             case 136:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_SKILL_DAMAGE;
                                 break;
                             case 137:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_INSTAGE_TARGET_KILLED;
                                 break;
                             case 138:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_AMOUNT;
                                 break;
                             case 139:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_STAT_DATA;
                                 break;
                             case 140:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_SKILL_BOOST_DATA;
                                 break;
                             case 141:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_PROC_SKILL_DATA;
                                 break;
                             case 142:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_LEVEL;
                                 break;
                             case 143:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_ITEM_ID;
                                 break;
                             case 144:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_ATTACKER;
                                 break;
                             case 145:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_LAND_STATE;
                                 break;
                             case 146:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_LAND_EVENT_STAGE;
                                 break;
                             case 147:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_LAND_INDEX;
                                 break;
                             case 148:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_MAIL_ID;
                                 break;
                             case 149:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_MAIL_LENGTH;
                                 break;
                             case 150:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_MAKE_SKILL_BOOK_COOL_TIME;
                                 break;
                             case 151:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_MAX_SHOP_SLOT;
                                 break;
                             case 152:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_CLASS;
                                 break;
                             case 153:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_LENGTH;
                                 break;
                             case 154:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_PC_NAME_FORMAT;
                                 break;
                             case 155:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_PCID;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_PCID;
                                 break;
                             case 156:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_COOL_TIME;
                                 break;
                             case 157:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_RANDOM_STORE_INDEX;
                                 break;
                             case 158:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_SPAWN_DATA;
                                 break;
                             case 159:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_SPOT_ID;
                                 break;
                             case 160:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_ID;
                                 break;
                             case 161:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_REWARD;
                                 break;
                             case 162:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_CASTER;
                                 break;
                             case 163:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_STAGE_OBJECT_TARGET;
                                 break;
                             case 164:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_SUB_CLASS_COUNT;
                                 break;
                             case 165:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_FORMAT;
                                 break;
                             case 166:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_NAME_LENGTH;
                                 break;
                             case 167:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_TUTORIAL_ID;
                                 break;
                             case 168:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_VISITOR;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_VISITOR;
                                 break;
                             case 169:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_GIFT_COOL_TIME;
                                 break;
                             case 170:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_EXTEND_SIZE;
                                 break;
                             case 171:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_DECORATION_ID;
                                 break;
                             case 172:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_BUILDING_SITE_INDEX;
                                 break;
                             case 173:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_TOWN_LEVEL;
                                 break;
                             case 174:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_INVASION_RANK_LIST_COOL_TIME;
                                 break;
                             case 175:
-                                tmp = ZenriLix.ContentsErrorCode.INVENTORY_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.INVENTORY_FULL;
                                 break;
                             case 176:
-                                tmp = ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
+                                errorCode = ZenriLix.ContentsErrorCode.LAND_ALREADY_PLACED_WORK_NPC;
                                 break;
                             case 177:
-                                tmp = ZenriLix.ContentsErrorCode.LAND_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.LAND_FULL;
                                 break;
                             case 178:
-                                tmp = ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
+                                errorCode = ZenriLix.ContentsErrorCode.LAND_NOT_EXISTS;
                                 break;
                             case 179:
-                                tmp = ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
+                                errorCode = ZenriLix.ContentsErrorCode.LAND_PRODUCE_COOL_TIME;
                                 break;
                             case 180:
-                                tmp = ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
+                                errorCode = ZenriLix.ContentsErrorCode.LAND_SEARCH_COOL_TIME_FAILED;
                                 break;
                             case 181:
-                                tmp = ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
+                                errorCode = ZenriLix.ContentsErrorCode.MANAGEMENT_WORKING;
                                 break;
                             case 182:
-                                tmp = ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
+                                errorCode = ZenriLix.ContentsErrorCode.MAX_ABYSSAL_TOWER_LEVEL;
                                 break;
                             case 183:
-                                tmp = ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
+                                errorCode = ZenriLix.ContentsErrorCode.MAX_FRIENDSHIP_POINT;
                                 break;
                             case 184:
-                                tmp = ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
+                                errorCode = ZenriLix.ContentsErrorCode.MAX_GOLEM_COUNT;
                                 break;
                             case 185:
-                                tmp = ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
+                                errorCode = ZenriLix.ContentsErrorCode.NETWORK_STATE_UNSTABLE;
                                 break;
                             case 186:
-                                tmp = ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
+                                errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_CHANGE_GUILD_MASTER;
                                 break;
                             case 187:
-                                tmp = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
+                                errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DISMISS_GUILD;
                                 break;
                             case 188:
-                                tmp = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
+                                errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_DECIDE_MEMBER_JOIN;
                                 break;
                             case 189:
-                                tmp = ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
+                                errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_GET_LIST_JOIN_REQUEST;
                                 break;
                             case 190:
-                                tmp = ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
+                                errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_KICK_MEMBER;
                                 break;
                             case 191:
-                                tmp = ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
+                                errorCode = ZenriLix.ContentsErrorCode.NO_AUTHORITY_UPDATE_GUILD_INTRO;
                                 break;
                             case 192:
-                                tmp = ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
+                                errorCode = ZenriLix.ContentsErrorCode.NO_FRIENDS_FOR_SHARING;
                                 break;
                             case 193:
-                                tmp = ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
+                                errorCode = ZenriLix.ContentsErrorCode.NO_LAND_SUPPORTABLE;
                                 break;
                             case 194:
-                                tmp = ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
+                                errorCode = ZenriLix.ContentsErrorCode.NONE_BATTLE_JOIN_RECORD;
                                 break;
                             case 195:
-                                tmp = ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
+                                errorCode = ZenriLix.ContentsErrorCode.NONE_LAND_DATATABLE;
                                 break;
                             case 196:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ACQUIRED_CLASS;
                                 break;
                             case 197:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_CLEARED_REQUIRED_STAGE;
                                 break;
                             case 198:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_COMPLETE_QUEST;
                                 break;
                             case 199:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_COMPLETE_ACHIEVEMENT;
                                 break;
                             case 200:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_DIVIDE_SKILL_POINT;
                                 break;
                             case 201:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ABYSSAL_LIFE;
                                 break;
                             case 202:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_AP;
                                 break;
                             case 203:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_BOOK;
                                 break;
                             case 204:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ESSENCE;
                                 break;
                             case 205:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_REPLACE_ITEM_SET;
                                 break;
                             case 206:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD;
                                 break;
                             case 207:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FOOD_RESOURCE;
                                 break;
                             case 208:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_FRIENDSHIP_POINT;
                                 break;
                             case 209:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM;
                                 break;
                             case 210:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ITEM_GRADE;
                                 break;
                             case 211:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_MAGICSTONE;
                                 break;
                             case 212:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PP;
                                 break;
                             case 213:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PROBE_LEVEL;
                                 break;
                             case 214:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RESOURCES;
                                 break;
                             case 215:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT;
                                 break;
                             case 216:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD;
                                 break;
                             case 217:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_FOOD_RESOURCE;
                                 break;
                             case 218:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_RUBIT_RESOURCE;
                                 break;
                             case 219:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILL_SHARD;
                                 break;
                             case 220:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLBOOK;
                                 break;
                             case 221:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_SKILLPOINT;
                                 break;
                             case 222:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_LAND_LEVEL;
                                 break;
                             case 223:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_PVP_POINT;
                                 break;
                             case 224:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_NPC_EXP_SCROLL;
                                 break;
                             case 225:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENTER_EVENT_OVER_ENTER_COUNT;
                                 break;
                             case 226:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_EQUAL_APPID;
                                 break;
                             case 227:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_EQUAL_CASHITEM_NAME;
                                 break;
                             case 228:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_EQUIPITEM;
                                 break;
                             case 229:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_ARMORY;
                                 break;
                             case 230:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_NEW_MAIL;
                                 break;
                             case 231:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_EXIST_QUEST;
                                 break;
                             case 232:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_HAVE_EVENT_ID;
                                 break;
                             case 233:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_IN_STAGE;
                                 break;
                             case 234:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_INVASION_OPEN_TIME;
                                 break;
                             case 235:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_OPENED_SITE;
                                 break;
                             case 236:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_YET_COMPLETE_TO_DISPATCH_STAGE;
                                 break;
                             case 237:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_YET_REFRESH_CYCLE;
                                 break;
                             case 238:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_OPENED_STAGE_BUFF;
                                 break;
                             case 239:
-                                tmp = ZenriLix.ContentsErrorCode.NPC_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.NPC_FULL;
                                 break;
                             case 240:
-                                tmp = ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
+                                errorCode = ZenriLix.ContentsErrorCode.NPC_SEARCH_COOL_TIME_FAILED;
                                 break;
                             case 241:
-                                tmp = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
+                                errorCode = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_CANNOT_GAIN;
                                 break;
                             case 242:
-                                tmp = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
+                                errorCode = ZenriLix.ContentsErrorCode.NPC_EXP_SCROLL_FULL_GAIN_PARTIAL;
                                 break;
                             case 243:
-                                tmp = ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
+                                errorCode = ZenriLix.ContentsErrorCode.OVER_DELETE_FRIEND_COUNT;
                                 break;
                             case 244:
-                                tmp = ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
+                                errorCode = ZenriLix.ContentsErrorCode.OVER_MAX_RESET_COUNT;
                                 break;
                             case 245:
-                                tmp = ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
+                                errorCode = ZenriLix.ContentsErrorCode.OVER_PURCHASE_MAX_COUNT;
                                 break;
                             case 246:
-                                tmp = ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
+                                errorCode = ZenriLix.ContentsErrorCode.PC_ALREADY_EXISTS;
                                 break;
                             case 247:
-                                tmp = ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
+                                errorCode = ZenriLix.ContentsErrorCode.PC_NAME_ALREADY_EXISTS;
                                 break;
                             case 248:
-                                tmp = ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
+                                errorCode = ZenriLix.ContentsErrorCode.REACH_UPPER_GRADE_LIMIT;
                                 break;
                             case 249:
-                                tmp = ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
+                                errorCode = ZenriLix.ContentsErrorCode.REPEAT_COUNT_IS_ZERO;
                                 break;
                             case 250:
-                                tmp = ZenriLix.ContentsErrorCode.RESOURCES_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL;
                                 break;
                             case 251:
-                                tmp = ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
+                                errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL_CANNOT_GAIN;
                                 break;
                             case 252:
-                                tmp = ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
+                                errorCode = ZenriLix.ContentsErrorCode.RESOURCES_FULL_GAIN_PARTIAL;
                                 break;
                             case 253:
-                                tmp = ZenriLix.ContentsErrorCode.RESTRICTION_USER;
+                                errorCode = ZenriLix.ContentsErrorCode.RESTRICTION_USER;
                                 break;
                             case 254:
-                                tmp = ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
+                                errorCode = ZenriLix.ContentsErrorCode.SAME_CHATTING_CHANNEL;
                                 break;
                             case 255:
-                                tmp = ZenriLix.ContentsErrorCode.SAME_PC;
+                                errorCode = ZenriLix.ContentsErrorCode.SAME_PC;
                                 break;
                             case 256:
-                                tmp = ZenriLix.ContentsErrorCode.SAME_USER;
+                                errorCode = ZenriLix.ContentsErrorCode.SAME_USER;
                                 break;
                             case 257:
-                                tmp = ZenriLix.ContentsErrorCode.SERVER_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.SERVER_FULL;
                                 break;
                             case 258:
-                                tmp = ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
+                                errorCode = ZenriLix.ContentsErrorCode.SHAREABLE_TIME_OVER;
                                 break;
                             case 259:
-                                tmp = ZenriLix.ContentsErrorCode.SITE_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.SITE_FULL;
                                 break;
                             case 260:
-                                tmp = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
+                                errorCode = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_CANNOT_GAIN;
                                 break;
                             case 261:
-                                tmp = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
+                                errorCode = ZenriLix.ContentsErrorCode.SKILL_SHARD_FULL_GAIN_PARTIAL;
                                 break;
                             case 262:
-                                tmp = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
+                                errorCode = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_CANNOT_GAIN;
                                 break;
                             case 263:
-                                tmp = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
+                                errorCode = ZenriLix.ContentsErrorCode.SKILLBOOK_FULL_GAIN_PARTIAL;
                                 break;
                             case 264:
-                                tmp = ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.TARGET_FRIEND_LIST_FULL;
                                 break;
                             case 265:
-                                tmp = ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
+                                errorCode = ZenriLix.ContentsErrorCode.TARGET_FRIEND_NOT_EXIST;
                                 break;
                             case 266:
-                                tmp = ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
+                                errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_SEND_MAIL;
                                 break;
                             case 267:
-                                tmp = ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
+                                errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_TRADE_COUNT_ON_DAY;
                                 break;
                             case 268:
-                                tmp = ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
+                                errorCode = ZenriLix.ContentsErrorCode.TOO_MANY_FRIEND_LAND_DISPATCH_COUNT_ON_DAY;
                                 break;
                             case 269:
-                                tmp = ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
+                                errorCode = ZenriLix.ContentsErrorCode.TOWN_NAME_ALREADY_EXISTS;
                                 break;
                             case 270:
-                                tmp = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
+                                errorCode = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_ITEM;
                                 break;
                             case 271:
-                                tmp = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
+                                errorCode = ZenriLix.ContentsErrorCode.UNLUCK_NOT_TO_LEVEL_UP_BOOST_SKILL;
                                 break;
                             case 272:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_HARVEST_INSTANTLY_COUNT_LIMIT;
                                 break;
                             case 273:
-                                tmp = ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
+                                errorCode = ZenriLix.ContentsErrorCode.SYSTEM_FAULT;
                                 break;
                             case 274:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_PROMOTION_ANYMORE;
                                 break;
                             case 275:
-                                tmp = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
+                                errorCode = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_NOT_ENOUGH_RUBIT;
                                 break;
                             case 276:
-                                tmp = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
+                                errorCode = ZenriLix.ContentsErrorCode.PROGRESS_STOP_CAUSE_ITEM_MAX_LEVEL_REACHED;
                                 break;
                             case 277:
-                                tmp = ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
+                                errorCode = ZenriLix.ContentsErrorCode.UNUSUAL_PLAY;
                                 break;
                             case 278:
-                                tmp = ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
+                                errorCode = ZenriLix.ContentsErrorCode.VERIFY_DAMAGE_OVER;
                                 break;
                             case 279:
-                                tmp = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
+                                errorCode = ZenriLix.ContentsErrorCode.CANNOT_CONNECT_SERVER_MAINTENANCE;
                                 break;
                             case 280:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_FOUND_ANY_INVASION_TARGET;
                                 break;
                             case 281:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_OTHER_INVASION;
                                 break;
                             case 282:
-                                tmp = ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
+                                errorCode = ZenriLix.ContentsErrorCode.INVALID_CLASS_ATTRIBUTE_TYPE;
                                 break;
                             case 283:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_ATTRIBUTE_ITEM;
                                 break;
                             case 284:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_FOUND_ATTRIBUTE_DATA_TABLE;
                                 break;
                             case 285:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_PIECE;
                                 break;
                             case 286:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_CLASS_GRADE;
                                 break;
                             case 287:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_ATTRIBUTE_KEY;
                                 break;
                             case 288:
-                                tmp = ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
+                                errorCode = ZenriLix.ContentsErrorCode.ALREADY_EXIST_DUNGEON_KEY;
                                 break;
                             case 289:
-                                tmp = ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
+                                errorCode = ZenriLix.ContentsErrorCode.NOT_ENOUGH_DUNGEON_KEY_REFILL_COUNT;
                                 break;
                             case 290:
-                                tmp = ZenriLix.ContentsErrorCode.RUBIT_FULL;
+                                errorCode = ZenriLix.ContentsErrorCode.RUBIT_FULL;
                                 break;
                             // Any number without a case throws through ThrowEnumException, so
                             // decoding of the whole packet stops and no partial ErrorCode is
@@ -945,14 +945,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
 
                         // This is reached only after a recognised code, because the default branch
                         // throws before it.
-                        value.ErrorCode = tmp;
+                        value.ErrorCode = errorCode;
                         break;
                     case 2:
                         if (value == null)
                         {
-                            ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt tmp2;
-                            ProtoReader.NoteObject(tmp2 = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
-                            value = tmp2;
+                            ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt created;
+                            ProtoReader.NoteObject(created = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
+                            value = created;
                         }
 
                         // Field 2 is read as a signed 32-bit varint and stored unchanged. No range
@@ -963,9 +963,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     case 3:
                         if (value == null)
                         {
-                            ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt tmp3;
-                            ProtoReader.NoteObject(tmp3 = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
-                            value = tmp3;
+                            ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt created;
+                            ProtoReader.NoteObject(created = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
+                            value = created;
                         }
 
                         // Field 3 is treated the same way as field 2: a signed 32-bit value with
@@ -976,9 +976,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     case 4:
                         if (value == null)
                         {
-                            ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt tmp4;
-                            ProtoReader.NoteObject(tmp4 = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
-                            value = tmp4;
+                            ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt created;
+                            ProtoReader.NoteObject(created = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
+                            value = created;
                         }
 
                         // The land slot is read as a 16-bit value. ReadInt16 reads the varint and
@@ -990,9 +990,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     case 5:
                         if (value == null)
                         {
-                            ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt tmp5;
-                            ProtoReader.NoteObject(tmp5 = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
-                            value = tmp5;
+                            ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt created;
+                            ProtoReader.NoteObject(created = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
+                            value = created;
                         }
 
                         // The amount is stored as sent. A zero or negative amount is not rejected
@@ -1003,9 +1003,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     case 6:
                         if (value == null)
                         {
-                            ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt tmp6;
-                            ProtoReader.NoteObject(tmp6 = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
-                            value = tmp6;
+                            ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt created;
+                            ProtoReader.NoteObject(created = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
+                            value = created;
                         }
 
                         // The item table id is stored without any lookup. Whether the id exists is
@@ -1019,9 +1019,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     default:
                         if (value == null)
                         {
-                            ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt tmp7;
-                            ProtoReader.NoteObject(tmp7 = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
-                            value = tmp7;
+                            ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt created;
+                            ProtoReader.NoteObject(created = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
+                            value = created;
                         }
 
                         // SkipField uses the wire type from the header just read to step past the
@@ -1037,12 +1037,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // ErrorCode stays at the enum's default because field 1 was never seen.
             if (value == null)
             {
-                ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt tmp8;
+                ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt created;
                 // The fallback instance is registered with NoteObject in the same way as the
                 // per-field ones, so every instance this method creates goes through the same
                 // reference tracking.
-                ProtoReader.NoteObject(tmp8 = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
-                value = tmp8;
+                ProtoReader.NoteObject(created = new ZenriLix.Packet.ZalviTor.GCLandDisassembleAnsPacekt(), source);
+                value = created;
             }
 
             return value;

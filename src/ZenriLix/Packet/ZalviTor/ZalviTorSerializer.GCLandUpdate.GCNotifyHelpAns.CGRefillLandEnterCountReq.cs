@@ -45,11 +45,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     {
                         // Passing the existing LandData lets a repeated field 1 merge into the
                         // same object rather than replace it.
-                        ZenriLix.LandData current = packet.LandData;
+                        ZenriLix.LandData existing = packet.LandData;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        ZenriLix.LandData read = Read(current, reader);
+                        ZenriLix.LandData landData = Read(existing, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        ZenriLix.LandData landData = read;
                         // A null result never clears a LandData that is already set.
                         if(landData != null)
                             packet.LandData = landData;
@@ -163,8 +162,8 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         ProtoReader.NoteObject(packet = new ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket(), reader);
                     
                     {
-                        int raw = reader.ReadInt32();
-                        switch (raw)
+                        int wireValue = reader.ReadInt32();
+                        switch (wireValue)
                         {
                             case (int)0:
                                 helpType = ZenriLix.HelpType.LAND_BLESS;
@@ -175,12 +174,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
                             // An unknown number fails the read, so adding a HelpType member needs
                             // a matching case here and in the writer.
                             default:
-                                reader.ThrowEnumException(typeof(ZenriLix.HelpType), raw);
+                                reader.ThrowEnumException(typeof(ZenriLix.HelpType), wireValue);
                                 break;
                         }
                         
-                        ZenriLix.HelpType type = helpType;
-                        packet.Type = type;
+                        packet.Type = helpType;
                     }
                     
                     continue;
@@ -189,24 +187,24 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 {
                     if(packet == null)
                         ProtoReader.NoteObject(packet = new ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket(), reader);
-                    int value = reader.ReadInt32();
-                    packet.Value1 = value;
+                    int value1 = reader.ReadInt32();
+                    packet.Value1 = value1;
                     continue;
                 }
                 case 4:
                 {
                     if(packet == null)
                         ProtoReader.NoteObject(packet = new ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket(), reader);
-                    int value = reader.ReadInt32();
-                    packet.Value2 = value;
+                    int value2 = reader.ReadInt32();
+                    packet.Value2 = value2;
                     continue;
                 }
                 case 5:
                 {
                     if(packet == null)
                         ProtoReader.NoteObject(packet = new ZenriLix.Packet.ZalviTor.GCNotifyHelpAnsPacket(), reader);
-                    System.DateTime value = ProtoBuf.BclHelpers.ReadDateTime(reader);
-                    packet.ValueTime = value;
+                    System.DateTime valueTime = ProtoBuf.BclHelpers.ReadDateTime(reader);
+                    packet.ValueTime = valueTime;
                     continue;
                 }
                 default:

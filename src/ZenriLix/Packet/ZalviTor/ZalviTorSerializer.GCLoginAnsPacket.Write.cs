@@ -11,23 +11,23 @@ namespace ZenriLix.Packet.ZalviTor;
             if (obj.GetType() != typeof(ZenriLix.Packet.ZalviTor.GCLoginAnsPacket)) {
                 ThrowUnexpectedSubtype(typeof(ZenriLix.Packet.ZalviTor.GCLoginAnsPacket), obj.GetType());
             }
-            global::System.Collections.Generic.List<global::ZenriLix.AnnouncementMessageData> l1 = obj.AnnouncementMessageDataList;
-            if (l1 != null) {
-                using (global::System.Collections.Generic.List<global::ZenriLix.AnnouncementMessageData>.Enumerator en1 = l1.GetEnumerator()) {
-                    while (en1.MoveNext()) {
-                        global::ZenriLix.AnnouncementMessageData tmp = en1.Current;
+            global::System.Collections.Generic.List<global::ZenriLix.AnnouncementMessageData> announcementMessageDataList = obj.AnnouncementMessageDataList;
+            if (announcementMessageDataList != null) {
+                using (global::System.Collections.Generic.List<global::ZenriLix.AnnouncementMessageData>.Enumerator enumerator = announcementMessageDataList.GetEnumerator()) {
+                    while (enumerator.MoveNext()) {
+                        global::ZenriLix.AnnouncementMessageData item = enumerator.Current;
                         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                        SubItemToken token1 = ProtoWriter.StartSubItem(tmp, dest);
-                        Write(tmp, dest);
-                        ProtoWriter.EndSubItem(token1, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                        Write(item, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
             {
-                global::ZenriLix.ServerBootUpType val = obj.BootUpType;
-                if (val != 0 /* default value */) {
+                global::ZenriLix.ServerBootUpType bootUpType = obj.BootUpType;
+                if (bootUpType != 0 /* default value */) {
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                    switch (val) {
+                    switch (bootUpType) {
                         case global::ZenriLix.ServerBootUpType.INHOUSE_TEST:
                             ProtoWriter.WriteInt32(0, dest);
                             break;
@@ -38,16 +38,16 @@ namespace ZenriLix.Packet.ZalviTor;
                             ProtoWriter.WriteInt32(2, dest);
                             break;
                         default:
-                            ProtoWriter.ThrowEnumException(dest, val);
+                            ProtoWriter.ThrowEnumException(dest, bootUpType);
                             break;
                         }
                 }
             }
             {
-                global::ZenriLix.ContentsErrorCode val = obj.ErrorCode;
-                if (val != 0 /* default value */) {
+                global::ZenriLix.ContentsErrorCode errorCode = obj.ErrorCode;
+                if (errorCode != 0 /* default value */) {
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                    switch (val) {
+                    switch (errorCode) {
                         case global::ZenriLix.ContentsErrorCode.UNKNOWN:
                             ProtoWriter.WriteInt32(-1, dest);
                             break;
@@ -925,67 +925,67 @@ namespace ZenriLix.Packet.ZalviTor;
                             ProtoWriter.WriteInt32(290, dest);
                             break;
                         default:
-                            ProtoWriter.ThrowEnumException(dest, val);
+                            ProtoWriter.ThrowEnumException(dest, errorCode);
                             break;
                         }
                 }
             }
             {
-                string val = obj.Key;
-                if (val != null) {
+                string key = obj.Key;
+                if (key != null) {
                     ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                    ProtoWriter.WriteString(val, dest);
+                    ProtoWriter.WriteString(key, dest);
                 }
             }
             {
-                global::ZenriLix.LoginBonusData val = obj.LoginBonusData;
-                if (val != null) {
+                global::ZenriLix.LoginBonusData loginBonusData = obj.LoginBonusData;
+                if (loginBonusData != null) {
                     ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-                    SubItemToken token2 = ProtoWriter.StartSubItem(val, dest);
-                    Write(val, dest);
-                    ProtoWriter.EndSubItem(token2, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(loginBonusData, dest);
+                    Write(loginBonusData, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
             {
-                string val = obj.MaintenanceEndTime;
-                if (val != null) {
+                string maintenanceEndTime = obj.MaintenanceEndTime;
+                if (maintenanceEndTime != null) {
                     ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-                    ProtoWriter.WriteString(val, dest);
+                    ProtoWriter.WriteString(maintenanceEndTime, dest);
                 }
             }
             {
-                int val = obj.ReconnectOtp;
-                if (val != 0 /* default value */) {
+                int reconnectOtp = obj.ReconnectOtp;
+                if (reconnectOtp != 0 /* default value */) {
                     ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-                    ProtoWriter.WriteInt32(val, dest);
+                    ProtoWriter.WriteInt32(reconnectOtp, dest);
                 }
             }
             {
-                System.DateTime val = obj.StandardTime;
+                System.DateTime standardTime = obj.StandardTime;
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                BclHelpers.WriteDateTime(val, dest);
+                BclHelpers.WriteDateTime(standardTime, dest);
             }
             {
-                global::ZenriLix.UserCommonData val = obj.UserData;
-                if (val != null) {
+                global::ZenriLix.UserCommonData userData = obj.UserData;
+                if (userData != null) {
                     ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-                    SubItemToken token3 = ProtoWriter.StartSubItem(val, dest);
-                    Write(val, dest);
-                    ProtoWriter.EndSubItem(token3, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(userData, dest);
+                    Write(userData, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
             {
-                long val = obj.UserId;
-                if (val != 0L /* default value */) {
+                long userId = obj.UserId;
+                if (userId != 0L /* default value */) {
                     ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-                    ProtoWriter.WriteInt64(val, dest);
+                    ProtoWriter.WriteInt64(userId, dest);
                 }
             }
             {
-                int val = obj.UtcGapHour;
-                if (val != 0 /* default value */) {
+                int utcGapHour = obj.UtcGapHour;
+                if (utcGapHour != 0 /* default value */) {
                     ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-                    ProtoWriter.WriteInt32(val, dest);
+                    ProtoWriter.WriteInt32(utcGapHour, dest);
                 }
             }
         }

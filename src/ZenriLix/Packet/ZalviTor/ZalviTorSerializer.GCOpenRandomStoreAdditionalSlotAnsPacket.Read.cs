@@ -19,12 +19,12 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel
 							// resolve during this read.
 							ProtoReader.NoteObject(instance, source);
 						}
-						int value1=source.ReadInt32();
+						int errorCode=source.ReadInt32();
 						// Only codes -1 through 290 are accepted; any other value stops decoding
 						// through the enum exception rather than being stored as an undefined enum
 						// value.
-						if(value1 < -1 || value1 > 290) source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), value1);
-						instance.ErrorCode = (ZenriLix.ContentsErrorCode)value1;
+						if(errorCode < -1 || errorCode > 290) source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), errorCode);
+						instance.ErrorCode = (ZenriLix.ContentsErrorCode)errorCode;
 						break;
 					}
 				case 2:

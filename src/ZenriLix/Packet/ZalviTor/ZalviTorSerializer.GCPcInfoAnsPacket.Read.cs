@@ -12,7 +12,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 	/// </summary>
 	private static ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket Read(ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket obj, ProtoReader reader)
 	{
-		ZenriLix.ContentsErrorCode val = default(ZenriLix.ContentsErrorCode);
+		ZenriLix.ContentsErrorCode errorCode = default(ZenriLix.ContentsErrorCode);
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
@@ -22,29 +22,29 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					object obj2 = (obj = new ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket());
-					ProtoReader.NoteObject(obj2, reader);
+					object created = (obj = new ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket());
+					ProtoReader.NoteObject(created, reader);
 				}
-				int value = reader.ReadInt32();
+				int wireValue = reader.ReadInt32();
 				// Only -1 through 290 are accepted as ContentsErrorCode; any other value throws
 				// rather than storing an unknown code.
-				if (value >= -1 && value <= 290)
+				if (wireValue >= -1 && wireValue <= 290)
 				{
-					val = (ZenriLix.ContentsErrorCode)value;
+					errorCode = (ZenriLix.ContentsErrorCode)wireValue;
 				}
 				else
 				{
-					reader.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), value);
+					reader.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), wireValue);
 				}
-				obj.ErrorCode = val;
+				obj.ErrorCode = errorCode;
 				break;
 			}
 			case 2:
 			{
 				if (obj == null)
 				{
-					object obj3 = (obj = new ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket());
-					ProtoReader.NoteObject(obj3, reader);
+					object created = (obj = new ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket());
+					ProtoReader.NoteObject(created, reader);
 				}
 				ZenriLix.SimplePcData pcInfo = obj.PcInfo;
 				// The nested summary is length-delimited; EndSubItem must follow the inner Read so
@@ -52,19 +52,18 @@ public sealed partial class ZalviTorSerializer : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				ZenriLix.SimplePcData simplePcData = Read(pcInfo, reader);
 				ProtoReader.EndSubItem(token, reader);
-				ZenriLix.SimplePcData simplePcData2 = simplePcData;
 				// A null result keeps the existing PcInfo instead of clearing it.
-				if (simplePcData2 != null)
+				if (simplePcData != null)
 				{
-					obj.PcInfo = simplePcData2;
+					obj.PcInfo = simplePcData;
 				}
 				break;
 			}
 			default:
 				if (obj == null)
 				{
-					object obj4 = (obj = new ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket());
-					ProtoReader.NoteObject(obj4, reader);
+					object created = (obj = new ZenriLix.Packet.ZalviTor.GCPcInfoAnsPacket());
+					ProtoReader.NoteObject(created, reader);
 				}
 				// Unknown fields are skipped, not rejected.
 				reader.SkipField();
