@@ -22,11 +22,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
 		// dest for such an object.
 		if (actualType != typeof(global::ZenriLix.Packet.ZalviTor.GCReplaceItemSetAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCReplaceItemSetAnsPacket), actualType);
 		// The getter runs once here, so the SUCCESS check and the switch both test the same value.
-		global::ZenriLix.ContentsErrorCode val0 = obj.ErrorCode;
+		global::ZenriLix.ContentsErrorCode errorCode = obj.ErrorCode;
 		// SUCCESS is left out entirely, so a reader sees no field 1 and falls back to its own
 		// default. The comparison is on the enum member, not a number, so the mapping below never
 		// applies to this value.
-		if(val0 != global::ZenriLix.ContentsErrorCode.SUCCESS) { 
+		if(errorCode != global::ZenriLix.ContentsErrorCode.SUCCESS) { 
 			// Field 1 with varint wire type gives the header byte 0x08, written before the value
 			// is mapped. Every path through the switch either writes exactly one int32 after it or
 			// throws.
@@ -36,7 +36,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// unchanged, but editing a literal changes what readers receive. The compiler rejects
 			// duplicate case labels, so every named member here must have a distinct underlying
 			// value, and none may equal 149 or 290.
-			switch((int) val0)
+			switch((int) errorCode)
 			{
 			// Protobuf sign-extends int32 to 64 bits, so negative values go out as ten-byte
 			// varints. This -1 costs ten bytes, where 0 to 127 cost one byte and 128 to 290 cost
@@ -343,19 +343,19 @@ public sealed partial class ZalviTorSerializer : TypeModel
 			// into the enum that matches no label. The field-1 header is already in dest by then,
 			// so after this exception dest holds a header with no value and the message is
 			// incomplete.
-			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val0); break;
+			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorCode); break;
 			}
 		}
-		long val1 = obj.TargetItemId;
+		long targetItemId = obj.TargetItemId;
 		// An id of 0 is omitted, so a reader cannot tell 0 from an unset id. Any other value is
 		// written, including a negative one.
-		if(val1 != 0L) {
+		if(targetItemId != 0L) {
 			// Field 2 with varint wire type gives header byte 0x10 (2 shifted left by 3, wire type
 			// 0). It comes after field 1, which keeps the output in field-number order.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			// Example: id 300 encodes as 0xAC 0x02. A negative id takes the full ten bytes, since
 			// it is written as a 64-bit varint.
-			global::ProtoBuf.ProtoWriter.WriteInt64(val1, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(targetItemId, dest);
 		}
 	}
 }

@@ -21,19 +21,19 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 		}
 		// The value is read once into a local, so the check and the switch both work on the same
 		// code.
-		ZenriLix.ContentsErrorCode value = obj.ErrorCode;
+		ZenriLix.ContentsErrorCode errorCode = obj.ErrorCode;
 		// The comparison is against the enum's default, which is its member with underlying value
 		// zero. That value is left out of the stream, and a reader that finds no field 1 falls
 		// back to its own default. Whether that default matches depends on the reader's enum
 		// sharing the same zero member.
-		if (value != default(ZenriLix.ContentsErrorCode)) {
+		if (errorCode != default(ZenriLix.ContentsErrorCode)) {
 			// The header is written before the switch picks a number. When the default branch
 			// throws, field 1's header is already in the writer without a value after it.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Each enum member maps to a fixed wire number. These numbers, not the C# enum's
 			// underlying values, are what the other side decodes. Changing, reusing or reordering
 			// a number changes what older readers decode, so new members need new numbers.
-			switch (value)
+			switch (errorCode)
 			{
 				// UNKNOWN goes out as -1. As a negative int32 varint it takes ten bytes on the wire,
 				// by protobuf's encoding of negative int32 values.
@@ -926,7 +926,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
 				// A new enum member therefore needs a case here before it can be sent.
 				default:
 					// This branch raises an exception, so the break after it is never reached.
-					ProtoWriter.ThrowEnumException(writer, value);
+					ProtoWriter.ThrowEnumException(writer, errorCode);
 					break;
 			}
 		}

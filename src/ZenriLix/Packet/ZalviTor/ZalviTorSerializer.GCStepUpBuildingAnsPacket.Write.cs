@@ -29,7 +29,7 @@ namespace ZenriLix.Packet.ZalviTor
 				// The token ties this sub-item to its EndSubItem; the length of the nested bytes
 				// is only known once EndSubItem runs, so the two calls must stay paired around the
 				// nested write.
-				var tok_1 = ProtoWriter.StartSubItem(obj.BuildingData, dest);
+				var token = ProtoWriter.StartSubItem(obj.BuildingData, dest);
 				{
 					// Overload resolution picks the BuildingData writer, not this method, because
 					// the argument's static type is BuildingData.
@@ -37,7 +37,7 @@ namespace ZenriLix.Packet.ZalviTor
 				}
 				// Closes the sub-item and fixes up its length prefix; skipping this leaves the
 				// stream unbalanced for every later field.
-				ProtoWriter.EndSubItem(tok_1, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 			// SUCCESS is the default and is skipped, following the protobuf convention that a
 			// missing field reads back as its default; a reader must therefore treat an absent
@@ -46,7 +46,7 @@ namespace ZenriLix.Packet.ZalviTor
 			{
 				// The value is copied to a local once so the header, the switch and the exception
 				// path all see the same value.
-				var tmp_obj_2 = obj.ErrorCode;
+				var errorCode = obj.ErrorCode;
 				// The header is written before the switch, so an unknown value throws after the
 				// tag is already in the stream; the caller must discard the output on that
 				// exception.
@@ -54,7 +54,7 @@ namespace ZenriLix.Packet.ZalviTor
 				// Each enum member is mapped to an explicit wire number rather than its underlying
 				// value, so the numbers here stay the contract even if the enum's declaration
 				// order or values change. New members need a case here or writing them throws.
-				switch(tmp_obj_2)
+				switch(errorCode)
 				{
 					// UNKNOWN goes out as -1; WriteInt32 sign-extends negatives, so this becomes a
 					// ten-byte varint rather than one byte.
@@ -942,7 +942,7 @@ namespace ZenriLix.Packet.ZalviTor
 					// Any value with no case, such as a number cast into the enum, fails here
 					// instead of sending a code the reader cannot map back.
 					default:
-						ProtoWriter.ThrowEnumException(dest, tmp_obj_2);
+						ProtoWriter.ThrowEnumException(dest, errorCode);
 						break;
 				}
 			}

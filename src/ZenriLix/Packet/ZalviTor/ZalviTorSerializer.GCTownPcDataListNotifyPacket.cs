@@ -22,25 +22,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // constructor leaves.
         if (packet.FriendList != null)
         {
-            foreach (ZenriLix.TownPcData current in packet.FriendList)
+            foreach (ZenriLix.TownPcData item in packet.FriendList)
             {
                 // Each record gets its own header; nothing is packed, so one record costs one
                 // header plus one length prefix.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 // The nested record is length-prefixed; every StartSubItem must be closed by its
                 // EndSubItem.
-                var token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
-                Write(current, writer);
+                var token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         if (packet.WandererList != null)
         {
-            foreach (ZenriLix.TownPcData current2 in packet.WandererList)
+            foreach (ZenriLix.TownPcData item in packet.WandererList)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                var token = ProtoBuf.ProtoWriter.StartSubItem(current2, writer);
-                Write(current2, writer);
+                var token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -93,10 +93,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     packet = created;
                 }
                 List<ZenriLix.TownPcData> existing = packet.WandererList;
-                List<ZenriLix.TownPcData> list2 = existing;
-                if (list2 == null)
+                List<ZenriLix.TownPcData> wandererList = existing;
+                if (wandererList == null)
                 {
-                    list2 = new List<ZenriLix.TownPcData>();
+                    wandererList = new List<ZenriLix.TownPcData>();
                 }
                 int fieldNumber = reader.FieldNumber;
                 do
@@ -104,12 +104,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     ZenriLix.TownPcData item = Read((ZenriLix.TownPcData) null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    list2.Add(item);
+                    wandererList.Add(item);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber));
-                if (existing != list2)
+                if (existing != wandererList)
                 {
-                    packet.WandererList = list2;
+                    packet.WandererList = wandererList;
                 }
             }
             else

@@ -30,16 +30,16 @@ namespace ZenriLix.Packet.ZalviTor
                         obj = new ZenriLix.Packet.ZalviTor.GCUseItemAnsPacket();
                         ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    int num1 = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // Only codes -1 through 290 are accepted; any other value throws instead of
                     // being stored as an undefined enum.
-                    if (num1 >= -1 && num1 <= 290)
+                    if (wireValue >= -1 && wireValue <= 290)
                     {
-                        contentsErrorCode = (ContentsErrorCode)num1;
+                        contentsErrorCode = (ContentsErrorCode)wireValue;
                     }
                     else
                     {
-                        source.ThrowEnumException(typeof(ContentsErrorCode), num1);
+                        source.ThrowEnumException(typeof(ContentsErrorCode), wireValue);
                     }
                     obj.ErrorCode = contentsErrorCode;
                 }

@@ -33,13 +33,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // message holding only unknown fields still yields a registered instance.
                 if (obj == null)
                 {
-                    GCVerifyBattleFinishAnsPacket obj1 = new GCVerifyBattleFinishAnsPacket();
+                    GCVerifyBattleFinishAnsPacket created = new GCVerifyBattleFinishAnsPacket();
                     // NoteObject records the new instance with the reader before any of its
                     // content is read. Other reads in the same stream, such as reference-tracked
                     // objects, can then find it. Dropping this call would unbalance that
                     // bookkeeping.
-                    ProtoReader.NoteObject(obj1, reader);
-                    obj = obj1;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 // SkipField uses the wire type from the header just read to consume exactly that
                 // field's bytes: a varint, fixed 32/64 bits, length-delimited data, or a whole
@@ -52,21 +52,21 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // obj.ErrorCode is assigned below, or a null target would throw there.
             if (obj == null)
             {
-                GCVerifyBattleFinishAnsPacket obj1 = new GCVerifyBattleFinishAnsPacket();
-                ProtoReader.NoteObject(obj1, reader);
-                obj = obj1;
+                GCVerifyBattleFinishAnsPacket created = new GCVerifyBattleFinishAnsPacket();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             // ReadInt32 reads the varint as a signed 32-bit value, so -1 comes back as -1 and is
             // not a large unsigned number. The switch below uses these raw numbers as the wire
             // values of ContentsErrorCode.
-            int value = reader.ReadInt32();
+            int wireValue = reader.ReadInt32();
             // The numeric value is mapped one to one onto the enum: wire value N becomes the
             // member listed for N. The accepted set is exactly -1 and 0 through 290. Any other
             // number, including 291 and above or a negative other than -1, falls to the default
             // branch and aborts the read. This is deliberate. An unrecognised result code is not
             // passed through. If ContentsErrorCode gains a member, a case must be added here too,
             // or packets using it will fail to deserialise.
-            switch (value)
+            switch (wireValue)
             {
                 // -1 is accepted, but no named member is referenced for it. It is produced by a
                 // direct cast, so ErrorCode can hold -1 even if the enum has no name for that
@@ -955,7 +955,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // produced from a message whose result code is unknown, and a partly filled obj
                 // passed in by the caller may already hold values from earlier fields.
                 default:
-                    reader.ThrowEnumException(typeof(ContentsErrorCode), value);
+                    reader.ThrowEnumException(typeof(ContentsErrorCode), wireValue);
                     break;
             }
             // The assignment happens once per field 1, after the mapping. Because the switch
@@ -967,11 +967,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // instance in every case.
         if (obj == null)
         {
-            GCVerifyBattleFinishAnsPacket obj1 = new GCVerifyBattleFinishAnsPacket();
+            GCVerifyBattleFinishAnsPacket created = new GCVerifyBattleFinishAnsPacket();
             // The empty-message instance is registered as well, so that every object this reader
             // produces is noted in the same way, whatever the input looked like.
-            ProtoReader.NoteObject(obj1, reader);
-            obj = obj1;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }

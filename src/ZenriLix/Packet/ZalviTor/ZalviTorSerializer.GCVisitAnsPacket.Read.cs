@@ -9,99 +9,98 @@ public sealed partial class ZalviTorSerializer : ProtoBuf.Meta.TypeModel {
     /// unknown ones are skipped.
     /// </summary>
     private static ZenriLix.Packet.ZalviTor.GCVisitAnsPacket Read(ZenriLix.Packet.ZalviTor.GCVisitAnsPacket instance, ProtoBuf.ProtoReader source) {
-      ZenriLix.ContentsErrorCode _ErrorCode = default;
+      ZenriLix.ContentsErrorCode errorCode = default;
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         int propertyNumber;
-        System.Collections.Generic.List<ZenriLix.EquipItemBaseData> _EquipItemList=default, oldVal;
+        System.Collections.Generic.List<ZenriLix.EquipItemBaseData> equipItemList=default, existingEquipItemList;
         switch(num) {
           case 1: {
             if(instance is null)
               ProtoBuf.ProtoReader.NoteObject(instance = new ZenriLix.Packet.ZalviTor.GCVisitAnsPacket(), source);
-          oldVal = instance.EquipItemList;
-          var oldVal0 = oldVal;
-          _EquipItemList = oldVal;
-          if(oldVal0 is null)
+          existingEquipItemList = instance.EquipItemList;
+          equipItemList = existingEquipItemList;
+          if(existingEquipItemList is null)
           {
-            _EquipItemList = new System.Collections.Generic.List<ZenriLix.EquipItemBaseData>();
+            equipItemList = new System.Collections.Generic.List<ZenriLix.EquipItemBaseData>();
           }
           propertyNumber = source.FieldNumber;
           do {
-            var tmp=ProtoBuf.ProtoReader.StartSubItem(source);
+            var token=ProtoBuf.ProtoReader.StartSubItem(source);
             var item = Read((ZenriLix.EquipItemBaseData)null, source);
-            ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-            _EquipItemList.Add(item);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            equipItemList.Add(item);
           }
           while (source.TryReadFieldHeader(propertyNumber));
           // An existing list is appended to in place, so the property is only assigned when a new
           // list was created.
-          if(oldVal0 != _EquipItemList) instance.EquipItemList = _EquipItemList;
+          if(existingEquipItemList != equipItemList) instance.EquipItemList = equipItemList;
             continue;
           }
           case 2: {
             if(instance is null)
               ProtoBuf.ProtoReader.NoteObject(instance = new ZenriLix.Packet.ZalviTor.GCVisitAnsPacket(), source);
-          int tmp3 = source.ReadInt32();
+          int wireValue = source.ReadInt32();
           // Only codes from -1 through 290 are accepted; any other value throws instead of storing
           // an undefined enum value.
-          if (tmp3 < -1 || tmp3 > 290)
-            source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), tmp3);
-          _ErrorCode = (ZenriLix.ContentsErrorCode)tmp3;
-          instance.ErrorCode = _ErrorCode;
+          if (wireValue < -1 || wireValue > 290)
+            source.ThrowEnumException(typeof(ZenriLix.ContentsErrorCode), wireValue);
+          errorCode = (ZenriLix.ContentsErrorCode)wireValue;
+          instance.ErrorCode = errorCode;
             continue;
           }
           case 3: {
             if(instance is null)
               ProtoBuf.ProtoReader.NoteObject(instance = new ZenriLix.Packet.ZalviTor.GCVisitAnsPacket(), source);
-          var oldVal4 = instance.ItemList;
-          var tmp5 = oldVal4;
-          if(oldVal4 is null)
+          var existing = instance.ItemList;
+          var itemList = existing;
+          if(existing is null)
           {
-            tmp5 = new System.Collections.Generic.List<ZenriLix.ItemBaseData>();
+            itemList = new System.Collections.Generic.List<ZenriLix.ItemBaseData>();
           }
           propertyNumber = source.FieldNumber;
           do {
-            var tmp=ProtoBuf.ProtoReader.StartSubItem(source);
+            var token=ProtoBuf.ProtoReader.StartSubItem(source);
             var item = Read((ZenriLix.ItemBaseData)null, source);
-            ProtoBuf.ProtoReader.EndSubItem(tmp, source);
-            tmp5.Add(item);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            itemList.Add(item);
           }
           while (source.TryReadFieldHeader(propertyNumber));
-          if(oldVal4 != tmp5) instance.ItemList = tmp5;
+          if(existing != itemList) instance.ItemList = itemList;
             continue;
           }
           case 4: {
             if(instance is null)
               ProtoBuf.ProtoReader.NoteObject(instance = new ZenriLix.Packet.ZalviTor.GCVisitAnsPacket(), source);
-          var oldVal6 = instance.NpcClassDataMap;
-          var tmp7 = oldVal6;
-          if(oldVal6 is null)
+          var existing = instance.NpcClassDataMap;
+          var npcClassDataMap = existing;
+          if(existing is null)
           {
-            tmp7 = new System.Collections.Generic.Dictionary<int,ZenriLix.NpcClassData>();
+            npcClassDataMap = new System.Collections.Generic.Dictionary<int,ZenriLix.NpcClassData>();
           }
           propertyNumber = source.FieldNumber;
           do {
-            var tmp=ProtoBuf.ProtoReader.StartSubItem(source);
+            var token=ProtoBuf.ProtoReader.StartSubItem(source);
             var pair = Read(default(System.Collections.Generic.KeyValuePair<int,ZenriLix.NpcClassData>), source);
-            ProtoBuf.ProtoReader.EndSubItem(tmp, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
             // Dictionary.Add throws on a repeated key, so a message carrying the same class number
             // twice fails rather than overwriting.
-            tmp7.Add(pair.Key, pair.Value);
+            npcClassDataMap.Add(pair.Key, pair.Value);
           }
           while (source.TryReadFieldHeader(propertyNumber));
-          if(oldVal6 != tmp7) instance.NpcClassDataMap = tmp7;
+          if(existing != npcClassDataMap) instance.NpcClassDataMap = npcClassDataMap;
             continue;
           }
           case 5: {
             if(instance is null)
               ProtoBuf.ProtoReader.NoteObject(instance = new ZenriLix.Packet.ZalviTor.GCVisitAnsPacket(), source);
-          var oldVal8 = instance.PcData;
-          var tmp9 = ProtoBuf.ProtoReader.StartSubItem(source);
+          var existingPcData = instance.PcData;
+          var token = ProtoBuf.ProtoReader.StartSubItem(source);
           // Existing player data is passed in so that repeated occurrences of this field merge
           // into one object rather than replacing it.
-          var newVal8 = Read(oldVal8, source);
-          ProtoBuf.ProtoReader.EndSubItem(tmp9, source);
-          if(newVal8 != null) instance.PcData = newVal8;
+          var pcData = Read(existingPcData, source);
+          ProtoBuf.ProtoReader.EndSubItem(token, source);
+          if(pcData != null) instance.PcData = pcData;
             continue;
           }
         }

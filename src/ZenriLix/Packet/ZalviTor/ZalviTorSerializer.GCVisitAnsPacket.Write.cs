@@ -17,14 +17,13 @@ public sealed partial class ZalviTorSerializer : TypeModel {
         if (obj.GetType() != typeof(GCVisitAnsPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(GCVisitAnsPacket), obj.GetType());
         // EquipItemList is read once into a local, so the null check and the loop use the same
         // list even if the property getter would return a new instance on each call.
-        List<EquipItemBaseData> value62 = obj.EquipItemList;
-        if (value62!= null) {
-            List<ZenriLix.EquipItemBaseData> linkVar0 = value62;
+        List<EquipItemBaseData> equipItemList = obj.EquipItemList;
+        if (equipItemList!= null) {
             // List enumeration throws InvalidOperationException if the list is changed mid-loop.
             // EquipItemList must stay unchanged for as long as this method runs.
-            using (System.Collections.Generic.List<ZenriLix.EquipItemBaseData>.Enumerator enumVar0 = linkVar0.GetEnumerator()) {
-                while (enumVar0.MoveNext()) {
-                    EquipItemBaseData value63 = enumVar0.Current;
+            using (System.Collections.Generic.List<ZenriLix.EquipItemBaseData>.Enumerator enumerator = equipItemList.GetEnumerator()) {
+                while (enumerator.MoveNext()) {
+                    EquipItemBaseData item = enumerator.Current;
                     // Each equipped item is written as its own field 1 record in list order, and
                     // the reader rebuilds the list in that same order. Both a null list and an
                     // empty list write nothing. A reader cannot tell the two apart and will
@@ -34,24 +33,24 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     // EndSubItem fills that prefix in. Every StartSubItem must be matched by
                     // exactly one EndSubItem, in nested order, or the length prefixes and
                     // everything after them are corrupted.
-                    SubItemToken token72 = ProtoWriter.StartSubItem(value63, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, writer);
                     // This resolves to the EquipItemBaseData overload of Write, which must write
                     // only that record's own fields. Writing a header or length here would nest
                     // the record twice.
-                    Write(value63, writer);
-                    ProtoWriter.EndSubItem(token72, writer);
+                    Write(item, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
         // Fields are written in ascending number order: 1, 2, 3, 4, 5. Protobuf readers accept any
         // order, but keeping this order makes the output stable apart from the map. It also keeps
         // the output matching what a generated serializer for the same contract would produce.
-        ZenriLix.ContentsErrorCode value64 = obj.ErrorCode;
+        ZenriLix.ContentsErrorCode errorCode = obj.ErrorCode;
         // A reply whose ErrorCode equals SUCCESS writes no field 2 at all. The reader then sees its
         // own default for the field, so SUCCESS must remain the value a reader assumes when the field
         // is absent. Changing which member is SUCCESS changes what a missing field means on the other
         // side.
-        if (value64!= ZenriLix.ContentsErrorCode.SUCCESS) {
+        if (errorCode!= ZenriLix.ContentsErrorCode.SUCCESS) {
             // Field 2 uses the Variant wire type, which matches the WriteInt32 calls below.
             // Writing the enum with any other wire type would make the reader misparse the rest of
             // the message.
@@ -60,7 +59,7 @@ public sealed partial class ZalviTorSerializer : TypeModel {
             // cast from an int that no member defines, goes to the default branch and throws. A
             // code added to ContentsErrorCode also needs a case here, or every reply carrying it
             // fails to serialize.
-            switch ((int) value64) {
+            switch ((int) errorCode) {
                 // The Variant wire type sign-extends negative int32 values to 64 bits. The -1 code
                 // therefore takes 10 bytes on the wire. Codes 0 to 127 take one byte each, and 128
                 // to 290 take two; for example, 200 is written as 0xC8 0x01.
@@ -359,42 +358,40 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                 // The field header for field 2 is written before this throw. The writer is then
                 // left holding a header with no value after it, so its output must be discarded
                 // rather than sent or reused.
-                default: ProtoWriter.ThrowEnumException(writer, value64); break;
+                default: ProtoWriter.ThrowEnumException(writer, errorCode); break;
             }
         }
         // ItemList is also read once. The null check and the enumeration below therefore see the
         // same instance.
-        List<ItemBaseData> value65 = obj.ItemList;
-        if (value65!= null) {
-            List<ZenriLix.ItemBaseData> linkVar1 = value65;
-            using (System.Collections.Generic.List<ZenriLix.ItemBaseData>.Enumerator enumVar1 = linkVar1.GetEnumerator()) {
-                while (enumVar1.MoveNext()) {
-                    ItemBaseData value66 = enumVar1.Current;
+        List<ItemBaseData> itemList = obj.ItemList;
+        if (itemList!= null) {
+            using (System.Collections.Generic.List<ZenriLix.ItemBaseData>.Enumerator enumerator = itemList.GetEnumerator()) {
+                while (enumerator.MoveNext()) {
+                    ItemBaseData item = enumerator.Current;
                     // Inventory items are repeated field 3 and follow the same rules as the
                     // equipped items. List order is kept, null and empty are treated alike, and
                     // the list must not change while it is being written.
                     ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                    SubItemToken token73 = ProtoWriter.StartSubItem(value66, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, writer);
                     // This resolves to the ItemBaseData overload. Each element is framed by its
                     // own matched start and end pair.
-                    Write(value66, writer);
-                    ProtoWriter.EndSubItem(token73, writer);
+                    Write(item, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
         // The field 4 map goes out after both item lists. A null map writes nothing, the same as
         // an empty one, so the reader gets an empty or default map either way.
-        Dictionary<int, NpcClassData> value67 = obj.NpcClassDataMap;
-        if (value67!= null) {
+        Dictionary<int, NpcClassData> npcClassDataMap = obj.NpcClassDataMap;
+        if (npcClassDataMap!= null) {
             // The map is aliased before enumeration, as the lists are. The code below uses only
             // this local, so any replacement of the property during the loop does not affect what
             // is written.
-            Dictionary<int, ZenriLix.NpcClassData> linkVar2 = value67;
             // A Dictionary enumerator throws InvalidOperationException if the map is changed while
             // this loop runs. The map must not be modified by another thread during serialization.
-            using (System.Collections.Generic.Dictionary<int, ZenriLix.NpcClassData>.Enumerator enumVar2 = linkVar2.GetEnumerator()) {
-                while (enumVar2.MoveNext()) {
-                    System.Collections.Generic.KeyValuePair<int, ZenriLix.NpcClassData> value68 = enumVar2.Current;
+            using (System.Collections.Generic.Dictionary<int, ZenriLix.NpcClassData>.Enumerator enumerator = npcClassDataMap.GetEnumerator()) {
+                while (enumerator.MoveNext()) {
+                    System.Collections.Generic.KeyValuePair<int, ZenriLix.NpcClassData> item = enumerator.Current;
                     // The map goes out as repeated field 4, one length-prefixed entry per key.
                     // Keys are unique in a Dictionary, so no key is written twice. Dictionary
                     // enumeration order is not defined, so two maps with the same content can
@@ -405,29 +402,29 @@ public sealed partial class ZalviTorSerializer : TypeModel {
                     // entry is a KeyValuePair, a value type, so there is no single object for the
                     // writer to track. Each entry is written as its own nested record holding the
                     // key and the NpcClassData.
-                    SubItemToken token74 = ProtoWriter.StartSubItem(null, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(null, writer);
                     // This resolves to the overload taking KeyValuePair<int, NpcClassData>, which
                     // writes the key and the value inside this entry's record. That overload
                     // decides what happens when an entry's value is null.
-                    Write(value68, writer);
-                    ProtoWriter.EndSubItem(token74, writer);
+                    Write(item, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
         // PcData is a single optional message, field 5. When it is null, no header is written, so
         // the reader keeps whatever default it gives that member. A reply without character data
         // is still valid output.
-        PcData value69 = obj.PcData;
-        if (value69!= null) {
+        PcData pcData = obj.PcData;
+        if (pcData!= null) {
             // Field 5 uses the String wire type, which protobuf uses for length-delimited data,
             // including nested messages. The length prefix comes from the StartSubItem and
             // EndSubItem pair around the call.
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
             // The PcData instance is passed so the writer can track the object it is nesting into.
             // The record still needs its matching EndSubItem on the next line but one.
-            SubItemToken token75 = ProtoWriter.StartSubItem(value69, writer);
-            Write(value69, writer);
-            ProtoWriter.EndSubItem(token75, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pcData, writer);
+            Write(pcData, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
     }
 }

@@ -22,25 +22,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GCDeleteItemNotifyPacket local;
+                    GCDeleteItemNotifyPacket created;
                     // NoteObject registers the new object with the reader right after
                     // construction, before any field is read, so reference tracking sees it in the
                     // order it was created.
-                    ProtoReader.NoteObject(local = new GCDeleteItemNotifyPacket(), source);
-                    instance = local;
+                    ProtoReader.NoteObject(created = new GCDeleteItemNotifyPacket(), source);
+                    instance = created;
                 }
                 // Field 1 is a plain 64-bit integer. A repeated field 1 overwrites the earlier
                 // value, so the last one on the wire wins.
-                long num3 = source.ReadInt64();
-                instance.ItemId = num3;
+                long itemId = source.ReadInt64();
+                instance.ItemId = itemId;
             }
             else
             {
                 if (instance == null)
                 {
-                    GCDeleteItemNotifyPacket local2;
-                    ProtoReader.NoteObject(local2 = new GCDeleteItemNotifyPacket(), source);
-                    instance = local2;
+                    GCDeleteItemNotifyPacket created;
+                    ProtoReader.NoteObject(created = new GCDeleteItemNotifyPacket(), source);
+                    instance = created;
                 }
                 // Unknown field numbers are skipped rather than rejected, so a newer sender adding
                 // fields does not break this reader.
@@ -51,9 +51,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // stream was empty. The result is always a non-null packet.
         if (instance == null)
         {
-            GCDeleteItemNotifyPacket local3;
-            ProtoReader.NoteObject(local3 = new GCDeleteItemNotifyPacket(), source);
-            instance = local3;
+            GCDeleteItemNotifyPacket created;
+            ProtoReader.NoteObject(created = new GCDeleteItemNotifyPacket(), source);
+            instance = created;
         }
         return instance;
     }
@@ -75,13 +75,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    ZenriLix.ItemBaseData obj2 = enumerator.Current;
+                    ZenriLix.ItemBaseData item = enumerator.Current;
                     // Each element goes out as its own length-delimited field 1, not as a packed
                     // block. For example, 3 items give 3 separate field-1 entries, each wrapped by
                     // StartSubItem/EndSubItem.
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(obj2, dest);
-                    Write(obj2, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -97,14 +97,14 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GCFullItemListNotifyPacket local;
-                    ProtoReader.NoteObject(local = new GCFullItemListNotifyPacket(), source);
-                    instance = local;
+                    GCFullItemListNotifyPacket created;
+                    ProtoReader.NoteObject(created = new GCFullItemListNotifyPacket(), source);
+                    instance = created;
                 }
                 List<ZenriLix.ItemBaseData> itemList;
-                // local42 keeps the list the instance held before reading, so after the loop we
+                // existing keeps the list the instance held before reading, so after the loop we
                 // can tell whether a new list had to be created.
-                List<ZenriLix.ItemBaseData> local42 = itemList = instance.ItemList;
+                List<ZenriLix.ItemBaseData> existing = itemList = instance.ItemList;
                 if (itemList == null)
                 {
                     itemList = new List<ZenriLix.ItemBaseData>();
@@ -114,41 +114,40 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 int fieldNumber = source.FieldNumber;
                 do
                 {
-                    List<ZenriLix.ItemBaseData> list2 = itemList;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Each element is read into a new object, never merged into an existing
                     // element, because null is passed as the instance.
-                    ZenriLix.ItemBaseData local = ZalviTorSerializer.Read((ZenriLix.ItemBaseData) null, source);
+                    ZenriLix.ItemBaseData item = ZalviTorSerializer.Read((ZenriLix.ItemBaseData) null, source);
                     ProtoReader.EndSubItem(token, source);
                     // Elements are appended, so field-1 runs that are split by other fields, or
                     // read into a prefilled list, add to the existing items.
-                    list2.Add(local);
+                    itemList.Add(item);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
                 // Assign back only when a new list was created. An existing list was filled in
                 // place and needs no setter call.
-                local42 = local42 == itemList ? null : itemList;
-                if (local42 != null)
+                existing = existing == itemList ? null : itemList;
+                if (existing != null)
                 {
-                    instance.ItemList = local42;
+                    instance.ItemList = existing;
                 }
             }
             else
             {
                 if (instance == null)
                 {
-                    GCFullItemListNotifyPacket local4;
-                    ProtoReader.NoteObject(local4 = new GCFullItemListNotifyPacket(), source);
-                    instance = local4;
+                    GCFullItemListNotifyPacket created;
+                    ProtoReader.NoteObject(created = new GCFullItemListNotifyPacket(), source);
+                    instance = created;
                 }
                 source.SkipField();
             }
         }
         if (instance == null)
         {
-            GCFullItemListNotifyPacket local5;
-            ProtoReader.NoteObject(local5 = new GCFullItemListNotifyPacket(), source);
-            instance = local5;
+            GCFullItemListNotifyPacket created;
+            ProtoReader.NoteObject(created = new GCFullItemListNotifyPacket(), source);
+            instance = created;
         }
         return instance;
     }
@@ -170,10 +169,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    ZenriLix.EquipItemBaseData local = enumerator.Current;
+                    ZenriLix.EquipItemBaseData item = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(local, dest);
-                    Write(local, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -193,12 +192,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GCEquipItemListNotifyPacket local;
-                    ProtoReader.NoteObject(local = new GCEquipItemListNotifyPacket(), source);
-                    instance = local;
+                    GCEquipItemListNotifyPacket created;
+                    ProtoReader.NoteObject(created = new GCEquipItemListNotifyPacket(), source);
+                    instance = created;
                 }
                 List<ZenriLix.EquipItemBaseData> equipItemList;
-                List<ZenriLix.EquipItemBaseData> local42 = equipItemList = instance.EquipItemList;
+                List<ZenriLix.EquipItemBaseData> existing = equipItemList = instance.EquipItemList;
                 if (equipItemList == null)
                 {
                     equipItemList = new List<ZenriLix.EquipItemBaseData>();
@@ -206,36 +205,35 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 int fieldNumber = source.FieldNumber;
                 do
                 {
-                    List<ZenriLix.EquipItemBaseData> list2 = equipItemList;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    ZenriLix.EquipItemBaseData local = ZalviTorSerializer.Read((ZenriLix.EquipItemBaseData)null, source);
+                    ZenriLix.EquipItemBaseData item = ZalviTorSerializer.Read((ZenriLix.EquipItemBaseData)null, source);
                     ProtoReader.EndSubItem(token, source);
-                    list2.Add(local);
+                    equipItemList.Add(item);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
                 // Skip the setter when the existing list was appended to in place.
-                local42 = local42 == equipItemList ? null : equipItemList;
-                if (local42 != null)
+                existing = existing == equipItemList ? null : equipItemList;
+                if (existing != null)
                 {
-                    instance.EquipItemList = local42;
+                    instance.EquipItemList = existing;
                 }
             }
             else
             {
                 if (instance == null)
                 {
-                    GCEquipItemListNotifyPacket local4;
-                    ProtoReader.NoteObject(local4 = new GCEquipItemListNotifyPacket(), source);
-                    instance = local4;
+                    GCEquipItemListNotifyPacket created;
+                    ProtoReader.NoteObject(created = new GCEquipItemListNotifyPacket(), source);
+                    instance = created;
                 }
                 source.SkipField();
             }
         }
         if (instance == null)
         {
-            GCEquipItemListNotifyPacket local5;
-            ProtoReader.NoteObject(local5 = new GCEquipItemListNotifyPacket(), source);
-            instance = local5;
+            GCEquipItemListNotifyPacket created;
+            ProtoReader.NoteObject(created = new GCEquipItemListNotifyPacket(), source);
+            instance = created;
         }
         return instance;
     }
@@ -258,10 +256,10 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    ZenriLix.ItemBaseData obj2 = enumerator.Current;
+                    ZenriLix.ItemBaseData item = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(obj2, dest);
-                    Write(obj2, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -277,12 +275,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GCCubeTicketItemNotifyPacket local;
-                    ProtoReader.NoteObject(local = new GCCubeTicketItemNotifyPacket(), source);
-                    instance = local;
+                    GCCubeTicketItemNotifyPacket created;
+                    ProtoReader.NoteObject(created = new GCCubeTicketItemNotifyPacket(), source);
+                    instance = created;
                 }
                 List<ZenriLix.ItemBaseData> ticketItemList;
-                List<ZenriLix.ItemBaseData> local42 = ticketItemList = instance.TicketItemList;
+                List<ZenriLix.ItemBaseData> existing = ticketItemList = instance.TicketItemList;
                 if (ticketItemList == null)
                 {
                     ticketItemList = new List<ZenriLix.ItemBaseData>();
@@ -290,36 +288,35 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 int fieldNumber = source.FieldNumber;
                 do
                 {
-                    List<ZenriLix.ItemBaseData> list2 = ticketItemList;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    ZenriLix.ItemBaseData local = ZalviTorSerializer.Read((ZenriLix.ItemBaseData) null, source);
+                    ZenriLix.ItemBaseData item = ZalviTorSerializer.Read((ZenriLix.ItemBaseData) null, source);
                     ProtoReader.EndSubItem(token, source);
-                    list2.Add(local);
+                    ticketItemList.Add(item);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
                 // Only a newly created list is stored back on the instance.
-                local42 = local42 == ticketItemList ? null : ticketItemList;
-                if (local42 != null)
+                existing = existing == ticketItemList ? null : ticketItemList;
+                if (existing != null)
                 {
-                    instance.TicketItemList = local42;
+                    instance.TicketItemList = existing;
                 }
             }
             else
             {
                 if (instance == null)
                 {
-                    GCCubeTicketItemNotifyPacket local4;
-                    ProtoReader.NoteObject(local4 = new GCCubeTicketItemNotifyPacket(), source);
-                    instance = local4;
+                    GCCubeTicketItemNotifyPacket created;
+                    ProtoReader.NoteObject(created = new GCCubeTicketItemNotifyPacket(), source);
+                    instance = created;
                 }
                 source.SkipField();
             }
         }
         if (instance == null)
         {
-            GCCubeTicketItemNotifyPacket local5;
-            ProtoReader.NoteObject(local5 = new GCCubeTicketItemNotifyPacket(), source);
-            instance = local5;
+            GCCubeTicketItemNotifyPacket created;
+            ProtoReader.NoteObject(created = new GCCubeTicketItemNotifyPacket(), source);
+            instance = created;
         }
         return instance;
     }

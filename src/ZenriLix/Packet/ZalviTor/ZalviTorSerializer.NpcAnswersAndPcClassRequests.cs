@@ -10,13 +10,13 @@ namespace ZenriLix.Packet.ZalviTor;
             // it is rejected instead.
             if (value.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCDeleteNpcAnsPacket))
                 ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCDeleteNpcAnsPacket), value.GetType());
-			int num1 = value.NpcId;
+			int npcId = value.NpcId;
 			// Zero is the protobuf default and is omitted; a reader that never sees field 1 leaves
 			// NpcId at its default, so 0 round-trips without being written.
-			if (num1 != 0)
+			if (npcId != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(num1, dest);
+				ProtoWriter.WriteInt32(npcId, dest);
 			}
         }
 		static global::ZenriLix.Packet.ZalviTor.GCDeleteNpcAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCDeleteNpcAnsPacket value, ProtoReader source) {
@@ -34,8 +34,8 @@ namespace ZenriLix.Packet.ZalviTor;
 							value = new global::ZenriLix.Packet.ZalviTor.GCDeleteNpcAnsPacket();
 							ProtoReader.NoteObject(value, source);
 						}
-						int num2 = source.ReadInt32();
-						value.NpcId = num2;
+						int npcId = source.ReadInt32();
+						value.NpcId = npcId;
 						break;
 					// Unknown field numbers are skipped, not rejected, so a sender with newer
 					// fields can still be read by this code.
@@ -62,19 +62,19 @@ namespace ZenriLix.Packet.ZalviTor;
         static void Write(global::ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillPointAnsPacket value, ProtoWriter dest) {
             if (value.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillPointAnsPacket))
                 ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillPointAnsPacket), value.GetType());
-			int num1 = value.NpcId;
-			if (num1 != 0)
+			int npcId = value.NpcId;
+			if (npcId != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(num1, dest);
+				ProtoWriter.WriteInt32(npcId, dest);
 			}
-			short num2 = value.SkillPoint;
+			short skillPoint = value.SkillPoint;
 			// SkillPoint is a short but travels as a varint; ReadInt16 on the other side will fail
 			// on values outside the short range rather than truncate them.
-			if (num2 != 0)
+			if (skillPoint != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-				ProtoWriter.WriteInt16(num2, dest);
+				ProtoWriter.WriteInt16(skillPoint, dest);
 			}
         }
 		static global::ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillPointAnsPacket Read(global::ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillPointAnsPacket value, ProtoReader source) {
@@ -89,8 +89,8 @@ namespace ZenriLix.Packet.ZalviTor;
 							value = new global::ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillPointAnsPacket();
 							ProtoReader.NoteObject(value, source);
 						}
-						int num2 = source.ReadInt32();
-						value.NpcId = num2;
+						int npcId = source.ReadInt32();
+						value.NpcId = npcId;
 						break;
 					case 2:
 						if(value == null)
@@ -98,8 +98,8 @@ namespace ZenriLix.Packet.ZalviTor;
 							value = new global::ZenriLix.Packet.ZalviTor.GCUpdateNpcSkillPointAnsPacket();
 							ProtoReader.NoteObject(value, source);
 						}
-						short num3 = source.ReadInt16();
-						value.SkillPoint = num3;
+						short skillPoint = source.ReadInt16();
+						value.SkillPoint = skillPoint;
 						break;
 					default:
 						if(value == null)
@@ -122,11 +122,11 @@ namespace ZenriLix.Packet.ZalviTor;
         static void Write(global::ZenriLix.Packet.ZalviTor.CGAcquirePcClassReqPacket value, ProtoWriter dest) {
             if (value.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGAcquirePcClassReqPacket))
                 ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGAcquirePcClassReqPacket), value.GetType());
-			int num1 = value.ClassId;
-			if (num1 != 0)
+			int classId = value.ClassId;
+			if (classId != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(num1, dest);
+				ProtoWriter.WriteInt32(classId, dest);
 			}
         }
 		static global::ZenriLix.Packet.ZalviTor.CGAcquirePcClassReqPacket Read(global::ZenriLix.Packet.ZalviTor.CGAcquirePcClassReqPacket value, ProtoReader source) {
@@ -141,8 +141,8 @@ namespace ZenriLix.Packet.ZalviTor;
 							value = new global::ZenriLix.Packet.ZalviTor.CGAcquirePcClassReqPacket();
 							ProtoReader.NoteObject(value, source);
 						}
-						int num2 = source.ReadInt32();
-						value.ClassId = num2;
+						int classId = source.ReadInt32();
+						value.ClassId = classId;
 						break;
 					default:
 						if(value == null)
@@ -165,11 +165,11 @@ namespace ZenriLix.Packet.ZalviTor;
         static void Write(global::ZenriLix.Packet.ZalviTor.CGPromotionPcClassReqPacket value, ProtoWriter dest) {
             if (value.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGPromotionPcClassReqPacket))
                 ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGPromotionPcClassReqPacket), value.GetType());
-			int num1 = value.ClassId;
-			if (num1 != 0)
+			int classId = value.ClassId;
+			if (classId != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(num1, dest);
+				ProtoWriter.WriteInt32(classId, dest);
 			}
         }
 		static global::ZenriLix.Packet.ZalviTor.CGPromotionPcClassReqPacket Read(global::ZenriLix.Packet.ZalviTor.CGPromotionPcClassReqPacket value, ProtoReader source) {
@@ -184,8 +184,8 @@ namespace ZenriLix.Packet.ZalviTor;
 							value = new global::ZenriLix.Packet.ZalviTor.CGPromotionPcClassReqPacket();
 							ProtoReader.NoteObject(value, source);
 						}
-						int num2 = source.ReadInt32();
-						value.ClassId = num2;
+						int classId = source.ReadInt32();
+						value.ClassId = classId;
 						break;
 					default:
 						if(value == null)
@@ -208,19 +208,19 @@ namespace ZenriLix.Packet.ZalviTor;
         static void Write(global::ZenriLix.Packet.ZalviTor.CGChangeRepresentClassReqPacket value, ProtoWriter dest) {
             if (value.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGChangeRepresentClassReqPacket))
                 ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGChangeRepresentClassReqPacket), value.GetType());
-			int num1 = value.RepresentClassId;
-			if (num1 != 0)
+			int representClassId = value.RepresentClassId;
+			if (representClassId != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(num1, dest);
+				ProtoWriter.WriteInt32(representClassId, dest);
 			}
 			// Each entry gets its own field-2 header (unpacked); a null list writes nothing, and
 			// an empty list also writes nothing, so both read back as whatever the target holds by
 			// default.
-			List<int> list1 = value.RepresentSubClassIdList;
-			if (list1 != null)
+			List<int> representSubClassIdList = value.RepresentSubClassIdList;
+			if (representSubClassIdList != null)
 			{
-				foreach (int item in list1)
+				foreach (int item in representSubClassIdList)
 				{
 					ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(item, dest);
@@ -239,8 +239,8 @@ namespace ZenriLix.Packet.ZalviTor;
 							value = new global::ZenriLix.Packet.ZalviTor.CGChangeRepresentClassReqPacket();
 							ProtoReader.NoteObject(value, source);
 						}
-						int num2 = source.ReadInt32();
-						value.RepresentClassId = num2;
+						int representClassId = source.ReadInt32();
+						value.RepresentClassId = representClassId;
 						break;
 					case 2:
 						if(value == null)
@@ -248,10 +248,10 @@ namespace ZenriLix.Packet.ZalviTor;
 							value = new global::ZenriLix.Packet.ZalviTor.CGChangeRepresentClassReqPacket();
 							ProtoReader.NoteObject(value, source);
 						}
-						List<int> list1 = value.RepresentSubClassIdList;
-						List<int> original1 = list1;
-						if (list1 == null)
-							list1 = new List<int>();
+						List<int> representSubClassIdList = value.RepresentSubClassIdList;
+						List<int> existing = representSubClassIdList;
+						if (representSubClassIdList == null)
+							representSubClassIdList = new List<int>();
 						// Packed encoding arrives as one length-delimited field (WireType.String)
 						// holding back-to-back varints; unpacked encoding repeats field 2 with a
 						// varint each. Both forms are accepted, so a sender may use either.
@@ -263,21 +263,21 @@ namespace ZenriLix.Packet.ZalviTor;
 							// consecutive occurrence of the same field number.
 							do
 							{
-								list1.Add(source.ReadInt32());
+								representSubClassIdList.Add(source.ReadInt32());
 							} while (source.TryReadFieldHeader(repeatedField));
 						}
 						else
 						{
 							SubItemToken token = ProtoReader.StartSubItem(source);
 							while (ProtoReader.HasSubValue(WireType.Variant, source))
-								list1.Add(source.ReadInt32());
+								representSubClassIdList.Add(source.ReadInt32());
 							ProtoReader.EndSubItem(token, source);
 						}
 						// The property is reassigned only when a new list had to be created; an
 						// existing list is appended to in place, so repeated occurrences of field
 						// 2 across the message accumulate rather than replace.
-						if (!ReferenceEquals(original1, list1))
-							value.RepresentSubClassIdList = list1;
+						if (!ReferenceEquals(existing, representSubClassIdList))
+							value.RepresentSubClassIdList = representSubClassIdList;
 						break;
 					default:
 						if(value == null)
@@ -300,10 +300,10 @@ namespace ZenriLix.Packet.ZalviTor;
         static void Write(global::ZenriLix.Packet.ZalviTor.CGDevelopPcClassReqPacket value, ProtoWriter dest) {
             if (value.GetType() != typeof(global::ZenriLix.Packet.ZalviTor.CGDevelopPcClassReqPacket))
                 ThrowUnexpectedSubtype(typeof(global::ZenriLix.Packet.ZalviTor.CGDevelopPcClassReqPacket), value.GetType());
-			List<global::ZenriLix.BookItemData> list1 = value.BookItemDataList;
-			if (list1 != null)
+			List<global::ZenriLix.BookItemData> bookItemDataList = value.BookItemDataList;
+			if (bookItemDataList != null)
 			{
-				foreach (global::ZenriLix.BookItemData item in list1)
+				foreach (global::ZenriLix.BookItemData item in bookItemDataList)
 				{
 					// Each BookItemData is a nested message under field 1, length-prefixed via
 					// StartSubItem/EndSubItem; the per-item Write must emit only the inner fields,
@@ -318,11 +318,11 @@ namespace ZenriLix.Packet.ZalviTor;
 			}
 			// Field 2 is written after the list, but readers accept fields in any order, so this
 			// order carries no meaning for decoding.
-			int num1 = value.ClassId;
-			if (num1 != 0)
+			int classId = value.ClassId;
+			if (classId != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(num1, dest);
+				ProtoWriter.WriteInt32(classId, dest);
 			}
         }
 		static global::ZenriLix.Packet.ZalviTor.CGDevelopPcClassReqPacket Read(global::ZenriLix.Packet.ZalviTor.CGDevelopPcClassReqPacket value, ProtoReader source) {
@@ -337,10 +337,10 @@ namespace ZenriLix.Packet.ZalviTor;
 							value = new global::ZenriLix.Packet.ZalviTor.CGDevelopPcClassReqPacket();
 							ProtoReader.NoteObject(value, source);
 						}
-						List<global::ZenriLix.BookItemData> list1 = value.BookItemDataList;
-						List<global::ZenriLix.BookItemData> original1 = list1;
-						if (list1 == null)
-							list1 = new List<global::ZenriLix.BookItemData>();
+						List<global::ZenriLix.BookItemData> bookItemDataList = value.BookItemDataList;
+						List<global::ZenriLix.BookItemData> existing = bookItemDataList;
+						if (bookItemDataList == null)
+							bookItemDataList = new List<global::ZenriLix.BookItemData>();
 						// Consecutive field-1 headers are consumed in one pass; a later,
 						// non-adjacent field-1 block re-enters this case and appends to the same
 						// list.
@@ -352,12 +352,12 @@ namespace ZenriLix.Packet.ZalviTor;
 							// are never merged with existing objects.
 							global::ZenriLix.BookItemData item = Read((global::ZenriLix.BookItemData)null, source);
 							ProtoReader.EndSubItem(token, source);
-							list1.Add(item);
+							bookItemDataList.Add(item);
 						} while (source.TryReadFieldHeader(repeatedField));
 						// As with the sub-class id list, an existing list is extended in place and
 						// only a newly created one is assigned back.
-						if (!ReferenceEquals(original1, list1))
-							value.BookItemDataList = list1;
+						if (!ReferenceEquals(existing, bookItemDataList))
+							value.BookItemDataList = bookItemDataList;
 						break;
 					case 2:
 						if(value == null)
@@ -365,8 +365,8 @@ namespace ZenriLix.Packet.ZalviTor;
 							value = new global::ZenriLix.Packet.ZalviTor.CGDevelopPcClassReqPacket();
 							ProtoReader.NoteObject(value, source);
 						}
-						int num2 = source.ReadInt32();
-						value.ClassId = num2;
+						int classId = source.ReadInt32();
+						value.ClassId = classId;
 						break;
 					default:
 						if(value == null)

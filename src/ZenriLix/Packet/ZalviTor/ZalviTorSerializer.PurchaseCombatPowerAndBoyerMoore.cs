@@ -28,11 +28,11 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // The date goes as a length-delimited nested value, hence WireType.String.
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
         BclHelpers.WriteDateTime(expirePurchaseTime, dest);
-        var num2 = obj.PurchaseCount;
-        if (num2 != 0)
+        var purchaseCount = obj.PurchaseCount;
+        if (purchaseCount != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(purchaseCount, dest);
         }
         // Null is omitted, but an empty string is still written and reads back as empty.
         var purchaseCountGroup = obj.PurchaseCountGroup;
@@ -49,26 +49,25 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // Wire numbers 0 to 3 are fixed here and do not come from the enum's underlying
             // values, so reordering the enum must not change them. Any other value throws instead
             // of writing an unknown number.
-            var enumType = purchaseCountType;
-            if (enumType == SaleCashPurchaseCountType.NONE)
+            if (purchaseCountType == SaleCashPurchaseCountType.NONE)
             {
                 ProtoWriter.WriteInt32(0, dest);
             }
-            else if (enumType == SaleCashPurchaseCountType.ACCOUNT)
+            else if (purchaseCountType == SaleCashPurchaseCountType.ACCOUNT)
             {
                 ProtoWriter.WriteInt32(1, dest);
             }
-            else if (enumType == SaleCashPurchaseCountType.MONTHLY)
+            else if (purchaseCountType == SaleCashPurchaseCountType.MONTHLY)
             {
                 ProtoWriter.WriteInt32(2, dest);
             }
-            else if (enumType == SaleCashPurchaseCountType.WEEKLY)
+            else if (purchaseCountType == SaleCashPurchaseCountType.WEEKLY)
             {
                 ProtoWriter.WriteInt32(3, dest);
             }
             else
             {
-                ProtoWriter.ThrowEnumException(dest, enumType);
+                ProtoWriter.ThrowEnumException(dest, purchaseCountType);
             }
         }
     }
@@ -81,7 +80,7 @@ public sealed partial class ZalviTorSerializer : TypeModel
     {
         // This is declared outside the loop, but every branch of case 5 either assigns it or
         // throws.
-        SaleCashPurchaseCountType enumType = default(SaleCashPurchaseCountType);
+        SaleCashPurchaseCountType purchaseCountType = default(SaleCashPurchaseCountType);
         while (source.ReadFieldHeader() > 0)
         {
             switch (source.FieldNumber)
@@ -104,9 +103,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 {
                     if (obj == null)
                     {
-                        var newInstance2 = new SaleCashItemPurchase();
-                        ProtoReader.NoteObject(newInstance2, source);
-                        obj = newInstance2;
+                        var created = new SaleCashItemPurchase();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     var expirePurchaseTime = BclHelpers.ReadDateTime(source);
                     obj.ExpirePurchaseTime = expirePurchaseTime;
@@ -116,21 +115,21 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 {
                     if (obj == null)
                     {
-                        var newInstance3 = new SaleCashItemPurchase();
-                        ProtoReader.NoteObject(newInstance3, source);
-                        obj = newInstance3;
+                        var created = new SaleCashItemPurchase();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    var num2 = source.ReadInt32();
-                    obj.PurchaseCount = num2;
+                    var purchaseCount = source.ReadInt32();
+                    obj.PurchaseCount = purchaseCount;
                     break;
                 }
                 case 4:
                 {
                     if (obj == null)
                     {
-                        var newInstance4 = new SaleCashItemPurchase();
-                        ProtoReader.NoteObject(newInstance4, source);
-                        obj = newInstance4;
+                        var created = new SaleCashItemPurchase();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     var purchaseCountGroup = source.ReadString();
                     // A null from ReadString leaves the current value in place rather than
@@ -145,43 +144,42 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 {
                     if (obj == null)
                     {
-                        var newInstance5 = new SaleCashItemPurchase();
-                        ProtoReader.NoteObject(newInstance5, source);
-                        obj = newInstance5;
+                        var created = new SaleCashItemPurchase();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    var num3 = source.ReadInt32();
-                    if (num3 == 0)
+                    var wireValue = source.ReadInt32();
+                    if (wireValue == 0)
                     {
-                        enumType = SaleCashPurchaseCountType.NONE;
+                        purchaseCountType = SaleCashPurchaseCountType.NONE;
                     }
-                    else if (num3 == 1)
+                    else if (wireValue == 1)
                     {
-                        enumType = SaleCashPurchaseCountType.ACCOUNT;
+                        purchaseCountType = SaleCashPurchaseCountType.ACCOUNT;
                     }
-                    else if (num3 == 2)
+                    else if (wireValue == 2)
                     {
-                        enumType = SaleCashPurchaseCountType.MONTHLY;
+                        purchaseCountType = SaleCashPurchaseCountType.MONTHLY;
                     }
-                    else if (num3 == 3)
+                    else if (wireValue == 3)
                     {
-                        enumType = SaleCashPurchaseCountType.WEEKLY;
+                        purchaseCountType = SaleCashPurchaseCountType.WEEKLY;
                     }
                     else
                     {
                         // Numbers outside 0 to 3 throw, so a writer with an added time unit would
                         // break this reader.
-                        source.ThrowEnumException(typeof (SaleCashPurchaseCountType), num3);
+                        source.ThrowEnumException(typeof (SaleCashPurchaseCountType), wireValue);
                     }
-                    var purchaseCountType = enumType;
                     obj.PurchaseCountType = purchaseCountType;
                     break;
                 }
                 default:
                     if (obj == null)
                     {
-                        var newInstance6 = new SaleCashItemPurchase();
-                        ProtoReader.NoteObject(newInstance6, source);
-                        obj = newInstance6;
+                        var created = new SaleCashItemPurchase();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // Unknown field numbers are skipped, so streams that carry added fields still
                     // load.
@@ -191,9 +189,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
         if (obj == null)
         {
-            var newInstance7 = new SaleCashItemPurchase();
-            ProtoReader.NoteObject(newInstance7, source);
-            obj = newInstance7;
+            var created = new SaleCashItemPurchase();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -245,20 +243,20 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 {
                     if (obj == null)
                     {
-                        var newInstance2 = new CombatPowerInfo();
-                        ProtoReader.NoteObject(newInstance2, source);
-                        obj = newInstance2;
+                        var created = new CombatPowerInfo();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    var num2 = source.ReadInt64();
-                    obj.PcId = num2;
+                    var pcId = source.ReadInt64();
+                    obj.PcId = pcId;
                     break;
                 }
                 default:
                     if (obj == null)
                     {
-                        var newInstance3 = new CombatPowerInfo();
-                        ProtoReader.NoteObject(newInstance3, source);
-                        obj = newInstance3;
+                        var created = new CombatPowerInfo();
+                        ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.SkipField();
                     break;
@@ -266,9 +264,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
         }
         if (obj == null)
         {
-            var newInstance4 = new CombatPowerInfo();
-            ProtoReader.NoteObject(newInstance4, source);
-            obj = newInstance4;
+            var created = new CombatPowerInfo();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }

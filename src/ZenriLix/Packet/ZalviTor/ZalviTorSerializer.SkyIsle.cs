@@ -46,9 +46,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
         // caller never receives null.
         if (value == null)
         {
-            CGUpdateSkyIsleReqPacket created2 = new CGUpdateSkyIsleReqPacket();
-            ProtoReader.NoteObject(created2, reader);
-            value = created2;
+            CGUpdateSkyIsleReqPacket created = new CGUpdateSkyIsleReqPacket();
+            ProtoReader.NoteObject(created, reader);
+            value = created;
         }
         return value;
     }
@@ -70,12 +70,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 while (enumerator.MoveNext())
                 {
-                    EventData current = enumerator.Current;
+                    EventData item = enumerator.Current;
                     // Each list element is written as its own length-prefixed field 1, which is
                     // the non-packed repeated form the reader loops over.
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
-                    Write(current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -90,9 +90,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 if (spotConflictDataList[i] != null)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    SubItemToken token2 = ProtoWriter.StartSubItem(spotConflictDataList[i], writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(spotConflictDataList[i], writer);
                     Write(spotConflictDataList[i], writer);
-                    ProtoWriter.EndSubItem(token2, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -112,22 +112,22 @@ public sealed partial class ZalviTorSerializer : TypeModel
         Dictionary<int, RankUser> spotConflictTopRankers = value.SpotConflictTopRankers;
         if (spotConflictTopRankers != null)
         {
-            Dictionary<int, RankUser>.Enumerator enumerator2 = spotConflictTopRankers.GetEnumerator();
+            Dictionary<int, RankUser>.Enumerator enumerator = spotConflictTopRankers.GetEnumerator();
             try
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    KeyValuePair<int, RankUser> current2 = enumerator2.Current;
+                    KeyValuePair<int, RankUser> item = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
                     // A KeyValuePair is a struct, so no object is passed for reference tracking.
-                    SubItemToken token3 = ProtoWriter.StartSubItem(null, writer);
-                    Write(current2, writer);
-                    ProtoWriter.EndSubItem(token3, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+                    Write(item, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             finally
             {
-                enumerator2.Dispose();
+                enumerator.Dispose();
             }
         }
     }
@@ -162,12 +162,12 @@ public sealed partial class ZalviTorSerializer : TypeModel
                             {
                                 if (value == null)
                                 {
-                                    GCUpdateSkyIsleAnsPacket created2 = new GCUpdateSkyIsleAnsPacket();
-                                    ProtoReader.NoteObject(created2, reader);
-                                    value = created2;
+                                    GCUpdateSkyIsleAnsPacket created = new GCUpdateSkyIsleAnsPacket();
+                                    ProtoReader.NoteObject(created, reader);
+                                    value = created;
                                 }
                                 Dictionary<int, RankUser> spotConflictTopRankers = value.SpotConflictTopRankers;
-                                Dictionary<int, RankUser> original = spotConflictTopRankers;
+                                Dictionary<int, RankUser> existing = spotConflictTopRankers;
                                 // Entries are added to the existing dictionary when there is one,
                                 // so a key already present throws on Add instead of being
                                 // overwritten.
@@ -180,21 +180,19 @@ public sealed partial class ZalviTorSerializer : TypeModel
                                 // TryReadFieldHeader stops at the first different field number.
                                 do
                                 {
-                                    Dictionary<int, RankUser> target = spotConflictTopRankers;
                                     KeyValuePair<int, RankUser> item = default(KeyValuePair<int, RankUser>);
-                                    KeyValuePair<int, RankUser> initial = item;
                                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                                    KeyValuePair<int, RankUser> entry = Read(initial, reader);
+                                    KeyValuePair<int, RankUser> entry = Read(item, reader);
                                     ProtoReader.EndSubItem(token, reader);
-                                    ((ICollection<KeyValuePair<int, RankUser>>)target).Add(entry);
+                                    ((ICollection<KeyValuePair<int, RankUser>>)spotConflictTopRankers).Add(entry);
                                 }
                                 while (reader.TryReadFieldHeader(fieldNumber));
                                 // Assigns back only when a new dictionary was created, leaving the
                                 // caller's own instance in place.
-                                original = (original == spotConflictTopRankers) ? null : spotConflictTopRankers;
-                                if (original != null)
+                                existing = (existing == spotConflictTopRankers) ? null : spotConflictTopRankers;
+                                if (existing != null)
                                 {
-                                    value.SpotConflictTopRankers = original;
+                                    value.SpotConflictTopRankers = existing;
                                 }
                             }
                         }
@@ -202,9 +200,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                         {
                             if (value == null)
                             {
-                                GCUpdateSkyIsleAnsPacket created3 = new GCUpdateSkyIsleAnsPacket();
-                                ProtoReader.NoteObject(created3, reader);
-                                value = created3;
+                                GCUpdateSkyIsleAnsPacket created = new GCUpdateSkyIsleAnsPacket();
+                                ProtoReader.NoteObject(created, reader);
+                                value = created;
                             }
                             int spotConflictPointIncomeRate = reader.ReadInt32();
                             value.SpotConflictPointIncomeRate = spotConflictPointIncomeRate;
@@ -214,9 +212,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            GCUpdateSkyIsleAnsPacket created4 = new GCUpdateSkyIsleAnsPacket();
-                            ProtoReader.NoteObject(created4, reader);
-                            value = created4;
+                            GCUpdateSkyIsleAnsPacket created = new GCUpdateSkyIsleAnsPacket();
+                            ProtoReader.NoteObject(created, reader);
+                            value = created;
                         }
                         DateTime spotConflictPointFeverFinishTime = BclHelpers.ReadDateTime(reader);
                         value.SpotConflictPointFeverFinishTime = spotConflictPointFeverFinishTime;
@@ -226,24 +224,23 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 {
                     if (value == null)
                     {
-                        GCUpdateSkyIsleAnsPacket created5 = new GCUpdateSkyIsleAnsPacket();
-                        ProtoReader.NoteObject(created5, reader);
-                        value = created5;
+                        GCUpdateSkyIsleAnsPacket created = new GCUpdateSkyIsleAnsPacket();
+                        ProtoReader.NoteObject(created, reader);
+                        value = created;
                     }
                     SpotConflictData[] spotConflictDataList = value.SpotConflictDataList;
                     // Arrays cannot grow, so new elements are collected first and then merged into
                     // a fresh array.
                     List<SpotConflictData> list = new List<SpotConflictData>();
-                    int fieldNumber2 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        List<SpotConflictData> target2 = list;
-                        SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
                         SpotConflictData spotConflictData = Read((SpotConflictData)null, reader);
-                        ProtoReader.EndSubItem(token2, reader);
-                        target2.Add(spotConflictData);
+                        ProtoReader.EndSubItem(token, reader);
+                        list.Add(spotConflictData);
                     }
-                    while (reader.TryReadFieldHeader(fieldNumber2));
+                    while (reader.TryReadFieldHeader(fieldNumber));
                     SpotConflictData[] existing = spotConflictDataList;
                     int existingLength;
                     if (spotConflictDataList != null)
@@ -258,13 +255,13 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     // Existing elements keep their positions and read ones follow; for example 2
                     // existing plus 3 read gives a 5-element array with the new ones at indexes 2
                     // to 4.
-                    SpotConflictData[] array = new SpotConflictData[existingLength + list.Count];
+                    SpotConflictData[] createdArray = new SpotConflictData[existingLength + list.Count];
                     if (offset != 0)
                     {
-                        spotConflictDataList.CopyTo(array, 0);
+                        spotConflictDataList.CopyTo(createdArray, 0);
                     }
-                    list.CopyTo(array, offset);
-                    existing = array;
+                    list.CopyTo(createdArray, offset);
+                    existing = createdArray;
                     if (existing != null)
                     {
                         value.SpotConflictDataList = existing;
@@ -275,40 +272,39 @@ public sealed partial class ZalviTorSerializer : TypeModel
             {
                 if (value == null)
                 {
-                    GCUpdateSkyIsleAnsPacket created6 = new GCUpdateSkyIsleAnsPacket();
-                    ProtoReader.NoteObject(created6, reader);
-                    value = created6;
+                    GCUpdateSkyIsleAnsPacket created = new GCUpdateSkyIsleAnsPacket();
+                    ProtoReader.NoteObject(created, reader);
+                    value = created;
                 }
                 List<EventData> eventDataList = value.EventDataList;
-                List<EventData> list2 = eventDataList;
+                List<EventData> existing = eventDataList;
                 if (eventDataList == null)
                 {
                     eventDataList = new List<EventData>();
                 }
-                int fieldNumber3 = reader.FieldNumber;
+                int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    List<EventData> target3 = eventDataList;
-                    SubItemToken token3 = ProtoReader.StartSubItem(reader);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     EventData eventData = Read((EventData)null, reader);
-                    ProtoReader.EndSubItem(token3, reader);
-                    target3.Add(eventData);
+                    ProtoReader.EndSubItem(token, reader);
+                    eventDataList.Add(eventData);
                 }
-                while (reader.TryReadFieldHeader(fieldNumber3));
+                while (reader.TryReadFieldHeader(fieldNumber));
                 // As with the dictionary, the property is set only when a list had to be created
                 // here.
-                list2 = (list2 == eventDataList) ? null : eventDataList;
-                if (list2 != null)
+                existing = (existing == eventDataList) ? null : eventDataList;
+                if (existing != null)
                 {
-                    value.EventDataList = list2;
+                    value.EventDataList = existing;
                 }
             }
         // A message with no fields still returns a new packet rather than null.
         if (value == null)
         {
-            GCUpdateSkyIsleAnsPacket created7 = new GCUpdateSkyIsleAnsPacket();
-            ProtoReader.NoteObject(created7, reader);
-            value = created7;
+            GCUpdateSkyIsleAnsPacket created = new GCUpdateSkyIsleAnsPacket();
+            ProtoReader.NoteObject(created, reader);
+            value = created;
         }
         return value;
     }

@@ -17,42 +17,41 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // A header of zero or less marks the end of this message or sub-item and ends the
             // loop.
             int num = reader.ReadFieldHeader();
-            int num2 = num;
             if (num <= 0) {
                 break;
             }
-            if (num2 != 1) {
-                if (num2 != 2) {
-                    if (num2 != 3) {
-                        if (num2 != 4) {
-                            if (num2 != 5) {
-                                if (num2 != 6) {
-                                    if (num2 != 7) {
-                                        if (num2 != 8) {
+            if (num != 1) {
+                if (num != 2) {
+                    if (num != 3) {
+                        if (num != 4) {
+                            if (num != 5) {
+                                if (num != 6) {
+                                    if (num != 7) {
+                                        if (num != 8) {
                                             if (stageGatheringAction == null) {
-                                                StageGatheringAction value = new StageGatheringAction();
+                                                StageGatheringAction created = new StageGatheringAction();
                                                 // The new object is registered with the reader right
                                                 // away, so reference tracking sees it before any
                                                 // field is stored.
-                                                ProtoReader.NoteObject(value, reader);
-                                                stageGatheringAction = value;
+                                                ProtoReader.NoteObject(created, reader);
+                                                stageGatheringAction = created;
                                             }
                                             reader.SkipField();
                                             continue;
                                         }
                                         if (stageGatheringAction == null) {
-                                            StageGatheringAction value2 = new StageGatheringAction();
-                                            ProtoReader.NoteObject(value2, reader);
-                                            stageGatheringAction = value2;
+                                            StageGatheringAction created = new StageGatheringAction();
+                                            ProtoReader.NoteObject(created, reader);
+                                            stageGatheringAction = created;
                                         }
                                         int skillTableId = reader.ReadInt32();
                                         stageGatheringAction.SkillTableId = skillTableId;
                                         continue;
                                     } else {
                                         if (stageGatheringAction == null) {
-                                            StageGatheringAction value3 = new StageGatheringAction();
-                                            ProtoReader.NoteObject(value3, reader);
-                                            stageGatheringAction = value3;
+                                            StageGatheringAction created = new StageGatheringAction();
+                                            ProtoReader.NoteObject(created, reader);
+                                            stageGatheringAction = created;
                                         }
                                         // This is read as Int16, so values outside the short range
                                         // fail on read even though the wire type is a
@@ -63,9 +62,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                                     }
                                 } else {
                                     if (stageGatheringAction == null) {
-                                        StageGatheringAction value4 = new StageGatheringAction();
-                                        ProtoReader.NoteObject(value4, reader);
-                                        stageGatheringAction = value4;
+                                        StageGatheringAction created = new StageGatheringAction();
+                                        ProtoReader.NoteObject(created, reader);
+                                        stageGatheringAction = created;
                                     }
                                     short skillGrade = reader.ReadInt16();
                                     stageGatheringAction.SkillGrade = skillGrade;
@@ -73,9 +72,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                                 }
                             } else {
                                 if (stageGatheringAction == null) {
-                                    StageGatheringAction value5 = new StageGatheringAction();
-                                    ProtoReader.NoteObject(value5, reader);
-                                    stageGatheringAction = value5;
+                                    StageGatheringAction created = new StageGatheringAction();
+                                    ProtoReader.NoteObject(created, reader);
+                                    stageGatheringAction = created;
                                 }
                                 int resourceValue = reader.ReadInt32();
                                 stageGatheringAction.ResourceValue = resourceValue;
@@ -83,26 +82,26 @@ public sealed partial class ZalviTorSerializer : TypeModel
                             }
                         } else {
                             if (stageGatheringAction == null) {
-                                StageGatheringAction value6 = new StageGatheringAction();
-                                ProtoReader.NoteObject(value6, reader);
-                                stageGatheringAction = value6;
+                                StageGatheringAction created = new StageGatheringAction();
+                                ProtoReader.NoteObject(created, reader);
+                                stageGatheringAction = created;
                             }
-                            int num3 = reader.ReadInt32();
+                            int wireValue = reader.ReadInt32();
                             // Values outside 0..15 are rejected, so a PlayerPropertyType member
                             // added beyond 15 needs this bound raised or reads will throw even
                             // though the writer may emit it.
-                            if (num3 < 0 || num3 > 15) {
-                                reader.ThrowEnumException(typeof(PlayerPropertyType), num3);
+                            if (wireValue < 0 || wireValue > 15) {
+                                reader.ThrowEnumException(typeof(PlayerPropertyType), wireValue);
                             }
-                            PlayerPropertyType resourceType = (PlayerPropertyType)num3;
+                            PlayerPropertyType resourceType = (PlayerPropertyType)wireValue;
                             stageGatheringAction.ResourceType = resourceType;
                             continue;
                         }
                     } else {
                         if (stageGatheringAction == null) {
-                            StageGatheringAction value7 = new StageGatheringAction();
-                            ProtoReader.NoteObject(value7, reader);
-                            stageGatheringAction = value7;
+                            StageGatheringAction created = new StageGatheringAction();
+                            ProtoReader.NoteObject(created, reader);
+                            stageGatheringAction = created;
                         }
                         bool gatheringStart = reader.ReadBoolean();
                         stageGatheringAction.GatheringStart = gatheringStart;
@@ -110,9 +109,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                     }
                 } else {
                     if (stageGatheringAction == null) {
-                        StageGatheringAction value8 = new StageGatheringAction();
-                        ProtoReader.NoteObject(value8, reader);
-                        stageGatheringAction = value8;
+                        StageGatheringAction created = new StageGatheringAction();
+                        ProtoReader.NoteObject(created, reader);
+                        stageGatheringAction = created;
                     }
                     int gatheringIndex = reader.ReadInt32();
                     stageGatheringAction.GatheringIndex = gatheringIndex;
@@ -120,9 +119,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 }
             } else {
                 if (stageGatheringAction == null) {
-                    StageGatheringAction value9 = new StageGatheringAction();
-                    ProtoReader.NoteObject(value9, reader);
-                    stageGatheringAction = value9;
+                    StageGatheringAction created = new StageGatheringAction();
+                    ProtoReader.NoteObject(created, reader);
+                    stageGatheringAction = created;
                 }
                 int extendActivatedDuration = reader.ReadInt32();
                 stageGatheringAction.ExtendActivatedDuration = extendActivatedDuration;
@@ -130,9 +129,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
             }
         }
         if (stageGatheringAction == null) {
-            StageGatheringAction value10 = new StageGatheringAction();
-            ProtoReader.NoteObject(value10, reader);
-            stageGatheringAction = value10;
+            StageGatheringAction created = new StageGatheringAction();
+            ProtoReader.NoteObject(created, reader);
+            stageGatheringAction = created;
         }
         return stageGatheringAction;
     }
@@ -170,49 +169,48 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static StageSpawnNpcAction Read(StageSpawnNpcAction stageInitNpcAction, ProtoReader reader) {
         while (true) {
             int num = reader.ReadFieldHeader();
-            int num2 = num;
             if (num <= 0) {
                 break;
             }
-            if (num2 != 1) {
-                if (num2 != 2) {
-                    if (num2 != 3) {
-                        if (num2 != 4) {
+            if (num != 1) {
+                if (num != 2) {
+                    if (num != 3) {
+                        if (num != 4) {
                             if (stageInitNpcAction == null) {
-                                StageSpawnNpcAction value = new StageSpawnNpcAction();
-                                ProtoReader.NoteObject(value, reader);
-                                stageInitNpcAction = value;
+                                StageSpawnNpcAction created = new StageSpawnNpcAction();
+                                ProtoReader.NoteObject(created, reader);
+                                stageInitNpcAction = created;
                             }
                             reader.SkipField();
                             continue;
                         }
                         if (stageInitNpcAction == null) {
-                            StageSpawnNpcAction value2 = new StageSpawnNpcAction();
-                            ProtoReader.NoteObject(value2, reader);
-                            stageInitNpcAction = value2;
+                            StageSpawnNpcAction created = new StageSpawnNpcAction();
+                            ProtoReader.NoteObject(created, reader);
+                            stageInitNpcAction = created;
                         }
                         int petSummonTime = reader.ReadInt32();
                         stageInitNpcAction.PetSummonTime = petSummonTime;
                         continue;
                     } else {
                         if (stageInitNpcAction == null) {
-                            StageSpawnNpcAction value3 = new StageSpawnNpcAction();
-                            ProtoReader.NoteObject(value3, reader);
-                            stageInitNpcAction = value3;
+                            StageSpawnNpcAction created = new StageSpawnNpcAction();
+                            ProtoReader.NoteObject(created, reader);
+                            stageInitNpcAction = created;
                         }
-                        string text = reader.ReadString();
+                        string petName = reader.ReadString();
                         // A null string never overwrites an existing PetName.
-                        if (text != null) {
-                            stageInitNpcAction.PetName = text;
+                        if (petName != null) {
+                            stageInitNpcAction.PetName = petName;
                             continue;
                         }
                         continue;
                     }
                 } else {
                     if (stageInitNpcAction == null) {
-                        StageSpawnNpcAction value4 = new StageSpawnNpcAction();
-                        ProtoReader.NoteObject(value4, reader);
-                        stageInitNpcAction = value4;
+                        StageSpawnNpcAction created = new StageSpawnNpcAction();
+                        ProtoReader.NoteObject(created, reader);
+                        stageInitNpcAction = created;
                     }
                     bool despawn = reader.ReadBoolean();
                     stageInitNpcAction.Despawn = despawn;
@@ -220,9 +218,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 }
             } else {
                 if (stageInitNpcAction == null) {
-                    StageSpawnNpcAction value5 = new StageSpawnNpcAction();
-                    ProtoReader.NoteObject(value5, reader);
-                    stageInitNpcAction = value5;
+                    StageSpawnNpcAction created = new StageSpawnNpcAction();
+                    ProtoReader.NoteObject(created, reader);
+                    stageInitNpcAction = created;
                 }
                 bool createPet = reader.ReadBoolean();
                 stageInitNpcAction.CreatePet = createPet;
@@ -230,9 +228,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
             }
         }
         if (stageInitNpcAction == null) {
-            StageSpawnNpcAction value6 = new StageSpawnNpcAction();
-            ProtoReader.NoteObject(value6, reader);
-            stageInitNpcAction = value6;
+            StageSpawnNpcAction created = new StageSpawnNpcAction();
+            ProtoReader.NoteObject(created, reader);
+            stageInitNpcAction = created;
         }
         return stageInitNpcAction;
     }
@@ -256,16 +254,16 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 break;
             }
             if (stageChangePcClassAction == null) {
-                StageChangePcClassAction value = new StageChangePcClassAction();
-                ProtoReader.NoteObject(value, reader);
-                stageChangePcClassAction = value;
+                StageChangePcClassAction created = new StageChangePcClassAction();
+                ProtoReader.NoteObject(created, reader);
+                stageChangePcClassAction = created;
             }
             reader.SkipField();
         }
         if (stageChangePcClassAction == null) {
-            StageChangePcClassAction value2 = new StageChangePcClassAction();
-            ProtoReader.NoteObject(value2, reader);
-            stageChangePcClassAction = value2;
+            StageChangePcClassAction created = new StageChangePcClassAction();
+            ProtoReader.NoteObject(created, reader);
+            stageChangePcClassAction = created;
         }
         return stageChangePcClassAction;
     }
@@ -285,31 +283,30 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static StageChangeBurstAction Read(StageChangeBurstAction stageActionBase, ProtoReader reader) {
         while (true) {
             int num = reader.ReadFieldHeader();
-            int num2 = num;
             if (num <= 0) {
                 break;
             }
-            if (num2 != 1) {
+            if (num != 1) {
                 if (stageActionBase == null) {
-                    StageChangeBurstAction value = new StageChangeBurstAction();
-                    ProtoReader.NoteObject(value, reader);
-                    stageActionBase = value;
+                    StageChangeBurstAction created = new StageChangeBurstAction();
+                    ProtoReader.NoteObject(created, reader);
+                    stageActionBase = created;
                 }
                 reader.SkipField();
             } else {
                 if (stageActionBase == null) {
-                    StageChangeBurstAction value2 = new StageChangeBurstAction();
-                    ProtoReader.NoteObject(value2, reader);
-                    stageActionBase = value2;
+                    StageChangeBurstAction created = new StageChangeBurstAction();
+                    ProtoReader.NoteObject(created, reader);
+                    stageActionBase = created;
                 }
                 bool enableBurst = reader.ReadBoolean();
                 stageActionBase.EnableBurst = enableBurst;
             }
         }
         if (stageActionBase == null) {
-            StageChangeBurstAction value3 = new StageChangeBurstAction();
-            ProtoReader.NoteObject(value3, reader);
-            stageActionBase = value3;
+            StageChangeBurstAction created = new StageChangeBurstAction();
+            ProtoReader.NoteObject(created, reader);
+            stageActionBase = created;
         }
         return stageActionBase;
     }
@@ -328,31 +325,30 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static StageHpRegenAction Read(StageHpRegenAction stageActionBase, ProtoReader reader) {
         while (true) {
             int num = reader.ReadFieldHeader();
-            int num2 = num;
             if (num <= 0) {
                 break;
             }
-            if (num2 != 1) {
+            if (num != 1) {
                 if (stageActionBase == null) {
-                    StageHpRegenAction value = new StageHpRegenAction();
-                    ProtoReader.NoteObject(value, reader);
-                    stageActionBase = value;
+                    StageHpRegenAction created = new StageHpRegenAction();
+                    ProtoReader.NoteObject(created, reader);
+                    stageActionBase = created;
                 }
                 reader.SkipField();
             } else {
                 if (stageActionBase == null) {
-                    StageHpRegenAction value2 = new StageHpRegenAction();
-                    ProtoReader.NoteObject(value2, reader);
-                    stageActionBase = value2;
+                    StageHpRegenAction created = new StageHpRegenAction();
+                    ProtoReader.NoteObject(created, reader);
+                    stageActionBase = created;
                 }
                 int curHp = reader.ReadInt32();
                 stageActionBase.CurHp = curHp;
             }
         }
         if (stageActionBase == null) {
-            StageHpRegenAction value3 = new StageHpRegenAction();
-            ProtoReader.NoteObject(value3, reader);
-            stageActionBase = value3;
+            StageHpRegenAction created = new StageHpRegenAction();
+            ProtoReader.NoteObject(created, reader);
+            stageActionBase = created;
         }
         return stageActionBase;
     }
@@ -384,23 +380,22 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static Item Read(Item item, ProtoReader reader) {
         while (true) {
             int num = reader.ReadFieldHeader();
-            int num2 = num;
             if (num <= 0) {
                 break;
             }
-            if (num2 != 1) {
-                if (num2 != 2) {
+            if (num != 1) {
+                if (num != 2) {
                     if (item == null) {
-                        Item value = new Item();
-                        ProtoReader.NoteObject(value, reader);
-                        item = value;
+                        Item created = new Item();
+                        ProtoReader.NoteObject(created, reader);
+                        item = created;
                     }
                     reader.SkipField();
                 } else {
                     if (item == null) {
-                        Item value2 = new Item();
-                        ProtoReader.NoteObject(value2, reader);
-                        item = value2;
+                        Item created = new Item();
+                        ProtoReader.NoteObject(created, reader);
+                        item = created;
                     }
                     // StartSubItem and EndSubItem limit the nested read to the length-prefixed
                     // bytes. Without them the nested reader would run into the parent's fields.
@@ -415,9 +410,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 }
             } else {
                 if (item == null) {
-                    Item value3 = new Item();
-                    ProtoReader.NoteObject(value3, reader);
-                    item = value3;
+                    Item created = new Item();
+                    ProtoReader.NoteObject(created, reader);
+                    item = created;
                 }
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 EquipItemBaseData equipItemBaseData = ZalviTorSerializer.Read(item.EquipItemBaseData, reader);
@@ -428,9 +423,9 @@ public sealed partial class ZalviTorSerializer : TypeModel
             }
         }
         if (item == null) {
-            Item value4 = new Item();
-            ProtoReader.NoteObject(value4, reader);
-            item = value4;
+            Item created = new Item();
+            ProtoReader.NoteObject(created, reader);
+            item = created;
         }
         return item;
     }
@@ -465,40 +460,38 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static PcCacheData Read(PcCacheData pcCacheData, ProtoReader reader) {
         while (true) {
             int num = reader.ReadFieldHeader();
-            int num2 = num;
             if (num <= 0) {
                 break;
             }
-            if (num2 != 1) {
-                if (num2 != 2) {
+            if (num != 1) {
+                if (num != 2) {
                     if (pcCacheData == null) {
-                        PcCacheData value = new PcCacheData();
-                        ProtoReader.NoteObject(value, reader);
-                        pcCacheData = value;
+                        PcCacheData created = new PcCacheData();
+                        ProtoReader.NoteObject(created, reader);
+                        pcCacheData = created;
                     }
                     reader.SkipField();
                 } else {
                     if (pcCacheData == null) {
-                        PcCacheData value2 = new PcCacheData();
-                        ProtoReader.NoteObject(value2, reader);
-                        pcCacheData = value2;
+                        PcCacheData created = new PcCacheData();
+                        ProtoReader.NoteObject(created, reader);
+                        pcCacheData = created;
                     }
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // The existing PcClassData is passed in so the read merges into it. The cast
                     // back to PcClassData throws if the BaseClassData reader returns an object of
                     // another type.
-                    PcClassData value3 = (PcClassData)ZalviTorSerializer.Read((BaseClassData)pcCacheData.PcClassData, reader);
+                    PcClassData pcClassData = (PcClassData)ZalviTorSerializer.Read((BaseClassData)pcCacheData.PcClassData, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    PcClassData pcClassData = value3;
                     if (pcClassData != null) {
                         pcCacheData.PcClassData = pcClassData;
                     }
                 }
             } else {
                 if (pcCacheData == null) {
-                    PcCacheData value4 = new PcCacheData();
-                    ProtoReader.NoteObject(value4, reader);
-                    pcCacheData = value4;
+                    PcCacheData created = new PcCacheData();
+                    ProtoReader.NoteObject(created, reader);
+                    pcCacheData = created;
                 }
                 // Repeated field 1 is appended, not replaced: items already in EquipItemData stay
                 // first and the newly read ones follow. For example, 2 existing items plus 3 read
@@ -510,46 +503,43 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // consumes the next header when it has the same field number, so a different field
                 // ends the loop and is handled by the outer loop.
                 do {
-                    List<Item> list2 = list;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Each element starts from null, so every item is a fresh Item and never
                     // merges into an existing array slot.
                     Item item = ZalviTorSerializer.Read((Item)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    list2.Add(item);
+                    list.Add(item);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber));
-                Item[] array = equipItemData;
-                int num3;
+                int existingLength;
                 if (equipItemData == null) {
-                    num3 = 0;
+                    existingLength = 0;
                 } else {
-                    int length = array.Length;
-                    num3 = length;
+                    int length = equipItemData.Length;
+                    existingLength = length;
                 }
                 // fieldNumber is reused here to hold the count of existing items, which is the
                 // offset where the new items are copied. The field number itself is no longer
                 // needed after the loop.
-                fieldNumber = num3;
-                Item[] value5 = new Item[fieldNumber + list.Count];
+                fieldNumber = existingLength;
+                Item[] createdArray = new Item[fieldNumber + list.Count];
                 // The copy is skipped when the existing array is null or empty, so a null
                 // EquipItemData is never dereferenced.
                 if (fieldNumber != 0) {
-                    equipItemData.CopyTo(value5, 0);
+                    equipItemData.CopyTo(createdArray, 0);
                 }
-                list.CopyTo(value5, fieldNumber);
-                Item[] array2 = value5;
-                // value5 was just allocated, so this check always passes and the property is
+                list.CopyTo(createdArray, fieldNumber);
+                // createdArray was just allocated, so this check always passes and the property is
                 // always set once field 1 is seen.
-                if (array2 != null) {
-                    pcCacheData.EquipItemData = array2;
+                if (createdArray != null) {
+                    pcCacheData.EquipItemData = createdArray;
                 }
             }
         }
         if (pcCacheData == null) {
-            PcCacheData value6 = new PcCacheData();
-            ProtoReader.NoteObject(value6, reader);
-            pcCacheData = value6;
+            PcCacheData created = new PcCacheData();
+            ProtoReader.NoteObject(created, reader);
+            pcCacheData = created;
         }
         return pcCacheData;
     }
@@ -583,39 +573,37 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static NpcCacheData Read(NpcCacheData npcCacheData, ProtoReader reader) {
         while (true) {
             int num = reader.ReadFieldHeader();
-            int num2 = num;
             if (num <= 0) {
                 break;
             }
-            if (num2 != 1) {
-                if (num2 != 2) {
+            if (num != 1) {
+                if (num != 2) {
                     if (npcCacheData == null) {
-                        NpcCacheData value = new NpcCacheData();
-                        ProtoReader.NoteObject(value, reader);
-                        npcCacheData = value;
+                        NpcCacheData created = new NpcCacheData();
+                        ProtoReader.NoteObject(created, reader);
+                        npcCacheData = created;
                     }
                     reader.SkipField();
                 } else {
                     if (npcCacheData == null) {
-                        NpcCacheData value2 = new NpcCacheData();
-                        ProtoReader.NoteObject(value2, reader);
-                        npcCacheData = value2;
+                        NpcCacheData created = new NpcCacheData();
+                        ProtoReader.NoteObject(created, reader);
+                        npcCacheData = created;
                     }
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // The result is cast back to NpcClassData, which throws if the base reader
                     // yields a different runtime type.
-                    NpcClassData value3 = (NpcClassData)Read((BaseClassData)npcCacheData.NpcClassData, reader);
+                    NpcClassData npcClassData = (NpcClassData)Read((BaseClassData)npcCacheData.NpcClassData, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    NpcClassData npcClassData = value3;
                     if (npcClassData != null) {
                         npcCacheData.NpcClassData = npcClassData;
                     }
                 }
             } else {
                 if (npcCacheData == null) {
-                    NpcCacheData value4 = new NpcCacheData();
-                    ProtoReader.NoteObject(value4, reader);
-                    npcCacheData = value4;
+                    NpcCacheData created = new NpcCacheData();
+                    ProtoReader.NoteObject(created, reader);
+                    npcCacheData = created;
                 }
                 // Same append rule as for PcCacheData: existing items come first and newly read
                 // ones follow. For example, 1 existing item plus 4 read gives 5, with the new
@@ -626,38 +614,35 @@ public sealed partial class ZalviTorSerializer : TypeModel
                 // Consecutive field-1 headers are read in this one loop, and any other field ends
                 // it.
                 do {
-                    List<Item> list2 = list;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     Item item = Read((Item)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    list2.Add(item);
+                    list.Add(item);
                 }
                 while (reader.TryReadFieldHeader(fieldNumber));
-                Item[] array = equipItemData;
-                int num3;
+                int existingLength;
                 if (equipItemData == null) {
-                    num3 = 0;
+                    existingLength = 0;
                 } else {
-                    int length = array.Length;
-                    num3 = length;
+                    int length = equipItemData.Length;
+                    existingLength = length;
                 }
                 // This is the existing item count, used as the copy offset for the new items.
-                fieldNumber = num3;
-                Item[] value5 = new Item[fieldNumber + list.Count];
+                fieldNumber = existingLength;
+                Item[] createdArray = new Item[fieldNumber + list.Count];
                 if (fieldNumber != 0) {
-                    equipItemData.CopyTo(value5, 0);
+                    equipItemData.CopyTo(createdArray, 0);
                 }
-                list.CopyTo(value5, fieldNumber);
-                Item[] array2 = value5;
-                if (array2 != null) {
-                    npcCacheData.EquipItemData = array2;
+                list.CopyTo(createdArray, fieldNumber);
+                if (createdArray != null) {
+                    npcCacheData.EquipItemData = createdArray;
                 }
             }
         }
         if (npcCacheData == null) {
-            NpcCacheData value6 = new NpcCacheData();
-            ProtoReader.NoteObject(value6, reader);
-            npcCacheData = value6;
+            NpcCacheData created = new NpcCacheData();
+            ProtoReader.NoteObject(created, reader);
+            npcCacheData = created;
         }
         return npcCacheData;
     }
@@ -733,102 +718,99 @@ public sealed partial class ZalviTorSerializer : TypeModel
     private static TownPcData Read(TownPcData townPcData, ProtoReader reader) {
         while (true) {
             int num = reader.ReadFieldHeader();
-            int num2 = num;
             if (num <= 0) {
                 break;
             }
 
             // Known fields continue the loop directly. Only numbers outside 1..7 fall through to
             // the skip below.
-            switch (num2)
+            switch (num)
             {
                 case 1:
                     if (townPcData == null) {
-                        TownPcData value = new TownPcData();
-                        ProtoReader.NoteObject(value, reader);
-                        townPcData = value;
+                        TownPcData created = new TownPcData();
+                        ProtoReader.NoteObject(created, reader);
+                        townPcData = created;
                     }
                     // AppendBytes joins the incoming bytes onto any existing CustomizeData, so
                     // repeated field-1 entries concatenate instead of replacing.
-                    byte[] array = ProtoReader.AppendBytes(townPcData.CustomizeData, reader);
-                    if (array != null) {
-                        townPcData.CustomizeData = array;
+                    byte[] customizeData = ProtoReader.AppendBytes(townPcData.CustomizeData, reader);
+                    if (customizeData != null) {
+                        townPcData.CustomizeData = customizeData;
                     }
                     continue;
                 case 2: {
                     if (townPcData == null) {
-                        TownPcData value2 = new TownPcData();
-                        ProtoReader.NoteObject(value2, reader);
-                        townPcData = value2;
+                        TownPcData created = new TownPcData();
+                        ProtoReader.NoteObject(created, reader);
+                        townPcData = created;
                     }
-                    int num3 = reader.ReadInt32();
+                    int wireValue = reader.ReadInt32();
                     // Only 0, 1 and 2 are accepted for Gender. This bound must match the three
                     // cases in the writer, or a value one side accepts will make the other side
                     // throw.
-                    if (num3 < 0 || num3 > 2) {
-                        reader.ThrowEnumException(typeof(Gender), num3);
+                    if (wireValue < 0 || wireValue > 2) {
+                        reader.ThrowEnumException(typeof(Gender), wireValue);
                     }
-                    Gender gender = (Gender)num3;
+                    Gender gender = (Gender)wireValue;
                     townPcData.Gender = gender;
                     continue;
                 }
                 case 3:
                     if (townPcData == null) {
-                        TownPcData value3 = new TownPcData();
-                        ProtoReader.NoteObject(value3, reader);
-                        townPcData = value3;
+                        TownPcData created = new TownPcData();
+                        ProtoReader.NoteObject(created, reader);
+                        townPcData = created;
                     }
-                    string text = reader.ReadString();
-                    if (text != null) {
-                        townPcData.Name = text;
+                    string name = reader.ReadString();
+                    if (name != null) {
+                        townPcData.Name = name;
                     }
                     continue;
                 case 4:
                     if (townPcData == null) {
-                        TownPcData value4 = new TownPcData();
-                        ProtoReader.NoteObject(value4, reader);
-                        townPcData = value4;
+                        TownPcData created = new TownPcData();
+                        ProtoReader.NoteObject(created, reader);
+                        townPcData = created;
                     }
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Passing the current PcCacheData makes a repeated field 4 merge into one
                     // object, including the append of its equipment arrays.
-                    PcCacheData value5 = Read(townPcData.PcCacheData, reader);
+                    PcCacheData pcCacheData = Read(townPcData.PcCacheData, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    PcCacheData pcCacheData = value5;
                     if (pcCacheData != null) {
                         townPcData.PcCacheData = pcCacheData;
                     }
                     continue;
                 case 5:
                     if (townPcData == null) {
-                        TownPcData value6 = new TownPcData();
-                        ProtoReader.NoteObject(value6, reader);
-                        townPcData = value6;
+                        TownPcData created = new TownPcData();
+                        ProtoReader.NoteObject(created, reader);
+                        townPcData = created;
                     }
                     long pcId = reader.ReadInt64();
                     townPcData.PcId = pcId;
                     continue;
                 case 6:
                     if (townPcData == null) {
-                        TownPcData value7 = new TownPcData();
-                        ProtoReader.NoteObject(value7, reader);
-                        townPcData = value7;
+                        TownPcData created = new TownPcData();
+                        ProtoReader.NoteObject(created, reader);
+                        townPcData = created;
                     }
                     int personality = reader.ReadInt32();
                     townPcData.Personality = personality;
                     continue;
                 case 7:
                     if (townPcData == null) {
-                        TownPcData value8 = new TownPcData();
-                        ProtoReader.NoteObject(value8, reader);
-                        townPcData = value8;
+                        TownPcData created = new TownPcData();
+                        ProtoReader.NoteObject(created, reader);
+                        townPcData = created;
                     }
-                    SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                    SubItemToken simplePcDataToken = ProtoReader.StartSubItem(reader);
                     // SimplePcData is merged the same way: an existing instance is filled in place
                     // instead of being replaced.
-                    SimplePcData value9 = Read(townPcData.SimplePcData, reader);
-                    ProtoReader.EndSubItem(token2, reader);
-                    SimplePcData simplePcData = value9;
+                    SimplePcData simplePcData = Read(townPcData.SimplePcData, reader);
+                    ProtoReader.EndSubItem(simplePcDataToken, reader);
                     if (simplePcData != null) {
                         townPcData.SimplePcData = simplePcData;
                     }
@@ -837,16 +819,16 @@ public sealed partial class ZalviTorSerializer : TypeModel
             // The instance is still created for an unknown field, so a message that holds only
             // unknown fields yields an empty TownPcData and never null.
             if (townPcData == null) {
-                TownPcData value10 = new TownPcData();
-                ProtoReader.NoteObject(value10, reader);
-                townPcData = value10;
+                TownPcData created = new TownPcData();
+                ProtoReader.NoteObject(created, reader);
+                townPcData = created;
             }
             reader.SkipField();
         }
         if (townPcData == null) {
-            TownPcData value11 = new TownPcData();
-            ProtoReader.NoteObject(value11, reader);
-            townPcData = value11;
+            TownPcData created = new TownPcData();
+            ProtoReader.NoteObject(created, reader);
+            townPcData = created;
         }
 
         return townPcData;
