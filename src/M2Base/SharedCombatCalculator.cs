@@ -210,7 +210,7 @@ namespace M2Base
 		}
 
 		public static void CastSkill(ICombatInfo attacker, int skillId, BattleFieldType battleFieldType
-			, List<IEffectResult> outputResult)
+			, int elapsedTick, List<IEffectResult> outputResult)
 		{
 			ISkillInfo skillInfo = attacker.GetSkillInfo(skillId);
 			if (skillInfo == null)
@@ -222,7 +222,7 @@ namespace M2Base
 
 			// Skill_Used인 경우 Attacker가 필수
 			ProcessConditionalPassive(SkillConditionType.SKILL_USED, attacker, null
-				, battleFieldType, skillInfo, 0, outputResult);
+				, battleFieldType, skillInfo, elapsedTick, outputResult);
 		}
 
 		public static void ExecuteSkill(ICombatInfo attacker, ICombatInfo target

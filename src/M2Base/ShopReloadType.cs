@@ -9,10 +9,7 @@ namespace M2Base
         None = 0,
         CashShop = 1 << 0,
         CoinShop = 1 << 1,
-        /// <summary>
-        /// PackageShop is 3, the bit union of CashShop (1) and CoinShop (2).
-        /// </summary>
-        PackageShop = 3,
+        PackageShop = 1 << 2,
         All = 6
     }
 }

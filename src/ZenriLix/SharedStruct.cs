@@ -30,11 +30,14 @@ namespace ZenriLix
         public SpawnInstance SpawnInstance;
     }
     /// <summary>
-    /// Base of the spawn instance family. With implicit fields, the subclasses below carry no
-    /// ProtoInclude mapping here, so a serializer sees only what is declared for the static field
-    /// type.
+    /// Base of the spawn instance family. The subclasses below are included under fields 520 to
+    /// 523, the numbers ZalviTorSerializer writes for them.
     /// </summary>
     [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
+    [ProtoInclude(520, typeof(SpawnMonsterInstance))]
+    [ProtoInclude(521, typeof(SpawnGatheringInstance))]
+    [ProtoInclude(522, typeof(SpawnEnemyInstance))]
+    [ProtoInclude(523, typeof(SpawnEnvObjectInstance))]
     public class SpawnInstance
     {
         public long ObjectId;

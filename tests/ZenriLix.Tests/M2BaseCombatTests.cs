@@ -146,12 +146,14 @@ namespace ZenriLix.Tests
             attacker.Passives[SkillConditionType.SKILL_USED] = new List<ISkillInfo> { heal };
             var output = new List<IEffectResult>();
 
-            SharedCombatCalculator.CastSkill(attacker, 10, BattleFieldType.NORMAL, output);
-            SharedCombatCalculator.CastSkill(attacker, 10, BattleFieldType.NORMAL, output);
+            SharedCombatCalculator.CastSkill(attacker, 10, BattleFieldType.NORMAL, 1000, output);
+            SharedCombatCalculator.CastSkill(attacker, 10, BattleFieldType.NORMAL, 5999, output);
 
             var result = Assert.IsType<InstantEffectResult>(Assert.Single(output)); // the second cast is cooling down
             Assert.Equal((20, 65), (result.SkillId, result.Amount)); // 50 * 120% + 5
-            Assert.Equal(5000, attacker.CoolTimes[20]);
+            Assert.Equal(6000, attacker.CoolTimes[20]);
+            SharedCombatCalculator.CastSkill(attacker, 10, BattleFieldType.NORMAL, 6000, output);
+            Assert.Equal(2, output.Count); // cooled down at tick 6000
         }
 
         [Fact]

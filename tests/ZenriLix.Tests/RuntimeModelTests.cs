@@ -1,9 +1,12 @@
+using System.Collections.Generic;
 using System.IO;
+using M2Base;
 using ProtoBuf;
 using Xunit;
 using ZenriLix;
 using ZenriLix.Packet.GMPacket;
 using ZenriLix.Packet.SRPacket;
+using ZenriLix.Packet.ZalviTor;
 
 namespace ZenriLix.Tests
 {
@@ -31,6 +34,15 @@ namespace ZenriLix.Tests
             Assert.Equal((int)GMPacketId.MG_KickUserNotifyPacketId, mg.PacketId);
             Assert.Equal(1234567890123L, mg.UserId);
             Assert.Equal(ReturnToMainReason.KICK, mg.Reason);
+
+            var pvp = RoundTrip(new GCEnterSpotConflictPvpAnsPacket
+            {
+                SpawnList = new List<SpawnPoint> { new SpawnPoint { PointIndex = 2, SpawnInstance = new SpawnEnemyInstance { ObjectId = 9, PcId = 77 } } },
+            });
+            Assert.Equal(77, Assert.IsType<SpawnEnemyInstance>(pvp.SpawnList[0].SpawnInstance).PcId);
+
+            var reload = RoundTrip(new GCRefreshSaleShopDataNotifyPacket { Type = ShopReloadType.PackageShop });
+            Assert.False(reload.Type.HasFlag(ShopReloadType.CashShop)); // a package reload is no cash reload
         }
     }
 }

@@ -126,6 +126,7 @@ namespace ZenriLix.Tests
                 new CheckCharacterOption { CheckValidSpaceType = CheckValidSpaceType.DO_NOT_ALLOW, AllowLineBreak = true },
                 new AchievementGroupData { Group = AchievementGroup.QUEST, Point = 40 },
                 new AchievementData { Id = 6, ObjectiveType = QuestObjectiveType.GET_FOOD, Step = 2, Value3 = -5, Show = true },
+                new SpawnPoint { PointIndex = 1, SpawnInstance = new SpawnEnemyInstance { ObjectId = 4, InstanceName = "e", PcId = 8 } },
             };
             foreach (var value in data)
             {
